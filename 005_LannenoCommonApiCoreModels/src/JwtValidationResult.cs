@@ -1,0 +1,44 @@
+using System;
+using Lanneno.Common.Api.Models;
+using Lanneno.Common.Api.Models.User;
+using System.IdentityModel.Tokens.Jwt;
+using System.Security.Claims;
+
+namespace Lanneno.Common.Api.Core.Models
+{
+	public class JwtValidationResult
+	{
+		public bool? IsTokenFormatValid { get; set; }
+		public bool? IsSignatureValid { get; set; }
+		public bool? IsPayloadValid { get; set; }
+		/// <summary>
+		/// True only when every check has been set and passed; any flag left null counts as a
+		/// failure, so a validator must set all seven. IsMinLifeTimeExceeded is not part of this
+		/// result.
+		/// </summary>
+		public bool IsValid =>
+			(IsTokenFormatValid.HasValue && IsTokenFormatValid.Value == true) &&
+			(IsSignatureValid.HasValue && IsSignatureValid.Value == true) &&
+			(IsPayloadValid.HasValue && IsPayloadValid.Value == true) &&
+			(IsExpired.HasValue && IsExpired.Value == false) &&
+			(IsNotValidYet.HasValue && IsNotValidYet.Value == false) &&
+			(IsAudienceValid.HasValue && IsAudienceValid.Value == true) &&
+			(IsIssuerValid.HasValue && IsIssuerValid.Value == true);
+
+		public bool? IsExpired { get; set; }
+		public bool? IsNotValidYet { get; set; }
+		public bool? IsAudienceValid { get; set; }
+		public bool? IsIssuerValid { get; set; }
+		public DateTime? ValidFrom { get; set; }
+		public DateTime? ValidTo { get; set; }
+		
+		// Providing these down for now as well, may or may not be a useful design.
+		public JwtSecurityToken JwtSecurityToken { get; set; }
+		public ClaimsPrincipal ClaimsPrincipal { get; set; }
+		/// <summary>
+		/// Kept apart from IsValid, so callers must check it separately.
+		/// </summary>
+		public bool? IsMinLifeTimeExceeded { get; set; }
+		public UserModel User { get; set; }
+	}
+}

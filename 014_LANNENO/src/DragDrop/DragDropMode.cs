@@ -1,0 +1,11 @@
+namespace lanneno.DragDrop
+{
+    /// <summary>
+    /// Chooses whether a drag carries files from the file system or items between controls.
+    /// </summary>
+    public enum DragDropMode
+    {
+        FileSystem,
+        Controls
+    }
+}

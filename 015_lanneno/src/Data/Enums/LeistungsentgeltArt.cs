@@ -1,0 +1,11 @@
+namespace lanneno.Data.Enums;
+
+/// <summary>
+/// States when a service fee may be raised; values start at 1.
+/// </summary>
+public enum LeistungsentgeltArt
+{
+    KeineErhoehungMoeglich = 1,
+    ErhoehungAusserhalbErstlaufzeitMoeglich = 2,
+    ErhoehungImmerMoeglich = 3,
+}

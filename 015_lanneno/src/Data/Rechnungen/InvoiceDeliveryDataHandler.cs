@@ -1,0 +1,20 @@
+using lanneno.Data.Components.DataHandler;
+using lanneno.Data.Components.DbHandler;
+using lanneno.Data.Components.Insert;
+using lanneno.Data.Components.InsertDescription;
+
+namespace lanneno.Data.Rechnungen
+{
+    /// <summary>
+    /// Binds the delivery data set to its DB handler; all behaviour comes from DataHandlerBase.
+    /// </summary>
+    public class InvoiceDeliveryDataHandler : DataHandlerBase<InvoiceDeliveryDataSet, InvoiceDeliveryDbHandler>
+    {
+        /// <summary>
+        /// Public parameterless constructor.
+        /// </summary>
+        public InvoiceDeliveryDataHandler()
+        {
+        }
+    }
+}

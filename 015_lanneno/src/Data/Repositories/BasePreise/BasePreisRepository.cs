@@ -1,0 +1,23 @@
+using lanneno.Data.BasePreise;
+using lanneno.SQL;
+using lanneno.SQL.SortierParameter;
+using System.Linq;
+using lanneno.SQL.RowMapping;
+using lanneno.SQL.SQLQuery;
+
+namespace lanneno.Data.Repositories.BasePreise
+{
+    /// <summary>
+    /// Static lookup of a single base price by its ID.
+    /// </summary>
+    public class BasePreisRepository
+    {
+        /// <summary>
+        /// Returns whatever SqlAccessor.GetEntity yields when no BASEPREIS row matches.
+        /// </summary>
+        public static BasePreis GetBasePreis(int ID)
+        {
+            return SqlAccessor.GetEntity<BasePreis>($@"select * from BASEPREIS where BASEPREIS_ID = {ID}");
+        }
+    }
+}

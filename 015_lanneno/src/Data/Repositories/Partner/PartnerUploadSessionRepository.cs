@@ -1,0 +1,31 @@
+using lanneno.SQL.SqlAccessor;
+using lanneno.Data.Entities.Partner;
+
+namespace lanneno.Data.Repositories.Partner
+{
+    public class PartnerUploadSessionRepository
+    {
+
+        private PartnerUploadSessionRepository() { }
+
+        private static PartnerUploadSessionRepository _current;
+
+        public static PartnerUploadSessionRepository Current
+        {
+            get
+            {
+                return _current ?? (_current = new PartnerUploadSessionRepository());
+            }
+        }
+
+        public void Update(PartnerUploadSession partnerUploadSession)
+        {
+            SqlAccessor.Update(partnerUploadSession);
+        }
+
+        public void Insert(PartnerUploadSession partnerUploadSession)
+        {
+            SqlAccessor.Insert(partnerUploadSession);
+        }
+    }
+}

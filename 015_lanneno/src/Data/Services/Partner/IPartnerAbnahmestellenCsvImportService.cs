@@ -1,0 +1,14 @@
+using lanneno.Data.Models.Partner;
+using System.Collections.Generic;
+
+namespace lanneno.Data.Services.Partner
+{
+    public interface IPartnerAbnahmestellenCsvImportService
+    {
+        /// <summary>
+        /// Each parsed row comes paired with its company ID, so one file may carry rows for several
+        /// companies.
+        /// </summary>
+        IEnumerable<(int firmenId, PartnerAbnahmestelle)> ReadCsv(byte[] csvBytes);
+    }
+}

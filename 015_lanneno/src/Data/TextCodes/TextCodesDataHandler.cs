@@ -1,0 +1,8 @@
+using lanneno.Data.Components.DataHandler;
+
+namespace lanneno.Data.TextCodes
+{
+    public class TextCodesDataHandler : DataHandlerBase<TextCodesDs, TextCodesDbHandler>
+    {
+    }
+}

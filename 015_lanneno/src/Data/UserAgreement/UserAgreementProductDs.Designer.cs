@@ -1,0 +1,387 @@
+namespace lanneno.Data.UserAgreement {
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Diagnostics;
+    using System.IO;
+    using System.Runtime.Serialization;
+    using System.Xml.Schema;
+    using System.Xml.Serialization;
+
+    public partial class UserAgreementProductDs {
+
+        public partial class tblUserAgreementProductDataTable : TypedTableBase<tblUserAgreementProductRow> {
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event tblUserAgreementProductRowChangeEventHandler tblUserAgreementProductRowChanging {
+                add {
+                    this.N2WjxNe0sn += value;
+                }
+                remove {
+                    this.N2WjxNe0sn -= value;
+                }
+            }
+
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event tblUserAgreementProductRowChangeEventHandler tblUserAgreementProductRowChanged {
+                add {
+                    this.OrljnxI4pb += value;
+                }
+                remove {
+                    this.OrljnxI4pb -= value;
+                }
+            }
+
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event tblUserAgreementProductRowChangeEventHandler tblUserAgreementProductRowDeleting {
+                add {
+                    this.J9XjGVRJew += value;
+                }
+                remove {
+                    this.J9XjGVRJew -= value;
+                }
+            }
+
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event tblUserAgreementProductRowChangeEventHandler tblUserAgreementProductRowDeleted {
+                add {
+                    this.RaGjOWhuYs += value;
+                }
+                remove {
+                    this.RaGjOWhuYs -= value;
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddtblUserAgreementProductRow(tblUserAgreementProductRow row) {
+                this.Rows.Add(row);
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tblUserAgreementProductRow AddtblUserAgreementProductRow(long IDLevelAgreement, tblUserAgreementReferenceTypeRow parenttblUserAgreementReferenceTypeRowByFK_tblUserAgreementReferenceType_tblUserAgreementProduct, System.DateTime DateSubscribed, System.DateTime DateTerminated, System.DateTime EffectiveFrom, System.DateTime EffectiveTill) {
+                tblUserAgreementProductRow rowtblUserAgreementProductRow = ((tblUserAgreementProductRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+            null,
+            IDLevelAgreement,
+            null,
+            DateSubscribed,
+            DateTerminated,
+            EffectiveFrom,
+            EffectiveTill};
+                if ((parenttblUserAgreementReferenceTypeRowByFK_tblUserAgreementReferenceType_tblUserAgreementProduct != null)) {
+                    columnValuesArray[2] = parenttblUserAgreementReferenceTypeRowByFK_tblUserAgreementReferenceType_tblUserAgreementProduct[0];
+                }
+                rowtblUserAgreementProductRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowtblUserAgreementProductRow);
+                return rowtblUserAgreementProductRow;
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tblUserAgreementProductRow FindByID(long ID) {
+                return ((tblUserAgreementProductRow)(this.Rows.Find(new object[] {
+                            ID})));
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override DataTable Clone() {
+                tblUserAgreementProductDataTable cln = ((tblUserAgreementProductDataTable)(base.Clone()));
+                cln.cvejmkFw94();
+                return cln;
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override DataTable CreateInstance() {
+                return new tblUserAgreementProductDataTable();
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void cvejmkFw94() {
+                this.NmYjiWhSwE = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-956338596 ^ -956341916)];
+                this.Q3oj9Rvqwi = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(1625376870 ^ 1226980829 ^ 700619003)];
+                this.DGdjH7MYHt = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(608870615 - 1023892397) ^ -415061780)];
+                this.KIwj8UJgcy = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-2033838047 ^ -2033737365)];
+                this.jKXjtxvxnA = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-1969877838 ^ -1969769064)];
+                this.gN0j2pL3Ql = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(-(643819735)) ^ -643715089)];
+                this.gSVjorM3rC = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(509755928 << 2 ^ 2039001220)];
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void mgujW4VDfB() {
+                this.NmYjiWhSwE = new DataColumn(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-534703817 ^ 1270689737 ^ -1415827002), typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.NmYjiWhSwE);
+                this.Q3oj9Rvqwi = new DataColumn(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(-1919049640 + -1527433707) ^ 848509741), typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.Q3oj9Rvqwi);
+                this.DGdjH7MYHt = new DataColumn(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(~-2092208147 ^ 2092269012), typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.DGdjH7MYHt);
+                this.KIwj8UJgcy = new DataColumn(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-760344844 ^ -760236098), typeof(System.DateTime), null, MappingType.Element);
+                base.Columns.Add(this.KIwj8UJgcy);
+                this.jKXjtxvxnA = new DataColumn(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-1863739943 << 4 ^ 244901050), typeof(System.DateTime), null, MappingType.Element);
+                base.Columns.Add(this.jKXjtxvxnA);
+                this.gN0j2pL3Ql = new DataColumn(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(381140207 + 1830966342) ^ -2082756109), typeof(System.DateTime), null, MappingType.Element);
+                base.Columns.Add(this.gN0j2pL3Ql);
+                this.gSVjorM3rC = new DataColumn(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-680748539 >> 4 ^ -42503868), typeof(System.DateTime), null, MappingType.Element);
+                base.Columns.Add(this.gSVjorM3rC);
+                this.Constraints.Add(new UniqueConstraint(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(1808504643 ^ 1808437251), new DataColumn[] {
+                                this.NmYjiWhSwE}, true));
+                this.NmYjiWhSwE.AutoIncrement = true;
+                this.NmYjiWhSwE.AutoIncrementSeed = -1;
+                this.NmYjiWhSwE.AutoIncrementStep = -1;
+                this.NmYjiWhSwE.AllowDBNull = false;
+                this.NmYjiWhSwE.Unique = true;
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tblUserAgreementProductRow NewtblUserAgreementProductRow() {
+                return ((tblUserAgreementProductRow)(this.NewRow()));
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new tblUserAgreementProductRow(builder);
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override System.Type GetRowType() {
+                return typeof(tblUserAgreementProductRow);
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.OrljnxI4pb != null)) {
+                    this.OrljnxI4pb(this, new tblUserAgreementProductRowChangeEvent(((tblUserAgreementProductRow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.N2WjxNe0sn != null)) {
+                    this.N2WjxNe0sn(this, new tblUserAgreementProductRowChangeEvent(((tblUserAgreementProductRow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.RaGjOWhuYs != null)) {
+                    this.RaGjOWhuYs(this, new tblUserAgreementProductRowChangeEvent(((tblUserAgreementProductRow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.J9XjGVRJew != null)) {
+                    this.J9XjGVRJew(this, new tblUserAgreementProductRowChangeEvent(((tblUserAgreementProductRow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemovetblUserAgreementProductRow(tblUserAgreementProductRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
+                XmlSchemaComplexType type = new XmlSchemaComplexType();
+                XmlSchemaSequence sequence = new XmlSchemaSequence();
+                UserAgreementProductDs ds = new UserAgreementProductDs();
+                XmlSchemaAny any1 = new XmlSchemaAny();
+                any1.Namespace = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(1295567463 ^ 1295633725);
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                XmlSchemaAny any2 = new XmlSchemaAny();
+                any2.Namespace = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(591309191 ^ 591375897);
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                XmlSchemaAttribute attribute1 = new XmlSchemaAttribute();
+                attribute1.Name = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(748193466 ^ 748257614);
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                XmlSchemaAttribute attribute2 = new XmlSchemaAttribute();
+                attribute2.Name = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-1109888953 ^ -1109821363);
+                attribute2.FixedValue = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(-832885932 - 470611264) ^ -1303389972);
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    MemoryStream s1 = new MemoryStream();
+                    MemoryStream s2 = new MemoryStream();
+                    try {
+                        dsSchema.Write(s1);
+                        for (IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            XmlSchema schema = ((XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [Serializable()]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class tblUserAgreementProvisionStepTypeDataTable : TypedTableBase<tblUserAgreementProvisionStepTypeRow> {
+            
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private DataColumn c0gjUOGs3N;
+            
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private DataColumn zvkjIwU7H0;
+            
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private DataColumn zr6jvNf7XB;
+            
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private DataColumn nogj3KwORL;
+
+            private tblUserAgreementProvisionStepTypeRowChangeEventHandler QHLjj1BaGW;
+
+            private tblUserAgreementProvisionStepTypeRowChangeEventHandler IFwjCLKKQp;
+
+            private tblUserAgreementProvisionStepTypeRowChangeEventHandler F54jRvgWaN;
+
+            private tblUserAgreementProvisionStepTypeRowChangeEventHandler UFxjABcvOA;
+
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tblUserAgreementProvisionStepTypeDataTable() {
+                f9NXxCpTBU4KUBiQdctO.ultxI7pT0CjDAYAOmNtc.DYUpLcdX6sC();
+                this.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF((1764498680 ^ 1764620544));
+                this.BeginInit();
+                this.r8fjgECqen();
+                this.EndInit();
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal tblUserAgreementProvisionStepTypeDataTable(System.Data.DataTable table) {
+                f9NXxCpTBU4KUBiQdctO.ultxI7pT0CjDAYAOmNtc.DYUpLcdX6sC();
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected tblUserAgreementProvisionStepTypeDataTable(SerializationInfo info, StreamingContext context) : 
+                    base(info, context) {
+                f9NXxCpTBU4KUBiQdctO.ultxI7pT0CjDAYAOmNtc.DYUpLcdX6sC();
+                this.oKWjqIcMEH();
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public DataColumn IDColumn {
+                get {
+                    return this.c0gjUOGs3N;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public DataColumn DescriptionColumn {
+                get {
+                    return this.zvkjIwU7H0;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public DataColumn DescriptionShortColumn {
+                get {
+                    return this.zr6jvNf7XB;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public DataColumn ZOrderColumn {
+                get {
+                    return this.nogj3KwORL;
+                }
+            }
+            
+            [Browsable(false)]
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tblUserAgreementProvisionStepTypeRow this[int index] {
+                get {
+                    return ((tblUserAgreementProvisionStepTypeRow)(this.Rows[index]));
+                }
+            }
+            
+            [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event tblUserAgreementProvisionStepTypeRowChangeEventHandler tblUserAgreementProvisionStepTypeRowChanging {
+                add {
+                    this.QHLjj1BaGW += value;
+                }
+                remove {
+                    this.QHLjj1BaGW -= value;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using lanneno.Data.Repositories.Variablen;
+using lanneno.Manager.Variablen;
+
+namespace lanneno.Konfiguration
+{
+    public class VariablenService : IKonfigurationService
+    {
+        private readonly IVariablenWertRepository _variablenWertRepository;
+
+        public VariablenService(IVariablenWertRepository variablenWertRepository)
+        {
+            _variablenWertRepository = variablenWertRepository ?? throw new ArgumentNullException(nameof(variablenWertRepository));
+        }
+
+        public T GetValue<T>(string name)
+        {
+            return GetValueFromVariableDefinition<T>(name);
+        }
+
+        public T GetValue<T>(string name, bool throwException)
+        {
+            return GetValueFromVariableDefinition<T>(name);
+        }
+
+        public Uri GetLink(string name)
+        {
+            return ReadLink(name);
+        }
+
+        /// <summary>
+        /// Returns default(T) when no current value exists, so the composite lookup moves on to the
+        /// next source.
+        /// </summary>
+        private T GetValueFromVariableDefinition<T>(string name)
+        {
+            var json = _variablenWertRepository.GetWertAktuell(name);
+
+            if (json == null)
+            {
+                return default(T);
+            }
+
+            var view = VariablenParser.JsonToView(json);
+            var value = view.Wert;
+
+            var targetType = typeof(T);
+            // Nullable targets such as int? are converted via their underlying type, because
+            // Convert.ChangeType cannot target Nullable<T> directly.
+            targetType = Nullable.GetUnderlyingType(targetType) ?? targetType;
+            return (T)Convert.ChangeType(value, targetType);
+        }
+
+        private Uri ReadLink(string name)
+        {
+            var json = _variablenWertRepository.GetWertAktuell(name);
+
+            if (json == null)
+            {
+                return null;
+            }
+
+            var view = VariablenParser.JsonToView(json);
+            // Throws UriFormatException for a non-absolute or malformed value, which the composite
+            // lookup does not swallow.
+            return new Uri(view.Wert.ToString());
+        }
+    }
+}

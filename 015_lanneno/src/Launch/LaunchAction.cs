@@ -1,0 +1,13 @@
+namespace lanneno.Launch
+{
+    /// <summary>
+    /// Numbering starts at 1, so default(LaunchAction), which is 0, names no member.
+    /// </summary>
+    public enum LaunchAction
+    {
+        KundeOeffnen = 1,
+        KundenSucheOeffnen = 2,
+        EntityMitGuidOeffnen = 3,
+        FehlerhafteAufrufparameter = 4
+    }
+}

@@ -1,0 +1,285 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Text;
+
+using lanneno.SQL.SQLHelpers;
+using lanneno.SQL;
+using lanneno.Data.Components.DbHandler;
+
+namespace lanneno
+{
+    internal class ProvisionRecordDbHandler : DbHandlerBase<Data.ProvisionRecord.ProvisionRecordDs>
+    {
+        public void FillByProvisionToId(Data.ProvisionRecord.ProvisionRecordDs ds, long Firma_Id)
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("SELECT * ");
+            sb.Append("FROM tblProvisionRecord ");
+            sb.Append("WHERE tblProvisionRecord.ProvisionTo_Id = ");
+            sb.Append(Firma_Id);
+            sb.Append(" AND tblProvisionRecord.State = 1 ");
+            string s = sb.ToString();
+
+            // Merge adds to the rows already in the DataSet rather than replacing them, so
+            // repeated calls collect rows from each call.
+            ds.tblProvisionRecord.Merge(SqlAccessor.GetDataTable(s));
+
+            StringBuilder sb2 = new StringBuilder();
+            sb2.Append("SELECT * FROM tblProvisionRecordAs ");
+            // The letter rows are chosen with the same filter as the records query above. Both
+            // queries must keep the same ProvisionTo_Id and State conditions, or letters and
+            // records will no longer match.
+            sb2.Append("WHERE Kopfdaten_Id IN ");
+            sb2.Append("(SELECT tblProvisionRecord.BriefKopfdaten_Id ");
+            sb2.Append(" FROM tblProvisionRecord ");
+            sb2.Append(" WHERE tblProvisionRecord.ProvisionTo_Id = ");
+            sb2.Append(Firma_Id);
+            sb2.Append(" AND tblProvisionRecord.State = 1) ");
+            string s2 = sb2.ToString();
+
+            ds.tblProvisionRecordAs.Merge(SqlAccessor.GetDataTable(s2));
+        }
+
+        public void FillByFaxNr(Data.ProvisionRecord.ProvisionRecordDs ds, string faxNr)
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("SELECT * ");
+            sb.Append("FROM tblProvisionRecord ");
+            sb.Append("WHERE tblProvisionRecord.ProvisionToFaxKontakt_Fax = '");
+            sb.Append(EscapeSql(faxNr));
+            sb.Append("' AND tblProvisionRecord.State = 1 ");
+            string s = sb.ToString();
+
+            ds.tblProvisionRecord.Merge(SqlAccessor.GetDataTable(s));
+
+            StringBuilder sb2 = new StringBuilder();
+            sb2.Append("SELECT * FROM tblProvisionRecordAs ");
+            // Letter rows are matched on BriefKopfdaten_Id of the active records sharing this fax
+            // number.
+            sb2.Append("WHERE Kopfdaten_Id IN ");
+            sb2.Append("(SELECT tblProvisionRecord.BriefKopfdaten_Id ");
+            sb2.Append(" FROM tblProvisionRecord ");
+            sb2.Append(" WHERE tblProvisionRecord.ProvisionToFaxKontakt_Fax = '");
+            sb2.Append(EscapeSql(faxNr));
+            sb2.Append("' AND tblProvisionRecord.State = 1) ");
+            string s2 = sb2.ToString();
+
+            ds.tblProvisionRecordAs.Merge(SqlAccessor.GetDataTable(s2));
+        }
+
+        public void FillByEmail(Data.ProvisionRecord.ProvisionRecordDs ds, string emailNr)
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("SELECT * ");
+            sb.Append("FROM tblProvisionRecord ");
+            sb.Append("WHERE tblProvisionRecord.ProvisionToEMailKontakt_Email = '");
+            sb.Append(EscapeSql(emailNr));
+            sb.Append("' AND tblProvisionRecord.State = 1 ");
+            string s = sb.ToString();
+
+            ds.tblProvisionRecord.Merge(SqlAccessor.GetDataTable(s));
+
+            StringBuilder sb2 = new StringBuilder();
+            sb2.Append("SELECT * FROM tblProvisionRecordAs ");
+            // Letter rows are matched on BriefKopfdaten_Id of the active records sharing this
+            // e-mail address.
+            sb2.Append("WHERE Kopfdaten_Id IN ");
+            sb2.Append("(SELECT tblProvisionRecord.BriefKopfdaten_Id ");
+            sb2.Append(" FROM tblProvisionRecord ");
+            sb2.Append(" WHERE tblProvisionRecord.ProvisionToEMailKontakt_Email = '");
+            sb2.Append(EscapeSql(emailNr));
+            sb2.Append("' AND tblProvisionRecord.State = 1) ");
+            string s2 = sb2.ToString();
+
+            ds.tblProvisionRecordAs.Merge(SqlAccessor.GetDataTable(s2));
+        }
+
+        /// <summary>
+        /// liefert das Datum des letzten Briefs eines bestimmten Provisionstyps an diesen Provisionsempfänger
+        /// </summary>
+        public DateTime GetLastBriefDatum(long Firma_Id, Data.ProvisionTyp.enumProvisionTyp pvTyp)
+        {
+            // default(DateTime) is returned when no table or no single row comes back.
+            DateTime retVal = new DateTime();
+            StringBuilder sb = new StringBuilder();
+            sb.Append("SELECT Max(BriefDatum) ");
+            sb.Append("FROM tblProvisionRecord ");
+            sb.Append("WHERE ProvisionTyp_Id = ");
+            sb.Append((int)pvTyp);
+            sb.Append(" AND ProvisionTo_Id = ");
+            sb.Append(Firma_Id);
+            DataTable tbl = SqlAccessor.GetDataTable(sb.ToString());
+            // Max over no matching rows still returns one row holding NULL. The result therefore
+            // rests on what clsConvertor.ADODateTime makes of DBNull. If no table comes back, the
+            // result is default(DateTime).
+            if (tbl != null && tbl.Rows.Count == 1)
+                retVal = clsConvertor.ADODateTime(tbl.Rows[0][0]);
+            return retVal;
+        }
+
+        public void DeleteProvisionRecords(long[] Ids)
+        {
+            string sqlBase = "execute spDeleteProvisionRecord {0} ";
+            StringBuilder sb = new StringBuilder();
+            int pack = 0;
+            foreach (long id in Ids)
+            {
+                pack++;
+                sb.Append(string.Format(sqlBase, id)).Append(Environment.NewLine);
+                // Ids are sent in batches of 512 execute statements, one per line, so one call
+                // never carries an unbounded script. With 1100 ids this makes calls of 512, 512
+                // and then 76.
+                if (pack >= 512)
+                {
+                    SqlAccessor.GetDataTable(sb.ToString());
+                    pack = 0;
+                    sb.Clear();
+                }
+            }
+            // Sends the last partial batch. With an empty array, or a count that is an exact
+            // multiple of 512, the builder is empty here and no extra call is made.
+            if (sb.Length > 0) SqlAccessor.GetDataTable(sb.ToString());
+        }
+
+        public void MarkProvisionRecordsInvalid(long[] Ids)
+        {
+            string sqlBase = "execute spMarkProvisionRecordInvalid {0} ";
+            StringBuilder sb = new StringBuilder();
+            int pack = 0;
+            foreach (long id in Ids)
+            {
+                pack++;
+                sb.Append(string.Format(sqlBase, id)).Append(Environment.NewLine);
+                // Same batching as in DeleteProvisionRecords, 512 statements per call, with the
+                // remainder sent after the loop.
+                if (pack >= 512)
+                {
+                    SqlAccessor.GetDataTable(sb.ToString());
+                    pack = 0;
+                    sb.Clear();
+                }
+            }
+            if (sb.Length > 0) SqlAccessor.GetDataTable(sb.ToString());
+        }
+
+        public DataTable GetProvisionForOpen(long provisioningId, string provisionBriefTypText, string provisionBriefLieferTypText, string provisionBriefrechnungsartText,
+            int provisionErgebnisTyp, int provisionBriefAuftraggeberTypId, int provisionBriefMediaTypId, string provisionBriefAppId)
+        {
+            string SQLBase = "execute spGetProvisionForOpen {0} ";
+            string APP_IN = "'pvApp'";
+
+            // The arguments are positional. Each optional filter below is appended only when it is
+            // set, so the procedure gets between two and nine arguments, with 'pvApp' always first
+            // after the id and always last.
+            string sql = string.Format(SQLBase, provisioningId) + " , " + APP_IN;
+
+            string whereExtPvSql = "";
+
+            if (!string.IsNullOrWhiteSpace(provisionBriefTypText))
+            {
+                whereExtPvSql += " , '" + EscapeSql(provisionBriefTypText) + "'";
+            }
+            if (!string.IsNullOrWhiteSpace(provisionBriefLieferTypText))
+            {
+                whereExtPvSql += " , '" + EscapeSql(provisionBriefLieferTypText) + "'";
+            }
+            if (!string.IsNullOrWhiteSpace(provisionBriefrechnungsartText))
+            {
+                whereExtPvSql += " , '" + EscapeSql(provisionBriefrechnungsartText) + "'";
+            }
+            // Zero means "no filter" for the three numeric filters, so a real value of 0 can never
+            // be passed to the procedure.
+            if (provisionErgebnisTyp != 0)
+            {
+                whereExtPvSql += " , " + provisionErgebnisTyp;
+            }
+            if (provisionBriefAuftraggeberTypId != 0)
+            {
+                whereExtPvSql += " , " + provisionBriefAuftraggeberTypId;
+            }
+            if (provisionBriefMediaTypId != 0)
+            {
+                whereExtPvSql += " , " + provisionBriefMediaTypId;
+            }
+            if (!string.IsNullOrWhiteSpace(provisionBriefAppId))
+            {
+                whereExtPvSql += " , '" + EscapeSql(provisionBriefAppId) + "'";
+            }
+
+            sql = sql + whereExtPvSql + " , 'pvApp' ";
+
+            return SqlAccessor.GetDataTable(sql);
+        }
+
+        public long GetProvisionOpenCount(bool onlyExpired)
+        {
+            int intVal = onlyExpired ? 1 : 0;
+            string sql = "select LieferAngebot.dbo.fnGetProvisionOpenCount(" + intVal + ") as AnzKunden";
+            // Rows[0] is read without a check, which assumes the scalar function always returns
+            // exactly one row.
+            return clsConvertor.ADOLong(SqlAccessor.GetDataTable(sql).Rows[0][0]);
+        }
+
+        public List<string> GetUnassignedVirtualProductIds()
+        {
+            List<string> results = new List<string>();
+            StringBuilder sb = new StringBuilder();
+
+            sb.Append("SELECT v.ProductId ");
+            sb.Append("FROM dbo.viVirtualProductList4Provision v ");
+            sb.Append("LEFT OUTER JOIN dbo.Xref_ProvisionZuordnungItem xpzi ");
+            sb.Append("ON xpzi.VirtualProductId = v.ProductId ");
+            sb.Append("LEFT OUTER JOIN dbo.tblProvisionZuordnung pz ");
+            sb.Append("ON pz.Id = xpzi.ProvisionZuordnungId ");
+            // The OR lets a product count as assigned either through the cross-reference table or
+            // through the direct ProvisionDrittFaehigVirtualProductId column of a Zuordnung.
+            sb.Append("OR pz.ProvisionDrittFaehigVirtualProductId = v.ProductId ");
+            // Only products with no Zuordnung, or whose Zuordnung has a NULL eInsteinProductName,
+            // are returned. A product can appear more than once if it matches several Zuordnung
+            // rows.
+            sb.Append("WHERE pz.eInsteinProductName IS NULL ");
+
+            System.Data.DataTable t = SqlAccessor.GetDataTable(sb.ToString());
+            if (t != null && t.Rows.Count > 0)
+            {
+                foreach (DataRow row in t.Rows)
+                {
+                    string val = clsConvertor.ADOString(row[0]);
+                    results.Add(val);
+                }
+            }
+
+            return results;
+        }
+
+        public long GetInvalidZuordnungCount()
+        {
+            StringBuilder sb = new StringBuilder();
+            // COUNT never returns NULL, so ISNULL has no effect here. The LEFT JOIN can count one
+            // Zuordnung once per matching item row.
+            sb.Append("SELECT ISNULL(COUNT(1), 0) AS Cnt ");
+            sb.Append("FROM dbo.tblProvisionZuordnung pz ");
+            sb.Append("LEFT JOIN dbo.Xref_ProvisionZuordnungItem xpzi ");
+            sb.Append("ON xpzi.ProvisionZuordnungId = pz.Id ");
+            // A Zuordnung is counted when it has neither a direct product nor an item product, or
+            // when it has both at once. Having exactly one of the two passes.
+            sb.Append("WHERE ((pz.ProvisionDrittFaehigVirtualProductId IS NULL AND xpzi.VirtualProductId IS NULL) ");
+            sb.Append("OR (pz.ProvisionDrittFaehigVirtualProductId IS NOT NULL AND xpzi.VirtualProductId IS NOT NULL))");
+
+            DataTable tbl = SqlAccessor.GetDataTable(sb.ToString());
+
+            if (tbl != null)
+                return clsConvertor.ADOLong(tbl.Rows[0][0]);
+            return 0;
+        }
+
+        private static string EscapeSql(string value)
+        {
+            // Doubling each single quote keeps a value inside its T-SQL string literal, e.g.
+            // O'Neil becomes O''Neil. A null value stays null, and appending null to a
+            // StringBuilder adds nothing, so the literal becomes ''.
+            return value == null ? null : value.Replace("'", "''");
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace lanneno.SQL.SQLHelpers
+{
+    public class SQLColumnsList : List<SQLColumns>
+    {
+
+    }
+}

@@ -1,0 +1,22 @@
+public enum enumSmDLHardware {
+    NULL = 0,
+    ONE_WAY_METER = 1,
+    TWO_WAY_METER = 2,
+    ONE_WAY_100_AMPERES_METER = 3,
+    TWO_WAY_100_AMPERES_METER = 4,
+    ONE_WAY_TRANSFORMER_METER = 5,
+    TWO_WAY_TRANSFORMER_METER = 6,
+    RLM_METER = 7,
+    RLM_DIRECT_METER = 8,
+    ONE_WAY_METER_STECKTECHNIK = 9,
+    TWO_WAY_TWO_TARIFF_METER_STECKTECHNIK = 10,
+    RLM_AS_SLP_DIRECT = 11,
+    RLM_AS_SLP_TRANSFORMER = 12,
+    RLM_TWO_TARIFF_DIRECT_METER_AS_SLP = 13,
+    /// <summary>
+    /// There is no member with value 14, so a stored 14 has no name.
+    /// </summary>
+    RLM_TWO_TARIFF_TRANSFORMER_METER_AS_SLP = 15,
+    RLM_TWO_TARIFF_TWO_WAY_METER_AS_SLP = 16,
+    Wandler = 17
+}

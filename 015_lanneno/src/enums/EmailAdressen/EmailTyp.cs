@@ -1,0 +1,17 @@
+using System.ComponentModel;
+
+namespace lanneno.enums.EmailAdressen
+{
+    /// <summary>
+    /// Description is the label shown for each kind of address.
+    /// </summary>
+    public enum EmailTyp
+    {
+        [Description("E-Mail")]
+        Email = 1,
+        [Description("Rechnungsadresse")]
+        EmailRechnungsversand = 2,
+        [Description("Mahnungsadresse")]
+        EmailMahnungsversand = 3,
+    }
+}

@@ -1,0 +1,13 @@
+namespace lanneno.enums.Sonderkonditionen
+{
+    /// <summary>
+    /// Values are not in order: Alle is 100 and Kooperation is 250; compare by member only.
+    /// </summary>
+    public enum Aufschlagswert
+    {
+        Vorhanden = 0,
+        Standard = 1,
+        Kooperation = 250,
+        Alle = 100
+    }
+}

@@ -1,0 +1,23 @@
+using Newtonsoft.Json;
+using System.ComponentModel;
+
+namespace lanneno.enums
+{
+    /// <summary>
+    /// Member values are ordinals, not counts; the count is only in the Description.
+    /// </summary>
+    public enum SucheAnzahl
+    {
+        [Description("Alle")]
+        Alle = 1,
+
+        [Description("10")]
+        Zehn = 2,
+
+        [Description("100")]
+        Hundert = 3,
+
+        [Description("1000")]
+        Tausend = 4,
+    }
+}

@@ -1,0 +1,17 @@
+using System.ComponentModel;
+
+namespace lanneno.enums.User
+{
+    /// <summary>
+    /// The account number prefix appears only in the Description, never in the value.
+    /// </summary>
+    public enum UserKontoPraefix
+    {
+        [Description("Standard - 700000")]
+        Standard = 1,
+        [Description("Kleinunternehmer - 800000")]
+        Kleinunternehmer = 2,
+        [Description("Ausnahme - 900000")]
+        Ausnahme = 3
+    }
+}

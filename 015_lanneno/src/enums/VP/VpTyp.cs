@@ -1,0 +1,30 @@
+using System.ComponentModel;
+
+namespace lanneno.enums.VP
+{
+    /// <summary>
+    /// Values are not in order; each Description is the matching ID column name, so keep both in
+    /// step when adding.
+    /// </summary>
+    public enum VpTyp
+    {
+        [Description("VDID")]
+        Vertriebsdirektion = 7,
+        [Description("RDID")]
+        Regionaldirektion = 14,
+        [Description("VPID")]
+        Regionalleiter = 2,
+        [Description("UVPID")]
+        Gebietsleiter = 8,
+        [Description("RAID")]
+        RA = 17,
+        [Description("URAID")]
+        URA = 18,
+        [Description("TGID")]
+        Tippgeber = 16,
+        [Description("RL_S")]
+        MELNORIO1RL = 22,
+        [Description("TG_S")]
+        MELNORIO2GL = 21
+    }
+}

@@ -1,0 +1,19 @@
+using System.ComponentModel;
+
+namespace lanneno.enums.Vertriebscenter
+{
+    /// <summary>
+    /// Leer is zero and shows empty; Alle is only a filter value.
+    /// </summary>
+    public enum AkquiseStatus
+    {
+        [Description("")]
+        Leer = 0,
+        [Description("Offen")]
+        Offen = 1,
+        [Description("Erledigt")]
+        Erledigt = 2,
+        [Description("Alle")]
+        Alle = 3
+    }
+}

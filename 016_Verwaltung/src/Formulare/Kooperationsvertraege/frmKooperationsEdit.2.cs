@@ -1,0 +1,490 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using lanneno.Data.Entities.Bank;
+using lanneno.Data.Entities.Kooperationen;
+using lanneno.Data.Entities.Provision.Sonderkondition;
+using lanneno.Data.Repositories.Anrede;
+using lanneno.Data.Repositories.Bankdaten;
+using lanneno.Data.Repositories.Branche;
+using lanneno.Data.Repositories.Kooperationen;
+using lanneno.Data.Repositories.Kooperationen.Reporting;
+using lanneno.Data.Repositories.User;
+using lanneno.enums.Sonderkonditionen;
+using lanneno.Exceptions;
+using lanneno.Extensions;
+using lanneno.Manager;
+using lanneno.SQL;
+using lanneno.SQL.Entities;
+using lanneno.UI.Forms.Controls.EMail;
+using lanneno.UI.Forms.Controls.Provision;
+using Telerik.WinControls.Enumerations;
+using Telerik.WinControls.UI;
+using Verwaltung.Clients.Bank;
+using Verwaltung.Clients.Datenbank;
+using Verwaltung.Clients.Provision;
+using Verwaltung.Properties;
+
+namespace Verwaltung.Formulare.Kooperationsvertraege;
+
+public partial class frmKooperationsEdit : Form
+{
+    private bool ValidateInput()
+    {
+        // A record with the same name and category may exist only if it is the record being
+        // edited. A new record has ID 0, so any match counts as a duplicate.
+        if (lanneno.Data.Repositories.Kooperationen.SonderkonditionenRepository.Current.ReturnPrimaryKey(
+                LLfNqTWXJQA.Text, GLHNqriX3x6.SelectedValue.ToInt()) is var num and not 0 &&
+            num != y4gNSissJun.SonderkonditionID)
+        {
+            MessageBoxLanneno.ShowExclamationMessage($"{LLfNqTWXJQA.Text} mit gleicher Kategorie {GLHNqriX3x6.SelectedItem} ist bereits vorhanden. Bitte ändern!");
+            LLfNqTWXJQA.Focus();
+            return false;
+        }
+
+        if (string.IsNullOrWhiteSpace(LLfNqTWXJQA.Text))
+        {
+            MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + x4GNqMV0kFb.Text);
+            LLfNqTWXJQA.Focus();
+            return false;
+        }
+
+        if (GLHNqriX3x6.SelectedValue == null)
+        {
+            MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + uKgNqcE5iB8.Text);
+            LLfNqTWXJQA.Focus();
+            return false;
+        }
+
+        if (string.IsNullOrWhiteSpace(qMxNqym3d5h.Text))
+        {
+            MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + lMENqJtGKs6.Text);
+            qMxNqym3d5h.Focus();
+            return false;
+        }
+
+        if (string.IsNullOrWhiteSpace(rNqNqQLT9sU.Text))
+        {
+            MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + XwfNqXqfvn9.Text);
+            rNqNqQLT9sU.Focus();
+            return false;
+        }
+
+        if (GSFNqLBu66K.SelectedValue == null)
+        {
+            MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + tLZNqq8PkOS.Text);
+            GSFNqLBu66K.ShowDropDown();
+            return false;
+        }
+
+        // This mask check runs for every contract type. The postcode must be non-empty only for
+        // the Single type, further below.
+        if (!MVRNqkKjBXc.MaskedEditBoxElement.Provider.Validate(MVRNqkKjBXc.Text))
+        {
+            MessageBoxLanneno.ShowExclamationMessage("Bitte prüfen: " + WuZNqvKPnoZ.Text);
+            MVRNqkKjBXc.Focus();
+            return false;
+        }
+
+        var istEmailGueltig = LannenoEmailTextbox.IstEmailGueltig(BHdNLt8v5Hq.Text);
+
+        if (!istEmailGueltig.Item1)
+        {
+            MessageBoxLanneno.ShowExclamationMessage(istEmailGueltig.Item2);
+            BHdNLt8v5Hq.Focus();
+            return false;
+        }
+
+        // Takes the bank details from the bank control now, so the IBAN checks below see what is
+        // currently entered.
+        j08NSk0Sftq = (Bankverbindungen)QMDNLTvFQlO.Bankverbindungen;
+        // An IBAN is required only when a refund is set, that is, when either the cent or the
+        // percent commission is not zero.
+        if (TfkNLM7G5sP.Value != 0 || swNNLRVMokF.Value != 0)
+        {
+            if (string.IsNullOrWhiteSpace(j08NSk0Sftq.IBAN))
+            {
+                MessageBoxLanneno.ShowExclamationMessage(
+                    "Bitte IBAN eingeben, da Werterstattung vorgesehen ist!");
+                QMDNLTvFQlO.Focus();
+                return false;
+            }
+        }
+
+        // The IBAN is checked even when it is optional. An empty result means no error.
+        var text = QMDNLTvFQlO.ValidateIBAN(j08NSk0Sftq.IBAN);
+        if (!string.IsNullOrEmpty(text))
+        {
+            MessageBoxLanneno.ShowExclamationMessage(text);
+            QMDNLTvFQlO.Focus();
+            return false;
+        }
+
+        // Only the Single type needs the full address, phone, e-mail and broker.
+        if ((SonderkonditionTyp?)GLHNqriX3x6.SelectedValue == SonderkonditionTyp.Single)
+        {
+            if (string.IsNullOrWhiteSpace(TVENqVhl5rH.Text))
+            {
+                MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + S3GNqPsyGPE.Text);
+                TVENqVhl5rH.Focus();
+                return false;
+            }
+
+            if (string.IsNullOrWhiteSpace(VyWNqKkT4jN.Text))
+            {
+                MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + aeONqwfMNiQ.Text);
+                VyWNqKkT4jN.Focus();
+                return false;
+            }
+
+            if (string.IsNullOrWhiteSpace(MVRNqkKjBXc.Text))
+            {
+                MessageBoxLanneno.ShowExclamationMessage("Bitte ausfüllen: " + WuZNqvKPnoZ.Text);
+                MVRNqkKjBXc.Focus();
+                return false;
+            }
+
+            if (string.IsNullOrWhiteSpace(bpUNqAi71wW.Text))
+            {
+                MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + V5yNqHUiGPS.Text);
+                bpUNqAi71wW.Focus();
+                return false;
+            }
+
+            if (string.IsNullOrWhiteSpace(xBcNL62GPYc.Number))
+            {
+                MessageBoxLanneno.ShowExclamationMessage("Bitte ausfüllen: " + rEHNq4daASB.Text);
+                xBcNL62GPYc.Focus();
+                return false;
+            }
+
+            if (string.IsNullOrWhiteSpace(BHdNLt8v5Hq.Text))
+            {
+                MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + TWKNqdiLBKp.Text);
+                BHdNLt8v5Hq.Focus();
+                return false;
+            }
+
+            if (string.IsNullOrWhiteSpace(trxNq5WSeRV.Text))
+            {
+                MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + zOcNqlOhisd.Text);
+                trxNq5WSeRV.Focus();
+                return false;
+            }
+
+            // A result of 0 means the entered text does not match any user.
+            if (BearbeiterWorkflow.GetUserId(trxNq5WSeRV.Text) == 0L)
+            {
+                MessageBoxLanneno.ShowExclamationMessage("Vertriebspartner bitte prüfen");
+                trxNq5WSeRV.Focus();
+                return false;
+            }
+        }
+
+        return true;
+    }
+
+    /// <summary>
+    ///     Führt neuere Initialisierungen durch.
+    /// </summary>
+    private void InitializeBankverbindung()
+    {
+        var bankverbindungClient = new BankverbindungClient();
+
+        // Either client may return null. The fields are replaced with empty objects below, so
+        // later code can read their properties without null checks.
+        j08NSk0Sftq = bankverbindungClient.GetBankverbindung(y4gNSissJun.SonderkonditionID);
+        yt3Nq1SpsqG = bankverbindungClient.GetSonderkonditionenBank(y4gNSissJun.SonderkonditionID);
+
+        QMDNLTvFQlO.SetDependencies(j08NSk0Sftq, new BankdatenClient(), BankdatenRepository.Current, false);
+
+        // This subscribes on every call, so calling this method twice would run the handler twice
+        // for each change.
+        QMDNLTvFQlO.ControlTextChanged += fh1NSJtNYOo;
+
+        j08NSk0Sftq ??= new Bankverbindungen();
+        yt3Nq1SpsqG ??= new SonderkonditionenBank();
+    }
+
+    /// <summary>
+    ///     Ladet neuere Daten.
+    /// </summary>
+    private void LoadProvisionData()
+    {
+        var sonderkonditionenProvisionClient = new SonderkonditionenProvisionClient();
+        QUTNSz5P83q = sonderkonditionenProvisionClient.GetInformationProvisionSonderkondition(y4gNSissJun.SonderkonditionID);
+
+        // LoadControls reads this object's properties directly, so it must not stay null.
+        QUTNSz5P83q ??= new SonderkonditionenProvision();
+    }
+
+    /// <summary>
+    /// Returns true when the caller may continue. "Yes" returns the result of WriteData. "No"
+    /// discards the edits. "Cancel" is offered only when allowCancel is true and returns false.
+    /// </summary>
+    private bool ConfirmSaveChanges(bool skipReload, bool allowCancel)
+    {
+        if (wRLNSeDqJMP)
+        {
+            var buttons = MessageBoxButtons.YesNo;
+            if (allowCancel)
+            {
+                buttons = MessageBoxButtons.YesNoCancel;
+            }
+
+            var dialogResult = MessageBoxLanneno.ShowQuestionMessage("Es wurden Änderungen vorgenommen, sollen diese gespeichert werden?", buttons);
+            switch (dialogResult)
+            {
+                case DialogResult.Yes:
+                    return WriteData();
+                case DialogResult.No:
+                    if (!skipReload)
+                    {
+                        SetChanged(false);
+                        // A record that was never saved has ID 0 and cannot be reloaded, so it is
+                        // reset to an empty one.
+                        y4gNSissJun = y4gNSissJun.SonderkonditionID == 0
+                            ? new Sonderkondition()
+                            : lanneno.Data.Repositories.Kooperationen.SonderkonditionenRepository.Current.Get(y4gNSissJun.SonderkonditionID);
+
+                        LoadControls();
+                    }
+
+                    return true;
+                case DialogResult.Cancel:
+                    return false;
+                default:
+                    throw new UnhandledEnumValueException(dialogResult);
+            }
+        }
+
+        return true;
+    }
+
+    /// <summary>
+    ///     Initialisiert die Steuerelemente
+    /// </summary>
+    private void LoadControls()
+    {
+        // While the flag is set, SetChanged does nothing, so filling the controls does not mark
+        // the form as changed. The previous value is restored so that an outer caller's
+        // suppression stays in force.
+        var previousSuppress = gH5NSgxVgH6;
+        gH5NSgxVgH6 = true;
+        try
+        {
+            LLfNqTWXJQA.Text = y4gNSissJun.Vertragsname;
+            GLHNqriX3x6.SelectedValue = y4gNSissJun.SonderkonditionTypID;
+
+            qMxNqym3d5h.Text = y4gNSissJun.NameKooperationspartner;
+            TVENqVhl5rH.Text = y4gNSissJun.StrasseKooperationspartner;
+            VyWNqKkT4jN.Text = y4gNSissJun.HausnummerKooperationspartner;
+            MVRNqkKjBXc.Text = y4gNSissJun.PlzKooperationspartner;
+            bpUNqAi71wW.Text = y4gNSissJun.OrtKooperationspartner;
+
+            DGnNLNsXaWf.SelectedValue = y4gNSissJun.AnredeID;
+            p2nNqfwprRY.Text = y4gNSissJun.VornameAnsprechpartner;
+            rNqNqQLT9sU.Text = y4gNSissJun.NachnameAnsprechpartner;
+            xBcNL62GPYc.LandesvorwahlID = y4gNSissJun.TelNrAnsprechpartnerVorwahl;
+            xBcNL62GPYc.Number = y4gNSissJun.TelNrAnsprechpartner;
+
+            Xe4NL8gHbcW.LandesvorwahlID = y4gNSissJun.MobilAnsprechpartnerVorwahl;
+            Xe4NL8gHbcW.Number = y4gNSissJun.MobilAnsprechpartner;
+            BHdNLt8v5Hq.Text = y4gNSissJun.EmailAnsprechpartner;
+
+            Fa2NqRDQmgE.NullableValue = y4gNSissJun.Vertragsbeginn;
+            xNBNqDSNp4M.NullableValue = y4gNSissJun.Vertragsende;
+
+            VP0Nqu1JWI1.SelectedValue = y4gNSissJun.KuendigungsfristMonatID;
+            UgpNqFsggLO.SelectedValue = y4gNSissJun.KuendigungsfristZumID;
+            cTSNqzNJUdK.Text = y4gNSissJun.Kommentar;
+
+            GSFNqLBu66K.SelectedValue = y4gNSissJun.BrancheID;
+            zHINqI3Hx2T.Value = y4gNSissJun.Mitgliederpotential;
+            blnNLrXYQpg.SetSelectedValue(y4gNSissJun.KooperationenKategorieID);
+
+
+            nELNLlL6OQB.Text = QUTNSz5P83q.UStID;
+            bpXNLoUex0I.Text = QUTNSz5P83q.StNummer;
+            EH8NLmDBWeH.Text = QUTNSz5P83q.Email;
+
+            // A missing commission is shown as 0. With 0 in both fields, ValidateInput does not
+            // ask for an IBAN.
+            TfkNLM7G5sP.NullableValue = QUTNSz5P83q.ProvisionCent.GetValueOrDefault();
+            swNNLRVMokF.NullableValue = QUTNSz5P83q.ProvisionProzent.GetValueOrDefault();
+            wRKNLnBDVhP.Checked = QUTNSz5P83q.Kleinunternehmer.ToBool();
+
+            if (!y4gNSissJun.VermittlerBenutzer.HasValue)
+            {
+                trxNq5WSeRV.Text = "";
+            }
+            else
+            {
+                var userEntity = UserRepository.Current.Get(((long?)y4gNSissJun.VermittlerBenutzer).ToLong());
+
+                // If no user is found, the field stays empty.
+                trxNq5WSeRV.Text = userEntity?.VPID;
+            }
+
+            // Adds this right and keeps the rights already set.
+            qvJNqSmJTbg.Rights |= DistributionStampRights.SelectAsCustomerLevel;
+
+            var bearbeiter = SonderkonditionBearbeiterRepository.Current.Get(y4gNSissJun.SonderkonditionID);
+
+            K24NLE3q0gD.DataSource = bearbeiter;
+            aoTNqhGU1Qe = bearbeiter;
+            var mitglieder = ReportingRepository.Current.GetMitglieder(new List<int>
+            {
+                5, 1, 3
+            }, y4gNSissJun);
+            // With no members, the button only shows an info icon and is disabled.
+            if (mitglieder == null || mitglieder.Rows.Count == 0)
+            {
+                PRGNLh2D93d.Image = new Bitmap(Resources.icon_info, new Size(16, 16));
+                PRGNLh2D93d.Enabled = false;
+            }
+
+            XO5NSmVTNst();
+        }
+        finally
+        {
+            gH5NSgxVgH6 = previousSuppress;
+        }
+
+        // This runs after the flag is restored, so it clears the changed state only when no outer
+        // caller is still suppressing changes.
+        SetChanged(false);
+    }
+
+    /// <summary>
+    /// An empty field hides both the stamp and the broker info. A known user with exactly one
+    /// active agreement gets that agreement as customer level. With zero or several agreements, the
+    /// user's name and VPID are shown instead. Unknown text shows the stamp with level 0.
+    /// </summary>
+    private void UpdateVermittler()
+    {
+        if (string.IsNullOrEmpty(trxNq5WSeRV.Text))
+        {
+            SetStampVisibility(false, false);
+            return;
+        }
+
+        qHuNqYfTxNj = BearbeiterWorkflow.GetUserId(trxNq5WSeRV.Text);
+        if (qHuNqYfTxNj > 0)
+        {
+            var activeAgreements = lanneno.Data.UserAgreement.clsUserAgreement.GetActiveAgreements(qHuNqYfTxNj);
+            if (activeAgreements.Count == 1)
+            {
+                var num = activeAgreements[0];
+                qvJNqSmJTbg.SetNewCustomerLevelId(num);
+
+                SetStampVisibility(true, false);
+            }
+            else
+            {
+                var userEntity = UserRepository.Current.Get(trxNq5WSeRV.Text);
+                bQcNL2kjORh.Text = userEntity.Nachname + @", " + userEntity.Vorname + @" - " + userEntity.VPID;
+
+                SetStampVisibility(false, true);
+            }
+        }
+        else
+        {
+            SetStampVisibility(true, false);
+            qvJNqSmJTbg.SetNewCustomerLevelId(0L);
+        }
+    }
+
+    /// <summary>
+    /// While the suppress flag is set, calls are ignored, including calls that clear the flag.
+    /// </summary>
+    private void SetChanged(bool changed)
+    {
+        if (gH5NSgxVgH6)
+        {
+            return;
+        }
+
+        wRLNSeDqJMP = changed;
+    }
+
+    private void InitializeDataSources()
+    {
+        // The columns "Value" and "Text" from ToDataTable are used as value and display members.
+        GLHNqriX3x6.DataSource = typeof(SonderkonditionTyp).ToDataTable<SonderkonditionTyp>();
+        GLHNqriX3x6.ValueMember = "Value";
+        GLHNqriX3x6.DisplayMember = "Text";
+
+        DGnNLNsXaWf.DataSource = AnredeRepository.Current.GetAnredeListe();
+        DGnNLNsXaWf.ValueMember = "AnredeID";
+        DGnNLNsXaWf.DisplayMember = "Bezeichnung";
+
+        VP0Nqu1JWI1.DataSource = typeof(KuendigungsfristMonat).ToDataTable<KuendigungsfristMonat>();
+        VP0Nqu1JWI1.ValueMember = "Value";
+        VP0Nqu1JWI1.DisplayMember = "Text";
+        // No sorting, so the entries keep the order of the enum.
+        VP0Nqu1JWI1.SortStyle = SortStyle.None;
+
+        UgpNqFsggLO.DataSource = typeof(KuendigungsfristZum).ToDataTable<KuendigungsfristZum>();
+        UgpNqFsggLO.ValueMember = "Value";
+        UgpNqFsggLO.DisplayMember = "Text";
+        UgpNqFsggLO.SortStyle = SortStyle.None;
+
+        GSFNqLBu66K.DataSource = BrancheRepository.Current.Get();
+        GSFNqLBu66K.ValueMember = "BrancheID";
+        GSFNqLBu66K.DisplayMember = "Bezeichnung";
+
+        blnNLrXYQpg.DataSource = r4uNqZ2oYqj.GetKooperationenKategorien();
+    }
+
+    /// <summary>
+    ///     Legt die maximale Textlänge fest
+    /// </summary>
+    private void SetMaxLengths()
+    {
+        // Text limits come from the database column widths, so the entered text fits the column.
+        // CharacterMaxLength!.Value throws if a column has no character length.
+        var tableSchemaClient = new TableSchemaClient();
+        var schema = tableSchemaClient.GetSchema(lanneno.SQL.EntityManager.GetTableName(typeof(Sonderkondition)));
+
+        LLfNqTWXJQA.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.Vertragsname))
+            .CharacterMaxLength!.Value;
+        qMxNqym3d5h.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.NameKooperationspartner))
+            .CharacterMaxLength!.Value;
+        TVENqVhl5rH.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.StrasseKooperationspartner))
+            .CharacterMaxLength!.Value;
+        VyWNqKkT4jN.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.HausnummerKooperationspartner))
+            .CharacterMaxLength!.Value;
+        bpUNqAi71wW.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.OrtKooperationspartner))
+            .CharacterMaxLength!.Value;
+        p2nNqfwprRY.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.VornameAnsprechpartner))
+            .CharacterMaxLength!.Value;
+        rNqNqQLT9sU.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.NachnameAnsprechpartner))
+            .CharacterMaxLength!.Value;
+        cTSNqzNJUdK.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.Kommentar))
+            .CharacterMaxLength!.Value;
+        // int.MaxValue leaves this field with no real limit.
+        zHINqI3Hx2T.Maximum = int.MaxValue;
+
+
+        trxNq5WSeRV.MaxLength = int.MaxValue;
+
+        schema = tableSchemaClient.GetSchema(lanneno.SQL.EntityManager.GetTableName(typeof(SonderkonditionenProvision)));
+
+        nELNLlL6OQB.MaxLength = schema.ColumnSchema(nameof(SonderkonditionenProvision.UStID))
+            .CharacterMaxLength!.Value;
+        bpXNLoUex0I.MaxLength = schema.ColumnSchema(nameof(SonderkonditionenProvision.StNummer))
+            .CharacterMaxLength!.Value;
+        // Scale 1 divides 25 by 10, so the cent commission ranges from 0 to 2.5.
+        TfkNLM7G5sP.Maximum = new decimal(25, 0, 0, false, 1);
+        TfkNLM7G5sP.Minimum = 0.0m;
+        // The percent commission is capped at 30. Its minimum is not set here.
+        swNNLRVMokF.Maximum = new decimal(30);
+    }
+
+    private void SetStampVisibility(bool showStamp, bool showVermittlerInfo)
+    {
+        qvJNqSmJTbg.Visible = showStamp;
+        fJDNLBHWAHI.Visible = showVermittlerInfo;
+    }
+}

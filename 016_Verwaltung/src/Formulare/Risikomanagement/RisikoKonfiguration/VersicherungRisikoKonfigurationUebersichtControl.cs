@@ -1,0 +1,27 @@
+using ErrorOr;
+using lanneno.Api.Model.Auftrag;
+using lanneno.Api.Model.Base;
+using lanneno.Api.Model.Risikomanagement;
+using lanneno.Data.Entities.Risikomanagement;
+using LANNENO.UI.Winforms.Controls.Grid;
+using Mapster;
+using Verwaltung.Clients.Risikomanagement;
+using Verwaltung.Dialogs;
+using Verwaltung.Support;
+
+namespace Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration
+{
+    /// <summary>
+    /// Overview of the insurance risk settings, built from the shared grid, edit dialog and client.
+    /// </summary>
+    public class VersicherungRisikoKonfigurationUebersichtControl
+        : RisikoKonfigurationUebersichtControl<RisikoVersicherung, RisikoVersicherungEditForm, RisikoVersicherungClient>
+    {
+        public VersicherungRisikoKonfigurationUebersichtControl()
+        {
+            // Saved grid layouts are keyed by this name, so renaming the class orphans them; here
+            // it yields "VersicherungRisikoKonfigurationUebersichtControl_LannenoRadGridView".
+            LannenoRadGridView.Name = $"{GetType().Name}_LannenoRadGridView"; // Benoetigt fuer Gridview-Settings
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Data;
+using lanneno.SQL.SQLHelpers;
+using MfNs7OhcK2bcARRYef8W;
+using Microsoft.Extensions.Logging;
+
+namespace Verwaltung.Pakete
+{
+    internal class SMPakete
+    {
+        public SMPakete()
+        {
+            faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+        }
+
+        static SMPakete()
+        {
+            faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+            SMPakete.Logger = lanneno.ServiceFactory.LoggerFactory.CreateLogger<SMPakete>();
+        }
+
+        /// <summary>
+        /// Returns the package ID of the first row found for the industry and the annual
+        /// consumption, or -1 when no row matches or the query fails.
+        /// </summary>
+        public static int GetSMPaket(long lngJahresverbrauchInKwhHT, int iIDBranche)
+        {
+            FqkbithcwKrTysVE3dYG fqkbithcwKrTysVE3dYG = new FqkbithcwKrTysVE3dYG();
+            string text = string.Empty;
+            int result;
+            try
+            {
+                // The consumption is inserted twice, once for each bound of the range the query
+                // checks against; both values are numbers so no quoting is needed.
+                text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1412298140) + iIDBranche.ToString() + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2139047181 ^ -2138216729) + lngJahresverbrauchInKwhHT.ToString() + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2063573671 ^ 2062712557) + lngJahresverbrauchInKwhHT.ToString() + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1056074804 ^ -1055932560);
+                DataTable dataTable = fqkbithcwKrTysVE3dYG.MP0hccsLd4e(text);
+                if (dataTable.Rows.Count > 0)
+                {
+                    // Only the first column of the first row is read; when several packages match,
+                    // the query's order decides which one is returned.
+                    result = clsConvertor.ADOInt(dataTable.Rows[0][0]);
+                }
+                else
+                {
+                    result = -1;
+                }
+            }
+            catch (Exception ex)
+            {
+                SMPakete.Logger.LogError(ex, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(2094382130 + 1232118235) ^ -968434485), new object[]
+                {
+                    liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1316657662 ^ -1316439422),
+                    ex.Message
+                });
+                result = -1;
+            }
+            return result;
+        }
+
+        private static readonly ILogger Logger;
+    }
+}

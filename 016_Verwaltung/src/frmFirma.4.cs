@@ -1,0 +1,462 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Web.Services.Protocols;
+using Verwaltung.Classes;
+using Telerik.WinControls;
+using Telerik.WinControls.UI;
+using lanneno.SQL.SQLHelpers;
+using lanneno.Helpers;
+using lanneno.Extensions;
+using lanneno.Manager;
+using lanneno.UI.Winforms;
+using Microsoft.Office.Interop.Word;
+using Microsoft.VisualBasic.CompilerServices;
+using MfNs7OhcK2bcARRYef8W;
+using liRqPX7vgBY0o3jXJHlM;
+using System.Net.Http;
+using Lanneno.Api.V2.Models;
+using Lanneno.Company.Api.Model.Models;
+using Lanneno.Company.Api.Client;
+using lanneno.Rollen;
+using static Verwaltung.Classes.LannenoControls.LannenoControlsHelper;
+using lanneno.UI.Forms.Controls.EMail;
+using lanneno.UI.Forms.Controls.Validation;
+using Microsoft.Extensions.DependencyInjection;
+using Lanneno.Company.ApiClientFactory;
+using Verwaltung.Classes.ApiClientFactory;
+using Lanneno.Company.Api.Model.Filters;
+using lanneno.UI.Forms.Controls.DescriptionRadDropDownList;
+using MapsterMapper;
+using Lanneno.Api.Rest.Client.Clients;
+using LANNENO.UI.Winforms.UI.Forms.Controls.Adresse;
+using lanneno.UI.Forms.Controls.Provision;
+using lanneno.UI.Forms.Controls;
+using Verwaltung.Classes.LannenoControls;
+using lanneno.API;
+using Task = System.Threading.Tasks.Task;
+using LANNENO.UI.Winforms.UI.Forms.Controls.Telefon;
+
+#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
+
+namespace Verwaltung
+{
+    public partial class frmFirma : Form
+    {
+        /// <summary>
+        /// Collects all public instance fields and properties of type TelefonNrControl by
+        /// reflection, so a new phone control is only included if it is public. Null members are
+        /// skipped. A control exposed both as a field and as a property appears twice.
+        /// </summary>
+        private List<TelefonNrControl> GetTelefonNrControls()
+        {
+            Type type = GetType();
+            var controls = new List<TelefonNrControl>();
+            FieldInfo[] fields = type.GetFields(BindingFlags.Public | BindingFlags.Instance);
+            foreach (FieldInfo field in fields)
+            {
+                if (field.FieldType == typeof(TelefonNrControl))
+                {
+                    TelefonNrControl fieldControl = (TelefonNrControl)field.GetValue(this);
+                    if (fieldControl != null)
+                        controls.Add(fieldControl);
+                }
+            }
+            PropertyInfo[] properties = type.GetProperties(BindingFlags.Public | BindingFlags.Instance);
+            foreach (PropertyInfo property in properties)
+            {
+                if (property.PropertyType == typeof(TelefonNrControl) && property.GetGetMethod(true) != null)
+                {
+                    TelefonNrControl propertyControl = (TelefonNrControl)property.GetValue(this);
+                    if (propertyControl != null)
+                        controls.Add(propertyControl);
+                }
+            }
+            return controls;
+        }
+        private void ResetEmptyTelefonNrControls()
+        {
+            foreach (TelefonNrControl control in GetTelefonNrControls())
+                ResetIfEmpty(control);
+        }
+        private void ResetIfEmpty(TelefonNrControl control)
+        {
+            // A number that is only whitespace also counts as empty and triggers Reset.
+            if (control != null && string.IsNullOrWhiteSpace(control.Number))
+                control.Reset();
+        }
+
+        /// <summary>
+        /// mstrFirma must be numeric text for ToLong. The stamp's rights start from a fixed bit
+        /// set, and role 102 adds bit 128.
+        /// </summary>
+        public void InitForm(string pstrFirma, long lKontaktID, long lAbnahmestelleID)
+        {
+            mstrFirma = pstrFirma;
+            BTxbXypt5c = lKontaktID;
+            SosbQT6kIh = lAbnahmestelleID;
+            ivRbGF6fNc = mstrFirma.ToLong();
+            XUf4mKDdRp.VpidForHierarchyOnlyDownwardSearch = GlobalStore.GetVPID();
+            XUf4mKDdRp.Rights = (DistributionStampRights)67633260L;
+            if (HTLdQuJ1cm.HatRolle((Rolle)102, false))
+            {
+                XUf4mKDdRp.Rights |= (DistributionStampRights)128L;
+            }
+
+            XUf4mKDdRp.LevelAgreementChanged += new LannenoDistributionStamp.LevelAgreementChenageOldStampEventHandler(IMSOEv9Hl7);
+            XUf4mKDdRp.IDUser = ((object)GlobalStore.GetIDUser()).ToInt();
+            XUf4mKDdRp.MakePhoneCall += m1HOR3lJMj;
+            ((RadElement)SAPXFFGjqw.ButtonElement).ToolTipText = ziNg21spAXLsTT641ibh("67fba91d" + "-ea7e-" + "415d" + "-8656-" + "77bddc46f108");
+            // This runs last so that the IDs and stamp settings above are already set.
+            hFh3kmUkME();
+        }
+
+        public void InitForm(string pstrFirma, ref frmMitglieder objForm, long lKontaktID, long lAbnahmestelleID)
+        {
+            // Stores the calling list form before the shared initialisation runs.
+            A3pbd4bfWi = objForm;
+            InitForm(pstrFirma, lKontaktID, lAbnahmestelleID);
+        }
+
+        private bool HasEditPermission()
+        {
+            // Kostentraeger 1, 13, 9 and 25 may always edit; the other listed values depend on the
+            // current VP or VD ID and the selected status, and any value not listed falls through
+            // to false.
+            if (GlobalStore.GetKostentraeger() == 1 || GlobalStore.GetKostentraeger() == 13 || GlobalStore.GetKostentraeger() == 9 || GlobalStore.GetKostentraeger() == 25) return true;
+            else if (GlobalStore.GetKostentraeger() == 2)
+            {
+                // && binds tighter than ||, so this is true whenever the VP ID equals ElibcESDm9,
+                // whatever H8LbTuGECL holds.
+                if (GlobalStore.GetVPID() == H8LbTuGECL == true && GlobalStore.GetVPID() == ElibcESDm9 == true || GlobalStore.GetVPID() == ElibcESDm9 == true)
+                {
+                    // cboStatus.SelectedValue is dereferenced without a null check, so this throws
+                    // if no status is selected.
+                    if ((cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("12"))) == false)
+                    {
+                        return true;
+                    }
+                }
+            }
+            else if (GlobalStore.GetKostentraeger() == 22)
+            {
+                // The non-short-circuit & still binds tighter than ||, so only the comparison with
+                // rTvbU9taZs decides this condition.
+                if (GlobalStore.GetVPID() == R8FbgQrbig == true & GlobalStore.GetVPID() == rTvbU9taZs == true || GlobalStore.GetVPID() == rTvbU9taZs == true)
+                {
+                    if ((cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("17"))) == false)
+                    {
+                        return true;
+                    }
+                }
+            }
+
+            else if (GlobalStore.GetKostentraeger() == 12 || GlobalStore.GetKostentraeger() == 23)
+            {
+                if (cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("18")) != true)
+                {
+                    return true;
+                }
+            }
+            else if (GlobalStore.GetKostentraeger() == 19)
+            {
+                if (cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("19")) != true)
+                {
+                    return true;
+                }
+            }
+            else if (GlobalStore.GetKostentraeger() == 17)
+            {
+                // Only the comparison with MUfbmNd43v decides this condition; a user matching only
+                // frqb5s0N5w is handled by the next check.
+                if (GlobalStore.GetVPID() == frqb5s0N5w == true & GlobalStore.GetVPID() == MUfbmNd43v == true || GlobalStore.GetVPID() == MUfbmNd43v == true)
+                {
+                    if ((cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("13"))) == false)
+                    {
+                        return true;
+                    }
+                }
+                // This grants editing for the frqb5s0N5w user exactly in the status the check
+                // above excludes.
+                if (GlobalStore.GetVPID() == frqb5s0N5w == true && cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("17")))
+                {
+                    return true;
+                }
+            }
+
+            else if (GlobalStore.GetKostentraeger() == 8)
+            {
+                if (GlobalStore.GetVPID() == ElibcESDm9 == true && cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("12")) != true)
+                {
+                    return true;
+                }
+            }
+            else if (GlobalStore.GetKostentraeger() == 21)
+            {
+                if (GlobalStore.GetVPID() == rTvbU9taZs == true && cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("18")) != true)
+                {
+                    return true;
+                }
+            }
+            else if (GlobalStore.GetKostentraeger() == 18)
+            {
+                if (GlobalStore.GetVPID() == MUfbmNd43v == true && cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("19")) != true)
+                {
+                    return true;
+                }
+            }
+            else if (GlobalStore.GetKostentraeger() == 16)
+            {
+                if (GlobalStore.GetVPID() == GNEbeHcme2 == true && cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("19")) != true)
+                {
+                    return true;
+                }
+            }
+
+            else if (GlobalStore.GetKostentraeger() == 14)
+            {
+                // Together with the next two checks this grants editing whenever the VP ID equals
+                // ElibcESDm9; otherwise only the status check at the end decides.
+                if (GlobalStore.GetVPID() == H8LbTuGECL == true && GlobalStore.GetVPID() == ElibcESDm9 == true && GlobalStore.GetVPID() == fPLbrAK03g == true)
+                {
+                    return true;
+                }
+
+                if (GlobalStore.GetVPID() == H8LbTuGECL == true && GlobalStore.GetVPID() == ElibcESDm9 == true && GlobalStore.GetVPID() != fPLbrAK03g == true)
+                {
+                    return true;
+                }
+
+                if (GlobalStore.GetVPID() != H8LbTuGECL == true && GlobalStore.GetVPID() == ElibcESDm9 == true && GlobalStore.GetVPID() != fPLbrAK03g == true)
+                {
+                    return true;
+                }
+
+                // Any status other than this one allows editing for this cost unit, regardless of
+                // the VP ID.
+                if (cboStatus.SelectedValue.ToString() != ziNg21spAXLsTT641ibh(Conversions.ToLong("6")) == true)
+                {
+                    return true;
+                }
+            }
+
+            else if (GlobalStore.GetKostentraeger() == 7)
+            {
+                // Together with the next three checks this grants editing whenever the VP ID
+                // equals ElibcESDm9; otherwise only the status check decides.
+                if (GlobalStore.GetVPID() == H8LbTuGECL && GlobalStore.GetVPID() == ElibcESDm9 && GlobalStore.GetVPID() == fPLbrAK03g && GlobalStore.GetVPID() == vpZbj19PnC)
+                {
+                    return true;
+                }
+
+                if (GlobalStore.GetVPID() == H8LbTuGECL && GlobalStore.GetVPID() == ElibcESDm9 && GlobalStore.GetVPID() == fPLbrAK03g && GlobalStore.GetVPID() != vpZbj19PnC)
+                {
+                    return true;
+                }
+
+                if (GlobalStore.GetVPID() == H8LbTuGECL && GlobalStore.GetVPID() == ElibcESDm9 && GlobalStore.GetVPID() != fPLbrAK03g && GlobalStore.GetVPID() != vpZbj19PnC)
+                {
+                    return true;
+                }
+
+                if (GlobalStore.GetVPID() != H8LbTuGECL && GlobalStore.GetVPID() == ElibcESDm9 && GlobalStore.GetVPID() != fPLbrAK03g && GlobalStore.GetVPID() != vpZbj19PnC)
+                {
+                    return true;
+                }
+
+                if (cboStatus.SelectedValue.ToString() != ziNg21spAXLsTT641ibh(Conversions.ToLong("6")))
+                {
+                    return true;
+                }
+            }
+
+            else if (GlobalStore.GetKostentraeger() == 20)
+            {
+                // This cost unit compares the VD ID instead of the VP ID, with the same pattern as
+                // the branch for 7.
+                if (GlobalStore.GetVDID() == H8LbTuGECL && GlobalStore.GetVDID() == ElibcESDm9 && GlobalStore.GetVDID() == fPLbrAK03g && GlobalStore.GetVDID() == vpZbj19PnC)
+                {
+                    return true;
+                }
+
+                if (GlobalStore.GetVDID() == H8LbTuGECL && GlobalStore.GetVDID() == ElibcESDm9 && GlobalStore.GetVDID() == fPLbrAK03g && GlobalStore.GetVDID() != vpZbj19PnC)
+                {
+                    return true;
+                }
+
+                if (GlobalStore.GetVDID() == H8LbTuGECL && GlobalStore.GetVDID() == ElibcESDm9 && GlobalStore.GetVDID() != fPLbrAK03g && GlobalStore.GetVDID() != vpZbj19PnC)
+                {
+                    return true;
+                }
+
+                if (GlobalStore.GetVDID() != H8LbTuGECL && GlobalStore.GetVDID() == ElibcESDm9 && GlobalStore.GetVDID() != fPLbrAK03g && GlobalStore.GetVDID() != vpZbj19PnC)
+                {
+                    return true;
+                }
+
+                if (cboStatus.SelectedValue.ToString() != ziNg21spAXLsTT641ibh(Conversions.ToLong("6")))
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// Returns missing mandatory fields in the return value and dispatch-method problems in
+        /// Result; an empty string in either means nothing was found. Result is cleared first, so
+        /// the caller always gets a fresh value.
+        /// </summary>
+        private string ValidateInput(ref string Result)
+        {
+            string CheckData = "";
+            Result = "";
+
+            if (BASxxKmyva.Text.Trim().Equals(""))
+            {
+                CheckData = CheckData + ziNg21spAXLsTT641ibh("");
+            }
+
+            if (cboKundentyp.Text.Trim().Equals(""))
+            {
+                CheckData = CheckData + ziNg21spAXLsTT641ibh(Conversions.ToLong("9"));
+            }
+
+            if ((string.IsNullOrWhiteSpace(txtName.Text) && string.IsNullOrWhiteSpace(txtVorname.Text)))
+            {
+                // Kundentyp 2 needs a first or last name; for other types the company name branch
+                // adds nothing.
+                if (clsConvertor.ADOInt(cboKundentyp.SelectedValue) == 2)
+                {
+                    CheckData = CheckData + ziNg21spAXLsTT641ibh(Conversions.ToLong("14"));
+                }
+                else
+                {
+                    CheckData += string.IsNullOrWhiteSpace(FirmennameRadDropDownList.GetText()) ? "" : string.Empty;
+                }
+            }
+            else
+            {
+                CheckData += string.IsNullOrWhiteSpace(txtName.Text) ? "" : string.Empty;
+                // Once either name is given, only a missing first name is reported.
+                CheckData += string.IsNullOrWhiteSpace(txtVorname.Text) ? ziNg21spAXLsTT641ibh(Conversions.ToLong("28")) : string.Empty;
+
+            }
+
+            // Users with role 202 skip all dispatch-method checks, so Result stays empty for them.
+            if (HTLdQuJ1cm.HatRolle((Rolle)202, false))
+            {
+                return CheckData;
+            }
+
+            // SelectedValue may be null; the ?. then yields null, which matches none of the
+            // branches, so no dispatch check runs.
+            if (cboVersandart.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh("1"))
+            {
+                if (string.IsNullOrEmpty(EmailLannenoEmailTextbox.Text))
+                {
+                    Result = Result + ziNg21spAXLsTT641ibh(Conversions.ToLong("26"));
+                }
+            }
+            else if (cboVersandart.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh("3"))
+            {
+                if (modFunctions.IsPhoneNumber(clsConvertor.ADOString(FaxNrControl.Number)) == false)
+                {
+                    Result = Result + ziNg21spAXLsTT641ibh(Conversions.ToLong("27"));
+                }
+            }
+            else if (cboVersandart.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh("2"))
+            {
+                var validationResult = AdresseControl.CheckDataWithErrorText();
+                // Post needs a name and a valid address. Lines 11, 13 and 16 and the address
+                // errors are appended in this order to the same Result.
+                if (!HasName() || !validationResult.isValid)
+                {
+                    Result = Result + ziNg21spAXLsTT641ibh("11");
+                    if ((FirmennameRadDropDownList.Text.Trim().Equals("")) && txtVorname.Text.Equals("") && txtName.Text.Equals(""))
+                    {
+                        Result = Result + ziNg21spAXLsTT641ibh("13");
+                    }
+
+                    if (cboAnrede.Text.Equals(""))
+                    {
+                        Result = Result + ziNg21spAXLsTT641ibh("16");
+                    }
+
+                    if (!validationResult.isValid)
+                        Result += validationResult.errorText;
+                }
+            }
+
+            return CheckData;
+        }
+
+        private bool HasName()
+        {
+            // The company name is trimmed but first and last names are not, so a name of only
+            // spaces still counts as present here.
+            return !(FirmennameRadDropDownList.Text.Trim().Equals("")) || !(txtVorname.Text.Equals("")) || !(txtName.Text.Equals(""));
+        }
+
+        private bool IsMailLimitExceeded()
+        {
+            mailsperminuteConfigurationsTableAdapter mailsperminuteConfigurationsTableAdapter = new mailsperminuteConfigurationsTableAdapter();
+            // The user ID is placed between two looked-up fragments to form the configuration key
+            // for the query.
+            string configurationSQL = ziNg21spAXLsTT641ibh("1") + GlobalStore.GetIDUser().ToString() + ziNg21spAXLsTT641ibh("");
+            DataTable dataTable = mailsperminuteConfigurationsTableAdapter.GetByConfigurationNr(configurationSQL);
+            bool flag = false;
+
+            // Only the first cell of the first row is read, so an empty result table throws. The
+            // limits per cost unit are 150, 100, 50 and 15, with 150 for all others; the
+            // comparison is strict, so 150 itself stays within the limit.
+            if ((GlobalStore.GetKostentraeger() == 7 || GlobalStore.GetKostentraeger() == 20) && Convert.ToInt64(dataTable.Rows[0][0]) > 150L)
+            {
+                flag = true;
+            }
+            else if (GlobalStore.GetKostentraeger() == 14 && Convert.ToInt64(dataTable.Rows[0][0]) > 100L)
+            {
+                flag = true;
+            }
+            else if ((GlobalStore.GetKostentraeger() == 2 || GlobalStore.GetKostentraeger() == 22 || GlobalStore.GetKostentraeger() == 17) && Convert.ToInt64(dataTable.Rows[0][0]) > 50L)
+            {
+                flag = true;
+            }
+            else if ((GlobalStore.GetKostentraeger() == 8 || GlobalStore.GetKostentraeger() == 21 || GlobalStore.GetKostentraeger() == 18 || GlobalStore.GetKostentraeger() == 16) && Convert.ToInt64(dataTable.Rows[0][0]) > 15L)
+            {
+                flag = true;
+            }
+            else if (Convert.ToInt64(dataTable.Rows[0][0]) > 150L)
+            {
+                flag = true;
+            }
+
+            // Only cost units 1, 13, 9 and 25 may override the limit: answering No blocks the mail
+            // and any other answer lets it through. All other cost units are blocked without a
+            // question.
+            if (flag)
+            {
+                if (GlobalStore.GetKostentraeger() == 1 || GlobalStore.GetKostentraeger() == 13 || GlobalStore.GetKostentraeger() == 9 || GlobalStore.GetKostentraeger() == 25)
+                {
+                    if (MessageBoxLanneno.ShowQuestionMessage(ziNg21spAXLsTT641ibh(Conversions.ToLong("8"))) == DialogResult.No)
+                    {
+                        return true;
+                    }
+                    else
+                    {
+                        return false;
+                    }
+                }
+                else
+                    return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+    }
+}

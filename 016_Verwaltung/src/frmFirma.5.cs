@@ -1,0 +1,253 @@
+using lanneno;
+using lanneno.BA;
+using lanneno.Data;
+using lanneno.Data.Entities.AccountBackOffice;
+using lanneno.Data.Entities.Firma;
+using lanneno.Data.Entities.Kunden;
+using lanneno.Data.Entities.Provisionierung;
+using lanneno.Data.Entities.Verwaltung;
+using lanneno.Data.Models.Firma;
+using lanneno.Data.Models.Freigabe;
+using lanneno.Data.Models.LeadGeneration.Kundennummernvorschlaege;
+using lanneno.Data.Models.Verwaltung;
+using lanneno.Data.Repositories.Firma;
+using lanneno.Data.Repositories.Kunden;
+using lanneno.Data.Services.DataAccess;
+using lanneno.Data.Services.Dienstleister;
+using lanneno.Data.Services.Kredit;
+using lanneno.Data.Services.Kunde;
+using lanneno.Data.UserAgreement;
+using lanneno.Enumerations;
+using lanneno.Extensions;
+using lanneno.Konfiguration;
+using lanneno.Manager;
+using lanneno.Manager.Model;
+using lanneno.Rollen;
+using lanneno.Rollen.RollenDefinitionen;
+using lanneno.UI.Forms;
+using lanneno.UI.Forms.Controls;
+using lanneno.UI.Forms.Model;
+using LANNENO.UI.Winforms.UI.Forms.Controls.Adresse;
+using Lanneno.Api.Models.AccountBackOffice.Accounts;
+using Lanneno.Company.Api.Client;
+using Lanneno.Company.Api.Model.Models;
+using ErrorOr;
+using Newtonsoft.Json;
+using NLog;
+using QRCoder;
+using System;
+using System.Data;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using Telerik.WinControls;
+using Telerik.WinControls.UI;
+using Verwaltung.Classes;
+using Verwaltung.Classes.Abnahmestellen;
+using Verwaltung.Classes.BackOffice;
+using Verwaltung.Classes.BankAccount;
+using Verwaltung.Classes.Dienstleister;
+using Verwaltung.Classes.LannenoControls;
+using Verwaltung.Clients.BackOffice;
+using Verwaltung.Clients.Dienstleister;
+using Verwaltung.Clients.Firma;
+using Verwaltung.Clients.Vertragsverwaltung;
+
+namespace Verwaltung {
+	public partial class frmFirma : Form {
+		private bool FirmaSpeichern() {
+			string error;
+			string hinweisHG = "";
+			MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG protokoll = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+			// Read before any save so the name comparison further down sees the company name as
+			// stored, not as just written by this method.
+			KundeEntity KundenValue = m6wdfh5NV6.GetFirma(ivRbGF6fNc);
+			if(!ValidateChildren()) { return false; }
+			if (!gWFbEcXoeE())
+			{
+				MessageBoxLanneno.ShowInfoMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-852842979 << 3 ^ 1767312772));
+				return false;
+			}
+			error = JJ134afyOe(ref hinweisHG);
+			if(error != "") {
+				MessageBoxLanneno.ShowExclamationMessage(error);
+				return false;
+			} if(hinweisHG != "") {
+				MessageBoxLanneno.ShowExclamationMessage(hinweisHG);
+				return false;
+			}
+			if(!Vd5dIuHk5N) {
+				long? l = mstrFirma.ToNLong();
+				string str = AdresseControl.Adresse.Strasse;
+				string str1 = AdresseControl.Adresse.HausNummer;
+				string str2 = AdresseControl.Adresse.PLZ;
+				string
+				str3 = AdresseControl.OrtLannenoRadDropDownList.SelectedItem
+				?.ToString();
+				// The duplicate search runs only when street, house number, postcode and town are
+				// all filled in; any empty part skips it.
+				if(!String.IsNullOrWhiteSpace(str) && !String.IsNullOrWhiteSpace(str1) && !String.IsNullOrWhiteSpace(str2) && !String.IsNullOrWhiteSpace(str3) && lanneno.Data.Firma.Firma.IstVorhanden(l, AdresseControl.Adresse.Strasse, AdresseControl.Adresse.HausNummer, AdresseControl.Adresse.PLZ, str3, FirmennameRadDropDownList.GetText(), txtVorname.Text, txtName.Text)) { MessageBoxLanneno.ShowExclamationMessage(new kkvtHbh0sdGp3TjZvMgg.XfI69yh0Ie1Ydc74YPlx().GetUserAdresse(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-941472520 ^ -941437554),
+				JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString(),
+				liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-646614715 ^ -646578649)) + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1762705775 ^ -1762852695)
+				+ liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-405444154 ^ 327199559 ^ -195560257)
+				+ liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-326355389 ^ 326236008)
+				+ liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-225773698 ^ -148099336 ^ 94693030));
+				// A duplicate address only blocks users whose code is 1, 13, 9 or 25 if they
+				// decline the prompt; every other user is stopped outright.
+				if(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 13 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 25) {
+						if (MessageBoxLanneno.ShowQuestionMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1085605076 - 262013648) ^ 823476038))== DialogResult.No) { return false; }
+				} else { return false; }
+				}
+			}
+			if (mstrFirma == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(246189880 + -1637383713) ^ -1391157599))
+			{
+				// Because && binds tighter than ||, this is (not 1 and not 13 and equals 9) or
+				// equals 25, so only codes 9 and 25 reach the check below.
+				if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 1 && JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 13 && JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9 ||
+				JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 25) {
+					if (hOt3Qmfr9S()) {
+						MessageBoxLanneno.ShowExclamationMessage(
+						liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2283676)); return false;
+					}
+				}
+					// Passing true creates the record; an empty result means creation did not
+					// happen and the method stops before any follow-up step uses the id.
+					mstrFirma = OPk3FwbWVt(true);
+					if (string.IsNullOrEmpty(mstrFirma))
+							return false;
+					// The new id has to be in place before the user-agreement reference, the log
+					// entries and the service-provider steps below, which all key on mstrFirma.
+					ivRbGF6fNc = mstrFirma.ToLong();
+					HZBX118Spa.Text = mstrFirma;
+					A3pbd4bfWi.FilterZuruecksetzen();
+					Msb3lErRc4();
+					// Marks this save as a creation, so the creation log entry is written instead
+					// of a change diff and the user-agreement reference is saved.
+					sKfdwjFwBj = true;
+					// The current field values become the new baseline for later change detection.
+					H8LbTuGECL = txtVPNr.Text;
+					ElibcESDm9 = txtUVP.Text;
+					vpZbj19PnC = txtVD.Text;
+					fPLbrAK03g = txtRD.Text;
+					MUfbmNd43v = txtURA.Text;
+					GNEbeHcme2 = txtTG.Text;
+					frqb5s0N5w = txtRA.Text;
+					rTvbU9taZs = txtTG_S.Text;
+					R8FbgQrbig = txtRL_S.Text;
+				}
+			else
+			{
+				if (FfT3x0cL26())
+				{
+					if (cboStatus.SelectedValue != null && cboStatus.SelectedValue.ToString() == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2088647615 ^ 2088678435))
+					{
+						if (
+						MessageBoxLanneno.ShowQuestionMessage(
+						liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(908060288 ^ 907912742)) == DialogResult.No)
+							return false;
+						// A non-empty hint blocks the status change unless the user holds the
+						// AnsicherungAktivieren role and confirms.
+						string _strHinweis = hHn3Dblss9(0);
+						if (_strHinweis != "")
+						{
+							MessageBoxLanneno.ShowExclamationMessage(
+							liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-225773698 ^ -148099336 ^ 94696346) + _strHinweis);
+							if (HTLdQuJ1cm.HatRolle(Rolle.AnsicherungAktivieren, false))
+							{
+								if (MessageBoxLanneno.ShowQuestionMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1924676807 ^ -1924798135)) == DialogResult.No)
+									return false;
+							}
+							else
+								return false;
+						}
+					}
+					// Optimistic concurrency check: the stored change stamp, read as a 64-bit
+					// value, must still equal the stamp loaded with the form. A loaded stamp of 0
+					// skips the check, so a record read without a stamp is never rejected here.
+					if (System.BitConverter.ToInt64(KundenRepository.GetGeandertAm(mstrFirma.ToLong()), 0) != lYNbAdYJwC &&
+					lYNbAdYJwC != 0L)
+					{
+						MessageBoxLanneno.ShowExclamationMessage(
+						liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(1006452533)) ^ -1006599729));
+						return false;
+					}
+					// Passing false updates the existing record; an empty result aborts before
+					// anything is logged.
+					if(string.IsNullOrEmpty(OPk3FwbWVt(false)))
+					return false;
+					Msb3lErRc4();
+				}
+				else
+				{
+					MessageBoxLanneno.ShowExclamationMessage(
+					liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1632438737 - -1701779645) ^ -960601280));
+					return false;
+				}
+				if (sKfdwjFwBj) {
+					protokoll.M6Zhce2menL(15, mstrFirma,
+					liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1411542208)
+					, "", liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(2090267018)) ^ -2090237504));
+				} else {
+					// The change diff is stored in the field so the same text is both logged and
+					// kept for later use.
+					hg7dxGyQD1 = CheckChanges(true);
+					if (hg7dxGyQD1 != "") {
+						protokoll.M6Zhce2menL(1, mstrFirma, hg7dxGyQD1, "", liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-970003067 + 1705893083) ^ 735856086));
+					}
+				}
+			}
+			if (sKfdwjFwBj)
+			{
+				long lngFirmenId = mstrFirma.ToLong();
+				XUf4mKDdRp.Reference = new LannenoReference(lngFirmenId, UserAgreementReferenceType.Firma);
+				XUf4mKDdRp.SaveReference();
+				XUf4mKDdRp.ReloadStampByReference();
+			}
+			if (Le0dbkB9n4 != "")
+			{
+				protokoll.M6Zhce2menL
+				(32, mstrFirma, Le0dbkB9n4, "",
+				liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(
+				-1924676807 ^ -1924707185));
+			}
+			if (!string.IsNullOrEmpty(txtKdnr.Text) && 
+			String.Compare(txtKdnr.Text, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1865452101 ^ -1865418233)) != 0 && 
+			String.Compare(txtKdnr.Text, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1865452101 ^ -1865418227)) != 0)
+			vwL3jyNQwT();
+			// Customer type 1 gets a service-provider ident and its address created on each save.
+			if (cboKundentyp.SelectedValue.ToInt() == 1)
+			{
+				DienstleisterIdentReturnItem Item1 = shPdGUocQQ.DienstleisterIdentAnlegen(FirmennameRadDropDownList, mstrFirma.ToLong(), lanneno.enums.MitgliedAbnahmestelleAuswahl.Abnahmestelle, default(enumProduct), 0L, false);
+				
+				DienstleisterIdentAdresseManager Manager = new DienstleisterIdentAdresseManager();
+				Manager.DienstleisterAdresseAnlegen(Item1);
+			}
+			if (KundenValue != null)
+			{
+				// Assignments are reset only when the company has an active business partner, the
+				// selected name is not an SSU company and the name differs from the stored one, or
+				// when the LaxdF1oDrq flag is set.
+				bool flgHatAk = ((object)shPdGUocQQ.GetAktiveGeschaeftspartnerZuFirma(mstrFirma.ToLong())) != null;
+				long lDienstleisterID = KonfigurationService.Instance.GetValue<long>(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1411506226), true);
+				bool blnAbSsu = !FirmennameRadDropDownList.SSUFirmaAusgewaehlt();
+				bool blnFirmenkopfgeaendert = FirmennameRadDropDownList.Text != KundenValue.Firma;
+				if((flgHatAk && blnAbSsu && blnFirmenkopfgeaendert) || LaxdF1oDrq)
+
+				{
+					// The flag also restores the contract-management defaults before the
+					// assignment is removed, and is cleared afterwards so the reset happens once.
+					if (LaxdF1oDrq)
+						CuFdebaeu8.SetStandardwertVertragsverwaltung(mstrFirma.ToLong());
+
+					shPdGUocQQ.DienstleisterZuordnungAufhebenFirma(mstrFirma.ToLong(), lDienstleisterID);
+					LaxdF1oDrq = false;
+				}
+			}
+			// Runs after every successful save path, creation or update, just before the success
+			// message.
+			HJ1dmniF6F.HQZh55kB7To(TPpXMvqGCW, true, mstrFirma.ToLong(), null, null, null);
+			MessageBoxLanneno.ShowInfoMessage(
+			liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(721580012 >> 2 ^ 180541757));
+			return true;
+		}
+	}
+}

@@ -1,0 +1,81 @@
+using LANNENO.UI.Winforms.UI.Fluent.Theme.ControlUtils;
+using Telerik.WinControls.Themes;
+using Telerik.WinControls.UI;
+using Verwaltung.Controls;
+using Verwaltung.Formulare;
+using Verwaltung.Formulare.FirmaBemerkung;
+using Verwaltung.Formulare.Historie;
+using Verwaltung.Formulare.Insolvenzen;
+using Verwaltung.Formulare.Meldungen;
+using Verwaltung.Formulare.ProduktBemerkung;
+using Verwaltung.Tarife;
+using Verwaltung.TouchSolution.FirmaZugang;
+using Telerik.WinControls.UI.Docking;
+using LANNENO.UI.Winforms.UI.Forms.Controls.Adresse;
+using Verwaltung.Formulare.NewsletterEMonitor;
+using Verwaltung.Controls.FirmaWebsiteDescription;
+using Telerik.WinControls;
+
+namespace Verwaltung
+{
+    partial class frmFirma
+    {
+        #region Fenster schließen
+
+        private void CloseForms()
+        {
+            string cls = "";
+            lanneno.SQLEx dbnet = new lanneno.SQLEx();
+            long firmenId;
+            if (!long.TryParse(mstrFirma, out firmenId))
+            {
+                return;
+            }
+            cls = "update were set offen = 0 where firmenid = " + firmenId.ToString() + "";
+            dbnet.ExecuteSQL(cls);
+        }
+
+        private void Abkürzung()
+        {            
+            var formTypes = new[]
+            {
+                typeof(frmKontakte),
+                typeof(frmVerBranch),
+                typeof(frmKontaktListe),
+                //Strom
+                typeof(frmStromAS),
+                //Gas
+                typeof(frmGasAS),
+                //Bemerkungen
+                typeof(frmFirmaBemerkung),
+                typeof(frmAbnahmestelleBank),
+                typeof(frmRechnungsadresse),
+                typeof(frmVorlage),
+                //Meldungen
+                typeof(MeldungAnzeigenForm),
+                typeof(frmInsolvenzÜbersicht),
+                typeof(frmBeitrittserklaerung),
+                typeof(frmEMailAdresseAendern),
+                typeof(frmKontakt),
+                typeof(frmFirmaExtra),
+                //Tarife
+                typeof(frmProdukt),
+                typeof(frmKaution),
+                typeof(frmSmartmeterAS),
+                typeof(frmLadeAs),
+                //EMonitor
+                typeof(frmNewsletterEMonitor),
+                //History
+                typeof(frmHistorie),
+                //Email
+                typeof(frmEmailClient),
+                //Strassenliste
+                typeof(StrassenlisteForm)
+            };
+
+            FormHelper.CloseForms(formTypes);            
+        }
+
+        #endregion;
+    }
+}

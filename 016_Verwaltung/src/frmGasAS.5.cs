@@ -1,0 +1,435 @@
+using Lanneno.Company.Api.Client;
+using lanneno;
+using lanneno.Abnahmestellen;
+using lanneno.Api.Rest.Client;
+using lanneno.Data.Entities.Abnahmestellen;
+using lanneno.Data.Entities.Adresse;
+using lanneno.Data.Entities.BlockInformation;
+using lanneno.Data.Entities.Kommunikationsgeraet;
+using lanneno.Data.Interfaces;
+using lanneno.Data.Models.Abnahmestellen;
+using lanneno.Data.Models.Sonderkonditionen;
+using lanneno.Data.Models.Tarifzusatz;
+using lanneno.Data.Repositories.Abnahmestellen;
+using lanneno.Data.Repositories.Adresse;
+using lanneno.Data.Repositories.SonderkonditionKunden;
+using lanneno.Data.Repositories.Tarifzusatz;
+using lanneno.Data.Services;
+using lanneno.Data.Services.Sonderkonditionen;
+using lanneno.Exceptions;
+using lanneno.Extensions;
+using lanneno.Interfaces;
+using lanneno.Manager;
+using lanneno.Provider;
+using lanneno.UI.Forms;
+using lanneno.UI.Forms.Controls;
+using ErrorOr;
+using LANNENO.UI.Winforms.Controls.Adresse;
+using LANNENO.UI.Winforms.Controls.Datenfelder.LannenoTreeView.Helper;
+using LANNENO.UI.Winforms.Forms.LannenoController;
+using LANNENO.UI.Winforms.Helper;
+using LANNENO.UI.Winforms.Interfaces;
+using LANNENO.UI.Winforms.Manager;
+using LANNENO.UI.Winforms.Manager.Export.ExcelExport.Factory;
+using LANNENO.UI.Winforms.UI.Forms;
+using LANNENO.UI.Winforms.UI.Forms.Adress_Management;
+using LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker;
+using LANNENO.UI.Winforms.UI.Forms.Controls.Kommunikation;
+using LANNENO.UI.Winforms.UI.Forms.Controls.Telefon;
+using LANNENO.UI.Winforms.UI.Forms.Nachrichten;
+using Lanneno.Api.Model.Model.Kommunikation;
+using Lanneno.Api.Model.Model.SonderkonditionenKunden;
+using Lanneno.Common.Api.Models.Abnahmestellen;
+using Lanneno.Common.Api.Models.Mandanten;
+using Lanneno.Company.Api.Model.Model;
+using Lanneno.Company.Api.Model.Model.LFinvoice;
+using Mapster;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Net.NetworkInformation;
+using System.Runtime;
+using System.Windows.Forms;
+using Telerik.WinControls;
+using Telerik.WinControls.Data;
+using Telerik.WinControls.UI;
+
+namespace Verwaltung
+{
+    public partial class frmGasAS : Form
+    {
+        private void btnVertragspartner_Click(object sender, EventArgs e)
+        {
+            // Linked windows need a saved delivery point. An empty id means there is none yet.
+            if (ohjYZYSH5Cr == "")
+            {
+                MessageBoxLanneno.ShowExclamationMessage("[Text 1]");
+                return;
+            }
+
+            var loader = new Verwaltung.Classes.VertragspartnerLoader();
+            // The button is disabled while the window opens, to block repeated clicks. An
+            // exception before it is re-enabled would leave it disabled.
+            DPMYaOXJ6GP.Enabled = false;
+            Cursor.Current = Cursors.WaitCursor;
+
+            frmVertragspartner vertragspartnerForm;
+            // An already open contract partner window is only brought to the front. It is not
+            // reloaded for this delivery point.
+            if ((vertragspartnerForm = (frmVertragspartner)MdiManager.IsFormAlreadyOpen(typeof(frmVertragspartner))) == null)
+            {
+                frmGasAS self = this;
+                vertragspartnerForm = new frmVertragspartner { MdiParent = MdiParent };
+                // This form is passed by ref together with the loaded partner data, so the partner
+                // window can refer back to it.
+                vertragspartnerForm.InitForm(ref self, loader.Lade(ohjYZYSH5Cr));
+                vertragspartnerForm.Show();
+            }
+            else
+            {
+                vertragspartnerForm.Select();
+            }
+
+            DPMYaOXJ6GP.Enabled = true;
+            Cursor.Current = Cursors.Default;
+        }
+
+        private void btnVertraege_Click(object sender, EventArgs e)
+        {
+            if (ohjYZYSH5Cr == "")
+            {
+                MessageBoxLanneno.ShowExclamationMessage("[Text 2]");
+                return;
+            }
+
+            AG8YaG3LdSW.Enabled = false;
+            Cursor.Current = Cursors.WaitCursor;
+
+            frmVertragsverwaltung vertragsForm;
+            if ((vertragsForm = (frmVertragsverwaltung)MdiManager.IsFormAlreadyOpen(typeof(frmVertragsverwaltung))) == null)
+            {
+                // Both ids are converted from the form's string fields, and the contract window
+                // opens filtered to gas.
+                vertragsForm = new frmVertragsverwaltung(StringExtensions.ToLong(XZpY25tUGtI), StringExtensions.ToLong(ohjYZYSH5Cr), enumProduct.Gas) { MdiParent = MdiParent };
+                vertragsForm.Show();
+            }
+            else
+            {
+                vertragsForm.Select();
+            }
+
+            AG8YaG3LdSW.Enabled = true;
+            Cursor.Current = Cursors.Default;
+        }
+
+        private void btnAuswahlZuruecksetzen_Click(object sender, EventArgs e)
+        {
+            Uh0YEExmE3J.SelectedValue = 0;
+        }
+
+        private void btnZaehlerFinden_Click(object sender, EventArgs e)
+        {
+            MessageBoxLanneno.ShowFlexibleWarningMessage(this, Zaehlerfinden());
+        }
+
+        private void btnZaehlerHistorie_Click(object sender, EventArgs e)
+        {
+            if (ohjYZYSH5Cr == "")
+            {
+                MessageBoxLanneno.ShowExclamationMessage("[Text 3]");
+                return;
+            }
+
+            zGoYa6PPoWD.Enabled = false;
+            Cursor.Current = Cursors.WaitCursor;
+
+            frmZaehlerHistorie historieForm;
+            if ((historieForm = (frmZaehlerHistorie)MdiManager.IsFormAlreadyOpen(typeof(frmZaehlerHistorie))) == null)
+            {
+                historieForm = new frmZaehlerHistorie { MdiParent = MdiParent };
+                // The 2 passed with the delivery point id is the product code this form uses for
+                // gas.
+                historieForm.InitForm(ohjYZYSH5Cr, 2);
+                historieForm.Show();
+            }
+            else
+            {
+                historieForm.Select();
+            }
+
+            zGoYa6PPoWD.Enabled = true;
+            Cursor.Current = Cursors.Default;
+        }
+
+        private void cboAkt_Netzbetreiber_Leave(object sender, EventArgs e)
+        {
+            // Text that matches no list entry keeps the focus in the box. An empty text may leave.
+            if (cboAkt_Netzbetreiber.FindStringExact(cboAkt_Netzbetreiber.Text) < 0 && cboAkt_Netzbetreiber.Text != "")
+            {
+                cboAkt_Netzbetreiber.Focus();
+            }
+        }
+
+        private void SearchableComboBox_Leave(object sender, EventArgs e)
+        {
+            if (Uh0YEExmE3J.FindStringExact(Uh0YEExmE3J.Text) < 0 && Uh0YEExmE3J.Text != "")
+            {
+                Uh0YEExmE3J.Focus();
+            }
+        }
+
+        private void StatusComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (B60YEq1rHJs != null && B60YEq1rHJs.SelectedValue != null && ORUYZqGwJuE.SelectedValue != null && B60YEq1rHJs.Text != null)
+            {
+                int statusId = StringExtensions.ToInt(B60YEq1rHJs.SelectedValue);
+                DateTime? abmeldedatum = nyuY9Swes2h.NullableValue;
+                DateTime? anmeldedatum = jKwY9PLqhRM.NullableValue;
+                // The manager decides from the status id and both dates whether a date conflicts
+                // with the new status. Keine means both dates can stay.
+                lanneno.Abnahmestellen.Anmeldungsaktion aktion = AnmeldungsparameterManager.GetAnmeldungsaktion(statusId, abmeldedatum, anmeldedatum);
+
+                switch (aktion)
+                {
+                    case lanneno.Abnahmestellen.Anmeldungsaktion.AbmeldedatumEntfernen:
+                    {
+                        // nyuY9Swes2h.Value is read here, not NullableValue, so the prompt shows
+                        // the current picker value.
+                        DialogResult antwort = MessageBoxLanneno.ShowQuestionMessage("[Text 4]" + nyuY9Swes2h.Value.ToShortDateString() + "[Text 5]");
+                        // Any answer other than Yes or No leaves the date and the new status in
+                        // place.
+                        if (antwort == DialogResult.Yes)
+                        {
+                            nyuY9Swes2h.SetToNullValue();
+                        }
+                        else if (antwort == DialogResult.No)
+                        {
+                            // Declining puts the previous status back. Assigning SelectedValue can
+                            // raise this handler again with the old status.
+                            B60YEq1rHJs.SelectedValue = g2aYZhgOhdm;
+                            return;
+                        }
+                        break;
+                    }
+                    case lanneno.Abnahmestellen.Anmeldungsaktion.AnmeldedatumEntfernen:
+                    {
+                        DialogResult antwort = MessageBoxLanneno.ShowQuestionMessage("[Text 6]" + jKwY9PLqhRM.Value.ToShortDateString() + "[Text 7]");
+                        if (antwort == DialogResult.Yes)
+                        {
+                            jKwY9PLqhRM.SetToNullValue();
+                        }
+                        else if (antwort == DialogResult.No)
+                        {
+                            B60YEq1rHJs.SelectedValue = g2aYZhgOhdm;
+                            return;
+                        }
+                        break;
+                    }
+                    case lanneno.Abnahmestellen.Anmeldungsaktion.Keine:
+                        break;
+                }
+
+                // Remembers the accepted status only after the date checks pass, so a later "No"
+                // answer can restore it. Both "No" branches return before this line, so the
+                // rejected status is never stored.
+                g2aYZhgOhdm = lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(B60YEq1rHJs.SelectedValue);
+                UpdateDatumsfelderEnabled();
+                // Both flags are cleared before the text checks, so only the branch that matches
+                // the status sets one again. An unmatched status text leaves both false and does
+                // not call SetStatusDaten.
+                Neueinzug = false;
+                HrQY2U0DEVN = false;
+                // A billing cycle value of 2 is taken as yearly here. The same value is passed to
+                // SetStatusDaten for each status below.
+                bool istJaehrlich = lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(ORUYZqGwJuE.SelectedValue) == 2;
+
+                string statusText = B60YEq1rHJs.Text;
+                if (statusText == "[Text 8]")
+                {
+                    SetStatusDaten(0, istJaehrlich, DateTime.Now);
+                }
+                else if (statusText == "[Text 9]")
+                {
+                    HrQY2U0DEVN = true;
+                    SetStatusDaten(0, istJaehrlich, DateTime.Now);
+                }
+                else if (statusText == "[Text 10]" || statusText == "[Text 11]")
+                {
+                    SetStatusDaten(1, istJaehrlich, DateTime.Now);
+                }
+                else if (statusText == "[Text 12]")
+                {
+                    Neueinzug = true;
+                    SetStatusDaten(1, istJaehrlich, DateTime.Now);
+                }
+
+                // The registration date field is focused last when both fields are enabled, so it
+                // ends up with the focus.
+                if (nyuY9Swes2h.Enabled)
+                {
+                    nyuY9Swes2h.Focus();
+                }
+                if (jKwY9PLqhRM.Enabled)
+                {
+                    jKwY9PLqhRM.Focus();
+                }
+            }
+        }
+
+        private void HinweisComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Color textFarbe = SystemColors.WindowText;
+            Color hintergrundFarbe = SystemColors.Window;
+            Color labelFarbe = SystemColors.Control;
+
+            // Any note other than the default value turns the box and its label red with white
+            // text. The default value or no value restores the system colors.
+            if (uL2YEGpbT4u.SelectedValue != null && uL2YEGpbT4u.SelectedValue.ToString() != "[Text 13]")
+            {
+                textFarbe = Color.White;
+                hintergrundFarbe = Color.Red;
+                labelFarbe = Color.Red;
+            }
+
+            uL2YEGpbT4u.BackColor = hintergrundFarbe;
+            uL2YEGpbT4u.ForeColor = textFarbe;
+            ejMYEQCVplm.BackColor = labelFarbe;
+            ejMYEQCVplm.ForeColor = textFarbe;
+        }
+
+        private void LandComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (C8uYZ0YkA5I.SelectedItem == null)
+            {
+                return;
+            }
+
+            var row = (DataRowView)C8uYZ0YkA5I.SelectedItem;
+            string kennzeichen = Convert.ToString(row["[Text 14]"]);
+            // Single throws if no phone country code has this country key, or if more than one
+            // does. The country list and RQTYZJTThIC must stay in sync.
+            long landesvorwahlId = RQTYZJTThIC.Single(l => l.Kennzeichen == kennzeichen).ID;
+
+            // Only empty phone fields get the country's code preset, so numbers already entered
+            // keep their country code.
+            if (string.IsNullOrEmpty(jYFY9fmqNiT.Number))
+            {
+                jYFY9fmqNiT.LandesvorwahlID = landesvorwahlId;
+            }
+            if (string.IsNullOrEmpty(rxCY9Gb6udX.Number))
+            {
+                rxCY9Gb6udX.LandesvorwahlID = landesvorwahlId;
+            }
+            if (string.IsNullOrEmpty(PWCY9QdWhZk.Number))
+            {
+                PWCY9QdWhZk.LandesvorwahlID = landesvorwahlId;
+            }
+        }
+
+        private void OnReloadRequested(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ReloadData();
+        }
+
+        private void OnReloadRequestedAlternate(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ReloadData();
+        }
+
+        private void RechnungsturnusComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            var turnus = (enumRechnungsturnus)StringExtensions.ToInt(ORUYZqGwJuE.SelectedValue);
+            int asStatus = StringExtensions.ToInt(AsStatusLannenoRadDropDownList.SelectedValue);
+            // The handling fee default is applied before the null check below, so it is reset even
+            // when no customer special conditions are loaded.
+            lanneno.enums.AS.Bearbeitungspauschale pauschale = aiuYZ32cbO0.GetBearbeitungspauschalenStandardwert(2, StringExtensions.ToInt(ORUYZqGwJuE.SelectedValue), gPdY2jSJOU2);
+            SetBearbeitungspauschale(pauschale, false);
+
+            // Without customer special conditions, the tariff and surcharge presets are skipped.
+            if (UK9YZyLoKJm is null)
+            {
+                return;
+            }
+
+            List<TarifzusatzZuordnung> zuordnungen;
+            switch (turnus)
+            {
+                case enumRechnungsturnus.Jaehrlich:
+                    // Yearly billing uses the SLP gas tariff of the special conditions, and
+                    // monthly billing uses the RLM tariff. The helper gets the current selection
+                    // and status and returns the value to select.
+                    YP5YZwRpYTf.SelectedValue = SonderkonditionKundeDataTransferService.SetSonderkonditionsTarifOrSelectedValue(UK9YZyLoKJm.TarifIDGasSLP, YP5YZwRpYTf.SelectedValue, (lanneno.enums.AS.AbnahmestellenStatus)asStatus);
+                    // The last argument is 2 for yearly and 1 for monthly. It selects which
+                    // cycle's surcharge assignments are loaded.
+                    zuordnungen = TarifzusatzClientProvider.TarifzusatzClient.GetSonderkonditionKundeZuordnungen(UK9YZyLoKJm.SonderkonditionKundeID, 2, 2);
+                    break;
+                case enumRechnungsturnus.Monatlich:
+                    YP5YZwRpYTf.SelectedValue = SonderkonditionKundeDataTransferService.SetSonderkonditionsTarifOrSelectedValue(UK9YZyLoKJm.TarifIDGasRLM, YP5YZwRpYTf.SelectedValue, (lanneno.enums.AS.AbnahmestellenStatus)asStatus);
+                    zuordnungen = TarifzusatzClientProvider.TarifzusatzClient.GetSonderkonditionKundeZuordnungen(UK9YZyLoKJm.SonderkonditionKundeID, 2, 1);
+                    break;
+                case enumRechnungsturnus.Keine:
+                    // No billing cycle leaves the tariff and surcharge grid untouched. Any enum
+                    // value not listed here throws, so new cycles must be added.
+                    return;
+                default:
+                    throw new UnhandledEnumValueException(turnus);
+            }
+
+            // The grid is only rebound when the service reports that presets apply for this
+            // status. Otherwise the previous surcharges stay visible.
+            if (!SonderkonditionKundeDataTransferService.SonderkonditionsTarifzusaetzeVorbelegen(zuordnungen, (lanneno.enums.AS.AbnahmestellenStatus)asStatus))
+            {
+                return;
+            }
+
+            eRSY9yDaCRB.DataSource = zuordnungen;
+        }
+
+        private void UpdateDatumsfelderEnabled()
+        {
+            // Only user groups 1 and 9 get their date fields switched here. For every other group
+            // the fields are left as they are.
+            if (Verwaltung.Classes.BenutzerSession.GetBenutzerGruppe() != 1 && Verwaltung.Classes.BenutzerSession.GetBenutzerGruppe() != 9)
+            {
+                return;
+            }
+
+            // Status values below 1 lock all three date fields. Values 1 and 2 allow only the
+            // registration date, and 3 to 5 allow only the deregistration date. For 6 and above,
+            // the fields keep their previous state.
+            if (g2aYZhgOhdm < 1)
+            {
+                gT8YElDp9fo.Enabled = false;
+                jKwY9PLqhRM.Enabled = false;
+                nyuY9Swes2h.Enabled = false;
+            }
+            else if (g2aYZhgOhdm < 3)
+            {
+                gT8YElDp9fo.Enabled = true;
+                jKwY9PLqhRM.Enabled = true;
+                nyuY9Swes2h.Enabled = false;
+            }
+            else if (g2aYZhgOhdm < 6)
+            {
+                gT8YElDp9fo.Enabled = true;
+                jKwY9PLqhRM.Enabled = false;
+                nyuY9Swes2h.Enabled = true;
+            }
+
+            // Even after the status rules, a write-protected form never allows the deregistration
+            // date.
+            if (Verwaltung.Classes.FormZugriff.IstSchreibgeschuetzt(this))
+            {
+                nyuY9Swes2h.Enabled = false;
+            }
+        }
+    }
+}

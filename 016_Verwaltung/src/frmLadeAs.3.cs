@@ -1,0 +1,513 @@
+using lanneno.Contracts.Response;
+using lanneno.Data.Address;
+using lanneno.Data.Auth;
+using lanneno.Data.Components.DataHandler;
+using lanneno.Data.Components.DbHandler;
+using lanneno.Data.DeliveryPoint.ChargingStation;
+using lanneno.Data.Entities.LadeAS;
+using lanneno.Data.Enums;
+using lanneno.Data.Kontakt;
+using lanneno.Data.Rechnungen;
+using lanneno.Data.Rechnungsadresse;
+using lanneno.Extensions;
+using lanneno.Manager;
+using lanneno.SQL;
+using lanneno.UI.Forms.Controls.Grid;
+using lanneno.UI.Forms.Controls.GridView;
+using lanneno.Web;
+using LANNENO.UI.Winforms.UI.Forms.Controls;
+using LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker;
+using LANNENO.UI.Winforms.UI.Forms.Controls.Telefon;
+using LANNENO.UI.Winforms.UI.Forms.Dialogs;
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using Verwaltung.Command;
+using Verwaltung.Formulare;
+using Verwaltung.Formulare.Rechnungen;
+using Verwaltung.Models;
+using Verwaltung.MELNORIOWebReference;
+
+namespace Verwaltung
+{
+	public partial class frmLadeAs : Form
+	{
+		#region Methods
+
+		private void ReloadBestellungen()
+		{
+			(XfZJrCJdsA.DataSource as DataTable).DefaultView.RowFilter =
+					"IDFirma = " + j8byEDbX0E().yvchiciAFgV().ToString();
+
+			EG6yCV6d96.LoadTermineByAsId(fJQJfqq4Af, j8byEDbX0E().yvchiciAFgV());
+
+			EG6yCV6d96.LoadByOrderId(fJQJfqq4Af, IdBestellung);
+
+			// After filtering, the first visible order becomes the current one; with no visible
+			// orders IdBestellung falls back to 0.
+			if (XfZJrCJdsA.Rows.Count > 0)
+			{
+				ChargingStationDs.tblLadeOrderRow ladeOrderRow = (ChargingStationDs.tblLadeOrderRow)((DataRowView)XfZJrCJdsA.Rows[0].DataBoundItem).Row;
+
+				IdBestellung = ladeOrderRow.ID;
+			}
+			else
+			{
+				IdBestellung = 0;
+			}
+
+			fJQJfqq4Af.UpdateTblOrderLookupColums();
+
+			XfZJrCJdsA.Refresh();
+
+			sra9WLBPir();
+		}
+
+		private void LadeDaten()
+		{
+			// Remove all data in Rows Collection
+			foreach (string tableName in clsDbHandler.GetDataSetSaveOrder(fJQJfqq4Af).ToList().AsEnumerable().Reverse())
+			{
+				fJQJfqq4Af.Tables[tableName].Rows.Clear();
+			}
+
+			EG6yCV6d96.MergeLookupTables(fJQJfqq4Af);
+			EG6yCV6d96.LoadByFirmaId(fJQJfqq4Af, IdFirma);
+
+			//get AddressDS by FirmaID
+			sgdJHaM1e2 = QWfy8qJDmo.LoadByFirmaId(IdFirma);
+			uExy6872X9.LoadByCustomerId(SWxJyZgDoM, IdFirma);
+			IvkyOn2NW2.LoadByFirmaId(G77JFy3aDR, IdFirma);
+
+			WnYElVOinU();
+		}
+
+		private void SelectOrderByID(long id)
+		{
+			// First throws if no grid row has this id, so the id must be one of the currently
+			// loaded orders.
+			XfZJrCJdsA.CurrentRow = XfZJrCJdsA.Rows.First(x => x.Cells[AppSettings.Id].Value.ToLong() == id);
+			IdBestellung = id;
+			tg6E0Sn4wB(id);
+		}
+
+		private void ProzessStatusClicked(object sender, EventArgs e)
+		{
+			Cursor.Current = Cursors.WaitCursor;
+
+			// Status 20 blocks the process dialog, and the message reports it as the inactive
+			// state.
+			if (fJQJfqq4Af.tblLadeOrder.Where(fcVy1F6yWB).First().ASStatusID == 20)
+			{
+				MessageBoxLanneno.ShowExclamationMessage("Die Lade-AS-Bestellung ist bereits als \"Inaktiv\" markiert!");
+
+				return;
+			}
+
+			Cursor.Current = Cursors.WaitCursor;
+
+			var frmProg = new frmLadeBestellung(fJQJfqq4Af, j8byEDbX0E().yvchiciAFgV(), JYDy4Eh2HF);
+
+			_ = frmProg.ShowDialog();
+		}
+
+		#endregion
+
+		private void RechnungAnlegenClicked(object sender, EventArgs e)
+		{
+			Cursor.Current = Cursors.WaitCursor;
+
+			if (XfZJrCJdsA.SelectedRows.Count == 0)
+			{
+				return;
+			}
+
+			string RechNr = XfZJrCJdsA.SelectedRows[0].Cells[AppSettings.RechnungsNummer].Value.ToString();
+
+			// An invoice number that already exists with the sent status must not get a new
+			// invoice.
+			if (InvoiceDelivery.IstRechnungsNummerVorhanden(RechNr))
+			{
+				MessageBoxLanneno.ShowExclamationMessage("Es ist bereits eine Rechnung mit dem Status \"versendet\", hinterlegt!");
+				return;
+
+			}
+
+			Q9QydMc4Vp = LxIyxtXQqu.LoadDataSet();
+			var invoiceDelivery = InvoiceDelivery.CreateRow(AppSettings.GetIDUser().ToInt(), Q9QydMc4Vp);
+
+			var data = (ChargingStationDs.tblLadeOrderRow)((DataRowView)XfZJrCJdsA.SelectedRows[0].DataBoundItem).Row;
+
+			using frmRechnungEdit frmRechnungAnlegen = new frmRechnungEdit(invoiceDelivery, Q9QydMc4Vp, IdFirma.ToString(), MENEWR4j61().ToString(),
+				InvoiceDelivery.GetLatestOrderNumberID(data.ID));
+			frmRechnungAnlegen.ShowDialog(this);
+		}
+
+		private void RechnungVersendetClicked(object sender, EventArgs e)
+		{
+			Cursor.Current = Cursors.WaitCursor;
+
+			if (XfZJrCJdsA.SelectedRows.Count == 0)
+			{
+				return;
+			}
+
+			string rN = XfZJrCJdsA.SelectedRows[0].Cells[AppSettings.RechnungsNummer].Value.ToString();
+			int lbID = XfZJrCJdsA.SelectedRows[0].Cells[AppSettings.Id].Value.ToInt();
+
+			// Here the check is the other way round: marking as sent goes ahead only when the
+			// invoice number is found.
+			if (!InvoiceDelivery.IstRechnungsNummerVorhanden(rN))
+			{
+				MessageBoxLanneno.ShowExclamationMessage("Es ist bereits eine Rechnung mit dem Status \"versendet\", hinterlegt!");
+				return;
+			}
+
+			if (MessageBoxLanneno.ShowQuestionMessage("Möchtest du diese Rechnung als Versendet abspeichern?") == DialogResult.No)
+			{
+				return;
+			}
+
+			Cursor.Current = Cursors.WaitCursor;
+			WebserviceClientGenerarte wsc = new WebserviceClientGenerarte();
+			// The web service builds the invoice document for the current order; only a returned
+			// PDF file name counts as success.
+			var docTempData =
+				wsc.LS_Angebot_Erstellen(
+					IdBestellung,
+					string.Empty,
+					14,
+					AppSettings.GetIDUser(),
+					DocumentTemplate.LadeAS_Rechnung,
+					rN
+				);
+
+			if (!string.IsNullOrEmpty(docTempData.PdfFileName))
+			{
+				// The status is set to Inactive before the history entry is written, so the entry
+				// records the new status of the order row.
+				QBL98E7Lx6(AbnahmestellenStatus.Inaktiv);
+
+				// The status passed as the old status is the selected grid row's Id cast to
+				// AbnahmestellenStatus, and 2 is recorded as the change source of this history
+				// entry.
+				ChangeChargingStationStatus(fJQJfqq4Af.tblLadeOrder.First(fCkyYeCLAo), (AbnahmestellenStatus)lbID, 2);
+				MessageBoxLanneno.ShowInfoMessage("Die Rechnung wurde erfolgreich auf \"Versendet\" gesetzt!");
+			}
+		}
+
+		private void OnChargingStationSaved(ChargingStationDs.tblLadeOrderRow sender, bool isNew)
+		{
+			EG6yCV6d96.SaveDataSet(fJQJfqq4Af);
+		}
+
+		private void ChangeChargingStationStatus(ChargingStationDs.tblLadeOrderRow row, AbnahmestellenStatus? alterStatus, int aenderungsQuelle)
+		{
+			// A history entry is only written when the status actually changed; a null old status
+			// never equals a row status, so it always produces an entry with AlterStatusID left
+			// null.
+			if (alterStatus == (AbnahmestellenStatus)row.ASStatusID)
+			{
+				return;
+			}
+
+			LadeAsStatusHistorie sd = new LadeAsStatusHistorie
+			{
+				AlterStatusID = alterStatus.HasValue ? (int)alterStatus.Value : (int?)null,
+				NeuerStatusID = row.ASStatusID,
+				LadeAsID = row.IDLadeAs,
+				LadeOrderID = row.ID,
+				GeaendertAm = DateTime.Now,
+				GeaendertVonID = AppSettings.GetIDUser().ToLong(),
+				LadeAsStatusHistorieAenderungsQuelleID = aenderungsQuelle
+			};
+
+			SqlAccessor.Insert(sd);
+		}
+
+		private void ClearGridFilters()
+		{
+			XfZJrCJdsA.FilterDescriptors.Clear();
+
+			// Max throws on an empty order table, so this must only run when at least one order is
+			// loaded.
+			var maxOrderID = fJQJfqq4Af.tblLadeOrder.Select(x => x.ID).Max();
+
+			IdBestellung = maxOrderID;
+
+			foreach (GridViewRowInfo row in XfZJrCJdsA.Rows)
+			{
+				// Ids are compared as strings because the cell value and the order id are of
+				// different types.
+				if (row.Cells[AppSettings.Id].Value.ToString() == maxOrderID.ToString())
+				{
+					XfZJrCJdsA.ClearSelection();
+
+					XfZJrCJdsA.Rows[row.Index].IsSelected = true;
+
+					break;
+				}
+			}
+		}
+
+		#region Termine
+
+		private string GetTerminByIDAndOrderID(string termintyp, long id)
+		{
+			var termine = fJQJfqq4Af.tblLadeTermin.Where(t => t.ID == id);
+
+			// An unknown id gives an empty string instead of a date, so callers can show an empty
+			// field.
+			if (termine.Any() == false)
+			{
+				return "";
+			}
+
+			var aktTermin = termine.First();
+
+			return aktTermin.Datum.ToString("dd.MM.yyyy");
+		}
+
+		private void AddValueToBemerkungTB(object sender, long? selectedValue)
+		{
+			// The selected dialling code is only filled into phone fields that have no number yet,
+			// so codes the user already entered are kept.
+			if (string.IsNullOrEmpty(aLVCCUpiJe.Number))
+			{
+				aLVCCUpiJe.LandesvorwahlID = selectedValue;
+			}
+
+			if (string.IsNullOrEmpty(jj3CJu8HgS.Number))
+			{
+				jj3CJu8HgS.LandesvorwahlID = selectedValue;
+			}
+
+			if (string.IsNullOrEmpty(nvMCyYdTaJ.Number))
+			{
+				nvMCyYdTaJ.LandesvorwahlID = selectedValue;
+			}
+		}
+
+		private void ReloadSetLookUpValues()
+		{
+
+			SWxJyZgDoM.tblKontakt.FillLookupTextColumn("bKabelFNetz", AppSettings.FillColumnText, SWxJyZgDoM.tblKontaktart, "ID", "Kontaktart");
+
+			SWxJyZgDoM.tblKontakt.FillLookupTextColumn("StatusID", AppSettings.FillColumnText, SWxJyZgDoM.tblStatus, "ID", "Status");
+		}
+
+		#endregion
+
+		private void StyleKundendatenTB()
+		{
+			if (G77JFy3aDR.tblRechnungsadresse.FirstOrDefault(W7AyNntioT) != null)
+			{
+				EfcJlrJfpG.BackColor = Color.LightGreen;
+			}
+			else
+			{
+				EfcJlrJfpG.BackColor = SystemColors.Control;
+				EfcJlrJfpG.UseVisualStyleBackColor = true;
+			}
+		}
+
+		private void grdTermine_SelectionChanged(object sender, EventArgs e)
+		{
+			if (QDCJmaOmYB.SelectedRows.Count == 1)
+			{
+				var data = (ChargingStationDs.tblLadeTerminRow)((DataRowView)QDCJmaOmYB.SelectedRows[0].DataBoundItem).Row;
+
+				SetTermin(data, true);
+			}
+		}
+
+		private void grdTermineAnschluss_SelectionChanged(object sender, EventArgs e)
+		{
+			if (QDCJmaOmYB.SelectedRows.Count == 1)
+			{
+				var data = (ChargingStationDs.tblLadeTerminRow)((DataRowView)QDCJmaOmYB.SelectedRows[0].DataBoundItem).Row;
+
+				SetTermin(data, false);
+			}
+		}
+
+		private void SetTermin(ChargingStationDs.tblLadeTerminRow selectedRow, bool isLiefertermin)
+		{
+
+			// Both date fields and their appointment ids are written to the same order row, and
+			// the lookup columns are refreshed afterwards so the grid shows the new dates.
+			var bestellung = fJQJfqq4Af.tblLadeOrder.First(XgVyh5oevX);
+
+			if (isLiefertermin)
+			{
+				mKRJUfk0EX.Value = selectedRow.Datum;
+				bestellung.IDLiefertermin = selectedRow.ID;
+			}
+			else
+			{
+				// The connection date control takes text, so the date is formatted here while the
+				// delivery date is assigned as a value.
+				OT3JYULry5.Value = selectedRow.Datum.ToString("dd.MM.yyyy");
+				bestellung.IDAnschlusstermin = selectedRow.ID;
+			}
+
+			fJQJfqq4Af.UpdateTblOrderLookupColums();
+		}
+
+		private void grdTermine_PopUpOpening(object sender, CancelEventArgs e)
+		{
+			nWFyi2aFiP.Enabled = false;
+			Q7hygVt2aV.Enabled = false;
+			k2byefXLZg.Enabled = false;
+			RqLykJuFi5.Enabled = true;
+
+			// Edit and the other single-row action need exactly one selected appointment; delete
+			// works on one or more.
+			if (QDCJmaOmYB.SelectedRows.Count == 1)
+			{
+				Q7hygVt2aV.Enabled = true;
+				k2byefXLZg.Enabled = true;
+			}
+
+			if (QDCJmaOmYB.SelectedRows.Count >= 1)
+			{
+				nWFyi2aFiP.Enabled = true;
+			}
+		}
+
+		private void tsbtnDelTermin_Click(object sender, EventArgs e)
+		{
+			var deleteText = new StringBuilder();
+			deleteText.Append("Möchten Sie die ausgewählten Termine wirklich endgültig löschen?");
+			deleteText.AppendLine();
+
+			var bestellung = fJQJfqq4Af.tblLadeOrder.FindByID(JYDy4Eh2HF);
+
+			bool isLiefertermin = false;
+			bool isAnschlusstermin = false;
+
+			foreach (GridViewRowInfo item in QDCJmaOmYB.SelectedRows)
+			{
+				var data = (ChargingStationDs.tblLadeTerminRow)((DataRowView)item.DataBoundItem).Row;
+
+				// An appointment can be both the connection and the delivery date of the order, so
+				// both checks run for every selected row.
+				if (bestellung.IDAnschlusstermin == data.ID)
+				{
+					isAnschlusstermin = true;
+				}
+				if (bestellung.IDLiefertermin == data.ID)
+				{
+					isLiefertermin = true;
+				}
+			}
+
+			// Wenn wir einen Termin gefunden haben. Muss der Bestellung mitgeteilt werden
+			if (isLiefertermin || isAnschlusstermin)
+			{
+				deleteText.AppendLine();
+				deleteText.AppendLine("Dieser Termin wird verwendet für:");
+
+				if (isAnschlusstermin)
+				{
+					deleteText.AppendLine("Anschlusstermin");
+				}
+				if (isLiefertermin)
+				{
+					deleteText.AppendLine("Liefertermin");
+				}
+
+				deleteText.AppendLine();
+				deleteText.AppendLine("Nach dem Bestätigen werden diese Einträge aus der Bestellung entfernt!");
+			}
+
+			if (MessageBoxLanneno.ShowQuestionMessage(deleteText.ToString()) == DialogResult.Yes)
+			{
+				foreach (GridViewRowInfo item in QDCJmaOmYB.SelectedRows)
+				{
+					var data = (ChargingStationDs.tblLadeTerminRow)((DataRowView)item.DataBoundItem).Row;
+
+					// Appointments are only marked as deleted and saved, not removed from the
+					// table.
+					data.Deleted = true;
+				}
+
+				// Wenn wir einen zu löschenden Termine gefunden haben. Löse die Verbindung zur Bestellung
+				if (isAnschlusstermin)
+				{
+					// The link is reset to 0 rather than null, so 0 stands for no appointment on
+					// the order.
+					bestellung.IDAnschlusstermin = 0;
+				}
+				if (isLiefertermin)
+				{
+					bestellung.IDLiefertermin = 0;
+				}
+
+				EG6yCV6d96.SaveDataSet(fJQJfqq4Af);
+
+				fJQJfqq4Af.UpdateTblOrderLookupColums();
+
+				tg6E0Sn4wB(JYDy4Eh2HF);
+				ReloadTermine(JYDy4Eh2HF);
+			}
+		}
+		private void tsbtnNewTermin_Click(object sender, EventArgs e)
+		{
+			frmTermine frmTermin = new frmTermine();
+			frmTermin.TerminSet += OnTerminSet;
+			_ = frmTermin.ShowDialog();
+		}
+
+		private void OnTerminSet(object sender, TerminEventArgs neuerTermin)
+		{
+			ChargingStationDs.tblLadeTerminRow rowTermin = null;
+			// An existing id means the dialog edited an appointment; otherwise a new row is added
+			// to the current order.
+			if (fJQJfqq4Af.tblLadeTermin.Any(x => x.ID == neuerTermin.Id))
+			{
+				rowTermin = fJQJfqq4Af.tblLadeTermin.First(x => x.ID == neuerTermin.Id);
+			}
+			else
+			{
+				rowTermin = fJQJfqq4Af.tblLadeTermin.NewtblLadeTerminRow();
+
+				rowTermin.IDOrder = IdBestellung;
+
+				fJQJfqq4Af.tblLadeTermin.AddtblLadeTerminRow(rowTermin);
+			}
+
+			rowTermin.Datum = neuerTermin.Date;
+			rowTermin.Bemerkung = neuerTermin.Text;
+
+			EG6yCV6d96.SaveDataSet(fJQJfqq4Af);
+
+			ReloadTermine(JYDy4Eh2HF);
+
+			fJQJfqq4Af.UpdateTblOrderLookupColums();
+		}
+		private void ReloadTermine(long idOrder)
+		{
+			EG6yCV6d96.LoadTermineByOrderId(fJQJfqq4Af, idOrder);
+			(QDCJmaOmYB.DataSource as DataTable).DefaultView.RowFilter = "IDOrder = " + IdBestellung;
+		}
+
+		private void tsbtnEditTermin_Click(object sender, EventArgs e)
+		{
+			if (QDCJmaOmYB.SelectedRows.Count == 1)
+			{
+				var terminRow = (ChargingStationDs.tblLadeTerminRow)((DataRowView)QDCJmaOmYB.SelectedRows[0].DataBoundItem).Row;
+
+				frmTermine frmTermin = new frmTermine(terminRow.ID, terminRow.Datum.Date,
+													  terminRow.Datum, terminRow.Bemerkung);
+				frmTermin.TerminSet += OnTerminSet;
+				_ = frmTermin.ShowDialog();
+			}
+		}
+	}
+}

@@ -1,0 +1,113 @@
+using System.Windows.Forms;
+using lanneno.Rollen;
+using MfNs7OhcK2bcARRYef8W;
+
+namespace Verwaltung
+{
+    public partial class frmMitglieder : Form
+    {
+        private void Berechtigung()
+        {
+            if (Wytv8VJZYn())
+            {
+                D9mwEDJjM5.Visible = true;
+                oaww9G5V7H.Visible = true;
+                GwCK1Ue074.Visible = true;
+                SPfw48sPJw.Visible = true;
+                YbVwX3F8B7.Visible = true;
+                PKnwf6VKIN.Visible = true;
+            }
+            rwkwoGHH5d.Visible = KotvGGAwYy.HatRolle((Rolle)466, false);
+            jZKwnUfPPF.Visible = KotvGGAwYy.HatRolle((Rolle)464, false);
+            ilUwGHroRw.Visible = KotvGGAwYy.HatRolle((Rolle)5, false);
+            ncswv7VTQP.Visible = KotvGGAwYy.HatRolle((Rolle)120, false);
+            bool zeigeTextfeld = KotvGGAwYy.HatRolle((Rolle)197, false);
+            gkxww6IBsE.Visible = zeigeTextfeld;
+            fZZwKxo0aY.Visible = zeigeTextfeld;
+            bool zeigeAuswahl = KotvGGAwYy.HatRolle((Rolle)239, false);
+            OnewOjCSxJ.Visible = zeigeAuswahl;
+            gNLw3gEvmo.Visible = zeigeAuswahl;
+            bool darfFiltern = KotvGGAwYy.HatRolle((Rolle)37, false);
+            oaww9G5V7H.Enabled = darfFiltern;
+            oaww9G5V7H.Visible = darfFiltern;
+            GwCK1Ue074.Enabled = darfFiltern;
+            GwCK1Ue074.Visible = darfFiltern;
+            wGrwS7hVKY.Visible = KotvGGAwYy.HatRolle((Rolle)237, false) || KotvGGAwYy.HatRolle((Rolle)235, false);
+            bool zeigeZusatzfeld = KotvGGAwYy.HatRolle((Rolle)407, false);
+            lVMwj9CkN4.Visible = zeigeZusatzfeld;
+            CK6wrguvcr.Visible = zeigeZusatzfeld;
+            U9ivA5PPKI = KotvGGAwYy.HatRolle((Rolle)461, false);
+            ScnwmkFYsI.Visible = U9ivA5PPKI;
+            bool zeigeZusatzoptionen = KotvGGAwYy.HatRolle((Rolle)486, false);
+            bAIwU25JaJ.Visible = zeigeZusatzoptionen;
+            AvKwifI2GE.Visible = zeigeZusatzoptionen;
+            Ta6wzrJGWW.Visible = zeigeZusatzoptionen;
+            VUdv3GRCbT();
+        }
+
+        public void ErweiterteSuchen()
+        {
+            FqkbithcwKrTysVE3dYG datenZugriff = new FqkbithcwKrTysVE3dYG();
+            Ds9voW3GmA.SelectedIndex = 3;
+            string statusFilter;
+            if (Ds9voW3GmA.Text == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944968659 ^ 1944931389))
+            {
+                statusFilter = "";
+            }
+            else
+            {
+                statusFilter = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-256361088 ^ 256337583)
+                    + (Ds9voW3GmA.Text != ""
+                        ? Ds9voW3GmA.Text
+                        : liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1316657662 ^ -1316633890));
+            }
+            string where = strSQLWhere;
+            string sql;
+            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.kCbhMHPY5mf())
+            {
+                if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.oBshM4EBjaM())
+                {
+                    sql = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-122598561 ^ 122674876)
+                        + statusFilter
+                        + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(967810959 << 4 ^ -1694834450)
+                        + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString()
+                        + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1537909838 + -181464569) ^ -1719175621)
+                        + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString()
+                        + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1085605076 - 262013648) ^ 823630282)
+                        + where
+                        + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944968659 ^ 1945028205);
+                }
+                else
+                {
+                    sql = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-837716897 << 3 ^ 1888143588)
+                        + statusFilter
+                        + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1087720601 ^ 2133770477 ^ -1073256368)
+                        + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString()
+                        + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1411429874)
+                        + where
+                        + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1125730375 ^ 1125798905);
+                }
+            }
+            else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.oBshM4EBjaM())
+            {
+                sql = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1773337807 + 187918662) ^ -1585379733)
+                    + statusFilter
+                    + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2066497947 ^ -2066702121)
+                    + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString()
+                    + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1204585264 ^ 1204558078)
+                    + where
+                    + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-422431661 - 113715548) ^ -536342199);
+            }
+            else
+            {
+                sql = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(558261242)) ^ -558303718)
+                    + statusFilter
+                    + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1242401962 ^ -1242475732)
+                    + where
+                    + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1762705775 ^ -1762908881);
+            }
+            zgrvQWtpes = datenZugriff.MP0hccsLd4e(sql);
+            TMQwlRklQT.DataSource = zgrvQWtpes;
+        }
+    }
+}

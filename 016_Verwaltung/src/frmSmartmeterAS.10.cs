@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using lanneno;
+using lanneno.Data.Entities.Adresse;
+using lanneno.Data.Repositories.Person;
+using lanneno.UI.Forms;
+using lanneno.UI.Forms.Controls;
+using lanneno.UI.Forms.Repositories;
+using Microsoft.Extensions.Logging;
+using Telerik.WinControls.UI;
+using Verwaltung.Classes.LannenoControls;
+using Verwaltung.Formulare;
+using static liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B;
+
+namespace Verwaltung
+{
+	public partial class frmSmartmeterAS : Form
+	{
+		public string Hausnr => PKjSbeGEpT.Text;
+
+		public string Anrede => nYaSSAPSLi.SelectedValue.ToString();
+
+		public string Postfach => sxRSPfJ3tX.Text;
+
+		public string Plz => txtPlz.Text;
+
+		public string AdresseZusatz => y9GSKFuj9r.Text;
+
+		public string Titel => hamSwVLcAM.Text;
+
+		public string Firma => ((Control)uQDLaMaadD).Text;
+
+		public string Vorname => NtpSviiKqB.Text;
+
+		public string Nachname => lS2SAh79BH.Text;
+
+		public string Ort => YAsSLIiDZW.SelectedValue.ToString();
+
+		public string Strasse => txtStrasse.Text;
+
+		static frmSmartmeterAS()
+		{
+			IBoPDDtXDu = new Dictionary<long, bool>();
+			lqBVJQGfEX = LoggerFactoryExtensions.CreateLogger<frmSmartmeterAS>(ServiceFactory.LoggerFactory);
+		}
+
+		private bool IsSelectedDlStatus(int statusId)
+		{
+			return statusId == (int)cboDLStatus.SelectedValue;
+		}
+
+		private void EmailClient_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			DC1Pet9nqp.Dispose();
+			Cursor.Current = Cursors.WaitCursor;
+			N92V1kstPn.ReadDataKontakte();
+		}
+
+		private bool IsMatchingRow(GridViewRowInfo row)
+		{
+			return Convert.ToString(row.Cells[gWA7w6rZflW(14722079 ^ 283824933 ^ 269155916)].Value) == ix6V2dnt78;
+		}
+
+		private void Adresse_Selected(object sender, AdressSelectionEventArgs e)
+		{
+			txtPlz.Text = e.ZipCode;
+			txtStrasse.Text = e.Street;
+			YAsSLIiDZW.Text = e.City;
+		}
+	}
+}

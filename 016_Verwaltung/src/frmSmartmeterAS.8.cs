@@ -1,0 +1,563 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using LANNENO.UI.Winforms.UI.Forms.Controls.Adresse;
+using lanneno.Extensions;
+using Microsoft.Extensions.Logging;
+
+namespace Verwaltung
+{
+    public partial class frmSmartmeterAS : Form
+    {
+        private void Löschen()
+        {
+            ijfV7kOCDs = this.PqrLpQEZgB.CurrentRow;
+                // Because of the && short-circuit, DelRecord is called only when the row's
+                // ID_Abnahmestelle converts to 0. Any other ID shows the failure message without
+                // trying the delete.
+                if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.PqrLpQEZgB.CurrentRow.Cells["ID_Abnahmestelle"].Value) == 0 && fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn.DelRecord(this.PqrLpQEZgB.CurrentRow.Cells["Impulszaehler"].Value.ToString()))
+                {
+                    lanneno.Manager.MessageBoxLanneno.ShowInfoMessage("Die Abnahmestelle wurde erfolgreich gelöscht.");
+                    this.ix6V2dnt78 = "";
+                    qAcPMrJMB4.DienstleisterZuordnungAufhebenAS(this.ix6V2dnt78.ToLong(), lanneno.Konfiguration.KonfigurationService.Instance.GetValue<long>("Dienstleister.SmartmeterDienstleisterMGB"));
+                    Cursor.Current = Cursors.WaitCursor;
+                    // The list is reloaded so the deleted row disappears from the grid.
+                    LoadListe();
+                }
+                else
+                {
+                    lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage("Die Abnahmestelle konnte nicht gelöscht werden.");
+                }
+        }
+        private void VW2Pyu6b2y()
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            // Without a selected row, nothing is written and the view is not refreshed.
+            var row = this.jNaLBYLK8p.CurrentRow;
+            if (row == null)
+                return;
+            fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn.cxCh059c5YD(ix6V2dnt78, row.Cells["Port"].Value.ToString(), row.Cells["Zaehler"].Value.ToString(), row.Cells["Channel"].Value.ToString());
+            ruwP9cEtym();
+        }
+        /// <summary>
+        /// hk0PzbfjhI tells which date field the shared calendar is writing to. Value 2 and
+        /// unlisted values leave every field unchanged.
+        /// </summary>
+        private void MsRPJBdIG7(object sender, MouseEventArgs e)
+        {
+            switch (this.hk0PzbfjhI)
+            {
+                case 0:
+                    this.qi0SMkYbA6.Text = this.WrkVRhZ6FW.SelectionStart.ToShortDateString();
+                    break;
+                case 1:
+                    this.tbXSRgRBPI.Text = this.WrkVRhZ6FW.SelectionStart.ToShortDateString();
+                    break;
+                case 3:
+                    this.DewS0tBRuf.Text = this.WrkVRhZ6FW.SelectionStart.ToShortDateString();
+                    break;
+                case 9:
+                    this.lPgSlBHu9a.Text = this.WrkVRhZ6FW.SelectionStart.ToShortDateString();
+                    break;
+                case 2:
+                    break;
+            }
+        }
+        private void dHcPC3VEjv(object sender, EventArgs e)
+        {
+            this.WrkVRhZ6FW.Visible = false;
+        }
+        private List<string> NBFinden()
+        {
+            return fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn.NBFinden(txtPlz.Text, YAsSLIiDZW.Text, txtStrasse.Text, this.PKjSbeGEpT.Text, "MGB", lanneno.SQL.SQLHelpers.clsConvertor.ADOString(this.K6WSWFiQa2.SelectedValue), lanneno.SQL.SQLHelpers.clsConvertor.ADOString(cboDLStatus.SelectedValue), System.DateTime.Now.ToShortDateString(), System.DateTime.Now.ToShortDateString(), ref cboNetzbetreiber_WP, ref cboAktMessstellenbetreiber);
+        }
+        /// <summary>
+        /// Leaves edit mode first so that ErTPdd27c7 unlocks the grid before the list is reloaded.
+        /// </summary>
+        private void XTcP8bunfm(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            W0KPU6wbP4 = false;
+            Bearbeiten();
+            ErTPdd27c7();
+            LoadListe();
+        }
+        private void mBUP66lRiV()
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            lanneno.enums.AS.AbnahmestellenStatus status = (lanneno.enums.AS.AbnahmestellenStatus)lanneno.Extensions.MyExtensions.GetSelectedValue<int>(this.cboDLStatus);
+            
+            this.H4r6IpYvq5LPkhkQ8VMa.goQ6gyYvS12GiDlw704h.cwBYvgn9GKZ.OpenOrSelectForm<frmRechnungsadresse>(this.MdiParent, this, l4pVYkZLtk.ToLong(), ix6V2dnt78.ToLong(), enumProduct.Smartmeter, status);
+        }
+        /// <summary>
+        /// A postcode is required because the street list is opened filtered by it.
+        /// </summary>
+        private void DgXPtkHtXt()
+        {
+            if (this.txtPlz.Text == "")
+            {
+                lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage("Eine PLZ muss angegeben werden.");
+                return;
+            }
+            new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+
+
+            // Open Direkt-Suchen-Fenster
+            {
+                // The button is disabled while the window opens so that repeated clicks do not
+                // start it twice.
+                this.jU6Vs5691X.Enabled = false;
+                Cursor.Current = Cursors.WaitCursor;
+
+                StrassenlisteForm strassenliste;
+
+                // Only one street list may be open. An existing one is brought to the front and
+                // keeps its earlier postcode and town.
+                if ((strassenliste = (StrassenlisteForm)LANNENO.UI.Winforms.Manager.MdiManager.IsFormAlreadyOpen(typeof(StrassenlisteForm))) == null)
+                {
+                    strassenliste = new StrassenlisteForm(new lanneno.Data.Services.Adresse.DHLOrteService(lanneno.Data.Repositories.DHL.DHLOrteRepository.Current), new lanneno.Data.Services.Adresse.DHLStrasseService(lanneno.Data.Repositories.DHL.DHLStrasseRepository.Current));
+                    strassenliste.AdressSelected += Aj8PWJfVAS;
+                    strassenliste.MdiParent = this.MdiParent;
+                    strassenliste.PLZ = this.txtPlz.Text;
+                    strassenliste.Ort = this.YAsSLIiDZW.Text;
+                    strassenliste.Show();
+                }
+                else
+                {
+                    strassenliste.Select();
+                }
+
+                this.jU6Vs5691X.Enabled = true;
+                Cursor.Current = Cursors.Default;
+            }
+        }
+        /// <summary>
+        /// Saves the form. GSXPmbw219 is set for the whole save and its earlier value is put back
+        /// in the finally block, so a nested call sees the flag without losing the caller's state.
+        /// The finally block also leaves edit mode (W0KPU6wbP4 = false) and re-enables the grid,
+        /// whichever way the method exits.
+        /// </summary>
+        private bool WriteData()
+        {
+            var vorherigerWert = GSXPmbw219;
+            GSXPmbw219 = true;
+
+            try
+            {
+                lanneno.Data.Entities.AS.SMLieferstelle lieferstelle = new lanneno.Data.Entities.AS.SMLieferstelle();
+                if (string.IsNullOrEmpty(ix6V2dnt78))
+                {
+                    lieferstelle = null;
+                }
+                else
+                {
+                    var server = new lanneno.Data.Services.Abnahmestellen.AbnahmestelleRepositoryService(
+                            lanneno.Data.Repositories.AS.ASRepository.Current,
+                            lanneno.Provider.TarifzusatzClientProvider.TarifzusatzClient,
+                            lqBVJQGfEX);
+                    lieferstelle = server.Get<lanneno.Data.Entities.AS.SMLieferstelle>(this.ix6V2dnt78.ToLong());
+                }
+
+                // With no mode set in dwoVBBJGKC, nothing has been validated or written, so the
+                // method returns false before any database call.
+                if (dwoVBBJGKC == "")
+                {
+                    return false;
+                }
+                
+                bool darfEntsperren = CNcPr9QoEc.HatRolle(lanneno.Rollen.Rolle.dr_LSA_entsperren, false);
+                if (!oQYPugjNLh())
+                {
+                    // A failed check blocks the save for users without the unlock role. Users with
+                    // the role may still save, but only after answering Yes to the question.
+                    if (!darfEntsperren || (darfEntsperren && lanneno.Manager.MessageBoxLanneno.ShowQuestionMessage("Die Abnahmestelle kann nicht entsperrt werden, da der Prozess zur Verlustsbenachrichtigung oder Vertragsstrafe aktiv ist.\nWollen Sie trotzdem die Abnahmestelle entsperren?") == DialogResult.No))
+                    {
+                        return false;
+                    }
+                }
+                // This write runs before the notice list and before the insert or update below, so
+                // it happens even if the later block throws.
+                fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn.KQShRhtsWcd(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboDLStatus.SelectedValue), lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(ix6V2dnt78), this.pZbSsojR0P.Text, NtpSviiKqB.Text, lS2SAh79BH.Text, IOELyfyJaS.FullNumber, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.nYaSSAPSLi.SelectedValue));
+
+                List<string> hinweise = new List<string>();
+                MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG helper = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+
+                hinweise.AddRange(this.FormularHinweise());
+
+
+                // The network operator lookup adds notices only for the "MGB" operator or when the
+                // postcode differs from the grid row. This avoids a lookup on every save.
+                if (helper.em9hcnYx6fP(cboNetzbetreiber_WP.SelectedValue) == "MGB" ||
+                    Verwaltung.Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(ijfV7kOCDs, this.txtPlz.Text, "Postleitzahl") )
+                {
+                    hinweise.AddRange(this.NBFinden());
+                }
+                lanneno.Manager.MessageBoxLanneno.ShowFlexibleWarningMessage(this, hinweise);
+
+                try
+                {
+                    HpRPOtdH33(false);
+                    PTDPxwFK04();
+                    // In create mode the new ID from X2gKe16px3(true) replaces ix6V2dnt78. Every
+                    // later step, including sync, meter data, log and service provider, uses this
+                    // new ID.
+                    if (this.dwoVBBJGKC == "Anlegen")
+                    {
+                        ix6V2dnt78 = this.X2gKe16px3(true).ToString();
+                        this.SyncTblSMLieferstelle.DoSync(ix6V2dnt78);
+                        // A new delivery point always gets its meter data written. When editing,
+                        // this only happens when a meter number has changed.
+                        new lanneno.Data.Services.Abnahmestellen.AbnahmestellenZaehlerdatenService(ix6V2dnt78.ToLong(), IahSFA1o23.Text, Ux2SfdPE9B.Text, enumProduct.Smartmeter).WriteData(false);
+                        helper.M6Zhce2menL(15, l4pVYkZLtk, " Abnahmestelle angelegt - ID_Abnahmestelle: " + ix6V2dnt78 + ", AbnahmestelleType: Smartmeter", "", "162");
+                        if (this.JkFPj2dGUA == null)
+                        {
+                            var abnahmestellenHelper = new fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn();
+                            this.JkFPj2dGUA = abnahmestellenHelper.nSChR2Ytlqe(txtPlz.Text, this.ix6V2dnt78, this.l4pVYkZLtk, false);
+                        }
+                        // Switching to edit mode means a second save on the same form updates the
+                        // record instead of creating a duplicate.
+                        dwoVBBJGKC = "Bearbeiten";
+                    }
+                    else
+                    {
+                        // Unless Bn9P09EIgJ is set, the grid's current row is taken as the
+                        // reference row for the change checks below.
+                        if (!Bn9P09EIgJ)
+                        {
+                            ijfV7kOCDs = this.PqrLpQEZgB.CurrentRow;
+                        }
+                        // If the record changed since it was loaded, the form closes without
+                        // writing. This keeps another user's newer data from being overwritten.
+                        if (!this.SyncTblSMLieferstelle.IsSyncronized(ix6V2dnt78))
+                        {
+                            lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage("Die Abnahmestelle wurde mitlerweile neu angelegt.");
+                            Close();
+                            return false;
+                        }
+
+
+                        this.X2gKe16px3(false);
+
+                        this.SyncTblSMLieferstelle.DoSync(ix6V2dnt78);
+                        // Meter data is rewritten only when the meter number or data meter differs
+                        // from the value in the reference grid row.
+                        if (Verwaltung.Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(ijfV7kOCDs, this.IahSFA1o23.Text, "Zählernummer") ||
+                            Verwaltung.Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(ijfV7kOCDs, this.Ux2SfdPE9B.Text, "Datenzähler"))
+                        {
+                            new lanneno.Data.Services.Abnahmestellen.AbnahmestellenZaehlerdatenService(ix6V2dnt78.ToLong(), IahSFA1o23.Text, Ux2SfdPE9B.Text, enumProduct.Smartmeter)
+                                .WriteData(true);
+                        }
+                    }
+
+                    if (YKeVpaUIy0 != null)
+                    {
+                        if (YKeVpaUIy0.hasChanges)
+                        {
+                            // RefID is 0 for a delivery point created in this same save, so it
+                            // takes the new ID before the changes are written.
+                            if(YKeVpaUIy0.RefID == 0)
+                                YKeVpaUIy0.RefID = long.Parse(ix6V2dnt78);
+                            this.oBEKCnOeoo();
+                        }
+                    }
+
+                    // Controls are re-enabled only after the write. LoadListe then refreshes the
+                    // grid so it shows the saved values.
+                    this.HpRPOtdH33(true);
+                    LoadListe();
+                    this.pgDPi2A5w9?.WriteBonitaetReiter(wsYV8GVuQS, ix6V2dnt78.ToLong());
+
+
+                    var dls = new Classes.Dienstleister.DienstleisterIdentManager(this.qAcPMrJMB4);
+                    var (ergebnis1, ergebnis2) = dls.DienstleisterAnlegenAbnahmestelle(lieferstelle, ix6V2dnt78.ToLong(), this.l4pVYkZLtk.ToLong(), enumProduct.Smartmeter, uQDLaMaadD,
+                        this.N92V1kstPn.FirmennameRadDropDownList.Text, PQGV94v6fK, YFkVynkknW);
+
+                    // Both results are kept in fields and passed into the next call, so a later
+                    // save continues from the current service provider state.
+                    PQGV94v6fK = ergebnis1;
+                    YFkVynkknW = ergebnis2;
+                    this.rGnVCJQM5j.HQZh55kB7To(this.WOdLCPjahQ, false, null, ix6V2dnt78.ToLong(), enumProduct.Smartmeter, Color.White);
+                    lanneno.Manager.MessageBoxLanneno.ShowInfoMessage("Die Abnahmestelle wurde erfolgreich gespeichert.");
+                }
+                catch (Exception ex)
+                {
+                    // Errors in the write block are logged and the controls are unlocked again.
+                    // The user gets no success message in this case.
+                    this.lqBVJQGfEX.LogError(ex, "Die Abnahmestelle kann nicht bearbeitet werden , Fehler: {message}", ex.Message);
+                    this.HpRPOtdH33(true);
+                }
+            }
+            finally
+            {
+                GSXPmbw219 = vorherigerWert;
+                W0KPU6wbP4 = false;
+                ErTPdd27c7();
+                cboDLStatus.Enabled = !W0KPU6wbP4;
+            }
+            return true;
+        }
+        /// <summary>
+        /// Builds the notice list shown before saving. Entries are added even when a check returns
+        /// nothing, so the message box receives every result.
+        /// </summary>
+        private List<string> FormularHinweise()
+        {
+            List<string> hinweise = new List<string>{
+                kvqVhK8rcs.ZP_Exists(Ux2SfdPE9B.Text, ix6V2dnt78), 
+                EoeVZKqNGd.BankverbindungPruefen(NXMV3FnM88.Checked, lanneno.Extensions.ObjectExtensions.ToIntNullableAware(cboDLStatus.SelectedValue), ix6V2dnt78.ToLong())
+                };
+
+            if (this.chkWandlermessung.Checked)
+            {
+                // The measuring equipment check runs only for a metering transformer and only when
+                // TVDhMv2fsgq returns 1, 13 or 9.
+                if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 13 ||
+                    JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9)
+                {
+                    if (!fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn.zUkh0kgxeIl(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(ix6V2dnt78), 4))
+                    {
+                        hinweise.Add("Die Messtechnik wird nicht \"OK\"-erkannt. Bitte nehmen sie Kontakt mit der Forecasting-Abteilung auf!");
+                    }
+                }
+            }
+            // The last argument is true only for TVDhMv2fsgq values 1 or 9.
+            hinweise.Add(lanneno.Data.DeliveryPoint.ClsDeliveryPoint.CheckMessurePoints(enumProduct.Smartmeter, Ux2SfdPE9B.Text, IahSFA1o23.Text, ix6V2dnt78, txtPlz.Text, uYnq82utL9.Text, JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9));
+           
+            hinweise.Add(fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn.rhrh0mIYhEq(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboDLStatus.SelectedValue), ix6V2dnt78, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboBilanzierungsart.SelectedValue)));
+            return hinweise;
+        }
+        /// <summary>
+        /// Checks run in order, and the first failure shows its message and stops the save.
+        /// K1mPKKFZfS runs first and reports its own failures.
+        /// </summary>
+        private bool oQYPugjNLh()
+        {
+            if (!K1mPKKFZfS())
+                return false;
+            // An e-mail address is required only when Versandart is 1 and the status is not 0.
+            if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.cboVersandart.SelectedValue) == 1 &&
+                lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.cboDLStatus.SelectedValue) != 0 &&
+                string.IsNullOrWhiteSpace(this.pZbSsojR0P.Text))
+            {
+                lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage("Vor dem Freischalten wird eine gültige E-Mail benötigt!");
+                return false;
+            }
+            // Pfrüfe ob die RQ-Einstellungen
+            if (!EoeVZKqNGd.EditAbnahmestelleVPAllowed(this.cboDLStatus.SelectedValue.ToIntNullableAware(), JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq()))
+            {
+                lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage("Die Abnahmestelle kann im Status RQ von Ihnen nicht bearbeitet werden.");
+                return false;
+            }
+
+            if (!lanneno.Data.DeliveryPoint.ClsDeliveryPointHelpers.CheckMaLoID(this.uYnq82utL9.Text))
+            {
+                lanneno.Manager.MessageBoxLanneno.ShowWarningMessage("Die MaLo-ID des Messpunktes wurde schon vergeben.");
+                return false;
+            }
+            if (!fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn.xGVh0r7QM2T(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.cboDLStatus.SelectedValue),lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.N92V1kstPn.cboStatus.SelectedValue)))
+            {
+                lanneno.Manager.MessageBoxLanneno.ShowWarningMessage("Der Status Kunden-Arbeiten-Einstellung muss wenn nicht \"gesperrt\" ist.");
+                return false;
+            }
+
+            return true;
+        }
+        /// <summary>
+        /// Users in the VP group cannot use the two buttons while the status is anything other than
+        /// Gesperrt, even when enabled is true. IkvSJwMpgB always follows enabled.
+        /// </summary>
+        private void HpRPOtdH33(bool enabled)
+        {
+            if (enabled && lanneno.Data.Repositories.User.UserGroupsRepository.Current.IsUserGruppeVP(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser()) && lanneno.Extensions.StringExtensions.ToInt(this.cboDLStatus.SelectedValue) != (int)lanneno.enums.AS.AbnahmestellenStatus.Gesperrt)
+            {
+                this.KpOSCc3xxn.Enabled = false;
+                this.YQkS6sVBcU.Enabled = false;
+            }
+            else
+            {
+                this.KpOSCc3xxn.Enabled = enabled;
+                this.YQkS6sVBcU.Enabled = enabled;
+            }
+
+            IkvSJwMpgB.Enabled = enabled;
+        }
+        /// <summary>
+        /// Looks for the row of the current delivery point only when no valid reference row is
+        /// held. IDs are compared case-insensitively. If nothing matches, ijfV7kOCDs stays as it
+        /// was.
+        /// </summary>
+        private void pKsP3P0k0c()
+        {
+            if (this.ijfV7kOCDs == null || this.ijfV7kOCDs.Index == -1)
+            {
+                for (int i = 0; i < this.PqrLpQEZgB.RowCount; i++)
+                {
+                    if (string.Compare(ix6V2dnt78, this.PqrLpQEZgB.Rows[i].Cells["ID_Abnahmestelle"].Value.ToString(), true) == 0)
+                    {
+                        ijfV7kOCDs = this.PqrLpQEZgB.Rows[i];
+                        break;
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// An existing, different address is replaced only when the user confirms it belongs to the
+        /// contact person. An empty field or a case-insensitive match is overwritten without
+        /// asking.
+        /// </summary>
+        private void WSCPbLfivc(lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox emailTextbox)
+        {
+            if (!string.IsNullOrEmpty(emailTextbox.Text))
+            {
+                if (string.Compare(emailTextbox.Text, this.N92V1kstPn.EmailLannenoEmailTextbox.Text, true) != 0)
+                {
+                    if (lanneno.Manager.MessageBoxLanneno.ShowQuestionMessage("Handelt es sich um die E-Mail-Adresse des Ansprechpartners?") ==
+                    System.Windows.Forms.DialogResult.No)
+                        return;
+                }
+            }
+            emailTextbox.Text = this.N92V1kstPn.EmailLannenoEmailTextbox.Text;
+            this.l5qSQlg8TC.SetToolTip(this.rj9Vxwt1I2, "Die E-Mail-Adresse wurde vom Ansprechpartner übernommen.");
+        }
+        /// <summary>
+        /// While editing (W0KPU6wbP4), the grid and TR7SyXPkMq are locked and HexL2BG67p is shown,
+        /// so the selected row cannot change mid-edit.
+        /// </summary>
+        private void ErTPdd27c7()
+        {
+            this.PqrLpQEZgB.Enabled = !W0KPU6wbP4;
+            this.HexL2BG67p.Visible = W0KPU6wbP4;
+            this.TR7SyXPkMq.Enabled = !W0KPU6wbP4;
+        }
+        private void PTDPxwFK04()
+        {
+            // The special rule takes priority. When it applies, only its notice is shown and no
+            // package is determined.
+            if (lUIDaYhcAvpwdKBPcfYV.pcfiWShcHHBU3TfUgjsW.IstSonderRegelung(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(txtJahresverbrach.Text), txtPlz.Text.Trim()))
+            {
+                lanneno.Manager.MessageBoxLanneno.ShowInfoMessage("Es wird ein spezielles Smartmeter angelegt!\n\rBitte Infos/Bescheide beachten!");
+                return;
+            }
+            int paket;
+            // An HT consumption below 30000 always gives package 1, whatever the total is. For
+            // example, HT 25000 with NT 40000 is still package 1.
+            if (lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(txtJahresverbrachHT.Text) < 30000)
+            {
+                paket = 1;
+            }
+            else
+            {
+                paket = this.DTyBTEhc6LYdPT0nLl3j.BrLCa2hc87QBgj5CSTQm.GetSMPaket(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(txtJahresverbrach.Text), lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(mReSoRZKnx.SelectedValue));
+            }
+
+            // Package notices are shown only for Bilanzierungsart 2. Packages other than 1, 2 or 3
+            // show nothing.
+            if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.cboBilanzierungsart.SelectedValue) == 2)
+            {
+                if (paket == 1)
+                {
+                    lanneno.Manager.MessageBoxLanneno.ShowInfoMessage("Es wird ein konventionelles Smartmeter angelegt!");
+                }
+                else
+                {
+                    if (paket == 2 || paket == 3)
+                    {
+                        lanneno.Manager.MessageBoxLanneno.ShowInfoMessage("Es wird ein intelligentes Smartmeter angelegt!");
+                    }
+                }
+            }
+        }
+        private void OhnP4LKwaP(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+
+            // A successful import (OK) closes this form, because its data no longer matches the
+            // database.
+            using (var importForm = new Verwaltung.Formulare.Massenimport.frmMassenimportStromAS(Convert.ToInt64(this.l4pVYkZLtk)))
+            {
+                importForm.ShowDialog(this);
+                if (importForm.DialogResult == System.Windows.Forms.DialogResult.OK)
+                    this.Close();
+            }
+        }
+        private void NiAPXxSs5E(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            var workflow = new Verwaltung.Classes.DSGVO.VertragsstrafenZuordnungWorkflow(this.l4pVYkZLtk.ToLong(), enumProduct.Strom);
+            // If the workflow does not start, no form is opened.
+            if (!workflow.StartWorkflow())
+                return;
+            var stromForm = new frmStromAS(true, workflow.GesperrteAbnahmestellen, qAcPMrJMB4)
+            {
+                MdiParent = this.N92V1kstPn.MdiParent
+            };
+            // Falls back to 0 when no ID_Abnahmestelle is available.
+            var idAbnahmestelle = this.u9gPpjKUER<long>("ID_Abnahmestelle", 0);
+            stromForm.InitForm(this.l4pVYkZLtk, ref this.N92V1kstPn, idAbnahmestelle.ToString());
+            stromForm.StartPosition = FormStartPosition.CenterScreen;
+            stromForm.Show();
+        }
+        private void WACPQAiJ1i(object sender, DrawItemEventArgs e)
+        {
+            TabControl tc = (TabControl)sender;
+            TabPage tp = tc.TabPages[e.Index];
+            Rectangle hide = tc.GetTabRect(e.Index);
+            hide.Inflate(-2, -2);
+            // The credit decision tab is drawn with a green background when it has data, so it
+            // stands out from the other tabs.
+            if (tp.Text == "Bonitäts-Entscheidung" && this.h9EqeMx8J3.HasData)
+            {
+                Pen p = new Pen(Brushes.LightGreen, 100);
+                e.Graphics.FillRectangle(Brushes.LightGreen, hide);
+            }
+
+            // Text is drawn for every tab, because owner drawing replaces the default tab label.
+            TextRenderer.DrawText(e.Graphics, tp.Text, tp.Font, hide, tp.ForeColor, TextFormatFlags.Default);
+        }
+        private void BRhPGZfltm(object sender, EventArgs e)
+        {
+            this.ERdqoQjMPc.mstrIDFirma = this.l4pVYkZLtk;
+            this.ERdqoQjMPc.mstrASID = this.ix6V2dnt78;
+            this.ERdqoQjMPc.mstrIDKontaktartGruppe = "fu0kCIDp3rajwUTnD";
+            this.YMPPa74EDF();
+        }
+        /// <summary>
+        /// Total consumption is HT plus NT. For example, HT 12000 and NT 3000 give 15000, formatted
+        /// by FormatPrintBetrag. I5sPqvV5Ra supplies the HT value.
+        /// </summary>
+        private void AHpPfZ65NW(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            long verbrauch = this.I5sPqvV5Ra(txtJahresverbrachHT);
+
+            txtJahresverbrach.Text = lanneno.SQL.SQLHelpers.clsConvertor.FormatPrintBetrag(verbrauch + lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(this.txtJahresverbrachNT.Text));
+        }
+        private void zp2PH4CYaX(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            // Same total as for HT, with the changed NT field read through I5sPqvV5Ra and HT taken
+            // as it stands.
+            long verbrauch = this.I5sPqvV5Ra(txtJahresverbrachNT);
+            txtJahresverbrach.Text = lanneno.SQL.SQLHelpers.clsConvertor.FormatPrintBetrag(verbrauch + lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(this.txtJahresverbrachHT.Text));
+        }
+        private void kxmPA9kIiG(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            // The town is resolved again when none is selected or the reference row's town differs
+            // from the stored SQtPksGOqK. The postcode that is looked up is then stored in
+            // SQtPksGOqK.
+            if (YAsSLIiDZW.SelectedValue == null || lanneno.Extensions.StringExtensions.ToInt(this.YAsSLIiDZW.SelectedValue) == -1 ||
+                this.ijfV7kOCDs?.Cells["Ort"].Value.ToString() != this.SQtPksGOqK) 
+            { 
+                // Mit der eingegebenen Postleitzahl soll der Ort des Kunden aufgelöst werden,
+                // weil bei der Datenübernahme von Nachsorge in VP nicht der Ort, sondern der Ortsteil übernommen wird.
+
+                Verwaltung.Classes.Allgemein.AdressdatenPruefungen.GetOrt("", YAsSLIiDZW, txtPlz.Text, ref CjSPgxI0sd);
+                SQtPksGOqK = txtPlz.Text;
+            }
+            // The flag is reset on every call, whether or not a lookup ran.
+            this.CjSPgxI0sd = false;
+        }
+    }
+}

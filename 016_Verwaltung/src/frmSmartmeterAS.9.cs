@@ -1,0 +1,225 @@
+using lanneno.Data.Services.Geschaeftspartner.Views;
+using lanneno.Extensions;
+using System;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using Verwaltung.Classes.Allgemein;
+
+namespace Verwaltung
+{
+    public partial class frmSmartmeterAS : Form
+    {
+        private void txtPlz_PlzPruefen(object sender, System.EventArgs e)
+        {
+            // The wait cursor is not reset here.
+            Cursor.Current = Cursors.WaitCursor;
+            txtPlz.Text = AdressdatenPruefungen.PlzPruefen(txtPlz.Text);
+            // The checked postcode is stored after the text box has been overwritten, so the field
+            // holds the value returned by PlzPruefen.
+            SQtPksGOqK = txtPlz.Text;
+        }
+
+        private void txtZaehlpunkt_TextChanged(object sender, EventArgs e)
+        {
+            // Exactly 33 characters marks the value as complete; any other length restores the
+            // colour taken from IahSFA1o23.
+            if (Ux2SfdPE9B.Text.Length == 33) { Ux2SfdPE9B.BackColor = System.Drawing.Color.GreenYellow; }
+            else { Ux2SfdPE9B.BackColor = IahSFA1o23.BackColor; }
+        }
+
+        private bool PflichtfelderPruefen()
+        {
+            //Prüfen ob Pflichtfelder gefüllt sind
+            if (((lanneno.UI.Forms.Controls.DescriptionRadDropDownList.DescriptionRadDropDownList<Lanneno.Company.Api.Model.Models.Company>)uQDLaMaadD).GetText() == "" && lS2SAh79BH.Text.Trim() == "") { lS2SAh79BH.Required = true; }
+            txtStrasse.Required = true;
+            PKjSbeGEpT.Required = true;
+            txtPlz.Required = true;
+            txtJahresverbrach.Required = true;
+
+            // ADOInt treats blank input as zero, so leaving both tariff fields empty triggers the
+            // same path as entering 0 in both.
+            if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(txtJahresverbrachHT.Text.Trim()) == 0 && lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(txtJahresverbrachNT.Text.Trim()) == 0)
+            {
+                txtJahresverbrachHT.ShowToolTip(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1986749407 ^ -1986584029), null, ToolTipIcon.None, 5000);
+                txtJahresverbrachHT.Required = true;
+                txtJahresverbrachNT.Required = true;
+                // Both tariff fields are cleared so the required check fails on them; a value of 0
+                // would otherwise count as filled in.
+                txtJahresverbrachHT.Text = "";
+                txtJahresverbrachNT.Text = "";
+            }
+            txtStrasse.Required = true;
+            txtPlz.Required = true;
+            PKjSbeGEpT.Required = true;
+            cboAnschlussEbene.Required = true;
+            cboZaehlerEbene.Required = true;
+            nYaSSAPSLi.Required = true;
+            YAsSLIiDZW.Required = true;
+            cboNetzbetreiber_WP.Required = true;
+            cboAltlieferant.Required = true;
+            mReSoRZKnx.Required = true;
+
+            // These extra fields are mandatory only when the move-in box is not checked.
+            if (chkNeueinzug.Checked == false)
+            {
+                cboAnschlussEbene.Required = true;
+                cboZaehlerEbene.Required = true;
+                cboBilanzierungsart.Required = true;
+                cboAltlieferant.Required = true;
+                cboAktMessstellenbetreiber.Required = true;
+
+                // Outside a new move-in, at least one of the two identifiers must be filled in;
+                // both become mandatory only when both are empty.
+                if (Ux2SfdPE9B.Text.Trim() == "" && IahSFA1o23.Text.Trim() == "")
+                {
+                    Ux2SfdPE9B.Required = true;
+                    Ux2SfdPE9B.ShowToolTip(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2066497947 ^ -2066743291), null, ToolTipIcon.None, 5000);
+                    IahSFA1o23.Required = true;
+                }
+            }
+
+            if (chkPhotovoltaikanlageVorhanden.Checked || chkPhotovoltaikanlagegeplant.Checked)
+            {
+                YIMSiavQPv.Required = true;
+            }
+
+            if (chkBHKWVorhanden.Checked || chkBHKWgeplant.Checked)
+            {
+                kXxSgi37UK.Required = true;
+            }
+
+            if (chkLeistungueber10kw.Checked)
+            {
+                bS6q71wf7Z.Required = true;
+                ixrqNqlmXh.Required = true;
+            }
+
+            // Required is only set for the duration of ValidateChildren, so a control shows as
+            // mandatory only while this check runs and only for the cases switched on above.
+            bool functionReturnValue = this.ValidateChildren();
+
+            // Every flag set above is cleared again whatever the result, so a later validation of
+            // a single control does not flag fields that are only conditionally mandatory.
+            lS2SAh79BH.Required = false;
+            NtpSviiKqB.Required = false;
+            txtStrasse.Required = false;
+            PKjSbeGEpT.Required = false;
+            txtPlz.Required = false;
+            txtJahresverbrach.Required = false;
+            txtJahresverbrachHT.Required = false;
+            txtJahresverbrachNT.Required = false;
+            Ux2SfdPE9B.Required = false;
+            txtStrasse.Required = false;
+            txtPlz.Required = false;
+            PKjSbeGEpT.Required = false;
+            IahSFA1o23.Required = false;
+            cboAnschlussEbene.Required = false;
+            cboZaehlerEbene.Required = false;
+            nYaSSAPSLi.Required = false;
+            YAsSLIiDZW.Required = false;
+            cboNetzbetreiber_WP.Required = false;
+            cboAltlieferant.Required = false;
+            mReSoRZKnx.Required = false;
+            cboAnschlussEbene.Required = false;
+            cboZaehlerEbene.Required = false;
+            cboBilanzierungsart.Required = false;
+            cboAltlieferant.Required = false;
+            cboAktMessstellenbetreiber.Required = false;
+            YIMSiavQPv.Required = false;
+            kXxSgi37UK.Required = false;
+            bS6q71wf7Z.Required = false;
+            ixrqNqlmXh.Required = false;
+            return functionReturnValue;
+        }
+
+        private void AdressdatenFuellen(object sender, System.EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            AdressdatenPruefungen.FillAddressDetails(uQDLaMaadD, (TextBox)txtPlz, (TextBox)txtStrasse, (TextBox)PKjSbeGEpT, (ComboBox)lv8SVrO289, (ComboBox)YAsSLIiDZW, ref CjSPgxI0sd);
+        }
+
+        private void NurZiffern_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Only digits and control characters such as backspace get through; pasted text is not
+            // filtered here.
+            e.Handled = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
+        }
+
+        private void MarktlokationsID_TextChanged(object sender, EventArgs e)
+        {
+            lanneno.Data.DeliveryPoint.ClsDeliveryPointHelpers.SetMarktlokationsIDColor((Control)sender);
+        }
+
+        private long TextAlsLong(Classes.LannenoControls.LannenoTextBox textBox)
+        {
+            long result;
+            // When parsing fails, result is 0, so the box is reset to "0" after the warning and 0
+            // is returned.
+            if (long.TryParse(textBox.Text, out result) == false) { lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-884323549 ^ -884345347)); textBox.Text = result.ToString(); }
+            return result;
+        }
+
+        private void UnterformulareSchliessen()
+        {
+            // These dependent forms are closed together in one call.
+            var formTypes = new[]
+            {
+                typeof(frmAbnahmestelleBank),
+                typeof(Verwaltung.Formulare.frmSmartmeter_Hausmeister),
+                typeof(Verwaltung.Formulare.frmSmartmeter_Umbau_Ansp),
+                typeof(frmVertragspartner), typeof
+                (LANNENO.UI.Winforms.UI.Forms.Controls.Adresse.StrassenlisteForm),
+                typeof(frmRechnungsadresse)
+            };
+            H4r6IpYvq5LPkhkQ8VMa.goQ6gyYvS12GiDlw704h.cwBYvgn9GKZ.CloseForms(formTypes);
+        }
+
+        private void DuplikatePruefen_Click(object sender, EventArgs e)
+        {
+            // Without a value in ix6V2dnt78 there is nothing to compare against, so only a warning
+            // is shown.
+            if (ix6V2dnt78 == "")
+            {
+                lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1714805011 ^ -1714686883));
+            }
+            else
+            {
+                Cursor.Current = Cursors.WaitCursor;
+                // The data comes from the current grid row.
+                GridViewRowInfo row = ((RadGridView)PqrLpQEZgB).CurrentRow;
+                var daten = rGnVCJQM5j.r6Ph5iu5c6P(row, N92V1kstPn, lanneno.enumProduct.AddEntnahmestellen);
+                var rechnungsadresse = daten.Item2;
+                var zuordnung = daten.Item1;
+                // The yearly consumption is read from the grid cell, not from the text boxes on
+                // the form.
+                zuordnung.JahresverbrauchInKwh = lanneno.Extensions.ObjectExtensions.ToLongNullableAware(row.Cells[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-558261242 ^ -558233990)].Value);
+                ((lanneno.Data.Entities.Geschaeftspartner.LannenoGeschaeftspartnerZuAbnahmestelle)zuordnung).Liefertermin = tbXSRgRBPI.Text.ToDateTimeNullableAware();
+                ((lanneno.Data.Entities.Geschaeftspartner.LannenoGeschaeftspartnerZuAbnahmestelle)zuordnung).Lieferende = DewS0tBRuf.Text.ToDateTimeNullableAware();
+                zuordnung.Zaehlernummer = IahSFA1o23.Text;
+                zuordnung.Zaehlpunkt = Ux2SfdPE9B.Text;
+                zuordnung.AbnahmestellenStatus = cboDLStatus.SelectedText;
+                // The filter is built only after the form values have been written into zuordnung,
+                // so the search uses what was entered rather than the stored row values.
+                var duplikatsFilter = rGnVCJQM5j.YH1h5gKakJU(zuordnung, lanneno.enumProduct.AddEntnahmestellen, rechnungsadresse, rechnungsadresse.IDAnrede, ((Control)pZbSsojR0P).Text);
+                rGnVCJQM5j.fuTh5eknDKH(MdiParent, this, duplikatsFilter);
+            }
+        }
+
+        private void GeschaeftspartnerAnzeigen_Click(object sender, System.EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            // ix6V2dnt78 is converted with ToLong when the partner is shown.
+            rGnVCJQM5j.HQZh55kB7To(WOdLCPjahQ, false, null, ix6V2dnt78.ToLong(), lanneno.enumProduct.AddEntnahmestellen, System.Drawing.Color.White);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                // xhHV6P800K is disposed only on an explicit Dispose, not from the finalizer path.
+                if (xhHV6P800K != null) xhHV6P800K.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,572 @@
+using lanneno.Data.Views.Bankdaten;
+using lanneno.Extensions;
+using lanneno.Manager;
+using lanneno.Rollen;
+using lanneno.Security;
+using lanneno.SQL;
+using LANNENO.UI.Winforms.Manager;
+using Lanneno.Api.Model.Enums;
+using Lanneno.Api.Model.Models.Authentication;
+using JXkoLthMbNYYJTQ3DZvR;
+using MfNs7OhcK2bcARRYef8W;
+using Microsoft.Extensions.Logging;
+using Verwaltung.Classes;
+using Verwaltung.Clients.Bank;
+using Verwaltung.Formulare.Berechtigungen;
+using Verwaltung.Formulare.Kooperationsvertraege.User;
+using kkvtHbh0sdGp3TjZvMgg;
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using static Verwaltung.Classes.modFunctions;
+using static Verwaltung.Classes.Enums.MasterData;
+
+namespace Verwaltung;
+
+public partial class frmUser : Form
+{
+	private void btnSpeichern_Click(object sender, EventArgs e)
+	{
+		Cursor.Current = Cursors.WaitCursor;
+		if (WriteData())
+		{
+			Close();
+		}
+	}
+
+	private void btnLKZ_Click(object sender, EventArgs e)
+	{
+		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(721580012 >> 2 ^ 180360269))
+		{
+			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(797991590 + -1682315139) ^ -884037159));
+			return;
+		}
+		frmLKZ frmLKZ;
+		if ((frmLKZ = (frmLKZ)MdiManager.IsFormAlreadyOpen(typeof(frmLKZ))) == null)
+		{
+			frmLKZ = new frmLKZ();
+			frmLKZ.MdiParent = this.MdiParent;
+			frmUser frmUser = this;
+			frmLKZ.InitForm(ref frmUser, Convert.ToInt32(this.User));
+			frmLKZ.Show();
+			return;
+		}
+		frmLKZ.Select();
+	}
+
+	private void btnSchliessen_Click(object sender, EventArgs e)
+	{
+		for (int i = 0; i < Application.OpenForms.Count; i++)
+		{
+			if (Application.OpenForms[i].Name == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2136728135 >> 6 ^ 33131727))
+			{
+				Application.OpenForms[i].Close();
+			}
+		}
+		Close();
+	}
+
+	private void txtGrossschreibung_KeyPress(object sender, KeyPressEventArgs e)
+	{
+		e.KeyChar = Convert.ToChar(e.KeyChar.ToString().ToUpper());
+	}
+
+	private void btnUserBranch_Click(object sender, EventArgs e)
+	{
+		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2123954))
+		{
+			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~905709725 ^ -905505384));
+			return;
+		}
+		frmUserBranch frmUserBranch;
+		if ((frmUserBranch = (frmUserBranch)MdiManager.IsFormAlreadyOpen(typeof(frmUserBranch))) == null)
+		{
+			frmUserBranch = new frmUserBranch();
+			frmUserBranch.MdiParent = this.MdiParent;
+			frmUser frmUser = this;
+			frmUserBranch.InitForm(ref frmUser, Convert.ToInt32(this.User));
+			frmUserBranch.Show();
+			return;
+		}
+		frmUserBranch.Select();
+	}
+
+	private void btnBerechtigungen_Click(object sender, EventArgs e)
+	{
+		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(908060288 ^ 908028214))
+		{
+			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1316657662 ^ -1316911880));
+			return;
+		}
+		using (BerechtigungszuweisungForm berechtigungszuweisungForm = new BerechtigungszuweisungForm(Convert.ToInt64(this.User)))
+		{
+			berechtigungszuweisungForm.ShowDialog(this);
+		}
+	}
+
+	private void btnVPIDGenerieren_Click(object sender, EventArgs e)
+	{
+		string text = this.n6yM2s7TQO.Text;
+		if (string.IsNullOrWhiteSpace(text) || text == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-405444154 ^ 327199559 ^ -195736265))
+		{
+			string text2 = this.qpERUxbHRB.Text.Trim();
+			if (string.IsNullOrWhiteSpace(text2) || text2.Length <= 1)
+			{
+				MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93402333));
+				this.qpERUxbHRB.Focus();
+				return;
+			}
+			enumUserGroups enumUserGroups = (enumUserGroups)this.g9gTkXNLKk.SelectedValue.ToInt();
+			this.n6yM2s7TQO.Text = this.VUeR24QYiD.GenerateVPID(text2, enumUserGroups, oLm5NohM3df3oE5odCO2.EwghMSSfVwY());
+			this.txtUserID.Text = this.n6yM2s7TQO.Text;
+		}
+	}
+
+	private void btnRegion_Click(object sender, EventArgs e)
+	{
+		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072143963))
+		{
+			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2098550782 ^ 2098312452));
+			return;
+		}
+		frmRegion frmRegion;
+		if ((frmRegion = (frmRegion)MdiManager.IsFormAlreadyOpen(typeof(frmRegion))) == null)
+		{
+			frmRegion = new frmRegion();
+			frmRegion.MdiParent = this.MdiParent;
+			frmUser frmUser = this;
+			frmRegion.InitForm(ref frmUser, Convert.ToInt32(this.User));
+			frmRegion.Show();
+			return;
+		}
+		frmRegion.Select();
+	}
+
+	private void btnDokumente_Click(object sender, EventArgs e)
+	{
+		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-192580650 + 982695699) ^ 790150495))
+		{
+			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2098821518 ^ -2099092344));
+			return;
+		}
+		frmVPDokumente frmVPDokumente;
+		if ((frmVPDokumente = (frmVPDokumente)MdiManager.IsFormAlreadyOpen(typeof(frmVPDokumente))) == null)
+		{
+			frmVPDokumente = new frmVPDokumente
+			{
+				MdiParent = this.MdiParent
+			};
+			frmVPDokumente.InitForm(this.n6yM2s7TQO.Text, this.User, global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~523308686 ^ -523338221), global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1975732551 ^ -1975764722));
+			frmVPDokumente.Show();
+			return;
+		}
+		frmVPDokumente.Select();
+	}
+
+	private void btnKalender1_Click(object sender, EventArgs e)
+	{
+		this.EKXMXHhO80.Visible = true;
+		this.YJBR8yLRO8 = 0;
+	}
+
+	private void calKalender_MouseUp(object sender, MouseEventArgs e)
+	{
+		switch (this.YJBR8yLRO8)
+		{
+		default:
+			return;
+		case 0:
+			this.V58MxBQnLJ.Text = this.EKXMXHhO80.SelectionStart.ToShortDateString();
+			return;
+		case 1:
+			this.pwGMmLTTvc.Text = this.EKXMXHhO80.SelectionStart.ToShortDateString();
+			return;
+		case 2:
+			this.mDcMeOi4RR.Text = this.EKXMXHhO80.SelectionStart.ToShortDateString();
+			return;
+		case 4:
+			this.KGsTVcu0HC.Text = this.EKXMXHhO80.SelectionStart.ToShortDateString();
+			return;
+		case 5:
+			this.K6xTwbyyeM.Text = this.EKXMXHhO80.SelectionStart.ToShortDateString();
+			return;
+		}
+	}
+
+	private void calKalender_Leave(object sender, EventArgs e)
+	{
+		this.EKXMXHhO80.Visible = false;
+	}
+
+	private void btnPasswortZuruecksetzen_Click(object sender, EventArgs e)
+	{
+		if (!this.iFv0eB1gyc())
+		{
+			return;
+		}
+		if (MessageBoxLanneno.ShowQuestionMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1537909838 + -181464569) ^ -1719628271)) == DialogResult.Yes)
+		{
+			Cursor.Current = Cursors.WaitCursor;
+			string neuesPasswort = new clsPassword().Generate();
+			if (!this.VUeR24QYiD.SetzePasswort(this.User.ToLong(), new SetzePasswortRequest
+			{
+				AltesPasswort = null,
+				NeuesPasswort = neuesPasswort
+			}))
+			{
+				MessageBoxLanneno.ShowErrorMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1411697280));
+				return;
+			}
+			this.TWDR75nkpS(neuesPasswort);
+		}
+	}
+
+	private void txtName_TextChanged(object sender, EventArgs e)
+	{
+		this.txtKontoInhaber.Text = this.L9vR5i88dq.Text + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1763631792 - -536826639) ^ -1994475649) + this.vvwRmRK8FZ.Text;
+	}
+
+	private void btnKooperation_Click(object sender, EventArgs e)
+	{
+		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1952683120 ^ 1952652230))
+		{
+			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(336098835 ^ 336368873));
+			return;
+		}
+		if (this.g9gTkXNLKk.SelectedValue == null)
+		{
+			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1085605076 - 262013648) ^ 823387880));
+			return;
+		}
+		frmUserKooperation frmUserKooperation;
+		if ((frmUserKooperation = (frmUserKooperation)MdiManager.IsFormAlreadyOpen(typeof(frmUserKooperation))) == null)
+		{
+			frmUserKooperation = new frmUserKooperation(this.User.ToInt())
+			{
+				MdiParent = this.MdiParent
+			};
+			frmUserKooperation.Show();
+			return;
+		}
+		frmUserKooperation.Select();
+	}
+
+	private void cboProcessStatus_SelectedIndexChanged(object sender, EventArgs e)
+	{
+		if (this.cboProcessStatus.SelectedValue != null && this.kUkRCV75eF != this.cboProcessStatus.SelectedValue.ToString())
+		{
+			this.rADML0eHwL.Text = DateTime.Now.ToShortDateString();
+		}
+	}
+
+	private void btnHierarchie_Click(object sender, EventArgs e)
+	{
+		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1610062056))
+		{
+			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1632438737 - -1701779645) ^ -960970636));
+			return;
+		}
+		if (this.g9gTkXNLKk.SelectedValue == null)
+		{
+			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1423649541 ^ -1423953897));
+			return;
+		}
+		frmUserHierarchie frmUserHierarchie;
+		if ((frmUserHierarchie = (frmUserHierarchie)MdiManager.IsFormAlreadyOpen(typeof(frmUserHierarchie))) == null)
+		{
+			frmUserHierarchie = new frmUserHierarchie
+			{
+				MdiParent = this.MdiParent
+			};
+			frmUserHierarchie.InitForm(this.g9gTkXNLKk.SelectedValue.ToInt(), this.n6yM2s7TQO.Text);
+			frmUserHierarchie.Show();
+			return;
+		}
+		frmUserHierarchie.Select();
+	}
+
+	private void btnInfo_Click(object sender, EventArgs e)
+	{
+		FqkbithcwKrTysVE3dYG fqkbithcwKrTysVE3dYG = new FqkbithcwKrTysVE3dYG();
+		string text = "";
+		string text2 = "";
+		text = global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-649743040 + -1393376220 ^ -2042954746)) + this.n6yM2s7TQO.Text.Replace("'", "''") + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1763631792 - -536826639 ^ -1994608485));
+		DataTable dataTable = SqlAccessor.GetDataTable(text);
+		if (dataTable.Rows.Count > 0)
+		{
+			text2 = fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93806321)]) + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2139047181 ^ -2138950789) + fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1773337807 + 187918662) ^ -1585256987)]) + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944168357 ^ 1944295837);
+			text2 = string.Concat(new string[]
+			{
+				text2,
+				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1147584280 - -72898055 ^ -1074585779)]),
+				global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-607679885 ^ -607845381),
+				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1176897525 ^ 1176800837)]),
+				global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(246189880 + -1637383713 ^ -1391055057)
+			});
+			text2 = string.Concat(new string[]
+			{
+				text2,
+				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1228253398 ^ -1228349718)]),
+				global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2098821518 ^ -2098982918),
+				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(852083081 - 1621755993 ^ -769838850)]),
+				global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(558261242) ^ -558128578)
+			});
+			text2 = text2 + fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-256361088 ^ 256199585)]) + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-537963154 ^ -538059546) + fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1865452101 ^ -1865548713)]) + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759945822 ^ -1759812199);
+			text2 = text2 + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~103432711 ^ -103336956) + fqkbithcwKrTysVE3dYG.yXQhcIPDp4i(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944968659 ^ 1945065421)]);
+		}
+		else
+		{
+			text2 = global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-109315852 ^ -109109836);
+		}
+		MessageBoxLanneno.ShowInfoMessage(text2);
+	}
+
+	private void btnKalender2_Click(object sender, EventArgs e)
+	{
+		this.EKXMXHhO80.Visible = true;
+		this.YJBR8yLRO8 = 1;
+	}
+
+	private void btnKalender3_Click(object sender, EventArgs e)
+	{
+		this.EKXMXHhO80.Visible = true;
+		this.YJBR8yLRO8 = 2;
+	}
+
+	private void btnDatumSpeichern_Click(object sender, EventArgs e)
+	{
+		FqkbithcwKrTysVE3dYG fqkbithcwKrTysVE3dYG = new FqkbithcwKrTysVE3dYG();
+		this.T1WMUYJup7.Enabled = false;
+		string sqlString = global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1341592662 >> 2 ^ 335093919) + fqkbithcwKrTysVE3dYG.owmhckDZDsh(this.mDcMeOi4RR.Text) + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-891596611 ^ -891308703) + Convert.ToInt16(this.M5PMgZjWBo.Checked).ToString() + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-653186460)) ^ 653225242) + this.User;
+		fqkbithcwKrTysVE3dYG.ExecuteSQL(sqlString);
+		this.T1WMUYJup7.Enabled = true;
+	}
+
+	private void btnAnschreiben1_Click(object sender, EventArgs e)
+	{
+		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-852842979 << 3 ^ 1767227230))
+		{
+			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-250732141 + -1232208207) ^ -1483160898));
+			return;
+		}
+		frmUserAnschreiben frmUserAnschreiben = null;
+		if ((frmUserAnschreiben = (frmUserAnschreiben)MdiManager.IsFormAlreadyOpen(typeof(frmUserAnschreiben))) == null)
+		{
+			frmUserAnschreiben = new frmUserAnschreiben
+			{
+				MdiParent = this.MdiParent
+			};
+			frmUserAnschreiben.InitForm(1, Convert.ToInt64(this.User));
+			frmUserAnschreiben.Show();
+			return;
+		}
+		frmUserAnschreiben.Select();
+	}
+
+	private void btnAnschreiben2_Click(object sender, EventArgs e)
+	{
+		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1684691351 ^ -1684723233))
+		{
+			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-110112592 ^ -382116640 ^ 273837738));
+			return;
+		}
+		frmUserAnschreiben frmUserAnschreiben = null;
+		if ((frmUserAnschreiben = (frmUserAnschreiben)MdiManager.IsFormAlreadyOpen(typeof(frmUserAnschreiben))) == null)
+		{
+			frmUserAnschreiben = new frmUserAnschreiben
+			{
+				MdiParent = this.MdiParent
+			};
+			frmUserAnschreiben.InitForm(2, Convert.ToInt64(this.User));
+			frmUserAnschreiben.Show();
+			return;
+		}
+		frmUserAnschreiben.Select();
+	}
+
+	private void btnAktion_Click(object sender, EventArgs e)
+	{
+		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1087720601 ^ 2133770477 ^ -1073415108))
+		{
+			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-256361088 ^ 256057477));
+			return;
+		}
+		if (this.g9gTkXNLKk.SelectedValue == null)
+		{
+			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-247382583 ^ -247080667));
+			return;
+		}
+		frmUserAktion frmUserAktion;
+		if ((frmUserAktion = (frmUserAktion)MdiManager.IsFormAlreadyOpen(typeof(frmUserAktion))) == null)
+		{
+			frmUserAktion = new frmUserAktion();
+			frmUserAktion.MdiParent = this.MdiParent;
+			frmUser frmUser = this;
+			frmUserAktion.InitForm(ref frmUser, Convert.ToInt32(this.User));
+			frmUserAktion.Show();
+			return;
+		}
+		frmUserAktion.Select();
+	}
+
+	private void txtBLZ_Leave(object sender, EventArgs e)
+	{
+		if (string.IsNullOrWhiteSpace(this.txtBLZ.Text))
+		{
+			return;
+		}
+		int num;
+		if (!int.TryParse(this.txtBLZ.Text, out num))
+		{
+			return;
+		}
+		BankdatenClient bankdatenClient = new BankdatenClient();
+		var bank = bankdatenClient.GetBank(this.txtBLZ.Text.ToInt());
+		if (bank == null)
+		{
+			MessageBoxLanneno.ShowWarningMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW( 1944968659 ^ 1945105515));
+			return;
+		}
+		this.txtBankname.Text = bank.Bezeichnung;
+		this.txtBIC.Text = bank.BIC;
+	}
+
+	private void txtIBAN_TextChanged(object sender, EventArgs e)
+	{
+		if (IBANLen(this.im4TtGcoER.Text))
+		{
+			this.im4TtGcoER.BackColor = Color.GreenYellow;
+			return;
+		}
+		this.im4TtGcoER.BackColor = this.jqURjJsWlR.BackColor;
+	}
+
+	private void txtBIC_TextChanged(object sender, EventArgs e)
+	{
+		if (this.txtBIC.Text.Length == 11)
+		{
+			this.txtBIC.BackColor = Color.GreenYellow;
+			return;
+		}
+		this.txtBIC.BackColor = this.jqURjJsWlR.BackColor;
+	}
+
+	private void txtZeichenpruefung_KeyPress(object sender, KeyPressEventArgs e)
+	{
+		e.KeyChar = Convert.ToChar(e.KeyChar.ToString().ToUpper());
+		if (e.KeyChar.ToString() == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-605820740 ^ 605960321))
+		{
+			return;
+		}
+		if (!Regex.IsMatch(e.KeyChar.ToString(), global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(336098835 ^ 336222683)))
+		{
+			e.KeyChar = Convert.ToChar(Keys.None);
+		}
+	}
+
+	private void btnBemerkungSpeichern_Click(object sender, EventArgs e)
+	{
+		FqkbithcwKrTysVE3dYG fqkbithcwKrTysVE3dYG = new FqkbithcwKrTysVE3dYG();
+		string sqlString = "";
+		this.M2tT7xPh1t.Enabled = false;
+		sqlString = global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1830444317 ^ -1830730523) + fqkbithcwKrTysVE3dYG.yKLhrYBSb9p(this.MLNThZtQ9k.Text) + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-600921284)) ^ 600894530) + this.User;
+		fqkbithcwKrTysVE3dYG.ExecuteSQL(sqlString);
+		this.M2tT7xPh1t.Enabled = true;
+	}
+
+	private void txtKontonr_valueChange(object sender, ctrlXTextbox.ValueChangeEventArgs e)
+	{
+		try
+		{
+			var kontoPruefung = new BankleitzahlKontonummerView
+			{
+				Bankleitzahl = (this.txtBLZ.Text.ToInt()),
+				Kontonummer = this.wvsT6dfrHp.Text.Trim(),
+				Laenderkennzeichen = global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894312324)
+			};
+
+			var pruefung = this.sPZR9CoWjj.KontoValidierung(kontoPruefung);
+			if (pruefung.Any())
+			{
+				if (this.egBRdVfsAQ.HatRolle(Rolle.Verkauf, false) || this.egBRdVfsAQ.HatRolle(Rolle.Administration, false))
+				{
+					return;
+				}
+				MessageBoxLanneno.ShowFlexibleWarningMessage(this, pruefung);
+				e.AcceptChange = false;
+				return;
+			}
+			var response = this.sPZR9CoWjj.GetIBAN(kontoPruefung);
+			if (response.ErrorMessages.Any())
+			{
+				MessageBoxLanneno.ShowFlexibleWarningMessage(this, response.ErrorMessages.ToList());
+				e.AcceptChange = false;
+			}
+			else if (this.im4TtGcoER.Text != response.Iban)
+			{
+				if (!string.IsNullOrWhiteSpace(this.im4TtGcoER.Text) && MessageBoxLanneno.ShowQuestionMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-53737618 - 572014427) ^ -625874949)) == DialogResult.No)
+				{
+					return;
+				}
+				this.im4TtGcoER.Text = response.Iban;
+			}
+		}
+		catch (Exception ex)
+		{
+			wm4RapSsJh.LogError(ex, global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(721580012 >> 2 ^ 180361533), new object[]
+			{
+				global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2359628),
+				ex.Message
+			});
+			MessageBoxLanneno.ShowErrorMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1606869829 ^ -1606550841) + ex.Message);
+		}
+	}
+
+	private void txtIBAN_valueChange(object sender, ctrlXTextbox.ValueChangeEventArgs e)
+	{
+		try
+		{
+			if (this.im4TtGcoER.Text.Length != 22 && !this.egBRdVfsAQ.HatRolle(Rolle.Verkauf, false) && !this.egBRdVfsAQ.HatRolle(Rolle.Administration, false))
+			{
+				MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(246189880 + -1637383713) ^ -1391396955));
+				e.AcceptChange = false;
+			}
+			else
+			{
+				var ibanZerleger = new XfI69yh0Ie1Ydc74YPlx();
+				var text = "";
+				var text2 = "";
+				ibanZerleger.t3ih0oPeNhO(this.im4TtGcoER.Text, ref text, ref text2);
+				if (text != "" && text2 != "")
+				{
+					this.txtBLZ.Text = text;
+					this.wvsT6dfrHp.Text = text2;
+				}
+
+				var kontoPruefung = new BankleitzahlKontonummerView
+				{
+					Bankleitzahl = (this.txtBLZ.Text.ToInt()),
+					Kontonummer=this.wvsT6dfrHp.Text.Trim(),
+					Laenderkennzeichen = global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-110112592 ^ -382116640 ^ 274150394)
+				};
+				var pruefung = this.sPZR9CoWjj.KontoValidierung(kontoPruefung);
+				if (pruefung.Any() && !this.egBRdVfsAQ.HatRolle(Rolle.Verkauf, false) && !this.egBRdVfsAQ.HatRolle(Rolle.Administration, false))
+				{
+					MessageBoxLanneno.ShowFlexibleWarningMessage(this, pruefung);
+				}
+			}
+		}
+		catch (Exception ex)
+		{
+			wm4RapSsJh.LogError(ex, global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2097144854 ^ -2097112788), new object[]
+			{
+				global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-649743040 + -1393376220) ^ -2042847312),
+				ex.Message
+			});
+			MessageBoxLanneno.ShowErrorMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(721580012 >> 2 ^ 180649221) + ex.Message);
+		}
+	}
+}

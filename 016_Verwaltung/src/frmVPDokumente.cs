@@ -1,0 +1,202 @@
+using Verwaltung.Properties;
+using lanneno.Data.Repositories.User;
+using lanneno.Manager;
+using lanneno.SQL;
+using kStc26hcOPPw3SC32Q3O;
+using N6vTZ1hrPDDGRRhpZ4c4;
+using MfNs7OhcK2bcARRYef8W;
+using JXkoLthMbNYYJTQ3DZvR;
+using liRqPX7vgBY0o3jXJHlM;
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Verwaltung
+{
+    public partial class frmVPDokumente : Form
+    {
+
+        /// <summary>
+        /// Document type passed to InitForm; frmVPDokumente_Load compares it to decide whether
+        /// templates are listed and contracts can be created at all.
+        /// </summary>
+        private string docType;
+
+        private string userId;
+
+        /// <summary>
+        /// Optional reference; LoadDocuments adds a reference filter to the query only when it
+        /// differs from the value compared there.
+        /// </summary>
+        private string refId;
+
+        private string documentGroup;
+
+        private string vpId;
+
+        public frmVPDokumente()
+        {
+            // Default group for a form shown without InitForm; both InitForm overloads replace it
+            // before Load runs.
+            documentGroup = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1420151141 ^ -1419775229);
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Overload with a sales partner id, which btnCreate_Click passes on when a contract is
+        /// built from a template. The other overload leaves vpId null.
+        /// </summary>
+        public void InitForm(string strVPID, string strIDUser, string strDocTyp, string strRefID)
+        {
+            vpId = strVPID;
+            userId = strIDUser;
+            docType = strDocTyp;
+            refId = strRefID;
+            documentGroup = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-422431661 - 113715548) ^ -535900305);
+        }
+        public void InitForm(string strIDUser, string strDocTyp, string strRefID)
+        {
+            userId = strIDUser;
+            docType = strDocTyp;
+            refId = strRefID;
+            documentGroup = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~523308686 ^ -523553589);
+        }
+
+        private void btnCreate_Click(object sender, EventArgs e)
+        {
+            TEboAyhrKB2FVMGVkKn2 documentHelper = new TEboAyhrKB2FVMGVkKn2();
+            // Without a selection nothing is created, but the document list is still reloaded
+            // below.
+            if (lstTemplates.SelectedItem != null)
+            {
+                // Answering No returns before the reload, so the list stays as it is.
+                if (MessageBoxLanneno.ShowQuestionMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14722079 ^ 283824933 ^ 269464276) + lstTemplates.SelectedItem?.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 81082107)) == DialogResult.No)
+                {
+                    return;
+                }
+                string templatePath = Settings.Default.Dokumente + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(801937942 ^ 801725516) + lstTemplates.SelectedItem?.ToString();
+                templatePath = documentHelper.VP_Vertrag_Vorlage(templatePath, vpId, userId);
+            }
+            else
+            {
+                MessageBoxLanneno.ShowExclamationMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-512803964)) ^ 513081864));
+            }
+            LoadDocuments();
+        }
+
+        private void btnOpen_Click(object sender, EventArgs e)
+        {
+            OpenSelectedDocument();
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void frmVPDokumente_Load(object sender, EventArgs e)
+        {
+            FqkbithcwKrTysVE3dYG sqlHelper = new FqkbithcwKrTysVE3dYG();
+
+            // Only this document type gets the template list; every other type has creating
+            // disabled.
+            if (docType == AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-896037957 ^ -454412407 ^ 779957072))
+            {
+                TEboAyhrKB2FVMGVkKn2 documentHelper = new TEboAyhrKB2FVMGVkKn2();
+                T0vaTFhcuMWctY6RgvYJ fileHelper = new T0vaTFhcuMWctY6RgvYJ();
+
+                string[] templateFiles = fileHelper.X1RhcxuY1Xy(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 81081977), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1735509972 ^ 1735655694));
+                for (int i = 0; i < templateFiles.Length; i++)
+                {
+                    lstTemplates.Items.Add(Path.GetFileName(templateFiles[i]));
+                }
+            }
+            else
+            {
+                lstTemplates.Enabled = false;
+                btnCreate.Enabled = false;
+            }
+            LoadDocuments();
+            // These four role values lock creating even when templates were listed. The check runs
+            // after LoadDocuments, so these roles can still see and open documents.
+            if (oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 6 || oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 12 || oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 11 || oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 19)
+            {
+                lstTemplates.Enabled = false;
+                btnCreate.Enabled = false;
+            }
+        }
+
+        private void lstDocuments_DoubleClick(object sender, EventArgs e)
+        {
+            OpenSelectedDocument();
+        }
+
+        /// <summary>
+        /// Doubles single quotes so the values can sit inside quoted SQL literals; null stays null.
+        /// </summary>
+        private static string SqlText(string value)
+        {
+            return value?.Replace("'", "''");
+        }
+
+        private void LoadDocuments()
+        {
+            string sql = "";
+            string refFilter = "";
+            FqkbithcwKrTysVE3dYG sqlHelper = new FqkbithcwKrTysVE3dYG();
+
+
+            // Cleared first so repeated calls after creating or opening do not add duplicate
+            // entries.
+            lstDocuments.Items.Clear();
+            if (refId != AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-110112592 ^ -382116640 ^ 274072550))
+            {
+                refFilter = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1975732551 ^ -1975947184) + SqlText(refId) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1316657662 ^ -1316655746);
+            }
+
+            sql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2063573671 ^ 2063230371) + SqlText(documentGroup) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759945822 ^ -1759732507) + SqlText(docType) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1820329661 ^ -2096154982 ^ 276105351) + SqlText(userId) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759945822 ^ -1759948579) + refFilter + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 81082171);
+
+            var sResult = SqlAccessor.GetDataTable(sql);
+            long lCount = sResult.Rows.Count;
+            // Each entry is built from two columns of the row; OpenSelectedDocument cuts the file
+            // name back out of this text, so the format must stay in step.
+            for (int i = 0; i < lCount; i++)
+            {
+                lstDocuments.Items.Add(Convert.ToString(sResult.Rows[i][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2136728135 >> 6 ^ 33073205)]) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944168357 ^ 1944346731) + Convert.ToString(sResult.Rows[i][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1684691351 ^ -1685036609)]) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-326355389 ^ 326321014));
+            }
+        }
+
+        private void OpenSelectedDocument()
+        {
+            Exception error = null;
+            TEboAyhrKB2FVMGVkKn2 documentHelper = new TEboAyhrKB2FVMGVkKn2();
+            T0vaTFhcuMWctY6RgvYJ fileHelper = new T0vaTFhcuMWctY6RgvYJ();
+            if (lstDocuments.SelectedItem != null)
+            {
+                string fileName = lstDocuments.SelectedItem.ToString();
+                // Takes the text after the first occurrence of the separator and drops one further
+                // trailing character. With the separator at index 10 in a 30-character entry,
+                // Substring(11, 18) returns characters 11 to 28.
+                fileName = fileName.Substring(fileName.IndexOf(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1176897525 ^ 1176809283)) + 1, fileName.Length - fileName.IndexOf(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-822087818 ^ -822261824)) - 2);
+                // Compares the last three characters case-insensitively, so names shorter than
+                // three characters throw here.
+                if (fileName.Substring(fileName.Length - 3).ToLower() == AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1109902479 ^ 1109525349))
+                {
+                    // The document group chooses which repository path lookup is used for the
+                    // file.
+                    if (documentGroup == AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-247382583 ^ -247138189))
+                    {
+                        Process.Start(fileHelper.xpwhcbwh0wE(UserDokumentRepository.Current.GetRVUserGutschriftPfad(fileName), fileName, Application.StartupPath, ref error));
+                        return;
+                    }
+                    Process.Start(fileHelper.xpwhcbwh0wE(UserDokumentRepository.Current.GetUserGutschriftPfad(fileName), fileName, Application.StartupPath, ref error));
+                    return;
+                }
+                // Other file types go to the document helper, and the list is reloaded afterwards.
+                documentHelper.GtqhrSPm7bF(fileName, true, true, true);
+                LoadDocuments();
+            }
+        }
+    }
+}
