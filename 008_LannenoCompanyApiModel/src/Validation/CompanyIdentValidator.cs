@@ -1,5 +1,5 @@
 using Lanneno.Company.Api.Model.Models;
-using Lanneno.FluentValidation.Base;
+using Lanneno.Common.Validation.Base;
 using FluentValidation;
 
 namespace Lanneno.Company.Api.Model.Validation

@@ -1,6 +1,6 @@
 using Lanneno.Company.Api.Model.Models;
 using Lanneno.Company.Api.Model.Requests;
-using Lanneno.FluentValidation.Base;
+using Lanneno.Common.Validation.Base;
 using FluentValidation;
 
 namespace Lanneno.Company.Api.Model.Validation
