@@ -8,10 +8,6 @@ namespace Verwaltung.MELNORIOWebReference {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="MelnorioServiceSoap", Namespace="http://tempuri.org/")]
     public partial class MelnorioService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public event CreateContactCompletedEventHandler CreateContactCompleted;
