@@ -1,0 +1,15 @@
+// The hidden strings of this part are not decoded: the string table was not shipped,
+// so each call gives back "#" and the key's number as text.
+namespace Verwaltung
+{
+    internal static class Texte
+    {
+        internal static class Tabelle
+        {
+            internal static string Get(int key)
+            {
+                return "#" + key;
+            }
+        }
+    }
+}
