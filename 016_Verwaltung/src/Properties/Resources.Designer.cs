@@ -28,7 +28,7 @@ namespace Verwaltung.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if ((resourceMan == null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(@"Verwaltung.Properties.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new PlaceholderResourceManager(@"Verwaltung.Properties.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -335,7 +335,7 @@ namespace Verwaltung.Properties {
         internal static System.Drawing.Icon edit {
             get {
                 object obj = ResourceManager.GetObject(gWA7w6rZflW(1952683120 ^ 1953185598), resourceCulture);
-                return ((System.Drawing.Icon)(obj));
+                return ((obj as System.Drawing.Icon) ?? PlaceholderResourceManager.BlankIcon());
             }
         }
         
@@ -355,7 +355,7 @@ namespace Verwaltung.Properties {
         internal static System.Drawing.Icon lannenoIcon_rounded {
             get {
                 object obj = ResourceManager.GetObject(gWA7w6rZflW(967810959 << 4 ^ -1695460456), resourceCulture);
-                return ((System.Drawing.Icon)(obj));
+                return ((obj as System.Drawing.Icon) ?? PlaceholderResourceManager.BlankIcon());
             }
         }
         
@@ -365,7 +365,7 @@ namespace Verwaltung.Properties {
         internal static System.Drawing.Icon lannenoIcon_rounded_test {
             get {
                 object obj = ResourceManager.GetObject(gWA7w6rZflW(-1909248522 ^ -1908701572), resourceCulture);
-                return ((System.Drawing.Icon)(obj));
+                return ((obj as System.Drawing.Icon) ?? PlaceholderResourceManager.BlankIcon());
             }
         }
         
@@ -1076,6 +1076,728 @@ namespace Verwaltung.Properties {
             get {
                 object obj = ResourceManager.GetObject(gWA7w6rZflW(-2139047181 ^ -2138568647), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap check_square_duotone_48 {
+            get {
+                object obj = ResourceManager.GetObject("check_square_duotone_48", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap circle_user_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("circle_user_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap coins_duotone_20 {
+            get {
+                object obj = ResourceManager.GetObject("coins_duotone_20", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap copy_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("copy_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap copy_duotone_20 {
+            get {
+                object obj = ResourceManager.GetObject("copy_duotone_20", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap download_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("download_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap edit_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("edit_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap exchange_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("exchange_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap exchange_duotone_20 {
+            get {
+                object obj = ResourceManager.GetObject("exchange_duotone_20", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap exchange_duotone_48 {
+            get {
+                object obj = ResourceManager.GetObject("exchange_duotone_48", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap external_link_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("external_link_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap eye_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("eye_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap eye_slash_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("eye_slash_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap file_invoice_dollar_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("file_invoice_dollar_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap handshake_alt_duotone_20 {
+            get {
+                object obj = ResourceManager.GetObject("handshake_alt_duotone_20", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap handshake_alt_duotone_48 {
+            get {
+                object obj = ResourceManager.GetObject("handshake_alt_duotone_48", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap icon_attention {
+            get {
+                object obj = ResourceManager.GetObject("icon_attention", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap infinity_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("infinity_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap info_circle_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("info_circle_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap info_circle_duotone_20 {
+            get {
+                object obj = ResourceManager.GetObject("info_circle_duotone_20", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap info_circle_duotone_24 {
+            get {
+                object obj = ResourceManager.GetObject("info_circle_duotone_24", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap keyboard_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("keyboard_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap link_duotone_20 {
+            get {
+                object obj = ResourceManager.GetObject("link_duotone_20", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap magnifying_glass_duotone_24 {
+            get {
+                object obj = ResourceManager.GetObject("magnifying_glass_duotone_24", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap meter_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("meter_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap minus_square_duotone_48 {
+            get {
+                object obj = ResourceManager.GetObject("minus_square_duotone_48", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap paper_plane_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("paper_plane_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap plus_circle_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("plus_circle_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap plus_square_duotone_48 {
+            get {
+                object obj = ResourceManager.GetObject("plus_square_duotone_48", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap search_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("search_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap stamp_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("stamp_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap sync_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("sync_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap trash_alt_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("trash_alt_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap trash_alt_duotone_24 {
+            get {
+                object obj = ResourceManager.GetObject("trash_alt_duotone_24", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap undo_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("undo_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap undo_duotone_24 {
+            get {
+                object obj = ResourceManager.GetObject("undo_duotone_24", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap upload_duotone_16 {
+            get {
+                object obj = ResourceManager.GetObject("upload_duotone_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap user_alt_duotone_48 {
+            get {
+                object obj = ResourceManager.GetObject("user_alt_duotone_48", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string EnergiepreiseUebersichtDoYouReallyWantToDeletePrices {
+            get {
+                return ResourceManager.GetString("EnergiepreiseUebersichtDoYouReallyWantToDeletePrices", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string EnergiepreiseUebersichtNotSaveMessage {
+            get {
+                return ResourceManager.GetString("EnergiepreiseUebersichtNotSaveMessage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string EnergiepreiseUebersichtdeleteKautionspreiswarning {
+            get {
+                return ResourceManager.GetString("EnergiepreiseUebersichtdeleteKautionspreiswarning", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string FormularElementsLoaded {
+            get {
+                return ResourceManager.GetString("FormularElementsLoaded", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string Global_AS_Cancel_Save_Hint {
+            get {
+                return ResourceManager.GetString("Global_AS_Cancel_Save_Hint", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string Global_AS_Not_Valid {
+            get {
+                return ResourceManager.GetString("Global_AS_Not_Valid", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string Global_Blank_Sign_1 {
+            get {
+                return ResourceManager.GetString("Global_Blank_Sign_1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string Global_Delete_Query_1 {
+            get {
+                return ResourceManager.GetString("Global_Delete_Query_1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string Global_Email_Client_Open_Hint {
+            get {
+                return ResourceManager.GetString("Global_Email_Client_Open_Hint", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string Global_ZP_AS_Data_Check_Done {
+            get {
+                return ResourceManager.GetString("Global_ZP_AS_Data_Check_Done", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string KeineAnalyseErfasst {
+            get {
+                return ResourceManager.GetString("KeineAnalyseErfasst", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string KeineDatenVorhanden {
+            get {
+                return ResourceManager.GetString("KeineDatenVorhanden", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string Question_GroupLoeschen {
+            get {
+                return ResourceManager.GetString("Question_GroupLoeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string UpdateSetupFileName {
+            get {
+                return ResourceManager.GetString("UpdateSetupFileName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string VertragsprodukteControl_InitializeComponent_ {
+            get {
+                return ResourceManager.GetString("VertragsprodukteControl_InitializeComponent_", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string VertragsprodukteControl_configurateProdukt_Karte_muss_zuvor_gespeichert_werden {
+            get {
+                return ResourceManager.GetString("VertragsprodukteControl_configurateProdukt_Karte_muss_zuvor_gespeichert_werden", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string frmLadeAs_btnSaveName_Click_Daten_wurden_gespeichert {
+            get {
+                return ResourceManager.GetString("frmLadeAs_btnSaveName_Click_Daten_wurden_gespeichert", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string frm_StraßeÜbersicht_MenueLoeschen_Click_Möchten_Sie_den_Datensatz_ {
+            get {
+                return ResourceManager.GetString("frm_StraßeÜbersicht_MenueLoeschen_Click_Möchten_Sie_den_Datensatz_", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string frm_StraßeÜbersicht_MenueLoeschen_Click__löschen__ {
+            get {
+                return ResourceManager.GetString("frm_StraßeÜbersicht_MenueLoeschen_Click__löschen__", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string frm_StraßeÜbersicht_MenueLoeschen_Click__mit_der_PLZ__ {
+            get {
+                return ResourceManager.GetString("frm_StraßeÜbersicht_MenueLoeschen_Click__mit_der_PLZ__", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string frm_StraßeÜbersicht_SucheOK_Keine_Suchparameter_eingegeben_ {
+            get {
+                return ResourceManager.GetString("frm_StraßeÜbersicht_SucheOK_Keine_Suchparameter_eingegeben_", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string msgBoxError {
+            get {
+                return ResourceManager.GetString("msgBoxError", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string msgBoxFormularToBeDeleted {
+            get {
+                return ResourceManager.GetString("msgBoxFormularToBeDeleted", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string msgBoxNoRows {
+            get {
+                return ResourceManager.GetString("msgBoxNoRows", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string msgBoxSaveChanges {
+            get {
+                return ResourceManager.GetString("msgBoxSaveChanges", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string txtBoxReallyDelete {
+            get {
+                return ResourceManager.GetString("txtBoxReallyDelete", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string Loeschen {
+            get {
+                return ResourceManager.GetString("Loeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string NICA01_Frage {
+            get {
+                return ResourceManager.GetString("NICA01_Frage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string PFICKA01_Pflichtfeldcheck {
+            get {
+                return ResourceManager.GetString("PFICKA01_Pflichtfeldcheck", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string SpaAnalyseTexteUebersichtForm_DeleteEntryFromSpaTextSelect_Möchten_Sie_das_Zeugnisfeld_wirklich_löschen_ {
+            get {
+                return ResourceManager.GetString("SpaAnalyseTexteUebersichtForm_DeleteEntryFromSpaTextSelect_Möchten_Sie_das_Zeugnisfeld_wirklich_löschen_", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string SpaTexteUebersichtForm_DeleteEntry_Der_Text_kann_nicht_gelöscht_werden__da_die_Spatexte_in_der_Sparanalyse_verwendet_werden_ {
+            get {
+                return ResourceManager.GetString("SpaTexteUebersichtForm_DeleteEntry_Der_Text_kann_nicht_gelöscht_werden__da_die_Spatexte_in_der_Sparanalyse_verwendet_werden_", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string bittePassenSieDasInteressentenprofilAn {
+            get {
+                return ResourceManager.GetString("bittePassenSieDasInteressentenprofilAn", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string bittePassenSieDieKontaktzuordnungAn {
+            get {
+                return ResourceManager.GetString("bittePassenSieDieKontaktzuordnungAn", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string eSExistierenKeineKontakte {
+            get {
+                return ResourceManager.GetString("eSExistierenKeineKontakte", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string esExistiertBereitsSyncAuftrag {
+            get {
+                return ResourceManager.GetString("esExistiertBereitsSyncAuftrag", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string esGibtMehrereMoeglicheKontakte {
+            get {
+                return ResourceManager.GetString("esGibtMehrereMoeglicheKontakte", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string esIstHierKeinInteressentVorhanden {
+            get {
+                return ResourceManager.GetString("esIstHierKeinInteressentVorhanden", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string esIstKeineAkquiseVorhanden_ZuordnungDerKontakeNichtNotw {
+            get {
+                return ResourceManager.GetString("esIstKeineAkquiseVorhanden_ZuordnungDerKontakeNichtNotw", resourceCulture);
             }
         }
     }
