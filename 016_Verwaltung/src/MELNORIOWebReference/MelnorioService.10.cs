@@ -11,13 +11,13 @@ namespace Verwaltung.MELNORIOWebReference
             add {
                 // += combines delegates into a new multicast instance, so a handler added twice is
                 // called twice, once for each time it was added.
-                this.AlleRisikoKategorienErmittelnCompletedEvent += value;
+                this.xKFYDLoTGIm += value;
             }
             remove {
                 // -= removes the last matching occurrence of the handler. Removing a handler that
                 // was never added does nothing and does not throw. When the last handler goes, the
                 // field becomes null again.
-                this.AlleRisikoKategorienErmittelnCompletedEvent -= value;
+                this.xKFYDLoTGIm -= value;
             }
         }
         
@@ -28,10 +28,10 @@ namespace Verwaltung.MELNORIOWebReference
         /// </summary>
         public event AlleHistorischenRisikoKategorienErmittelnCompletedEventHandler AlleHistorischenRisikoKategorienErmittelnCompleted {
             add {
-                this.AlleHistorischenRisikoKategorienErmittelnCompletedEvent += value;
+                this.W4NYDIqXQgY += value;
             }
             remove {
-                this.AlleHistorischenRisikoKategorienErmittelnCompletedEvent -= value;
+                this.W4NYDIqXQgY -= value;
             }
         }
         
@@ -41,19 +41,19 @@ namespace Verwaltung.MELNORIOWebReference
         /// </summary>
         public event GetVirtualFileCompletedEventHandler GetVirtualFileCompleted {
             add {
-                this.GetVirtualFileCompletedEvent += value;
+                this.N2hYDsQLgqR += value;
             }
             remove {
-                this.GetVirtualFileCompletedEvent -= value;
+                this.N2hYDsQLgqR -= value;
             }
         }
         
         public event PushVirtualFileCompletedEventHandler PushVirtualFileCompleted {
             add {
-                this.PushVirtualFileCompletedEvent += value;
+                this.o3NYDl66oe6 += value;
             }
             remove {
-                this.PushVirtualFileCompletedEvent -= value;
+                this.o3NYDl66oe6 -= value;
             }
         }
         
@@ -63,37 +63,37 @@ namespace Verwaltung.MELNORIOWebReference
         /// </summary>
         public event KontakteMitarbeiterUmschreibenCompletedEventHandler KontakteMitarbeiterUmschreibenCompleted {
             add {
-                this.KontakteMitarbeiterUmschreibenCompletedEvent += value;
+                this.GvbYDFXPhAs += value;
             }
             remove {
-                this.KontakteMitarbeiterUmschreibenCompletedEvent -= value;
+                this.GvbYDFXPhAs -= value;
             }
         }
         
         public event KontakteExterneTeilnehmerUmschreibenCompletedEventHandler KontakteExterneTeilnehmerUmschreibenCompleted {
             add {
-                this.KontakteExterneTeilnehmerUmschreibenCompletedEvent += value;
+                this.lehYDoKDowx += value;
             }
             remove {
-                this.KontakteExterneTeilnehmerUmschreibenCompletedEvent -= value;
+                this.lehYDoKDowx -= value;
             }
         }
         
         public event UserAnhandUserIDErmittelnCompletedEventHandler UserAnhandUserIDErmittelnCompleted {
             add {
-                this.UserAnhandUserIDErmittelnCompletedEvent += value;
+                this.BSRYDn4rYLk += value;
             }
             remove {
-                this.UserAnhandUserIDErmittelnCompletedEvent -= value;
+                this.BSRYDn4rYLk -= value;
             }
         }
         
         public event AlleUserGroupsErmittelnCompletedEventHandler AlleUserGroupsErmittelnCompleted {
             add {
-                this.AlleUserGroupsErmittelnCompletedEvent += value;
+                this.VeNYDWSTI6y += value;
             }
             remove {
-                this.AlleUserGroupsErmittelnCompletedEvent -= value;
+                this.VeNYDWSTI6y -= value;
             }
         }
         
@@ -103,46 +103,46 @@ namespace Verwaltung.MELNORIOWebReference
         /// </summary>
         public event UserGroupInVerwendungCompletedEventHandler UserGroupInVerwendungCompleted {
             add {
-                this.UserGroupInVerwendungCompletedEvent += value;
+                this.hahYDDLgxXG += value;
             }
             remove {
-                this.UserGroupInVerwendungCompletedEvent -= value;
+                this.hahYDDLgxXG -= value;
             }
         }
         
         public event UserGroupLoeschenCompletedEventHandler UserGroupLoeschenCompleted {
             add {
-                this.UserGroupLoeschenCompletedEvent += value;
+                this.hQIYD0FFaVq += value;
             }
             remove {
-                this.UserGroupLoeschenCompletedEvent -= value;
+                this.hQIYD0FFaVq -= value;
             }
         }
         
         public event UserGroupHinzufuegenCompletedEventHandler UserGroupHinzufuegenCompleted {
             add {
-                this.UserGroupHinzufuegenCompletedEvent += value;
+                this.eiiYDRVbHwb += value;
             }
             remove {
-                this.UserGroupHinzufuegenCompletedEvent -= value;
+                this.eiiYDRVbHwb -= value;
             }
         }
         
         public event UserGroupAktualisierenCompletedEventHandler UserGroupAktualisierenCompleted {
             add {
-                this.UserGroupAktualisierenCompletedEvent += value;
+                this.ydEYDMOvlKI += value;
             }
             remove {
-                this.UserGroupAktualisierenCompletedEvent -= value;
+                this.ydEYDMOvlKI -= value;
             }
         }
         
         public event ProduktAbnahmestelleErmittelnCompletedEventHandler ProduktAbnahmestelleErmittelnCompleted {
             add {
-                this.ProduktAbnahmestelleErmittelnCompletedEvent += value;
+                this.PbpYDTqdamH += value;
             }
             remove {
-                this.ProduktAbnahmestelleErmittelnCompletedEvent -= value;
+                this.PbpYDTqdamH -= value;
             }
         }
         
@@ -152,64 +152,64 @@ namespace Verwaltung.MELNORIOWebReference
         /// </summary>
         public event AbnahmestelleInGeschaeftspartnerZuAbnahmestelleVorhandenCompletedEventHandler AbnahmestelleInGeschaeftspartnerZuAbnahmestelleVorhandenCompleted {
             add {
-                this.AbnahmestelleInGeschaeftspartnerZuAbnahmestelleVorhandenCompletedEvent += value;
+                this.p1xYDc0QhWq += value;
             }
             remove {
-                this.AbnahmestelleInGeschaeftspartnerZuAbnahmestelleVorhandenCompletedEvent -= value;
+                this.p1xYDc0QhWq -= value;
             }
         }
         
         public event CheckDataRisikoBerechnungCompletedEventHandler CheckDataRisikoBerechnungCompleted {
             add {
-                this.CheckDataRisikoBerechnungCompletedEvent += value;
+                this.KbMYDr3apd7 += value;
             }
             remove {
-                this.CheckDataRisikoBerechnungCompletedEvent -= value;
+                this.KbMYDr3apd7 -= value;
             }
         }
         
         public event GeschaeftspartnerZuAbnahmestelleLoeschenCompletedEventHandler GeschaeftspartnerZuAbnahmestelleLoeschenCompleted {
             add {
-                this.GeschaeftspartnerZuAbnahmestelleLoeschenCompletedEvent += value;
+                this.wnRYDjrPATj += value;
             }
             remove {
-                this.GeschaeftspartnerZuAbnahmestelleLoeschenCompletedEvent -= value;
+                this.wnRYDjrPATj -= value;
             }
         }
         
         public event VertriebscenterUebersichtErmittelnCompletedEventHandler VertriebscenterUebersichtErmittelnCompleted {
             add {
-                this.VertriebscenterUebersichtErmittelnCompletedEvent += value;
+                this.s50YDm2cZA7 += value;
             }
             remove {
-                this.VertriebscenterUebersichtErmittelnCompletedEvent -= value;
+                this.s50YDm2cZA7 -= value;
             }
         }
         
         public event VerfuegbareAkquiseProdukteProFirmaErmittelnCompletedEventHandler VerfuegbareAkquiseProdukteProFirmaErmittelnCompleted {
             add {
-                this.VerfuegbareAkquiseProdukteProFirmaErmittelnCompletedEvent += value;
+                this.F8sYD5aqovj += value;
             }
             remove {
-                this.VerfuegbareAkquiseProdukteProFirmaErmittelnCompletedEvent -= value;
+                this.F8sYD5aqovj -= value;
             }
         }
         
         public event IstKooperationFirmaUndBenutzerZugewiesenCompletedEventHandler IstKooperationFirmaUndBenutzerZugewiesenCompleted {
             add {
-                this.IstKooperationFirmaUndBenutzerZugewiesenCompletedEvent += value;
+                this.GQoYDe5TZQ0 += value;
             }
             remove {
-                this.IstKooperationFirmaUndBenutzerZugewiesenCompletedEvent -= value;
+                this.GQoYDe5TZQ0 -= value;
             }
         }
         
         public event AlleGeschaeftspartnerZuFirmenErmittelnCompletedEventHandler AlleGeschaeftspartnerZuFirmenErmittelnCompleted {
             add {
-                this.AlleGeschaeftspartnerZuFirmenErmittelnCompletedEvent += value;
+                this.cWaYDgLeVxH += value;
             }
             remove {
-                this.AlleGeschaeftspartnerZuFirmenErmittelnCompletedEvent -= value;
+                this.cWaYDgLeVxH -= value;
             }
         }
     }

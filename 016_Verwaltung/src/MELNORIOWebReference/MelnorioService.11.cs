@@ -8,13 +8,13 @@ namespace Verwaltung.MELNORIOWebReference {
         /// a handler that was never added leaves the list unchanged and throws nothing.
         /// </summary>
         public event GeschaeftspartnerZuFirmenErmittelnCompletedEventHandler GeschaeftspartnerZuFirmenErmittelnCompleted {
-            add { GeschaeftspartnerZuFirmenErmittelnCompletedEvent += value; }
-            remove { GeschaeftspartnerZuFirmenErmittelnCompletedEvent -= value; }
+            add { UMbYDUiDUhQ += value; }
+            remove { UMbYDUiDUhQ -= value; }
         }
         
         public event FirmaInGeschaeftspartnerZuFirmaVorhandenCompletedEventHandler FirmaInGeschaeftspartnerZuFirmaVorhandenCompleted {
-            add { FirmaInGeschaeftspartnerZuFirmaVorhandenCompletedEvent += value; }
-            remove { FirmaInGeschaeftspartnerZuFirmaVorhandenCompletedEvent -= value; }
+            add { hhcYDiy22K5 += value; }
+            remove { hhcYDiy22K5 -= value; }
         }
         
         /// <summary>
@@ -22,18 +22,18 @@ namespace Verwaltung.MELNORIOWebReference {
         /// removing handlers from more than one thread at once can lose a subscription.
         /// </summary>
         public event GeschaeftspartnerZuFirmaAktualisierenCompletedEventHandler GeschaeftspartnerZuFirmaAktualisierenCompleted {
-            add { GeschaeftspartnerZuFirmaAktualisierenCompletedEvent += value; }
-            remove { GeschaeftspartnerZuFirmaAktualisierenCompletedEvent -= value; }
+            add { jVgYDkloXcH += value; }
+            remove { jVgYDkloXcH -= value; }
         }
         
         public event GeschaeftspartnerZuFirmaLoeschenCompletedEventHandler GeschaeftspartnerZuFirmaLoeschenCompleted {
-            add { GeschaeftspartnerZuFirmaLoeschenCompletedEvent += value; }
-            remove { GeschaeftspartnerZuFirmaLoeschenCompletedEvent -= value; }
+            add { JDBYDz0whXY += value; }
+            remove { JDBYDz0whXY -= value; }
         }
         
         public event GeschaeftspartnerZuFirmaUmhaengenCompletedEventHandler GeschaeftspartnerZuFirmaUmhaengenCompleted {
-            add { GeschaeftspartnerZuFirmaUmhaengenCompletedEvent += value; }
-            remove { GeschaeftspartnerZuFirmaUmhaengenCompletedEvent -= value; }
+            add { UTLY01tyDQO += value; }
+            remove { UTLY01tyDQO -= value; }
         }
         
         /// <summary>
@@ -41,48 +41,48 @@ namespace Verwaltung.MELNORIOWebReference {
         /// "Abnahmestelle". Callers have to match each spelling exactly.
         /// </summary>
         public event GeschaeftspartnerZuAbnahmnestelleUmhaengenCompletedEventHandler GeschaeftspartnerZuAbnahmnestelleUmhaengenCompleted {
-            add { GeschaeftspartnerZuAbnahmnestelleUmhaengenCompletedEvent += value; }
-            remove { GeschaeftspartnerZuAbnahmnestelleUmhaengenCompletedEvent -= value; }
+            add { mK6Y0Yaymc4 += value; }
+            remove { mK6Y0Yaymc4 -= value; }
         }
         
         public event GeschaeftspartnerZuordnungenUmhaengenCompletedEventHandler GeschaeftspartnerZuordnungenUmhaengenCompleted {
-            add { GeschaeftspartnerZuordnungenUmhaengenCompletedEvent += value; }
-            remove { GeschaeftspartnerZuordnungenUmhaengenCompletedEvent -= value; }
+            add { dwSY0NYpk0U += value; }
+            remove { dwSY0NYpk0U -= value; }
         }
         
         public event IstFirmaVorhandenCompletedEventHandler IstFirmaVorhandenCompleted {
-            add { IstFirmaVorhandenCompletedEvent += value; }
-            remove { IstFirmaVorhandenCompletedEvent -= value; }
+            add { OYqY0hmgkgr += value; }
+            remove { OYqY0hmgkgr -= value; }
         }
         
         public event AlleAbnahmestellenStatusErmittelnCompletedEventHandler AlleAbnahmestellenStatusErmittelnCompleted {
-            add { AlleAbnahmestellenStatusErmittelnCompletedEvent += value; }
-            remove { AlleAbnahmestellenStatusErmittelnCompletedEvent -= value; }
+            add { jYSY07fMS0s += value; }
+            remove { jYSY07fMS0s -= value; }
         }
         
         public event AlleGeschaeftspartnerZuordnungenErmittelnCompletedEventHandler AlleGeschaeftspartnerZuordnungenErmittelnCompleted {
-            add { AlleGeschaeftspartnerZuordnungenErmittelnCompletedEvent += value; }
-            remove { AlleGeschaeftspartnerZuordnungenErmittelnCompletedEvent -= value; }
+            add { d9oY0p94lcn += value; }
+            remove { d9oY0p94lcn -= value; }
         }
         
         public event GeschaeftspartnerZuAbnahmestellenViewErmittelnCompletedEventHandler GeschaeftspartnerZuAbnahmestellenViewErmittelnCompleted {
-            add { GeschaeftspartnerZuAbnahmestellenViewErmittelnCompletedEvent += value; }
-            remove { GeschaeftspartnerZuAbnahmestellenViewErmittelnCompletedEvent -= value; }
+            add { H9UY0BIPhZP += value; }
+            remove { H9UY0BIPhZP -= value; }
         }
         
         public event GeschaeftspartnerZuFirmenViewErmittelnCompletedEventHandler GeschaeftspartnerZuFirmenViewErmittelnCompleted {
-            add { GeschaeftspartnerZuFirmenViewErmittelnCompletedEvent += value; }
-            remove { GeschaeftspartnerZuFirmenViewErmittelnCompletedEvent -= value; }
+            add { bRyY02kQI5H += value; }
+            remove { bRyY02kQI5H -= value; }
         }
         
         public event GeschaeftspartnerViewErmittelnCompletedEventHandler GeschaeftspartnerViewErmittelnCompleted {
-            add { GeschaeftspartnerViewErmittelnCompletedEvent += value; }
-            remove { GeschaeftspartnerViewErmittelnCompletedEvent -= value; }
+            add { NM4Y0ZPNiUl += value; }
+            remove { NM4Y0ZPNiUl -= value; }
         }
         
         public event RisikoBerechnungenVorhandenCompletedEventHandler RisikoBerechnungenVorhandenCompleted {
-            add { RisikoBerechnungenVorhandenCompletedEvent += value; }
-            remove { RisikoBerechnungenVorhandenCompletedEvent -= value; }
+            add { rf7Y0aPl17i += value; }
+            remove { rf7Y0aPl17i -= value; }
         }
         
         /// <summary>
@@ -90,23 +90,23 @@ namespace Verwaltung.MELNORIOWebReference {
         /// before it stops being called.
         /// </summary>
         public event RolleAktualisierenCompletedEventHandler RolleAktualisierenCompleted {
-            add { RolleAktualisierenCompletedEvent += value; }
-            remove { RolleAktualisierenCompletedEvent -= value; }
+            add { hBsY0EG5FGA += value; }
+            remove { hBsY0EG5FGA -= value; }
         }
         
         public event DienstleisterIdentAnlegenCompletedEventHandler DienstleisterIdentAnlegenCompleted {
-            add { DienstleisterIdentAnlegenCompletedEvent += value; }
-            remove { DienstleisterIdentAnlegenCompletedEvent -= value; }
+            add { HshY09NImr2 += value; }
+            remove { HshY09NImr2 -= value; }
         }
         
         public event GeschaeftspartnerZuAbnahmestelleAnlegenCompletedEventHandler GeschaeftspartnerZuAbnahmestelleAnlegenCompleted {
-            add { GeschaeftspartnerZuAbnahmestelleAnlegenCompletedEvent += value; }
-            remove { GeschaeftspartnerZuAbnahmestelleAnlegenCompletedEvent -= value; }
+            add { tQUY0yCZ8L2 += value; }
+            remove { tQUY0yCZ8L2 -= value; }
         }
         
         public event DienstleisterZuordnungAufhebenFirmaCompletedEventHandler DienstleisterZuordnungAufhebenFirmaCompleted {
-            add { DienstleisterZuordnungAufhebenFirmaCompletedEvent += value; }
-            remove { DienstleisterZuordnungAufhebenFirmaCompletedEvent -= value; }
+            add { SjxY0JWea1J += value; }
+            remove { SjxY0JWea1J -= value; }
         }
         
         /// <summary>
@@ -114,8 +114,8 @@ namespace Verwaltung.MELNORIOWebReference {
         /// handler added to one event is not called when the other call completes.
         /// </summary>
         public event DienstleisterZuordnungAufhebenASCompletedEventHandler DienstleisterZuordnungAufhebenASCompleted {
-            add { DienstleisterZuordnungAufhebenASCompletedEvent += value; }
-            remove { DienstleisterZuordnungAufhebenASCompletedEvent -= value; }
+            add { APHY0CGgvTV += value; }
+            remove { APHY0CGgvTV -= value; }
         }
     }
 #pragma warning restore 1591

@@ -10,13 +10,9 @@ namespace Verwaltung.MELNORIOWebReference {
     [System.Web.Services.WebServiceBindingAttribute(Name="MelnorioServiceSoap", Namespace="http://tempuri.org/")]
     public partial class MelnorioService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback GetIDFirmaOperationCompleted;
         
-        private System.Threading.SendOrPostCallback UmlageTypTableSchemaErmittelnOperationCompleted;
         
-        private System.Threading.SendOrPostCallback NaechsteUmlagenTypIDErmittelnOperationCompleted;
         
-        private System.Threading.SendOrPostCallback UmlagenTypIDSchonVorhandenOperationCompleted;
         
         private System.Threading.SendOrPostCallback AbnahmestelleKopierenOperationCompleted;
         
@@ -506,13 +502,9 @@ namespace Verwaltung.MELNORIOWebReference {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        private GetIDFirmaCompletedEventHandler GetIDFirmaCompletedEvent;
         
-        private UmlageTypTableSchemaErmittelnCompletedEventHandler UmlageTypTableSchemaErmittelnCompletedEvent;
         
-        private NaechsteUmlagenTypIDErmittelnCompletedEventHandler NaechsteUmlagenTypIDErmittelnCompletedEvent;
         
-        private UmlagenTypIDSchonVorhandenCompletedEventHandler UmlagenTypIDSchonVorhandenCompletedEvent;
         
         private AbnahmestelleKopierenCompletedEventHandler AbnahmestelleKopierenCompletedEvent;
         
@@ -546,49 +538,27 @@ namespace Verwaltung.MELNORIOWebReference {
         
         private GetVertriebspartnerKundenZugriffFirmaCompletedEventHandler GetVertriebspartnerKundenZugriffFirmaCompletedEvent;
         
-        private GetVertriebspartnerKundenZugriffTableSchemaCompletedEventHandler GetVertriebspartnerKundenZugriffTableSchemaCompletedEvent;
         
-        private SaveVertriebspartnerKundenZugriffCompletedEventHandler SaveVertriebspartnerKundenZugriffCompletedEvent;
         
-        private GetKundensucheViewCompletedEventHandler GetKundensucheViewCompletedEvent;
         
-        private VertriebspartnerKundenZugriffVorhandenCompletedEventHandler VertriebspartnerKundenZugriffVorhandenCompletedEvent;
         
-        private GetMeldungCompletedEventHandler GetMeldungCompletedEvent;
         
-        private BankdatenInAbnahmestellenVorhandenCompletedEventHandler BankdatenInAbnahmestellenVorhandenCompletedEvent;
         
-        private ConvertExcelFileToDataTableCompletedEventHandler ConvertExcelFileToDataTableCompletedEvent;
         
-        private VertriebsstempelAendernCompletedEventHandler VertriebsstempelAendernCompletedEvent;
         
-        private VertriebsstempelUeberschreibenCompletedEventHandler VertriebsstempelUeberschreibenCompletedEvent;
         
-        private GetStromAufschlaegeCompletedEventHandler GetStromAufschlaegeCompletedEvent;
         
-        private GetGasAufschlaegeCompletedEventHandler GetGasAufschlaegeCompletedEvent;
         
-        private DeleteStromAufschlagCompletedEventHandler DeleteStromAufschlagCompletedEvent;
         
-        private DeleteGasAufschlagCompletedEventHandler DeleteGasAufschlagCompletedEvent;
         
-        private AufschlagPruefenCompletedEventHandler AufschlagPruefenCompletedEvent;
         
-        private GetZweiteAufschlaegeCompletedEventHandler GetZweiteAufschlaegeCompletedEvent;
         
-        private DeleteZweiterAufschlagCompletedEventHandler DeleteZweiterAufschlagCompletedEvent;
         
-        private InsertZweiterAufschlagCompletedEventHandler InsertZweiterAufschlagCompletedEvent;
         
-        private CheckZweiterAufschlagCompletedEventHandler CheckZweiterAufschlagCompletedEvent;
         
-        private AufschlaegeKorrigierenCompletedEventHandler AufschlaegeKorrigierenCompletedEvent;
         
-        private SaveVertragsverwaltungDataCompletedEventHandler SaveVertragsverwaltungDataCompletedEvent;
         
-        private InitVertragsverwaltungDataCompletedEventHandler InitVertragsverwaltungDataCompletedEvent;
         
-        private GetTarifzusatzPreiseCompletedEventHandler GetTarifzusatzPreiseCompletedEvent;
         
         private CheckTarifzusatzPreisCompletedEventHandler CheckTarifzusatzPreisCompletedEvent;
         
@@ -890,114 +860,59 @@ namespace Verwaltung.MELNORIOWebReference {
         
         private AlleHistorischenRisikoPreiseErmittelnCompletedEventHandler AlleHistorischenRisikoPreiseErmittelnCompletedEvent;
         
-        private AlleRisikoKategorienErmittelnCompletedEventHandler AlleRisikoKategorienErmittelnCompletedEvent;
         
-        private AlleHistorischenRisikoKategorienErmittelnCompletedEventHandler AlleHistorischenRisikoKategorienErmittelnCompletedEvent;
         
-        private GetVirtualFileCompletedEventHandler GetVirtualFileCompletedEvent;
         
-        private PushVirtualFileCompletedEventHandler PushVirtualFileCompletedEvent;
         
-        private KontakteMitarbeiterUmschreibenCompletedEventHandler KontakteMitarbeiterUmschreibenCompletedEvent;
         
-        private KontakteExterneTeilnehmerUmschreibenCompletedEventHandler KontakteExterneTeilnehmerUmschreibenCompletedEvent;
         
-        private UserAnhandUserIDErmittelnCompletedEventHandler UserAnhandUserIDErmittelnCompletedEvent;
         
-        private AlleUserGroupsErmittelnCompletedEventHandler AlleUserGroupsErmittelnCompletedEvent;
         
-        private UserGroupInVerwendungCompletedEventHandler UserGroupInVerwendungCompletedEvent;
         
-        private UserGroupLoeschenCompletedEventHandler UserGroupLoeschenCompletedEvent;
         
-        private UserGroupHinzufuegenCompletedEventHandler UserGroupHinzufuegenCompletedEvent;
         
-        private UserGroupAktualisierenCompletedEventHandler UserGroupAktualisierenCompletedEvent;
         
-        private ProduktAbnahmestelleErmittelnCompletedEventHandler ProduktAbnahmestelleErmittelnCompletedEvent;
         
-        private AbnahmestelleInGeschaeftspartnerZuAbnahmestelleVorhandenCompletedEventHandler AbnahmestelleInGeschaeftspartnerZuAbnahmestelleVorhandenCompletedEvent;
         
-        private CheckDataRisikoBerechnungCompletedEventHandler CheckDataRisikoBerechnungCompletedEvent;
         
-        private GeschaeftspartnerZuAbnahmestelleLoeschenCompletedEventHandler GeschaeftspartnerZuAbnahmestelleLoeschenCompletedEvent;
         
-        private VertriebscenterUebersichtErmittelnCompletedEventHandler VertriebscenterUebersichtErmittelnCompletedEvent;
         
-        private VerfuegbareAkquiseProdukteProFirmaErmittelnCompletedEventHandler VerfuegbareAkquiseProdukteProFirmaErmittelnCompletedEvent;
         
-        private IstKooperationFirmaUndBenutzerZugewiesenCompletedEventHandler IstKooperationFirmaUndBenutzerZugewiesenCompletedEvent;
         
-        private AlleGeschaeftspartnerZuFirmenErmittelnCompletedEventHandler AlleGeschaeftspartnerZuFirmenErmittelnCompletedEvent;
         
-        private GeschaeftspartnerZuFirmenErmittelnCompletedEventHandler GeschaeftspartnerZuFirmenErmittelnCompletedEvent;
         
-        private FirmaInGeschaeftspartnerZuFirmaVorhandenCompletedEventHandler FirmaInGeschaeftspartnerZuFirmaVorhandenCompletedEvent;
         
-        private GeschaeftspartnerZuFirmaAktualisierenCompletedEventHandler GeschaeftspartnerZuFirmaAktualisierenCompletedEvent;
         
-        private GeschaeftspartnerZuFirmaLoeschenCompletedEventHandler GeschaeftspartnerZuFirmaLoeschenCompletedEvent;
         
-        private GeschaeftspartnerZuFirmaUmhaengenCompletedEventHandler GeschaeftspartnerZuFirmaUmhaengenCompletedEvent;
         
-        private GeschaeftspartnerZuAbnahmnestelleUmhaengenCompletedEventHandler GeschaeftspartnerZuAbnahmnestelleUmhaengenCompletedEvent;
         
-        private GeschaeftspartnerZuordnungenUmhaengenCompletedEventHandler GeschaeftspartnerZuordnungenUmhaengenCompletedEvent;
         
-        private IstFirmaVorhandenCompletedEventHandler IstFirmaVorhandenCompletedEvent;
         
-        private AlleAbnahmestellenStatusErmittelnCompletedEventHandler AlleAbnahmestellenStatusErmittelnCompletedEvent;
         
-        private AlleGeschaeftspartnerZuordnungenErmittelnCompletedEventHandler AlleGeschaeftspartnerZuordnungenErmittelnCompletedEvent;
         
-        private GeschaeftspartnerZuAbnahmestellenViewErmittelnCompletedEventHandler GeschaeftspartnerZuAbnahmestellenViewErmittelnCompletedEvent;
         
-        private GeschaeftspartnerZuFirmenViewErmittelnCompletedEventHandler GeschaeftspartnerZuFirmenViewErmittelnCompletedEvent;
         
-        private GeschaeftspartnerViewErmittelnCompletedEventHandler GeschaeftspartnerViewErmittelnCompletedEvent;
         
-        private RisikoBerechnungenVorhandenCompletedEventHandler RisikoBerechnungenVorhandenCompletedEvent;
         
-        private RolleAktualisierenCompletedEventHandler RolleAktualisierenCompletedEvent;
         
-        private DienstleisterIdentAnlegenCompletedEventHandler DienstleisterIdentAnlegenCompletedEvent;
         
-        private GeschaeftspartnerZuAbnahmestelleAnlegenCompletedEventHandler GeschaeftspartnerZuAbnahmestelleAnlegenCompletedEvent;
         
-        private DienstleisterZuordnungAufhebenFirmaCompletedEventHandler DienstleisterZuordnungAufhebenFirmaCompletedEvent;
         
-        private DienstleisterZuordnungAufhebenASCompletedEventHandler DienstleisterZuordnungAufhebenASCompletedEvent;
         
-        private GetAktiveDienstleisterZuordnungFirmaCompletedEventHandler GetAktiveDienstleisterZuordnungFirmaCompletedEvent;
         
-        private GetAktiveDienstleisterZuordnungASCompletedEventHandler GetAktiveDienstleisterZuordnungASCompletedEvent;
         
-        private AlleLaenderkennzeichenErmittelnCompletedEventHandler AlleLaenderkennzeichenErmittelnCompletedEvent;
         
-        private ProvisionImportStartenCompletedEventHandler ProvisionImportStartenCompletedEvent;
         
-        private LaenderkennzeichenTableSchemaErmittelnCompletedEventHandler LaenderkennzeichenTableSchemaErmittelnCompletedEvent;
         
-        private LaenderkennzeichenAktualisierenCompletedEventHandler LaenderkennzeichenAktualisierenCompletedEvent;
         
-        private LaenderkennzeichenLoeschenCompletedEventHandler LaenderkennzeichenLoeschenCompletedEvent;
         
-        private LaenderkennzeichenInVerwendungCompletedEventHandler LaenderkennzeichenInVerwendungCompletedEvent;
         
-        private GasMarktgebieteErmittelnCompletedEventHandler GasMarktgebieteErmittelnCompletedEvent;
         
-        private GasUmlagenErmittelnCompletedEventHandler GasUmlagenErmittelnCompletedEvent;
         
-        private GasUmlageAktualisierenCompletedEventHandler GasUmlageAktualisierenCompletedEvent;
         
-        private GasUmlagenLoeschenCompletedEventHandler GasUmlagenLoeschenCompletedEvent;
         
-        private GasUmlageVorhandenCompletedEventHandler GasUmlageVorhandenCompletedEvent;
         
-        private AlleGasUmlageTypenErmittelnCompletedEventHandler AlleGasUmlageTypenErmittelnCompletedEvent;
         
-        private GasUmlageTypAktualisierenCompletedEventHandler GasUmlageTypAktualisierenCompletedEvent;
         
-        private GasUmlageTypLoeschenCompletedEventHandler GasUmlageTypLoeschenCompletedEvent;
     }
 }
