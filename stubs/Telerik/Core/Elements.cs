@@ -128,8 +128,12 @@ namespace Telerik.WinControls
             if (localValues.Remove(property))
             {
                 OnPropertyChanged(property);
+                ValueChanged?.Invoke(property);
             }
         }
+
+        /// <summary>Lets the control showing this element follow its values.</summary>
+        internal event Action<RadProperty> ValueChanged;
 
         protected object GetValue(RadProperty property)
         {
@@ -140,6 +144,7 @@ namespace Telerik.WinControls
         {
             localValues[property] = value;
             OnPropertyChanged(property);
+            ValueChanged?.Invoke(property);
         }
 
         protected bool HasLocalValue(RadProperty property) => localValues.ContainsKey(property);
