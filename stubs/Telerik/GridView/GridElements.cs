@@ -19,6 +19,8 @@ namespace Telerik.WinControls.UI
         public Image ErrorRowHeaderImage { get; set; }
         public Image NewRowHeaderImage { get; set; }
 
+        public void ScrollToRow(int rowIndex) => ScrollToRow(rowIndex >= 0 && rowIndex < owner.Rows.Count ? owner.Rows[rowIndex] : null);
+
         public void ScrollToRow(GridViewRowInfo row)
         {
             if (row?.inner?.DataGridView == owner.Grid && row.inner.Index >= 0 && row.inner.Visible)

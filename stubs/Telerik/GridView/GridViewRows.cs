@@ -211,6 +211,9 @@ namespace Telerik.WinControls.UI
 
         public GridViewRowInfo AddNew() => Add(new object[0]);
 
+        /// <summary>Adds an empty row and gives its index.</summary>
+        public int Add() => AddNew()?.Index ?? -1;
+
         private DataTable BoundTable()
         {
             object src = Grid.DataSource;

@@ -128,7 +128,18 @@ namespace Telerik.WinControls.UI
         public FilterDescriptorCollection FilterDescriptors => MasterTemplate.FilterDescriptors;
         public GridViewSelectedCellsCollection SelectedCells => MasterTemplate.SelectedCells;
         public int RowCount => Rows.Count;
-        public int ColumnCount => Columns.Count;
+        public GridTableElement CurrentView => TableElement;
+
+        /// <summary>Setting it adds text columns or removes the last ones.</summary>
+        public int ColumnCount
+        {
+            get => Columns.Count;
+            set
+            {
+                while (Columns.Count > value) Columns.RemoveAt(Columns.Count - 1);
+                while (Columns.Count < value) Columns.Add(new GridViewTextBoxColumn { Name = "column" + (Columns.Count + 1), HeaderText = "column" + (Columns.Count + 1) });
+            }
+        }
         public bool MultiSelect { get => MasterTemplate.MultiSelect; set => MasterTemplate.MultiSelect = value; }
         public bool AllowAddNewRow { get => MasterTemplate.AllowAddNewRow; set => MasterTemplate.AllowAddNewRow = value; }
         public bool AllowDeleteRow { get => MasterTemplate.AllowDeleteRow; set => MasterTemplate.AllowDeleteRow = value; }
