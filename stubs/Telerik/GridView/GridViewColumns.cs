@@ -75,7 +75,7 @@ namespace Telerik.WinControls.UI
         public bool AllowFiltering { get; set; } = true;
         public PinnedColumnPosition PinPosition { get; set; }
         public object Tag { get; set; }
-        public int Index => OwnerTemplate?.Columns.IndexOf(this) ?? -1;
+        public int Index => OwnerTemplate?.Columns.IndexOf(this as GridViewDataColumn) ?? -1;
         public GridViewTemplate OwnerTemplate { get; internal set; }
 
         public RadSortOrder SortOrder
