@@ -405,7 +405,7 @@ namespace Telerik.WinControls.UI
         private RadElement ElementAt(Point p)
         {
             var hit = Grid.HitTest(p.X, p.Y);
-            if (hit.Type == DataGridViewHitTestType.ColumnHeader) return new GridHeaderCellElement(ColumnAt(hit.ColumnIndex), null) { OwnerGrid = this, ColumnIndexValue = hit.ColumnIndex };
+            if (hit.Type == DataGridViewHitTestType.ColumnHeader) return new GridHeaderCellElement(ColumnAt(hit.ColumnIndex), null) { OwnerGrid = this, ColumnIndexValue = ColumnAt(hit.ColumnIndex)?.Index ?? hit.ColumnIndex };
             if (hit.Type == DataGridViewHitTestType.Cell)
             {
                 var r = RowAt(hit.RowIndex); var c = ColumnAt(hit.ColumnIndex);
