@@ -45,25 +45,14 @@ namespace Telerik.WinControls.UI
 
         public object DataBoundItem { get; internal set; }
 
-        public int Index { get; internal set; } = -1;
-
-        public override string ToString() => Text;
-    }
-
-    public class RadCheckedListDataItem : RadListDataItem
-    {
-        private bool isChecked;
-
-        internal Action<RadCheckedListDataItem> CheckedChanged;
-
-        public RadCheckedListDataItem()
+        /// <summary>Value of the DisplayMember of the bound row; the text when unbound.</summary>
+        public object DisplayValue
         {
+            get => displayValue ?? Text;
+            internal set => displayValue = value;
         }
 
-        public RadCheckedListDataItem(string text, object value) : base(text, value)
-        {
-        }
-
+        /// <summary>Check mark of the entry in a checked list.</summary>
         public bool Checked
         {
             get => isChecked;
@@ -73,6 +62,25 @@ namespace Telerik.WinControls.UI
                 isChecked = value;
                 CheckedChanged?.Invoke(this);
             }
+        }
+
+        internal Action<RadListDataItem> CheckedChanged;
+        private object displayValue;
+        private bool isChecked;
+
+        public int Index { get; internal set; } = -1;
+
+        public override string ToString() => Text;
+    }
+
+    public class RadCheckedListDataItem : RadListDataItem
+    {
+        public RadCheckedListDataItem()
+        {
+        }
+
+        public RadCheckedListDataItem(string text, object value) : base(text, value)
+        {
         }
     }
 
@@ -107,7 +115,9 @@ namespace Telerik.WinControls.UI
             foreach (var item in items) Add(item);
         }
 
-        public void Add(string text) => Add(new RadListDataItem(text));
+        public void Add(string text) => Add(NewItem(text));
+
+        internal Func<string, RadListDataItem> NewItem = text => new RadListDataItem(text);
 
         protected override void InsertItem(int index, RadListDataItem item)
         {
@@ -228,7 +238,11 @@ namespace Telerik.WinControls.UI
 
         public new Font Font => owner.Font;
 
-        public int ItemHeight => owner.ItemHeight;
+        public int ItemHeight
+        {
+            get => owner.ItemHeight;
+            set => owner.ItemHeight = value;
+        }
 
         public int DropDownHeight => owner.DropDownHeight;
 
@@ -388,6 +402,7 @@ namespace Telerik.WinControls.UI
                     item.Text = GetItemText(row);
                     item.Value = string.IsNullOrEmpty(ValueMember) ? row : FilterItemOnProperty(row, ValueMember);
                     item.DataBoundItem = row;
+                    item.DisplayValue = string.IsNullOrEmpty(DisplayMember) ? row : FilterItemOnProperty(row, DisplayMember);
                     Items.Add(item);
                 }
             }
@@ -499,8 +514,9 @@ namespace Telerik.WinControls.UI
             CheckedItems = new RadCheckedItemCollection(() => Items);
             Items.ItemAdded = item =>
             {
-                if (item is RadCheckedListDataItem checkedItem) checkedItem.CheckedChanged = OnItemChecked;
+                item.CheckedChanged = OnItemChecked;
             };
+            Items.NewItem = text => new RadCheckedListDataItem(text, null);
         }
 
         public RadCheckedDropDownListElement CheckedDropDownListElement { get; }
@@ -524,9 +540,9 @@ namespace Telerik.WinControls.UI
             }
         }
 
-        private void OnItemChecked(RadCheckedListDataItem item)
+        private void OnItemChecked(RadListDataItem item)
         {
-            ItemCheckedChanged?.Invoke(this, new RadCheckedListDataItemEventArgs(item));
+            ItemCheckedChanged?.Invoke(this, new RadCheckedListDataItemEventArgs(item as RadCheckedListDataItem));
             Invalidate();
         }
 
@@ -554,7 +570,7 @@ namespace Telerik.WinControls.UI
                 return;
             }
 
-            var item = Items[e.Index] as RadCheckedListDataItem;
+            var item = Items[e.Index];
             var box = new Rectangle(e.Bounds.X + 2, e.Bounds.Y + (e.Bounds.Height - 13) / 2, 13, 13);
             CheckBoxRenderer.DrawCheckBox(e.Graphics, box.Location, item != null && item.Checked ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
             var textBounds = new Rectangle(e.Bounds.X + 18, e.Bounds.Y, e.Bounds.Width - 18, e.Bounds.Height);

@@ -29,6 +29,11 @@ namespace Telerik.WinControls.UI
 
         public RadLabelElement LabelElement { get; }
 
+        /// <summary>Kept only; a Label places its image by ImageAlign.</summary>
+        public TextImageRelation TextImageRelation { get; set; }
+
+        public bool AutoScroll { get; set; }
+
         public ContentAlignment TextAlignment
         {
             get => TextAlign;
@@ -66,12 +71,19 @@ namespace Telerik.WinControls.UI
     {
     }
 
-    public class RadButtonBase : Button, RadControl, ISupportInitialize
+    /// <summary>
+    /// Base of the buttons and check boxes. It is a CheckBox, so that check boxes are toggle buttons are buttons
+    /// as the callers cast them; a push button shows as a button and does not stay pressed.
+    /// </summary>
+    public class RadButtonBase : CheckBox, RadControl, ISupportInitialize
     {
         private ToolTipTextNeededEventHandler toolTipTextNeeded;
 
         public RadButtonBase()
         {
+            Appearance = Appearance.Button;
+            AutoCheck = false;
+            TextAlign = ContentAlignment.MiddleCenter;
             RootElement = new RootRadElement(this);
             ButtonElement = new RadButtonElement();
             ButtonElement.ValueChanged += p =>
@@ -93,7 +105,7 @@ namespace Telerik.WinControls.UI
             set => TextAlign = value;
         }
 
-        /// <summary>Image shows only the image; the text stays for accessibility.</summary>
+        /// <summary>Image shows only the image.</summary>
         public DisplayStyle DisplayStyle
         {
             get => ButtonElement.DisplayStyle;
@@ -145,29 +157,37 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    public class RadButton : RadButtonBase
+    /// <summary>Push button; DialogResult closes the form with that result like a Windows Forms Button.</summary>
+    public class RadButton : RadButtonBase, IButtonControl
     {
-    }
+        public DialogResult DialogResult { get; set; }
 
-    public class RadRepeatButton : RadButtonBase
-    {
-    }
-
-    /// <summary>Shared part of the two-state controls: ToggleState, IsChecked and ToggleStateChanged on a CheckBox.</summary>
-    public class RadToggleCheckBox : CheckBox, RadControl, ISupportInitialize
-    {
-        private ToolTipTextNeededEventHandler toolTipTextNeeded;
-        private bool readOnly;
-
-        public RadToggleCheckBox()
+        public void NotifyDefault(bool value)
         {
-            RootElement = new RootRadElement(this);
-            ToolTipTextNeededSupport.Attach(this, null, () => toolTipTextNeeded);
         }
 
-        public string ThemeName { get; set; }
+        public void PerformClick()
+        {
+            if (CanSelect) OnClick(EventArgs.Empty);
+        }
 
-        public RootRadElement RootElement { get; }
+        protected override void OnClick(EventArgs e)
+        {
+            var form = FindForm();
+            if (form != null && DialogResult != DialogResult.None) form.DialogResult = DialogResult;
+            base.OnClick(e);
+        }
+    }
+
+    /// <summary>Button that stays pressed (ToggleState On) until clicked again.</summary>
+    public class RadToggleButton : RadButtonBase
+    {
+        private bool readOnly;
+
+        public RadToggleButton()
+        {
+            AutoCheck = true;
+        }
 
         public ToggleState ToggleState
         {
@@ -190,55 +210,28 @@ namespace Telerik.WinControls.UI
         public bool ReadOnly
         {
             get => readOnly;
-            set => readOnly = value;
-        }
-
-        public ContentAlignment TextAlignment
-        {
-            get => TextAlign;
-            set => TextAlign = value;
+            set
+            {
+                readOnly = value;
+                AutoCheck = !value;
+            }
         }
 
         public event StateChangedEventHandler ToggleStateChanged;
-
-        public event ToolTipTextNeededEventHandler ToolTipTextNeeded
-        {
-            add => toolTipTextNeeded += value;
-            remove => toolTipTextNeeded -= value;
-        }
-
-        protected override void OnClick(EventArgs e)
-        {
-            // A read-only box ignores the user's click.
-            if (readOnly) return;
-            base.OnClick(e);
-        }
 
         protected override void OnCheckStateChanged(EventArgs e)
         {
             base.OnCheckStateChanged(e);
             ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(ToggleState));
         }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
     }
 
-    public class RadCheckBox : RadToggleCheckBox
+    public class RadCheckBox : RadToggleButton
     {
-    }
-
-    public class RadToggleButton : RadToggleCheckBox
-    {
-        public RadToggleButton()
+        public RadCheckBox()
         {
-            Appearance = Appearance.Button;
-            TextAlign = ContentAlignment.MiddleCenter;
+            Appearance = Appearance.Normal;
+            TextAlign = ContentAlignment.MiddleLeft;
         }
     }
 

@@ -321,8 +321,9 @@ namespace Telerik.WinControls.UI
             Items = new RadListDataItemCollection(base.Items);
             Items.ItemAdded = item =>
             {
-                if (item is RadCheckedListDataItem checkedItem) checkedItem.CheckedChanged = OnItemChecked;
+                item.CheckedChanged = OnItemChecked;
             };
+            Items.NewItem = text => new RadCheckedListDataItem(text, null);
             CheckedItems = new RadCheckedItemCollection(() => Items);
         }
 
@@ -386,7 +387,7 @@ namespace Telerik.WinControls.UI
             return property == null ? row : property.GetValue(row);
         }
 
-        private void OnItemChecked(RadCheckedListDataItem item)
+        private void OnItemChecked(RadListDataItem item)
         {
             if (syncing) return;
             int index = Items.IndexOf(item);
@@ -396,7 +397,8 @@ namespace Telerik.WinControls.UI
         protected override void OnItemCheck(ItemCheckEventArgs ice)
         {
             base.OnItemCheck(ice);
-            if (ice.Index < 0 || ice.Index >= Items.Count || !(Items[ice.Index] is RadCheckedListDataItem item)) return;
+            if (ice.Index < 0 || ice.Index >= Items.Count) return;
+            var item = Items[ice.Index];
             syncing = true;
             item.Checked = ice.NewValue == CheckState.Checked;
             syncing = false;

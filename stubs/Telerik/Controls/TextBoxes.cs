@@ -100,6 +100,8 @@ namespace Telerik.WinControls.UI
 
         public string NullText { get; set; }
 
+        public bool AutoScroll { get; set; }
+
         public event ToolTipTextNeededEventHandler ToolTipTextNeeded
         {
             add => toolTipTextNeeded += value;
@@ -169,6 +171,11 @@ namespace Telerik.WinControls.UI
         public RadItemOwnerCollection(Action changed)
         {
             this.changed = changed;
+        }
+
+        public void AddRange(params RadItem[] items)
+        {
+            foreach (var item in items) Add(item);
         }
 
         protected override void InsertItem(int index, RadItem item)
