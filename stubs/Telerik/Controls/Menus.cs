@@ -106,6 +106,9 @@ namespace Telerik.WinControls.UI
         /// <summary>Opens the menu at a screen position.</summary>
         public void Show(int x, int y) => DropDown.Show(new Point(x, y));
 
+        /// <summary>Opens the menu at a position of a control.</summary>
+        public void Show(Control control, Point location) => DropDown.Show(control, location);
+
         protected override void Dispose(bool disposing)
         {
             if (disposing) DropDown.Dispose();
