@@ -10,6 +10,11 @@ namespace lanneno.DSL.AST
 
         public System.Collections.Generic.List<Ast> ScopedStatements => _scopedStatements;
 
+        public ScopeDeclr(System.Collections.Generic.List<Ast> scopedStatements)
+        {
+            _scopedStatements = scopedStatements;
+        }
+
         /// <summary>
         /// Each statement is followed by a newline, so a null entry yields an empty line.
         /// </summary>

@@ -34,6 +34,7 @@ public enum TokenType
     , SemiColon = 206
     , Dot = 207
     , WhiteSpace = 208
+    , Asterisk = Asterix
 
 
     // Comparisons
@@ -44,6 +45,9 @@ public enum TokenType
     , Equals = 1004
     , NotCompare = 1005
     , Compare = 1006
+    , GreaterThanEqual = GreaterOrEqual
+    , LessThanEqual = LessOrEqual
+    , NotEquals = NotCompare
 
     // Types
     , StringValue = 2001
@@ -51,6 +55,8 @@ public enum TokenType
     , LongValue = 2003
     , DecimalValue = 2004
     , FloatValue = 2005
+    , Int = 2006
+    , Real = 2007
 
     // Products
     , ProductElectricity = 3001

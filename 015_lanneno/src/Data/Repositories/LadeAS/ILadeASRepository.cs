@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using lanneno.Data.Entities.LadeAS;
 
 namespace lanneno.Data.Repositories.LadeAS

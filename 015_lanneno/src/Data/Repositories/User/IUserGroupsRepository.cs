@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace lanneno.Data.Repositories.User
 {
     using global::lanneno.Data.Entities.User;

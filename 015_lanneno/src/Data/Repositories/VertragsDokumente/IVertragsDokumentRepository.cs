@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace lanneno.Data.Repositories.VertragsDokumente
 {
     using lanneno.Data.Entities.VertragsDokumente;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace lanneno.Data.Services.Bankdaten
 {
     using lanneno.Data.Entities.Bankdaten;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace lanneno.Data.Services.Dienstleister
 {
     using Lanneno.Company.Api.Model.Models;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace lanneno.Data.Repositories.Geschaeftspartner.Interfaces
 {
     using global::lanneno.Data.Entities.AS;

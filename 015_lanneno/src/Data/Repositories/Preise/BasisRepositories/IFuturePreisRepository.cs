@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace lanneno.Data.Repositories.Preise.BasisRepositories
 {
     using global::lanneno.Data.Entities.Preise.Interfaces;

@@ -1,3 +1,5 @@
+using System.Threading;
+using System.Threading.Tasks;
 namespace lanneno.Data.Services.Geschaeftspartner.Interfaces
 {
     using lanneno.Data.Entities.Geschaeftspartner;

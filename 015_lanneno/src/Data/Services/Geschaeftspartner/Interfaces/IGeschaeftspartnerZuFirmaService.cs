@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 namespace lanneno.Data.Services.Geschaeftspartner.Interfaces
 {
     using lanneno.Data.Entities.Geschaeftspartner;

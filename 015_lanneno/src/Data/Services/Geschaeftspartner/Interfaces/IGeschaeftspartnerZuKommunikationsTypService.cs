@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace lanneno.Data.Services.Geschaeftspartner.Interfaces
 {
     using lanneno.Data.Entities.Geschaeftspartner;

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+
+namespace lanneno.Extensions
+{
+    public static class EnumerableExtensions
+    {
+        /// <summary>
+        /// Cuts a sequence into consecutive parts of at most partSize items, keeping the order; used to
+        /// keep SQL IN lists short.
+        /// </summary>
+        public static IEnumerable<IEnumerable<T>> SplitList<T>(this IEnumerable<T> source, int partSize)
+        {
+            var part = new List<T>(partSize);
+            foreach (var item in source)
+            {
+                part.Add(item);
+                if (part.Count == partSize)
+                {
+                    yield return part;
+                    part = new List<T>(partSize);
+                }
+            }
+            if (part.Count > 0)
+                yield return part;
+        }
+
+        /// <summary>
+        /// One column per public readable property of T (nullable types by their underlying type),
+        /// one row per item in sequence order; null values become DBNull.
+        /// </summary>
+        public static DataTable ToDataTable<T>(this IEnumerable<T> source)
+        {
+            var table = new DataTable(typeof(T).Name);
+            PropertyInfo[] properties = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.CanRead && p.GetIndexParameters().Length == 0).ToArray();
+            foreach (var property in properties)
+                table.Columns.Add(property.Name, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType);
+            foreach (var item in source)
+            {
+                var row = table.NewRow();
+                foreach (var property in properties)
+                    row[property.Name] = property.GetValue(item, null) ?? DBNull.Value;
+                table.Rows.Add(row);
+            }
+            return table;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+
+namespace lanneno.Extensions
+{
+    /// <summary>
+    /// Argument checks and conversions that keep "no value" apart: null, DBNull and blank text give
+    /// null instead of a default.
+    /// </summary>
+    public static class ObjectExtensions
+    {
+        public static void Check4ArgumentNull(this object value, string parameterName)
+        {
+            if (value == null)
+                throw new ArgumentNullException(parameterName);
+        }
+
+        public static int? ToIntNullableAware(this object value)
+        {
+            return StringExtensions.IsEmpty(value) ? (int?)null : value.ToInt();
+        }
+
+        public static long? ToLongNullableAware(this object value)
+        {
+            return StringExtensions.IsEmpty(value) ? (long?)null : value.ToLong();
+        }
+
+        public static short? ToShortNullableAware(this object value)
+        {
+            return StringExtensions.IsEmpty(value) ? (short?)null : Convert.ToInt16(value);
+        }
+
+        public static byte? ToByteNullableAware(this object value)
+        {
+            return StringExtensions.IsEmpty(value) ? (byte?)null : Convert.ToByte(value);
+        }
+
+        public static decimal? ToDecimalNullableAware(this object value)
+        {
+            return StringExtensions.IsEmpty(value) ? (decimal?)null : value.ToDecimal();
+        }
+
+        public static DateTime? ToDateTimeNullableAware(this object value)
+        {
+            return StringExtensions.IsEmpty(value) ? (DateTime?)null : value.ToDateTime();
+        }
+
+        public static bool? ToBoolNullableAware(this object value)
+        {
+            return StringExtensions.IsEmpty(value) ? (bool?)null : value.ToBool();
+        }
+
+        public static string ToStringNullableAware(this object value)
+        {
+            return value == null || value == DBNull.Value ? null : value.ToString();
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Globalization;
+
+namespace lanneno.Extensions
+{
+    /// <summary>
+    /// Lenient conversions of database and control values: null, DBNull and blank text give the
+    /// type's default (0, false, DateTime.MinValue), text that does not parse gives the default too.
+    /// </summary>
+    public static class StringExtensions
+    {
+        public static int ToInt(this object value)
+        {
+            if (IsEmpty(value)) return 0;
+            if (value is string text) return int.TryParse(text.Trim(), NumberStyles.Any, CultureInfo.CurrentCulture, out var result) ? result : 0;
+            return Convert.ToInt32(value);
+        }
+
+        public static long ToLong(this object value)
+        {
+            if (IsEmpty(value)) return 0;
+            if (value is string text) return long.TryParse(text.Trim(), NumberStyles.Any, CultureInfo.CurrentCulture, out var result) ? result : 0;
+            return Convert.ToInt64(value);
+        }
+
+        public static decimal ToDecimal(this object value)
+        {
+            if (IsEmpty(value)) return 0;
+            if (value is string text) return decimal.TryParse(text.Trim(), NumberStyles.Any, CultureInfo.CurrentCulture, out var result) ? result : 0;
+            return Convert.ToDecimal(value);
+        }
+
+        public static double ToDouble(this object value)
+        {
+            if (IsEmpty(value)) return 0;
+            if (value is string text) return double.TryParse(text.Trim(), NumberStyles.Any, CultureInfo.CurrentCulture, out var result) ? result : 0;
+            return Convert.ToDouble(value);
+        }
+
+        public static DateTime ToDateTime(this object value)
+        {
+            if (IsEmpty(value)) return DateTime.MinValue;
+            if (value is string text) return DateTime.TryParse(text.Trim(), CultureInfo.CurrentCulture, DateTimeStyles.None, out var result) ? result : DateTime.MinValue;
+            return Convert.ToDateTime(value);
+        }
+
+        /// <summary>
+        /// Text is true for "true" or a number other than 0; other values go through Convert.
+        /// </summary>
+        public static bool ToBool(this object value)
+        {
+            if (IsEmpty(value)) return false;
+            if (value is string text)
+            {
+                text = text.Trim();
+                if (long.TryParse(text, out var number)) return number != 0;
+                return bool.TryParse(text, out var result) && result;
+            }
+            return Convert.ToBoolean(value);
+        }
+
+        internal static bool IsEmpty(object value)
+        {
+            return value == null || value == DBNull.Value || (value is string text && string.IsNullOrWhiteSpace(text));
+        }
+    }
+}
