@@ -1,4 +1,3 @@
-using lanneno.CommonDefinitions.Interfaces.DataStructures;
 using lanneno.Mathematics;
 using System;
 

@@ -77,6 +77,20 @@ public static class EnumExtensions
         return table;
     }
 
+    /// <summary>
+    /// The text of the member's Description attribute, else its name; a value that is no single
+    /// member gives its number as text.
+    /// </summary>
+    public static string ToDescription(this Enum enumVal)
+    {
+        if (enumVal.GetType().GetField(enumVal.ToString()) == null)
+        {
+            return enumVal.ToString();
+        }
+
+        return enumVal.GetEnumDescriptionFromValue();
+    }
+
     private static string GetEnumDescriptionFromValue(this Enum enumVal)
     {
         // When the value is not a single named member, such as a combined flag, GetField returns

@@ -1,4 +1,3 @@
-using lanneno.Data.Entities.Files;
 using lanneno.Data.Entities.Mail;
 using System.Collections.Generic;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Lanneno.Common.Base.Extensions;
 
 namespace lanneno.Mathematics
 {

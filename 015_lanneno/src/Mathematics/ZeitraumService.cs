@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Lanneno.Common.Base.Extensions;
 using lanneno.Data.Entities._EntityInterfaces;
 using Itenso.TimePeriod;
 

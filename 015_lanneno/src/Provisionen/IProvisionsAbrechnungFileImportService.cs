@@ -18,6 +18,6 @@ namespace lanneno.Provisionen
         /// </summary>
         ProvisionsabrechnungFileImportResult Import(Dictionary<DataTable, string> fileTables);
 
-        (bool, string) ImportErlaubt();
+        (bool darfAnlegen, string Grund) ImportErlaubt();
     }
 }

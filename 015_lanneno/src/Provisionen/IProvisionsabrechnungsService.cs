@@ -32,15 +32,15 @@ namespace lanneno.Provisionen
 
         decimal AbrechnungshoeheErmitteln(int asID, long? provisionsabrechnungID);
 
-        (bool, List<string>) ProvisionsabrechnungValidieren(
+        (bool valid, List<string> messages) ProvisionsabrechnungValidieren(
             Provisionsabrechnung provisionsabrechnung);
 
-        (bool, string) ProvisionsabrechnungBearbeitenErlaubt();
+        (bool allowed, string message) ProvisionsabrechnungBearbeitenErlaubt();
 
-        (bool, string) ProvisionsabrechnungAnlegenErlaubt();
+        (bool allowed, string message) ProvisionsabrechnungAnlegenErlaubt();
 
-        (bool, string) ProvisionsabrechnungErmittelnErlaubt();
+        (bool allowed, string message) ProvisionsabrechnungErmittelnErlaubt();
 
-        (bool, string) ProvisionsabrechnungStornierenErlaubt();
+        (bool allowed, string message) ProvisionsabrechnungStornierenErlaubt();
     }
 }

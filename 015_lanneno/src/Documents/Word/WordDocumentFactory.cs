@@ -1,9 +1,7 @@
 using lanneno;
-using lanneno.Data.Report;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Configuration;
-using lanneno.ReportGeneratorCommon;
 using System.Reflection;
 
 namespace Documents.Word

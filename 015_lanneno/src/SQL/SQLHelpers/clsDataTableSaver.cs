@@ -2,15 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using lanneno.Data.Components.Database;
 using lanneno.Extensions;
-using static lanneno.SQL.SQLHelpers.SqlGenerator;
 using System.Data.SqlClient;
-using lanneno.Data.Components.DbAccessor;
 using lanneno.Data.Components.DbHandler;
 using System.Text;
 using Microsoft.Extensions.Logging;
-using lanneno.Logging;
 
 namespace lanneno.SQL.SQLHelpers
 {

@@ -5,7 +5,7 @@ using Newtonsoft.Json.Linq;
 
 namespace lanneno.converters.Json
 {
-    public class KontaktViewFilterConverter : JsonConverter
+    public class KontaktViewFilterConverter : Newtonsoft.Json.JsonConverter
     {
         /// <summary>
         /// Applies only when the declared type is the interface itself, not the concrete filter
