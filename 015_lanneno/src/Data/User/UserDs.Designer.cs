@@ -94,6 +94,30 @@ namespace lanneno.Data.User {
                 this.hOkqnGstFk = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-831193449 ^ -831152111)];
                 this.awPqGnlmw7 = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(-609211282 - -1854927979) ^ 1245806203)];
                 this.nWNqOBCbiP = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(-(-1722982656)) ^ 1723072448)];
+                this.columnAktiv = base.Columns["Aktiv"];
+                this.columnEmail_Kunden = base.Columns["Email_Kunden"];
+                this.columnEmail_MELNORIO = base.Columns["Email_MELNORIO"];
+                this.columnEmail_Prov = base.Columns["Email_Prov"];
+                this.columnFax = base.Columns["Fax"];
+                this.columnFirma = base.Columns["Firma"];
+                this.columnIDAnrede = base.Columns["IDAnrede"];
+                this.columnKleinunternehmer = base.Columns["Kleinunternehmer"];
+                this.columnLKZ = base.Columns["LKZ"];
+                this.columnLoginSperren = base.Columns["LoginSperren"];
+                this.columnNachname = base.Columns["Nachname"];
+                this.columnOrt = base.Columns["Ort"];
+                this.columnOrt_Firma = base.Columns["Ort_Firma"];
+                this.columnPLZ = base.Columns["PLZ"];
+                this.columnPLZ_Firma = base.Columns["PLZ_Firma"];
+                this.columnPasswordHash = base.Columns["PasswordHash"];
+                this.columnStNummer = base.Columns["StNummer"];
+                this.columnStrasse = base.Columns["Strasse"];
+                this.columnStrasse_Firma = base.Columns["Strasse_Firma"];
+                this.columnTelefon1 = base.Columns["Telefon1"];
+                this.columnTitel = base.Columns["Titel"];
+                this.columnVPID = base.Columns["VPID"];
+                this.columnVorname = base.Columns["Vorname"];
+                this.columnWebsite = base.Columns["Website"];
             }
         }
     }
