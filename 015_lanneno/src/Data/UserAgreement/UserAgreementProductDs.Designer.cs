@@ -110,6 +110,12 @@ namespace lanneno.Data.UserAgreement {
                 this.jKXjtxvxnA = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-1969877838 ^ -1969769064)];
                 this.gN0j2pL3Ql = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(-(643819735)) ^ -643715089)];
                 this.gSVjorM3rC = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(509755928 << 2 ^ 2039001220)];
+                this.columnIDUserAgreementLevel = base.Columns["IDUserAgreementLevel"];
+                this.columnBenefits3rdParties = base.Columns["Benefits3rdParties"];
+                this.columnPrevisionValueD = base.Columns["PrevisionValueD"];
+                this.columnPrevisionValueM = base.Columns["PrevisionValueM"];
+                this.columnSelectionValueD = base.Columns["SelectionValueD"];
+                this.columnSelectionValueM = base.Columns["SelectionValueM"];
             }
 
             [DebuggerNonUserCode()]
@@ -129,6 +135,18 @@ namespace lanneno.Data.UserAgreement {
                 base.Columns.Add(this.gN0j2pL3Ql);
                 this.gSVjorM3rC = new DataColumn(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-680748539 >> 4 ^ -42503868), typeof(System.DateTime), null, MappingType.Element);
                 base.Columns.Add(this.gSVjorM3rC);
+                this.columnIDUserAgreementLevel = new DataColumn("IDUserAgreementLevel", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnIDUserAgreementLevel);
+                this.columnBenefits3rdParties = new DataColumn("Benefits3rdParties", typeof(bool), null, MappingType.Element);
+                base.Columns.Add(this.columnBenefits3rdParties);
+                this.columnPrevisionValueD = new DataColumn("PrevisionValueD", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnPrevisionValueD);
+                this.columnPrevisionValueM = new DataColumn("PrevisionValueM", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnPrevisionValueM);
+                this.columnSelectionValueD = new DataColumn("SelectionValueD", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnSelectionValueD);
+                this.columnSelectionValueM = new DataColumn("SelectionValueM", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnSelectionValueM);
                 this.Constraints.Add(new UniqueConstraint(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(1808504643 ^ 1808437251), new DataColumn[] {
                                 this.NmYjiWhSwE}, true));
                 this.NmYjiWhSwE.AutoIncrement = true;
