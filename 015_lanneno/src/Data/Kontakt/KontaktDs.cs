@@ -1,0 +1,147 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace lanneno.Data.Kontakt
+{
+    /// <summary>
+    /// Typed data set over tblKontaktDocs, tblKontakt, written by hand: only the tables, columns and members the code uses.
+    /// Table and column names are the database names, because the DbHandlers select by them.
+    /// </summary>
+    public partial class KontaktDs : DataSet
+    {
+        public KontaktDs()
+        {
+            this.DataSetName = "KontaktDs";
+            this.Tables.Add(new tblKontaktDocsDataTable());
+            this.Tables.Add(new tblKontaktDataTable());
+        }
+
+        public tblKontaktDocsDataTable tblKontaktDocs => (tblKontaktDocsDataTable)this.Tables["tblKontaktDocs"];
+
+        public tblKontaktDataTable tblKontakt => (tblKontaktDataTable)this.Tables["tblKontakt"];
+
+        public partial class tblKontaktDocsDataTable : DataTable, IEnumerable<tblKontaktDocsRow>
+        {
+            public tblKontaktDocsDataTable()
+            {
+                this.TableName = "tblKontaktDocs";
+                this.Columns.Add(new DataColumn("KontaktID", typeof(long)));
+                this.Columns.Add(new DataColumn("Dateiname", typeof(string)));
+                this.Columns.Add(new DataColumn("DateiTyp", typeof(string)));
+                this.Columns.Add(new DataColumn("Datum", typeof(DateTime)));
+                this.Columns.Add(new DataColumn("IDFirma", typeof(long)));
+                this.Columns.Add(new DataColumn("Kontaktart", typeof(string)));
+                this.Columns.Add(new DataColumn("Pfad", typeof(string)));
+                this.Columns.Add(new DataColumn("ID", typeof(long)));
+            }
+
+            public tblKontaktDocsRow this[int index] => (tblKontaktDocsRow)this.Rows[index];
+
+            public IEnumerator<tblKontaktDocsRow> GetEnumerator() => this.Rows.Cast<tblKontaktDocsRow>().GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+            public tblKontaktDocsRow NewtblKontaktDocsRow() => (tblKontaktDocsRow)this.NewRow();
+
+            public void AddtblKontaktDocsRow(tblKontaktDocsRow row) => this.Rows.Add(row);
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new tblKontaktDocsRow(builder);
+
+            protected override Type GetRowType() => typeof(tblKontaktDocsRow);
+        }
+
+        public partial class tblKontaktDocsRow : DataRow
+        {
+            internal tblKontaktDocsRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+
+            public long KontaktID { get => (long)this["KontaktID"]; set => this["KontaktID"] = value; }
+
+            public string Dateiname { get => this["Dateiname"] as string; set => this["Dateiname"] = value; }
+
+            public string DateiTyp { get => this["DateiTyp"] as string; set => this["DateiTyp"] = value; }
+
+            public DateTime Datum { get => (DateTime)this["Datum"]; set => this["Datum"] = value; }
+
+            public long IDFirma { get => (long)this["IDFirma"]; set => this["IDFirma"] = value; }
+
+            public string Kontaktart { get => this["Kontaktart"] as string; set => this["Kontaktart"] = value; }
+
+            public string Pfad { get => this["Pfad"] as string; set => this["Pfad"] = value; }
+
+            public long ID { get => (long)this["ID"]; set => this["ID"] = value; }
+        }
+
+        public partial class tblKontaktDataTable : DataTable, IEnumerable<tblKontaktRow>
+        {
+            public tblKontaktDataTable()
+            {
+                this.TableName = "tblKontakt";
+                this.Columns.Add(new DataColumn("IDFirma", typeof(long)));
+                this.Columns.Add(new DataColumn("IDNiederlassung", typeof(long)));
+                this.Columns.Add(new DataColumn("Mitarbeiter", typeof(string)));
+                this.Columns.Add(new DataColumn("Kontaktart", typeof(string)));
+                this.Columns.Add(new DataColumn("Datum", typeof(DateTime)));
+                this.Columns.Add(new DataColumn("Erstelldatum", typeof(string)));
+                this.Columns.Add(new DataColumn("Info", typeof(string)));
+                this.Columns.Add(new DataColumn("Strichwort", typeof(string)));
+                this.Columns.Add(new DataColumn("Status", typeof(string)));
+                this.Columns.Add(new DataColumn("IDBearbeitungsstatus", typeof(long)));
+                this.Columns.Add(new DataColumn("AngelegtVon", typeof(string)));
+                this.Columns.Add(new DataColumn("BearbeitetVon", typeof(string)));
+                this.Columns.Add(new DataColumn("ID", typeof(long)));
+            }
+
+            public tblKontaktRow this[int index] => (tblKontaktRow)this.Rows[index];
+
+            public IEnumerator<tblKontaktRow> GetEnumerator() => this.Rows.Cast<tblKontaktRow>().GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+            public tblKontaktRow NewtblKontaktRow() => (tblKontaktRow)this.NewRow();
+
+            public void AddtblKontaktRow(tblKontaktRow row) => this.Rows.Add(row);
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new tblKontaktRow(builder);
+
+            protected override Type GetRowType() => typeof(tblKontaktRow);
+        }
+
+        public partial class tblKontaktRow : DataRow
+        {
+            internal tblKontaktRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+
+            public long IDFirma { get => (long)this["IDFirma"]; set => this["IDFirma"] = value; }
+
+            public long IDNiederlassung { get => (long)this["IDNiederlassung"]; set => this["IDNiederlassung"] = value; }
+
+            public string Mitarbeiter { get => this["Mitarbeiter"] as string; set => this["Mitarbeiter"] = value; }
+
+            public string Kontaktart { get => this["Kontaktart"] as string; set => this["Kontaktart"] = value; }
+
+            public DateTime Datum { get => (DateTime)this["Datum"]; set => this["Datum"] = value; }
+
+            public string Erstelldatum { get => this["Erstelldatum"] as string; set => this["Erstelldatum"] = value; }
+
+            public string Info { get => this["Info"] as string; set => this["Info"] = value; }
+
+            public string Strichwort { get => this["Strichwort"] as string; set => this["Strichwort"] = value; }
+
+            public string Status { get => this["Status"] as string; set => this["Status"] = value; }
+
+            public long IDBearbeitungsstatus { get => (long)this["IDBearbeitungsstatus"]; set => this["IDBearbeitungsstatus"] = value; }
+
+            public string AngelegtVon { get => this["AngelegtVon"] as string; set => this["AngelegtVon"] = value; }
+
+            public string BearbeitetVon { get => this["BearbeitetVon"] as string; set => this["BearbeitetVon"] = value; }
+
+            public long ID { get => (long)this["ID"]; set => this["ID"] = value; }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace lanneno.Data.ProvisionBlacklistVerhalten
+{
+    /// <summary>
+    /// Typed data set over no tables, written by hand: only the tables, columns and members the code uses.
+    /// Table and column names are the database names, because the DbHandlers select by them.
+    /// </summary>
+    public partial class ProvisionBlacklistVerhaltenDs : DataSet
+    {
+        public ProvisionBlacklistVerhaltenDs()
+        {
+            this.DataSetName = "ProvisionBlacklistVerhaltenDs";
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace lanneno.Data.ProvisionRecord
+{
+    /// <summary>
+    /// Typed data set over tblProvisionRecord, tblProvisionRecordAs, written by hand: only the tables, columns and members the code uses.
+    /// Table and column names are the database names, because the DbHandlers select by them.
+    /// </summary>
+    public partial class ProvisionRecordDs : DataSet
+    {
+        public ProvisionRecordDs()
+        {
+            this.DataSetName = "ProvisionRecordDs";
+            this.Tables.Add(new tblProvisionRecordDataTable());
+            this.Tables.Add(new tblProvisionRecordAsDataTable());
+        }
+
+        public tblProvisionRecordDataTable tblProvisionRecord => (tblProvisionRecordDataTable)this.Tables["tblProvisionRecord"];
+
+        public tblProvisionRecordAsDataTable tblProvisionRecordAs => (tblProvisionRecordAsDataTable)this.Tables["tblProvisionRecordAs"];
+
+        public partial class tblProvisionRecordDataTable : DataTable, IEnumerable<tblProvisionRecordRow>
+        {
+            public tblProvisionRecordDataTable()
+            {
+                this.TableName = "tblProvisionRecord";
+                this.Columns.Add(new DataColumn("ProvisionTyp", typeof(string)));
+                this.Columns.Add(new DataColumn("ProvisionsbetragZeitraum", typeof(string)));
+            }
+
+            public tblProvisionRecordRow this[int index] => (tblProvisionRecordRow)this.Rows[index];
+
+            public IEnumerator<tblProvisionRecordRow> GetEnumerator() => this.Rows.Cast<tblProvisionRecordRow>().GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new tblProvisionRecordRow(builder);
+
+            protected override Type GetRowType() => typeof(tblProvisionRecordRow);
+        }
+
+        public partial class tblProvisionRecordRow : DataRow
+        {
+            internal tblProvisionRecordRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+
+            public string ProvisionTyp { get => this["ProvisionTyp"] as string; set => this["ProvisionTyp"] = value; }
+
+            public string ProvisionsbetragZeitraum { get => this["ProvisionsbetragZeitraum"] as string; set => this["ProvisionsbetragZeitraum"] = value; }
+        }
+
+        public partial class tblProvisionRecordAsDataTable : DataTable, IEnumerable<tblProvisionRecordAsRow>
+        {
+            public tblProvisionRecordAsDataTable()
+            {
+                this.TableName = "tblProvisionRecordAs";
+            }
+
+            public tblProvisionRecordAsRow this[int index] => (tblProvisionRecordAsRow)this.Rows[index];
+
+            public IEnumerator<tblProvisionRecordAsRow> GetEnumerator() => this.Rows.Cast<tblProvisionRecordAsRow>().GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new tblProvisionRecordAsRow(builder);
+
+            protected override Type GetRowType() => typeof(tblProvisionRecordAsRow);
+        }
+
+        public partial class tblProvisionRecordAsRow : DataRow
+        {
+            internal tblProvisionRecordAsRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+        }
+    }
+}
