@@ -27,6 +27,8 @@ namespace lanneno.Data.Anrede
                 this.TableName = "tblAnrede";
                 DataColumn columnID = new DataColumn("ID", typeof(long)) { AutoIncrement = true, AutoIncrementSeed = -1, AutoIncrementStep = -1 };
                 this.Columns.Add(columnID);
+                this.Columns.Add(new DataColumn("Anrede", typeof(string)));
+                this.Columns.Add(new DataColumn("Grussformel", typeof(string)));
                 this.PrimaryKey = new[] { columnID };
             }
 
@@ -51,6 +53,10 @@ namespace lanneno.Data.Anrede
             }
 
             public long ID { get => (long)this["ID"]; set => this["ID"] = value; }
+
+            public string Anrede { get => this["Anrede"] as string; set => this["Anrede"] = value; }
+
+            public string Grussformel { get => this["Grussformel"] as string; set => this["Grussformel"] = value; }
         }
     }
 }

@@ -26,7 +26,7 @@ namespace lanneno.Data.DocumentTemplate
             {
                 this.TableName = "tblDocumentTemplateReference";
                 this.Columns.Add(new DataColumn("FileName", typeof(string)));
-                this.Columns.Add(new DataColumn("EffectiveFrom", typeof(string)));
+                this.Columns.Add(new DataColumn("EffectiveFrom", typeof(DateTime)));
             }
 
             public tblDocumentTemplateReferenceRow this[int index] => (tblDocumentTemplateReferenceRow)this.Rows[index];
@@ -48,7 +48,7 @@ namespace lanneno.Data.DocumentTemplate
 
             public string FileName { get => this["FileName"] as string; set => this["FileName"] = value; }
 
-            public string EffectiveFrom { get => this["EffectiveFrom"] as string; set => this["EffectiveFrom"] = value; }
+            public DateTime EffectiveFrom { get => (DateTime)this["EffectiveFrom"]; set => this["EffectiveFrom"] = value; }
         }
     }
 }

@@ -33,7 +33,7 @@ namespace lanneno.Data.Kontakt
                 this.Columns.Add(new DataColumn("DateiTyp", typeof(string)));
                 this.Columns.Add(new DataColumn("Datum", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("IDFirma", typeof(long)));
-                this.Columns.Add(new DataColumn("Kontaktart", typeof(string)));
+                this.Columns.Add(new DataColumn("Kontaktart", typeof(int)));
                 this.Columns.Add(new DataColumn("Pfad", typeof(string)));
                 this.Columns.Add(new DataColumn("ID", typeof(long)));
             }
@@ -69,7 +69,7 @@ namespace lanneno.Data.Kontakt
 
             public long IDFirma { get => (long)this["IDFirma"]; set => this["IDFirma"] = value; }
 
-            public string Kontaktart { get => this["Kontaktart"] as string; set => this["Kontaktart"] = value; }
+            public int Kontaktart { get => (int)this["Kontaktart"]; set => this["Kontaktart"] = value; }
 
             public string Pfad { get => this["Pfad"] as string; set => this["Pfad"] = value; }
 
@@ -84,15 +84,15 @@ namespace lanneno.Data.Kontakt
                 this.Columns.Add(new DataColumn("IDFirma", typeof(long)));
                 this.Columns.Add(new DataColumn("IDNiederlassung", typeof(long)));
                 this.Columns.Add(new DataColumn("Mitarbeiter", typeof(string)));
-                this.Columns.Add(new DataColumn("Kontaktart", typeof(string)));
+                this.Columns.Add(new DataColumn("Kontaktart", typeof(int)));
                 this.Columns.Add(new DataColumn("Datum", typeof(DateTime)));
-                this.Columns.Add(new DataColumn("Erstelldatum", typeof(string)));
+                this.Columns.Add(new DataColumn("Erstelldatum", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("Info", typeof(string)));
                 this.Columns.Add(new DataColumn("Strichwort", typeof(string)));
-                this.Columns.Add(new DataColumn("Status", typeof(string)));
+                this.Columns.Add(new DataColumn("Status", typeof(int)));
                 this.Columns.Add(new DataColumn("IDBearbeitungsstatus", typeof(long)));
-                this.Columns.Add(new DataColumn("AngelegtVon", typeof(string)));
-                this.Columns.Add(new DataColumn("BearbeitetVon", typeof(string)));
+                this.Columns.Add(new DataColumn("AngelegtVon", typeof(long)));
+                this.Columns.Add(new DataColumn("BearbeitetVon", typeof(long)));
                 this.Columns.Add(new DataColumn("ID", typeof(long)));
             }
 
@@ -123,23 +123,23 @@ namespace lanneno.Data.Kontakt
 
             public string Mitarbeiter { get => this["Mitarbeiter"] as string; set => this["Mitarbeiter"] = value; }
 
-            public string Kontaktart { get => this["Kontaktart"] as string; set => this["Kontaktart"] = value; }
+            public int Kontaktart { get => (int)this["Kontaktart"]; set => this["Kontaktart"] = value; }
 
             public DateTime Datum { get => (DateTime)this["Datum"]; set => this["Datum"] = value; }
 
-            public string Erstelldatum { get => this["Erstelldatum"] as string; set => this["Erstelldatum"] = value; }
+            public DateTime Erstelldatum { get => (DateTime)this["Erstelldatum"]; set => this["Erstelldatum"] = value; }
 
             public string Info { get => this["Info"] as string; set => this["Info"] = value; }
 
             public string Strichwort { get => this["Strichwort"] as string; set => this["Strichwort"] = value; }
 
-            public string Status { get => this["Status"] as string; set => this["Status"] = value; }
+            public int Status { get => (int)this["Status"]; set => this["Status"] = value; }
 
             public long IDBearbeitungsstatus { get => (long)this["IDBearbeitungsstatus"]; set => this["IDBearbeitungsstatus"] = value; }
 
-            public string AngelegtVon { get => this["AngelegtVon"] as string; set => this["AngelegtVon"] = value; }
+            public long AngelegtVon { get => (long)this["AngelegtVon"]; set => this["AngelegtVon"] = value; }
 
-            public string BearbeitetVon { get => this["BearbeitetVon"] as string; set => this["BearbeitetVon"] = value; }
+            public long BearbeitetVon { get => (long)this["BearbeitetVon"]; set => this["BearbeitetVon"] = value; }
 
             public long ID { get => (long)this["ID"]; set => this["ID"] = value; }
         }

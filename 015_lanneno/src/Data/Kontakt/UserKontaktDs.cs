@@ -31,11 +31,11 @@ namespace lanneno.Data.Kontakt
                 this.Columns.Add(new DataColumn("Datum", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("WVDatum", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("Strichwort", typeof(string)));
-                this.Columns.Add(new DataColumn("Kontaktart", typeof(string)));
-                this.Columns.Add(new DataColumn("Status", typeof(string)));
+                this.Columns.Add(new DataColumn("Kontaktart", typeof(long)));
+                this.Columns.Add(new DataColumn("Status", typeof(long)));
                 this.Columns.Add(new DataColumn("Info", typeof(string)));
-                this.Columns.Add(new DataColumn("Erstelldatum", typeof(string)));
-                this.Columns.Add(new DataColumn("Online", typeof(string)));
+                this.Columns.Add(new DataColumn("Erstelldatum", typeof(DateTime)));
+                this.Columns.Add(new DataColumn("Online", typeof(short)));
                 this.Columns.Add(new DataColumn("IDBearbeitungsstatus", typeof(long)));
                 this.Columns.Add(new DataColumn("ID", typeof(long)));
             }
@@ -77,15 +77,15 @@ namespace lanneno.Data.Kontakt
 
             public string Strichwort { get => this["Strichwort"] as string; set => this["Strichwort"] = value; }
 
-            public string Kontaktart { get => this["Kontaktart"] as string; set => this["Kontaktart"] = value; }
+            public long Kontaktart { get => (long)this["Kontaktart"]; set => this["Kontaktart"] = value; }
 
-            public string Status { get => this["Status"] as string; set => this["Status"] = value; }
+            public long Status { get => (long)this["Status"]; set => this["Status"] = value; }
 
             public string Info { get => this["Info"] as string; set => this["Info"] = value; }
 
-            public string Erstelldatum { get => this["Erstelldatum"] as string; set => this["Erstelldatum"] = value; }
+            public DateTime Erstelldatum { get => (DateTime)this["Erstelldatum"]; set => this["Erstelldatum"] = value; }
 
-            public string Online { get => this["Online"] as string; set => this["Online"] = value; }
+            public short Online { get => (short)this["Online"]; set => this["Online"] = value; }
 
             public long IDBearbeitungsstatus { get => (long)this["IDBearbeitungsstatus"]; set => this["IDBearbeitungsstatus"] = value; }
 

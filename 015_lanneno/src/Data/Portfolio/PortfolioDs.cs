@@ -25,18 +25,18 @@ namespace lanneno.Data.Portfolio
             public tblPortfolioDataTable()
             {
                 this.TableName = "tblPortfolio";
-                this.Columns.Add(new DataColumn("VpId", typeof(long)));
-                this.Columns.Add(new DataColumn("PortfolioTyp", typeof(string)));
-                this.Columns.Add(new DataColumn("Monat", typeof(string)));
-                this.Columns.Add(new DataColumn("AnzahlKundenEigenAquise", typeof(string)));
-                this.Columns.Add(new DataColumn("AnzahlKundenGruppenAquise", typeof(string)));
-                this.Columns.Add(new DataColumn("AnzahlSmartmeterProvisionsstufe1", typeof(string)));
-                this.Columns.Add(new DataColumn("AnzahlSmartmeterProvisionsstufe2", typeof(string)));
-                this.Columns.Add(new DataColumn("AnzahlSmartmeterProvisionsstufe3", typeof(string)));
-                this.Columns.Add(new DataColumn("KwhGasEigenAquise", typeof(string)));
-                this.Columns.Add(new DataColumn("KwhGasGruppenAquise", typeof(string)));
-                this.Columns.Add(new DataColumn("KwhStromEigenAquise", typeof(string)));
-                this.Columns.Add(new DataColumn("KwhStromGruppenAquise", typeof(string)));
+                this.Columns.Add(new DataColumn("VpId", typeof(string)));
+                this.Columns.Add(new DataColumn("PortfolioTyp", typeof(int)));
+                this.Columns.Add(new DataColumn("Monat", typeof(DateTime)));
+                this.Columns.Add(new DataColumn("AnzahlKundenEigenAquise", typeof(int)));
+                this.Columns.Add(new DataColumn("AnzahlKundenGruppenAquise", typeof(int)));
+                this.Columns.Add(new DataColumn("AnzahlSmartmeterProvisionsstufe1", typeof(int)));
+                this.Columns.Add(new DataColumn("AnzahlSmartmeterProvisionsstufe2", typeof(int)));
+                this.Columns.Add(new DataColumn("AnzahlSmartmeterProvisionsstufe3", typeof(int)));
+                this.Columns.Add(new DataColumn("KwhGasEigenAquise", typeof(long)));
+                this.Columns.Add(new DataColumn("KwhGasGruppenAquise", typeof(long)));
+                this.Columns.Add(new DataColumn("KwhStromEigenAquise", typeof(long)));
+                this.Columns.Add(new DataColumn("KwhStromGruppenAquise", typeof(long)));
             }
 
             public tblPortfolioRow this[int index] => (tblPortfolioRow)this.Rows[index];
@@ -60,29 +60,29 @@ namespace lanneno.Data.Portfolio
             {
             }
 
-            public long VpId { get => (long)this["VpId"]; set => this["VpId"] = value; }
+            public string VpId { get => this["VpId"] as string; set => this["VpId"] = value; }
 
-            public string PortfolioTyp { get => this["PortfolioTyp"] as string; set => this["PortfolioTyp"] = value; }
+            public int PortfolioTyp { get => (int)this["PortfolioTyp"]; set => this["PortfolioTyp"] = value; }
 
-            public string Monat { get => this["Monat"] as string; set => this["Monat"] = value; }
+            public DateTime Monat { get => (DateTime)this["Monat"]; set => this["Monat"] = value; }
 
-            public string AnzahlKundenEigenAquise { get => this["AnzahlKundenEigenAquise"] as string; set => this["AnzahlKundenEigenAquise"] = value; }
+            public int AnzahlKundenEigenAquise { get => (int)this["AnzahlKundenEigenAquise"]; set => this["AnzahlKundenEigenAquise"] = value; }
 
-            public string AnzahlKundenGruppenAquise { get => this["AnzahlKundenGruppenAquise"] as string; set => this["AnzahlKundenGruppenAquise"] = value; }
+            public int AnzahlKundenGruppenAquise { get => (int)this["AnzahlKundenGruppenAquise"]; set => this["AnzahlKundenGruppenAquise"] = value; }
 
-            public string AnzahlSmartmeterProvisionsstufe1 { get => this["AnzahlSmartmeterProvisionsstufe1"] as string; set => this["AnzahlSmartmeterProvisionsstufe1"] = value; }
+            public int AnzahlSmartmeterProvisionsstufe1 { get => (int)this["AnzahlSmartmeterProvisionsstufe1"]; set => this["AnzahlSmartmeterProvisionsstufe1"] = value; }
 
-            public string AnzahlSmartmeterProvisionsstufe2 { get => this["AnzahlSmartmeterProvisionsstufe2"] as string; set => this["AnzahlSmartmeterProvisionsstufe2"] = value; }
+            public int AnzahlSmartmeterProvisionsstufe2 { get => (int)this["AnzahlSmartmeterProvisionsstufe2"]; set => this["AnzahlSmartmeterProvisionsstufe2"] = value; }
 
-            public string AnzahlSmartmeterProvisionsstufe3 { get => this["AnzahlSmartmeterProvisionsstufe3"] as string; set => this["AnzahlSmartmeterProvisionsstufe3"] = value; }
+            public int AnzahlSmartmeterProvisionsstufe3 { get => (int)this["AnzahlSmartmeterProvisionsstufe3"]; set => this["AnzahlSmartmeterProvisionsstufe3"] = value; }
 
-            public string KwhGasEigenAquise { get => this["KwhGasEigenAquise"] as string; set => this["KwhGasEigenAquise"] = value; }
+            public long KwhGasEigenAquise { get => (long)this["KwhGasEigenAquise"]; set => this["KwhGasEigenAquise"] = value; }
 
-            public string KwhGasGruppenAquise { get => this["KwhGasGruppenAquise"] as string; set => this["KwhGasGruppenAquise"] = value; }
+            public long KwhGasGruppenAquise { get => (long)this["KwhGasGruppenAquise"]; set => this["KwhGasGruppenAquise"] = value; }
 
-            public string KwhStromEigenAquise { get => this["KwhStromEigenAquise"] as string; set => this["KwhStromEigenAquise"] = value; }
+            public long KwhStromEigenAquise { get => (long)this["KwhStromEigenAquise"]; set => this["KwhStromEigenAquise"] = value; }
 
-            public string KwhStromGruppenAquise { get => this["KwhStromGruppenAquise"] as string; set => this["KwhStromGruppenAquise"] = value; }
+            public long KwhStromGruppenAquise { get => (long)this["KwhStromGruppenAquise"]; set => this["KwhStromGruppenAquise"] = value; }
         }
     }
 }

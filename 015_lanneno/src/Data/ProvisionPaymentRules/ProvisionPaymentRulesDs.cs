@@ -25,7 +25,7 @@ namespace lanneno.Data.ProvisionPaymentRules
             public tblProvisionPaymentRulesDataTable()
             {
                 this.TableName = "tblProvisionPaymentRules";
-                this.Columns.Add(new DataColumn("IdProvisionPaymentRule", typeof(long)));
+                this.Columns.Add(new DataColumn("IdProvisionPaymentRule", typeof(int)));
                 this.Columns.Add(new DataColumn("IdVp", typeof(long)));
                 this.Columns.Add(new DataColumn("ProvisionPayoutPercent", typeof(decimal)));
                 this.Columns.Add(new DataColumn("ProvisionCorrectionAbovePercent", typeof(decimal)));
@@ -51,7 +51,7 @@ namespace lanneno.Data.ProvisionPaymentRules
             {
             }
 
-            public long IdProvisionPaymentRule { get => (long)this["IdProvisionPaymentRule"]; set => this["IdProvisionPaymentRule"] = value; }
+            public int IdProvisionPaymentRule { get => (int)this["IdProvisionPaymentRule"]; set => this["IdProvisionPaymentRule"] = value; }
 
             public long IdVp { get => (long)this["IdVp"]; set => this["IdVp"] = value; }
 

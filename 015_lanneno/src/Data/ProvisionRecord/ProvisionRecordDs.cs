@@ -28,8 +28,8 @@ namespace lanneno.Data.ProvisionRecord
             public tblProvisionRecordDataTable()
             {
                 this.TableName = "tblProvisionRecord";
-                this.Columns.Add(new DataColumn("ProvisionTyp", typeof(string)));
-                this.Columns.Add(new DataColumn("ProvisionsbetragZeitraum", typeof(string)));
+                this.Columns.Add(new DataColumn("ProvisionTyp", typeof(int)));
+                this.Columns.Add(new DataColumn("ProvisionsbetragZeitraum", typeof(decimal)));
             }
 
             public tblProvisionRecordRow this[int index] => (tblProvisionRecordRow)this.Rows[index];
@@ -49,9 +49,9 @@ namespace lanneno.Data.ProvisionRecord
             {
             }
 
-            public string ProvisionTyp { get => this["ProvisionTyp"] as string; set => this["ProvisionTyp"] = value; }
+            public int ProvisionTyp { get => (int)this["ProvisionTyp"]; set => this["ProvisionTyp"] = value; }
 
-            public string ProvisionsbetragZeitraum { get => this["ProvisionsbetragZeitraum"] as string; set => this["ProvisionsbetragZeitraum"] = value; }
+            public decimal ProvisionsbetragZeitraum { get => (decimal)this["ProvisionsbetragZeitraum"]; set => this["ProvisionsbetragZeitraum"] = value; }
         }
 
         public partial class tblProvisionRecordAsDataTable : DataTable, IEnumerable<tblProvisionRecordAsRow>

@@ -36,12 +36,12 @@ namespace lanneno.Data.Rechnungen
                 this.TableName = "tblInvoiceDelivery";
                 this.Columns.Add(new DataColumn("InvoiceNumber", typeof(string)));
                 this.Columns.Add(new DataColumn("IDOrderNumber", typeof(long)));
-                this.Columns.Add(new DataColumn("OrderNumber", typeof(string)));
-                this.Columns.Add(new DataColumn("Tax", typeof(string)));
+                this.Columns.Add(new DataColumn("OrderNumber", typeof(int)));
+                this.Columns.Add(new DataColumn("Tax", typeof(decimal)));
                 this.Columns.Add(new DataColumn("DateCreated", typeof(DateTime)));
-                this.Columns.Add(new DataColumn("UserCreated", typeof(DateTime)));
+                this.Columns.Add(new DataColumn("UserCreated", typeof(int)));
                 this.Columns.Add(new DataColumn("DateChanged", typeof(DateTime)));
-                this.Columns.Add(new DataColumn("UserChanged", typeof(string)));
+                this.Columns.Add(new DataColumn("UserChanged", typeof(int)));
             }
 
             public tblInvoiceDeliveryRow this[int index] => (tblInvoiceDeliveryRow)this.Rows[index];
@@ -67,17 +67,17 @@ namespace lanneno.Data.Rechnungen
 
             public long IDOrderNumber { get => (long)this["IDOrderNumber"]; set => this["IDOrderNumber"] = value; }
 
-            public string OrderNumber { get => this["OrderNumber"] as string; set => this["OrderNumber"] = value; }
+            public int OrderNumber { get => (int)this["OrderNumber"]; set => this["OrderNumber"] = value; }
 
-            public string Tax { get => this["Tax"] as string; set => this["Tax"] = value; }
+            public decimal Tax { get => (decimal)this["Tax"]; set => this["Tax"] = value; }
 
             public DateTime DateCreated { get => (DateTime)this["DateCreated"]; set => this["DateCreated"] = value; }
 
-            public DateTime UserCreated { get => (DateTime)this["UserCreated"]; set => this["UserCreated"] = value; }
+            public int UserCreated { get => (int)this["UserCreated"]; set => this["UserCreated"] = value; }
 
             public DateTime DateChanged { get => (DateTime)this["DateChanged"]; set => this["DateChanged"] = value; }
 
-            public string UserChanged { get => this["UserChanged"] as string; set => this["UserChanged"] = value; }
+            public int UserChanged { get => (int)this["UserChanged"]; set => this["UserChanged"] = value; }
         }
 
         public partial class tblLadeASDataTable : DataTable, IEnumerable<tblLadeASRow>

@@ -27,7 +27,7 @@ namespace lanneno.Data.ReleaseHandler
                 this.TableName = "tblRelease";
                 this.Columns.Add(new DataColumn("Version", typeof(string)));
                 this.Columns.Add(new DataColumn("IdReleaseSoftware", typeof(long)));
-                this.Columns.Add(new DataColumn("UpdateRequired", typeof(string)));
+                this.Columns.Add(new DataColumn("UpdateRequired", typeof(bool)));
                 this.Columns.Add(new DataColumn("CreateDate", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("IdRelease", typeof(long)));
             }
@@ -57,7 +57,7 @@ namespace lanneno.Data.ReleaseHandler
 
             public long IdReleaseSoftware { get => (long)this["IdReleaseSoftware"]; set => this["IdReleaseSoftware"] = value; }
 
-            public string UpdateRequired { get => this["UpdateRequired"] as string; set => this["UpdateRequired"] = value; }
+            public bool UpdateRequired { get => (bool)this["UpdateRequired"]; set => this["UpdateRequired"] = value; }
 
             public bool IsUpdateRequiredNull() => this.IsNull("UpdateRequired");
 

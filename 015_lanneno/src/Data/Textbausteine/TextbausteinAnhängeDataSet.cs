@@ -7,7 +7,7 @@ using System.Linq;
 namespace lanneno.Data.Textbausteine
 {
     /// <summary>
-    /// Typed data set over TBL_ANHAENGE, written by hand: only the tables, columns and members the code uses.
+    /// Typed data set over TextbausteinAnhaenge, written by hand: only the tables, columns and members the code uses.
     /// Table and column names are the database names, because the DbHandlers select by them.
     /// </summary>
     public partial class TextbausteinAnhängeDataSet : DataSet
@@ -15,32 +15,35 @@ namespace lanneno.Data.Textbausteine
         public TextbausteinAnhängeDataSet()
         {
             this.DataSetName = "TextbausteinAnhängeDataSet";
-            this.Tables.Add(new TBL_ANHAENGEDataTable());
+            this.Tables.Add(new TextbausteinAnhaengeDataTable());
         }
 
-        public TBL_ANHAENGEDataTable TBL_ANHAENGE => (TBL_ANHAENGEDataTable)this.Tables["TBL_ANHAENGE"];
+        public TextbausteinAnhaengeDataTable TextbausteinAnhaenge => (TextbausteinAnhaengeDataTable)this.Tables["TextbausteinAnhaenge"];
 
-        public partial class TBL_ANHAENGEDataTable : DataTable, IEnumerable<TBL_ANHAENGERow>
+        /// <summary>Name of the attachments table; the handlers query and merge it under this name.</summary>
+        public const string TBL_ANHAENGE = "TextbausteinAnhaenge";
+
+        public partial class TextbausteinAnhaengeDataTable : DataTable, IEnumerable<TextbausteinAnhaengeRow>
         {
-            public TBL_ANHAENGEDataTable()
+            public TextbausteinAnhaengeDataTable()
             {
-                this.TableName = "TBL_ANHAENGE";
+                this.TableName = "TextbausteinAnhaenge";
             }
 
-            public TBL_ANHAENGERow this[int index] => (TBL_ANHAENGERow)this.Rows[index];
+            public TextbausteinAnhaengeRow this[int index] => (TextbausteinAnhaengeRow)this.Rows[index];
 
-            public IEnumerator<TBL_ANHAENGERow> GetEnumerator() => this.Rows.Cast<TBL_ANHAENGERow>().GetEnumerator();
+            public IEnumerator<TextbausteinAnhaengeRow> GetEnumerator() => this.Rows.Cast<TextbausteinAnhaengeRow>().GetEnumerator();
 
             IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
 
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new TBL_ANHAENGERow(builder);
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new TextbausteinAnhaengeRow(builder);
 
-            protected override Type GetRowType() => typeof(TBL_ANHAENGERow);
+            protected override Type GetRowType() => typeof(TextbausteinAnhaengeRow);
         }
 
-        public partial class TBL_ANHAENGERow : DataRow
+        public partial class TextbausteinAnhaengeRow : DataRow
         {
-            internal TBL_ANHAENGERow(DataRowBuilder builder) : base(builder)
+            internal TextbausteinAnhaengeRow(DataRowBuilder builder) : base(builder)
             {
             }
         }

@@ -25,7 +25,7 @@ namespace lanneno.Data.Umsatzsteuer
             public tblUmsatzsteuerDataTable()
             {
                 this.TableName = "tblUmsatzsteuer";
-                this.Columns.Add(new DataColumn("GueltigAb", typeof(string)));
+                this.Columns.Add(new DataColumn("GueltigAb", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("Prozent", typeof(decimal)));
             }
 
@@ -46,7 +46,7 @@ namespace lanneno.Data.Umsatzsteuer
             {
             }
 
-            public string GueltigAb { get => this["GueltigAb"] as string; set => this["GueltigAb"] = value; }
+            public DateTime GueltigAb { get => (DateTime)this["GueltigAb"]; set => this["GueltigAb"] = value; }
 
             public decimal Prozent { get => (decimal)this["Prozent"]; set => this["Prozent"] = value; }
         }

@@ -25,10 +25,10 @@ namespace lanneno.Data.ViewVertriebsStempelMitGruppen
             public ViewVertriebsStempelMitGruppenDataTable()
             {
                 this.TableName = "ViewVertriebsStempelMitGruppen";
-                this.Columns.Add(new DataColumn("GlGrpID", typeof(long)));
-                this.Columns.Add(new DataColumn("RdGrpID", typeof(long)));
-                this.Columns.Add(new DataColumn("RlGrpID", typeof(long)));
-                this.Columns.Add(new DataColumn("VdGrpID", typeof(long)));
+                this.Columns.Add(new DataColumn("GlGrpID", typeof(int)));
+                this.Columns.Add(new DataColumn("RdGrpID", typeof(int)));
+                this.Columns.Add(new DataColumn("RlGrpID", typeof(int)));
+                this.Columns.Add(new DataColumn("VdGrpID", typeof(int)));
             }
 
             public ViewVertriebsStempelMitGruppenRow this[int index] => (ViewVertriebsStempelMitGruppenRow)this.Rows[index];
@@ -48,13 +48,13 @@ namespace lanneno.Data.ViewVertriebsStempelMitGruppen
             {
             }
 
-            public long GlGrpID { get => (long)this["GlGrpID"]; set => this["GlGrpID"] = value; }
+            public int GlGrpID { get => (int)this["GlGrpID"]; set => this["GlGrpID"] = value; }
 
-            public long RdGrpID { get => (long)this["RdGrpID"]; set => this["RdGrpID"] = value; }
+            public int RdGrpID { get => (int)this["RdGrpID"]; set => this["RdGrpID"] = value; }
 
-            public long RlGrpID { get => (long)this["RlGrpID"]; set => this["RlGrpID"] = value; }
+            public int RlGrpID { get => (int)this["RlGrpID"]; set => this["RlGrpID"] = value; }
 
-            public long VdGrpID { get => (long)this["VdGrpID"]; set => this["VdGrpID"] = value; }
+            public int VdGrpID { get => (int)this["VdGrpID"]; set => this["VdGrpID"] = value; }
         }
     }
 }

@@ -26,10 +26,10 @@ namespace lanneno.Data.WebClickOnceCodes
             {
                 this.TableName = "WEB_ClickOnceCodes";
                 this.Columns.Add(new DataColumn("Code", typeof(string)));
-                this.Columns.Add(new DataColumn("Action", typeof(string)));
-                this.Columns.Add(new DataColumn("IdValue", typeof(long)));
+                this.Columns.Add(new DataColumn("Action", typeof(int)));
+                this.Columns.Add(new DataColumn("IdValue", typeof(string)));
                 this.Columns.Add(new DataColumn("CreateDate", typeof(DateTime)));
-                this.Columns.Add(new DataColumn("ValidUntil", typeof(string)));
+                this.Columns.Add(new DataColumn("ValidUntil", typeof(DateTime)));
             }
 
             public WEB_ClickOnceCodesRow this[int index] => (WEB_ClickOnceCodesRow)this.Rows[index];
@@ -51,13 +51,13 @@ namespace lanneno.Data.WebClickOnceCodes
 
             public string Code { get => this["Code"] as string; set => this["Code"] = value; }
 
-            public string Action { get => this["Action"] as string; set => this["Action"] = value; }
+            public int Action { get => (int)this["Action"]; set => this["Action"] = value; }
 
-            public long IdValue { get => (long)this["IdValue"]; set => this["IdValue"] = value; }
+            public string IdValue { get => this["IdValue"] as string; set => this["IdValue"] = value; }
 
             public DateTime CreateDate { get => (DateTime)this["CreateDate"]; set => this["CreateDate"] = value; }
 
-            public string ValidUntil { get => this["ValidUntil"] as string; set => this["ValidUntil"] = value; }
+            public DateTime ValidUntil { get => (DateTime)this["ValidUntil"]; set => this["ValidUntil"] = value; }
         }
     }
 }

@@ -26,7 +26,7 @@ namespace lanneno.Data.WebPasswordVerification
             {
                 this.TableName = "WEB_PASSWORD_VERIFICATION";
                 this.Columns.Add(new DataColumn("CreateDate", typeof(DateTime)));
-                this.Columns.Add(new DataColumn("ValidUntil", typeof(string)));
+                this.Columns.Add(new DataColumn("ValidUntil", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("VerificationCode", typeof(string)));
                 this.Columns.Add(new DataColumn("IdFirma", typeof(long)));
             }
@@ -52,7 +52,7 @@ namespace lanneno.Data.WebPasswordVerification
 
             public DateTime CreateDate { get => (DateTime)this["CreateDate"]; set => this["CreateDate"] = value; }
 
-            public string ValidUntil { get => this["ValidUntil"] as string; set => this["ValidUntil"] = value; }
+            public DateTime ValidUntil { get => (DateTime)this["ValidUntil"]; set => this["ValidUntil"] = value; }
 
             public string VerificationCode { get => this["VerificationCode"] as string; set => this["VerificationCode"] = value; }
 

@@ -25,14 +25,14 @@ namespace lanneno.Data.WebZaehlerstandUebertragung
             public WEB_ZAEHLERSTAND_UEBERTRAGUNGDataTable()
             {
                 this.TableName = "WEB_ZAEHLERSTAND_UEBERTRAGUNG";
-                this.Columns.Add(new DataColumn("ABLESEDATUM", typeof(string)));
-                this.Columns.Add(new DataColumn("UEBERGABEDATUM", typeof(string)));
+                this.Columns.Add(new DataColumn("ABLESEDATUM", typeof(DateTime)));
+                this.Columns.Add(new DataColumn("UEBERGABEDATUM", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("ID_AS", typeof(long)));
                 this.Columns.Add(new DataColumn("ID_PRODUKT", typeof(long)));
                 this.Columns.Add(new DataColumn("ZAEHLERNR", typeof(string)));
                 this.Columns.Add(new DataColumn("ZAEHLPUNKTNR", typeof(string)));
-                this.Columns.Add(new DataColumn("ZAEHLERSTAND", typeof(string)));
-                this.Columns.Add(new DataColumn("ZAEHLERSTAND_NT", typeof(string)));
+                this.Columns.Add(new DataColumn("ZAEHLERSTAND", typeof(long)));
+                this.Columns.Add(new DataColumn("ZAEHLERSTAND_NT", typeof(int)));
                 this.Columns.Add(new DataColumn("ID_USER", typeof(long)));
             }
 
@@ -55,9 +55,9 @@ namespace lanneno.Data.WebZaehlerstandUebertragung
             {
             }
 
-            public string ABLESEDATUM { get => this["ABLESEDATUM"] as string; set => this["ABLESEDATUM"] = value; }
+            public DateTime ABLESEDATUM { get => (DateTime)this["ABLESEDATUM"]; set => this["ABLESEDATUM"] = value; }
 
-            public string UEBERGABEDATUM { get => this["UEBERGABEDATUM"] as string; set => this["UEBERGABEDATUM"] = value; }
+            public DateTime UEBERGABEDATUM { get => (DateTime)this["UEBERGABEDATUM"]; set => this["UEBERGABEDATUM"] = value; }
 
             public long ID_AS { get => (long)this["ID_AS"]; set => this["ID_AS"] = value; }
 
@@ -67,9 +67,9 @@ namespace lanneno.Data.WebZaehlerstandUebertragung
 
             public string ZAEHLPUNKTNR { get => this["ZAEHLPUNKTNR"] as string; set => this["ZAEHLPUNKTNR"] = value; }
 
-            public string ZAEHLERSTAND { get => this["ZAEHLERSTAND"] as string; set => this["ZAEHLERSTAND"] = value; }
+            public long ZAEHLERSTAND { get => (long)this["ZAEHLERSTAND"]; set => this["ZAEHLERSTAND"] = value; }
 
-            public string ZAEHLERSTAND_NT { get => this["ZAEHLERSTAND_NT"] as string; set => this["ZAEHLERSTAND_NT"] = value; }
+            public int ZAEHLERSTAND_NT { get => (int)this["ZAEHLERSTAND_NT"]; set => this["ZAEHLERSTAND_NT"] = value; }
 
             public long ID_USER { get => (long)this["ID_USER"]; set => this["ID_USER"] = value; }
         }
