@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Concurrent;
 using System.Data;
-using lanneno.Controls;
 using lanneno.Data.Components.DataCache;
 using lanneno.Data.Components.DbHandler;
 using lanneno.Data.Components.Validation;
-using lanneno.Messaging;
 using lanneno.SQL;
 
 namespace lanneno.Data.Anrede

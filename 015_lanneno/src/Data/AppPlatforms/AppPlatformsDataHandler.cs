@@ -1,6 +1,5 @@
 using System.Data;
 using lanneno.Data.Components;
-using lanneno.Data.DataHandler;
 
 namespace lanneno.Data.AppPlatforms;
 

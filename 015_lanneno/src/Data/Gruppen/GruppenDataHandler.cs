@@ -1,9 +1,7 @@
 using BCrypt.Net;
 using ErrorOr;
-using lanneno.Data.Benutzer;
 using lanneno.Data.Components;
 using lanneno.Data.Components.DbHandler;
-using lanneno.Login;
 using lanneno.SQL;
 using System.Data;
 

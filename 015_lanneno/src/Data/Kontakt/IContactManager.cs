@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using lanneno.Data.Components;
-using lanneno.Data.Datenabgleich;
 using lanneno.Data.EventLog.CRM;
-using lanneno.Data.SQL;
 
 namespace lanneno.Data.Kontakt;
 

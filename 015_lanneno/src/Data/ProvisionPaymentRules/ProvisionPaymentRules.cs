@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
-using lanneno.Workflow;
 using lanneno.SQL;
-using lanneno.Workflow.Context;
 using lanneno.Data.Components.DbHandler;
 
 namespace lanneno.Data.ProvisionPaymentRules

@@ -1,7 +1,5 @@
 using lanneno.Data.Components.DataHandler;
 using lanneno.Data.Components.DbHandler;
-using lanneno.Data.Components.Insert;
-using lanneno.Data.Components.InsertDescription;
 
 namespace lanneno.Data.Rechnungen
 {

@@ -1,12 +1,10 @@
 using System;
 using lanneno.Data.Components.DbHandler;
-using lanneno.Data.DbDate;
 using Microsoft.Extensions.Logging;
 using ServiceFactory = lanneno.Business.Utilities.ServiceFactory;
 
 namespace lanneno.Data.ReleaseHandler
 {
-  using DataMapper;
 
   /// <summary>
   /// Represents the DataHandler for the ReleaseDs DataSet

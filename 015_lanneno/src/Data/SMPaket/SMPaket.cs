@@ -1,6 +1,5 @@
 using System.Data;
 using lanneno.Data.Components.DbHandler;
-using lanneno.Data.Components.Interfaces;
 using lanneno.SQL;
 using lanneno.SQL.SQLHelpers;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using lanneno.Data.Components.DataSet;
 using lanneno.Data.Components.DbHandler;
-using lanneno.Data.Components.Tools;
 using lanneno.SQL;
 
 namespace lanneno.Data.TextCodes

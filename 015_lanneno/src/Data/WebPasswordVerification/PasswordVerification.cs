@@ -1,4 +1,3 @@
-using lanneno.Templates.Email;
 
 namespace lanneno.Data.WebPasswordVerification
 {

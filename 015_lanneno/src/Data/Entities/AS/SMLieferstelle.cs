@@ -1,7 +1,6 @@
 using System;
 using lanneno.Data.Attributes;
 using lanneno.Data.Entities.AS.Interfaces;
-using lanneno.Utils.EntityMapper;
 
 namespace lanneno.Data.Entities.AS
 {

@@ -1,5 +1,4 @@
 using lanneno.Data.Attributes;
-using lanneno.Data.Entities.Bank.Interfaces;
 
 namespace lanneno.Data.Entities.Bank;
 

@@ -1,5 +1,4 @@
 using lanneno.Data.Attributes;
-using lanneno.Data.Entities.Base;
 
 namespace lanneno.Data.Entities.DSGVO
 {

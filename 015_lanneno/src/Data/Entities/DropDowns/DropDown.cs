@@ -1,6 +1,5 @@
 namespace lanneno.Data.Entities.DropDowns;
 
-using lanneno.Data.Entities.Base;
 
 /// <summary>
 /// Not table-mapped; a generic ID and description pair for dropdown lists.

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using lanneno.Enums.CodeGeneration;
 using lanneno.Data.Entities._EntityInterfaces;
 
 namespace lanneno.Data.Entities.Geschaeftspartner

@@ -1,6 +1,4 @@
 using lanneno.Data.Attributes;
-using lanneno.Data.Entities.BusinessLogic;
-using lanneno.Data.Validations.Domain;
 using System;
 
 namespace lanneno.Data.Entities.Kooperationen

@@ -1,5 +1,4 @@
 using System;
-using lanneno.Custom;
 using lanneno.Data.Attributes;
 
 namespace lanneno.Data.Entities.User;

@@ -3,7 +3,6 @@ using System.Text;
 using System.Data.SqlClient;
 
 using lanneno.Data.Components.DbHandler;
-using lanneno.Data.Components.Configuration;
 using lanneno.SQL;
 
 namespace lanneno.Data.Firstsale.FirstSaleAnschreiben

@@ -1,7 +1,6 @@
 using System.Data;
 
 using lanneno.Data.Components.DbHandler;
-using lanneno.Data.Exceptions;
 using lanneno.SQL;
 
 namespace lanneno.Data.Provision.Verbrauchsklasse

@@ -5,7 +5,6 @@ using lanneno.Exceptions;
 using lanneno.Extensions;
 using lanneno.SQL;
 using lanneno.SQL.SQLHelpers;
-using lanneno.Core;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,3 @@
-using lanneno.Data.Database;
 using lanneno.SQL;
 using Microsoft.Extensions.Logging;
 using lanneno.SQL.Entities;

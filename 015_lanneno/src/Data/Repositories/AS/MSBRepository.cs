@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using lanneno.Data.Database;
 using lanneno.SQL;
 using Microsoft.Extensions.Logging;
 using lanneno.SQL.Entities;

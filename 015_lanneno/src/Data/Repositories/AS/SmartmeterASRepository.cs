@@ -1,13 +1,9 @@
 using System.Collections.Generic;
-using lanneno.Data.Database;
 using lanneno.SQL;
 using Microsoft.Extensions.Logging;
 using lanneno.SQL.Entities;
-using lanneno.SQL.SQLServerAccess.Filter;
 using lanneno.Data.Entities.AS.Views;
-using lanneno.Data.Entities.Netztyp.Views;
 using lanneno.Data.Entities.AS;
-using lanneno.Data.Entities.Vertrag.Views;
 
 namespace lanneno.Data.Repositories.AS
 {

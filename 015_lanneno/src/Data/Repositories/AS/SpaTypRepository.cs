@@ -1,8 +1,4 @@
-using lanneno.Data.Database;
-using lanneno.Data.Entities.Firma;
-using lanneno.Data.Entities.ITServices.Cache;
 using lanneno.SQL;
-using lanneno.SQL.SQLServerAccess.Filter;
 
 namespace lanneno.Data.Repositories.AS
 {

@@ -2,10 +2,8 @@ using lanneno.Data.Entities.Abrechnung;
 using System.Collections.Generic;
 using lanneno.SQL;
 using lanneno.SQL.Entities;
-using lanneno.Data.SQLCommands.Abrechnung;
 using lanneno.Data.Entities.Abrechnung.Interfaces;
 using lanneno.Data.Models.Aufschlag;
-using lanneno.SQL.Loader;
 using lanneno.SQL.SQLHelpers;
 
 namespace lanneno.Data.Repositories.Abrechnung

@@ -2,7 +2,6 @@ using lanneno.Data.Entities.Abrechnung;
 using lanneno.Data.Entities.Abrechnung.Interfaces;
 using lanneno.Data.Models.Aufschlag;
 using lanneno.SQL;
-using lanneno.SQL.Loader;
 
 namespace lanneno.Data.Repositories.Abrechnung
 {

@@ -1,4 +1,3 @@
-using lanneno.Data.Entities.Account;
 using lanneno.SQL;
 
 namespace lanneno.Data.Repositories.Account

@@ -1,22 +1,11 @@
 using lanneno.Data.Entities.Adresse;
 using lanneno.SQL;
-using lanneno.SQL.SQLServerAccess;
-using lanneno.SQL.SQLServerAccess.Filter;
 using lanneno.SQL.Entities;
-using lanneno.SQL.Mapper;
 using System.Data;
 using System.Collections.Generic;
 using System.Data.Common;
-using lanneno.SQL.SQLServerAccess.Abstractions;
-using lanneno.SQL.SqlFilter;
-using lanneno.SQL.SQLServerAccess.Filter.SearchFilter;
-using lanneno.SQL.SQLServerAccess.Builders;
 using lanneno.Exceptions;
-using lanneno.SQL.SQLServerAccess.Helper;
-using lanneno.Data.Entities.Firma;
 using System.Data.SqlClient;
-using lanneno.SQL.Database;
-using lanneno.SQL.Database.Real;
 
 namespace lanneno.Data.Repositories.Adresse
 {

@@ -1,9 +1,6 @@
 using lanneno.Data.BasePreise;
 using lanneno.SQL;
-using lanneno.SQL.SortierParameter;
 using System.Linq;
-using lanneno.SQL.RowMapping;
-using lanneno.SQL.SQLQuery;
 
 namespace lanneno.Data.Repositories.BasePreise
 {

@@ -1,4 +1,3 @@
-using lanneno.Data.Configurations;
 using System;
 using System.Configuration;
 using System.Security.Cryptography;

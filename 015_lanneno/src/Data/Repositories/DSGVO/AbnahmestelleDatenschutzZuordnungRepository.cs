@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using lanneno.Common;
 using lanneno.Data.Entities.DSGVO;
 using lanneno.SQL;
 

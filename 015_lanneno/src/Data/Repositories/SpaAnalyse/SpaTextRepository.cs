@@ -4,7 +4,6 @@ using lanneno.Data.Entities.SpaAnalyse;
 using lanneno.SQL;
 using lanneno.SQL.Entities;
 using lanneno.SQL.SQLHelpers;
-using lanneno.Utils;
 using lanneno.enums.Spa;
 
 namespace lanneno.Data.Repositories.SpaAnalyse

@@ -1,5 +1,4 @@
 using lanneno.Data.Entities.Status;
-using lanneno.Data.LegacyRepositories;
 using lanneno.SQL;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,4 @@
 using lanneno.Data.Entities.Tarife;
-using lanneno.Data.LegacyRepositories;
 using lanneno.SQL;
 using System.Collections.Generic;
 

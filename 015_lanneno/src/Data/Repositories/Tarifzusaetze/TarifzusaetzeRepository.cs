@@ -1,6 +1,5 @@
 using lanneno.Data.Entities.AS;
 using lanneno.Data.Entities.Tarifzusaetze;
-using lanneno.Data.LegacyRepositories;
 using lanneno.SQL;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using lanneno.Data.Entities.Tarifzusaetze;
-using lanneno.Data.LegacyRepositories;
 using lanneno.SQL;
 using lanneno.SQL.Entities;
 using lanneno.SQL.SQLHelpers;

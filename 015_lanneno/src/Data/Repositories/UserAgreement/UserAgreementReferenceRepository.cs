@@ -1,8 +1,6 @@
 using lanneno.Data.Entities.UserAgreement;
-using lanneno.Data.LegacyRepositories;
 using lanneno.Data.UserAgreement;
 using lanneno.Extensions;
-using lanneno.Language.Base;
 using lanneno.SQL;
 using System.Collections.Generic;
 using System.Linq;

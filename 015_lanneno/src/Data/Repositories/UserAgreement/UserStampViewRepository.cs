@@ -1,5 +1,4 @@
 using lanneno.Data.Entities.UserAgreement;
-using lanneno.Data.LegacyRepositories;
 using lanneno.SQL;
 
 namespace lanneno.Data.Repositories.UserAgreement

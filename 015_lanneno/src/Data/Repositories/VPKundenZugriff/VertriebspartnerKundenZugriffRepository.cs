@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using lanneno.SQL;
 using lanneno.SQL.SQLHelpers;
-using lanneno.Data.Validation.VPKundenZugriff;
-using lanneno.Data.Extensions;
 using lanneno.Data.Entities.VPKundenZugriff;
 using lanneno.SQL.Entities;
 using ErrorOr;

@@ -1,6 +1,4 @@
 using System;
-using lanneno.Data.Entities.Vorlage;
-using lanneno.Data.Validation.Vorlage;
 using lanneno.Extensions;
 using lanneno.SQL;
 using lanneno.SQL.SQLHelpers;

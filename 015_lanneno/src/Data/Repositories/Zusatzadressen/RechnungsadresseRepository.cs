@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using lanneno.SQL;
 using lanneno.SQL.SQLHelpers;
 using lanneno.Extensions;
-using lanneno.Data.Extensions;
 using lanneno.SQL.Entities;
 using ErrorOr;
 

@@ -1,7 +1,6 @@
 using lanneno.Data.Entities.Zusatzadressen;
 using lanneno.SQL;
 using lanneno.Extensions;
-using lanneno.Data.Extensions;
 using lanneno.SQL.Entities;
 using ErrorOr;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using lanneno.Data.Entities.Kontakt;
 using lanneno.Data.Entities.Kontakt.Filter;
-using lanneno.Data.Entities.Users;
 using lanneno.Data.Repositories.Kontakt;
 
 namespace lanneno.Data.Services.Kontakte

@@ -1,7 +1,6 @@
 using lanneno.Data.Entities.Kooperationen;
 using lanneno.Data.Entities.Kunden;
 using lanneno.Data.Repositories.Kooperationen.Reporting;
-using lanneno.Data.Services.Verbraeuche;
 using lanneno.Extensions;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using lanneno.Data.Entities;
 using lanneno.Data.Entities.Profile;
 using lanneno.Data.Repositories.Profile;
-using lanneno.Data.Validation.Profile;
 
 namespace lanneno.Data.Services.Profile
 {

@@ -1,5 +1,3 @@
-using lanneno.Common.Interfaces;
-using lanneno.Data.Entities.Abnahmestellen;
 using lanneno.Data.Entities.Geschaeftspartner;
 using lanneno.Data.Entities.Risikomanagement;
 using lanneno.Data.Repositories.Risikomanagement;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using FirstSale.DB;
-using FirstSale.Framework.Extensions;
 using lanneno.Abnahmestellen;
 using lanneno.Abnahmestellen.Fristen;
 using lanneno.Data.Entities.AS;
@@ -18,7 +16,6 @@ using lanneno.Data.Repositories.SonderkonditionKunde;
 using lanneno.Data.Repositories.Vertragsverwaltung;
 using lanneno.Data.Services.Abnahmestellen.Aufschlaege;
 using lanneno.Data.Services.History;
-using lanneno.Data.Services.Tarifzusatz;
 using lanneno.Data.UserAgreement;
 using lanneno.enums.AS;
 using lanneno.Events;
@@ -28,7 +25,6 @@ using lanneno.Tarifzusatz;
 using lanneno.SQL;
 using lanneno.User;
 using ErrorOr;
-using FirstSale;
 using Microsoft.Extensions.Logging;
 using StringExtensions = lanneno.Extensions.StringExtensions;
 

@@ -1,7 +1,6 @@
 using lanneno.Data.Stempel;
 using System.Data;
 using System.Data.SqlClient;
-using lanneno.Data.Accessors;
 using lanneno.Data.Components.DbHandler;
 using lanneno.Data.Stempel.DbHandlers;
 

@@ -2,7 +2,6 @@ using lanneno.enums.Meldung;
 using FluentValidation;
 using lanneno.Data.Entities.Adresse;
 using lanneno.SQL;
-using lanneno.Data.Entities.Vertrag;
 
 namespace lanneno.Data.Validation.Adresse
 {

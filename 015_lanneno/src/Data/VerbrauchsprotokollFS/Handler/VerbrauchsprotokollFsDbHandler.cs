@@ -5,7 +5,6 @@ using System.Data;
 using lanneno.Data;
 using lanneno.Data.Components;
 using lanneno.Data.Components.DbHandler;
-using lanneno.Data.Components.UboBase;
 using lanneno.Data.Components.Validation;
 using lanneno.Data.VerbrauchsprotokollFS;
 

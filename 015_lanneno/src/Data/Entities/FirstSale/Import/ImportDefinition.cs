@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using lanneno.Data.Attributes;
 using lanneno.FirstSale.Entities;
-using Resources;
 
 namespace lanneno.Data.Entities.FirstSale.Import
 {

@@ -1,4 +1,3 @@
-using lanneno.Data.Database;
 using lanneno.Data.Entities.AS.Netztyp;
 using lanneno.SQL;
 using System.Collections.Generic;

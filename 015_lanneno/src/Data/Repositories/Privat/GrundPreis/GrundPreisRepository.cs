@@ -1,4 +1,3 @@
-using lanneno.Data.Entities.Privat;
 using lanneno.SQL;
 
 namespace lanneno.Data.Repositories.Privat.GrundPreis

@@ -5,7 +5,6 @@ using lanneno.Data.Entities.Provision.CleanEnergie;
 using lanneno.SQL;
 
 using System.Globalization;
-using lanneno.Common.Enums;
 using lanneno.Data.Entities.Partner;
 using lanneno.Data.Entities.Provision.Allgemein;
 

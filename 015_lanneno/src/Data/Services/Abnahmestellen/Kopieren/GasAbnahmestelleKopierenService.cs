@@ -10,9 +10,7 @@ using lanneno.Data.Repositories.Zusatzadressen;
 using lanneno.Data.Services.Bearbeitungspauschalen;
 using lanneno.Data.Services.History;
 using lanneno.Data.Services.Tarif;
-using lanneno.Data.Services.Vertrag;
 using lanneno.Tarifzusatz;
-using lanneno.Tarifzusatz.Enums;
 using Microsoft.Extensions.Logging;
 using ErrorOr;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using lanneno.Data.Entities.AS;
 using lanneno.Data.Entities.Kunden;
 using lanneno.Data.Entities.SonderkonditionKunde;
-using lanneno.Data.Entities.Vertrag;
 using lanneno.Data.Repositories;
 using lanneno.Data.Repositories.AS;
 using lanneno.Data.Repositories.SonderkonditionKunde;
@@ -13,13 +12,10 @@ using lanneno.Data.Repositories.Zusatzadressen;
 using lanneno.Data.Services.Bearbeitungspauschalen;
 using lanneno.Data.Services.History;
 using lanneno.Data.Services.Tarif;
-using lanneno.Data.Services.Vertrag;
 using lanneno.Tarifzusatz;
-using lanneno.Tarifzusatz.Enums;
 using Microsoft.Extensions.Logging;
 using ErrorOr;
 using lanneno.Data.Entities.AS.Interfaces;
-using lanneno.Data.Entities.AS.Enums;
 
 namespace lanneno.Data.Services.Abnahmestellen.Kopieren
 {

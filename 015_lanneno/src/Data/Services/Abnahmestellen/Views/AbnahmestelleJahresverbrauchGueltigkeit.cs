@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using lanneno.Data.Entities.AS;
 using lanneno.Data.Entities.AS.Views;
-using lanneno.Data.Repositories.AS.Views;
 using lanneno.Data.Services.History;
 
 namespace lanneno.Data.Services.Abnahmestellen.Views

@@ -1,11 +1,6 @@
 using System;
 using System.Linq.Expressions;
-using lanneno.Data.Entities.AdV;
-using lanneno.Data.Entities.Checkliste;
-using lanneno.Data.Entities.EfaEmailLog;
 using lanneno.Data.Entities.Kontakt;
-using lanneno.Data.Entities.Messe;
-using lanneno.Shared.Extensions;
 using Lanneno.Kontakt.Api.Model;
 using Mapster;
 

@@ -1,5 +1,4 @@
 using lanneno.Data.Repositories.Risikomanagement;
-using lanneno.Data.Validation.Risikomanagement;
 
 namespace lanneno.Data.Services.Risikomanagement.Views
 {
