@@ -1,6 +1,7 @@
 using System.Data;
 
 using lanneno.Data.Components.DbHandler;
+using lanneno.Data.Components.DataHandler;
 
 namespace lanneno.Data.AppExceptions
 {

@@ -1,4 +1,5 @@
 using lanneno.Data.Components.DbHandler;
+using lanneno.Data.Components.DataHandler;
 
 namespace lanneno.Data.AppNotifications
 {

@@ -4,6 +4,7 @@ using lanneno.Data.Components;
 using lanneno.Data.Components.DbHandler;
 using lanneno.SQL;
 using System.Data;
+using lanneno.Data.Components.DataHandler;
 
 namespace lanneno.Data.Gruppen
 {

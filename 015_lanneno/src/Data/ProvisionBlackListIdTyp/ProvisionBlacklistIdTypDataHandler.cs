@@ -1,6 +1,7 @@
 using lanneno.Data.Components.DataCache;
 using lanneno.Data.Components.DbHandler;
 using System.Data;
+using lanneno.Data.Components.DataHandler;
 
 namespace lanneno.Data.ProvisionBlackListIdTyp {
     /// <summary>

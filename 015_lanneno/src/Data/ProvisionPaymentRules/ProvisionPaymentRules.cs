@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text;
 using lanneno.SQL;
 using lanneno.Data.Components.DbHandler;
+using lanneno.Data.Components.DataHandler;
 
 namespace lanneno.Data.ProvisionPaymentRules
 {

@@ -14,6 +14,7 @@ using static lanneno.Data.UmsatzTyp.umsatztyp_HandlerDefaults;
 using static lanneno.Data.ProvisionTyp.provisiontypHandlerDefaults;
 using lanneno.Data;
 using lanneno.Data.ProvisionRecord;
+using lanneno.Data.Components.DataHandler;
 
 namespace lanneno.Data.ProvisionRecord
 {

@@ -2,6 +2,7 @@ using System.Data;
 using lanneno.Data.Components.DbHandler;
 using lanneno.SQL;
 using lanneno.SQL.SQLHelpers;
+using lanneno.Data.Components.DataHandler;
 
 namespace lanneno.Data.SMPaket
 {

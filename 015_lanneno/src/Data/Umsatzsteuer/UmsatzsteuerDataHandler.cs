@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 using lanneno.ErrorHandling.Exceptions;
 using lanneno.Data.Components.DbHandler;
 using lanneno.Data.Components.DataCache;
+using lanneno.Data.Components.DataHandler;
 
 
 

@@ -1,3 +1,4 @@
+using System;
 namespace lanneno.Data.Entities.SpaAnalyse;
 
 /// <summary>

@@ -1,5 +1,6 @@
 using lanneno.Data.Components.DbHandler;
 using System.Data;
+using lanneno.Data.Components.DataHandler;
 
 namespace lanneno.Data.News.Autoren
 {

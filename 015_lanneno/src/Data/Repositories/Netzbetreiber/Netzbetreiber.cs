@@ -3,9 +3,9 @@ using lanneno.enums;
 using System.Collections.Generic;
 using System;
 using lanneno.Extensions;
-using lanneno.SQL.SqlAccessor;
 using lanneno.SQL.SQLHelpers;
 using lanneno.Valberel;
+using lanneno.SQL;
 
 namespace lanneno.Data.Repositories.Netzbetreiber
 {

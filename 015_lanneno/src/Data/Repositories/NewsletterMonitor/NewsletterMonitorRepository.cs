@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using lanneno.SQL.SqlAccessor;
 using lanneno.Data.Entities.Newsletter;
+using lanneno.SQL;
 
 namespace lanneno.Data.Repositories.NewsletterMonitor
 {

@@ -1,10 +1,10 @@
 using lanneno.Data.Entities.Partner;
 using lanneno.Data.Entities.Gutschrift;
 using lanneno.Data.Repositories.Gutschrift;
-using lanneno.SQL.SqlAccessor;
 using System.Collections.Generic;
 using System.Linq;
 using System;
+using lanneno.SQL;
 
 namespace lanneno.Data.Repositories.Partner
 {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using lanneno.SQL.SqlAccessor;
 using lanneno.Data.Entities.Partner;
+using lanneno.SQL;
 
 namespace lanneno.Data.Repositories.Partner
 {

@@ -1,7 +1,7 @@
-using lanneno.SQL.SqlAccessor;
 using lanneno.Data.Entities.Partner;
 using lanneno.Extensions;
 using System;
+using lanneno.SQL;
 
 namespace lanneno.Data.Repositories.Partner
 {

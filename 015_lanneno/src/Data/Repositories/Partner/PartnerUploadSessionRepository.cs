@@ -1,5 +1,5 @@
-using lanneno.SQL.SqlAccessor;
 using lanneno.Data.Entities.Partner;
+using lanneno.SQL;
 
 namespace lanneno.Data.Repositories.Partner
 {

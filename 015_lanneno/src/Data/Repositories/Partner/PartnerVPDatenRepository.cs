@@ -1,6 +1,6 @@
 using System;
 using lanneno.Data.Entities.Partner;
-using lanneno.SQL.SqlAccessor;
+using lanneno.SQL;
 
 namespace lanneno.Data.Repositories.Partner
 {

@@ -1,3 +1,4 @@
+using lanneno.Authorization;
 using System;
 using System.Globalization;
 

@@ -1,5 +1,6 @@
 using lanneno.Data.Entities.Kooperationen.Gas_Strom;
 using lanneno.Data.Repositories.Kooperationen.BasisRepositories;
+using lanneno.SQL;
 
 namespace lanneno.Data.Repositories.Kooperationen.Gas_Strom
 {
