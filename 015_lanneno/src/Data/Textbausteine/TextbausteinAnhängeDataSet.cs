@@ -1,0 +1,51 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace lanneno.Data.Textbausteine
+{
+    /// <summary>
+    /// Typed data set over TextbausteinAnhaenge, written by hand: only the tables, columns and members the code uses.
+    /// Table and column names are the database names, because the DbHandlers select by them.
+    /// </summary>
+    public partial class TextbausteinAnhängeDataSet : DataSet
+    {
+        public TextbausteinAnhängeDataSet()
+        {
+            this.DataSetName = "TextbausteinAnhängeDataSet";
+            this.Tables.Add(new TextbausteinAnhaengeDataTable());
+        }
+
+        public TextbausteinAnhaengeDataTable TextbausteinAnhaenge => (TextbausteinAnhaengeDataTable)this.Tables["TextbausteinAnhaenge"];
+
+        /// <summary>Name of the attachments table; the handlers query and merge it under this name.</summary>
+        public const string TBL_ANHAENGE = "TextbausteinAnhaenge";
+
+        public partial class TextbausteinAnhaengeDataTable : DataTable, IEnumerable<TextbausteinAnhaengeRow>
+        {
+            public TextbausteinAnhaengeDataTable()
+            {
+                this.TableName = "TextbausteinAnhaenge";
+            }
+
+            public TextbausteinAnhaengeRow this[int index] => (TextbausteinAnhaengeRow)this.Rows[index];
+
+            public IEnumerator<TextbausteinAnhaengeRow> GetEnumerator() => this.Rows.Cast<TextbausteinAnhaengeRow>().GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new TextbausteinAnhaengeRow(builder);
+
+            protected override Type GetRowType() => typeof(TextbausteinAnhaengeRow);
+        }
+
+        public partial class TextbausteinAnhaengeRow : DataRow
+        {
+            internal TextbausteinAnhaengeRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+        }
+    }
+}
