@@ -102,16 +102,16 @@ namespace lanneno.Abnahmestellen
             {
                 switch (k.Key)
                 {
-                    case lanneno.enumProduct.Strom:
+                    case enumProduct.Strom:
                         spaltenFürDasJeweilligeProdukt.Add(k.Key, "EMAIL_VERSAND_STROM");
                         break;
-                    case lanneno.enumProduct.Gas:
+                    case enumProduct.Gas:
                         spaltenFürDasJeweilligeProdukt.Add(k.Key, "EMAIL_VERSAND_ERDGAS");
                         break;
-                    case lanneno.enumProduct.SmartMeter:
+                    case enumProduct.SmartMeter:
                         spaltenFürDasJeweilligeProdukt.Add(k.Key, "EMAIL_VERSAND_ZUSATZDIENSTL_IMSYS");
                         break;
-                    case lanneno.enumProduct.eTankstelle:
+                    case enumProduct.eTankstelle:
                         spaltenFürDasJeweilligeProdukt.Add(k.Key, "EMAIL_VERSAND_ELEKTROMOBILITAET");
                         break;
                 }

@@ -64,7 +64,7 @@ public class DsgvoMan
 			return table;
 		}
 		List<GridValueRestriction> gridValueRestrictions = RightsRepository.Current.GetGridValueRestrictions(formName, gridName);
-		string vPID = UserRepository.Current.GetVPID(idUser);
+		string vPID = lanneno.Data.Repositories.Account.UserRepository.Current.GetVPID(idUser);
 		DataTable dataTable = InitTable(table);
 		DataView defaultView = dataTable.DefaultView;
 		foreach (GridValueRestriction item in gridValueRestrictions)

@@ -29,6 +29,33 @@ namespace lanneno.Extensions
         }
 
         /// <summary>
+        /// Cuts the list into the given number of consecutive parts whose sizes differ by at most
+        /// one, the larger parts first (10 items in 3 parts: 4, 3, 3).
+        /// </summary>
+        public static List<List<T>> DivideIntoEqualParts<T>(this List<T> list, int parts)
+        {
+            var result = new List<List<T>>();
+            if (parts < 1) parts = 1;
+            var start = 0;
+            for (var i = 0; i < parts && start < list.Count; i++)
+            {
+                var size = list.Count / parts + (i < list.Count % parts ? 1 : 0);
+                result.Add(list.GetRange(start, size));
+                start += size;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Cuts the list into consecutive parts of the given size; the last part may be smaller.
+        /// </summary>
+        public static List<List<T>> DivideIntoEqualSize<T>(this List<T> list, int size)
+        {
+            if (size < 1) size = 1;
+            return list.SplitList(size).Select(part => part.ToList()).ToList();
+        }
+
+        /// <summary>
         /// One column per public readable property of T (nullable types by their underlying type),
         /// one row per item in sequence order; null values become DBNull.
         /// </summary>

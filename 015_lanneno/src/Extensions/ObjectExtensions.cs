@@ -49,6 +49,23 @@ namespace lanneno.Extensions
             return StringExtensions.IsEmpty(value) ? (bool?)null : value.ToBool();
         }
 
+        /// <summary>
+        /// The value converted to T: null and DBNull give default(T) (null for a nullable T),
+        /// enums are made from their number, other values go through Convert.ChangeType with
+        /// the nullable's underlying type.
+        /// </summary>
+        public static T ToGenericTypeNullableAware<T>(this object value)
+        {
+            if (value == null || value == DBNull.Value)
+                return default(T);
+            if (value is T typed)
+                return typed;
+            var target = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+            if (target.IsEnum)
+                return (T)Enum.ToObject(target, value);
+            return (T)Convert.ChangeType(value, target);
+        }
+
         public static string ToStringNullableAware(this object value)
         {
             return value == null || value == DBNull.Value ? null : value.ToString();

@@ -59,6 +59,15 @@ namespace lanneno.Extensions
             return Convert.ToBoolean(value);
         }
 
+        /// <summary>
+        /// Cuts the text into pieces of partLength characters; the last piece may be shorter.
+        /// </summary>
+        public static System.Collections.Generic.IEnumerable<string> SplitInParts(this string text, int partLength)
+        {
+            for (var i = 0; i < text.Length; i += partLength)
+                yield return text.Substring(i, Math.Min(partLength, text.Length - i));
+        }
+
         internal static bool IsEmpty(object value)
         {
             return value == null || value == DBNull.Value || (value is string text && string.IsNullOrWhiteSpace(text));

@@ -69,7 +69,7 @@ namespace lanneno.Provider
         private static HttpClient CreateHttpClient(string basePathKey)
         {
             // A missing base-path setting throws instead of producing a client without an address.
-            var apiBasePath = KonfigurationService.Instance.GetValue<string>(basePathKey, throwExceptionOnMissing: true);
+            var apiBasePath = KonfigurationService.Instance.GetValue<string>(basePathKey, throwException: true);
             return new HttpClient()
             {
                 BaseAddress = new Uri(apiBasePath),

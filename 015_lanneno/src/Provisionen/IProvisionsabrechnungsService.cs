@@ -30,7 +30,7 @@ namespace lanneno.Provisionen
 
         IEnumerable<Provisionsabrechnung> ProvisionsabrechnungenErmitteln();
 
-        decimal AbrechnungshoeheErmitteln(int asID, long? provisionsabrechnungID);
+        decimal AbrechnungshoeheErmitteln(int asID, long? provisionsabrechnungID = null);
 
         (bool valid, List<string> messages) ProvisionsabrechnungValidieren(
             Provisionsabrechnung provisionsabrechnung);

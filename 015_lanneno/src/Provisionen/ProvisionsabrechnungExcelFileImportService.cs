@@ -153,9 +153,9 @@ namespace lanneno.Provisionen
                     {
                         var validierungErgebnis = _provisionsabrechnungsService.ProvisionsabrechnungValidieren(asdf.result);
 
-                        if (!validierungErgebnis.darfAnlegen)
+                        if (!validierungErgebnis.valid)
                         {
-                            asdfl.AddRange(validierungErgebnis.Grund);
+                            asdfl.AddRange(validierungErgebnis.messages);
                         }
                     }
 

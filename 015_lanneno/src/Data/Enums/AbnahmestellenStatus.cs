@@ -29,4 +29,5 @@ public enum AbnahmestellenStatus
     LieferterminBestaetigt = 18,
     AufbauterminBestaetigt = 19,
     AuftragAbgeschlossen = 20,
+    AbgelehntNachTichten = 21,
 }

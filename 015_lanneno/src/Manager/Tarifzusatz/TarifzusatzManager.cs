@@ -76,10 +76,10 @@ namespace lanneno.Manager.Tarifzusatz
             // deselected add-on is looked at.
             switch (ProduktID)
             {
-                case (int) enumProduct.Lanvedex:
+                case (int) enumProduct.Strom:
                     tarifzusatzIdLanvedexVP = 6;
                     break;
-                case (int) enumProduct.Artelsvorteil:
+                case (int) enumProduct.Gas:
                     tarifzusatzIdLanvedexVP = 7;
                     break;
                 default:

@@ -2,6 +2,7 @@ using System;
 using lanneno.Data.Entities.Kontakt.Filter;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using lanneno.enums.Kontakt;
 
 namespace lanneno.converters.Json
 {

@@ -18,7 +18,7 @@ namespace lanneno.converters.Json
             var settings = new JsonSerializerSettings
             {
                 TypeNameHandling = TypeNameHandling.None,
-                Converters = new List<JsonConverter>
+                Converters = new List<Newtonsoft.Json.JsonConverter>
                 {
                     new KontaktViewFilterConverter()
                 }
