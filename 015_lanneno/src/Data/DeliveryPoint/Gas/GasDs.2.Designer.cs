@@ -237,6 +237,14 @@ namespace lanneno.Data.DeliveryPoint.Gas {
                 base.Columns.Add(this.columnGasTimeZoneId);
                 this.columnHasPendingDocumentCreateRequest = new global::System.Data.DataColumn("HasPendingDocumentCreateRequest", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHasPendingDocumentCreateRequest);
+                this.columnDeleted = new global::System.Data.DataColumn("Deleted", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeleted);
+                this.columnDel_Datum = new global::System.Data.DataColumn("Del_Datum", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDel_Datum);
+                this.columnDel_IDUser = new global::System.Data.DataColumn("Del_IDUser", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDel_IDUser);
+                this.columnGV_Tarif = new global::System.Data.DataColumn("GV_Tarif", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGV_Tarif);
                 base.Constraints.Add(new global::System.Data.UniqueConstraint("RowPK", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AutoIncrement = true;

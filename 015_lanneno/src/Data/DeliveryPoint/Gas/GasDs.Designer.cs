@@ -116,6 +116,10 @@ namespace lanneno.Data.DeliveryPoint.Gas {
                 this.PCupgPIXchs = base.Columns[105];
                 this.tGfpgL6mS6H = base.Columns[106];
                 this.Tmxpg7AJmnO = base.Columns[107];
+                this.columnDeleted = base.Columns["Deleted"];
+                this.columnDel_Datum = base.Columns["Del_Datum"];
+                this.columnDel_IDUser = base.Columns["Del_IDUser"];
+                this.columnGV_Tarif = base.Columns["GV_Tarif"];
             }
         }
     }
