@@ -168,6 +168,30 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
                     this.tabletblLadeProductDocument.InitVars();
                 }
             }
+            this.tabletblCalendarEvents = ((tblCalendarEventsDataTable)(this.Tables["tblCalendarEvents"]));
+            if ((initTable == true)) {
+                if ((this.tabletblCalendarEvents != null)) {
+                    this.tabletblCalendarEvents.InitVars();
+                }
+            }
+            this.tabletblLadeOrderSubscription = ((tblLadeOrderSubscriptionDataTable)(this.Tables["tblLadeOrderSubscription"]));
+            if ((initTable == true)) {
+                if ((this.tabletblLadeOrderSubscription != null)) {
+                    this.tabletblLadeOrderSubscription.InitVars();
+                }
+            }
+            this.tabletblLadeASFirmenbeziehung = ((tblLadeASFirmenbeziehungDataTable)(this.Tables["tblLadeASFirmenbeziehung"]));
+            if ((initTable == true)) {
+                if ((this.tabletblLadeASFirmenbeziehung != null)) {
+                    this.tabletblLadeASFirmenbeziehung.InitVars();
+                }
+            }
+            this.tabletblPowerSelectionPerOrder = ((tblPowerSelectionPerOrderDataTable)(this.Tables["tblPowerSelectionPerOrder"]));
+            if ((initTable == true)) {
+                if ((this.tabletblPowerSelectionPerOrder != null)) {
+                    this.tabletblPowerSelectionPerOrder.InitVars();
+                }
+            }
             this.relationLadeOrderLadeOrderPosition = this.Relations[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF((-485523890 ^ -959380405) ^ 634286187)];
             this.relationLadeOrderLadeTermin = this.Relations[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(((-770312983 ^ -771359139)))];
             this.relationLadeLeistungOrderPositionLeistung = this.Relations[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF((-202216376 >> 1) ^ -102155064)];
@@ -216,6 +240,14 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             base.Tables.Add(this.tabletblOrderType);
             this.tabletblLadeProductDocument = new tblLadeProductDocumentDataTable();
             base.Tables.Add(this.tabletblLadeProductDocument);
+            this.tabletblCalendarEvents = new tblCalendarEventsDataTable();
+            base.Tables.Add(this.tabletblCalendarEvents);
+            this.tabletblLadeOrderSubscription = new tblLadeOrderSubscriptionDataTable();
+            base.Tables.Add(this.tabletblLadeOrderSubscription);
+            this.tabletblLadeASFirmenbeziehung = new tblLadeASFirmenbeziehungDataTable();
+            base.Tables.Add(this.tabletblLadeASFirmenbeziehung);
+            this.tabletblPowerSelectionPerOrder = new tblPowerSelectionPerOrderDataTable();
+            base.Tables.Add(this.tabletblPowerSelectionPerOrder);
             global::System.Data.ForeignKeyConstraint fkc;
             fkc = new global::System.Data.ForeignKeyConstraint(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF((1448186584 ^ 1447139510)), new global::System.Data.DataColumn[] {
                         this.tabletblLadeOrder.IDColumn}, new global::System.Data.DataColumn[] {
