@@ -4,6 +4,7 @@ using lanneno.SQL;
 
 namespace lanneno.Data.KontaktKategorien
 {
+    using CommentedResult = lanneno.Data.CommentedResult.CommentedResult;
     /// <summary>
     /// Einzelklasse einer Kontaktkategorie.
     /// </summary>

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 namespace lanneno.Data.Repositories.AS
 {
+    using SMPaket = lanneno.Data.Entities.AS.SMPaket;
     public class SMPaketRepository
     {
 		static SMPaketRepository mo_smPaketRepository = null;

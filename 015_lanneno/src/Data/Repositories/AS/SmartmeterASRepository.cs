@@ -7,6 +7,7 @@ using lanneno.Data.Entities.AS;
 
 namespace lanneno.Data.Repositories.AS
 {
+    using SMPaket = lanneno.Data.Entities.AS.SMPaket;
 	public class SmartmeterASRepository
 	{
 		/// <summary>

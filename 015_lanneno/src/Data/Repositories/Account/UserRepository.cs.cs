@@ -2,6 +2,7 @@ using lanneno.SQL;
 
 namespace lanneno.Data.Repositories.Account
 {
+    using User = lanneno.Data.User.User;
   /// <summary>
   /// Singleton repository; use Current to get the shared instance.
   /// </summary>

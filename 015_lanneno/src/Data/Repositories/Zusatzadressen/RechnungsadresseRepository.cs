@@ -9,6 +9,7 @@ using ErrorOr;
 
 namespace lanneno.Data.Repositories.Zusatzadressen
 {
+    using Rechnungsadresse = lanneno.Data.Entities.Zusatzadressen.Rechnungsadresse;
   /// <summary>
   /// Repository
   /// </summary>

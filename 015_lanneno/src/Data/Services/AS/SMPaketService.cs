@@ -5,6 +5,7 @@ using lanneno.Data.Repositories.AS;
 
 namespace lanneno.Data.Services.AS
 {
+    using SMPaket = lanneno.Data.Entities.AS.SMPaket;
     /// <summary>
     /// Smart-meter packages of a delivery point, only listed and inserted; no validation runs
     /// before the insert.

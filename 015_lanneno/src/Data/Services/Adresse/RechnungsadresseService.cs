@@ -12,6 +12,7 @@ using FluentValidation;
 
 namespace lanneno.Data.Services.Adresse
 {
+    using Rechnungsadresse = lanneno.Data.Entities.Zusatzadressen.Rechnungsadresse;
     /// <summary>
     /// Invoice addresses of delivery points: formatting, saving with audit fields, and copying one
     /// address to a company's open delivery points.

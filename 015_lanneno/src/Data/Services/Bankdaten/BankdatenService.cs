@@ -16,6 +16,7 @@ using TypeAdapter = Mapster.TypeAdapter;
 
 namespace lanneno.Data.Services.Bankdaten
 {
+    using Bankdaten = lanneno.Data.Entities.Bankdaten.Bankdaten;
     /// <summary>
     /// Imports the central bank export into Bankdaten and saves only records that changed.
     /// </summary>

@@ -22,6 +22,7 @@ using KontaktTelefon = lanneno.Data.Entities.Kontakt.KontaktTelefon;
 
 namespace lanneno.Data.Services.Kontakte
 {
+    using Kontakt = lanneno.Data.Entities.Kontakt.Kontakt;
     /// <summary>
     /// Calls to the remote contact service. The user ID given at construction is recorded as
     /// creator or editor on writes.

@@ -6,6 +6,7 @@ using lanneno.Data.Repositories.Kontakt;
 
 namespace lanneno.Data.Services.Kontakte
 {
+    using Kontakt = lanneno.Data.Entities.Kontakt.Kontakt;
     /// <summary>
     /// Passes contact lookups and handovers to the contacts repository.
     /// </summary>

@@ -7,6 +7,7 @@ using System.Text;
 
 namespace lanneno.Data.Services.SqlScript
 {
+    using GridLayout = lanneno.Data.Entities.GridLayout.GridLayout;
     /// <summary>
     /// Builds transactional scripts for grid layouts; a layout counts as already present when
     /// another row has the same FormName and GridName, not the same ID.

@@ -7,6 +7,7 @@ using FluentValidation;
 
 namespace lanneno.Data.Validation.Adresse
 {
+    using Rechnungsadresse = lanneno.Data.Entities.Zusatzadressen.Rechnungsadresse;
     public class RechnungsadresseValidator : AdresseValidator<Rechnungsadresse>
     {
         public RechnungsadresseValidator() : this(true)

@@ -24,6 +24,7 @@ using lanneno.Data.Validation.Adresse;
 
 namespace lanneno.Data.Services.Abnahmestellen.Kopieren
 {
+    using Rechnungsadresse = lanneno.Data.Entities.Zusatzadressen.Rechnungsadresse;
     /// <summary>
     /// Service zum Kopieren von Abnahmestellen
     /// </summary>

@@ -18,6 +18,7 @@ using lanneno.Data.Validation.Adresse;
 
 namespace lanneno.Data.Services.Abnahmestellen.Kopieren
 {
+    using SMPaket = lanneno.Data.Entities.AS.SMPaket;
     /// <summary>
     /// Service-Klasse für das kopieren von SM-Abnahmestellen
     /// </summary>
