@@ -7,7 +7,7 @@ using System.Linq;
 namespace lanneno.Data.GrundversorgerEnetStrom
 {
     /// <summary>
-    /// Typed data set over GrundversorgerEnetStrom, written by hand: only the tables, columns and members the code uses.
+    /// Typed data set over GrundversorgerEnetStrom, Marktrolle, written by hand: only the tables, columns and members the code uses.
     /// Table and column names are the database names, because the DbHandlers select by them.
     /// </summary>
     public partial class GrundversorgerEnetStrom : DataSet
@@ -16,7 +16,10 @@ namespace lanneno.Data.GrundversorgerEnetStrom
         {
             this.DataSetName = "GrundversorgerEnetStrom";
             this.Tables.Add(new GrundversorgerEnetStromDataTable());
+            this.Tables.Add(new MarktrolleDataTable());
         }
+
+        public MarktrolleDataTable Marktrolle => (MarktrolleDataTable)this.Tables["Marktrolle"];
 
         public partial class GrundversorgerEnetStromDataTable : DataTable, IEnumerable<GrundversorgerEnetStromRow>
         {
@@ -41,6 +44,38 @@ namespace lanneno.Data.GrundversorgerEnetStrom
             internal GrundversorgerEnetStromRow(DataRowBuilder builder) : base(builder)
             {
             }
+        }
+
+        public partial class MarktrolleDataTable : DataTable, IEnumerable<MarktrolleRow>
+        {
+            public MarktrolleDataTable()
+            {
+                this.TableName = "Marktrolle";
+                this.Columns.Add(new DataColumn("Marktrolle_ID", typeof(int)));
+            }
+
+            public MarktrolleRow this[int index] => (MarktrolleRow)this.Rows[index];
+
+            public IEnumerator<MarktrolleRow> GetEnumerator() => this.Rows.Cast<MarktrolleRow>().GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new MarktrolleRow(builder);
+
+            protected override Type GetRowType() => typeof(MarktrolleRow);
+        }
+
+        public partial class MarktrolleRow : DataRow
+        {
+            internal MarktrolleRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+
+            public int Marktrolle_ID { get => (int)this["Marktrolle_ID"]; set => this["Marktrolle_ID"] = value; }
+
+            public bool IsMarktrolle_IDNull() => this.IsNull("Marktrolle_ID");
+
+            public void SetMarktrolle_IDNull() => this["Marktrolle_ID"] = Convert.DBNull;
         }
     }
 }

@@ -7,7 +7,7 @@ using System.Linq;
 namespace lanneno.Data.Kontakt
 {
     /// <summary>
-    /// Typed data set over tblKontaktDocs, tblKontakt, written by hand: only the tables, columns and members the code uses.
+    /// Typed data set over tblKontaktDocs, tblKontakt, tblStatus, tblKontaktart, written by hand: only the tables, columns and members the code uses.
     /// Table and column names are the database names, because the DbHandlers select by them.
     /// </summary>
     public partial class KontaktDs : DataSet
@@ -17,11 +17,17 @@ namespace lanneno.Data.Kontakt
             this.DataSetName = "KontaktDs";
             this.Tables.Add(new tblKontaktDocsDataTable());
             this.Tables.Add(new tblKontaktDataTable());
+            this.Tables.Add(new tblStatusDataTable());
+            this.Tables.Add(new tblKontaktartDataTable());
         }
 
         public tblKontaktDocsDataTable tblKontaktDocs => (tblKontaktDocsDataTable)this.Tables["tblKontaktDocs"];
 
         public tblKontaktDataTable tblKontakt => (tblKontaktDataTable)this.Tables["tblKontakt"];
+
+        public tblStatusDataTable tblStatus => (tblStatusDataTable)this.Tables["tblStatus"];
+
+        public tblKontaktartDataTable tblKontaktart => (tblKontaktartDataTable)this.Tables["tblKontaktart"];
 
         public partial class tblKontaktDocsDataTable : DataTable, IEnumerable<tblKontaktDocsRow>
         {
@@ -142,6 +148,56 @@ namespace lanneno.Data.Kontakt
             public long BearbeitetVon { get => (long)this["BearbeitetVon"]; set => this["BearbeitetVon"] = value; }
 
             public long ID { get => (long)this["ID"]; set => this["ID"] = value; }
+        }
+
+        public partial class tblStatusDataTable : DataTable, IEnumerable<tblStatusRow>
+        {
+            public tblStatusDataTable()
+            {
+                this.TableName = "tblStatus";
+            }
+
+            public tblStatusRow this[int index] => (tblStatusRow)this.Rows[index];
+
+            public IEnumerator<tblStatusRow> GetEnumerator() => this.Rows.Cast<tblStatusRow>().GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new tblStatusRow(builder);
+
+            protected override Type GetRowType() => typeof(tblStatusRow);
+        }
+
+        public partial class tblStatusRow : DataRow
+        {
+            internal tblStatusRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+        }
+
+        public partial class tblKontaktartDataTable : DataTable, IEnumerable<tblKontaktartRow>
+        {
+            public tblKontaktartDataTable()
+            {
+                this.TableName = "tblKontaktart";
+            }
+
+            public tblKontaktartRow this[int index] => (tblKontaktartRow)this.Rows[index];
+
+            public IEnumerator<tblKontaktartRow> GetEnumerator() => this.Rows.Cast<tblKontaktartRow>().GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new tblKontaktartRow(builder);
+
+            protected override Type GetRowType() => typeof(tblKontaktartRow);
+        }
+
+        public partial class tblKontaktartRow : DataRow
+        {
+            internal tblKontaktartRow(DataRowBuilder builder) : base(builder)
+            {
+            }
         }
     }
 }

@@ -7,7 +7,7 @@ using System.Linq;
 namespace lanneno.Data.KontaktKategorien
 {
     /// <summary>
-    /// Typed data set over KontaktKategorie, written by hand: only the tables, columns and members the code uses.
+    /// Typed data set over KontaktKategorie, tblKontaktKategorien, written by hand: only the tables, columns and members the code uses.
     /// Table and column names are the database names, because the DbHandlers select by them.
     /// </summary>
     public partial class KontaktKategorienDataSet : DataSet
@@ -16,9 +16,12 @@ namespace lanneno.Data.KontaktKategorien
         {
             this.DataSetName = "KontaktKategorienDataSet";
             this.Tables.Add(new KontaktKategorieDataTable());
+            this.Tables.Add(new tblKontaktKategorienDataTable());
         }
 
         public KontaktKategorieDataTable KontaktKategorie => (KontaktKategorieDataTable)this.Tables["KontaktKategorie"];
+
+        public tblKontaktKategorienDataTable tblKontaktKategorien => (tblKontaktKategorienDataTable)this.Tables["tblKontaktKategorien"];
 
         public partial class KontaktKategorieDataTable : DataTable, IEnumerable<KontaktKategorieRow>
         {
@@ -43,6 +46,41 @@ namespace lanneno.Data.KontaktKategorien
             internal KontaktKategorieRow(DataRowBuilder builder) : base(builder)
             {
             }
+        }
+
+        public partial class tblKontaktKategorienDataTable : DataTable, IEnumerable<tblKontaktKategorienRow>
+        {
+            public tblKontaktKategorienDataTable()
+            {
+                this.TableName = "tblKontaktKategorien";
+                this.Columns.Add(new DataColumn("Kategorie", typeof(string)));
+                this.Columns.Add(new DataColumn("KontaktKategorieID", typeof(long)));
+            }
+
+            public tblKontaktKategorienRow this[int index] => (tblKontaktKategorienRow)this.Rows[index];
+
+            public IEnumerator<tblKontaktKategorienRow> GetEnumerator() => this.Rows.Cast<tblKontaktKategorienRow>().GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+            public tblKontaktKategorienRow NewtblKontaktKategorienRow() => (tblKontaktKategorienRow)this.NewRow();
+
+            public void AddtblKontaktKategorienRow(tblKontaktKategorienRow row) => this.Rows.Add(row);
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new tblKontaktKategorienRow(builder);
+
+            protected override Type GetRowType() => typeof(tblKontaktKategorienRow);
+        }
+
+        public partial class tblKontaktKategorienRow : DataRow
+        {
+            internal tblKontaktKategorienRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+
+            public string Kategorie { get => this["Kategorie"] as string; set => this["Kategorie"] = value; }
+
+            public long KontaktKategorieID { get => (long)this["KontaktKategorieID"]; set => this["KontaktKategorieID"] = value; }
         }
     }
 }

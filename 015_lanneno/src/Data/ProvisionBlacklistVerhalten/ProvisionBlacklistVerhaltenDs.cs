@@ -7,7 +7,7 @@ using System.Linq;
 namespace lanneno.Data.ProvisionBlacklistVerhalten
 {
     /// <summary>
-    /// Typed data set over no tables, written by hand: only the tables, columns and members the code uses.
+    /// Typed data set over tblProvisionBlacklistVerhalten, written by hand: only the tables, columns and members the code uses.
     /// Table and column names are the database names, because the DbHandlers select by them.
     /// </summary>
     public partial class ProvisionBlacklistVerhaltenDs : DataSet
@@ -15,6 +15,34 @@ namespace lanneno.Data.ProvisionBlacklistVerhalten
         public ProvisionBlacklistVerhaltenDs()
         {
             this.DataSetName = "ProvisionBlacklistVerhaltenDs";
+            this.Tables.Add(new tblProvisionBlacklistVerhaltenDataTable());
+        }
+
+        public tblProvisionBlacklistVerhaltenDataTable tblProvisionBlacklistVerhalten => (tblProvisionBlacklistVerhaltenDataTable)this.Tables["tblProvisionBlacklistVerhalten"];
+
+        public partial class tblProvisionBlacklistVerhaltenDataTable : DataTable, IEnumerable<tblProvisionBlacklistVerhaltenRow>
+        {
+            public tblProvisionBlacklistVerhaltenDataTable()
+            {
+                this.TableName = "tblProvisionBlacklistVerhalten";
+            }
+
+            public tblProvisionBlacklistVerhaltenRow this[int index] => (tblProvisionBlacklistVerhaltenRow)this.Rows[index];
+
+            public IEnumerator<tblProvisionBlacklistVerhaltenRow> GetEnumerator() => this.Rows.Cast<tblProvisionBlacklistVerhaltenRow>().GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new tblProvisionBlacklistVerhaltenRow(builder);
+
+            protected override Type GetRowType() => typeof(tblProvisionBlacklistVerhaltenRow);
+        }
+
+        public partial class tblProvisionBlacklistVerhaltenRow : DataRow
+        {
+            internal tblProvisionBlacklistVerhaltenRow(DataRowBuilder builder) : base(builder)
+            {
+            }
         }
     }
 }

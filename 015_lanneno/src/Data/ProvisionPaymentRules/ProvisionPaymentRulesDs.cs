@@ -40,6 +40,8 @@ namespace lanneno.Data.ProvisionPaymentRules
 
             IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
 
+            public tblProvisionPaymentRulesRow NewtblProvisionPaymentRulesRow() => (tblProvisionPaymentRulesRow)this.NewRow();
+
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new tblProvisionPaymentRulesRow(builder);
 
             protected override Type GetRowType() => typeof(tblProvisionPaymentRulesRow);

@@ -42,6 +42,10 @@ namespace lanneno.Data.Rechnungen
                 this.Columns.Add(new DataColumn("UserCreated", typeof(int)));
                 this.Columns.Add(new DataColumn("DateChanged", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("UserChanged", typeof(int)));
+                this.Columns.Add(new DataColumn("NetRevenue", typeof(string)));
+                this.Columns.Add(new DataColumn("StornierGrund", typeof(string)));
+                this.Columns.Add(new DataColumn("Storniert", typeof(string)));
+                this.Columns.Add(new DataColumn("InvoiceDate", typeof(DateTime)));
             }
 
             public tblInvoiceDeliveryRow this[int index] => (tblInvoiceDeliveryRow)this.Rows[index];
@@ -78,6 +82,18 @@ namespace lanneno.Data.Rechnungen
             public DateTime DateChanged { get => (DateTime)this["DateChanged"]; set => this["DateChanged"] = value; }
 
             public int UserChanged { get => (int)this["UserChanged"]; set => this["UserChanged"] = value; }
+
+            public string NetRevenue { get => this["NetRevenue"] as string; set => this["NetRevenue"] = value; }
+
+            public string StornierGrund { get => this["StornierGrund"] as string; set => this["StornierGrund"] = value; }
+
+            public string Storniert { get => this["Storniert"] as string; set => this["Storniert"] = value; }
+
+            public DateTime InvoiceDate { get => (DateTime)this["InvoiceDate"]; set => this["InvoiceDate"] = value; }
+
+            public bool IsInvoiceDateNull() => this.IsNull("InvoiceDate");
+
+            public void SetInvoiceDateNull() => this["InvoiceDate"] = Convert.DBNull;
         }
 
         public partial class tblLadeASDataTable : DataTable, IEnumerable<tblLadeASRow>
@@ -118,7 +134,11 @@ namespace lanneno.Data.Rechnungen
                 this.TableName = "tblOrderNumber";
                 this.Columns.Add(new DataColumn("ID", typeof(long)));
                 this.Columns.Add(new DataColumn("IDOrder", typeof(long)));
+                this.Columns.Add(new DataColumn("Text", typeof(string)));
             }
+
+            public DataColumn IDColumn => this.Columns["ID"];
+            public DataColumn TextColumn => this.Columns["Text"];
 
             public tblOrderNumberRow this[int index] => (tblOrderNumberRow)this.Rows[index];
 
@@ -140,6 +160,8 @@ namespace lanneno.Data.Rechnungen
             public long ID { get => (long)this["ID"]; set => this["ID"] = value; }
 
             public long IDOrder { get => (long)this["IDOrder"]; set => this["IDOrder"] = value; }
+
+            public string Text { get => this["Text"] as string; set => this["Text"] = value; }
         }
 
         public partial class tblLadeOrderDataTable : DataTable, IEnumerable<tblLadeOrderRow>

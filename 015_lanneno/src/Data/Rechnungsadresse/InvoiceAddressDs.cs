@@ -34,6 +34,7 @@ namespace lanneno.Data.Rechnungsadresse
                 this.Columns.Add(new DataColumn("Hausnr", typeof(string)));
                 this.Columns.Add(new DataColumn("PLZ", typeof(string)));
                 this.Columns.Add(new DataColumn("Ort", typeof(string)));
+                this.Columns.Add(new DataColumn("IDAbnahmestelle", typeof(long)));
             }
 
             public tblRechnungsadresseRow this[int index] => (tblRechnungsadresseRow)this.Rows[index];
@@ -74,6 +75,8 @@ namespace lanneno.Data.Rechnungsadresse
             public string PLZ { get => this["PLZ"] as string; set => this["PLZ"] = value; }
 
             public string Ort { get => this["Ort"] as string; set => this["Ort"] = value; }
+
+            public long IDAbnahmestelle { get => (long)this["IDAbnahmestelle"]; set => this["IDAbnahmestelle"] = value; }
         }
     }
 }

@@ -7,7 +7,7 @@ using System.Linq;
 namespace lanneno.Data.Textbausteine
 {
     /// <summary>
-    /// Typed data set over TextbausteinAnhaenge, written by hand: only the tables, columns and members the code uses.
+    /// Typed data set over TextbausteinAnhaenge, tblTextbausteinAnhänge, written by hand: only the tables, columns and members the code uses.
     /// Table and column names are the database names, because the DbHandlers select by them.
     /// </summary>
     public partial class TextbausteinAnhängeDataSet : DataSet
@@ -16,9 +16,12 @@ namespace lanneno.Data.Textbausteine
         {
             this.DataSetName = "TextbausteinAnhängeDataSet";
             this.Tables.Add(new TextbausteinAnhaengeDataTable());
+            this.Tables.Add(new tblTextbausteinAnhängeDataTable());
         }
 
         public TextbausteinAnhaengeDataTable TextbausteinAnhaenge => (TextbausteinAnhaengeDataTable)this.Tables["TextbausteinAnhaenge"];
+
+        public tblTextbausteinAnhängeDataTable tblTextbausteinAnhänge => (tblTextbausteinAnhängeDataTable)this.Tables["tblTextbausteinAnhänge"];
 
         /// <summary>Name of the attachments table; the handlers query and merge it under this name.</summary>
         public const string TBL_ANHAENGE = "TextbausteinAnhaenge";
@@ -46,6 +49,37 @@ namespace lanneno.Data.Textbausteine
             internal TextbausteinAnhaengeRow(DataRowBuilder builder) : base(builder)
             {
             }
+        }
+
+        public partial class tblTextbausteinAnhängeDataTable : DataTable, IEnumerable<tblTextbausteinAnhängeRow>
+        {
+            public tblTextbausteinAnhängeDataTable()
+            {
+                this.TableName = "tblTextbausteinAnhänge";
+                this.Columns.Add(new DataColumn("FileBytes", typeof(string)));
+                this.Columns.Add(new DataColumn("FileName", typeof(string)));
+            }
+
+            public tblTextbausteinAnhängeRow this[int index] => (tblTextbausteinAnhängeRow)this.Rows[index];
+
+            public IEnumerator<tblTextbausteinAnhängeRow> GetEnumerator() => this.Rows.Cast<tblTextbausteinAnhängeRow>().GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new tblTextbausteinAnhängeRow(builder);
+
+            protected override Type GetRowType() => typeof(tblTextbausteinAnhängeRow);
+        }
+
+        public partial class tblTextbausteinAnhängeRow : DataRow
+        {
+            internal tblTextbausteinAnhängeRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+
+            public string FileBytes { get => this["FileBytes"] as string; set => this["FileBytes"] = value; }
+
+            public string FileName { get => this["FileName"] as string; set => this["FileName"] = value; }
         }
     }
 }

@@ -7,7 +7,7 @@ using System.Linq;
 namespace lanneno.Data.Textbausteine
 {
     /// <summary>
-    /// Typed data set over Textbausteinkategorien, written by hand: only the tables, columns and members the code uses.
+    /// Typed data set over Textbausteinkategorien, tblTextbausteinKategorien, written by hand: only the tables, columns and members the code uses.
     /// Table and column names are the database names, because the DbHandlers select by them.
     /// </summary>
     public partial class TextbausteinKategorienDataSet : DataSet
@@ -16,9 +16,12 @@ namespace lanneno.Data.Textbausteine
         {
             this.DataSetName = "TextbausteinKategorienDataSet";
             this.Tables.Add(new TextbausteinkategorienDataTable());
+            this.Tables.Add(new tblTextbausteinKategorienDataTable());
         }
 
         public TextbausteinkategorienDataTable Textbausteinkategorien => (TextbausteinkategorienDataTable)this.Tables["Textbausteinkategorien"];
+
+        public tblTextbausteinKategorienDataTable tblTextbausteinKategorien => (tblTextbausteinKategorienDataTable)this.Tables["tblTextbausteinKategorien"];
 
         public partial class TextbausteinkategorienDataTable : DataTable, IEnumerable<TextbausteinkategorienRow>
         {
@@ -43,6 +46,34 @@ namespace lanneno.Data.Textbausteine
             internal TextbausteinkategorienRow(DataRowBuilder builder) : base(builder)
             {
             }
+        }
+
+        public partial class tblTextbausteinKategorienDataTable : DataTable, IEnumerable<tblTextbausteinKategorienRow>
+        {
+            public tblTextbausteinKategorienDataTable()
+            {
+                this.TableName = "tblTextbausteinKategorien";
+                this.Columns.Add(new DataColumn("Bezeichnung", typeof(string)));
+            }
+
+            public tblTextbausteinKategorienRow this[int index] => (tblTextbausteinKategorienRow)this.Rows[index];
+
+            public IEnumerator<tblTextbausteinKategorienRow> GetEnumerator() => this.Rows.Cast<tblTextbausteinKategorienRow>().GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new tblTextbausteinKategorienRow(builder);
+
+            protected override Type GetRowType() => typeof(tblTextbausteinKategorienRow);
+        }
+
+        public partial class tblTextbausteinKategorienRow : DataRow
+        {
+            internal tblTextbausteinKategorienRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+
+            public string Bezeichnung { get => this["Bezeichnung"] as string; set => this["Bezeichnung"] = value; }
         }
     }
 }

@@ -28,13 +28,28 @@ namespace lanneno.Data.Textbausteine
             public tblTextbausteinDataTable()
             {
                 this.TableName = "tblTextbaustein";
+                this.Columns.Add(new DataColumn("Name", typeof(string)));
+                DataColumn columnID = new DataColumn("ID", typeof(int)) { AutoIncrement = true, AutoIncrementSeed = -1, AutoIncrementStep = -1 };
+                this.Columns.Add(columnID);
+                this.Columns.Add(new DataColumn("TextbausteinKategorieFK", typeof(string)));
+                this.Columns.Add(new DataColumn("Quelle", typeof(string)));
+                this.Columns.Add(new DataColumn("Betreff", typeof(string)));
+                this.Columns.Add(new DataColumn("Beschreibung", typeof(string)));
+                this.PrimaryKey = new[] { columnID };
             }
+
+            public DataColumn IDColumn => this.Columns["ID"];
+            public DataColumn TextbausteinKategorieFKColumn => this.Columns["TextbausteinKategorieFK"];
+            public DataColumn QuelleColumn => this.Columns["Quelle"];
 
             public tblTextbausteinRow this[int index] => (tblTextbausteinRow)this.Rows[index];
 
             public IEnumerator<tblTextbausteinRow> GetEnumerator() => this.Rows.Cast<tblTextbausteinRow>().GetEnumerator();
 
             IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+            public tblTextbausteinRow FindByID(int ID)
+                => (tblTextbausteinRow)this.Rows.Find(new object[] { ID });
 
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new tblTextbausteinRow(builder);
 
@@ -46,6 +61,26 @@ namespace lanneno.Data.Textbausteine
             internal tblTextbausteinRow(DataRowBuilder builder) : base(builder)
             {
             }
+
+            public string Name { get => this["Name"] as string; set => this["Name"] = value; }
+
+            public int ID { get => (int)this["ID"]; set => this["ID"] = value; }
+
+            public string TextbausteinKategorieFK { get => this["TextbausteinKategorieFK"] as string; set => this["TextbausteinKategorieFK"] = value; }
+
+            public string Quelle { get => this["Quelle"] as string; set => this["Quelle"] = value; }
+
+            public string Betreff { get => this["Betreff"] as string; set => this["Betreff"] = value; }
+
+            public bool IsBetreffNull() => this.IsNull("Betreff");
+
+            public void SetBetreffNull() => this["Betreff"] = Convert.DBNull;
+
+            public string Beschreibung { get => this["Beschreibung"] as string; set => this["Beschreibung"] = value; }
+
+            public bool IsBeschreibungNull() => this.IsNull("Beschreibung");
+
+            public void SetBeschreibungNull() => this["Beschreibung"] = Convert.DBNull;
         }
 
         public partial class textbausteineDataTable : DataTable, IEnumerable<textbausteineRow>
