@@ -1,11 +1,10 @@
 using BCrypt.Net;
 using ErrorOr;
-using lanneno.Data.Benutzer;
 using lanneno.Data.Components;
 using lanneno.Data.Components.DbHandler;
-using lanneno.Login;
 using lanneno.SQL;
 using System.Data;
+using lanneno.Data.Components.DataHandler;
 
 namespace lanneno.Data.Gruppen
 {

@@ -1,8 +1,8 @@
 using System.Data;
 using lanneno.Data.Components.DbHandler;
-using lanneno.Data.Components.Interfaces;
 using lanneno.SQL;
 using lanneno.SQL.SQLHelpers;
+using lanneno.Data.Components.DataHandler;
 
 namespace lanneno.Data.SMPaket
 {

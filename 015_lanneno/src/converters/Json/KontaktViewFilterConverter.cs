@@ -2,10 +2,11 @@ using System;
 using lanneno.Data.Entities.Kontakt.Filter;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using lanneno.enums.Kontakt;
 
 namespace lanneno.converters.Json
 {
-    public class KontaktViewFilterConverter : JsonConverter
+    public class KontaktViewFilterConverter : Newtonsoft.Json.JsonConverter
     {
         /// <summary>
         /// Applies only when the declared type is the interface itself, not the concrete filter

@@ -1,8 +1,8 @@
-using lanneno.Data.Entities.Account;
 using lanneno.SQL;
 
 namespace lanneno.Data.Repositories.Account
 {
+    using User = lanneno.Data.User.User;
   /// <summary>
   /// Singleton repository; use Current to get the shared instance.
   /// </summary>

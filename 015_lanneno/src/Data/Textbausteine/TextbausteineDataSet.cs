@@ -1,0 +1,111 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace lanneno.Data.Textbausteine
+{
+    /// <summary>
+    /// Typed data set over tblTextbaustein, textbausteine, written by hand: only the tables, columns and members the code uses.
+    /// Table and column names are the database names, because the DbHandlers select by them.
+    /// </summary>
+    public partial class TextbausteineDataSet : DataSet
+    {
+        public TextbausteineDataSet()
+        {
+            this.DataSetName = "TextbausteineDataSet";
+            this.Tables.Add(new tblTextbausteinDataTable());
+            this.Tables.Add(new textbausteineDataTable());
+        }
+
+        public tblTextbausteinDataTable tblTextbaustein => (tblTextbausteinDataTable)this.Tables["tblTextbaustein"];
+
+        public textbausteineDataTable textbausteine => (textbausteineDataTable)this.Tables["textbausteine"];
+
+        public partial class tblTextbausteinDataTable : DataTable, IEnumerable<tblTextbausteinRow>
+        {
+            public tblTextbausteinDataTable()
+            {
+                this.TableName = "tblTextbaustein";
+                this.Columns.Add(new DataColumn("Name", typeof(string)));
+                DataColumn columnID = new DataColumn("ID", typeof(int)) { AutoIncrement = true, AutoIncrementSeed = -1, AutoIncrementStep = -1 };
+                this.Columns.Add(columnID);
+                this.Columns.Add(new DataColumn("TextbausteinKategorieFK", typeof(string)));
+                this.Columns.Add(new DataColumn("Quelle", typeof(string)));
+                this.Columns.Add(new DataColumn("Betreff", typeof(string)));
+                this.Columns.Add(new DataColumn("Beschreibung", typeof(string)));
+                this.PrimaryKey = new[] { columnID };
+            }
+
+            public DataColumn IDColumn => this.Columns["ID"];
+            public DataColumn TextbausteinKategorieFKColumn => this.Columns["TextbausteinKategorieFK"];
+            public DataColumn QuelleColumn => this.Columns["Quelle"];
+
+            public tblTextbausteinRow this[int index] => (tblTextbausteinRow)this.Rows[index];
+
+            public IEnumerator<tblTextbausteinRow> GetEnumerator() => this.Rows.Cast<tblTextbausteinRow>().GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+            public tblTextbausteinRow FindByID(int ID)
+                => (tblTextbausteinRow)this.Rows.Find(new object[] { ID });
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new tblTextbausteinRow(builder);
+
+            protected override Type GetRowType() => typeof(tblTextbausteinRow);
+        }
+
+        public partial class tblTextbausteinRow : DataRow
+        {
+            internal tblTextbausteinRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+
+            public string Name { get => this["Name"] as string; set => this["Name"] = value; }
+
+            public int ID { get => (int)this["ID"]; set => this["ID"] = value; }
+
+            public string TextbausteinKategorieFK { get => this["TextbausteinKategorieFK"] as string; set => this["TextbausteinKategorieFK"] = value; }
+
+            public string Quelle { get => this["Quelle"] as string; set => this["Quelle"] = value; }
+
+            public string Betreff { get => this["Betreff"] as string; set => this["Betreff"] = value; }
+
+            public bool IsBetreffNull() => this.IsNull("Betreff");
+
+            public void SetBetreffNull() => this["Betreff"] = Convert.DBNull;
+
+            public string Beschreibung { get => this["Beschreibung"] as string; set => this["Beschreibung"] = value; }
+
+            public bool IsBeschreibungNull() => this.IsNull("Beschreibung");
+
+            public void SetBeschreibungNull() => this["Beschreibung"] = Convert.DBNull;
+        }
+
+        public partial class textbausteineDataTable : DataTable, IEnumerable<textbausteineRow>
+        {
+            public textbausteineDataTable()
+            {
+                this.TableName = "textbausteine";
+            }
+
+            public textbausteineRow this[int index] => (textbausteineRow)this.Rows[index];
+
+            public IEnumerator<textbausteineRow> GetEnumerator() => this.Rows.Cast<textbausteineRow>().GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new textbausteineRow(builder);
+
+            protected override Type GetRowType() => typeof(textbausteineRow);
+        }
+
+        public partial class textbausteineRow : DataRow
+        {
+            internal textbausteineRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+        }
+    }
+}
