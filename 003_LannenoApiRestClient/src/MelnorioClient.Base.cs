@@ -15,7 +15,7 @@ namespace Lanneno.Api.Rest.Client {
         /// <summary>
         /// Response header in which the server sends the renewed JWT (see ROUTES.md).
         /// </summary>
-        private const string JwtResponseHeaderName = "X-Renewed-Jwt";
+        private const string JwtResponseHeaderName = "X-New-Jwt";
 
         private System.Net.Http.HttpClient _httpClient;
         private static System.Lazy<Newtonsoft.Json.JsonSerializerSettings> _settings = new System.Lazy<Newtonsoft.Json.JsonSerializerSettings>(CreateSerializerSettings, true);
@@ -75,9 +75,7 @@ namespace Lanneno.Api.Rest.Client {
             System.Net.Http.HttpClient httpClient = _httpClient;
             using (System.Net.Http.HttpRequestMessage httpRequestMessage = new System.Net.Http.HttpRequestMessage()) {
                 if (hasBody) {
-                    System.Net.Http.StringContent content = new System.Net.Http.StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(body, JsonSerializerSettings));
-                    content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json");
-                    httpRequestMessage.Content = content;
+                    httpRequestMessage.Content = new System.Net.Http.StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(body, JsonSerializerSettings), System.Text.Encoding.UTF8, "application/json");
                 }
                 httpRequestMessage.Method = new System.Net.Http.HttpMethod(method);
                 httpRequestMessage.Headers.Accept.Add(System.Net.Http.Headers.MediaTypeWithQualityHeaderValue.Parse("application/json"));
@@ -190,8 +188,8 @@ namespace Lanneno.Api.Rest.Client {
         }
 
         /// <summary>
-        /// Formats a query value: enums by name, bools in lower case, dates in ISO 8601
-        /// round-trip form, everything else with the given culture.
+        /// Formats a query value as ROUTES.md says: enums by name, bools as true/false, dates as
+        /// yyyy-MM-ddTHH:mm:ss, everything else with the given culture.
         /// </summary>
         private string ConvertToString(object value, System.Globalization.CultureInfo cultureInfo)
         {
@@ -205,10 +203,10 @@ namespace Lanneno.Api.Rest.Client {
                 return System.Convert.ToString((bool)value, cultureInfo).ToLowerInvariant();
             }
             if (value is System.DateTimeOffset) {
-                return ((System.DateTimeOffset)value).ToString("o", cultureInfo);
+                return ((System.DateTimeOffset)value).ToString("yyyy-MM-ddTHH:mm:ss", cultureInfo);
             }
             if (value is System.DateTime) {
-                return ((System.DateTime)value).ToString("o", cultureInfo);
+                return ((System.DateTime)value).ToString("yyyy-MM-ddTHH:mm:ss", cultureInfo);
             }
             string result = System.Convert.ToString(value, cultureInfo);
             return result == null ? "" : result;
