@@ -1,0 +1,9 @@
+namespace Lanneno.Api.Model.Models.Abnahmestelle
+{
+    /// <summary>
+    /// Joined with its twin in 015: the same record under the name the API callers use; its members are the twin's.
+    /// </summary>
+    public class GasAbnahmestelle : lanneno.Data.Entities.AS.GasAS
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Lanneno.Api.Model.Models.Solvency
+{
+    /// <summary>
+    /// Model of the REST API; no caller reads a member of it.
+    /// </summary>
+    public class SolvencyProduct
+    {
+
+    }
+}
