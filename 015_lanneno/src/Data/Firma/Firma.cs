@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using lanneno.Data.Firma.Rechtsformen;
 
 namespace lanneno.Data.Firma
 {

@@ -8,7 +8,7 @@ namespace lanneno.Data.Firma
     /// <summary>
     /// Thin facade that passes every call straight to FirmaDbHandler.
     /// </summary>
-    public class FirmaDataHandler : lanneno.Data.Components.DbHandler.DbHandler<FirmaDs>, IFirmaDataHandler
+    public class FirmaDataHandler : lanneno.Data.Components.DbHandler.DbHandlerBase<FirmaDs>, IFirmaDataHandler
     {
         private readonly FirmaDbHandler _handler = new FirmaDbHandler();
 

@@ -1,9 +1,8 @@
 using System.Data;
 using System.Data.SqlClient;
 using lanneno.Data.Components;
-using lanneno.Data.Components.Notifications;
+using DbHandler = lanneno.Data.Components.DbHandler;
 using lanneno.Data.Kontakt;
-using lanneno.Data.TabellenObjektLogik;
 using lanneno.enums.Kontakt;
 
 namespace lanneno.Data.Firma;

@@ -13,7 +13,7 @@ namespace lanneno.Data.User
     /// <summary>
     /// TypeDataHandler definiert den Datenzugriff für die Tabelle tblUser
     /// </summary>
-    public class UserDataHandler : DbHandlerGenericBase<UserDs>, IUserDataHandler
+    public class UserDataHandler : lanneno.Data.Components.DbHandler.DbHandlerBase<UserDs>, IUserDataHandler
     {
         #region fields
         readonly private UserDbHandler dbHandler;

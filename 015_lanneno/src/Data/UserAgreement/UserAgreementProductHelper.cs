@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using lanneno.Data.CommentedResult;
-using lanneno.Data.Comissionsabrechnung;
 
 namespace lanneno.Data.UserAgreement {
 	static public class UserAgreementProductHelper {

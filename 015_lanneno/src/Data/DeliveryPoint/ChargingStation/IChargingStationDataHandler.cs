@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using lanneno.Data.Components.Validation;
 using lanneno.Data.Components;
 using lanneno.Data.Components.DbHandler;
-using lanneno.Data.DeliveryPoint.ChargingStation.ChargingStationTableAdapters;
 
 using Newtonsoft.Json;
 

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using lanneno.Data.Components;
 using lanneno.Data.Components.Validation;
 using lanneno.Data.Components.DbHandler;
-using lanneno.Data.DeliveryPoint.Smartmeter.SmartmeterTableAdapters;
 
 using Microsoft.Extensions.Logging;
 

@@ -58,6 +58,11 @@ namespace lanneno.Data.DeliveryPoint.Smartmeter
             return dbHandler.SaveDataSet(dSet);
         }
 
+        public lanneno.Data.Components.Validation.ValidationBase GetValidator()
+        {
+            throw new System.NotSupportedException();
+        }
+
         public SmartmeterDataHandler()
         {
             dbHandler = new SmartmeterDataHandlerInternal();
