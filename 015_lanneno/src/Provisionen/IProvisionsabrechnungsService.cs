@@ -30,17 +30,17 @@ namespace lanneno.Provisionen
 
         IEnumerable<Provisionsabrechnung> ProvisionsabrechnungenErmitteln();
 
-        decimal AbrechnungshoeheErmitteln(int asID, long? provisionsabrechnungID);
+        decimal AbrechnungshoeheErmitteln(int asID, long? provisionsabrechnungID = null);
 
-        (bool, List<string>) ProvisionsabrechnungValidieren(
+        (bool valid, List<string> messages) ProvisionsabrechnungValidieren(
             Provisionsabrechnung provisionsabrechnung);
 
-        (bool, string) ProvisionsabrechnungBearbeitenErlaubt();
+        (bool allowed, string message) ProvisionsabrechnungBearbeitenErlaubt();
 
-        (bool, string) ProvisionsabrechnungAnlegenErlaubt();
+        (bool allowed, string message) ProvisionsabrechnungAnlegenErlaubt();
 
-        (bool, string) ProvisionsabrechnungErmittelnErlaubt();
+        (bool allowed, string message) ProvisionsabrechnungErmittelnErlaubt();
 
-        (bool, string) ProvisionsabrechnungStornierenErlaubt();
+        (bool allowed, string message) ProvisionsabrechnungStornierenErlaubt();
     }
 }

@@ -1,10 +1,9 @@
 using System;
 using System.Linq;
 using System.Text;
-using lanneno.Workflow;
 using lanneno.SQL;
-using lanneno.Workflow.Context;
 using lanneno.Data.Components.DbHandler;
+using lanneno.Data.Components.DataHandler;
 
 namespace lanneno.Data.ProvisionPaymentRules
 {

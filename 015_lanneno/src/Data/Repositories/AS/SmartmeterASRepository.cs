@@ -1,16 +1,13 @@
 using System.Collections.Generic;
-using lanneno.Data.Database;
 using lanneno.SQL;
 using Microsoft.Extensions.Logging;
 using lanneno.SQL.Entities;
-using lanneno.SQL.SQLServerAccess.Filter;
 using lanneno.Data.Entities.AS.Views;
-using lanneno.Data.Entities.Netztyp.Views;
 using lanneno.Data.Entities.AS;
-using lanneno.Data.Entities.Vertrag.Views;
 
 namespace lanneno.Data.Repositories.AS
 {
+    using SMPaket = lanneno.Data.Entities.AS.SMPaket;
 	public class SmartmeterASRepository
 	{
 		/// <summary>

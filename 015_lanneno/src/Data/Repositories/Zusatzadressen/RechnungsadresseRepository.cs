@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using lanneno.SQL;
 using lanneno.SQL.SQLHelpers;
 using lanneno.Extensions;
-using lanneno.Data.Extensions;
 using lanneno.SQL.Entities;
 using ErrorOr;
 
 
 namespace lanneno.Data.Repositories.Zusatzadressen
 {
+    using Rechnungsadresse = lanneno.Data.Entities.Zusatzadressen.Rechnungsadresse;
   /// <summary>
   /// Repository
   /// </summary>

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using lanneno.Data.Entities.Kontakt;
 using lanneno.Data.Entities.Kontakt.Filter;
-using lanneno.Data.Entities.Users;
 using lanneno.Data.Repositories.Kontakt;
 
 namespace lanneno.Data.Services.Kontakte
 {
+    using Kontakt = lanneno.Data.Entities.Kontakt.Kontakt;
     /// <summary>
     /// Passes contact lookups and handovers to the contacts repository.
     /// </summary>

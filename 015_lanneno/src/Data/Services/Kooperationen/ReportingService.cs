@@ -1,13 +1,13 @@
 using lanneno.Data.Entities.Kooperationen;
 using lanneno.Data.Entities.Kunden;
 using lanneno.Data.Repositories.Kooperationen.Reporting;
-using lanneno.Data.Services.Verbraeuche;
 using lanneno.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using static lanneno.enums.Sonderkonditionen;
+using lanneno.enums.Sonderkonditionen;
 
 namespace lanneno.Data.Services.Kooperationen
 {

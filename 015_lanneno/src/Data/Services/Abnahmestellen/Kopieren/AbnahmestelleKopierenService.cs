@@ -1,12 +1,8 @@
 using System;
 using lanneno.Data.Entities.AS;
-using lanneno.Data.Entities.AS.Enums;
 using lanneno.Data.Entities.AS.Interfaces;
 using lanneno.Data.Entities.Kunden;
-using lanneno.Data.Entities.Kunden.MDM;
-using lanneno.Data.Entities.Vertrag;
 using lanneno.Data.Entities.Vertragsverwaltung;
-using lanneno.Data.Entities.Vertragsverwaltung.Base;
 using lanneno.Data.Entities.Zusatzadressen;
 using lanneno.Data.Repositories;
 using lanneno.Data.Repositories.AS;
@@ -17,16 +13,10 @@ using lanneno.Data.Repositories.Zusatzadressen;
 using lanneno.Data.Services.AS;
 using lanneno.Data.Services.Bearbeitungspauschalen;
 using lanneno.Data.Services.History;
-using lanneno.Data.Services.Kunden;
-using lanneno.Data.Services.Kunden.MDM;
-using lanneno.Data.Services.Settings;
 using lanneno.Data.Services.Tarif;
-using lanneno.Data.Services.Vertrag;
 using lanneno.Data.Services.Vertragsverwaltung;
-using lanneno.Data.Validation.AS;
 using lanneno.Extensions;
 using lanneno.Tarifzusatz;
-using lanneno.Tarifzusatz.Enums;
 using ErrorOr;
 using Microsoft.Extensions.Logging;
 using lanneno.Data.Services.Adresse;
@@ -34,6 +24,7 @@ using lanneno.Data.Validation.Adresse;
 
 namespace lanneno.Data.Services.Abnahmestellen.Kopieren
 {
+    using Rechnungsadresse = lanneno.Data.Entities.Zusatzadressen.Rechnungsadresse;
     /// <summary>
     /// Service zum Kopieren von Abnahmestellen
     /// </summary>

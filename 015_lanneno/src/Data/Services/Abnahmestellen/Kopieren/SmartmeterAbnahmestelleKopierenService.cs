@@ -2,32 +2,23 @@ using System;
 using System.Collections.Generic;
 using lanneno.Data.Entities.AS;
 using lanneno.Data.Entities.Kunden;
-using lanneno.Data.Entities.Vertrag;
 using lanneno.Data.Repositories.AS;
 using lanneno.Data.Repositories.Vertragsverwaltung;
 using lanneno.Data.Services.AS;
 using lanneno.Data.Services.History;
-using lanneno.Data.Services.Kunden;
-using lanneno.Data.Services.Vertrag;
-using lanneno.Data.Validation.Zusatzadressen;
 using lanneno.Extensions;
 using ErrorOr;
-using lanneno.Data.Entities.AS.Enums;
 using lanneno.Data.Entities.SonderkonditionKunde;
-using lanneno.Data.Entities.Vertragsverwaltung.Base;
 using lanneno.Data.Repositories;
 using lanneno.Data.Entities.AS.Interfaces;
-using lanneno.Data.Services.Kunden.MDM;
-using lanneno.Data.Entities.Kunden.MDM;
-using lanneno.Data.Services.Settings;
 using lanneno.Data.Entities.Zusatzadressen;
 using lanneno.Data.Repositories.Zusatzadressen;
-using lanneno.Data.Services.Zusatzadressen;
 using lanneno.Data.Services.Adresse;
 using lanneno.Data.Validation.Adresse;
 
 namespace lanneno.Data.Services.Abnahmestellen.Kopieren
 {
+    using SMPaket = lanneno.Data.Entities.AS.SMPaket;
     /// <summary>
     /// Service-Klasse für das kopieren von SM-Abnahmestellen
     /// </summary>
