@@ -183,6 +183,8 @@ namespace Telerik.WinControls.UI
     public class RadToggleButton : RadButtonBase
     {
         private bool readOnly;
+        private ToggleState reportedState;
+        private CheckState reportedCheckState;
 
         public RadToggleButton()
         {
@@ -219,10 +221,26 @@ namespace Telerik.WinControls.UI
 
         public event StateChangedEventHandler ToggleStateChanged;
 
+        // Mono raises CheckedChanged without CheckStateChanged when Checked is set, so the missing one is raised here.
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            if (CheckState != reportedCheckState) OnCheckStateChanged(e);
+        }
+
         protected override void OnCheckStateChanged(EventArgs e)
         {
+            if (CheckState == reportedCheckState) return;
+            reportedCheckState = CheckState;
             base.OnCheckStateChanged(e);
-            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(ToggleState));
+            RaiseToggleStateChanged();
+        }
+
+        private void RaiseToggleStateChanged()
+        {
+            if (ToggleState == reportedState) return;
+            reportedState = ToggleState;
+            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(reportedState));
         }
     }
 
