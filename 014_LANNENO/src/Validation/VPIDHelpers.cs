@@ -1,19 +1,10 @@
 using System;
 using System.Windows.Forms;
-using lanneno.DB;
-using lanneno.LieferantenPortal;
 using lanneno.Manager;
-using lanneno.Statics;
-using lanneno.MasterDaten;
-using lanneno.ExtensionMethods;
-using lanneno.Disposition;
 using System.Resources;
 using System.Security.Cryptography;
 using lanneno.UI;
-using lanneno.Importdefinitionen;
-using Lanneno.Common.Api.Models.LieferantenPortal.VendorDetails;
 using static lanneno.Manager.MessageBoxLanneno;
-using lanneno.Lizenz;
 
 namespace lanneno.Validation
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using lanneno.Data.Entities.Bonität;
-using lanneno.Data.Entities.Customer;
 using lanneno.Extensions;
 using lanneno.Data.Repositories.Bonitaet;
 using System.ComponentModel;

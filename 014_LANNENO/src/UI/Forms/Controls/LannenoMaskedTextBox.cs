@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using lanneno.Collections;
 using lanneno.SQL.SQLHelpers;
-using lanneno.UI.Forms.Addons.Messages;
 using lanneno.UI.Forms.Addons;
 using System.Windows.Forms;
 using System.Drawing.Design;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using lanneno.UI.Forms.Exceptions;
 using lanneno.UI.Forms.Addons;
 using LoggerExtensions = Microsoft.Extensions.Logging.LoggerExtensions;
 using ILogger = Microsoft.Extensions.Logging.ILogger;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using lanneno.Data.DeliveryPoint.ChargingStation.Product;
 
 namespace lanneno.Data.DeliveryPoint.ChargingStation.Export;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using lanneno.Data.DeliveryPoint.ChargingStation.Product;
 using lanneno.Data.Rechnungsadresse;
 using static lanneno.Data.DeliveryPoint.ChargingStation.ChargingStationDs;
 

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Lanneno.Api.Rest.Client;
-using lanneno.Data.Entities.Access;
 using lanneno.Data.Entities.Geschaeftspartner;
 using lanneno.Exceptions;
 using lanneno.Extensions;
-using NotificationService;
 
 namespace lanneno.UI.Forms.Controls.DescriptionRadDropDownList
 {

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
-using lanneno.Common.Standard.CoreModels;
-using lanneno.Common.Standard.CoreServices.LieferRechnungen;
-using lanneno.Common.Standard.EBBServices.LieferRechnungen;
-using lanneno.Data.Entities.Abnahmestellen;
 using lanneno.Data.Entities.Kooperationen;
 using lanneno.Data.Repositories;
 using lanneno.Data.Repositories.Kooperationen.UserZuordnungen;
@@ -14,7 +10,6 @@ using lanneno.Data.Services.Kooperationen.UserZuordnungen;
 using lanneno.Extensions;
 using Microsoft.ApplicationInsights;
 using Microsoft.ApplicationInsights.DataContracts;
-using NotificationService;
 
 namespace lanneno.UI.Forms.Controls.DescriptionRadDropDownList
 {

@@ -5,9 +5,7 @@ using System.Threading.Tasks;
 using Lanneno.Company.Api.Client;
 using Lanneno.Company.Api.Model.Models;
 using Lanneno.Company.Api.Model.Responses;
-using lanneno.Data.Entities.Access;
 using lanneno.Extensions;
-using NotificationService;
 
 namespace lanneno.UI.Forms.Controls.DescriptionRadDropDownList
 {

@@ -4,14 +4,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
-using lanneno.Data.Entities.Access;
 using lanneno.Data.Entities.SpaAnalyse;
 using lanneno.Data.Services.Sparanalyse;
 using lanneno.Exceptions;
 using lanneno.Extensions;
 using lanneno.Provider;
-using lanneno.VsEvents;
-using NotificationService;
 
 namespace lanneno.UI.Forms.Controls.DescriptionRadDropDownList
 {

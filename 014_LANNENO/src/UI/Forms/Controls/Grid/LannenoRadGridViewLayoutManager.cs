@@ -14,7 +14,6 @@ using lanneno.Exceptions;
 using lanneno.Manager;
 using lanneno.SQL;
 using lanneno.UI.Forms.Controls.Grid.Layout;
-using lanneno.UI.Forms.Grids.Enums;
 using lanneno.User;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.XmlSerialization;

@@ -1,5 +1,5 @@
 using lanneno.Data.UserAgreement;
-using lanneno.Data.UserAgreement.AgreemnetLevel;
+using static lanneno.Data.UserAgreement.AgreemnetLevel;
 using System;
 using System.Collections.Generic;
 using System.Data;

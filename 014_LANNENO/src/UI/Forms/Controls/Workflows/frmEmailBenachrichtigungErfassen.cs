@@ -10,7 +10,6 @@ using lanneno.Rollen;
 using lanneno.SQL;
 using EmpfaengerBenachrichtigung = lanneno.Data.Entities.EmailBenachrichtigung.EmpfaengerBenachrichtigung;
 using lanneno.Data.Entities.AS.Views;
-using lanneno.UI.Forms.Controls.Blazor;
 
 using lanneno.Data.Repositories.Historie;
 using lanneno.Data.Services.Abnahmestellen;

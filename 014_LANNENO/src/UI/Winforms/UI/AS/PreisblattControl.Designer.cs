@@ -3,7 +3,6 @@ using lanneno.Data.Repositories.FirstSale.Preisblätter;
 using lanneno.Extensions;
 using lanneno.FirstSale;
 using lanneno.UI;
-using lanneno.UI.Forms.Base;
 using lanneno.UI.Forms.Controls;
 using System;
 using System.Collections.Generic;

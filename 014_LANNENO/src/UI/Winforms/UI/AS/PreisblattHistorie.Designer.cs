@@ -4,7 +4,6 @@ using lanneno.UI;
 using lanneno.UI.Forms.Controls;
 using System;
 using System.Windows.Forms;
-using Telerik.WinControls.Interfaces;
 using Telerik.WinControls.UI;
 
 namespace LANNENO.UI.Winforms.UI.AS;

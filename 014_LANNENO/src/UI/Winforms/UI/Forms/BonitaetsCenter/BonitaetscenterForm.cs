@@ -1,6 +1,5 @@
 using lanneno.Data.Entities.FirstSale;
 using lanneno.Manager;
-using LANNENO.UI.Winforms.UI.Forms.Base;
 using Newtonsoft.Json;
 
 namespace LANNENO.UI.Winforms.UI.Forms.BonitaetsCenter;

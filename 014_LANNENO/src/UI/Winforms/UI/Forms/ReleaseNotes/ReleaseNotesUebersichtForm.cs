@@ -7,8 +7,6 @@ using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.Rollen;
 using lanneno.UI.Forms.Controls.Grid;
-using lanneno.UI.Forms.UI.Controls;
-using lanneno.UI.Forms.UI.Forms;
 using Telerik.WinControls.UI;
 using lanneno.Data.Entities.ReleaseNotes;
 using lanneno.Data.Repositories.ReleaseNotes;

@@ -10,7 +10,6 @@ using lanneno.Data.Repositories.ReleaseNotes;
 using lanneno.enums.ReleaseNotes;
 using lanneno.Manager;
 using lanneno.SQL;
-using lanneno.UI.Flow;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Win = System.Windows.Forms;

@@ -1,6 +1,5 @@
 using lanneno.Data.Entities.DHL;
 using lanneno.UI.Forms.Controls;
-using lanneno.UI.Validation;
 using FluentValidation;
 using System;
 using System.Linq;

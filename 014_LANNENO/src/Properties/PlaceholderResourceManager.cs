@@ -1,0 +1,31 @@
+// The resource files (Resources.resx) of this part were not shipped: images come back as a blank
+// 16x16 placeholder and texts as "#" and the resource name, so screens show and nothing is null.
+using System.Drawing;
+using System.Globalization;
+using System.Resources;
+
+namespace lanneno.Properties
+{
+    internal sealed class PlaceholderResourceManager : ResourceManager
+    {
+        private readonly bool _shipped;
+
+        internal PlaceholderResourceManager(string baseName, System.Reflection.Assembly assembly)
+            : base(baseName, assembly)
+        {
+            _shipped = assembly.GetManifestResourceInfo(baseName + ".resources") != null;
+        }
+
+        public override object GetObject(string name, CultureInfo culture)
+        {
+            object obj = _shipped ? base.GetObject(name, culture) : null;
+            return obj ?? new Bitmap(16, 16);
+        }
+
+        public override string GetString(string name, CultureInfo culture)
+        {
+            string text = _shipped ? base.GetString(name, culture) : null;
+            return text ?? "#" + name;
+        }
+    }
+}
