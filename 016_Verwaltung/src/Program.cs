@@ -45,7 +45,7 @@ using Verwaltung.Properties;
 
 namespace Verwaltung
 {
-    static class Program
+    static partial class Program
     {
         public static LaunchManager Launcher;
 

@@ -1,5 +1,4 @@
 using lanneno.Data.SMPaket;
-using lanneno.Data.SMPaket.lanneno.Data.tblSMPaket;
 using lanneno.Data.SMUmbauAnsp;
 using lanneno.Extensions;
 using lanneno.SQL.SQLHelpers;

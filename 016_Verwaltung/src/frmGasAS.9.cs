@@ -9,7 +9,6 @@ using lanneno.SQL;
 using lanneno.UI.Forms.Controls;
 using Telerik.WinControls.UI;
 using Verwaltung.Formulare;
-using Verwaltung.Exceptions;
 using Verwaltung.Classes.LannenoControls;
 using Lanneno.Api.Model.Models.Abnahmestelle;
 using LANNENO.System.Wf.UI.Extensions.Winforms;

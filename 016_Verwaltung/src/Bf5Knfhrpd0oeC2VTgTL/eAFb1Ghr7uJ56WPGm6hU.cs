@@ -2,7 +2,6 @@ namespace Bf5Knfhrpd0oeC2VTgTL
 {
   using lanneno;
   using lanneno.Data.DeliveryPoint;
-  using lanneno.Data.Entities.Core;
   using lanneno.Data.Entities.SpaAnalyse.Views;
   using lanneno.Rollen;
   using lanneno.SQL;
@@ -16,7 +15,6 @@ namespace Bf5Knfhrpd0oeC2VTgTL
   using System.Windows.Forms;
   using System.Windows.Forms.DataVisualization.Charting;
   using Verwaltung;
-  using Lanneno.Data.Enums;
 
   internal partial class eAFb1Ghr7uJ56WPGm6hU
   {

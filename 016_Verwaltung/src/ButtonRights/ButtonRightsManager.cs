@@ -1,11 +1,8 @@
 using lanneno.Data.Repositories.Rights;
 using lanneno.Data.Repositories.User;
 using lanneno.Extensions;
-using lanneno.Linq;
-using lanneno.Security;
 using System.Collections.Generic;
 using System.Linq;
-using Verwaltung.Session;
 
 namespace Verwaltung.ButtonRights
 {

@@ -5,7 +5,6 @@ using System.Text;
 using clsConvertor = lanneno.SQL.SQLHelpers.clsConvertor;
 using System.Windows.Forms;
 using Verwaltung.Classes;
-using Verwaltung.vgx;
 
 namespace Verwaltung.Classes
 {

@@ -11,7 +11,6 @@ using lanneno.Rollen;
 using lanneno.UI.Forms.Controls.Grid;
 using LANNENO.UI.Winforms.UI.Forms;
 using Telerik.WinControls.UI;
-using Verwaltung.Formulare.ErweiterteSuche;
 
 namespace ErweiterteSucheÜbersichtForm
 {

@@ -9,7 +9,6 @@ using lanneno.SQL;
 using lanneno.SQL.SQLHelpers;
 using lanneno.UI.Forms.Controls.Grid;
 using lanneno.User;
-using lanneno.Winforms.ApplicationEnums;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes;
 using Microsoft.Extensions.Logging;

@@ -4,10 +4,8 @@ using System.Text;
 using System.Windows.Forms;
 using lanneno.Data.Repositories.Config;
 using lanneno.Data.ReleaseHandler;
-using lanneno.Data.Entities.Config;
 using lanneno.Konfiguration;
 using lanneno.Manager;
-using Verwaltung.Release;
 
 namespace Verwaltung.Services
 {

@@ -1,12 +1,12 @@
 using lanneno.enums.AS;
 using lanneno.Data.Enums;
+using AbnahmestellenStatus = lanneno.enums.AS.AbnahmestellenStatus;
 using lanneno.Exceptions;
 using lanneno.Konfiguration;
 using lanneno.Rollen;
 using System.Collections.Generic;
 using System;
 using Verwaltung.Clients.Abnahmestellen;
-using Verwaltung.Models.Abnahmestellen;
 
 namespace Verwaltung.Classes.Abnahmestellen
 {

@@ -1,13 +1,9 @@
-using lanneno.Data.Entities.Firmen;
 using lanneno.Data.Entities.SpaAnalyse;
 using lanneno.Data.Entities.SpaAnalyse.Views;
 using lanneno.Data.Repositories.AS;
 using lanneno.Extensions;
 using lanneno.Manager;
-using lanneno.Security;
 using lanneno.Validation;
-using lanneno.Windows;
-using LANNENO.UI.Winforms.Common;
 using ErrorOr;
 using System;
 using System.Collections.Generic;
@@ -18,11 +14,7 @@ using Telerik.WinControls.UI;
 using Verwaltung.Clients.Kunde;
 using Lanneno.Api.Model.Models.Firma;
 using Lanneno.Api.Model.Enums;
-using Lanneno.Api.Model.Models.Mapping;
-using Lanneno.Api.Model.InputModels;
 using Lanneno.Api.Model.Models.Abnahmestelle;
-using Verwaltung.Enums;
-using Lanneno.Api.Model.Models.User;
 
 namespace Verwaltung.Classes.Abnahmestellen
 {

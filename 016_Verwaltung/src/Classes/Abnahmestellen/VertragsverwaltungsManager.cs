@@ -1,12 +1,9 @@
-using Lanneno.Api.Model.InputModels.Vertrag;
 using ErrorOr;
 using lanneno.Data.Entities.AS;
 using lanneno.Data.Repositories.AS;
 using lanneno.Data.Repositories.Vertragsverwaltung;
 using lanneno.Extensions;
-using lanneno.Linq;
 using Verwaltung.Clients.Abnahmestellen;
-using Verwaltung.Clients.Vertrag;
 
 namespace Verwaltung.Classes.Abnahmestellen
 {

@@ -1,7 +1,5 @@
 using Verwaltung.Formulare;
-using lanneno.Data.Entities.Tarif;
 using System.Windows.Forms;
-using LANNENO.Common.Windows;
 
 namespace Verwaltung.Classes.Bonitaet
 {

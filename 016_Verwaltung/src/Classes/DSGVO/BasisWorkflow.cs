@@ -5,7 +5,6 @@ using lanneno.Data.Entities.DSGVO;
 using lanneno.Data.Repositories.DSGVO;
 using lanneno.Data.Repositories.User;
 using lanneno.Data.Services.DSGVO;
-using Verwaltung.Classes.Kunden;
 using lanneno.Data.Repositories.VPKundenZugriff;
 using Verwaltung.Clients.Kunde;
 using System.Windows.Forms;

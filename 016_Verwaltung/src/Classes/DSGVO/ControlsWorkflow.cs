@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Lanneno.Api.Model.Models.Dsgvo;
 using Lanneno.Api.Rest.Client;
 using lanneno.Data.Entities.DSGVO;
-using lanneno.Data.Entities.Tarif;
 using lanneno.Data.Repositories.DSGVO;
 using lanneno.Data.Repositories.Kunden;
-using LANNENO.Common.Windows;
 using lanneno.enums;
 using Telerik.WinControls.UI;
 

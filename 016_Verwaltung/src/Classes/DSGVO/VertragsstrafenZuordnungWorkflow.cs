@@ -6,7 +6,6 @@ using lanneno.Data.Entities.DSGVO;
 using lanneno.Data.Repositories.DSGVO;
 using lanneno.Data.Repositories.Kunden;
 using lanneno.Data.Repositories.User;
-using lanneno.Data.Repositories.Vertrag;
 using lanneno.enums;
 using lanneno.enums.Meldung;
 using lanneno.Exceptions;

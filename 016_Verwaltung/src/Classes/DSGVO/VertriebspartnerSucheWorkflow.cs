@@ -6,8 +6,6 @@ using lanneno.Data.Repositories.VPKundenZugriff;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Verwaltung.Classes.Kunden;
-using Verwaltung.Formulare.Kunden;
 
 namespace Verwaltung.Classes.DSGVO
 {

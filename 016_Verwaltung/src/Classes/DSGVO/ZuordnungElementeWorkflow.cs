@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using lanneno.Data.Entities.Kunden;
 using lanneno.Data.Repositories.DSGVO;
 using lanneno.Data.Repositories.Kunden;
-using LANNENO.Common.Windows;
 using lanneno.enums;
 
 namespace Verwaltung.Classes.DSGVO

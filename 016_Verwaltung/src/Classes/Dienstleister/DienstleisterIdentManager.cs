@@ -1,7 +1,6 @@
 using Lanneno.Api.Model;
 using lanneno.Data.Entities.AS.Interfaces;
 using lanneno.Data.Entities.Geschaeftspartner;
-using lanneno.Data.Entities.Tarif;
 using lanneno.enums;
 using lanneno.Konfiguration;
 using lanneno.UI.Forms.Controls;

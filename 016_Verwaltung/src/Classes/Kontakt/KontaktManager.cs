@@ -2,10 +2,6 @@ using System;
 using System.Windows.Forms;
 using lanneno;
 using lanneno.SQL;
-using lanneno.Api.Models;
-using lanneno.Api.Rest.Client;
-using lanneno.Data.Services.Mitgliedernummer;
-using Lanneno.Api.Model.Models.Telefonieprovider;
 using Verwaltung.Clients.Geschaeftspartner;
 using Microsoft.Extensions.Logging;
 

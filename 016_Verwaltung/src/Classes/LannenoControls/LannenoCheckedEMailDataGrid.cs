@@ -4,7 +4,6 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 using System.Collections.Specialized;
 using Telerik.WinControls.UI;
-using Verwaltung.tables;
 using lanneno.UI.Forms.Controls.Grid;
 
 namespace Verwaltung.Classes.LannenoControls

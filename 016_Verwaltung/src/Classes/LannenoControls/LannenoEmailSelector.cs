@@ -4,12 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static Verwaltung.MyAcedemicMails;
-using lanneno.Api.Adapter.Communication.ConnectionProviders;
-using lanneno.Api.Adapter.Communication.Email;
-using lanneno.Api.Adapter.Communication.RestProviders;
-using Lanneno.Api.Adapter.Controls;
-using Lanneno.Api.Client.Model;
 
 namespace Verwaltung.Classes.LannenoControls
 {

@@ -1,5 +1,3 @@
-using Lanneno.Api.Models.Enums.UserRight;
-using Lanneno.UI.Forms.Popup;
 using System.Reflection;
 using System.Windows.Forms;
 

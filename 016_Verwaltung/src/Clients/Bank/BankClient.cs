@@ -3,7 +3,6 @@ using lanneno.Data.Entities.Provision.Sonderkondition;
 using System.Collections.Generic;
 using System.Data;
 using lanneno.Extensions;
-using lanneno.SQL.Tables.Tables;
 
 namespace Verwaltung.Clients.Bank
 {

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
+using static CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
 using lanneno.Data.Entities.VPKundenZugriff;
 using lanneno.SQL.Entities;
 using lanneno.User;

@@ -1,5 +1,5 @@
 using System.Data;
-using CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
+using static CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
 using lanneno.Data.Services.Import.Excel;
 using Verwaltung.Services;
 

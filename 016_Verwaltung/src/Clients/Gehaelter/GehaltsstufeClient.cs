@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
+using static CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
 using lanneno.Data.Entities.Gehaelter;
 using lanneno.Mathematics;
 using lanneno.SQL.Entities;

@@ -9,10 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Lanneno.Api.Model.Requests.BusinessPartnerToConsumptionPoint;
 using System;
-using CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
-using LANNENO.UI.Winforms.Aspects.WndProc;
-using LANNENO.UI.Views;
-using LANNENO.UI.Winforms.Aspects.Startup;
+using static CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
 
 namespace Verwaltung.Clients.Geschaeftspartner
 {

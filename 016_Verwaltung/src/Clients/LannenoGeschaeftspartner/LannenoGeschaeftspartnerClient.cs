@@ -1,4 +1,4 @@
-using CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
+using static CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
 using Lanneno.Api.Model.Models.Geschaeftspartner;
 using System.Linq;
 using Verwaltung.Services;

@@ -1,6 +1,5 @@
 using lanneno.Operations;
 using lanneno.enums.Meldung;
-using Verwaltung.Exceptions;
 
 namespace Verwaltung.Clients.Meldung
 {

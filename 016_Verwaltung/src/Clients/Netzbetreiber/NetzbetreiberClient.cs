@@ -1,7 +1,6 @@
 using lanneno.Operations;
 using lanneno.Data.Services.AS.Netztyp;
 using System;
-using Verwaltung.Exceptions;
 
 namespace Verwaltung.Clients.Netzbetreiber
 {

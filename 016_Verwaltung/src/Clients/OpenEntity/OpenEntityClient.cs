@@ -1,7 +1,6 @@
 using lanneno.Operations;
 using Lanneno.Api.Model.Requests.Launch;
 using System;
-using Verwaltung.Exceptions;
 
 namespace Verwaltung.Clients.OpenEntity
 {

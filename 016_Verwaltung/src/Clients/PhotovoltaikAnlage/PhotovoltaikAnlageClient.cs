@@ -1,7 +1,6 @@
 using lanneno.Operations;
 using lanneno.Data.Entities.PVAnlage;
 using System.Net.Http;
-using Verwaltung.Exceptions;
 
 namespace Verwaltung.Clients.PhotovoltaikAnlage
 {

@@ -2,8 +2,6 @@ using lanneno.Operations;
 using lanneno.Provisionen;
 using System.Collections.Generic;
 using System.Globalization;
-using Verwaltung.Exceptions;
-using Verwaltung.Resources.Common.DisplayedTexts;
 
 namespace Verwaltung.Clients.ProvisionsImport
 {

@@ -3,7 +3,6 @@ using lanneno.Data.Entities.Prozess;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
 using System.Linq;
-using Verwaltung.Exceptions;
 using Lanneno.Api.Model.Requests.Prozess;
 
 namespace Verwaltung.Clients.Prozess

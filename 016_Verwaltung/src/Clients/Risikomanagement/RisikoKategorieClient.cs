@@ -4,7 +4,6 @@ using lanneno.Data.Entities.Risikomanagement;
 using MapsterMapper;
 using System.Collections.Generic;
 using System.Linq;
-using Verwaltung.Exceptions;
 using RisikoKategorieRequest = Lanneno.Api.Model.Requests.RisikoKonfiguration.RisikoKategorieRequest;
 
 namespace Verwaltung.Clients.Risikomanagement

@@ -4,7 +4,6 @@ using ErrorOr;
 using FluentValidation;
 using System;
 using System.Collections.Generic;
-using Verwaltung.Exceptions;
 
 namespace Verwaltung.Clients.Risikomanagement
 {

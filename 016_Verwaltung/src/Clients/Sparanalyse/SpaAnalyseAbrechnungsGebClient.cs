@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using lanneno.Common.Models;
 using lanneno.Data.Entities.SpaAnalyse;
 using lanneno.Mathematics;
 using lanneno.User;

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Extensions.Logging;
 using Verwaltung.Classes;
+using Verwaltung.Session;
 
 
 namespace Verwaltung.Controller.Classes

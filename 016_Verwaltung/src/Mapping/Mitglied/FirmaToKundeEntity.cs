@@ -1,11 +1,7 @@
 using System;
 using Mapster;
-using Lanneno.Api.Model.Models.Firma.Responses;
-using Lanneno.Data.Services.Firma.Views;
-using lanneno.Data.Services.Kunden;
 using lanneno.Data.Entities.Kunden;
 using Lanneno.Api.Model.Models.Firma;
-using Lanneno.Api.Model.Models.Mitglied;
 
 namespace Verwaltung.Mapping.Mitglied
 {

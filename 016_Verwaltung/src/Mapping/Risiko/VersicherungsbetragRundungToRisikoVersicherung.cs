@@ -1,14 +1,7 @@
 using Lanneno.Api.Model.Models.Risiko;
 using Mapster;
 using lanneno.Data.Entities.Risikomanagement;
-using Lanneno.Data.Services.Firma;
-using Lanneno.Data.Entities.Firma;
-using Lanneno.Api.Model.Models.Firma.Requests;
-using Lanneno.Api.Model.Models.Firma.Responses;
-using Lanneno.Data.Services.Firma.Views;
 using lanneno.Extensions;
-using lanneno.Data.Services.Kunden;
-using lanneno.Data.Services.Kunden.Views;
 
 
 

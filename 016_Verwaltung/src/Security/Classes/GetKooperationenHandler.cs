@@ -1,6 +1,5 @@
 using lanneno;
 using lanneno.Data.Entities;
-using lanneno.ELBL;
 using lanneno.SQL;
 using System;
 using System.Collections.Generic;

@@ -1,13 +1,8 @@
-using lanneno.Authentication.OAuth2;
-using lanneno.Authentication.OAuth2.JsonWebToken.Api;
 using lanneno.Data.Repositories.Meldung;
 using lanneno.Konfiguration;
 using LANNENO.UI.Winforms.UI.Forms;
 using LANNENO.UI.Winforms.UI.Forms.BonitaetsCenter;
-using LANNENO.UI.Winforms.UI.Forms.FondsManagement;
-using LANNENO.UI.Winforms.UI.Forms.GlobalesMarketing;
 using LANNENO.UI.Winforms.UI.Forms.LeadManagement;
-using LANNENO.UI.Winforms.UI.Forms.LoganalyseForm;
 using LANNENO.UI.Winforms.UI.Forms.Zaehlerstandseingabe;
 using System;
 using System.Net.Http;

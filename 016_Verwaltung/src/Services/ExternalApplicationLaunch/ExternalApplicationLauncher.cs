@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using lanneno.Api.Model.Request;
 using lanneno.Data.Repositories.Meldung;
 using lanneno.Konfiguration;
 using lanneno.Manager;

@@ -1,8 +1,5 @@
-using Lanneno.Api.Models;
 using lanneno.Data.Entities.Mail;
-using lanneno.Data.Repositories.IdentityProvider;
 using lanneno.Data.Services.Platzhalter;
-using lanneno.ErrorOr;
 using lanneno.Extensions;
 using lanneno.Konfiguration;
 using lanneno.Mail;
@@ -13,8 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Verwaltung.Classes.LannenoControls;
-using Verwaltung.Allgemein;
-using Verwaltung.Sql;
 
 namespace Verwaltung.UserControls.DSGVOControls
 {

@@ -1,4 +1,4 @@
-using CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
+using static CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
 using lanneno.Data.Entities.FirstSale.Anschreiben;
 using System.Collections.Generic;
 using Verwaltung.Services;

@@ -1,4 +1,4 @@
-using CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
+using static CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
 using lanneno.Data.Views.FirstSale;
 using System.Collections.Generic;
 using System.Linq;

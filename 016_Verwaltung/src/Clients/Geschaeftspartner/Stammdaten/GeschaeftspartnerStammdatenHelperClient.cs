@@ -1,8 +1,6 @@
-using CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
-using lanneno.Data.Clients.Common;
+using static CrossCutting.Data.Source.Dynamic.DynamicServerApiClient;
 using lanneno.Data.Clients.Gescheftspartner;
 using lanneno.Data.Entities.Geschaeftspartner;
-using lanneno.Data.Views.Anrede;
 using lanneno.SQL.Entities;
 using Verwaltung.Services;
 

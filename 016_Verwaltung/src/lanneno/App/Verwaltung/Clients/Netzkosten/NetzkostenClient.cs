@@ -5,7 +5,6 @@ using lanneno.Operations;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Verwaltung.Exceptions;
 
 namespace lanneno.App.Verwaltung.Clients.Netzkosten
 {

@@ -1,9 +1,7 @@
 using Lanneno.Api.Rest.Client;
 using lanneno.Data.Entities.Postfach;
-using lanneno.Logging.Log;
 using lanneno.Operations;
 using System.Collections.Generic;
-using Verwaltung.Exceptions;
 
 namespace lanneno.App.Verwaltung.Clients.Prozess
 {

@@ -1,0 +1,43 @@
+using Verwaltung.MELNORIOWebReference;
+using Verwaltung.Services;
+using Verwaltung.Session;
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// The members of Program that the forms and clients use: the signed-in user from the session,
+    /// and the server instances ServerConnection created.
+    /// </summary>
+    static partial class Program
+    {
+        public static readonly ApiClients apiClients = new ApiClients();
+
+        public static Lanneno.Api.Rest.Client.MelnorioClient MelnorioClient => ServerConnection.MelnorioClient;
+
+        /// <summary>
+        /// The signed-in user's number in the user table (vwusers.UserID).
+        /// </summary>
+        public static int Benutzer => UserSession.Current?.GetUserID() ?? 0;
+
+        public static long GetIDUser() => SessionManager.GetIDUser();
+
+        public static int GetIDMitarbeiter() => UserSession.Current?.GetUserID() ?? 0;
+
+        public static string GetUserName() => UserSession.Current?.GetUserName() ?? string.Empty;
+
+        /// <summary>
+        /// The user's live flag (vwusers.live).
+        /// </summary>
+        public static bool IsLive() => UserSession.Current?.IsLive() ?? false;
+
+        /// <summary>
+        /// The SOAP proxy (ModuleSystem) and the REST client (SqlDB) under the names the clients use.
+        /// </summary>
+        public class ApiClients
+        {
+            public MelnorioService ModuleSystem => ServerConnection.MELNORIOProxy;
+
+            public Lanneno.Api.Rest.Client.MelnorioClient SqlDB => ServerConnection.MelnorioClient;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Verwaltung.MELNORIOWebReference;
+using Verwaltung.Services;
+using Verwaltung.Session;
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// Older name for the server instances of ServerConnection and the session user.
+    /// </summary>
+    public static class Globals
+    {
+        public static MelnorioService webServiceReference => ServerConnection.MELNORIOProxy;
+
+        public static Lanneno.Api.Rest.Client.MelnorioClient _apiClient => ServerConnection.MelnorioClient;
+
+        public static long GetIDUser() => SessionManager.GetIDUser();
+    }
+}

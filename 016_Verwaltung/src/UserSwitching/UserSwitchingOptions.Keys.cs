@@ -1,0 +1,17 @@
+namespace Verwaltung.UserSwitching
+{
+    /// <summary>
+    /// The command-line keys of a user switch. No key is contained in another, because
+    /// UserSwitchingManager matches keys with Contains.
+    /// </summary>
+    public partial class UserSwitchingOptions
+    {
+        public const string UserSwitchingRequestKey = "/switchuser";
+
+        public const string AuthUserNameKey = "authname";
+
+        public const string AuthUserPasswordKey = "authpassword";
+
+        public const string TargetUserNameKey = "targetname";
+    }
+}
