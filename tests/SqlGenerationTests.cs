@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using lanneno;
+using lanneno.Data.Attributes;
+using lanneno.SQL;
+using lanneno.SQL.SQLHelpers;
+using Microsoft.Extensions.Logging.Abstractions;
+using Xunit;
+
+namespace Lanneno.Tests
+{
+    [Collection("SqlAccessor")]
+    public class SqlGenerationTests
+    {
+        public SqlGenerationTests()
+        {
+            // Set before any test method touches SqlAccessor, whose static logger reads it.
+            ServiceFactory.LoggerFactory = NullLoggerFactory.Instance;
+        }
+
+        [TableName("tblKunde")]
+        public class Kunde
+        {
+            [PrimaryKeyAutoIncrement]
+            public long ID { get; set; }
+
+            public string Name { get; set; }
+        }
+
+        private static DataRow Row(long id, string name)
+        {
+            var table = new DataTable("tblKunde");
+            table.Columns.Add("ID", typeof(long));
+            table.Columns.Add("Name", typeof(string));
+            table.PrimaryKey = new[] { table.Columns["ID"] };
+            table.Rows.Add(id, name);
+            return table.Rows[0];
+        }
+
+        [Fact]
+        public void InsertQuotesTextAndLeavesOutExcludedColumns()
+        {
+            var sql = clsSQLGen.GenerateInsertQuery(Row(7, "O'Neil"), "MELNORIO", "tblKunde", new List<string> { "ID" });
+            Assert.Equal("use [MELNORIO]\ninsert into tblKunde(Name) values('O''Neil')" + Environment.NewLine, sql);
+        }
+
+        [Fact]
+        public void UpdateSetsColumnsAndKeysOnPrimaryKey()
+        {
+            var sql = clsSQLGen.GenerateUpdateQuery(Row(7, "Meier"), null, "tblKunde", "ID", new List<string> { "ID" });
+            Assert.Equal("update tblKunde set Name='Meier' where ID=7", sql);
+        }
+
+        [Fact]
+        public void InsertAndUpdateQueryObjectsFromDataRow()
+        {
+            var row = Row(7, "Meier");
+            var insert = new SqlGenInsertQuery(new SqlGenColumnValueList(row, true), "tblKunde", "MELNORIO").ToString();
+            var update = new SqlGenUpdateQuery(new SqlGenColumnValueList(row, false), "tblKunde", "MELNORIO").ToString();
+
+            Assert.Contains("INSERT INTO [MELNORIO].[tblKunde]", insert);
+            Assert.Contains(" ([tblKunde].[Name]) ", insert);
+            Assert.Contains(" VALUES('Meier')", insert);
+            Assert.DoesNotContain("[ID]", insert);
+            Assert.Contains("[tblKunde].[Name] = 'Meier'", update);
+            Assert.Contains(" WHERE [tblKunde].[ID] = 7", update);
+        }
+
+        [Fact]
+        public void DeleteOfEntityUsesTableAndKeyFromAttributes()
+        {
+            var executed = new List<string>();
+            SqlAccessor.ExecuteSQL = sql => executed.Add(sql);
+
+            SqlAccessor.Delete(new Kunde { ID = 42, Name = "x" });
+
+            Assert.Equal(new[] { "DELETE FROM [MELNORIO]..[tblKunde] WHERE [ID] = 42" }, executed);
+        }
+    }
+}
