@@ -73,6 +73,40 @@ namespace Lanneno.Tests
             Assert.False(new RollenManager().HatRolle(Rolle.ProvisionsabrechnungAnlegen));
         }
 
+        private class Repository : IProvisionsabrechnungsRepository
+        {
+            public bool GelesenAlle;
+            public List<Provisionsabrechnung> Hinzugefuegt = new List<Provisionsabrechnung>();
+            public Provisionsabrechnung Add(Provisionsabrechnung p) => p;
+            public IEnumerable<Provisionsabrechnung> AddMany(IEnumerable<Provisionsabrechnung> items) { Hinzugefuegt.AddRange(items); return items; }
+            public Provisionsabrechnung Get(long id) => null;
+            public IEnumerable<Provisionsabrechnung> GetMany(IEnumerable<long> ids) => new Provisionsabrechnung[0];
+            public IEnumerable<Provisionsabrechnung> GetAll() { GelesenAlle = true; return new Provisionsabrechnung[0]; }
+            public decimal GetAbrechnungshoeheSummiert(int asID, long? id) => 0;
+            public Provisionsabrechnung Update(Provisionsabrechnung p) => p;
+            public IEnumerable<Provisionsabrechnung> UpdateMany(IEnumerable<Provisionsabrechnung> items) => items;
+        }
+
+        [Fact]
+        public void ServiceRefusesCreationWithoutRoleAndStampsTheUserWithIt()
+        {
+            Anmelden(9004, Rolle.ProvisionsabrechnungAnzeigen);
+            var repository = new Repository();
+            var service = new ProvisionsabrechnungsService(repository, lanneno.Data.Repositories.AS.ASRepository.Current);
+
+            var fehler = Assert.Throws<System.InvalidOperationException>(() => service.ProvisionsabrechnungenAnlegen(new[] { new Provisionsabrechnung { ASID = 1 } }));
+            Assert.Contains(nameof(Rolle.ProvisionsabrechnungAnlegen), fehler.Message);
+            Assert.Empty(repository.Hinzugefuegt);
+            service.ProvisionsabrechnungenErmitteln();
+            Assert.True(repository.GelesenAlle);
+
+            Anmelden(9005, Rolle.ProvisionsabrechnungAnlegen);
+            service.ProvisionsabrechnungenAnlegen(new[] { new Provisionsabrechnung { ASID = 1, StorniertVon = 3 } });
+            var angelegt = Assert.Single(repository.Hinzugefuegt);
+            Assert.Equal(9005, angelegt.AngelegtVon);
+            Assert.Null(angelegt.StorniertVon);
+        }
+
         [Fact]
         public void ImportWithoutImportRoleIsRefusedNamingTheUser()
         {
