@@ -4,7 +4,7 @@ namespace lanneno.Data.Address
     /// Public facade that forwards every call to the internal database handler of the same name,
     /// adding no logic of its own.
     /// </summary>
-    public class AddressDataHandler : ViNPKNpwzUE8ADQ0IU7a.oK9OqwpwXiD8bph3YuMN<AddressDs>
+    public class AddressDataHandler : lanneno.Data.Components.IDataSetHandler<AddressDs>
     {
         /// <summary>
         /// Created once per instance in the constructor, so every call on this facade shares one

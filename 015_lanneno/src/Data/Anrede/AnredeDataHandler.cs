@@ -11,7 +11,7 @@ namespace lanneno.Data.Anrede
     /// <summary>
     /// Wraps AnredeDbHandler and adds cached lookups of salutation text and letter closing by ID.
     /// </summary>
-    public class AnredeDataHandler : ICachableDbHandler<AnredeDs>
+    public class AnredeDataHandler : lanneno.Data.Components.IDataSetHandler<AnredeDs>, lanneno.Data.Components.ICachedDataSetProvider<AnredeDs>
     {
         private readonly AnredeDbHandler _dbHandler;
 

@@ -9,7 +9,7 @@ namespace lanneno.Data.AppExceptions
     /// Every public method hands the call straight to the AppExceptionsDbHandler created in the
     /// constructor and adds no logic of its own.
     /// </summary>
-    public class AppExceptionsDataHandler : DataHandlerBase<AppExceptionsDataSet>
+    public class AppExceptionsDataHandler : lanneno.Data.Components.IDataSetHandler<AppExceptionsDataSet>
     {
         #region member vars
         /// <summary>

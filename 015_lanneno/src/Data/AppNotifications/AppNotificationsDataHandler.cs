@@ -6,7 +6,7 @@ namespace lanneno.Data.AppNotifications
     /// <summary>
     /// Datenbank-Handler für den DataSet.
     /// </summary>
-    public class AppNotificationsDataHandler : DataHandlerBase<AppNotificationsDataSet>
+    public class AppNotificationsDataHandler : lanneno.Data.Components.IDataSetHandler<AppNotificationsDataSet>
     {
         /// <summary>
         /// Der Datenbank-Hander für das AppNotifications-DbDataSet.

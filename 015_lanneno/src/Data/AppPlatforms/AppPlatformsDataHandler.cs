@@ -6,7 +6,7 @@ namespace lanneno.Data.AppPlatforms;
 /// <summary>
 /// Delegates every operation to one AppPlatformsDbHandler created per instance.
 /// </summary>
-public class AppPlatformsDataHandler : BaseDataHandler<AppPlatformsDataSet>
+public class AppPlatformsDataHandler : lanneno.Data.Components.IDataSetHandler<AppPlatformsDataSet>
 {
 	private readonly AppPlatformsDbHandler dbHandler;
 
@@ -36,7 +36,7 @@ public class AppPlatformsDataHandler : BaseDataHandler<AppPlatformsDataSet>
 	/// <summary>
 	/// Returns the handler's SaveResult unchanged; nothing is wrapped or caught here.
 	/// </summary>
-	public DbHandler.SaveResult SaveDataSet(AppPlatformsDataSet dSet)
+	public Components.DbHandler.SaveResult SaveDataSet(AppPlatformsDataSet dSet)
 	{
 		return dbHandler.SaveDataSet(dSet);
 	}

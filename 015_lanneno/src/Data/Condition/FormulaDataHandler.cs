@@ -8,7 +8,7 @@ namespace lanneno.Data.Condition
     /// Passes every call straight through to one MsSql handler, created in the constructor, so this
     /// type holds no state of its own.
     /// </summary>
-    public class FormulaDataHandler : IDbHandler<ConditionDs>
+    public class FormulaDataHandler : lanneno.Data.Components.IDataSetHandler<ConditionDs>
     {
         private readonly DbHAcc.DbHandler _dbHandler; //Datenquellenzugriff
 

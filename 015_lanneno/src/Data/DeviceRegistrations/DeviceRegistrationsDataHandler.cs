@@ -8,7 +8,7 @@ namespace lanneno.Data.DeviceRegistrations
     /// Unlike the document-naming handler, this one names no database handler type and forwards
     /// every call to its own field instead.
     /// </summary>
-    public class DeviceRegistrationsDataHandler : DataHandlerBase<DeviceRegistrationsDataSet>
+    public class DeviceRegistrationsDataHandler : lanneno.Data.Components.IDataSetHandler<DeviceRegistrationsDataSet>
     {
         /// <summary>
         /// Database handler.

@@ -7,7 +7,7 @@ namespace lanneno.Data.DocumentTemplate
 	/// <summary>
 	/// Support class for DocumentTemplateDataSet.
 	/// </summary>
-	public class DocumentTemplateDataHandler : IDbHandler<DocumentTemplateDs>
+	public class DocumentTemplateDataHandler : lanneno.Data.Components.IDataSetHandler<DocumentTemplateDs>
 	{
 		private readonly DocumentTemplateSqlLoader sqlLoaderFunctions;
 

@@ -7,7 +7,7 @@ namespace lanneno.Data.EnumAdmin
     /// <remarks>
     /// Erstellt: 04.09.2012
     /// </remarks>
-    public class EnumAdminDataHandler : DataHandling.DataHandlerBase<EnumAdminDs>
+    public class EnumAdminDataHandler : lanneno.Data.Components.IDataSetHandler<EnumAdminDs>
     {
         #region extended Fields
         /// <summary>

@@ -11,7 +11,7 @@ namespace lanneno.Data.Gruppen
     /// <summary>
     /// Stellt die Datenbankzugriffsmethoden für das GruppenDs bereit.
     /// </summary>
-    public class GruppenDataHandler : DataHandlerBase<GruppenDs>
+    public class GruppenDataHandler : lanneno.Data.Components.IDataSetHandler<GruppenDs>
     {
         /// <summary>
         /// Each data handler owns its own DB handler, and every public method forwards to it

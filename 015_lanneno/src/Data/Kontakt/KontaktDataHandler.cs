@@ -7,7 +7,7 @@ namespace lanneno.Data.Kontakt
     /// <summary>
     /// Datazugriffsklasse von Kontakt.
     /// </summary>
-    public class KontaktDataHandler : lanneno.Data.Components.ITableDataSet<KontaktDs>
+    public class KontaktDataHandler : lanneno.Data.Components.IDataSetHandler<KontaktDs>
     {
         /// <summary>
         /// All work is passed on to this instance, which is created once per handler.

@@ -7,7 +7,7 @@ namespace lanneno.Data.KontaktKategorien
     /// Passes every call on unchanged to one KontaktKategorieZuordnungenDbHandler created with this
     /// handler.
     /// </summary>
-    public class KontaktKategorieZuordnungenDataHandler: DataHandler<KontaktKategorieZuordnungenDataSet>
+    public class KontaktKategorieZuordnungenDataHandler: lanneno.Data.Components.IDataSetHandler<KontaktKategorieZuordnungenDataSet>
     {
         private readonly KontaktKategorieZuordnungenDbHandler _dbHandler;
 

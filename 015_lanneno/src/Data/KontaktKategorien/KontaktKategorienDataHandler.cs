@@ -6,7 +6,7 @@ namespace lanneno.Data.KontaktKategorien
     /// <summary>
     /// DataHandler für alle Funktionen zur Verwaltung der Kontaktkategorien.
     /// </summary>
-    public class KontaktKategorienDataHandler : DbHandler<KontaktKategorienDataSet>
+    public class KontaktKategorienDataHandler : lanneno.Data.Components.IDataSetHandler<KontaktKategorienDataSet>
     {
         #region Fields
 

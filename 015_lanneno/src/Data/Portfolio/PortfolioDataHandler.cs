@@ -11,7 +11,7 @@ namespace lanneno.Data.Portfolio
     /// Maps clsPortfolio to and from tblPortfolio rows and passes all loading and saving to
     /// PortfolioDbHandler.
     /// </summary>
-    public class PortfolioDataHandler : IDbHandler<PortfolioDs>
+    public class PortfolioDataHandler : lanneno.Data.Components.IDataSetHandler<PortfolioDs>
     {
         private readonly PortfolioDbHandler _dbHandler = new PortfolioDbHandler();
 

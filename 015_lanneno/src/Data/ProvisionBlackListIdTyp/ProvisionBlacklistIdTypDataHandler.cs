@@ -7,7 +7,7 @@ namespace lanneno.Data.ProvisionBlackListIdTyp {
     /// <summary>
     /// Every data operation is forwarded to one DbHandler created per instance.
     /// </summary>
-    public class ProvisionBlacklistIdTypDataHandler : DataHandlerBase<ProvisionBlacklistIdTypDs>, IDataHandler<ProvisionBlacklistIdTypDs> {
+    public class ProvisionBlacklistIdTypDataHandler : lanneno.Data.Components.IDataSetHandler<ProvisionBlacklistIdTypDs> {
         private readonly DbHandler Handler;
 
         public ProvisionBlacklistIdTypDs GetCachedDataSet() {

@@ -5,7 +5,7 @@ namespace lanneno.Data.ProvisionBlacklist {
 
 
     public partial class ProvisionBlacklistDataHandler :
-        lanneno.Data.Components.DbHandler.IDataHandler<lanneno.Data.ProvisionBlacklist.ProvisionBlacklistDs> {
+        lanneno.Data.Components.IDataSetHandler<lanneno.Data.ProvisionBlacklist.ProvisionBlacklistDs> {
         /// <summary>
         /// Every operation forwards to this one handler, created once per instance, so the public
         /// methods add no logic of their own.

@@ -63,7 +63,7 @@ namespace lanneno.Data.ProvisionPaymentRules
     }
 
     public class ProvisionPaymentRulesDataHandler:
-        DataHandlerBase<ProvisionPaymentRulesDs>
+        lanneno.Data.Components.IDataSetHandler<ProvisionPaymentRulesDs>
         {
         private readonly ProvisionPaymentRulesDbHandler dm;
         public ProvisionPaymentRulesDataHandler()

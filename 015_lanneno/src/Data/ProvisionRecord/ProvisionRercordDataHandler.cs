@@ -8,10 +8,6 @@ using System.Text;
 using lanneno.Data.Components.DbHandler;
 using lanneno.Data.ProvisionTyp;
 using lanneno.SQL;
-using static lanneno.Data.Malo.malodatasetdefaults;
-using static lanneno.Data.Marktlokation.malodatasetdefaults;
-using static lanneno.Data.UmsatzTyp.umsatztyp_HandlerDefaults;
-using static lanneno.Data.ProvisionTyp.provisiontypHandlerDefaults;
 using lanneno.Data;
 using lanneno.Data.ProvisionRecord;
 using lanneno.Data.Components.DataHandler;
@@ -22,7 +18,7 @@ namespace lanneno.Data.ProvisionRecord
     /// Data layer for commission records: loading through ProvisionRecordDbHandler, totals per
     /// commission type, and in-memory filters over the loaded tables.
     /// </summary>
-    public class ProvisionRercordDataHandler : DataHandlerBase<ProvisionRecordDs>
+    public class ProvisionRercordDataHandler : lanneno.Data.Components.IDataSetHandler<ProvisionRecordDs>
     {
 
         private readonly ProvisionRecordDbHandler adap;

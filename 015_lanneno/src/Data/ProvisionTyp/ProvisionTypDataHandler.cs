@@ -8,7 +8,7 @@ namespace lanneno.Data.ProvisionTyp {
 	/// Every data operation is passed straight to the private dbHandler; only GetCachedDataSet adds
 	/// logic of its own.
 	/// </summary>
-	public class ProvisionTypDataHandler : DataHandlerBase<ProvisionTypDs>, IDataHandler<ProvisionTypDs> {
+	public class ProvisionTypDataHandler : lanneno.Data.Components.IDataSetHandler<ProvisionTypDs> {
 		private readonly lanneno.Data.ProvisionTyp.DbAccess.ProvisionTypDbHandler dbHandler;
 		#region "Implement IDataHandler"
 		public ProvisionTypDs GetCachedDataSet () {

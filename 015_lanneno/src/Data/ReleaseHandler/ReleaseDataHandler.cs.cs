@@ -1,7 +1,6 @@
 using System;
 using lanneno.Data.Components.DbHandler;
 using Microsoft.Extensions.Logging;
-using ServiceFactory = lanneno.Business.Utilities.ServiceFactory;
 
 namespace lanneno.Data.ReleaseHandler
 {
@@ -9,7 +8,7 @@ namespace lanneno.Data.ReleaseHandler
   /// <summary>
   /// Represents the DataHandler for the ReleaseDs DataSet
   /// </summary>
-  public class ReleaseDataHandler : clsDsDataHandler<ReleaseDs>
+  public class ReleaseDataHandler : lanneno.Data.Components.IDataSetHandler<ReleaseDs>
   {
     /// <summary>
     /// One logger shared by all instances.

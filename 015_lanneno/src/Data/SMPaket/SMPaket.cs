@@ -12,7 +12,7 @@ namespace lanneno.Data.SMPaket
         /// Thin facade over the internal db handler, so callers outside this assembly reach the
         /// SMPaket table through one public type.
         /// </summary>
-        public class tblSMPaketDataHandler : DataHandlerBase<tblSMPaketDS>
+        public class tblSMPaketDataHandler : global::lanneno.Data.Components.IDataSetHandler<tblSMPaketDS>
         {
             private readonly SMPaket.tblSMPaketDbHandler _ds;
 

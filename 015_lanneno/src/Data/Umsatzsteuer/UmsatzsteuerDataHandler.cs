@@ -11,7 +11,7 @@ using lanneno.Data.Components.DataHandler;
 
 
 namespace lanneno.Data.Umsatzsteuer {
-   public class UmsatzsteuerDataHandler : DataHandlerBase<UmsatzsteuerDs>, IDbHandlerTableBase<UmsatzsteuerDs> {
+   public class UmsatzsteuerDataHandler : lanneno.Data.Components.IDataSetHandler<UmsatzsteuerDs>, lanneno.Data.Components.ICachedDataSetProvider<UmsatzsteuerDs> {
       
       private readonly UmsatzsteuerDbHandler pBase;
       

@@ -8,7 +8,7 @@ using lanneno.SQL;
 
 namespace lanneno.Data.Verknuepfungen
 {
-    public class VerknuepfungenDataHandler : _DeprecatedInterfaces.IDataHandler<VerknuepfungenDs>
+    public class VerknuepfungenDataHandler : lanneno.Data.Components.IDataSetHandler<VerknuepfungenDs>
     {
         private readonly VerknuepfungenDbHandler dbHandler;
 

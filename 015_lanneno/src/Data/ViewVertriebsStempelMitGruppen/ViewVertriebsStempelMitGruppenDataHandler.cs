@@ -9,7 +9,7 @@ namespace lanneno.Data.ViewVertriebsStempelMitGruppen
   /// <summary>
   /// View of business data access for ViewVertriebsStempelMitGruppenDataHandler object.
   /// </summary>
-  public class ViewVertriebsStempelMitGruppenDataHandler : IDataHandler<ViewVertriebsStempelMitGruppenDs>
+  public class ViewVertriebsStempelMitGruppenDataHandler : lanneno.Data.Components.IDataSetHandler<ViewVertriebsStempelMitGruppenDs>
   {
     #region Methods
 

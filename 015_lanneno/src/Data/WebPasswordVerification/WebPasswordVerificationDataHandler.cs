@@ -8,7 +8,7 @@ namespace lanneno.Data.WebPasswordVerification
     /// Passes every call on to clsWebPasswordVerification and keeps no state of its own.
     /// </summary>
     public class WebPasswordVerificationDataHandler
-        : IDbHandler<WebPasswordVerificationDs>
+        : lanneno.Data.Components.IDataSetHandler<WebPasswordVerificationDs>
     {
         private readonly lanneno.Data.Web.clsWebPasswordVerification dataHandler;
         public WebPasswordVerificationDataHandler()

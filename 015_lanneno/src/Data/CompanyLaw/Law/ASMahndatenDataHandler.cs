@@ -9,7 +9,7 @@ namespace lanneno.Data.CompanyLaw.Law
     /// <summary>
     /// Handler für den Datenzugriff
     /// </summary>
-    public class ASMahndatenDataHandler : DataHandlerSimpleBase<ASMahndatenDs>
+    public class ASMahndatenDataHandler : lanneno.Data.Components.IDataSetHandler<ASMahndatenDs>
     {
         /// <summary>
         /// All calls go to this handler; it is set only in the constructor.

@@ -6,7 +6,7 @@ namespace lanneno.Data.Dokumente.Bausteine {
     /// Every member passes straight through to the single DokumentBausteineDbHandler created with
     /// this instance. No logic of its own is added.
     /// </summary>
-    public class DokumentBausteineDataHandler : DataHandler<DokumentBausteineDataSet> {
+    public class DokumentBausteineDataHandler : lanneno.Data.Components.IDataSetHandler<DokumentBausteineDataSet> {
 		private readonly DokumentBausteineDbHandler dbHandler;
 
 		public DokumentBausteineDataHandler() {

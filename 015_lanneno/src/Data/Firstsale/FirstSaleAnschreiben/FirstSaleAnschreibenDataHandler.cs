@@ -8,7 +8,7 @@ namespace lanneno.Data.Firstsale.FirstSaleAnschreiben
     /// Handler for first-sale cover-letter data. Every call is passed on to its own database
     /// handler.
     /// </summary>
-    public class FirstSaleAnschreibenDataHandler : DataHandlerBase<FirstSaleAnschreibenDs>
+    public class FirstSaleAnschreibenDataHandler : lanneno.Data.Components.IDataSetHandler<FirstSaleAnschreibenDs>
     {
         private readonly FirstSaleAnschreibenDbHandler _dbHandler;
 

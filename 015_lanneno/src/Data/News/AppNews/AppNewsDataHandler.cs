@@ -8,7 +8,7 @@ namespace lanneno.Data.News.AppNews
     /* *****************************************************
      *       Datengetrieber für "AppNews"-Daten.
      * *****************************************************/
-    public class AppNewsDataHandler : DataHandlerBase<AppNewsDs>
+    public class AppNewsDataHandler : lanneno.Data.Components.IDataSetHandler<AppNewsDs>
     {
         private readonly AppNewsDbHandler dbHandler;
 

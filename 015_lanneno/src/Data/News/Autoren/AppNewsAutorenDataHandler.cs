@@ -7,7 +7,7 @@ namespace lanneno.Data.News.Autoren
     /// <summary>
     /// Der DataHandler für den Datenaustausch mit der App News_Autoren
     /// </summary>
-    public class AppNewsAutorenDataHandler : DataHandlerBase<AppNewsAutorenDs>
+    public class AppNewsAutorenDataHandler : lanneno.Data.Components.IDataSetHandler<AppNewsAutorenDs>
     {
         /// <summary>
         /// Each handler owns its own database layer instance, created in the constructor and never

@@ -7,7 +7,7 @@ namespace lanneno.Data.News.Categories
     /// <summary>
     /// Every call is passed straight to the single database handler that this class creates.
     /// </summary>
-    public class AppNewsCategoriesDataHandler : IDataHandler<AppNewsCategoriesDs>
+    public class AppNewsCategoriesDataHandler : lanneno.Data.Components.IDataSetHandler<AppNewsCategoriesDs>
     {
         private readonly AppNewsCategoriesDbHandler _DbHandler;
         public AppNewsCategoriesDataHandler()

@@ -7,7 +7,7 @@ namespace lanneno.Data.Provision.AsDates {
     /// <summary>
     ///Represents the database accessor for dbo.uspAsDatesData_Select.
     ///</summary>
-    public class AsDatesDataHandler : lanneno.Data.Components.HandlerBase<AsDatesDs>, lanneno.Data.Components.DbHandler.IDataHandlerEvents, lanneno.Data.Components.IHandlerBaseEvents {
+    public class AsDatesDataHandler : lanneno.Data.Components.IDataSetHandler<AsDatesDs>, lanneno.Data.Components.DbHandler.IDataHandlerEvents, lanneno.Data.Components.IHandlerBaseEvents {
         
         /// <summary>
         /// Every public operation goes through this one accessor, which is set once in the

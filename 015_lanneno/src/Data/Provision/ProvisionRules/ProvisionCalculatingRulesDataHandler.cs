@@ -10,7 +10,7 @@ namespace lanneno.Data.Provision.ProvisionRules
     /// Thin facade over ProvisionCalculatingRulesDao; every member forwards unchanged, so behaviour
     /// and exceptions come from the DAO.
     /// </summary>
-    public class ProvisionCalculatingRulesDataHandler : DataHandlerBase<ProvisionCalulationRulesDs>
+    public class ProvisionCalculatingRulesDataHandler : lanneno.Data.Components.IDataSetHandler<ProvisionCalulationRulesDs>
     {
         private readonly ProvisionCalculatingRulesDao _dao;
 

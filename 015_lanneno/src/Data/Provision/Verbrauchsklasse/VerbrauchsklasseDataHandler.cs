@@ -9,7 +9,7 @@ namespace lanneno.Data.Provision.Verbrauchsklasse
     /// Passes every call unchanged to an internal VerbrauchsklasseDbHandler, which keeps that
     /// handler hidden outside the assembly.
     /// </summary>
-    public class VerbrauchsklasseDataHandler : IDataHandler<VerbrauchsklasseDs>
+    public class VerbrauchsklasseDataHandler : lanneno.Data.Components.IDataSetHandler<VerbrauchsklasseDs>
     {
         private readonly VerbrauchsklasseDbHandler _dbHandlerVerbrauchsklasse;
 

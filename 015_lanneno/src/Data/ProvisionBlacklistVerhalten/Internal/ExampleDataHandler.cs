@@ -17,8 +17,8 @@ namespace lanneno.Data.ProvisionBlacklistVerhalten {
     /// merge and save operations.
     /// </summary>
     public class ProvisionBlacklistVerhaltenDataHandler :
-    global::ViNPKNpwzUE8ADQ0IU7a.oK9OqwpwXiD8bph3YuMN<global::lanneno.Data.ProvisionBlacklistVerhalten.ProvisionBlacklistVerhaltenDs>,
-    global::eh4krDpwsdABfE60UvqW.D3UaOSpwZK5vCZd3Dk4M<global::lanneno.Data.ProvisionBlacklistVerhalten.ProvisionBlacklistVerhaltenDs>
+    global::lanneno.Data.Components.IDataSetHandler<global::lanneno.Data.ProvisionBlacklistVerhalten.ProvisionBlacklistVerhaltenDs>,
+    global::lanneno.Data.Components.ICachedDataSetProvider<global::lanneno.Data.ProvisionBlacklistVerhalten.ProvisionBlacklistVerhaltenDs>
     {
         /// <summary>
         /// Each data handler gets its own database handler instance; every fill, load, merge and

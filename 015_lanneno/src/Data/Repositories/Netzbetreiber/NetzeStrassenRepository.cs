@@ -38,7 +38,7 @@ namespace lanneno.Data.Repositories.Netzbetreiber
         /// Returns every matching row regardless of validity dates; the market-area and
         /// network-area columns come from the helper for the given voltage level.
         /// </summary>
-        public List<Netznummern> Get(Netztyp.Spannungsebene spannung, string plz, string strasse)
+        public List<Netznummern> Get(enums.Netztyp.Spannungsebene spannung, string plz, string strasse)
         {
             var columnNames = NetzbetreiberRepositoryHelper.GetColumnNames(spannung);
             return SqlAccessor.GetList<Netznummern>(@"
@@ -65,7 +65,7 @@ WHERE
         /// Like the overload without a date, but keeps only rows whose validity starts on or before
         /// gueltigSeit and leaves out the network-area column for the voltage level.
         /// </summary>
-        public List<Netznummern> Get(Netztyp.Spannungsebene spannung, string plz, string strasse, System.DateTime? gueltigSeit)
+        public List<Netznummern> Get(enums.Netztyp.Spannungsebene spannung, string plz, string strasse, System.DateTime? gueltigSeit)
         {
             var columnNames = NetzbetreiberRepositoryHelper.GetColumnNames(spannung);
             return SqlAccessor.GetList<Netznummern>(@"

@@ -34,7 +34,7 @@ namespace lanneno.Data.Repositories.Netzbetreiber
         /// The column names are built by putting M and R in front of the voltage postfix; rows with
         /// no value in the M column are dropped.
         /// </summary>
-        public List<Netznummern> Get(Netztyp.Spannungsebene spannung, string plz, string ort, System.DateTime? gueltigSeit)
+        public List<Netznummern> Get(enums.Netztyp.Spannungsebene spannung, string plz, string ort, System.DateTime? gueltigSeit)
         {
             var columnNamePostfix = NetzbetreiberRepositoryHelper.GetSpannungColumnPostfix(spannung);
             return SqlAccessor.GetList<Netznummern>(@"

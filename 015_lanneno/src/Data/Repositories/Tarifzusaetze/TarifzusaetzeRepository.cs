@@ -5,6 +5,8 @@ using System.Collections.Generic;
 
 namespace lanneno.Data.Repositories.Tarifzusaetze
 {
+    using lanneno.Data.Entities.Tarifzusaetze;
+
     public class TarifzusaetzeRepository : ITarifzusaetzeRepository
     {
         private TarifzusaetzeRepository() { }

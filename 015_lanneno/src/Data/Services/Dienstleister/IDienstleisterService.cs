@@ -37,7 +37,7 @@ namespace lanneno.Data.Services.Dienstleister
         /// <summary>
         /// Errors are returned as ErrorOr values instead of being thrown.
         /// </summary>
-        ErrorOr<List<Dienstleister>> Get(
+        ErrorOr<List<Entities.Dienstleister.Dienstleister>> Get(
             GetDienstleisterFilter filter);
     }
 }

@@ -15,10 +15,7 @@ using MapsterMapper;
 using Microsoft.Extensions.Logging;
 using DokumentResultView = lanneno.Data.Entities.Kontakt.DokumentResultView;
 using Kontakt = lanneno.Data.Entities.Kontakt.Kontakt;
-using KontaktAdress = lanneno.Data.Entities.Kontakt.KontaktAdress;
-using KontaktDokument = lanneno.Data.Entities.Kontakt.KontaktDokument;
 using KontaktEmail = lanneno.Data.Entities.Kontakt.KontaktEmail;
-using KontaktTelefon = lanneno.Data.Entities.Kontakt.KontaktTelefon;
 
 namespace lanneno.Data.Services.Kontakte
 {

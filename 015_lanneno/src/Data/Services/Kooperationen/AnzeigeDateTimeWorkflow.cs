@@ -1,7 +1,6 @@
 using lanneno.Exceptions;
 using System;
 using System.Collections.Generic;
-using static lanneno.enums.Sonderkonditionen;
 using lanneno.enums.Sonderkonditionen;
 
 namespace lanneno.Data.Services.Kooperationen

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using static lanneno.enums.Sonderkonditionen;
 using lanneno.enums.Sonderkonditionen;
 
 namespace lanneno.Data.Services.Kooperationen

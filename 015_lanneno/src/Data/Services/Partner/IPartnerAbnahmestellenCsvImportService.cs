@@ -9,6 +9,6 @@ namespace lanneno.Data.Services.Partner
         /// Each parsed row comes paired with its company ID, so one file may carry rows for several
         /// companies.
         /// </summary>
-        IEnumerable<(int firmenId, PartnerAbnahmestelle)> ReadCsv(byte[] csvBytes);
+        IEnumerable<(int RowNumber, PartnerAbnahmestelle Model)> ReadCsv(byte[] csvBytes);
     }
 }

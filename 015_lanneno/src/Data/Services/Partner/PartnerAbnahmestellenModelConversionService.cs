@@ -2,6 +2,7 @@ using lanneno.Data.Entities.Partner;
 using System;
 using System.Collections.Generic;
 using lanneno.Data.Models.Partner;
+using PartnerAbnahmestelle = lanneno.Data.Entities.Partner.PartnerAbnahmestelle;
 
 namespace lanneno.Data.Services.Partner
 {

@@ -27,6 +27,7 @@ using lanneno.User;
 using ErrorOr;
 using Microsoft.Extensions.Logging;
 using StringExtensions = lanneno.Extensions.StringExtensions;
+using AbnahmestellenStatus = lanneno.enums.AS.AbnahmestellenStatus;
 
 namespace lanneno.Data.Services.Sonderkonditionen
 {

@@ -10,7 +10,7 @@ namespace lanneno.Data.Stempel.Accessors
 	/// <summary> 
 	/// DataSet Accessor for VertriebsSetmpelDs - a typed dataset 
 	/// </summary> 
-	internal class VertriebsStempelDsAccessor : DataSetAccessorBase<VertriebsSetmpelDs>
+	internal class VertriebsStempelDsAccessor : lanneno.Data.Components.IDataSetHandler<VertriebsSetmpelDs>
 	{
 		#region Private Member Variables 
 

@@ -9,7 +9,7 @@ using lanneno.Data;
 
 namespace lanneno.Data.VerbrauchsprotokollFS.IO
 {
-    internal class VerbrauchsprotokollFsDataIO : DataIOBase<VerbrauchsprotokollFsDs>
+    internal class VerbrauchsprotokollFsDataIO : lanneno.Data.Components.IDataSetHandler<VerbrauchsprotokollFsDs>
     {
         public VerbrauchsprotokollFsDataIO()
         {

@@ -6,7 +6,7 @@ namespace lanneno.Data.XtraReportData.CrmTable
     /// Loads and saves the consumption-log CRM dataset by handing each call on to one handler
     /// created in the constructor.
     /// </summary>
-    internal class VerbrauchsprotokollCrmProvider : ViNPKNpwzUE8ADQ0IU7a.oK9OqwpwXiD8bph3YuMN<lanneno.Data.VerbrauchsprotokollCRM.VerbrauchsprotokollCrmDs>
+    internal class VerbrauchsprotokollCrmProvider : lanneno.Data.Components.IDataSetHandler<lanneno.Data.VerbrauchsprotokollCRM.VerbrauchsprotokollCrmDs>
     {
         private readonly VerbrauchsprotokollCrmDbHandler _dbHandler;
 
