@@ -14,7 +14,7 @@ namespace lanneno.Data.GrundversorgerEnetStrom
         /// </summary>
         public GrundversorgerEnetStrom LoadByPLZ(int produktId, string plz, string ort, string strasse, int hausnr)
         {
-            return this.DbHandler.LoadByPLZ(produktId, plz, ort, strasse, hausnr);
+            return this.dbHandler.LoadByPLZ(produktId, plz, ort, strasse, hausnr);
         }
 
         /// <summary>

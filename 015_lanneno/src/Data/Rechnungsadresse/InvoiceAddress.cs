@@ -72,7 +72,7 @@ namespace lanneno.Data.Rechnungsadresse
 		public InvoiceAddressDs LoadByFirmaId(InvoiceAddressDs dSet, long idFirma)
 		{
 			if (dSet == null) dSet = new InvoiceAddressDs();
-			return DbHandler.LoadByFirmaId(dSet, idFirma);
+			return dbHandler.LoadByFirmaId(dSet, idFirma);
 		}
 	}
 

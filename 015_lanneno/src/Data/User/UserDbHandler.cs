@@ -10,6 +10,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
+using DS = lanneno.Data.User.UserDs;
 
 namespace lanneno.Data.User
 {

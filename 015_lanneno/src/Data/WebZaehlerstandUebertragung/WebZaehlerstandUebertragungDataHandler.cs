@@ -11,7 +11,7 @@ namespace lanneno.Data.WebZaehlerstandUebertragung
         /// </summary>
         public void DeleteAllAsId(long AsId)
         {
-            _DbHandler.DeleteAllAsId(AsId);
+            dbHandler.DeleteAllAsId(AsId);
         }
 
         /// <summary>

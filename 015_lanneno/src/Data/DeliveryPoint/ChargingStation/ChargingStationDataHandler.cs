@@ -11,7 +11,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation
             // returned instance.
             if (dSet == null) { dSet = new ChargingStationDs(); }
 
-            dataAccessor.LoadByFirmaId(dSet, idFirma);
+            dbHandler.LoadByFirmaId(dSet, idFirma);
 
             return dSet;
         }
@@ -20,7 +20,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation
         {
             if (dSet == null) { dSet = new ChargingStationDs(); }
 
-            dataAccessor.LoadByOrderId(dSet, idOrder);
+            dbHandler.LoadByOrderId(dSet, idOrder);
 
             return dSet;
         }
@@ -31,22 +31,22 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation
         /// </summary>
         public void LoadPowerSelectionPerOrderPosByOrderId(ChargingStationDs dSet, long idOrder)
         {
-            dataAccessor.FillPowerSelectionPerOrderPosByOrderId(dSet, idOrder);
+            dbHandler.FillPowerSelectionPerOrderPosByOrderId(dSet, idOrder);
         }
 
         public void LoadTermineByAsId(ChargingStationDs dSet, long idOrder)
         {
-            dataAccessor.FillTerminByAsId(dSet, idOrder);
+            dbHandler.FillTerminByAsId(dSet, idOrder);
         }
 
         public void LoadTermineByOrderId(ChargingStationDs dSet, long idOrder)
         {
-            dataAccessor.FillTerminByOrderId(dSet, idOrder);
+            dbHandler.FillTerminByOrderId(dSet, idOrder);
         }
 
         public void MergeLookupTables(ChargingStationDs dSet)
         {
-            dataAccessor.MergeLookupTables(dSet);
+            dbHandler.MergeLookupTables(dSet);
         }
 
         /// <summary>

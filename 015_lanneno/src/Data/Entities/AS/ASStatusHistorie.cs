@@ -8,6 +8,12 @@ namespace lanneno.Data.Entities.AS
     [lanneno.Data.Attributes.TableName("tblASStatusHistorie")]
     public class ASStatusHistorie
     {
+        // Table and column names for hand-written SQL over this table.
+        public const string TableName = "tblASStatusHistorie";
+        public const string FN_ASID = "ASID";
+        public const string FN_ASStatusID = "ASStatusID";
+        public const string FN_Statusdatum = "Statusdatum";
+
         public long? ASID { get; set; }
         public int? OLD_DLStatusID { get; set; }
         /// <summary>

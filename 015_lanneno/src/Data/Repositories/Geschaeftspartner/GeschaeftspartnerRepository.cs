@@ -12,6 +12,7 @@ using System.Linq;
 
 namespace lanneno.Data.Repositories.Geschaeftspartner
 {
+    using Dienstleister = lanneno.enums.Dienstleister.Dienstleister;
     public partial class GeschaeftspartnerRepository : IGeschaeftspartnerBasisRepository<LannenoGeschaeftspartner>, IGeschaeftspartnerRepository
     {
         private static GeschaeftspartnerRepository _current;

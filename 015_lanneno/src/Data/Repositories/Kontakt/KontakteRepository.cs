@@ -8,6 +8,7 @@ using lanneno.enums.Kontakt;
 using lanneno.Exceptions;
 using lanneno.Extensions;
 using lanneno.SQL;
+using SQLHelpers = lanneno.SQL.SQLHelpers;
 using lanneno.SQL.SQLHelpers;
 using lanneno.User;
 

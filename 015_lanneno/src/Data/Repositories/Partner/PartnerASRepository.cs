@@ -196,13 +196,13 @@ namespace lanneno.Data.Repositories.Partner
         public List<long> GetPartnerFirmaIDs()
 		{
             string PS = lanneno.Valberel.DefaultSql.PartnerFirmaIDs;
-            return lanneno.SQL.SqlAccessor.SqlAccessor.GetList<long>(PS);
+            return lanneno.SQL.SqlAccessor.GetList<long>(PS);
         }
 
         public List<long> GetPartnerFirmaIDs(int idKundenTyp)
         {
             string PS = string.Format(lanneno.Valberel.DefaultSql.PartnerFirmaIDsKundentyp, idKundenTyp);
-            return lanneno.SQL.SqlAccessor.SqlAccessor.GetList<long>(PS);
+            return lanneno.SQL.SqlAccessor.GetList<long>(PS);
         }
 
         /// <summary>

@@ -6,6 +6,7 @@ using lanneno.Data.Entities.Rights;
 using lanneno.Data.Entities.User;
 using lanneno.Data.Repositories.User;
 using lanneno.SQL;
+using SQLHelpers = lanneno.SQL.SQLHelpers;
 
 namespace lanneno.Data.Repositories.Rights
 {

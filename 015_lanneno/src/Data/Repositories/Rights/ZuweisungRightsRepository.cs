@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using lanneno.SQL;
+using SQLHelpers = lanneno.SQL.SQLHelpers;
 using lanneno.Data.Entities.Rights;
 
 namespace lanneno.Data.Repositories.Rights

@@ -3,6 +3,7 @@ using System.Linq;
 using lanneno.Data.Entities.Risikomanagement;
 using lanneno.Extensions;
 using lanneno.SQL;
+using SQLHelpers = lanneno.SQL.SQLHelpers;
 using lanneno.SQL.SQLHelpers;
 
 namespace lanneno.Data.Repositories.Risikomanagement

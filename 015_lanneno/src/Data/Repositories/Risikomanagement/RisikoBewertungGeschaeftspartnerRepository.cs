@@ -4,6 +4,7 @@ using lanneno.Data.Entities.Risikomanagement;
 using lanneno.Data.Repositories.Risikomanagement.Filter;
 using lanneno.Extensions;
 using lanneno.SQL;
+using SQLHelpers = lanneno.SQL.SQLHelpers;
 using lanneno.SQL.SQLHelpers;
 
 namespace lanneno.Data.Repositories.Risikomanagement

@@ -4,6 +4,7 @@ using System.Text;
 using lanneno.Data.Entities.Berechtigungen.Button;
 using lanneno.Data.Services.SqlScript.Interfaces;
 using lanneno.SQL;
+using SQLHelpers = lanneno.SQL.SQLHelpers;
 using lanneno.SQL.SQLHelpers;
 
 namespace lanneno.Data.Services.SqlScript;

@@ -4,6 +4,7 @@ using lanneno.SQL;
 
 namespace lanneno.Data.Repositories.Kooperationen.Gas_Strom
 {
+    using LannenoAufschlag = lanneno.Data.Entities.Kooperationen.Gas_Strom.LannenoAufschlag;
     /// <summary>
     /// Surcharge repository for electricity. It binds the base queries to the electricity surcharge
     /// table and to the electricity special-condition table.

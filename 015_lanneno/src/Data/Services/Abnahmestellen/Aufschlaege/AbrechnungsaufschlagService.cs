@@ -17,6 +17,7 @@ using lanneno.Data.Entities.Abrechnung;
 
 namespace lanneno.Data.Services.Abnahmestellen.Aufschlaege
 {
+    using LannenoAufschlag = lanneno.Data.Entities.Kooperationen.Gas_Strom.LannenoAufschlag;
     public class AbrechnungsaufschlagService : IAbrechnungsaufschlagService
     {
         private readonly AbrechnungsaufschlagRepository stromAbrechnungsaufschlagRepository;
