@@ -11,7 +11,7 @@ namespace lanneno.Data.KontaktKategorien
         /// </summary>
         public KontaktKategorieZuordnungenDataSet LoadDataSetByID(int kontaktKategorieID)
         {
-            SQL.SqlAccessor.isInitialized(bCheckData: true);
+            SQL.SqlAccessor.isInitialized(true);
             KontaktKategorieZuordnungenDataSet dataSet = new KontaktKategorieZuordnungenDataSet();
             StringBuilder stringBuilder = new StringBuilder();
 

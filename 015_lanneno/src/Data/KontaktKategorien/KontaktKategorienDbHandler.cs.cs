@@ -9,7 +9,7 @@ namespace lanneno.Data.KontaktKategorien
     {
         public KontaktKategorienDataSet LoadDataSetByID(int kontaktKategorieID)
         {
-            SqlAccessor.isInitialized(is_initialized: true);
+            SqlAccessor.isInitialized(true);
             KontaktKategorienDataSet kontaktKategorienDataSet = new KontaktKategorienDataSet();
             StringBuilder stringBuilder = new StringBuilder();
             foreach (DataTable table in kontaktKategorienDataSet.Tables)

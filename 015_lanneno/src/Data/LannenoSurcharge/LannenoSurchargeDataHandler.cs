@@ -10,7 +10,7 @@ namespace lanneno.Data.LannenoSurcharge
     {
         public System.Collections.Generic.List<LannenoSurchargeBase> LoadHistoryByLannenoReference(LannenoReference reference)
         {
-            return Underlying.LoadHistoryByLannenoReference(reference);
+            return dbHandler.LoadHistoryByLannenoReference(reference);
         }
 
 
@@ -34,7 +34,7 @@ namespace lanneno.Data.LannenoSurcharge
         {
             var surcharge = new LannenoSurchargeTotal();
 
-            return Underlying.LoadSingleLannenoReference(reference);
+            return dbHandler.LoadSingleLannenoReference(reference);
         }
 
 
@@ -42,7 +42,7 @@ namespace lanneno.Data.LannenoSurcharge
         {
             var surcharge = new LannenoSurchargeDetails();
 
-            return Underlying.LoadSingleLannenoReferenceDetailed(reference);
+            return dbHandler.LoadSingleLannenoReferenceDetailed(reference);
         }
     }
 }
