@@ -30,7 +30,7 @@ namespace lanneno.Data.Services.Risikomanagement.Views
         /// </summary>
         public override string ToString()
         {
-            return "Verlustrisikoaufschlag für " + EnumExtensions.ToDescription<enumProduct>((enumProduct) Produkt) + " bei " + EnumExtensions.ToDescription<enumKundentyp>((enumKundentyp) KundenTyp) + " bei " + EnumExtensions.ToDescription<enumRechnungsturnus>((enumRechnungsturnus) Profil) + " ";
+            return "Verlustrisikoaufschlag für " + EnumExtensions.ToDescription((enumProduct) Produkt) + " bei " + EnumExtensions.ToDescription((enumKundentyp) KundenTyp) + " bei " + EnumExtensions.ToDescription((enumRechnungsturnus) Profil) + " ";
         }
     }
 }
