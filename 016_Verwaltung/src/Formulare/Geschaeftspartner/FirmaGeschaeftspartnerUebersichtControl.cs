@@ -1,10 +1,8 @@
 using lanneno.Data.Entities.Geschaeftspartner;
 using lanneno.Extensions;
 using lanneno.Manager;
-using Lanneno.Company.Api.Model.Dtos;
 using Lanneno.Company.Api.Model.Responses;
 using Lanneno.Api.Model.Models.Geschaeftspartner.Requests;
-using Lanneno.Api.Model.Models.Company;
 using Lanneno.Api.Model.Requests.Geschaeftspartner;
 using Lanneno.Api.Model.Responses.Geschaeftspartner;
 using System.Collections.Generic;

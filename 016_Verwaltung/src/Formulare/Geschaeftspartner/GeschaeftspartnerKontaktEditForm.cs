@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using lanneno.Data.Entities.Kontakt.Filter;
 using lanneno.Events;
 using lanneno.Events.EventArgs.Kontakte;
-using lanneno.Globalization.Interfaces;
 using Verwaltung.Formulare.Kontakte;
 
 namespace Verwaltung.Formulare.Geschaeftspartner;

@@ -13,7 +13,6 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Verwaltung.Clients.Geschaeftspartner;
 using Verwaltung.Clients.Kunde;
-using Verwaltung.Resources;
 
 #endregion
 

@@ -13,20 +13,12 @@ using lanneno.Data.Services.Geschaeftspartner;
 using Verwaltung.Clients.Geschaeftspartner;
 using lanneno.UI.Forms.Controls.DescriptionRadDropDownList;
 using lanneno.UI.Forms.Controls;
-using lanneno.Manager.Lanneno;
-using lanneno.UI.Forms.Controls.ControlGroupButtons;
-using lanneno.UI.Forms.Utils;
 using Lanneno.Api.Rest.Client;
 using lanneno.Exceptions;
-using lanneno.UI.Forms.Containers;
 using lanneno.UI.Forms.Controls.Grid;
-using lanneno.UI.Forms.Utils.Suchen;
-using lanneno.Utils;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Verwaltung.Clients.Vertrag;
 using Verwaltung.Formulare.Geschaeftspartner.Controls;
-using Verwaltung.Manager;
 namespace Verwaltung.Formulare.Geschaeftspartner
 {
 

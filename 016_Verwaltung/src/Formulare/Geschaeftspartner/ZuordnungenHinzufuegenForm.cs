@@ -1,8 +1,5 @@
-using lanneno.Clients.Kunden;
-using lanneno.Data.Entities.AS.Prototype;
 using lanneno.Data.Entities.AS.Views;
 using lanneno.Data.Entities.Geschaeftspartner;
-using lanneno.Data.Entities.Kunden.Prototype;
 using lanneno.Data.Entities.Kunden.Views;
 using lanneno.Data.Services.Geschaeftspartner.Views;
 using lanneno.enums;
@@ -10,20 +7,15 @@ using lanneno.Exceptions;
 using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.UI.Forms.Controls.DescriptionRadDropDownList;
-using Lanneno.Api.Model.Models.AbnahmestelleZuGeschaeftspartner.Views;
 using Lanneno.Api.Model.Models.Geschaeftspartner.Requests;
-using lanneno.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Verwaltung.CacheSets;
 using Verwaltung.Clients.Geschaeftspartner;
 using Verwaltung.Services;
-using Verwaltung.TableAdapter;
-using Verwaltung.TableAdapter.GeschaeftspartnerTA;
 
 namespace Verwaltung.Formulare.Geschaeftspartner
 {

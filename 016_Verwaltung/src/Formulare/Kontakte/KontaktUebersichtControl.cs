@@ -1,8 +1,6 @@
 using lanneno.Data.Entities.Kontakt;
-using lanneno.LannenoVeranstaltung.APIClient.Model;
 using lanneno.Manager;
 using lanneno.UI.Forms.Controls.Grid;
-using lanneno.UI.Forms.Controls.System;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using System;

@@ -1,9 +1,7 @@
-using lanneno.Core.Extensions;
 using lanneno.Data.Entities;
 using lanneno.Data.Entities.Kooperationen;
 using lanneno.Data.Repositories.User;
 using lanneno.Exceptions;
-using lanneno.GlobalVars;
 using lanneno.Manager;
 using lanneno.SQL;
 using System;

@@ -22,7 +22,6 @@ using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
 using Verwaltung.Clients.Bank;
 using Verwaltung.Clients.Datenbank;
-using Verwaltung.Clients.Provision;
 using Verwaltung.Properties;
 
 namespace Verwaltung.Formulare.Kooperationsvertraege;

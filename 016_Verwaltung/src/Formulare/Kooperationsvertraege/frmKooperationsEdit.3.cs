@@ -1,5 +1,4 @@
 using lanneno;
-using lanneno.Data.Entities.Applikationen;
 using lanneno.Data.Entities.Bank;
 using lanneno.Data.Entities.Kooperationen;
 using lanneno.Data.Entities.Provision;
@@ -24,7 +23,6 @@ using Verwaltung.Clients.Kooperationen;
 using Verwaltung.Clients.Kooperationen.GroupZuordnungen;
 using Verwaltung.Clients.User;
 using Verwaltung.Formulare.DSGVO.Klassen;
-using Verwaltung.Formulare.ProvisionMassDel;
 
 namespace Verwaltung.Formulare.Kooperationsvertraege
 {

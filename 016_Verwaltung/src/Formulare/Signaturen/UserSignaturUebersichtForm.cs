@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using lanneno.Data.Entities.Informationen;
 using lanneno.Data.Entities.Signaturen;
 using lanneno.Data.Repositories.Signaturen;
 using lanneno.Extensions;

@@ -1,8 +1,5 @@
 using lanneno.Data.Entities.AS.Views;
 using lanneno.Manager;
-using lanneno.Resources.Resources;
-using lanneno.UI.Common;
-using lanneno.UI.Forms.Dialogs;
 using Lanneno.Api.Model;
 using Telerik.WinControls.UI;
 using Verwaltung.Clients.Abnahmestellen;

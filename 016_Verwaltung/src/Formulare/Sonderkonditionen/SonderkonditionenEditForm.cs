@@ -35,7 +35,6 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Verwaltung.Clients;
 using Verwaltung.Clients.Abnahmestellen;
-using Verwaltung.Clients.Sonderkonditionen;
 
 namespace Verwaltung.Formulare.Sonderkonditionen
 {

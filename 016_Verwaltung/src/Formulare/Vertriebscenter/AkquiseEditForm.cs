@@ -1,5 +1,4 @@
 using lanneno;
-using lanneno.Contexts;
 using lanneno.Data.Entities.Vertriebscenter;
 using lanneno.Data.Repositories.Vertriebscenter;
 using lanneno.enums.Vertriebscenter;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using lanneno.Common;
 using lanneno.Data.Entities.Kooperationen;
 using lanneno.Export;
 using lanneno.Manager;

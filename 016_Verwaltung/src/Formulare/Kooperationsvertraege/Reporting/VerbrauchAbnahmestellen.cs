@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using lanneno.Common;
 using lanneno.Data.Entities.Kooperationen;
 using lanneno.Data.Repositories.Kooperationen.Reporting;
 using lanneno.Data.Services.Kooperationen;

@@ -1,11 +1,9 @@
 using lanneno.Data.Repositories.Kooperationen.Reporting;
 using System.Collections.Generic;
 using System.Data;
-using LANNENO.Common.Data.Entities.Kondition;
 using System.Linq;
 using lanneno.Data.Services.Kooperationen;
 using lanneno.Data.Entities.Kooperationen;
-using LANNENO.Data.Entities.Kooperationen;
 
 namespace Verwaltung.Formulare.Kooperationsvertraege.Reporting
 {

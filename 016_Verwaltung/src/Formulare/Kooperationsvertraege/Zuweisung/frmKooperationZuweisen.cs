@@ -15,7 +15,6 @@ using lanneno.Manager;
 using lanneno.Rollen;
 using lanneno.UI.Forms;
 using lanneno.UI.Forms.Controls;
-using lanneno.UI.Forms.Decorators.Menu;
 using LANNENO.UI.Winforms.Manager;
 
 using Telerik.WinControls.UI;

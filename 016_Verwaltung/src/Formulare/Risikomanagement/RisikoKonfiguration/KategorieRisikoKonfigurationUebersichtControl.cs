@@ -1,9 +1,7 @@
 using System.Windows.Forms;
-using lanneno.Clients;
 using lanneno.Data.Entities.Risikomanagement;
 using lanneno.Rollen;
 using lanneno.UI.Forms.Controls.Grid;
-using lanneno.UI.Forms.Controls.Toolbox;
 using Verwaltung.Clients.Risikomanagement;
 
 namespace Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration

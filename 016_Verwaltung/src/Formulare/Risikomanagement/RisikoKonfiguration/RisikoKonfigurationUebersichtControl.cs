@@ -3,15 +3,11 @@ using System.Linq;
 using System.Windows.Forms;
 using ErrorOr;
 using lanneno;
-using lanneno.Clients;
-using lanneno.Common.Domain.Models.Fibu;
 using lanneno.Data.Entities.Risikomanagement.Interfaces;
 using lanneno.Extensions;
-using lanneno.Fibu;
 using lanneno.Rollen;
 using lanneno.UI.Forms;
 using lanneno.UI.Forms.Controls.Grid;
-using lanneno.UI.Forms.Controls.Toolbox;
 using Telerik.WinControls.UI;
 using Verwaltung.Clients.Risikomanagement;
 

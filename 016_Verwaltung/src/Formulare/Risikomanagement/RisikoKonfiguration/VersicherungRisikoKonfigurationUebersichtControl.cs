@@ -1,13 +1,7 @@
 using ErrorOr;
-using lanneno.Api.Model.Auftrag;
-using lanneno.Api.Model.Base;
-using lanneno.Api.Model.Risikomanagement;
 using lanneno.Data.Entities.Risikomanagement;
-using LANNENO.UI.Winforms.Controls.Grid;
 using Mapster;
 using Verwaltung.Clients.Risikomanagement;
-using Verwaltung.Dialogs;
-using Verwaltung.Support;
 
 namespace Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration
 {

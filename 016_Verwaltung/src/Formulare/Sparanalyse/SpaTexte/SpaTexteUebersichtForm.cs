@@ -9,7 +9,6 @@ using lanneno.Rollen;
 using lanneno.UI.Forms.Controls.Grid;
 using Verwaltung.Clients.Sparanalyse;
 using Verwaltung.Clients.Sparanalyse.Interfaces;
-using Verwaltung.Std.Properties;
 
 namespace Verwaltung.Formulare.Sparanalyse.SpaTexte
 {

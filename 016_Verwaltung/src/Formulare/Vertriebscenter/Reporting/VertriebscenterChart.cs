@@ -6,8 +6,6 @@ using lanneno.UI.Forms.Charts;
 using Telerik.Charting;
 using Telerik.WinControls.UI;
 
-using static lanneno.Data.Repositories.Vertriebscenter.InteressentAkquiseRepository;
-using static lanneno.Data.Services.Vertriebscenter.VertriebscenterReportingService;
 
 namespace Verwaltung.Formulare.Vertriebscenter.Reporting;
 

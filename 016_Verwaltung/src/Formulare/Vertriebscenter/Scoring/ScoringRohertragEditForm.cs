@@ -4,7 +4,6 @@ using lanneno.Exceptions;
 using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.SQL;
-using lanneno.StaticClasses;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -2,7 +2,6 @@ using System;
 using lanneno.Data.Entities.Kooperationen;
 using lanneno.Data.Entities.Kooperationen.Interfaces;
 using lanneno.Data.Repositories.Kooperationen.BasisRepositories;
-using lanneno.Localization.CompanyService;
 using lanneno.Manager;
 
 #pragma warning disable CS1591

@@ -1,8 +1,6 @@
 using lanneno.Data.Entities.Kooperationen.Interfaces;
 using lanneno.Data.Entities.Kooperationen.Ladetechnik;
-using lanneno.Data.Entities.Kooperationen.Models;
 using lanneno.Data.Repositories.Kooperationen.Ladetechnik;
-using lanneno.Database;
 using lanneno.SQL;
 using System;
 using System.Collections.Generic;
