@@ -7,7 +7,6 @@ using lanneno.Data.Entities.Preise;
 using lanneno.Exceptions;
 using lanneno.Extensions;
 using lanneno.Manager;
-using VallarexSolution_Adjusted;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;

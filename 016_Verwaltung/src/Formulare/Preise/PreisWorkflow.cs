@@ -10,7 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Verwaltung.Clients.Sparanalyse;
-using enumProduct = lanneno.Api.Model.enumProduct;
 
 namespace Verwaltung.Formulare.Preise {
   public class PreisWorkflow {

@@ -3,6 +3,7 @@ using System.Linq;
 using lanneno.Data.Entities.Vertriebscenter;
 using lanneno.Data.Repositories.Vertriebscenter;
 using lanneno.enums.Vertriebscenter;
+using Wahrscheinlichkeit = lanneno.enums.Vertriebscenter.Wahrscheinlichkeit;
 using lanneno.Exceptions;
 using lanneno.Extensions;
 // ReSharper disable PossibleMultipleEnumeration
