@@ -10,57 +10,27 @@ using lanneno.Mail;
 
 using lanneno.Data;
 using lanneno.Data.Entities;
-using lanneno.Authentifizierung;
 using lanneno.Rollen;
 
 using lanneno.Data.Repositories.AS;
-using lanneno.Data.Repositories.Communication;
-using lanneno.Data.Repositories.Distribution;
-using lanneno.Data.Repositories.HR;
 using lanneno.Data.Repositories.Kontakt;
-using lanneno.Data.Repositories.Kunde;
-using lanneno.Data.Repositories.Kunde.CallDownRepositories;
-using lanneno.Data.Repositories.Umrechnung;
-using lanneno.Data.Repositories.Umsatz;
-using lanneno.Data.Repositories.Report;
 
-using lanneno.Data.Entities.Kunde;
 using lanneno.Data.Entities.Kontakt;
-using lanneno.Data.Entities.Distribution;
-using lanneno.Data.Repositories.Einkasserung;
 
 using lanneno.Data.Entities.AS;
-using lanneno.Data.Entities.Security;
-using lanneno.Data.Entities.Plugin;
-using lanneno.Data.Entities.HR;
-using lanneno.Data.Entities.ImportExport;
-using lanneno.Data.Entities.Inkasso;
-using lanneno.Data.Entities.Lager;
 using lanneno.Data.Entities.Mail;
-using lanneno.Data.Entities.Mitspracheeinheit;
-using lanneno.Data.Entities.Umrechnung;
-using lanneno.Data.Entities.EntitiesReadonly;
 
-using lanneno.Data.GenericSqlService;
-using lanneno.Data.GenericSqlService.SQLBase;
 
-using lanneno.Data.Classes;
-using lanneno.Data.Classes.Reportengine;
 
 using lanneno.Data.Services.Kunde;
 using lanneno.Events;
 
 using lanneno.Manager;
-using lanneno.Settings;
 
 using lanneno.Kontakte;
-using lanneno.Einkasserung;
 using Telerik.WinControls.UI;
-using lanneno.Data.Repositories.tf;
 using Verwaltung.Classes;
 using Verwaltung.Clients.Kunde;
-using Verwaltung.Forms.Kunde.Kungen;
-using Kontakteingang.Email;
 
 namespace Verwaltung.Formulare
 {

@@ -7,7 +7,6 @@ using Telerik.WinControls.UI;
 using lanneno.SQL;
 using lanneno.UI.Forms.Controls;
 using lanneno.UI.Forms.Controls.Grid;
-using Verwaltung.Classes.LannenoControls;
 
 namespace Verwaltung.Formulare
 {

@@ -1,9 +1,7 @@
 using lanneno.Data.Entities.SpaAnalyse.Views;
-using lanneno.SQL.BSql;
 using lanneno.SQL.SQLHelpers;
 using LANNENO.UI.Winforms.Manager;
 using Verwaltung.Classes.Abnahmestellen;
-using Verwaltung.Microglobals;
 namespace Verwaltung.Formulare;
 
 public partial class frmGasSPA_Uebersicht : System.Windows.Forms.Form

@@ -8,8 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Verwaltung.Business;
-using Verwaltung.Stamm.PartnerDaten;
 
 namespace Verwaltung.Formulare
 {

@@ -1,7 +1,5 @@
 using lanneno;
 using lanneno.Collections;
-using lanneno.Constants;
-using lanneno.Converter;
 using lanneno.Data.Entities.Abrechnung;
 using lanneno.Data.Validation.Aufschlag;
 using lanneno.enums.AS;
@@ -9,7 +7,6 @@ using lanneno.Exceptions;
 using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.Mathematics;
-using lanneno.reports;
 using lanneno.Rollen;
 using lanneno.Text;
 using lanneno.UI.Forms.Controls.Grid;
@@ -27,7 +24,6 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes.Abnahmestellen;
 using Verwaltung.Clients.Abnahmestellen;
-using Verwaltung.Forms;
 
 namespace Verwaltung.Formulare
 {

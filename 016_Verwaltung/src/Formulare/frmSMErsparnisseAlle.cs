@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using lanneno.SQL.SQLHelpers;
-using lanneno.Abrechnung;
 using System.Web;
 
 using lanneno.Data.MSBErsparnis;
@@ -15,7 +14,6 @@ using lanneno.Data.NetzKosten;
 using lanneno.Data.Entities.Smartmeter;
 using lanneno.Data.Repositories.Smartmeter.Sparnisse;
 using lanneno.UI.Forms;
-using lanneno.UI.Forms.Extensions;
 using lanneno.UI.Forms.Controls.Grid;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes.LannenoControls;

@@ -15,7 +15,6 @@ using lanneno.UI.Forms.Controls.Grid;
 using lanneno.UI.Forms.Controls.Provision;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Verwaltung.Classes.Enums;
 
 namespace Verwaltung.Formulare;
 

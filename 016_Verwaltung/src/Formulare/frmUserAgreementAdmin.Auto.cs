@@ -10,7 +10,6 @@ using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using lanneno.Rollen;
-using JXkoLthMbNYYJTQ3DZvR;
 using System;
 using liRqPX7vgBY0o3jXJHlM;
 

@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using lanneno.Extensions; 
 using lanneno.UI.Forms.Controls;
-using Verwaltung.Classes.LannenoControls;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;

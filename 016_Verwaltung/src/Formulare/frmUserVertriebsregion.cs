@@ -12,8 +12,6 @@ using Lanneno.Api.Model;
 using lanneno.UI.Forms.Controls;
 using lanneno.UI.Forms.Controls.Grid;
 using Telerik.WinControls.UI;
-using Verwaltung.Manager;
-using LannenoRadDateTimePicker = LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker;
 
 namespace Verwaltung.Formulare;
 

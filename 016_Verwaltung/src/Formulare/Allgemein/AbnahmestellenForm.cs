@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using lanneno.Common.Api.Models;
-using lanneno.Data.Constants;
 using lanneno.Data.Entities.AS.Views;
 using lanneno.Exceptions;
 using lanneno.Extensions;

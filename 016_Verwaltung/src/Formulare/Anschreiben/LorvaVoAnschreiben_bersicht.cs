@@ -10,7 +10,6 @@ namespace Verwaltung.Formulare.Anschreiben
     using lanneno.Rollen;
     using lanneno.UI.Forms.Controls.Grid;
     using Telerik.WinControls.UI;
-    using Verwaltung.Clients.LorvaVo.Anschreiben;
 
     public class LorvaVoAnschreibenÜbersicht : Form
     {

@@ -1,5 +1,4 @@
 using lanneno.Anschreiben;
-using lanneno.Enumerations.Anschreiben;
 using lanneno.Extensions;
 using lanneno.UI.Forms.Controls;
 using lanneno.UI.Forms.Controls.EMail;

@@ -18,12 +18,10 @@ using lanneno.Rollen;
 #region
 
 using lanneno.UI.Forms.Controls.Grid;
-using lanneno.UI.Forms.Controls.Utils;
 using lanneno.Extensions;
 
 using Telerik.WinControls.UI;
 using Verwaltung.Formulare.DSGVO.Klassen;
-using lanneno.UI.Winforms.Interfaces.Form;
 using lanneno.Data.Entities.Berechtigungen;
 
 #endregion

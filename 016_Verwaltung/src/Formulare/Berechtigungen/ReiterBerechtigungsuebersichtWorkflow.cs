@@ -1,4 +1,3 @@
-using LANNENO.Common.Extensions;
 using lanneno.Data.Entities.Berechtigungen.Button;
 using lanneno.Data.Entities.Berechtigungen.ErweiterteSuche;
 using lanneno.Data.Entities.Berechtigungen.Rollen;

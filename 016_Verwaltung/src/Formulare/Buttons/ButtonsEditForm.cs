@@ -2,7 +2,6 @@ namespace Verwaltung.Formulare.Buttons {
     using lanneno.Data.Entities.Berechtigungen.Button;
     using lanneno.Manager;
     using lanneno.SQL;
-    using MitedorTknt.Management.Source.Common;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

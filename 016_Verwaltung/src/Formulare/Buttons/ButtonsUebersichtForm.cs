@@ -1,7 +1,5 @@
 using lanneno.Data.Entities.Berechtigungen;
 using lanneno.Data.Entities.Berechtigungen.Button;
-using lanneno.Data.Interface;
-using lanneno.Data.Properties;
 using lanneno.Data.Repositories;
 using lanneno.Data.Repositories.Berechtigungen.Button;
 using lanneno.UI.Forms;

@@ -14,7 +14,6 @@ using lanneno.Data.Repositories.Kunden;
 using lanneno.Data.Repositories.User;
 using lanneno.Extensions;
 using lanneno.Manager;
-using Verwaltung.Formulare.Menu;
 
 namespace Verwaltung.Formulare.FirmaBemerkung
 {

@@ -7,8 +7,6 @@ using lanneno.Data.Entities.AS;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes.DSGVO;
 using Verwaltung.Clients.Dienstleister;
-using Verwaltung.Enum;
-using Verwaltung.Formulare.AS;
 
 namespace Verwaltung.Formulare.FirmaBemerkung
 {

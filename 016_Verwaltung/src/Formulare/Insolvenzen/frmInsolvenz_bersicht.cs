@@ -5,7 +5,6 @@ using Lanneno.Api.Rest.Client;
 using lanneno.Data.Entities.Insolvenz;
 using lanneno.Data.Repositories.Insolvenz;
 using LANNENO.UI.Winforms.UI.Forms;
-using Verwaltung.Formulare.Firmen;
 
 namespace Verwaltung.Formulare.Insolvenzen;
 

@@ -9,7 +9,6 @@ using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.SQL;
 using lanneno.SQL.Entities;
-using Verwaltung.Extensions;
 using Microsoft.Extensions.Logging;
 
 namespace Verwaltung.Formulare.LadeAS

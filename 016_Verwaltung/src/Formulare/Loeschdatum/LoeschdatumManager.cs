@@ -1,4 +1,3 @@
-using lanneno.enums.Adressart;
 
 namespace Verwaltung.Formulare.Loeschdatum
 {

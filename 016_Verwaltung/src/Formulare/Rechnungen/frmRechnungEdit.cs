@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using lanneno.Data.Rechnungen;
 using lanneno.Manager;
-using lanneno.Data.Rechnungen.InvoiceDeliveryDataSetTableAdapters;
 using lanneno.Extensions;
 using lanneno.Exceptions;
 using lanneno.Data.Firma;

@@ -3,11 +3,9 @@ using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Verwaltung.Clients.Adressenquelle;
-using Verwaltung.Manager;
 using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.Konfiguration;
-using Verwaltung.Contracts;
 using lanneno.UI.Forms;
 using lanneno.UI.Forms.Controls;
 

@@ -5,7 +5,6 @@ using lanneno.Data.Entities._Template;
 using lanneno.Exceptions;
 using lanneno.Extensions;
 using lanneno.Manager;
-using lanneno.UI.Messages;
 using Telerik.WinControls.UI;
 
 namespace Verwaltung.Formulare._Template;

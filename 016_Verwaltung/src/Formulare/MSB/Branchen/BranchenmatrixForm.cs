@@ -1,4 +1,3 @@
-using lanneno.Branchenmatrix.Export;
 using lanneno.Branchenmatrix.Import;
 using lanneno.Data.Entities.Smartmeter;
 using lanneno.Data.Repositories.Smartmeter;
