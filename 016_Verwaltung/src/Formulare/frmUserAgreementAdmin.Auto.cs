@@ -16,8 +16,8 @@ using liRqPX7vgBY0o3jXJHlM;
 
 namespace Verwaltung.Formulare {
 	public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged {
-		private readonly UserAgreementDataHandler userAgreementDataHandler = new UserAgreementDataHandler();
-		private readonly RollenManager rollenManager = new RollenManager();
+		private UserAgreementDataHandler userAgreementDataHandler;
+		private RollenManager rollenManager;
 		private UserAgreementProductDs userAgreementProductDs = new UserAgreementProductDs();
 		private Rights rights;
 		private long currentId;
