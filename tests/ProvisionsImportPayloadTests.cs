@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using lanneno.Data.Services.Import.Excel;
+using OfficeOpenXml;
+using Xunit;
+
+namespace Lanneno.Tests
+{
+    /// <summary>
+    /// The commission import of ProvisionsabrechnungForm up to its request: every chosen Excel file
+    /// is read into a table (first row = column names), serialised to JSON and put into the
+    /// dictionary handed to ProvisionsImportClient.ProvisionsImportStarten (key = table JSON,
+    /// value = file path), built here as the form's worker builds it.
+    /// </summary>
+    public class ProvisionsImportPayloadTests
+    {
+        [Fact]
+        public void Each_file_becomes_one_json_table_keyed_entry_with_its_path()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xlsx");
+            using (var package = new ExcelPackage(new FileInfo(path)))
+            {
+                var sheet = package.Workbook.Worksheets.Add("Abrechnung");
+                sheet.Cells[1, 1].Value = "VPID";
+                sheet.Cells[1, 2].Value = "Betrag";
+                sheet.Cells[2, 1].Value = "V-100";
+                sheet.Cells[2, 2].Value = 12.5;
+                sheet.Cells[4, 2].Value = 7;
+                package.Save();
+            }
+
+            try
+            {
+                var converter = new ExcelConvertService();
+                var fileNames = new[] { path };
+                Dictionary<string, string> jsons = fileNames
+                    .ToDictionary(p => JsonConverter.SerializeToJson(converter.ConvertExcelToDataTable(p, true), false));
+
+                var (json, datei) = (jsons.Keys.Single(), jsons.Values.Single());
+                Assert.Equal(path, datei);
+
+                DataTable table = JsonConverter.DeserializeToObject<DataTable>(json);
+                Assert.Equal(new[] { "VPID", "Betrag" }, table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                Assert.Equal(2, table.Rows.Count);
+                Assert.Equal("V-100", table.Rows[0]["VPID"]);
+                Assert.Equal("12.5", table.Rows[0]["Betrag"]);
+                // A sparse row keeps its cells in their own columns.
+                Assert.Equal("7", table.Rows[1]["Betrag"]);
+                Assert.True(table.Rows[1].IsNull("VPID"));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+    }
+}
