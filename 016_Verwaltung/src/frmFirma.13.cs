@@ -8,23 +8,13 @@ using Lanneno.Company.Api.Client;
 
 using Telerik.WinControls.UI;
 using Verwaltung.Formulare;
-using Verwaltung.DataMaintenance;
-using lanneno.Manager.UI.Item;
-using UtilitiesLanneno;
 using lanneno.Data.Entities.User;
 using lanneno.Data.Repositories.User;
-using Lanneno.Api.Rest.Client.Managers;
 using Mapster;
-using lanneno.Data.Entities.ListItem;
 using lanneno;
 using Lanneno.Api.Rest.Client;
 using lanneno.Manager;
-using lanneno.Manager.File;
-using lanneno.Metadata.Repositories.ComplexType;
-using lanneno.Manager.Download;
-using lanneno.Manager.Actions;
 using WordNs = Microsoft.Office.Interop.Word;
-using lanneno.Manager.Config;
 
 namespace Verwaltung
 {

@@ -25,7 +25,6 @@ using Verwaltung.Formulare.NewsletterEMonitor;
 using Verwaltung.Formulare.SecurityAbschlag;
 using Verwaltung.Formulare.Sonderkonditionen;
 using Verwaltung.Formulare.VertragsDokumente;
-using Verwaltung.Telefon;
 using static Verwaltung.Classes.ctrlXTextbox;
 
 namespace Verwaltung

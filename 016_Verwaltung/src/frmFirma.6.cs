@@ -1,39 +1,19 @@
 using lanneno;
-using lanneno.Api;
-using lanneno.Api.Rest.Client.Api;
-using lanneno.Api.Rest.Client.Client.Auth;
-using lanneno.Api.Rest.Client.Model;
-using lanneno.Common.Api.Models;
 using lanneno.Exceptions;
 using System;
 using System.Timers;
 using System.Windows.Forms;
 using lanneno.Extensions;
-using lanneno.UI.Helpers;
-using RestCommon = lanneno.Api.Rest.Client.Client;
 using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
-using lanneno.UI.Resources;
 using Verwaltung.Helpers;
 using Telerik.WinControls;
 using lanneno.UI;
 using Microsoft.Office.Interop.Word;
 using output = Microsoft.Office.Interop.Word;
-using lanneno.UI.Winforms.Controls;
-using lanneno.UI.Winforms.Forms;
-using lanneno.UI.Classes.Fehlerhandling;
-using lanneno.Api.Rest.Models.Responses;
-using sp = lanneno.UI.Classes.SpeichernFlag;
 using lanneno.UI.Forms.Controls;
-using lanneno.UI.Forms.Controls.Adresse.Models;
 using lanneno.UI.Forms.Controls.DescriptionRadDropDownList;
-using lanneno.UI.Forms.Controls.GeneralDateTimePicker;
-using Api.Lanneno.V2.Shared.Models.V1;
-using lanneno.UI.Forms.Controls.TelefonNr;
-using lanneno.UI.Forms.Controls.FaxControl;
-using lanneno.UI.Forms.Controls.LannenoEmail;
-using lanneno.UI.Forms.Controls.GeneralTextBox;
 
 namespace Verwaltung
 {

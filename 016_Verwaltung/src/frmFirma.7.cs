@@ -4,41 +4,26 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Security.Cryptography.X509Certificates;
 using System.Web.Services;
-using Lanneno.LANNENOControls;
 using Verwaltung.Classes;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using VerwaltungBL;
 using lanneno.Manager;
 using Telerik.WinControls.UI.Localization;
 using lanneno.UI.Forms.Controls.Provision;
-using lanneno.UI.Forms.Controls.Insurance;
 
 using lanneno.Data.Services.Berechtigungen;
 using Verwaltung.Properties;
 using lanneno.Data.Repositories;
-using VerwaltungBL.Strukturen.Firma;
 using Lanneno.Api.Model;
 using Lanneno.Api.Rest.Client;
-using Lanneno.LANNENOValidationHook;
 
 using Lanneno;
-using Lanneno.Provision;
-using Lanneno.Preisgutscheine;
 using Lanneno.Company.Api.Client;
 using Lanneno.Company.Api.Model;
-using Lanneno.Common.Api.Models.Email;
 using System.Security.Policy;
-using lanneno.UI.Forms.Controls.Distribution;
 using Lanneno.Api;
-using lanneno.UI.Forms.Controls.Energy;
-using lanneno.UI.Forms.Controls.Telecommunications;
-using LANNENO.Win.UI;
-using Lanneno.Api.Model.Mybuero;
 using Microsoft.Office.Interop.Word;
 using LANNENO.UI;
-using Lanneno.Api.Model.Insurance;
-using Verwaltung.Classes.Details.UI.Providers;
 
 namespace Verwaltung
 {

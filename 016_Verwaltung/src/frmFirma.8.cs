@@ -1,18 +1,11 @@
 using System.Data;
 using System.Net.Http;
 using System.Windows.Forms;
-using Company.Models;
 using lanneno;
 using lanneno.Rollen;
 using Verwaltung.Classes;
-using Verwaltung.Classes.Data;
 using Verwaltung.Classes.LannenoControls;
-using Verwaltung.Classes.Logic;
-using Verwaltung.Classes.Logic.FirmenCrawler;
-using Verwaltung.Dtos;
 using Verwaltung.Properties;
-using Verwaltung.UC;
-using Verwaltung.Validation.Classes;
 
 namespace Verwaltung
 {

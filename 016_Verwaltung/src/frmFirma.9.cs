@@ -11,10 +11,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
-using Verwaltung.Bonitaet;
-using Verwaltung.Datenzugriff;
-using Verwaltung.Sicherheit;
-using Verwaltung.Sitzung;
 using Verwaltung.Stammdaten;
 
 namespace Verwaltung

@@ -1,19 +1,12 @@
-using LANNENO.UI.Winforms.UI.Fluent.Theme.ControlUtils;
 using Telerik.WinControls.Themes;
 using Telerik.WinControls.UI;
-using Verwaltung.Controls;
 using Verwaltung.Formulare;
 using Verwaltung.Formulare.FirmaBemerkung;
-using Verwaltung.Formulare.Historie;
 using Verwaltung.Formulare.Insolvenzen;
 using Verwaltung.Formulare.Meldungen;
-using Verwaltung.Formulare.ProduktBemerkung;
-using Verwaltung.Tarife;
-using Verwaltung.TouchSolution.FirmaZugang;
 using Telerik.WinControls.UI.Docking;
 using LANNENO.UI.Winforms.UI.Forms.Controls.Adresse;
 using Verwaltung.Formulare.NewsletterEMonitor;
-using Verwaltung.Controls.FirmaWebsiteDescription;
 using Telerik.WinControls;
 
 namespace Verwaltung

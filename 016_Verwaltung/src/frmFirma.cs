@@ -3,12 +3,10 @@ using System.Diagnostics;
 using WinForms = System.Windows.Forms;
 using System.Windows.Forms;
 using lanneno.Data.Repositories.AS;
-using lanneno.Data.UserAgreement.AgreemnetLevel;
 using lanneno.Events;
 using lanneno.Events.EventArgs.Kontakte;
 using lanneno.Extensions;
 using lanneno.Manager;
-using lanneno.MapsterConfig;
 using lanneno.Provider;
 using lanneno.Rollen;
 using LANNENO.UI.Winforms.Manager;
@@ -17,7 +15,6 @@ using Verwaltung.Clients.Dienstleister;
 using Verwaltung.Clients.Kunde;
 using Verwaltung.Clients.Meldung;
 using Verwaltung.Clients.VertragsDokumente;
-using Verwaltung.Geschaeftspartner;
 using Verwaltung.Services;
 
 namespace Verwaltung

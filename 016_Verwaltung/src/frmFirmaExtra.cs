@@ -7,17 +7,14 @@ using lanneno.Data.Entities.AS.Views;
 using lanneno.Extensions;
 using lanneno.Rollen;
 using lanneno.UI.Forms.Controls.Workflows;
-using lanneno.UI.Forms.Controls.Workflows.Base;
 using ErrorOr;
 using Lanneno.Api.Model.Models.Firma;
 using lanneno.UI.Forms.Controls;
-using lanneno.UI.Forms.Controls.Base;
 using lanneno.Manager;
 using Microsoft.Extensions.Logging;
 using Verwaltung.Classes;
 using Verwaltung.Clients.Kunde;
 using Verwaltung.Formulare.Allgemein;
-using Verwaltung.Enums;
 using Telerik.WinControls.UI;
 
 namespace Verwaltung

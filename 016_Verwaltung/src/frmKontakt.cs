@@ -5,10 +5,7 @@ using lanneno.Manager;
 using lanneno;
 using lanneno.Extensions;
 using Microsoft.Extensions.DependencyInjection;
-using Verwaltung.Classes.Core;
-using Verwaltung.Classes.ViewModel;
 using lanneno.Data.Entities.Kontakt.Filter;
-using Verwaltung.Modules.Firma.ViewModelFactories.TableSortingFactory;
 
 namespace Verwaltung
 {

@@ -7,15 +7,10 @@ using lanneno.SQL;
 using Verwaltung.Classes.LannenoControls;
 
 using DataTable = System.Data.DataTable;
-using Verwaltung.Oeffentlich;
-using lanneno.UI.Controls;
-using lanneno.Classes;
 using lanneno.Extensions;
 
 using System.Security.Permissions;
-using lanneno.UI.Winforms.Manager;
 using lanneno.Manager;
-using lanneno.Types;
 
 namespace Verwaltung
 {

@@ -7,26 +7,14 @@ using lanneno.Manager;
 using LANNENO.UI.Winforms.Manager;
 using LANNENO.UI.Winforms.UI.Forms.Controls.Telefon;
 using lanneno;
-using lanneno.DB;
-using lanneno.Errors;
 using lanneno.Extensions;
-using lanneno.Model;
-using Lanneno.Model;
 using lanneno.Rollen;
 using lanneno.UI.Forms.Controls;
 using lanneno.UI.Forms.Controls.Grid;
 using Verwaltung.Classes.LannenoControls;
-using Verwaltung.Classes.GuiBase;
-using lanneno.UI.Forms.Controls.Grid.Extensions;
-using lanneno.UI.Forms.ViewModel;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes;
-using Verwaltung.Controls.Attachments;
-using Verwaltung.Models.Auth;
-using Verwaltung.QualiBerechtigung;
-using Verwaltung.SmIClient.Model;
-using Verwaltung.UI.Forms;
 
 namespace Verwaltung;
 

@@ -1,22 +1,8 @@
 using lanneno;
-using lanneno.BusinessLogic.Services;
 using lanneno.Data.Entities;
-using lanneno.Data.Entities.Mailings;
 using lanneno.Data.Entities.Rights;
-using lanneno.Data.Entities.Workflow;
-using lanneno.Data.Helper;
-using lanneno.Data.Models.BAFA.ELGMitglieder.Response;
-using lanneno.Data.Models.Chatbots.WhatsApp.MessageTypen;
-using lanneno.Data.Models.Chatbots.WhatsApp.MessageTypen.Response;
-using lanneno.Data.Models.Chatbots.WhatsApp.Vorlagen;
-using lanneno.Data.Models.Chatbots.WhatsApp.Vorlagen.Request;
-using lanneno.Data.Models.Chatbots.WhatsApp.Vorlagen.Response;
-using lanneno.Data.Models.External.SapTourPlaner.WebService;
-using lanneno.Data.Models.ServicesAndOtherClients.Response;
 using lanneno.Extensions;
 using lanneno.SQL.SQLHelpers;
-using lanneno.Types;
-using LANNENO.UI.Winforms.Classes;
 using LANNENO.UI.Winforms.Extensions;
 using ErrorOr;
 using Mapster;
@@ -34,7 +20,6 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Export;
 using Verwaltung.Classes.DSGVO;
 using Verwaltung.Properties;
-using static lanneno.WhatsApp;
 using Image = System.Drawing.Image;
 
 namespace Verwaltung

@@ -1,5 +1,4 @@
 using ErrorOr;
-using FormTools;
 using Verwaltung.Classes;
 using System;
 using System.ComponentModel;

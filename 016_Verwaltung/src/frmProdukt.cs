@@ -3,13 +3,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DataAccess;
 using lanneno.Manager;
 using lanneno.SQL;
-using RuntimeProtection;
-using StringProtection;
 using Telerik.WinControls.UI;
-using UserSession;
 
 
 namespace Verwaltung

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using lanneno.converters;
 using lanneno.Data.Entities.Berechtigungen.ErweiterteSuche;
 using lanneno.Data.Repositories.Berechtigungen.ErweiterteSuche;
-using lanneno.Security.Cryptography;
 using lanneno.SQL;
 using lanneno.UI.Forms;
 using lanneno.UI.Forms.Controls;

@@ -11,7 +11,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Verwaltung.Datenbank;
 
 namespace Verwaltung
 {

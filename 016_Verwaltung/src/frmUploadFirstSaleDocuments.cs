@@ -1,5 +1,4 @@
 using lanneno.Data.Firstsale.FirstSaleAnschreiben;
-using lanneno.Data.Firstsale.FirstSaleAnschreiben.FirstSaleAnschreibenDsTableAdapters;
 using lanneno.Data.Kontakt;
 using lanneno.Extensions;
 using lanneno.Files;
