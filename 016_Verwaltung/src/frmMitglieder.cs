@@ -361,5 +361,42 @@ namespace Verwaltung
             InitGrid();
             FilterZuruecksetzen();
         }
+            // The designer wires these names; each hands on to its twin above.
+        private void FormMitglieder_Load(object sender, EventArgs e)
+        {
+            frmMitglieder_Load(sender, e);
+        }
+        private void FormMitglieder_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            frmMitglieder_FormClosed(sender, e);
+        }
+        private void bBtnSearch_Click(object sender, EventArgs e)
+        {
+            btnSuchen_Click(sender, e);
+        }
+        private void btnClear_Click(object sender, EventArgs e)
+        {
+            cmdResetSuchen_Click(sender, e);
+        }
+        private void btnErweiterteSuche_Click(object sender, EventArgs e)
+        {
+            BtnAmdvSuche_Click(sender, e);
+        }
+        private void mnbtnNeu_Click(object sender, EventArgs e)
+        {
+            cmdAddNew_Click(sender, e);
+        }
+        private void mnbtnLoeschen_Click(object sender, EventArgs e)
+        {
+            lbFrmActiveDel_Click(sender, e);
+        }
+        private void cmbStatus_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cbFrmActiveON_changed(sender, e);
+        }
+        private void grdResults_CellDoubleClick(object sender, GridViewCellEventArgs e)
+        {
+            dgSelect_Change(sender, e);
+        }
     }
 }
