@@ -133,7 +133,7 @@ namespace Verwaltung
 			this.lblMessageBox.AutoSize = false;
 			this.flowLayoutPanel1.SetFlowBreak(this.lblMessageBox, true);
 			this.lblMessageBox.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.lblMessageBox.Image = global::Verwaltung.Resources.info_circle_duotone_20;
+			this.lblMessageBox.Image = global::Verwaltung.Properties.Resources.info_circle_duotone_20;
 			this.lblMessageBox.Location = new System.Drawing.Point(3, 3);
 			this.lblMessageBox.Name = "lblMessageBox";
 			this.lblMessageBox.Size = new System.Drawing.Size(446, 51);

@@ -312,15 +312,15 @@ namespace Verwaltung
 			clsSQLGen.AddToColumnList(liUpdateColumns, "id_produkt", _miProduktID.ToString());
 			clsSQLGen.AddToColumnList(liInsertColumns, "id_abnahmestelle", idAbnahmestelle);
 			clsSQLGen.AddToColumnList(liInsertColumns, "id_produkt", _miProduktID.ToString());
-			clsSQLGen.AddToColumnList(liInsertColumns, "bankname", clsConvertor.SqlStr(txtBankname.Text));
-			clsSQLGen.AddToColumnList(liInsertColumns, "blz", clsConvertor.SqlStr(txtBLZ.Text));
-			clsSQLGen.AddToColumnList(liInsertColumns, "kontonr", clsConvertor.SqlStr(txtKontonr.Text));
-			clsSQLGen.AddToColumnList(liInsertColumns, "kontoinhaber", clsConvertor.SqlStr(txtKtoInh.Text));
-			clsSQLGen.AddToColumnList(liInsertColumns, "iban", clsConvertor.SqlStr(txtIBAN.Text));
-			clsSQLGen.AddToColumnList(liInsertColumns, "bic", clsConvertor.SqlStr(maskedTextBox1.Text));
-			clsSQLGen.AddToColumnList(liInsertColumns, "sepamandat_ab", clsConvertor.SqlStr(txtMandatart.Text));
-			clsSQLGen.AddToColumnList(liInsertColumns, "mandatsart", clsConvertor.SqlStr(txtMandatstyp.Text));
-			clsSQLGen.AddToColumnList(liInsertColumns, "mandatstyp", clsConvertor.SqlStr(txtHinterlegungsgrund.Text));
+			clsSQLGen.AddToColumnList(liInsertColumns, "bankname", lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(txtBankname.Text));
+			clsSQLGen.AddToColumnList(liInsertColumns, "blz", lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(txtBLZ.Text));
+			clsSQLGen.AddToColumnList(liInsertColumns, "kontonr", lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(txtKontonr.Text));
+			clsSQLGen.AddToColumnList(liInsertColumns, "kontoinhaber", lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(txtKtoInh.Text));
+			clsSQLGen.AddToColumnList(liInsertColumns, "iban", lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(txtIBAN.Text));
+			clsSQLGen.AddToColumnList(liInsertColumns, "bic", lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(maskedTextBox1.Text));
+			clsSQLGen.AddToColumnList(liInsertColumns, "sepamandat_ab", lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(txtMandatart.Text));
+			clsSQLGen.AddToColumnList(liInsertColumns, "mandatsart", lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(txtMandatstyp.Text));
+			clsSQLGen.AddToColumnList(liInsertColumns, "mandatstyp", lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(txtHinterlegungsgrund.Text));
 		}
 
 		private void LoadBank()

@@ -1,10 +1,8 @@
 using ErrorOr;
 using lanneno;
 using lanneno.Data.Entities.Kunden;
-using lanneno.Data.Entities.Vertriebe;
 using lanneno.Extensions;
 using lanneno.Manager;
-using lanneno.UI.Extensions;
 using Mapster;
 using MapsterMapper;
 using Microsoft.Extensions.Logging;
@@ -39,7 +37,7 @@ namespace Verwaltung
             this.produkt = produkt;
             this.asids = asids;
             kundeClient = new KundeClient();
-            mapper = MappingConfig.Mapper;
+            mapper = Program.Mapper;
             stromasClient = new AS.StromAbnahmestelleClient();
             gasasClient = new AS.GasAbnahmestelleClient();
         }
@@ -196,7 +194,7 @@ namespace Verwaltung
                                 asclient.AbnahmestelleKopieren(kunde, spId, produkt, asobj_.ID);
                             }                        
                             break;
-                        case enumProduct.Mischkunde:
+                        case enumProduct.Strom_Gas:
                              // Mixed supply inserts no new Strom or Gas record first, so 0 is
                              // passed as the new delivery point ID.
                              asclient.AbnahmestelleKopieren(kunde, spId, produkt, 0);                                             
@@ -214,7 +212,7 @@ namespace Verwaltung
         }
         private void pruefeObKopieren()
         {
-            if (asids.IsNullOrEmpty())
+            if (asids == null || asids.Count == 0)
             {
                 MessageBoxLanneno.ShowExclamationMessage("Es wurde kein Abnahmestelle-ID in der Tabelle gefunden !");
                 // Close during Load still lets Load go on, so SetAnzeige runs next; with a null

@@ -6,8 +6,6 @@ using ErrorOr;
 using Lanneno.Api.Model.Models.Abnahmestelle;
 using Verwaltung.Clients.Abnahmestellen;
 using Verwaltung.Classes;
-using Lanneno.Api.Model.Models.Ver;
-using Verwaltung.UI.Settings;
 using lanneno;
 
 namespace Verwaltung;

@@ -201,7 +201,7 @@ namespace Verwaltung
 
                     // The values are days. Private customers get 30 / 730 (2 × 365) / 30. All
                     // others get 180 / 1095 (3 × 365) / 365.
-                    if (kkvtHbh0sdGp3TjZvMgg.XfI69yh0Ie1Ydc74YPlx.IstPrivateKunde(_partnerId.ToString()))
+                    if (Verwaltung.Controller.Classes.clsFunctions.IstPrivateKunde(_partnerId.ToString()))
                     {
                         SetDropDownListSelectedValue(30, ddlKuendigungsfrist, true);
                         SetDropDownListSelectedValue(730, ddlLaufzeit, true);
@@ -279,11 +279,11 @@ namespace Verwaltung
             ddlLaufzeit.DisplayMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 81317217);
             ddlLaufzeit.ValueMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(1006452533)) ^ -1005912815);
 
-            ddlKuendigungsfrist.DataSource = ASVertragsFristenManager.GetVertragsFristZuordnungen(VertragsFristTyp.Kuendigungsfrist);
+            ddlKuendigungsfrist.DataSource = ASVertragsFristenManager.GetVertragsFristZuordnungen(VertragsFristTyp.Kündigung);
             ddlKuendigungsfrist.DisplayMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(2090267018)) ^ -2090781780);
             ddlKuendigungsfrist.ValueMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(1006452533)) ^ -1005912815);
 
-            ddlVertragsverlaengerung.DataSource = ASVertragsFristenManager.GetVertragsFristZuordnungen(VertragsFristTyp.Vertragsverlaengerung);
+            ddlVertragsverlaengerung.DataSource = ASVertragsFristenManager.GetVertragsFristZuordnungen(VertragsFristTyp.Verlängerung);
             ddlVertragsverlaengerung.DisplayMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~523308686 ^ -523842389);
             ddlVertragsverlaengerung.ValueMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1924676807 ^ -1924137245);
 
@@ -309,7 +309,7 @@ namespace Verwaltung
         /// </summary>
         private void ConfigureByPartner()
         {
-            if (!kkvtHbh0sdGp3TjZvMgg.XfI69yh0Ie1Ydc74YPlx.IstPrivateKunde(_partnerId.ToString()))
+            if (!Verwaltung.Controller.Classes.clsFunctions.IstPrivateKunde(_partnerId.ToString()))
             {
                 return;
             }
