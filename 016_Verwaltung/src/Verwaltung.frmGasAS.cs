@@ -58,7 +58,7 @@ namespace Verwaltung
 
             // The premium cap warning uses the customer type combo, while the later premium price
             // check uses the value from cboSpaTyp.
-            if (clsConvertor.ADOInt(tx1Y2mAURpa.cboKundentyp.SelectedValue) == PREMIUM_KUNDE && txtVerbrauch.Value.ToLong() > premiumAbschlagLimit)
+            if (clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue) == PREMIUM_KUNDE && txtVerbrauch.Value.ToLong() > premiumAbschlagLimit)
             {
                 abschlagsWarnungen.Add("Der Arbeitspreis ist bei Premiumkunden auf maximal 5,0 ct/kWh begrenzt.");
             }
@@ -84,7 +84,7 @@ namespace Verwaltung
             }
 
             int abschlagsGrenze = KonfigurationService.Instance.GetValue<int>("max_abschlagspreis_premium", true);
-            int istPremiumkunde = funktionenInstance.RyshcFjixJg(tx1Y2mAURpa.cboSpaTyp.SelectedValue);
+            int istPremiumkunde = funktionenInstance.RyshcFjixJg(firmaForm.cboSpaTyp.SelectedValue);
             
             if (istPremiumkunde == 2 && txtAbschlagPreis.Value > abschlagsGrenze)
             {
@@ -99,9 +99,9 @@ namespace Verwaltung
 
         public void InitForm(string pstrFirma, ref frmFirma objForm, string strAbnahmestelleID)
         {
-            XZpY25tUGtI = pstrFirma;
-            tx1Y2mAURpa = objForm;
-            ohjYZYSH5Cr = strAbnahmestelleID;
+            currentFirmaId = pstrFirma;
+            firmaForm = objForm;
+            currentAbnahmestelleId = strAbnahmestelleID;
 
             E6gY9hMSsdY.FillComboBox();
             this.LoadDgvLayout();
@@ -109,11 +109,11 @@ namespace Verwaltung
             // Reset before the private-customer and special-condition lookups so values from an
             // earlier point do not carry over.
             FHCY9C3mZ6b.SetToNullValue();
-            gPdY2jSJOU2 = kkvtHbh0sdGp3TjZvMgg.XfI69yh0Ie1Ydc74YPlx.IstPrivateKunde(XZpY25tUGtI);
+            gPdY2jSJOU2 = kkvtHbh0sdGp3TjZvMgg.XfI69yh0Ie1Ydc74YPlx.IstPrivateKunde(currentFirmaId);
 
             // Only the special condition valid at the moment the form opens is loaded.
             UK9YZyLoKJm = lanneno.Data.Repositories.SonderkonditionKunde.SonderkonditionKundeRepository.Current
-                .GetGueltigeSonderkondition(XZpY25tUGtI.ToLong(), DateTime.Now);
+                .GetGueltigeSonderkondition(currentFirmaId.ToLong(), DateTime.Now);
         }
 
         private void Grid_CellDoubleClick(object a, EventArgs b)

@@ -303,7 +303,7 @@ namespace Verwaltung
         {
             // The manager is built with whether the delivery point id is empty, because a delivery
             // point that is not yet saved is treated differently from an existing one.
-            TarifzusatzManager tzzMgr = new TarifzusatzManager(LAMYZdrvBSD, string.IsNullOrWhiteSpace(ohjYZYSH5Cr), 3, JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq(), 2, gPdY2jSJOU2);
+            TarifzusatzManager tzzMgr = new TarifzusatzManager(LAMYZdrvBSD, string.IsNullOrWhiteSpace(currentAbnahmestelleId), 3, JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq(), 2, gPdY2jSJOU2);
             string errorMessage = tzzMgr.TarifzusatzAbwaehlen(duBYZxBGxBw, e.Item.DataBoundItem as TarifzusatzZuordnung);
             if (!string.IsNullOrEmpty(errorMessage))
             {
@@ -318,7 +318,7 @@ namespace Verwaltung
         {
             // A delivery point without an id cannot take part in the duplicate search. The search
             // needs a saved record.
-            if (ohjYZYSH5Cr == "")
+            if (currentAbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Die Funktion ist nur für vorhandene Abnahmestellen verwendbar!");
                 return;
@@ -327,7 +327,7 @@ namespace Verwaltung
             // The base data comes from the current grid row. The fields below are then overwritten
             // with the values in the form's controls, so unsaved edits are also checked.
             GridViewRowInfo currentRow = yeZY9ulEml6.CurrentRow;
-            (GeschaeftspartnerZuAbnahmestelleView abnahmestelle, Rechnungsadresse kundenadresse) = aiwYZHtlRAQ.r6Ph5iu5c6P(currentRow, tx1Y2mAURpa, enumProduct.Gas);
+            (GeschaeftspartnerZuAbnahmestelleView abnahmestelle, Rechnungsadresse kundenadresse) = aiwYZHtlRAQ.r6Ph5iu5c6P(currentRow, firmaForm, enumProduct.Gas);
             // The grid column is looked up by the property's name, so the column name must match
             // JahresverbrauchInKwh.
             abnahmestelle.JahresverbrauchInKwh = currentRow.Cells[nameof(abnahmestelle.JahresverbrauchInKwh)].Value.ToLongNullableAware();
@@ -353,16 +353,16 @@ namespace Verwaltung
             Cursor.Current = Cursors.WaitCursor;
             // The delivery point id is converted with ToLong. It is not checked for emptiness
             // here, unlike in the duplicate search.
-            aiwYZHtlRAQ.HQZh55kB7To(ALEY9lnnF92, false, null, ohjYZYSH5Cr.ToLong(), enumProduct.Gas, Color.White);
+            aiwYZHtlRAQ.HQZh55kB7To(ALEY9lnnF92, false, null, currentAbnahmestelleId.ToLong(), enumProduct.Gas, Color.White);
         }
 
         protected override void Dispose(bool disposing)
         {
             // This member is disposed only on an explicit dispose, not from the finalizer path.
             // The base class then releases the designer components.
-            if (disposing && k6RYZAjjbMl != null)
+            if (disposing && components != null)
             {
-                k6RYZAjjbMl.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -125,25 +125,12 @@ namespace Verwaltung
 
         #region Private_Methods
 
-        /// <summary>
-        /// Disposes Pw8Y2oHgTiC before the company contact reload, so the reload runs after this
-        /// form's own resource is released. The wait cursor covers ReadDataKontakte, which runs on
-        /// the UI thread while the form closes.
-        /// </summary>
-        private void frmGasAS_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            Pw8Y2oHgTiC.Dispose();
-
-            Cursor.Current = Cursors.WaitCursor;
-            tx1Y2mAURpa.ReadDataKontakte();
-        }
-
         private void beendenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             // Syncs the record's table for the current lead, ohjYZYSH5Cr. The menu item's name
             // suggests closing the form, but this handler only syncs.
-            XP4Y2VRtpmI.DoSync(ohjYZYSH5Cr);
+            XP4Y2VRtpmI.DoSync(currentAbnahmestelleId);
         }
 
         /// <summary>
@@ -152,7 +139,7 @@ namespace Verwaltung
         /// </summary>
         private bool frmGasAS_AblgeichFilterKontakte(GridViewRowInfo rowInfo)
         {
-            return Convert.ToString(rowInfo.Cells[DatGridKontaktabgleich.Col_LeadID].Value) == ohjYZYSH5Cr;
+            return Convert.ToString(rowInfo.Cells[DatGridKontaktabgleich.Col_LeadID].Value) == currentAbnahmestelleId;
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace Verwaltung
         /// </summary>
         private void btnSparanalyseHF_Click(object a, EventArgs b)
         {
-            if (m_strFirmaID == StringResources.Get(-607679885 ^ -607713851))
+            if (currentFirmaId == StringResources.Get(-607679885 ^ -607713851))
             {
                 MessageBoxLanneno.ShowExclamationMessage(StringResources.Get(1194199758 ^ 1194075110));
                 return;
@@ -47,9 +47,9 @@ namespace Verwaltung
                     new SparanalyseManager<GasSparanalyseView>();
                 // The same list of gas views feeds the check, the object-level start and
                 // SetGasAVRData. That way all three work on one snapshot of the points.
-                List<GasSparanalyseView> gasSparanalyseViews = SparanalyseDaten.GetGasASDaten(m_strFirmaID);
+                List<GasSparanalyseView> gasSparanalyseViews = SparanalyseDaten.GetGasASDaten(currentFirmaId);
                 List<string> list =
-                    sparanalyseManager.CheckFirmaUndAbnahmestellen(m_strFirmaID.ToLong(),
+                    sparanalyseManager.CheckFirmaUndAbnahmestellen(currentFirmaId.ToLong(),
                         enumProduct.Gas, gasSparanalyseViews);
                 if (list.Any())
                 {
@@ -72,7 +72,7 @@ namespace Verwaltung
                 // form. The cursor and menu item are reset here before the message box. The
                 // finally block resets them again, so both stay consistent whichever way the
                 // method exits.
-                if (sparAnalyse.SetGasAVRData(sql.ToID(m_strFirmaID), gasSparanalyseViews,
+                if (sparAnalyse.SetGasAVRData(sql.ToID(currentFirmaId), gasSparanalyseViews,
                         clsConvertor.ADOInt(tab_Abnahmestelle_Gas.cboSPAModusGas.SelectedValue),
                         clsConvertor.ADOInt(tab_Abnahmestelle_Gas.cboSpaTyp.SelectedValue)) != 0)
                 {
@@ -97,7 +97,7 @@ namespace Verwaltung
                     frmVergleichsrechnungGas.MdiParent = MdiParent;
                     // tab_Abnahmestelle_Gas is passed by ref, so InitForm can replace the tab
                     // reference held by this form.
-                    frmVergleichsrechnungGas.InitForm(m_strFirmaID, ref tab_Abnahmestelle_Gas,
+                    frmVergleichsrechnungGas.InitForm(currentFirmaId, ref tab_Abnahmestelle_Gas,
                         clsConvertor.ADOInt(tab_Abnahmestelle_Gas.cboSPAModusGas.SelectedValue),
                         clsConvertor.ADOInt(tab_Abnahmestelle_Gas.cboSpaTyp.SelectedValue));
                     frmVergleichsrechnungGas.Show();
@@ -129,7 +129,7 @@ namespace Verwaltung
 
             using (AnschreibenAuswahlForm anschreibenAuswahlForm =
                    new AnschreibenAuswahlForm(
-                       new AussteuerungsManagerMassenaenderung(Convert.ToInt64(m_strFirmaID),
+                       new AussteuerungsManagerMassenaenderung(Convert.ToInt64(currentFirmaId),
                            ASFormRadGridViewManager.GetSelectedASIDs(dgv_AS_Auflistung)), true))
             {
                 anschreibenAuswahlForm.ShowDialog(this);
@@ -248,10 +248,10 @@ namespace Verwaltung
             if (string.IsNullOrEmpty(text))
             {
                 // When the firm combo has no text, the name is read from the firm data instead.
-                text = FirmenDaten.GetFirmenname(m_strFirmaID);
+                text = FirmenDaten.GetFirmenname(currentFirmaId);
             }
 
-            long num = Convert.ToInt64(m_strFirmaID);
+            long num = Convert.ToInt64(currentFirmaId);
             long as_id = Convert.ToInt64(m_lngPAD);
             // Unlike the other child forms, the e-mail client gets no MdiParent here.
             if ((frmEmailClient = (frmEmailClient) MdiManager.IsFormAlreadyOpen(typeof(frmEmailClient))) == null)
@@ -415,7 +415,7 @@ namespace Verwaltung
             Cursor.Current = Cursors.WaitCursor;
             long asID = m_rowAS.Cells[StringResources.Get(-1316657662 ^ -1316622476)].Value.ToLong();
             // The registry entry is written before the delete, while the point ID is still valid.
-            sql.RegistryEntry(31, m_strFirmaID, string.Format(
+            sql.RegistryEntry(31, currentFirmaId, string.Format(
                     StringResources.Get(-138002917 >> 6 ^ -2414778), asID),
                 "", asID.ToString());
             // The same ID fills both placeholders of the delete statement.
@@ -489,7 +489,7 @@ namespace Verwaltung
         private void btnSuchen_Click(object a, EventArgs b)
         {
             Cursor.Current = Cursors.WaitCursor;
-            if (!m_ASRechte.DarfAbnahmestelleAnlegen(m_strFirmaID.ToLong()))
+            if (!m_ASRechte.DarfAbnahmestelleAnlegen(currentFirmaId.ToLong()))
             {
                 MessageBoxLanneno.ShowExclamationMessage(
                     StringResources.Get(-100767714 ^ -100808654));
@@ -521,7 +521,7 @@ namespace Verwaltung
                 // A new stamp of type 2 is created for the firm as soon as add mode starts, before
                 // any save.
                 m_StempelID =
-                    Verwaltung.Classes.clsVertriebsStempel.CreateNewStempelVonFirma(long.Parse(m_strFirmaID), 0L,
+                    Verwaltung.Classes.clsVertriebsStempel.CreateNewStempelVonFirma(long.Parse(currentFirmaId), 0L,
                         (enumStempelTyp)2);
                 LoadUserData();
                 cMultiPage1.Enabled = true;
@@ -615,7 +615,7 @@ namespace Verwaltung
                 {
                     MdiParent = MdiParent
                 };
-                frmRechnungsnrInfo.InitForm(ref gasAS, m_lngPAD, m_strFirmaID,
+                frmRechnungsnrInfo.InitForm(ref gasAS, m_lngPAD, currentFirmaId,
                     clsConvertor.ADOString(cboRechnungsversand.SelectedValue));
                 frmRechnungsnrInfo.Show();
             }

@@ -67,7 +67,7 @@ namespace Verwaltung
         private void btnVertragspartner_Click(object sender, EventArgs e)
         {
             // Linked windows need a saved delivery point. An empty id means there is none yet.
-            if (ohjYZYSH5Cr == "")
+            if (currentAbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("[Text 1]");
                 return;
@@ -88,7 +88,7 @@ namespace Verwaltung
                 vertragspartnerForm = new frmVertragspartner { MdiParent = MdiParent };
                 // This form is passed by ref together with the loaded partner data, so the partner
                 // window can refer back to it.
-                vertragspartnerForm.InitForm(ref self, loader.Lade(ohjYZYSH5Cr));
+                vertragspartnerForm.InitForm(ref self, loader.Lade(currentAbnahmestelleId));
                 vertragspartnerForm.Show();
             }
             else
@@ -102,7 +102,7 @@ namespace Verwaltung
 
         private void btnVertraege_Click(object sender, EventArgs e)
         {
-            if (ohjYZYSH5Cr == "")
+            if (currentAbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("[Text 2]");
                 return;
@@ -116,7 +116,7 @@ namespace Verwaltung
             {
                 // Both ids are converted from the form's string fields, and the contract window
                 // opens filtered to gas.
-                vertragsForm = new frmVertragsverwaltung(StringExtensions.ToLong(XZpY25tUGtI), StringExtensions.ToLong(ohjYZYSH5Cr), enumProduct.Gas) { MdiParent = MdiParent };
+                vertragsForm = new frmVertragsverwaltung(StringExtensions.ToLong(currentFirmaId), StringExtensions.ToLong(currentAbnahmestelleId), enumProduct.Gas) { MdiParent = MdiParent };
                 vertragsForm.Show();
             }
             else
@@ -140,7 +140,7 @@ namespace Verwaltung
 
         private void btnZaehlerHistorie_Click(object sender, EventArgs e)
         {
-            if (ohjYZYSH5Cr == "")
+            if (currentAbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("[Text 3]");
                 return;
@@ -155,7 +155,7 @@ namespace Verwaltung
                 historieForm = new frmZaehlerHistorie { MdiParent = MdiParent };
                 // The 2 passed with the delivery point id is the product code this form uses for
                 // gas.
-                historieForm.InitForm(ohjYZYSH5Cr, 2);
+                historieForm.InitForm(currentAbnahmestelleId, 2);
                 historieForm.Show();
             }
             else

@@ -253,7 +253,7 @@ namespace Verwaltung
             timer_inputchanged?.Dispose();
             // The same handler instance is removed from the static event so the closed form is no
             // longer referenced or called.
-            GlobalEvents.AbnahmestellenDatenGeaendert -= new EventHandler<long>(GlobalEvents_AbnahmestellenDatenGeaendert);
+            GlobalEvents.AbnahmestellenDatenGeaendert -= new EventHandler<long>(OnAbnahmestellenDatenGeaendert);
             CalculateDateTime();
         }
 

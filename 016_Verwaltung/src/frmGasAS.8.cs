@@ -41,7 +41,7 @@ namespace Verwaltung
             // The lookup set depends on the customer type currently selected on frmKunde. It must
             // be loaded before InitializeControls and before any BindComboBox call below that
             // reads dsLookups.
-            dsLookups = loader.LoadLookups(StringTable.Get(unchecked(-970003067 + 1705893083) ^ 735856086), "", true, clsConvertor.ADOInt(frmKunde.cboKundentyp.SelectedValue));
+            dsLookups = loader.LoadLookups(StringTable.Get(unchecked(-970003067 + 1705893083) ^ 735856086), "", true, clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue));
             InitializeControls(true);
             string query = StringTable.Get(unchecked(-(2090267018)) ^ -2090163320) + helper.ToSqlValue(DeliveryPointId);
             DataTable dt = lanneno.SQL.SqlAccessor.GetDataTable(query);
@@ -160,13 +160,13 @@ namespace Verwaltung
             // For any other value the fax control keeps the reset state from above.
             if (helper.ToInt(dt.Rows[0][StringTable.Get(1204585264 ^ 1204742968)]) == 2)
             {
-                telFax.LandesvorwahlID = frmKunde.FaxNrControl.LandesvorwahlID;
-                telFax.Number = frmKunde.FaxNrControl.Number;
+                telFax.LandesvorwahlID = firmaForm.FaxNrControl.LandesvorwahlID;
+                telFax.Number = firmaForm.FaxNrControl.Number;
             }
             // The member category and annual consumption are taken from the customer form, not
             // from the delivery point row.
-            KategorieID = helper.ToInt(frmKunde.IDGasMitgliederkategorie);
-            SummeJahresVerbrauch = frmKunde.GasJahresverbrauchLannenoTextBox.Value.ToLong();
+            KategorieID = helper.ToInt(firmaForm.IDGasMitgliederkategorie);
+            SummeJahresVerbrauch = firmaForm.GasJahresverbrauchLannenoTextBox.Value.ToLong();
             usrBonitaetspruefung?.ReadBonitaetReiter(AsId.ToLong());
             // The save button is disabled only after every field has been filled, so a read-only
             // form still shows the complete prefilled data.

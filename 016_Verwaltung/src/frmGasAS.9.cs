@@ -37,18 +37,18 @@ namespace Verwaltung
 
                 var objMitgliedskategorie = new MitgliedskategorieClient();
                 
-                DataTable dt = LANNENO.DataClasses.Abnahmestellen.clsAbnahmestelle.GetDataTable(XZpY25tUGtI, Name, ((Control)yeZY9ulEml6).Name, d5cY2LQavvY, jZsY2SEpTfh);
+                DataTable dt = LANNENO.DataClasses.Abnahmestellen.clsAbnahmestelle.GetDataTable(currentFirmaId, Name, ((Control)yeZY9ulEml6).Name, d5cY2LQavvY, jZsY2SEpTfh);
 
                 //DataSource zuweisen
                 ((RadGridView)yeZY9ulEml6).DataSource = dt;
 
                 //wenn noch keine Kunden-ID vorhanden ist, erechnent sich die muss die erste verfügbare ID belegt werden
-                if (((RadGridView)yeZY9ulEml6).RowCount > 0 && String.IsNullOrEmpty(ohjYZYSH5Cr))
+                if (((RadGridView)yeZY9ulEml6).RowCount > 0 && String.IsNullOrEmpty(currentAbnahmestelleId))
                 {
-                    ohjYZYSH5Cr = ((RadGridView)yeZY9ulEml6).Rows[0].Cells["ID"].Value.ToString();
+                    currentAbnahmestelleId = ((RadGridView)yeZY9ulEml6).Rows[0].Cells["ID"].Value.ToString();
                 }
 
-                if (ohjYZYSH5Cr != "")
+                if (currentAbnahmestelleId != "")
                 {
                     //Prüfung ob in der Liste vorhanden ist 
                     DataColumn[] keys = new DataColumn[1];
@@ -57,27 +57,27 @@ namespace Verwaltung
                     dt.DefaultView.Sort = "ID";
 
                     //es muss gleich nach der vorhandenen ID gesucht werden
-                    if (WoPY2T5T4d0) ohjYZYSH5Cr = rhbYZNKq07b;
+                    if (WoPY2T5T4d0) currentAbnahmestelleId = rhbYZNKq07b;
 
                     //zum vorhandenen positionieren
-                    int intPos = dt.DefaultView.Find(ohjYZYSH5Cr);
+                    int intPos = dt.DefaultView.Find(currentAbnahmestelleId);
                     if (intPos != -1)
                     {
                         ((RadGridView)yeZY9ulEml6).Rows[intPos].IsSelected = true;
                     }
 
                     //aktuellen DS setzen (nicht blass anzeigen, sondern als current setzen - blue-arrow )
-                    GridViewRowInfo dsr = ((RadGridView)yeZY9ulEml6).Rows.SingleOrDefault(x => x.Cells["ID"].Value.ToString() == ohjYZYSH5Cr);
+                    GridViewRowInfo dsr = ((RadGridView)yeZY9ulEml6).Rows.SingleOrDefault(x => x.Cells["ID"].Value.ToString() == currentAbnahmestelleId);
                     if (dsr != null)
                         dsr.IsCurrent = true;
                 }
 
-                KategorieID = objMitgliedskategorie.GetIDByKategorieID(tx1Y2mAURpa.IDGasMitgliederkategorie);
-                SummeJahresVerbrauch = tx1Y2mAURpa.GasJahresverbrauchLannenoTextBox.Value.ToLong();
+                KategorieID = objMitgliedskategorie.GetIDByKategorieID(firmaForm.IDGasMitgliederkategorie);
+                SummeJahresVerbrauch = firmaForm.GasJahresverbrauchLannenoTextBox.Value.ToLong();
 
-                RDLY9KXqVvE.ReadData(ohjYZYSH5Cr.ToLongNullableAware());
+                RDLY9KXqVvE.ReadData(currentAbnahmestelleId.ToLongNullableAware());
 
-                tgVYE6O381N.Text = "Zählpunkt " + ohjYZYSH5Cr;
+                tgVYE6O381N.Text = "Zählpunkt " + currentAbnahmestelleId;
 
                 #region BtnStatus und Panelstatus Regler
                 if (((RadGridView)yeZY9ulEml6).RowCount == 0) //also wenn ueberhaupt nix Angezeigt wird, ist auch keine ID vorhanden  
@@ -111,7 +111,7 @@ namespace Verwaltung
         #region Datenübergabe&Speicherung
         private ErrorOr.ErrorOr<Lanneno.Api.Model.Models.Abnahmestelle.GasAbnahmestelle> QJiYBWNAEG7()
         {
-            var prodResult = GvOYZQN557y.GetGasAS(ohjYZYSH5Cr.ToLong());
+            var prodResult = GvOYZQN557y.GetGasAS(currentAbnahmestelleId.ToLong());
             if (prodResult.IsError is true)
                 return prodResult.Errors;
 
@@ -123,10 +123,10 @@ namespace Verwaltung
         {
             if (gasAS == null) gasAS = new GasAbnahmestelle();
 
-            gasAS.ID = ohjYZYSH5Cr.ToLong();
+            gasAS.ID = currentAbnahmestelleId.ToLong();
 
             //Z-Firma - ID
-            gasAS.IDFirma = XZpY25tUGtI.ToLong();
+            gasAS.IDFirma = currentFirmaId.ToLong();
 
             //Anrede					
             gasAS.IDAnrede = cu8YZWEcNdl.SelectedValue.ToIntNullableAware();
