@@ -18,6 +18,7 @@ namespace Verwaltung
         private System.Windows.Forms.TextBox txtGrundversorger;
         private System.Windows.Forms.TextBox txtVertriebsvorgaenger;
         private System.Windows.Forms.TextBox txtNetzbetreiber;
+        private Telerik.WinControls.UI.GridViewRowInfo _currentAsRow;
         private System.Windows.Forms.ToolStripMenuItem tsxSave;
         private System.Windows.Forms.Button _cmBtnSave;
         private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView radGridKontaktDocs;
@@ -44,6 +45,9 @@ namespace Verwaltung
         private LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker rdtpNetzanschluss;
         private System.Windows.Forms.Label lblFilterSparte;
         private System.Windows.Forms.ComboBox cboFilterSparte;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl jYFY9fmqNiT;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl rxCY9Gb6udX;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl PWCY9QdWhZk;
         private System.Windows.Forms.ComboBox cbotreLeistungsentgelt;
         private System.Windows.Forms.ToolStripMenuItem mnu_Aktionen;
         private System.Windows.Forms.TextBox txtBemerkung;
@@ -171,7 +175,9 @@ namespace Verwaltung
         private Telerik.WinControls.UI.RadDateTimePicker datEntzahlungdatum;
         private Telerik.WinControls.UI.RadDateTimePicker datEntzahldatanmldg;
         private System.Windows.Forms.Button btnOpenModul_AM;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl m_ASAnsprechpartner;
         private System.Windows.Forms.ComboBox cmbBilanzkreis_A;
+        private Telerik.WinControls.UI.GridViewRowInfo m_rowAS;
         private System.Windows.Forms.Button btnRLM_Analyse;
         private System.Windows.Forms.Button btnBack;
         private System.Windows.Forms.Button btnWeiter;
@@ -185,6 +191,7 @@ namespace Verwaltung
         private System.Windows.Forms.Button btnStatusHistorie;
         private System.Windows.Forms.ComboBox cbRegion;
         private System.Windows.Forms.ComboBox cblVertriebssparte;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl FaxNumber;
         private System.Windows.Forms.TextBox txtxRechungsempfaenger2;
         private System.Windows.Forms.TextBox txtRechungsempfaenger3;
         private System.Windows.Forms.TextBox txtHausnummerzusatz;
@@ -193,6 +200,7 @@ namespace Verwaltung
         private System.Windows.Forms.TextBox txtZaehlerart;
         private System.Windows.Forms.TextBox txtAsOrt;
         private Telerik.WinControls.UI.RadGridView grdmain;
+        private Telerik.WinControls.UI.GridViewRowInfo _lastSelectedRow;
         private System.Windows.Forms.Label lblKundennr2;
         private System.Windows.Forms.TextBox txtAnrede;
         private System.Windows.Forms.TextBox txtNamenszusatz;
@@ -273,6 +281,9 @@ namespace Verwaltung
             this.rdtpNetzanschluss = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
             this.lblFilterSparte = new System.Windows.Forms.Label();
             this.cboFilterSparte = new System.Windows.Forms.ComboBox();
+            this.jYFY9fmqNiT = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.rxCY9Gb6udX = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.PWCY9QdWhZk = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
             this.cbotreLeistungsentgelt = new System.Windows.Forms.ComboBox();
             this.mnu_Aktionen = new System.Windows.Forms.ToolStripMenuItem();
             this.txtBemerkung = new System.Windows.Forms.TextBox();
@@ -400,6 +411,7 @@ namespace Verwaltung
             this.datEntzahlungdatum = new Telerik.WinControls.UI.RadDateTimePicker();
             this.datEntzahldatanmldg = new Telerik.WinControls.UI.RadDateTimePicker();
             this.btnOpenModul_AM = new System.Windows.Forms.Button();
+            this.m_ASAnsprechpartner = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
             this.cmbBilanzkreis_A = new System.Windows.Forms.ComboBox();
             this.btnRLM_Analyse = new System.Windows.Forms.Button();
             this.btnBack = new System.Windows.Forms.Button();
@@ -414,6 +426,7 @@ namespace Verwaltung
             this.btnStatusHistorie = new System.Windows.Forms.Button();
             this.cbRegion = new System.Windows.Forms.ComboBox();
             this.cblVertriebssparte = new System.Windows.Forms.ComboBox();
+            this.FaxNumber = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
             this.txtxRechungsempfaenger2 = new System.Windows.Forms.TextBox();
             this.txtRechungsempfaenger3 = new System.Windows.Forms.TextBox();
             this.txtHausnummerzusatz = new System.Windows.Forms.TextBox();
@@ -746,6 +759,12 @@ namespace Verwaltung
             this.flowLayoutPanelAS.Controls.Add(this.lblFilterSparte);
             this.cboFilterSparte.Name = "cboFilterSparte";
             this.flowLayoutPanelAS.Controls.Add(this.cboFilterSparte);
+            this.jYFY9fmqNiT.Name = "jYFY9fmqNiT";
+            this.flowLayoutPanelAS.Controls.Add(this.jYFY9fmqNiT);
+            this.rxCY9Gb6udX.Name = "rxCY9Gb6udX";
+            this.flowLayoutPanelAS.Controls.Add(this.rxCY9Gb6udX);
+            this.PWCY9QdWhZk.Name = "PWCY9QdWhZk";
+            this.flowLayoutPanelAS.Controls.Add(this.PWCY9QdWhZk);
             this.cbotreLeistungsentgelt.Name = "cbotreLeistungsentgelt";
             this.flowLayoutPanelAS.Controls.Add(this.cbotreLeistungsentgelt);
             this.mnu_Aktionen.Name = "mnu_Aktionen";
@@ -1058,6 +1077,8 @@ namespace Verwaltung
             this.btnOpenModul_AM.Name = "btnOpenModul_AM";
             this.btnOpenModul_AM.Text = "btnOpenModul_AM";
             this.flowLayoutPanelAS.Controls.Add(this.btnOpenModul_AM);
+            this.m_ASAnsprechpartner.Name = "m_ASAnsprechpartner";
+            this.flowLayoutPanelAS.Controls.Add(this.m_ASAnsprechpartner);
             this.cmbBilanzkreis_A.Name = "cmbBilanzkreis_A";
             this.flowLayoutPanelAS.Controls.Add(this.cmbBilanzkreis_A);
             this.btnRLM_Analyse.Name = "btnRLM_Analyse";
@@ -1094,6 +1115,8 @@ namespace Verwaltung
             this.flowLayoutPanelAS.Controls.Add(this.cbRegion);
             this.cblVertriebssparte.Name = "cblVertriebssparte";
             this.flowLayoutPanelAS.Controls.Add(this.cblVertriebssparte);
+            this.FaxNumber.Name = "FaxNumber";
+            this.flowLayoutPanelAS.Controls.Add(this.FaxNumber);
             this.txtxRechungsempfaenger2.Name = "txtxRechungsempfaenger2";
             this.flowLayoutPanelAS.Controls.Add(this.txtxRechungsempfaenger2);
             this.txtRechungsempfaenger3.Name = "txtRechungsempfaenger3";
