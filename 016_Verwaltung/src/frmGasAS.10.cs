@@ -141,11 +141,11 @@ namespace Verwaltung
 
                     // For postal dispatch, the connection customer stored under this site number
                     // is checked too. This is done only when a site number exists.
-                    if (Abn_nummer != "")
+                    if (currentAbnahmestelleId != "")
                     {
                         // The number passes through ToLong before it is put into the SQL, so only
                         // its numeric value reaches the query.
-                        string tmpSQL = @"select * from mirino_kunde where kundennummer = " + Abn_nummer.ToLong() +
+                        string tmpSQL = @"select * from mirino_kunde where kundennummer = " + currentAbnahmestelleId.ToLong() +
                                         " and part_of_mirino is not null;";
                         DataTable tmpPruefKunde = tmpSqlHelper.GetDataTable(tmpSQL);
                         if (tmpPruefKunde.Rows.Count > 0)
@@ -164,7 +164,7 @@ namespace Verwaltung
                                     tmpSqlHelper.ToStr(tmpPruefKunde.Rows[0]["hausnummer_zusatz"])) ||
                                 tmpSqlHelper.ToStr(tmpPruefKunde.Rows[0]["anrede"]) == "")
                             {
-                                tmpHinweise.Add("Pflichtfelder des Anschlusskunden " + Abn_nummer + " nicht vollständig");
+                                tmpHinweise.Add("Pflichtfelder des Anschlusskunden " + currentAbnahmestelleId + " nicht vollständig");
                                 if (tmpSqlHelper.ToStr(tmpPruefKunde.Rows[0]["kunde_name1"]) == "" &&
                                     tmpSqlHelper.ToStr(tmpPruefKunde.Rows[0]["kunde_name2"]) == "" &&
                                     tmpSqlHelper.ToStr(tmpPruefKunde.Rows[0]["kunde_name3"]) == "")
@@ -207,10 +207,10 @@ namespace Verwaltung
                 // The bank check uses the direct debit flag and the selected site status, which
                 // may be null.
                 tmpHinweise.Add(DatenPruefung.BankverbindungPruefen(cbEinzugsermaechtigung.Checked,
-                    ((RadDropDownList)AsStatusLannenoRadDropDownList).SelectedValue.ToIntNullableAware(), Abn_nummer.ToLong()));
+                    ((RadDropDownList)AsStatusLannenoRadDropDownList).SelectedValue.ToIntNullableAware(), currentAbnahmestelleId.ToLong()));
 
                 tmpHinweise.Add(Validation.AddressFieldNotAbleInProgram.AdressfeldImProgrammNichtMoeglich(txtdatumZaehler.Text,
-                    txtZaehlerart.Text, Abn_nummer, txtPlz.Text, txtAsOrt.Text));
+                    txtZaehlerart.Text, currentAbnahmestelleId, txtPlz.Text, txtAsOrt.Text));
 
                 (bool foundIssue, string issue) abrechnungVon =
                     RechnungsdatumManager.RechnungVonDatumPruefen(this.txtRechnungsVon.NullableValue,
@@ -259,7 +259,7 @@ namespace Verwaltung
                 lanneno.Data.Entities.AS.GasAS EntityGas = new lanneno.Data.Entities.AS.GasAS();
                 // With no site number there is no stored entity, and the service provider step
                 // later receives null.
-                if (string.IsNullOrEmpty(Abn_nummer))
+                if (string.IsNullOrEmpty(currentAbnahmestelleId))
                 {
                     EntityGas = null;
                 }
@@ -267,7 +267,7 @@ namespace Verwaltung
                 {
                     EntityGas = new lanneno.Data.Services.Abnahmestellen.AbnahmestelleRepositoryService(
                             lanneno.Data.Repositories.AS.ASRepository.Current, lanneno.Provider.TarifzusatzClientProvider.TarifzusatzClient, _logger)
-                        .Get<lanneno.Data.Entities.AS.GasAS>(Abn_nummer.ToLong());
+                        .Get<lanneno.Data.Entities.AS.GasAS>(currentAbnahmestelleId.ToLong());
                 }
 
                 // An empty state text means there is nothing to save.
@@ -351,12 +351,12 @@ namespace Verwaltung
                         }
                         else
                         {
-                            Abn_nummer = tmpZaehlerID.Value.ToString();
-                            VertragIdentManager.DoSync(Abn_nummer);
+                            currentAbnahmestelleId = tmpZaehlerID.Value.ToString();
+                            VertragIdentManager.DoSync(currentAbnahmestelleId);
                             tmpsqlhelper.WriteHistory(15, Vertrag_nummer,
-                                "Abnahmestelle " + Abn_nummer + " neu angelegt", "", "1");
+                                "Abnahmestelle " + currentAbnahmestelleId + " neu angelegt", "", "1");
                             (new lanneno.Data.Services.Abnahmestellen.AbnahmestellenZaehlerdatenService(
-                                Abn_nummer.ToLong(), txtZaehlerart.Text, txtdatumZaehler.Text,
+                                currentAbnahmestelleId.ToLong(), txtZaehlerart.Text, txtdatumZaehler.Text,
                                 enumProduct.Gas)).WriteData(false);
                             // After this state change, a later save takes the existing-site path
                             // instead of creating another meter.
@@ -367,7 +367,7 @@ namespace Verwaltung
                     {
                         // The record may have been removed in the meantime. In that case the form
                         // closes without saving.
-                        if (!VertragIdentManager.IsSyncronized(Abn_nummer))
+                        if (!VertragIdentManager.IsSyncronized(currentAbnahmestelleId))
                         {
                             MessageBoxLanneno.ShowExclamationMessage("Datensatz nicht mehr vorhanden");
                             Close();
@@ -390,7 +390,7 @@ namespace Verwaltung
                             return;
                         }
 
-                        VertragIdentManager.DoSync(Abn_nummer);
+                        VertragIdentManager.DoSync(currentAbnahmestelleId);
                         // Meter data is rewritten only when the meter type or meter date text
                         // differs from the grid row.
                         if (GridRowPruefungen.CheckIfValueChanged<string>(Row,txtZaehlerart.Text,
@@ -399,7 +399,7 @@ namespace Verwaltung
                                 "Bildname_Zaehlerstandosd"))
                         {
                             (new lanneno.Data.Services.Abnahmestellen.AbnahmestellenZaehlerdatenService(
-                                Abn_nummer.ToLong(), txtZaehlerart.Text, txtdatumZaehler.Text,
+                                currentAbnahmestelleId.ToLong(), txtZaehlerart.Text, txtdatumZaehler.Text,
                                 enumProduct.Gas)).WriteData(true);
                         }
 
@@ -423,14 +423,14 @@ namespace Verwaltung
                     AbnahmeStelleSpeichern();
                     LoadListe(); //Aktualisieren des Grid
                     BonitaetManager?.WriteBonitaetReiter(BonitaetReiterIdent,
-                        Abn_nummer.ToLong()); //Aktualisieren des Bonitätsreiters
+                        currentAbnahmestelleId.ToLong()); //Aktualisieren des Bonitätsreiters
                     AktuellerAsStatus = ((RadDropDownList) AsStatusLannenoRadDropDownList).SelectedValue
                         .ToInt(); //update des aktuellen Status
                     StatenamePruefen();
                     //Hier wird der Dienstleister angelegt - wenn noch nicht vohanden
                     DienstleisterIdentManager DienstleisterIdent = new DienstleisterIdentManager(DienstleisterService);
                     (bool DlFound, bool DlGefunden) DienstleisterInfo = DienstleisterIdent.DienstleisterAnlegenAbnahmestelle
-                        (EntityGas, Abn_nummer.ToLong(), Vertrag_nummer.ToLong(),
+                        (EntityGas, currentAbnahmestelleId.ToLong(), Vertrag_nummer.ToLong(),
                             enumProduct.Gas, cboRechungsempfaenger,
                             txtFirmaDienstleister.FirmennameRadDropDownList.Text,
                             FoundOnce, WarAusgeblendet);
@@ -439,7 +439,7 @@ namespace Verwaltung
                     FoundOnce = DienstleisterInfo.DlFound;
                     WarAusgeblendet = DienstleisterInfo.DlGefunden;
 
-                    _PreisKalkulationHistory.SetHistoryForAS(PreisRow, false, null, Abn_nummer.ToLong(), enumProduct.Gas, Color.White);
+                    _PreisKalkulationHistory.SetHistoryForAS(PreisRow, false, null, currentAbnahmestelleId.ToLong(), enumProduct.Gas, Color.White);
                     MessageBoxLanneno.ShowInfoMessage("Abnahmestelle wurde gespeichert!");
                 }
                 catch (Exception er)

@@ -133,7 +133,7 @@ namespace Verwaltung
             {
                 // Without a gas product stamp on the customer, save and delete stay open. With a
                 // stamp, only delivery point statuses 0, 9, 10 and 11 allow them.
-                if (!new ComercialProcessor().HatProduktStempel(kundenId, (int) enumProduct.Gas))
+                if (!new ComercialProcessor().HatProduktStempel(currentFirmaId, (int) enumProduct.Gas))
                 {
                     mnu_save.Enabled = true;
                     mnu_Delete.Enabled = true;
@@ -176,7 +176,7 @@ namespace Verwaltung
             }
             else if (clsUserHandling.GetKatUserRights() == 14 || clsUserHandling.GetKatUserRights() == 15)
             {
-                if (!new ComercialProcessor().HatProduktStempel(kundenId, (int) enumProduct.Gas))
+                if (!new ComercialProcessor().HatProduktStempel(currentFirmaId, (int) enumProduct.Gas))
                 {
                     mnu_save.Enabled = true;
                     mnu_Delete.Enabled = true;
@@ -226,8 +226,8 @@ namespace Verwaltung
             // Re-enables save and delete for status 0 when the customer status is 5 and AS_Save
             // allows it, overriding any earlier lock.
             if (StringExtensions.ToInt(AsStatusLannenoRadDropDownList.SelectedValue) == 0 &&
-                StringExtensions.ToInt(kundendatenControl.cboStatus.SelectedValue) == 5 &&
-                new ComercialProcessor().AS_Save(abnahmestelleId, (int) enumProduct.Gas))
+                StringExtensions.ToInt(firmaForm.cboStatus.SelectedValue) == 5 &&
+                new ComercialProcessor().AS_Save(currentAbnahmestelleId, (int) enumProduct.Gas))
             {
                 mnu_save.Enabled = true;
                 mnu_Delete.Enabled = true;
@@ -237,7 +237,7 @@ namespace Verwaltung
             // handler re-enables the button unconditionally, so this rule is applied again only
             // when Berechtigungen runs.
             btnAdresseUebernehmen.Enabled =
-                kundendatenControl.AdresseControl.Adresse.LKZ == "CZ" && AsStatusLannenoRadDropDownList.SelectedValue.ToString() == "0";
+                firmaForm.AdresseControl.Adresse.LKZ == "CZ" && AsStatusLannenoRadDropDownList.SelectedValue.ToString() == "0";
 
             // Whether the status itself may be changed depends on the current value and the status
             // held in urspruenglicherAsStatus.
@@ -295,7 +295,7 @@ namespace Verwaltung
             }
 
             // Industrial customers always see the acquisition data, whatever their category.
-            if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(kundendatenControl.cboKundentyp.SelectedValue) == (int) enumKundentyp.Industriekunde)
+            if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue) == (int) enumKundentyp.Industriekunde)
             {
                 gbAkquisedaten.Visible = true;
             }
@@ -318,7 +318,7 @@ namespace Verwaltung
                 txtreBonitaet.CanSeeHistory = userRight.HatRolle(Rolle.BonitaetsreiterHistorieEinsehen);
 
                 bonitaetReiterManager = new BonitaetReiterManager(ts, tsPayment, enumProduct.Gas,
-                    StringExtensions.ToLong(kundenId), txtreBonitaet);
+                    StringExtensions.ToLong(currentFirmaId), txtreBonitaet);
             }
             else if (ts.TabPages.Contains(tsPayment))
             {
@@ -334,7 +334,7 @@ namespace Verwaltung
 
             // Industrial customers never get to edit the Leistungsentgelt, even with the edit
             // role.
-            bool bIstIndustriekunde = StringExtensions.ToInt(kundendatenControl.cboKundentyp.SelectedValue) ==
+            bool bIstIndustriekunde = StringExtensions.ToInt(firmaForm.cboKundentyp.SelectedValue) ==
                                       lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(enumKundentyp.Industriekunde);
             ((RadDropDownList)cbotreLeistungsentgelt).ReadOnly =
                 bIstIndustriekunde || !userRight.HatRolle(Rolle.LeistungsentgeltBearbeiten);
@@ -374,15 +374,15 @@ namespace Verwaltung
         private void BerechneAbschlagsfaelligkeit()
         {
             var bonitaetsdatenWorkflow = new BonitaetsdatenWorkflow(UserAgreementReferenceType.Payment11_1,
-                StringExtensions.ToLong(abnahmestelleId),
-                StringExtensions.ToLong(kundenId),
+                StringExtensions.ToLong(currentAbnahmestelleId),
+                StringExtensions.ToLong(currentFirmaId),
                 clsUserHandling.GetIDUser(), null);
             var abschlagfaelligkeit = txtreBonitaet.Abschlagsfaelligkeit;
             bonitaetsdatenWorkflow.SetAbschlagfaelligkeitStromGas(
                 (lanneno.Data.Enums.AbnahmestellenStatus)abnahmestellenStatus);
             // Without the manager (role missing) the tab is not re-read, so old and new values
             // match and no warning appears.
-            bonitaetReiterManager?.ReadBonitaetReiter(StringExtensions.ToLong(abnahmestelleId));
+            bonitaetReiterManager?.ReadBonitaetReiter(StringExtensions.ToLong(currentAbnahmestelleId));
             var newabschlagfaelligkeit = txtreBonitaet.Abschlagsfaelligkeit;
             if ((newabschlagfaelligkeit != abschlagfaelligkeit) && (newabschlagfaelligkeit == 0))
                 MessageBoxLanneno.ShowExclamationMessage("Abschlagsfälligkeit konnte nicht berechnet werden");
@@ -426,7 +426,7 @@ namespace Verwaltung
         /// </summary>
         private bool HasUnsavedChanges()
         {
-            return CheckChanges() != "" || string.IsNullOrEmpty(abnahmestelleId) || txtreBonitaet.HasChanged;
+            return CheckChanges() != "" || string.IsNullOrEmpty(currentAbnahmestelleId) || txtreBonitaet.HasChanged;
         }
 
         /// <summary>
@@ -435,7 +435,7 @@ namespace Verwaltung
         /// </summary>
         private void mnuGasAbrechnungsinfo_Click(object sender, EventArgs e)
         {
-            if (abnahmestelleId == "")
+            if (currentAbnahmestelleId == "")
                 MessageBoxLanneno.ShowExclamationMessage("Bitte wählen sie eine Lieferstelle aus");
             else
             {
@@ -453,7 +453,7 @@ namespace Verwaltung
                     };
                     // Connects the child's sync object to this form's syncParent.
                     abrechnungsinfo.SyncTblGasAs.addParentSync(syncParent);
-                    abrechnungsinfo.InitForm(kundenId, abnahmestelleId);
+                    abrechnungsinfo.InitForm(currentFirmaId, currentAbnahmestelleId);
                     abrechnungsinfo.Show();
                 }
                 else
@@ -472,34 +472,34 @@ namespace Verwaltung
         private void btnAdresseUebernehmen_Click(object sender, EventArgs e)
         {
             btnAdresseUebernehmen.Enabled = false;
-            tbtxtFirma.Text = kundendatenControl.FirmennameRadDropDownList.GetText();
-            txttitle.Text = kundendatenControl.txtTitel.Text;
+            tbtxtFirma.Text = firmaForm.FirmennameRadDropDownList.GetText();
+            txttitle.Text = firmaForm.txtTitel.Text;
             // A missing salutation or function is mapped to 0 instead of null.
             cboAnrede.SelectedValue =
-                kundendatenControl.cboAnrede.SelectedValue == null ? 0 : kundendatenControl.cboAnrede.SelectedValue;
-            txtName.Text = kundendatenControl.txtVorname.Text;
-            txtNachname.Text = kundendatenControl.txtName.Text;
-            cboPosition.SelectedValue = kundendatenControl.cboFunktionen.SelectedValue == null
+                firmaForm.cboAnrede.SelectedValue == null ? 0 : firmaForm.cboAnrede.SelectedValue;
+            txtName.Text = firmaForm.txtVorname.Text;
+            txtNachname.Text = firmaForm.txtName.Text;
+            cboPosition.SelectedValue = firmaForm.cboFunktionen.SelectedValue == null
                 ? 0
-                : kundendatenControl.cboFunktionen.SelectedValue;
-            txtTelefon.LandesvorwahlID = kundendatenControl.TelefonNr1Control.LandesvorwahlID;
-            txtTelefon.Number = kundendatenControl.TelefonNr1Control.Number;
-            txtTelefon3.LandesvorwahlID = kundendatenControl.TelefonNr3Control.LandesvorwahlID;
-            txtTelefon3.Number = kundendatenControl.TelefonNr3Control.Number;
-            txtPlz.Text = kundendatenControl.AdresseControl.Adresse.PLZ;
-            txtPostfach.Text = kundendatenControl.AdresseControl.Adresse.Postfach;
-            txtStrasse.Text = kundendatenControl.AdresseControl.Adresse.Strasse;
+                : firmaForm.cboFunktionen.SelectedValue;
+            txtTelefon.LandesvorwahlID = firmaForm.TelefonNr1Control.LandesvorwahlID;
+            txtTelefon.Number = firmaForm.TelefonNr1Control.Number;
+            txtTelefon3.LandesvorwahlID = firmaForm.TelefonNr3Control.LandesvorwahlID;
+            txtTelefon3.Number = firmaForm.TelefonNr3Control.Number;
+            txtPlz.Text = firmaForm.AdresseControl.Adresse.PLZ;
+            txtPostfach.Text = firmaForm.AdresseControl.Adresse.Postfach;
+            txtStrasse.Text = firmaForm.AdresseControl.Adresse.Strasse;
             // Number and suffix are joined with a space, so an empty suffix leaves a trailing
             // blank, e.g. "12 ".
             txtHausnummer.Text =
-                kundendatenControl.AdresseControl.Adresse.HausNummer + " " + kundendatenControl.AdresseControl.Adresse.HausNummerZusatz;
+                firmaForm.AdresseControl.Adresse.HausNummer + " " + firmaForm.AdresseControl.Adresse.HausNummerZusatz;
             // An empty country code falls back to "de".
-            cboLandM.SelectedValue = string.IsNullOrEmpty(kundendatenControl.AdresseControl.Adresse.LKZ) ? "de" : kundendatenControl.AdresseControl.Adresse.LKZ;
-            Verwaltung.Classes.Allgemein.AdressdatenPruefungen.GetOrt(kundendatenControl.AdresseControl.Adresse.Ort, cboOrteM, kundendatenControl.AdresseControl.Adresse.PLZ, ref ortDaten);
-            textBoxAdressZusatz.Text = kundendatenControl.AdresseControl.Adresse.AdressZusatz;
-            txtFax.LandesvorwahlID = kundendatenControl.FaxNrControl.LandesvorwahlID;
-            txtFax.Number = kundendatenControl.FaxNrControl.Number;
-            txtEmail.Text = kundendatenControl.EmailLannenoEmailTextbox.Text;
+            cboLandM.SelectedValue = string.IsNullOrEmpty(firmaForm.AdresseControl.Adresse.LKZ) ? "de" : firmaForm.AdresseControl.Adresse.LKZ;
+            Verwaltung.Classes.Allgemein.AdressdatenPruefungen.GetOrt(firmaForm.AdresseControl.Adresse.Ort, cboOrteM, firmaForm.AdresseControl.Adresse.PLZ, ref ortDaten);
+            textBoxAdressZusatz.Text = firmaForm.AdresseControl.Adresse.AdressZusatz;
+            txtFax.LandesvorwahlID = firmaForm.FaxNrControl.LandesvorwahlID;
+            txtFax.Number = firmaForm.FaxNrControl.Number;
+            txtEmail.Text = firmaForm.EmailLannenoEmailTextbox.Text;
             // Records that the contact data came from the customer record.
             kontaktdatenUebernommen = true;
             btnAdresseUebernehmen.Enabled = true;
@@ -511,7 +511,7 @@ namespace Verwaltung
         /// </summary>
         private void mnuVerbrauch_Click(object sender, EventArgs e)
         {
-            if (abnahmestelleId == "")
+            if (currentAbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte wählen sie eine Lieferstelle aus");
             }
@@ -521,7 +521,7 @@ namespace Verwaltung
                 Cursor.Current = Cursors.WaitCursor;
                 frmStromVerbrauch stromVerbrauch = new frmStromVerbrauch();
                 stromVerbrauch.SyncTblGasAs.addParentSync(syncParent);
-                stromVerbrauch.InitForm(abnahmestelleId, 2);
+                stromVerbrauch.InitForm(currentAbnahmestelleId, 2);
                 stromVerbrauch.ShowDialog();
                 mnuVerbrauch.Enabled = true;
                 Cursor.Current = Cursors.Default;

@@ -73,8 +73,8 @@ namespace Verwaltung
                 // finally block resets them again, so both stay consistent whichever way the
                 // method exits.
                 if (sparAnalyse.SetGasAVRData(sql.ToID(currentFirmaId), gasSparanalyseViews,
-                        clsConvertor.ADOInt(tab_Abnahmestelle_Gas.cboSPAModusGas.SelectedValue),
-                        clsConvertor.ADOInt(tab_Abnahmestelle_Gas.cboSpaTyp.SelectedValue)) != 0)
+                        clsConvertor.ADOInt(firmaForm.cboSPAModusGas.SelectedValue),
+                        clsConvertor.ADOInt(firmaForm.cboSpaTyp.SelectedValue)) != 0)
                 {
                     Cursor.Current = Cursors.Default;
                     tsmSpa.Enabled = true;
@@ -97,9 +97,9 @@ namespace Verwaltung
                     frmVergleichsrechnungGas.MdiParent = MdiParent;
                     // tab_Abnahmestelle_Gas is passed by ref, so InitForm can replace the tab
                     // reference held by this form.
-                    frmVergleichsrechnungGas.InitForm(currentFirmaId, ref tab_Abnahmestelle_Gas,
-                        clsConvertor.ADOInt(tab_Abnahmestelle_Gas.cboSPAModusGas.SelectedValue),
-                        clsConvertor.ADOInt(tab_Abnahmestelle_Gas.cboSpaTyp.SelectedValue));
+                    frmVergleichsrechnungGas.InitForm(currentFirmaId, ref firmaForm,
+                        clsConvertor.ADOInt(firmaForm.cboSPAModusGas.SelectedValue),
+                        clsConvertor.ADOInt(firmaForm.cboSpaTyp.SelectedValue));
                     frmVergleichsrechnungGas.Show();
                 }
                 else
@@ -120,7 +120,7 @@ namespace Verwaltung
         /// </summary>
         private void btnSDaten_AM_Click(object a, EventArgs b)
         {
-            if (m_lngPAD == "")
+            if (currentAbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(StringResources.Get(unchecked(-422431661 - 113715548) ^
                     -536160185));
@@ -138,7 +138,7 @@ namespace Verwaltung
 
         private void btnCopyAS_Click(object a, EventArgs b)
         {
-            if (m_lngPAD == "")
+            if (currentAbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(
                     StringResources.Get(unchecked(1632438737 - -1701779645) ^ -960630722));
@@ -181,7 +181,7 @@ namespace Verwaltung
 
         private void btnBankdaten_Click(object a, EventArgs b)
         {
-            if (m_lngPAD == "")
+            if (currentAbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(
                     StringResources.Get(unchecked(-819934822 - 1201321893) ^ -2021145787));
@@ -211,7 +211,7 @@ namespace Verwaltung
                 };
                 // The number 2 is passed unchanged as the second argument, as in the status
                 // history call. The current status of the point goes along as a status ID.
-                frmAbnahmestelleBank.InitForm(m_lngPAD, 2,
+                frmAbnahmestelleBank.InitForm(currentAbnahmestelleId, 2,
                     sql.ToStatusID(AsStatusLannenoRadDropDownList.SelectedValue), text);
                 frmAbnahmestelleBank.Show();
             }
@@ -238,7 +238,7 @@ namespace Verwaltung
         private void btnEmailFirma_Click(object a, EventArgs b)
         {
             Cursor.Current = Cursors.WaitCursor;
-            if (m_lngPAD == "")
+            if (currentAbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(StringResources.Get(-1242401962 ^ -1242324506));
                 return;
@@ -252,7 +252,7 @@ namespace Verwaltung
             }
 
             long num = Convert.ToInt64(currentFirmaId);
-            long as_id = Convert.ToInt64(m_lngPAD);
+            long as_id = Convert.ToInt64(currentAbnahmestelleId);
             // Unlike the other child forms, the e-mail client gets no MdiParent here.
             if ((frmEmailClient = (frmEmailClient) MdiManager.IsFormAlreadyOpen(typeof(frmEmailClient))) == null)
             {
@@ -287,7 +287,7 @@ namespace Verwaltung
             {
                 frmGasFragebogen = new frmGasFragebogen();
                 frmGasFragebogen.MdiParent = MdiParent;
-                frmGasFragebogen.InitForm(m_lngPAD);
+                frmGasFragebogen.InitForm(currentAbnahmestelleId);
                 frmGasFragebogen.Show();
             }
             else
@@ -382,8 +382,8 @@ namespace Verwaltung
 
         private void tx1_FaxNrControl_VorwahlChanged(object a, EventArgs b)
         {
-            m_ASAnsprechpartner.LandesvorwahlID = tab_Abnahmestelle_Gas.FaxNrControl.LandesvorwahlID;
-            m_ASAnsprechpartner.Number = tab_Abnahmestelle_Gas.FaxNrControl.Number;
+            m_ASAnsprechpartner.LandesvorwahlID = firmaForm.FaxNrControl.LandesvorwahlID;
+            m_ASAnsprechpartner.Number = firmaForm.FaxNrControl.Number;
         }
 
         private void btnNKeinZaehlerwerte_AM_Click(object a, EventArgs b)
@@ -423,13 +423,13 @@ namespace Verwaltung
             sql.ExecuteSQL(deleteSql);
             // Provider assignments are removed using m_lngPAD, the loaded point. This may not be
             // the grid row just deleted. The step must run before m_lngPAD is cleared below.
-            clsDienstleister.DienstleisterZuordnungAufhebenAS(m_lngPAD.ToLong(),
+            clsDienstleister.DienstleisterZuordnungAufhebenAS(currentAbnahmestelleId.ToLong(),
                 lanneno.Konfiguration.KonfigurationService.Instance.GetValue<long>(
                     StringResources.Get(750068392 ^ 750054566), true));
             cboAS_Statut_ListenAnzeige_AM();
             // The loaded-point and selection state are cleared before the list reload, so no
             // handler works on the deleted point.
-            m_lngPAD = "";
+            currentAbnahmestelleId = "";
             strSelectedAS = "";
             LoadListe();
             SetEditMode(false);
@@ -442,7 +442,7 @@ namespace Verwaltung
 
         private void btnRLM_Analyse_Click(object a, EventArgs b)
         {
-            if (m_lngPAD == "")
+            if (currentAbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(StringResources.Get(unchecked(-(-71005075)) ^
                     70951203));
@@ -464,7 +464,7 @@ namespace Verwaltung
                 {
                     MdiParent = MdiParent
                 };
-                frmRlmMonatsrechnugen.InitForm(ref gasAS, sql.ToID(m_lngPAD));
+                frmRlmMonatsrechnugen.InitForm(ref gasAS, sql.ToID(currentAbnahmestelleId));
                 frmRlmMonatsrechnugen.Show();
             }
             else
@@ -535,15 +535,15 @@ namespace Verwaltung
                 LoadData_Account(null, true);
                 // Customer type 2 selects the alternative standard processing fee. The data origin
                 // also feeds into that choice.
-                bool flag2 = tab_Abnahmestelle_Gas.cboKundentyp.SelectedValue.ToInt() == 2;
+                bool flag2 = firmaForm.cboKundentyp.SelectedValue.ToInt() == 2;
                 Bearbeitungspauschale bearbeitungspauschale =
                     clsConstants.GetBearbeitungspauschalenStandardwert(2,
                         cbo_Datenherkunft.SelectedValue.ToInt(), flag2);
                 SetzeBearbeitungspauschale(bearbeitungspauschale, true);
                 // m_lngPAD is read here for a new point. The bonitaet read is skipped when the tab
                 // is null.
-                tabX_Bilanz_and_Ws?.ReadBonitaetReiter(m_lngPAD.ToLong());
-                tabX_Datenstrom.ReadData(m_lngPAD.ToLongNullableAware());
+                tabX_Bilanz_and_Ws?.ReadBonitaetReiter(currentAbnahmestelleId.ToLong());
+                tabX_Datenstrom.ReadData(currentAbnahmestelleId.ToLongNullableAware());
                 uC_Bonitaet.FirmenbonitaetseinstufungMitKundentypAbrufen(cmb_Bonstufe_AS, false, null,
                     null, enumProduct.Gas, Color.White);
             }
@@ -560,7 +560,7 @@ namespace Verwaltung
 
         private void btnAufschlaege_Click(object a, EventArgs b)
         {
-            if (m_lngPAD == "")
+            if (currentAbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(StringResources.Get(-537963154 ^ -538015778));
                 return;
@@ -572,7 +572,7 @@ namespace Verwaltung
             // Changed handler is tied to this dialog instance only.
             using (frmPreisliste<GasAbrechnungsaufschlag> frmPreisliste =
                    new frmPreisliste<GasAbrechnungsaufschlag>((AbnahmestellenStatus)m_asStatus, enumProduct.Gas,
-                       KategorieID, SummeJahresVerbrauch, m_lngPAD.ToLong(), null))
+                       KategorieID, SummeJahresVerbrauch, currentAbnahmestelleId.ToLong(), null))
             {
                 frmGasAS gasAS = this;
                 frmPreisliste.InitForm(ref gasAS);
@@ -587,7 +587,7 @@ namespace Verwaltung
 
         private void btnZusatzdaten_Click(object a, EventArgs b)
         {
-            if (m_lngPAD == "")
+            if (currentAbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(StringResources.Get(unchecked(243779243 - -1557094154) ^ 1800861445));
                 return;
@@ -598,7 +598,7 @@ namespace Verwaltung
 
         private void btnRechText_Click(object a, EventArgs b)
         {
-            if (m_lngPAD == "")
+            if (currentAbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(StringResources.Get(-2066497947 ^ -2066584363));
                 return;
@@ -615,7 +615,7 @@ namespace Verwaltung
                 {
                     MdiParent = MdiParent
                 };
-                frmRechnungsnrInfo.InitForm(ref gasAS, m_lngPAD, currentFirmaId,
+                frmRechnungsnrInfo.InitForm(ref gasAS, currentAbnahmestelleId, currentFirmaId,
                     clsConvertor.ADOString(cboRechnungsversand.SelectedValue));
                 frmRechnungsnrInfo.Show();
             }
@@ -662,7 +662,7 @@ namespace Verwaltung
 
         private void btnStatusHistorie_Click(object a, EventArgs b)
         {
-            if (m_lngPAD == "")
+            if (currentAbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(StringResources.Get(unchecked(867844371 - 941115020) ^ -73390025));
                 return;
@@ -678,7 +678,7 @@ namespace Verwaltung
                 {
                     MdiParent = MdiParent
                 };
-                frmStatusHistorie.InitForm(m_lngPAD, 2);
+                frmStatusHistorie.InitForm(currentAbnahmestelleId, 2);
                 frmStatusHistorie.Show();
             }
             else

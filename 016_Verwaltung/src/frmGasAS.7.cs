@@ -160,17 +160,17 @@ namespace Verwaltung
             {
                 // With no current row the previous value is shown as an empty string.
                 object obj = (object)_currentAsRow == null ? "" : (object)_currentAsRow.Cells["VVL_WP_Netzbetreiber"].Value;
-                text1 = text1 + "Die Daten in der Vergangenheit für Netzbetreiber Wechselprozess werden verändert von " + _asID + " ID  " + netzbetreiber1.GetNetzbetreiber(obj.ToString()) + "  auf  \n";
+                text1 = text1 + "Die Daten in der Vergangenheit für Netzbetreiber Wechselprozess werden verändert von " + currentAbnahmestelleId + " ID  " + netzbetreiber1.GetNetzbetreiber(obj.ToString()) + "  auf  \n";
             }
             if (GridRowPruefungen.CheckIfValueChanged<int>(_currentAsRow, cboAkt_Netzbetreiber.SelectedValue.ToInt(), "VVL_Akt_Netzbetreiber"))
             {
                 object obj = (object)_currentAsRow == null ? "" : (object)_currentAsRow.Cells["VVL_Akt_Netzbetreiber"].Value;
-                text1 = text1 + "Die Daten in der Vergangenheit für Netzbetreiber Wechselprozess werden verändert von " + _asID + " ID  " + netzbetreiber1.GetNetzbetreiber(obj.ToString()) + "  auf  \n";
+                text1 = text1 + "Die Daten in der Vergangenheit für Netzbetreiber Wechselprozess werden verändert von " + currentAbnahmestelleId + " ID  " + netzbetreiber1.GetNetzbetreiber(obj.ToString()) + "  auf  \n";
             }
             if (!string.IsNullOrEmpty(text1.Trim()))
             {
                 // The change is not saved here. It waits for approval.
-                netzbetreiber1.FreigabeAnfordern(5, _firmaID, text1, "", "Netzbetreiberänderung");
+                netzbetreiber1.FreigabeAnfordern(5, currentFirmaId, text1, "", "Netzbetreiberänderung");
                 return "Bitte den Vorgang bestätigen, die Änderung wird erst nach dem Bestätigung  durchgeführt.";
             }
             return null;
@@ -222,7 +222,7 @@ namespace Verwaltung
         private void btnSync_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            m_vvlSelection.DoSync(_asID);
+            m_vvlSelection.DoSync(currentAbnahmestelleId);
         }
 
         private void txtVertriebsvorgaenger_DoubleClick(object sender, EventArgs e)
@@ -266,9 +266,9 @@ namespace Verwaltung
             try
             {
                 InitSPAReasons();
-                firma = firmaRepository.GetFirma(_firmaID.ToLong()).Value;
+                firma = firmaRepository.GetFirma(currentFirmaId.ToLong()).Value;
                 LoadListe();
-                ZuordnungElementeWorkflow zuordnungElementeWorkflow = new ZuordnungElementeWorkflow(Name, _firmaID.ToInt());
+                ZuordnungElementeWorkflow zuordnungElementeWorkflow = new ZuordnungElementeWorkflow(Name, currentFirmaId.ToInt());
                 zuordnungElementeWorkflow.StartWorkflow(this);
                 SetEditable(false);
                 // All of these context-menu buttons depend on the same right,
@@ -296,9 +296,9 @@ namespace Verwaltung
                 {
                     tabRenbeVia.TabPages.Remove(tabPageFeAbrechnung);
                 }
-                lblFilterParticipation.Text = "Teilnahme: " + ucFilter.cboSPAModusGas.Text;
-                lblProzessStatus.Text = "Prozess: " + ucFilter.cboSpaTyp.Text;
-                long adOlong = clsConvertor.ADOLong(_asID);
+                lblFilterParticipation.Text = "Teilnahme: " + firmaForm.cboSPAModusGas.Text;
+                lblProzessStatus.Text = "Prozess: " + firmaForm.cboSpaTyp.Text;
+                long adOlong = clsConvertor.ADOLong(currentAbnahmestelleId);
                 custControl.Reference = new LannenoReference(adOlong, enumProduct.GAS);
                 SetInputLength();
                 // This runs while isInit is still true, so row-change handlers that fire during
@@ -446,7 +446,7 @@ namespace Verwaltung
         {
             // The label reads "Kunde bezahlt" only for process type 2 with tariff type 1, and
             // "Neue Kosten" otherwise.
-            if (clsConvertor.ADOInt(ucFilter.cboSpaTyp.SelectedValue) == 2)
+            if (clsConvertor.ADOInt(firmaForm.cboSpaTyp.SelectedValue) == 2)
             {
                 if (clsConvertor.ADOInt(_currentAsRow?.Cells["aktuellerTarifTyp"].Value) == 1)
                 {
@@ -464,7 +464,7 @@ namespace Verwaltung
             string kndnr = ((object)_currentAsRow.Cells["LP_Kundennummer"].Value).ToString();
             // PLZabr may be null and is then passed on as null.
             string plz = ((object)_currentAsRow.Cells["PLZabr"].Value)?.ToString();
-            _kundenkarte = new KundenkarteFactory().Create(kndnr, plz, false, clsConvertor.ADOInt(ucFilter.cboKundentyp.SelectedValue));
+            _kundenkarte = new KundenkarteFactory().Create(kndnr, plz, false, clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue));
         }
 
     }

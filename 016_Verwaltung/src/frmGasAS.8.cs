@@ -24,13 +24,13 @@ namespace Verwaltung
         /// </summary>
         private void LoadDeliveryPoints()
         {
-            ClsDeliveryPoint.LoadContactByByDpId(dsDeliveryPoint, clsConvertor.ADOLong(DeliveryPointId), clsConvertor.ADOLong(AsId));
+            ClsDeliveryPoint.LoadContactByByDpId(dsDeliveryPoint, clsConvertor.ADOLong(DeliveryPointId), clsConvertor.ADOLong(currentAbnahmestelleId));
             dsDeliveryPoint.tblKontakt.FillLookupTextColumn(StringTable.Get(-53737618 - 572014427 ^ -625499673), StringTable.Get(-891596611 ^ -891644623), dsDeliveryPoint.tblKontaktart, StringTable.Get(867844371 - 941115020 ^ -73305103), StringTable.Get(-971771041 ^ -971941861));
             dsDeliveryPoint.tblKontakt.FillLookupTextColumn(StringTable.Get(1617237723 ^ 1617220369), StringTable.Get(-1451290958 ^ -1451325858), dsDeliveryPoint.tblStatus, StringTable.Get(-1087720601 ^ 2133770477 ^ -1073415428), StringTable.Get(unchecked(-1773337807 + 187918662) ^ -1585388189));
             // The row filter is built by appending the numeric AsId, so the contact view shows
             // only rows for the current connection. It is set after the lookup text columns are
             // filled, so the filtered rows already carry their display texts.
-            dsDeliveryPoint.tblKontakt.DefaultView.RowFilter = StringTable.Get(1176897525 ^ 1176661481) + clsConvertor.ADOLong(AsId).ToString();
+            dsDeliveryPoint.tblKontakt.DefaultView.RowFilter = StringTable.Get(1176897525 ^ 1176661481) + clsConvertor.ADOLong(currentAbnahmestelleId).ToString();
             tsKontakte_Marktlokation.Refresh();
         }
 
@@ -48,7 +48,7 @@ namespace Verwaltung
             // AsId is emptied before the rest of the form is reset. Everything below that reads
             // AsId, including the credit-check tab, sees the empty value and not the previous
             // connection.
-            AsId = "";
+            currentAbnahmestelleId = "";
             cboAsArt.SelectedIndex = -1;
             // Every read of dt uses Rows[0], so the query must return at least one row for
             // DeliveryPointId. An empty result throws here, before any field has been cleared.
@@ -167,7 +167,7 @@ namespace Verwaltung
             // from the delivery point row.
             KategorieID = helper.ToInt(firmaForm.IDGasMitgliederkategorie);
             SummeJahresVerbrauch = firmaForm.GasJahresverbrauchLannenoTextBox.Value.ToLong();
-            usrBonitaetspruefung?.ReadBonitaetReiter(AsId.ToLong());
+            usrBonitaetspruefung?.ReadBonitaetReiter(currentAbnahmestelleId.ToLong());
             // The save button is disabled only after every field has been filled, so a read-only
             // form still shows the complete prefilled data.
             if (LookupLoader.IsReadOnly(this))
@@ -187,7 +187,7 @@ namespace Verwaltung
             {
                 // The connection id is converted to int here, while LoadDeliveryPoints converts
                 // the same id to long.
-                int GasTab = AsId.ToInt();
+                int GasTab = currentAbnahmestelleId.ToInt();
                 gridRechnungen.DataSource = lanneno.Data.InvoiceData.InvoiceData.GetInvoiceData(new LannenoReference(GasTab, UserAgreementReferenceType.NBIStrom));
             }
         }

@@ -170,7 +170,7 @@ namespace Verwaltung
             // The limit applies only to customer type 2, and only to users without the
             // Max_Verbrauch_Ueberschreiten role. The limit comes from configuration, while the
             // message text is fixed.
-            if (clsConvertor.ADOInt(HUHl6brIYk.cboKundentyp.SelectedValue) == 2 && txtVerbrauch.Value > maxVerbrauch && !umplVKHHZu.HatRolle(lanneno.Rollen.Rolle.Max_Verbrauch_Ueberschreiten, false))
+            if (clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue) == 2 && txtVerbrauch.Value > maxVerbrauch && !umplVKHHZu.HatRolle(lanneno.Rollen.Rolle.Max_Verbrauch_Ueberschreiten, false))
             {
                 return new List<string> { "Ihre Rolle erlaubt die Anlage von Abnahmestellen mit einem Verbrauch über 25.000 kWh nicht." };
             }
@@ -195,7 +195,7 @@ namespace Verwaltung
             }
 
             var maxAbschlagspreisPV = KonfigurationService.Instance.GetValue<int>(LannenoKonfiguration.MaxAbschlagspreisPVGewerbe, true);
-            if(SjssUrfxUs.ToInt(HUHl6brIYk.cboSpaTyp.SelectedValue) == 2 && SjssUrfxUs.ToInt(Mm2FdTYiGk.SelectedValue) == 1 && SjssUrfxUs.ToDouble(txtAbschlagPreis.Text) > maxAbschlagspreisPV)
+            if(SjssUrfxUs.ToInt(firmaForm.cboSpaTyp.SelectedValue) == 2 && SjssUrfxUs.ToInt(Mm2FdTYiGk.SelectedValue) == 1 && SjssUrfxUs.ToDouble(txtAbschlagPreis.Text) > maxAbschlagspreisPV)
             {
                 hinweise.Add("Beachten Sie, dass der durchschnittliche Abschlagpreis für PV-Speicher-Strom normalerweise nicht höher als 80 Cent ist.");
             }
@@ -221,13 +221,13 @@ namespace Verwaltung
         /// </summary>
         public void InitForm(string pstrFirma, ref frmFirma objForm, string strAbnahmestelleID)
         {
-            BAllt6e64i = pstrFirma;
-            HUHl6brIYk = objForm;
-            zUJlQH98Rh = strAbnahmestelleID;
+            _kundeId = pstrFirma;
+            firmaForm = objForm;
+            strActualAnalyse = strAbnahmestelleID;
             vKFnoYuK4q.FillComboBox();
             a6XngJrPr6.SetToNullValue();
-            nABl835rhj = FirmaFunktionen.IstPrivateKunde(BAllt6e64i);
-            V18lqV1D07 = SonderkonditionKundeRepository.Current.GetGueltigeSonderkondition(BAllt6e64i.ToLong(), DateTime.Now);
+            nABl835rhj = FirmaFunktionen.IstPrivateKunde(_kundeId);
+            V18lqV1D07 = SonderkonditionKundeRepository.Current.GetGueltigeSonderkondition(_kundeId.ToLong(), DateTime.Now);
         }
 
         /// <summary>
@@ -275,11 +275,11 @@ namespace Verwaltung
                          "Niederlassung.Nledatenschluessel,AZS.LastYearServed,LetzteBilanzierung,StromStatus.Stromstatus,Abnahmestelle.Bemerkung," +
                          "DruckDatum,Datenannahme,MarktId FROM (((((Firma RIGHT JOIN Abnahmestelle ON Firma.IDFirma = Abnahmestelle.IDFirma) " +
                          "LEFT JOIN Firma AS AbsAS_1 ON Abnahmestelle.IDAbsender = AbsAS_1.IDFirma) LEFT JOIN Niederlassung ON Firma.IDNiederlassung = Niederlassung.IDNiederlassung) " +
-                         "LEFT JOIN Asstatus ON Abnahmestelle.IDAsstatus = Asstatus.IDAsstatus) LEFT JOIN StromStatus ON Abnahmestelle.Stromstatus = StromStatus.IDStromstatus) RIGHT JOIN AbnahmestelleStrom AZS ON Abnahmestelle.IDAbnahmestelle = AZS.IDAbnahmestelle WHERE Abnahmestelle.IDFirma = " + BAllt6e64i.ToLong() +
+                         "LEFT JOIN Asstatus ON Abnahmestelle.IDAsstatus = Asstatus.IDAsstatus) LEFT JOIN StromStatus ON Abnahmestelle.Stromstatus = StromStatus.IDStromstatus) RIGHT JOIN AbnahmestelleStrom AZS ON Abnahmestelle.IDAbnahmestelle = AZS.IDAbnahmestelle WHERE Abnahmestelle.IDFirma = " + _kundeId.ToLong() +
                           transferstorno + lady + bonitätswidersprüche;
                 
                 var gemischteAnsichtWorkflow = new GemischteAnsichtWorkflow(Name, u74njyDtu4.Name);
-                var kooperationZugewiesen = BasisWorkflow.IstKooperationZugewiesen(BAllt6e64i.ToLong(), UserEntity.GetIDUser());
+                var kooperationZugewiesen = BasisWorkflow.IstKooperationZugewiesen(_kundeId.ToLong(), UserEntity.GetIDUser());
                 // The list is queried directly unless VereinbarungAbgeschlossen is false and no
                 // cooperation is assigned. Otherwise the workflow gets the ORDER BY as a separate
                 // argument.
@@ -297,22 +297,22 @@ namespace Verwaltung
                 u74njyDtu4.DataSource = daten;
 
                 // With no id given, the first listed delivery point becomes the default selection.
-                if (u74njyDtu4.RowCount > 0 && string.IsNullOrEmpty(zUJlQH98Rh))
-                    zUJlQH98Rh = u74njyDtu4.Rows[0].Cells["IDAbnahmestelle"].Value.ToString();
+                if (u74njyDtu4.RowCount > 0 && string.IsNullOrEmpty(strActualAnalyse))
+                    strActualAnalyse = u74njyDtu4.Rows[0].Cells["IDAbnahmestelle"].Value.ToString();
 
                 // Find on DefaultView needs the sort on IDAbnahmestelle. When the id is not in the
                 // result, Find returns -1 and the first row is selected instead.
-                if (zUJlQH98Rh != "" && daten.Rows.Count > 0 )
+                if (strActualAnalyse != "" && daten.Rows.Count > 0 )
                 {
                     daten.PrimaryKey = new DataColumn[] { daten.Columns["IDAbnahmestelle"] };
                     daten.DefaultView.Sort = "IDAbnahmestelle";
 
                     if (bGSl9NWZ0F)
                     {
-                        zUJlQH98Rh = GgQlGW6iNZ;
+                        strActualAnalyse = GgQlGW6iNZ;
                     }
 
-                    int rowindex = daten.DefaultView.Find(zUJlQH98Rh);
+                    int rowindex = daten.DefaultView.Find(strActualAnalyse);
                     if (rowindex == -1) rowindex = 0;
                     u74njyDtu4.Rows[rowindex].IsSelected = true;
 
@@ -322,13 +322,13 @@ namespace Verwaltung
 
                 }
 
-                KategorieID = oSql.ToInt(HUHl6brIYk.IDMitgliederkategorie);
-                SummeJahresVerbrauch = HUHl6brIYk.StromJahresverbrauchLannenoTextBox.Value.ToLong();
+                KategorieID = oSql.ToInt(firmaForm.IDMitgliederkategorie);
+                SummeJahresVerbrauch = firmaForm.StromJahresverbrauchLannenoTextBox.Value.ToLong();
 
-                IHsW9x0qsR.ReadData(zUJlQH98Rh.ToLongNullableAware());
+                IHsW9x0qsR.ReadData(strActualAnalyse.ToLongNullableAware());
                 
 
-                LAWorCI4sO.Text = "Abnahmestelle ID " + zUJlQH98Rh;
+                LAWorCI4sO.Text = "Abnahmestelle ID " + strActualAnalyse;
 
                 // With an empty grid the buttons are disabled and the current row is cleared, so
                 // no action runs against a stale row.
@@ -367,7 +367,7 @@ namespace Verwaltung
         /// </summary>
         private void HandleStandardZaehlerChanging(object sender, long e)
         {
-            if (zUJlQH98Rh.ToLong() == e)
+            if (strActualAnalyse.ToLong() == e)
             {
                 Cursor.Current = Cursors.WaitCursor;
                 if (HasPendingChanges())
@@ -386,7 +386,7 @@ namespace Verwaltung
         /// </summary>
         private bool HasPendingChanges()
         {
-            if (CheckChanges() != "" || string.IsNullOrEmpty(zUJlQH98Rh) || vKFnoYuK4q.HasChanged)
+            if (CheckChanges() != "" || string.IsNullOrEmpty(strActualAnalyse) || vKFnoYuK4q.HasChanged)
                 return true;
             return false;
         }
@@ -484,7 +484,7 @@ namespace Verwaltung
         /// </summary>
         private void GoToMultipleOffer()
         {
-            if (BAllt6e64i == "")
+            if (_kundeId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Es ist keine Firma ausgewählt.");
                 return;
@@ -496,9 +496,9 @@ namespace Verwaltung
             #region VetragsbedingungenPrüfung
 
             var sparanalyseManager = new SparanalyseManager<StromSparanalyseView>();
-            var aktiveAbnahmestellen = clsAktiveAbnahmestellen.GetAktiveAbnahmestellenNurStrom(BAllt6e64i.ToLong(), true, true);
+            var aktiveAbnahmestellen = clsAktiveAbnahmestellen.GetAktiveAbnahmestellenNurStrom(_kundeId.ToLong(), true, true);
 
-            var fehlermeldungen = sparanalyseManager.CheckFirmaUndAbnahmestellen(BAllt6e64i.ToLong(), enumProduct.Strom, aktiveAbnahmestellen);
+            var fehlermeldungen = sparanalyseManager.CheckFirmaUndAbnahmestellen(_kundeId.ToLong(), enumProduct.Strom, aktiveAbnahmestellen);
 
             if (fehlermeldungen.Any())
             {
@@ -514,7 +514,7 @@ namespace Verwaltung
             }
 
             // Any non-zero result from SetStromAVRData stops offer creation.
-            if (oFMehrfachOfferte.SetStromAVRData(clsNOS.GetFirmaDaten(BAllt6e64i), aktiveAbnahmestellen, clsConvertor.ADOInt(HUHl6brIYk.cboSPAModusStrom.SelectedValue), clsConvertor.ADOInt(HUHl6brIYk.cboSpaTyp.SelectedValue), false) != 0)
+            if (oFMehrfachOfferte.SetStromAVRData(clsNOS.GetFirmaDaten(_kundeId), aktiveAbnahmestellen, clsConvertor.ADOInt(firmaForm.cboSPAModusStrom.SelectedValue), clsConvertor.ADOInt(firmaForm.cboSpaTyp.SelectedValue), false) != 0)
             {
                 MessageBoxLanneno.ShowExclamationMessage(AngebotnichterstellenersterStep);
                 return;
@@ -532,7 +532,7 @@ namespace Verwaltung
                 objShow.SyncTblNiederlassung.addParentSync(this.SyncTblNiederlassung);
 
                 objShow.MdiParent = MdiParent;
-                objShow.InitForm(BAllt6e64i, clsConvertor.ADOInt(HUHl6brIYk.cboSPAModusStrom.SelectedValue), clsConvertor.ADOInt(HUHl6brIYk.cboSpaTyp.SelectedValue), ref HUHl6brIYk, ref copyThisForm);
+                objShow.InitForm(_kundeId, clsConvertor.ADOInt(firmaForm.cboSPAModusStrom.SelectedValue), clsConvertor.ADOInt(firmaForm.cboSpaTyp.SelectedValue), ref firmaForm, ref copyThisForm);
                 objShow.Show();
             }else {
                 objShow.Select();

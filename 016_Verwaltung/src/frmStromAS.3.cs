@@ -34,7 +34,7 @@ namespace Verwaltung
                 // unsaved changes, and an empty or null result means there are none.
                 var isChecked = CheckChanges();
 
-                firma = _parent.GetFirma(firmaid.ToLong()).Value;
+                firma = _parent.GetFirma(_kundeId.ToLong()).Value;
                 //Sichern
                 if (lastSelectedRow != null && lastSelectedRow != CoreGridView_Uebersicht.CurrentRow)
                 {

@@ -163,7 +163,7 @@ namespace Verwaltung
             // Changing the customer needs a loaded customer and at least one of: the KundeWechseln
             // role, a customer status other than 5, or no delivery point status selected (0).
             // Without kundeGeladen the status combo is not evaluated at all.
-            if (kundeGeladen && (admin.HatRolle(Rolle.KundeWechseln, false) || ucKunde.cboStatus.SelectedValue.ToInt() != 5 || clsConvertor.ADOInt(AsStatusLannenoRadDropDownList.SelectedValue) == 0))
+            if (kundeGeladen && (admin.HatRolle(Rolle.KundeWechseln, false) || firmaForm.cboStatus.SelectedValue.ToInt() != 5 || clsConvertor.ADOInt(AsStatusLannenoRadDropDownList.SelectedValue) == 0))
             {
                 btnKundeWechseln.Enabled = true;
             }
@@ -232,7 +232,7 @@ namespace Verwaltung
             {
                 // With customer status 5, saving stays possible only while the delivery point
                 // status is 47.
-                if (clsConvertor.ADOString(ucKunde.cboStatus.SelectedValue) != "5" || AsStatusLannenoRadDropDownList.SelectedValue.ToString() == "47")
+                if (clsConvertor.ADOString(firmaForm.cboStatus.SelectedValue) != "5" || AsStatusLannenoRadDropDownList.SelectedValue.ToString() == "47")
                 {
                     btnSpeichern.Enabled = true;
                     btnSpeichernSchliessen.Enabled = true;
@@ -261,7 +261,7 @@ namespace Verwaltung
                     btnNeu.Visible = true;
                     btnLoeschen.Visible = true;
                 }
-                else if (clsConvertor.ADOString(ucKunde.cboStatus.SelectedValue) != "5" || asStatus == "47" || asStatus == "41" || asStatus == "4")
+                else if (clsConvertor.ADOString(firmaForm.cboStatus.SelectedValue) != "5" || asStatus == "47" || asStatus == "41" || asStatus == "4")
                 {
                     btnSpeichern.Enabled = true;
                     btnSpeichernSchliessen.Enabled = true;
@@ -292,7 +292,7 @@ namespace Verwaltung
             {
                 string gesStatus = AsStatusLannenoRadDropDownList.SelectedValue.ToString();
 
-                if (clsConvertor.ADOString(ucKunde.cboStatus.SelectedValue) != "5" || gesStatus == "47" || gesStatus == "4")
+                if (clsConvertor.ADOString(firmaForm.cboStatus.SelectedValue) != "5" || gesStatus == "47" || gesStatus == "4")
                 {
                     btnSpeichern.Enabled = true;
                     btnSpeichernSchliessen.Enabled = true;
@@ -314,7 +314,7 @@ namespace Verwaltung
             // editable.
             if (userRights.GetIDUserRoleType() == 7 || userRights.GetIDUserRoleType() == 20)
             {
-                if (clsConvertor.ADOString(ucKunde.cboStatus.SelectedValue) != "5" ||
+                if (clsConvertor.ADOString(firmaForm.cboStatus.SelectedValue) != "5" ||
                     AsStatusLannenoRadDropDownList.SelectedValue.ToString() == "47" ||
                     AsStatusLannenoRadDropDownList.SelectedValue.ToString() == "18" ||
                     AsStatusLannenoRadDropDownList.SelectedValue.ToString() == "4")
@@ -373,7 +373,7 @@ namespace Verwaltung
 
             // For status 47 with customer status 5, AdminManager.AS_Save can re-enable saving that
             // earlier checks turned off.
-            if (clsConvertor.ADOString(AsStatusLannenoRadDropDownList.SelectedValue) == "47" && clsConvertor.ADOString(ucKunde.cboStatus.SelectedValue) == "5" && new AdminManager().AS_Save(strID, 1))
+            if (clsConvertor.ADOString(AsStatusLannenoRadDropDownList.SelectedValue) == "47" && clsConvertor.ADOString(firmaForm.cboStatus.SelectedValue) == "5" && new AdminManager().AS_Save(strID, 1))
             {
                 btnSpeichern.Enabled = true;
                 btnSpeichernSchliessen.Enabled = true;
@@ -383,7 +383,7 @@ namespace Verwaltung
             {
                 // The SEPA note is offered only for status 47 and when the customer address has
                 // LKZ "76".
-                btnSEPANotiz.Enabled = ucKunde.AdresseControl.Adresse.LKZ == "76";
+                btnSEPANotiz.Enabled = firmaForm.AdresseControl.Adresse.LKZ == "76";
             }
             else
             {
@@ -448,7 +448,7 @@ namespace Verwaltung
                 grpBonitaetscheck.Enabled = false;
             }
 
-            if (clsConvertor.ADOInt(ucKunde.cboKundentyp.SelectedValue) == 2)
+            if (clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue) == 2)
             {
                 btnVorsorgeanfrage.Visible = true;
             }
@@ -469,7 +469,7 @@ namespace Verwaltung
                 ucBonitaet.CanSeeHistory = admin.HatRolle(Rolle.BonitaetReiterHistorie, false);
                 // The manager is created only with the BonitaetReiter role; otherwise
                 // bonitaetsreiterManager stays null, which EditBonitaetsStatus allows for with ?.
-                bonitaetsreiterManager = new BonitaetReiterManager(tabControlMain, tabBonitaet, enumProduct.Strom, strIDKunde.ToLong(), ucBonitaet);
+                bonitaetsreiterManager = new BonitaetReiterManager(tabControlMain, tabBonitaet, enumProduct.Strom, _kundeId.ToLong(), ucBonitaet);
             }
             else if (tabControlMain.TabPages.Contains(tabBonitaet))
             {
@@ -493,7 +493,7 @@ namespace Verwaltung
             txtVerbrauchNational.Visible = admin.HatRolle(Rolle.VERBRAUCH_NATIONAL, false);
             btnEditVerbrauchNational.Visible = admin.HatRolle(Rolle.EDIT_VERBRAUCH_NATIONAL, false);
 
-            var isPrivateCustomer = ucKunde.cboKundentyp.SelectedValue.ToInt() == clsConvertor.ADOInt(enumKundentyp.PrivatKunde);
+            var isPrivateCustomer = firmaForm.cboKundentyp.SelectedValue.ToInt() == clsConvertor.ADOInt(enumKundentyp.PrivatKunde);
             (cboSondervertrag as RadDropDownList).ReadOnly = isPrivateCustomer || !admin.HatRolle(Rolle.EditSondervertrag, false);
             cboSondervertrag.Visible = admin.HatRolle(Rolle.Sondervertrag, false);
             lblSondervertrag.Visible = admin.HatRolle(Rolle.Sondervertrag, false);
@@ -524,7 +524,7 @@ namespace Verwaltung
         /// </summary>
         private void EditBonitaetsStatus()
         {
-            BonitaetsdatenWorkflow BonWf = new BonitaetsdatenWorkflow(UserAgreementReferenceType.Abnahmestelle, strID.ToLong(), strIDKunde.ToLong(), userRights.GetIDUser(), null);
+            BonitaetsdatenWorkflow BonWf = new BonitaetsdatenWorkflow(UserAgreementReferenceType.Abnahmestelle, strID.ToLong(), _kundeId.ToLong(), userRights.GetIDUser(), null);
             int abschlagsfaelligkeitOld = ucBonitaet.Abschlagsfaelligkeit;
 
             BonWf.SetAbschlagfaelligkeitStromGas((AbnahmestellenStatus)Status);
@@ -576,7 +576,7 @@ namespace Verwaltung
             // Links the dialog's sync table to this form's so that changes made in the dialog
             // reach this form.
             abrechnungsinfo.SyncTblNiederlassung.addParentSync(SyncTblNiederlassung);
-            abrechnungsinfo.InitForm(strIDKunde, strID);
+            abrechnungsinfo.InitForm(_kundeId, strID);
             abrechnungsinfo.ShowDialog();
             btnAbrechnungsinfo.Enabled = true;
         }

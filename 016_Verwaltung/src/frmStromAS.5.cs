@@ -23,46 +23,46 @@ namespace Verwaltung
     {
         private void cmdFirma_Click(object sender, EventArgs e)
         {
-            FirmennameRadDropDownList.Text = KundenDatenControl.FirmennameRadDropDownList.GetText();
-            txtFirma.Text = KundenDatenControl.txtTitel.Text;
+            FirmennameRadDropDownList.Text = firmaForm.FirmennameRadDropDownList.GetText();
+            txtFirma.Text = firmaForm.txtTitel.Text;
             // A missing salutation or function on the customer is copied as 0 rather than null.
-            cboAnrede.SelectedValue = KundenDatenControl.cboAnrede.SelectedValue == null
+            cboAnrede.SelectedValue = firmaForm.cboAnrede.SelectedValue == null
                                           ? 0
-                                          : KundenDatenControl.cboAnrede.SelectedValue;
-            txtVorname.Text = KundenDatenControl.txtVorname.Text;
-            txtName.Text = KundenDatenControl.txtName.Text;
-            cboFunktionen.SelectedValue = KundenDatenControl.cboFunktionen.SelectedValue == null
+                                          : firmaForm.cboAnrede.SelectedValue;
+            txtVorname.Text = firmaForm.txtVorname.Text;
+            txtName.Text = firmaForm.txtName.Text;
+            cboFunktionen.SelectedValue = firmaForm.cboFunktionen.SelectedValue == null
                                               ? 0
-                                              : KundenDatenControl.cboFunktionen.SelectedValue;
+                                              : firmaForm.cboFunktionen.SelectedValue;
 
-            TelefonNrRadTextBox.LandesvorwahlID = KundenDatenControl.TelefonNr1Control.LandesvorwahlID;
-            TelefonNrRadTextBox.Number = KundenDatenControl.TelefonNr1Control.Number;
+            TelefonNrRadTextBox.LandesvorwahlID = firmaForm.TelefonNr1Control.LandesvorwahlID;
+            TelefonNrRadTextBox.Number = firmaForm.TelefonNr1Control.Number;
 
             // The second phone field takes the customer's third number, not the second.
-            TelefonNr2RadTextBox.LandesvorwahlID = KundenDatenControl.TelefonNr3Control.LandesvorwahlID;
-            TelefonNr2RadTextBox.Number = KundenDatenControl.TelefonNr3Control.Number;
+            TelefonNr2RadTextBox.LandesvorwahlID = firmaForm.TelefonNr3Control.LandesvorwahlID;
+            TelefonNr2RadTextBox.Number = firmaForm.TelefonNr3Control.Number;
 
-            txtPlz.Text = KundenDatenControl.AdresseControl.PlzRadTextBox.Text;
-            txtPostfach.Text = KundenDatenControl.AdresseControl.PostfachRadTextBox.Text;
-            txtStrasse.Text = KundenDatenControl.AdresseControl.StrasseRadTextBox.Text;
-            txtHausnummer.Text = KundenDatenControl.AdresseControl.HausNummerRadTextBox.Text;
+            txtPlz.Text = firmaForm.AdresseControl.PlzRadTextBox.Text;
+            txtPostfach.Text = firmaForm.AdresseControl.PostfachRadTextBox.Text;
+            txtStrasse.Text = firmaForm.AdresseControl.StrasseRadTextBox.Text;
+            txtHausnummer.Text = firmaForm.AdresseControl.HausNummerRadTextBox.Text;
 
             // An empty country code on the customer falls back to the default country code from
             // _zentraleManager.
-            cboLKZ.SelectedValue = string.IsNullOrEmpty(KundenDatenControl.AdresseControl.Adresse.LKZ)
+            cboLKZ.SelectedValue = string.IsNullOrEmpty(firmaForm.AdresseControl.Adresse.LKZ)
                                        ? _zentraleManager.LKZ
-                                       : KundenDatenControl.AdresseControl.Adresse.LKZ;
+                                       : firmaForm.AdresseControl.Adresse.LKZ;
             // The place is looked up from the place name and postcode; the place specification
             // number is written back by reference.
             AdressdatenPruefungen.GetOrt(
-                KundenDatenControl.AdresseControl.OrtLannenoRadDropDownList.Text,
+                firmaForm.AdresseControl.OrtLannenoRadDropDownList.Text,
                 cboOrt,
-                KundenDatenControl.AdresseControl.PlzRadTextBox.Text,
+                firmaForm.AdresseControl.PlzRadTextBox.Text,
                 ref strOrtspezifikationsnummer);
-            txtAdresszusatz.Text = KundenDatenControl.AdresseControl.AdresszusatzRadTextBox.Text;
-            FaxNrControl.LandesvorwahlID = KundenDatenControl.FaxNrControl.LandesvorwahlID;
-            FaxNrControl.Number = KundenDatenControl.FaxNrControl.Number;
-            semail.Text = KundenDatenControl.EmailLannenoEmailTextbox.Text;
+            txtAdresszusatz.Text = firmaForm.AdresseControl.AdresszusatzRadTextBox.Text;
+            FaxNrControl.LandesvorwahlID = firmaForm.FaxNrControl.LandesvorwahlID;
+            FaxNrControl.Number = firmaForm.FaxNrControl.Number;
+            semail.Text = firmaForm.EmailLannenoEmailTextbox.Text;
             // Marks that the customer's address data were copied onto this delivery point.
             blKundenadresse_Wird_Verwendet = true;
         }
@@ -400,8 +400,8 @@ namespace Verwaltung
 
         private void cmdFaxUebernehmen_Click(object sender, EventArgs e)
         {
-            FaxNrControl.LandesvorwahlID = KundenDatenControl.FaxNrControl.LandesvorwahlID;
-            FaxNrControl.Number = KundenDatenControl.FaxNrControl.Number;
+            FaxNrControl.LandesvorwahlID = firmaForm.FaxNrControl.LandesvorwahlID;
+            FaxNrControl.Number = firmaForm.FaxNrControl.Number;
         }
 
         private void tstrCboGrundversorgerID_Undo_Click(object sender, EventArgs e)

@@ -59,17 +59,17 @@ namespace Verwaltung
 			{
 				// The "from" part is always zUJlQH98Rh, not the previous operator from the row,
 				// while the "to" part is looked up from the row cell.
-				text = text + "<br> WP geändert von " + zUJlQH98Rh + " auf " + clsKontakt.GetNetzbetreiber(C2bluNeNiq.Cells["Netzbetreiber_WP"].Value.ToString()) + "</br>";
+				text = text + "<br> WP geändert von " + strActualAnalyse + " auf " + clsKontakt.GetNetzbetreiber(C2bluNeNiq.Cells["Netzbetreiber_WP"].Value.ToString()) + "</br>";
 			}
 			if (Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(C2bluNeNiq, cboNetzbetreiber_Akt.SelectedValue.ToInt(), "Netzbetreiber_Akt"))
 			{
-				text = text + "<br> AKT geändert von " + zUJlQH98Rh + " auf " + clsKontakt.GetNetzbetreiber(C2bluNeNiq.Cells["Netzbetreiber_Akt"].Value.ToString()) + "</br>";
+				text = text + "<br> AKT geändert von " + strActualAnalyse + " auf " + clsKontakt.GetNetzbetreiber(C2bluNeNiq.Cells["Netzbetreiber_Akt"].Value.ToString()) + "</br>";
 			}
 			// A note is written only when at least one of the two operators changed; with no
 			// change nothing is stored and no message appears.
 			if (!string.IsNullOrEmpty(text.Trim()))
 			{
-				clsKontakt.InsertKontakttabelle(5, BAllt6e64i, text);
+				clsKontakt.InsertKontakttabelle(5, _kundeId, text);
 				MessageBoxLanneno.ShowInfoMessage("Netzbetreiber wurde erfolgreich geändert");
 			}
 		}
@@ -124,7 +124,7 @@ namespace Verwaltung
 		private void CBO_DropDownClosed(object sender, EventArgs e)
 		{
 			Cursor.Current = Cursors.WaitCursor;
-			SyncTblNiederlassung.DoSync(zUJlQH98Rh);
+			SyncTblNiederlassung.DoSync(strActualAnalyse);
 		}
 
 		private void txtUebermittlungsformReklamation_KeyUp(object sender, EventArgs e)
@@ -169,7 +169,7 @@ namespace Verwaltung
 				Stopwatch stopwatch = new Stopwatch();
 				stopwatch.Start();
 				LoadListe();
-				new ZuordnungElementeWorkflow(Name, BAllt6e64i.ToInt()).StartWorkflow(this);
+				new ZuordnungElementeWorkflow(Name, _kundeId.ToInt()).StartWorkflow(this);
 				Toggle(status: false);
 				modFunctions.ButtonRight(fTgFyEET0U, "STROM_TAB");
 				modFunctions.ButtonRight(NkUo1swDsK, "STROM_TAB");
@@ -193,18 +193,18 @@ namespace Verwaltung
 				{
 					b26oZDg4AD.TabPages.Remove(VNWnhQOE9J);
 				}
-				if (HUHl6brIYk != null)
+				if (firmaForm != null)
 				{
-					if (HUHl6brIYk.cboSPAModusStrom != null)
+					if (firmaForm.cboSPAModusStrom != null)
 					{
-						NZEnEHnCMM.Text = "SPA-Modus (Strom): " + HUHl6brIYk.cboSPAModusStrom.Text;
+						NZEnEHnCMM.Text = "SPA-Modus (Strom): " + firmaForm.cboSPAModusStrom.Text;
 					}
-					if (HUHl6brIYk.cboSpaTyp != null)
+					if (firmaForm.cboSpaTyp != null)
 					{
-						xKsn9g1gVc.Text = "ESC-Startjahr (Strom): " + HUHl6brIYk.cboSpaTyp.Text;
+						xKsn9g1gVc.Text = "ESC-Startjahr (Strom): " + firmaForm.cboSpaTyp.Text;
 					}
 				}
-				vKFnoYuK4q.Reference = new LannenoReference(zUJlQH98Rh.ToLong(), (enumProduct)1);
+				vKFnoYuK4q.Reference = new LannenoReference(strActualAnalyse.ToLong(), (enumProduct)1);
 				Bearbeiten();
 			}
 			finally
@@ -345,11 +345,11 @@ namespace Verwaltung
 		private bool IsNetzAbGeschaeftspartnerExists()
 		{
 			// An empty id means no business partner is selected, so the query is skipped.
-			if (zUJlQH98Rh == "")
+			if (strActualAnalyse == "")
 			{
 				return false;
 			}
-			return new clsKontakt().GetKontaktTabelle("        SELECT * FROM dbo.tblKontakt  WHERE tblKontakt.Kundentyp = 2 AND tblKontakt.Kontaktrollen in (5,6,7,10,6,11) AND tblKontakt.ID = " + clsConvertor.ADOLong(zUJlQH98Rh)).Rows.Count > 0;
+			return new clsKontakt().GetKontaktTabelle("        SELECT * FROM dbo.tblKontakt  WHERE tblKontakt.Kundentyp = 2 AND tblKontakt.Kontaktrollen in (5,6,7,10,6,11) AND tblKontakt.ID = " + clsConvertor.ADOLong(strActualAnalyse)).Rows.Count > 0;
 		}
 
 		private void AddDokumentContextMenu()
@@ -367,7 +367,7 @@ namespace Verwaltung
 			C2bluNeNiq = u74njyDtu4.CurrentRow;
 			// The cost label is blank only for SPA type 2 combined with order type 1; every other
 			// case shows zero.
-			bool flag = clsConvertor.ADOInt(HUHl6brIYk.cboSpaTyp.SelectedValue) == 2;
+			bool flag = clsConvertor.ADOInt(firmaForm.cboSpaTyp.SelectedValue) == 2;
 			bool flag2 = clsConvertor.ADOInt(C2bluNeNiq?.Cells["Auftragsart"].Value) == 1;
 			if (flag && flag2)
 			{
@@ -387,17 +387,17 @@ namespace Verwaltung
 			}
 			string id = C2bluNeNiq.Cells["Abn_ID"].Value.ToString();
 			string nr = C2bluNeNiq.Cells["AS_Nr"].Value?.ToString();
-			pPBszGMAgJ = new ClsAbnahmestellenSucheRepository().GetVentuellenAbnahmestellenNo(id, nr, false, clsConvertor.ADOInt(HUHl6brIYk.cboKundentyp.SelectedValue));
+			pPBszGMAgJ = new ClsAbnahmestellenSucheRepository().GetVentuellenAbnahmestellenNo(id, nr, false, clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue));
 		}
 
 		private void LoadKontakte()
 		{
-			ClsDeliveryPoint.LoadContactByByDpId(PQ2nGabP9c, clsConvertor.ADOLong(BAllt6e64i), clsConvertor.ADOLong(zUJlQH98Rh));
+			ClsDeliveryPoint.LoadContactByByDpId(PQ2nGabP9c, clsConvertor.ADOLong(_kundeId), clsConvertor.ADOLong(strActualAnalyse));
 			PQ2nGabP9c.tblKontakt.FillLookupTextColumn("kontaktartid", "textfeldkontaktart", PQ2nGabP9c.tblKontaktart, "id", "kontaktart");
 			PQ2nGabP9c.tblKontakt.FillLookupTextColumn("KontaktStatus", "textfeldStatus", PQ2nGabP9c.tblStatus, "ID", "Text");
 			// The view is filtered to contacts of the selected partner; the lookup columns are
 			// filled before the refresh so the grid shows text instead of ids.
-			PQ2nGabP9c.tblKontakt.DefaultView.RowFilter = "kontaktid = " + clsConvertor.ADOLong(zUJlQH98Rh);
+			PQ2nGabP9c.tblKontakt.DefaultView.RowFilter = "kontaktid = " + clsConvertor.ADOLong(strActualAnalyse);
 			JObnmWqmhg.Refresh();
 		}
 	}

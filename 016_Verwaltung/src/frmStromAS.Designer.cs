@@ -27,7 +27,7 @@ public partial class frmStromAS : System.Windows.Forms.Form
 		string strSql = global::Verwaltung.ApplicationMain.BulkNoCaller(14722079 ^ 283824933 ^ 269081284) + SqlAccessor.ToSqlString(_kundeId);
 		Dtb = SqlAccessor.GetDataTable(strSql);
 
-		ds = FilterClass.SingleFilter(global::Verwaltung.ApplicationMain.BulkNoCaller(-62938002 ^ -62968872), "", true, SQLHelpers.clsConvertor.ADOInt(_kundeForm.cboKundentyp.SelectedValue));
+		ds = FilterClass.SingleFilter(global::Verwaltung.ApplicationMain.BulkNoCaller(-62938002 ^ -62968872), "", true, SQLHelpers.clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue));
 
 		LockControls(true);
 		btnKV.Enabled = true;
@@ -139,11 +139,11 @@ public partial class frmStromAS : System.Windows.Forms.Form
 
 		if (Conversions.ToInteger(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(-225773698 ^ -148099336 ^ 94679438)]) == 2)
 		{
-			FaxNummerControl.LandesvorwahlID = _kundeForm.FaxNrControl.LandesvorwahlID;
-			FaxNummerControl.Number = _kundeForm.FaxNrControl.Number;
+			FaxNummerControl.LandesvorwahlID = firmaForm.FaxNrControl.LandesvorwahlID;
+			FaxNummerControl.Number = firmaForm.FaxNrControl.Number;
 		}
-		KategorieID = Conversions.ToInteger(_kundeForm.IDMitgliederkategorie);
-		SummeJahresVerbrauch = StringExtensions.ToLong(_kundeForm.StromJahresverbrauchLannenoTextBox.Value);
+		KategorieID = Conversions.ToInteger(firmaForm.IDMitgliederkategorie);
+		SummeJahresVerbrauch = StringExtensions.ToLong(firmaForm.StromJahresverbrauchLannenoTextBox.Value);
 		_bonitaetControl?.ReadBonitaetReiter(StringExtensions.ToLong(strActualAnalyse));
 
 		txtFrist.Text = "";
