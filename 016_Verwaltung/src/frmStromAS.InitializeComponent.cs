@@ -11,7 +11,6 @@ namespace Verwaltung
     {
         private Telerik.WinControls.UI.GridViewRowInfo C2bluNeNiq;
         private System.Windows.Forms.TabControl b26oZDg4AD;
-        private System.Windows.Forms.Button btnSpaFirmaAnlegen_Click;
         private System.Windows.Forms.TextBox txtStromzaehlFabrikNummer;
         private System.Windows.Forms.TextBox txtMarktlokationsID;
         private System.Windows.Forms.ComboBox cboRechnungsturnus;
@@ -295,7 +294,6 @@ namespace Verwaltung
             this.menuStripAS = new System.Windows.Forms.MenuStrip();
             this.flowLayoutPanelAS = new System.Windows.Forms.FlowLayoutPanel();
             this.b26oZDg4AD = new System.Windows.Forms.TabControl();
-            this.btnSpaFirmaAnlegen_Click = new System.Windows.Forms.Button();
             this.txtStromzaehlFabrikNummer = new System.Windows.Forms.TextBox();
             this.txtMarktlokationsID = new System.Windows.Forms.TextBox();
             this.cboRechnungsturnus = new System.Windows.Forms.ComboBox();
@@ -784,9 +782,6 @@ namespace Verwaltung
             this.b26oZDg4AD.Name = "b26oZDg4AD";
             this.b26oZDg4AD.Size = new System.Drawing.Size(600, 250);
             this.flowLayoutPanelAS.Controls.Add(this.b26oZDg4AD);
-            this.btnSpaFirmaAnlegen_Click.Name = "btnSpaFirmaAnlegen_Click";
-            this.btnSpaFirmaAnlegen_Click.Text = "btnSpaFirmaAnlegen_Click";
-            this.flowLayoutPanelAS.Controls.Add(this.btnSpaFirmaAnlegen_Click);
             this.txtStromzaehlFabrikNummer.Name = "txtStromzaehlFabrikNummer";
             this.flowLayoutPanelAS.Controls.Add(this.txtStromzaehlFabrikNummer);
             this.txtMarktlokationsID.Name = "txtMarktlokationsID";
