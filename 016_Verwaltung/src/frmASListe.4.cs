@@ -15,16 +15,8 @@ using ErrorOr;
 using Microsoft.Extensions.DependencyInjection;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Verwaltung.AppEvents;
 using Verwaltung.Classes.DSGVO;
-using Verwaltung.Classes.DSGVO.MpNeuInfo.Vorgang;
 using Verwaltung.Classes.LannenoControls;
-using Verwaltung.Classes.LannenoControls.Grid;
-using Verwaltung.Classes.Mitarbeiterverwaltung;
-using Verwaltung.Classes.Rest;
-using Verwaltung.datasets;
-using Verwaltung.Dtos.Mitarbeiterverwaltung;
-using Verwaltung.Resources;
 using Verwaltung.UI;
 using ScheduleType = Verwaltung.Classes.Mitarbeiterverwaltung.ScheduleType;
 

@@ -3,10 +3,8 @@ using System.Windows.Forms;
 using lanneno.Rollen;
 using System.Data.SqlClient;
 using lanneno.SQL.SQLHelpers;
-using Verwaltung.Classes.LannenoGrid;
 using Verwaltung.Classes.LannenoControls;
 using Telerik.WinControls;
-using Verwaltung.Classes.Utils;
 
 namespace Verwaltung
 {

@@ -8,7 +8,6 @@ using lanneno.SQL;
 using System;
 using System.Data;
 using System.Linq;
-using Verwaltung.Classes.AppSession;
 using Verwaltung.Classes.DSGVO;
 
 namespace Verwaltung

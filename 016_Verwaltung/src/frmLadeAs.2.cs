@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Verwaltung.Classes.Dienstleister;
-using DataSetExtended;
 using lanneno.Data.Address;
 using lanneno.Data.Components.DbHandler;
 using lanneno.Data.DeliveryPoint.ChargingStation;
@@ -15,8 +14,6 @@ using lanneno.enums;
 using lanneno.Extensions;
 using lanneno.Manager;
 using Telerik.WinControls.UI;
-using Verwaltung.Forms.AS;
-using Verwaltung.Forms.BasicInformation;
 using Verwaltung.Properties;
 
 namespace Verwaltung

@@ -10,24 +10,16 @@ using ErrorOr;
 using Lanneno.Api.Model;
 using lanneno.Data.Address;
 using lanneno.Data.Components.DataHandler;
-using lanneno.Data.Contract;
 using lanneno.Data.DeliveryPoint.ChargingStation;
-using lanneno.Data.DeliveryPoint.ChargingStation.Enums;
-using lanneno.Data.Extensions;
 using lanneno.Data.Repositories;
 using lanneno.Data.Repositories.LadeAS;
 using lanneno.Data.Rechnungen;
 using lanneno.Data.User;
 using lanneno.Konfiguration;
 using lanneno.Manager;
-using lanneno.Pricing;
 using lanneno.Rollen;
 using lanneno.UI.Forms.Controls;
-using lanneno.UI.Forms.Documents;
 using Telerik.WinControls.UI;
-using lanneno.UI.Forms.Rest;
-using lanneno.Utils;
-using Verwaltung.Clients.Anlagen;
 using Verwaltung.Clients.Dienstleister;
 
 namespace Verwaltung

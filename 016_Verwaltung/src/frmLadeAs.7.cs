@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-using lanneno.Cascade;
 using lanneno.Data.DeliveryPoint.ChargingStation;
 using lanneno.Data.Entities.Dokumente;
 using lanneno.Data.Entities.Kontakt;
@@ -13,7 +12,6 @@ using lanneno.Data.Repositories.Kontakt;
 using lanneno.Data.Services.Kontakte;
 using lanneno.Extensions;
 using lanneno.Manager;
-using lanneno.Verwaltung.LoadStation.Service;
 
 using Telerik.WinControls.UI;
 

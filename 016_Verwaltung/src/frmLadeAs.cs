@@ -12,7 +12,6 @@ using LANNENO.UI.Winforms.UI.Forms.Controls.Adresse;
 using LANNENO.UI.Winforms.UI.Forms.Controls.Telefon;
 using lanneno.Data.Address;
 using lanneno.Data.Anrede;
-using lanneno.Data.DataGridViewDesign;
 using lanneno.Data.DeliveryPoint.ChargingStation;
 using lanneno.Data.Enums;
 using lanneno.Data.Kontakt;

@@ -10,7 +10,6 @@ using lanneno.Data.Enums;
 using lanneno.Data.Models.Aufschlag;
 using lanneno.Data.Repositories.Kunden;
 using lanneno.Data.UserAgreement;
-using lanneno.Date;
 using lanneno.Exceptions;
 using lanneno.Extensions;
 using lanneno.Manager;

@@ -1,9 +1,7 @@
 using ErrorOr;
 using lanneno.Data.Models.Tarifzusatz;
-using lanneno.Exceptions.Controls.Navigation;
 using lanneno.Extensions;
 using lanneno.Manager;
-using lanneno.UI.Converting;
 using FluentValidation.Results;
 using NLog.Extensions.Logging;
 using System;
@@ -11,9 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Verwaltung.Classes.Managements;
 using Verwaltung.Clients.Tarif;
-using Verwaltung.Enumerations;
 
 namespace Verwaltung
 {

@@ -4,36 +4,25 @@ using System.Data;
 using System.Windows.Forms;
 using lanneno;
 using lanneno.Anschreiben;
-using lanneno.Data.DataGridViewDesign;
 using lanneno.Data.Repositories.AS;
 using lanneno.Data.Repositories.Bonitaet;
-using lanneno.Data.Repositories.Massenaenderung;
 using lanneno.Exceptions;
 using lanneno.Extensions;
 using lanneno.Manager;
-using lanneno.Reporting;
 using lanneno.Rollen;
 using lanneno.UI.BonitaetCenter;
 using lanneno.UI.Forms.Controls;
 using lanneno.UI.Forms.Controls.Grid;
 using LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker;
 using LANNENO.UI.Winforms.Extensions;
-using Infrastructure;
-using Services;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
-using Verwaltung.Abfragen;
 using Verwaltung.Classes;
 using Verwaltung.Clients.Abnahmestellen;
-using Verwaltung.Clients.Massenaenderung;
 using Verwaltung.Clients.Tarif;
-using Verwaltung.Formulare.AS;
 using Verwaltung.Formulare.Anschreiben;
 using Verwaltung.Formulare.Anschreiben.Aussteuern;
-using Verwaltung.Formulare.Einstellungen;
-using Verwaltung.Formulare.MPMaLo;
-using Verwaltung.Reports;
 
 namespace Verwaltung
 {

@@ -1,14 +1,11 @@
-using DataAccess;
 using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.Rollen;
-using Protection;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using UiHelpers;
 using Verwaltung.Formulare;
 
 namespace Verwaltung

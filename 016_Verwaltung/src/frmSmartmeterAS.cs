@@ -22,13 +22,10 @@ using Verwaltung.Classes;
 using Verwaltung.Classes.Bonitaet;
 using Verwaltung.Classes.LannenoControls;
 using Verwaltung.Classes.LannenoControls.Specialized;
-using Verwaltung.Classes.Firma;
 using Verwaltung.Clients.Adresse;
 using Verwaltung.Clients.Dienstleister;
 using Verwaltung.Clients.Geschaeftspartner;
-using Verwaltung.Common;
 using Verwaltung.Formulare;
-using Verwaltung.Smartmeter;
 using enumProduct = lanneno.Models.Abnahmestellen.enumProduct;
 
 namespace Verwaltung

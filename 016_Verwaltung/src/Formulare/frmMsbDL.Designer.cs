@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using lanneno.SQL.SQLHelpers;
 using Verwaltung.Classes;
-using Verwaltung.Formulare.Entsorgungspraktiker;
 using lanneno.Data.Repositories.DropDowns;
 using lanneno.Extensions;
 using lanneno;

@@ -2,14 +2,10 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using lanneno.UI.Forms.Controls.Grid;
-using lanneno.UI.Forms.Controls.WaitDialog;
-using Lanneno.Common.Api.Models.AS.Requests;
-using LANNENO.UI.Winforms.UI.Base;
 using lanneno.Data.Repositories.AS;
 using lanneno.Extensions;
 using lanneno.Manager;
 using LANNENO.UI.Winforms.UI.Forms;
-using lanneno.UI.Forms.Base;
 using lanneno.UI.Forms;
 using Telerik.WinControls.UI;
 

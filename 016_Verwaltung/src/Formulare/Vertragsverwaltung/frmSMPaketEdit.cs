@@ -1,37 +1,17 @@
-using lanneno.Data.Entities.Mandant;
-using lanneno.Data.Entities.Standards;
-using lanneno.Data.Repositories.Mandant;
 using lanneno.Extensions;
 using lanneno.Manager;
-using lanneno.Shared;
 using lanneno.SQL;
 using lanneno.SQL.Entities;
-using Lanneno.UI.Winforms.UI.Forms.Controls.CountryDropDown;
 using System;
 using System.Windows.Forms;
 using System.Linq.Expressions;
-using lanneno.Data.Repositories.Gebaeude;
 using static Verwaltung.Formulare.Commen;
-using Verwaltung.Formulare.MessungRelated;
 using Verwaltung.Formulare.Vertragsverwaltung;
 using lanneno.Data.Repositories.AS;
-using lanneno.Manager.Mandanten;
-using lanneno.Data.Entities.EnergieDaten;
-using lanneno.Data.Repositories.Gebaeude.Download;
-using lanneno.Data.Entities.Filter.EnergieDaten;
 using lanneno.Data.Entities.AS;
-using lanneno.Data.Entities.Licensing;
-using lanneno.Data.Repositories.Licensing;
-using lanneno.Data.Repositories.System;
-using lanneno.Data.Entities.System;
-using lanneno.Data.Entities.ASMandant;
 using lanneno.Data.Entities.Smartmeter;
 using lanneno.Data.Repositories.Smartmeter;
 using static lanneno.Shared.Konstanten;
-using lanneno.Data.Entities.TMP;
-using lanneno.Data.Repositories.ASMandant;
-using lanneno.Data.Entities.Common;
-using Lanneno.UI.Winforms.UI.Controllers.MapControl;
 using Telerik.WinControls.UI.Data;
 
 namespace Verwaltung.Formulare.Vertragsverwaltung
