@@ -53,7 +53,6 @@ namespace Verwaltung
         private readonly TarifzusatzClient _tarifzusatzClient;
         private bool positionsPreiseGeaendert;
 
-        private System.ComponentModel.IContainer components;
         private Classes.LannenoControls.LannenoPanel pnlAuswahl;
         private Classes.LannenoControls.LannenoGroupBox lannenoGroupBox1;
         private Classes.LannenoControls.LannenoTextBox lannenoTextBox1;
