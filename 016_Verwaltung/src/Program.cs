@@ -20,7 +20,6 @@ using lanneno.Extensions;
 using lanneno.Graphics;
 using lanneno.Konfiguration;
 using lanneno.Launch;
-using lanneno.Logging;
 using lanneno.Manager;
 using lanneno.Provider;
 using lanneno.User;

@@ -13,9 +13,6 @@ using Telerik.WinControls.UI;
 using Verwaltung.Classes;
 using Verwaltung.Classes.LannenoControls;
 using Verwaltung.Formulare;
-using Verwaltung.Druck;
-using Verwaltung.Daten;
-using Verwaltung.Module;
 
 namespace Verwaltung
 {

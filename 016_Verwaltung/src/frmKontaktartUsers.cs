@@ -1,7 +1,6 @@
 #region Imports
 
 using lanneno.SQL;
-using Kalkulation;
 using System;
 using System.ComponentModel;
 using System.Data;

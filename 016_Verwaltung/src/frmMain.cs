@@ -66,7 +66,6 @@ using Verwaltung.Formulare.Variablen;
 using Verwaltung.Formulare.Vertriebscenter;
 using Verwaltung.Services;
 using Verwaltung.Services.ExternalApplicationLaunch;
-using static Verwaltung.Classes.Admin;
 using static Verwaltung.Program;
 using Rolle = lanneno.Rollen.Rolle;
 

@@ -1,4 +1,3 @@
-using lanneno.Security;
 using System;
 using System.ComponentModel;
 using System.Data;

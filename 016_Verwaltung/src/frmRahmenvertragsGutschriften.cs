@@ -9,7 +9,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes;
-using Verwaltung.Windows;
 using lanneno.Manager;
 using Verwaltung.Classes.LannenoControls;
 

@@ -1,9 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Verwaltung.Classes.Common;
-using Verwaltung.Classes.Database;
-using Verwaltung.Classes.Resources;
 using lanneno.SQL;
 
 namespace Verwaltung

@@ -31,47 +31,23 @@ namespace Verwaltung
 
 		private Label label2;
 
-		public Verwaltung.Classes.LannenoControls.LannenoTextBox txtIBAN;
-
-		private GroupBox grpFirma;
-
 		private Label label3;
-
-		public Verwaltung.Classes.LannenoControls.LannenoTextBox txtSteuernummer;
 
 		private Label label4;
 
-		public Verwaltung.Classes.LannenoControls.LannenoTextBox txtUStID;
-
 		private Label label5;
-
-		public Verwaltung.Classes.LannenoControls.LannenoTextBox txtFirmaOrt;
 
 		private Label label6;
 
 		private Label label7;
 
-		public Verwaltung.Classes.LannenoControls.LannenoTextBox txtFirmaPLZ;
-
-		public Verwaltung.Classes.LannenoControls.LannenoTextBox txtFirmaStrasse;
-
-		public Verwaltung.Classes.LannenoControls.LannenoTextBox txtKontoInhaber;
-
 		private Label label8;
 
 		private Label label9;
 
-		private GroupBox grpBank;
-
-		public Verwaltung.Classes.LannenoControls.LannenoTextBox txtKontonr;
-
 		private Label label10;
 
 		private Label label11;
-
-		public Verwaltung.Classes.LannenoControls.LannenoTextBox txtBLZ;
-
-		public Verwaltung.Classes.LannenoControls.LannenoTextBox txtBankname;
 
 		private Button button1;
 
@@ -175,11 +151,7 @@ namespace Verwaltung
 
 		private Label label36;
 
-		public Verwaltung.Classes.LannenoControls.LannenoComboBox cboGaskategorie;
-
 		private Label label37;
-
-		public Verwaltung.Classes.LannenoControls.LannenoComboBox cboStromkategorie;
 
 		private Label label38;
 
@@ -192,8 +164,6 @@ namespace Verwaltung
 		private Verwaltung.Classes.LannenoControls.LannenoTextBox textBox16;
 
 		private Label label40;
-
-		public Verwaltung.Classes.LannenoControls.LannenoTextBox txtBIC;
 
 		private Label label41;
 
@@ -228,8 +198,6 @@ namespace Verwaltung
 		private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl telefonNr3;
 
 		private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl telefonNr4;
-
-		private lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox txtEmail;
 
 		private RadSpinEditor spinEditor1;
 

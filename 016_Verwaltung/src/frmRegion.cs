@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using lanneno.SQL;
-using ZalriRoDBTools2;
-using static Lanneno.Api.Model.SessionUser;
 
 namespace Verwaltung
 {

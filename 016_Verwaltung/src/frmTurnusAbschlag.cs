@@ -1,4 +1,3 @@
-using DbTools;
 using System;
 using System.Windows.Forms;
 using System.Data;
@@ -6,7 +5,6 @@ using lanneno;
 using LANNENO.UI.Winforms.Manager;
 
 using Microsoft.Extensions.Logging;
-using Telerik.WinControls.UI.Docking;
 
 namespace Verwaltung
 {

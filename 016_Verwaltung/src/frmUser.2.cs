@@ -1,8 +1,6 @@
 using lanneno;
 using Telerik.WinControls.UI;
 using Verwaltung.Helpers;
-using Verwaltung.Sessions;
-using Verwaltung.Strings;
 
 namespace Verwaltung
 {

@@ -2,7 +2,6 @@ using lanneno.Data.Views.Bankdaten;
 using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.Rollen;
-using lanneno.Security;
 using lanneno.SQL;
 using LANNENO.UI.Winforms.Manager;
 using Lanneno.Api.Model.Enums;
@@ -22,7 +21,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using static Verwaltung.Classes.modFunctions;
-using static Verwaltung.Classes.Enums.MasterData;
 
 namespace Verwaltung;
 

@@ -4,22 +4,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Resources;
 using System.Windows.Forms;
-using Lanneno.Sms.Model;
 using lanneno.enums;
-using lanneno.enums.sms;
-using lanneno.Objekte.Werbemittel;
-using lanneno.pthCommon;
-using Lanneno.UI.Winforms.UI.Forms.Bankverbindung;
-using lanneno.Objekte.Bankverbindung;
 using lanneno.SQL.SQLHelpers;
 using lanneno.Extensions;
 using lanneno.Rollen;
-using ctrlLib;
 using Telerik.WinControls.UI;
-using ClassesLibrary;
-using ctrlLib.Controls;
-using ctrlLib.Controls.AccountingStepping;
-using ctrlLib.Utils;
 
 namespace Verwaltung
 {

@@ -1,21 +1,14 @@
-using Lanneno.Common.Api.Models.LANNENO_UI.Api;
 using lanneno;
 using lanneno.Data.Entities.Berechtigungen.Rollen;
-using lanneno.Data.Entities.Location;
 using lanneno.Data.Entities.User;
 using lanneno.Data.Kontakt;
 using lanneno.Data.Repositories.Berechtigungen.Rollen;
 using lanneno.Data.Repositories.User;
-using lanneno.LANNENO_Accounting.Android;
-using lanneno.LannenoUI.UserRegistration;
 using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.Rollen;
 using lanneno.SQL.SQLHelpers;
-using lanneno.Telefonie;
 using lanneno.UI.Forms.Controls.EMail;
-using lanneno.UI.Forms.Controls.Kontakte;
-using lanneno.UI.Forms.Controls.Telefon;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -23,18 +16,12 @@ using System.IO;
 using System.Windows.Forms;
 using Verwaltung.Classes;
 using Verwaltung.Clients.Berechtigungen;
-using Verwaltung.Clients.Lanneno.User.Interfaces;
-using Verwaltung.Clients.EventCalendar;
 using Verwaltung.Clients.User;
-using Verwaltung.Clients.User.Interfaces.LannenoControls;
-using Verwaltung.DatenEingabe;
-using static Verwaltung.AlteKlassen.clsConstants.LANNENO_Settings;
 
 namespace Verwaltung
 {
     public partial class frmUser : Form
     {
-        private IContainer components;
 
         /// <summary>
         /// Returns one error line ending in a newline, or an empty string when the entry passes, so

@@ -25,7 +25,6 @@ namespace Verwaltung
 		/// </summary>
 		private readonly UserClient _userClient;
 		private readonly UserGroupsClient _userGroupsClient;
-		private static readonly ILogger Logger;
 		private readonly UserKontaktClient _userKontaktClient;
 		private readonly UserFormService _userFormService;
 		private readonly LaenderkennzeichenService _laenderkennzeichenService;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Verwaltung.Clients.Berechtigungen;
-using lanneno.UI.Forms.Helpers.Structs;
 
 using lanneno.Data.Entities.User;
 using lanneno.Extensions;
@@ -11,8 +10,6 @@ using System.Data;
 using lanneno.enums;
 using lanneno.enums.User;
 using lanneno.Manager;
-using lanneno.ScaffoldingRepositories;
-using lanneno.ScaffoldingRepositories.Mysql;
 using lanneno.UI.Forms.Controls.Grid;
 
 using Telerik.WinControls.UI;

@@ -18,7 +18,6 @@ using Verwaltung.Clients.Kunde;
 using ErrorOr;
 using Lanneno.Api.Model.Requests.Mitglied;
 using Verwaltung.Formulare.DSGVO.Klassen;
-using static Verwaltung.SqlTools;
 
 namespace Verwaltung
 {

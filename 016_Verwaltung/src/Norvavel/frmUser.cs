@@ -3,7 +3,6 @@ using lanneno.Data.Attributes;
 using lanneno.Data.Entities.User;
 using lanneno.Extensions;
 using lanneno.Manager;
-using lanneno.Manager.ApplicationManager;
 using LANNENO.UI.Winforms;
 using LANNENO.UI.Winforms.Manager;
 using LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker;
@@ -18,26 +17,14 @@ using System.Data;
 using System.Linq;
 using System.Web.Services.Description;
 using System.Windows.Forms;
-using Norvavel.Classes;
-using Norvavel.Clients.User;
-using Norvavel.Formulare;
-using Norvavel.Formulare.Benutzer;
-using Lanneno.Api.Core.Interfaces;
-using Lanneno.Api.Model.Core;
-using Norvavel.Formulare.Benutzer.UserStufe;
-using Norvavel.Formulare.ProduktVertragsnorvavel;
-using lanneno.Data.Repositories.HiddenCommission;
-using lanneno.Data.Repositories.Levels;
 using lanneno.Data.Repositories.User;
-using lanneno.InstallationsFunktionen;
 using lanneno.Rollen;
 using lanneno.SQL;
 using lanneno.SQL.SQLHelpers;
-using OpenRpaControls;
 using SpecialPermissions = lanneno.Data.Entities.User.SpecialPermissions;
 using Telerik.WinControls.UI;
 
-namespace Norvavel;
+namespace Verwaltung;
 
 public partial class frmUser : Form
 {
