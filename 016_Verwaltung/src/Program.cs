@@ -44,7 +44,7 @@ using Verwaltung.Properties;
 
 namespace Verwaltung
 {
-    static class Program
+    static partial class Program
     {
         public static LaunchManager Launcher;
 
