@@ -373,7 +373,7 @@ namespace Verwaltung
 
 			if (_rManager.HatRolle(Rolle.MitgliederMitarbeiter))
 			{
-				Ham.OpenOrSelectForm<frmMitglieder>(this);
+				MdiManagerInstance.OpenOrSelectForm<frmMitglieder>(this);
 			}
 
 		}
@@ -382,21 +382,21 @@ namespace Verwaltung
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-			Ham.OpenOrSelectForm<frmUserListe>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmUserListe>(this);
 		}
 		
 		private void tsmKontaktarten_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-			Ham.OpenOrSelectForm<frmVerKontaktart>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmVerKontaktart>(this);
 		}
 		
 		private void tsmFachbereiche_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-			Ham.OpenOrSelectForm<FachbereicheUebersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<FachbereicheUebersichtForm>(this);
 		}
 
 		/// <summary>
@@ -427,20 +427,20 @@ namespace Verwaltung
 		private void tsmLand_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<LaenderkennzeichenUebersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<LaenderkennzeichenUebersichtForm>(this);
 		}
 		
 		private void tsmKontaktartUser_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-			Ham.OpenOrSelectForm<frmKontaktartUsers>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmKontaktartUsers>(this);
 		}
 		
 		private void tsmMTOUser_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmUserListe>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmUserListe>(this);
 		}
 		
 		/// <summary>
@@ -449,25 +449,25 @@ namespace Verwaltung
 		private void tsmClearing_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmClearing>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmClearing>(this);
 		}
 		
 		private void tsmRahmenvertraegeUser_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmRahmenvertragUserListe>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmRahmenvertragUserListe>(this);
 		}
 		
 		private void TsmOptiClearing_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmOptiClearing>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmOptiClearing>(this);
 		}
 		
 		private void tsmTurnusAbschlag_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmTurnusAbschlag>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmTurnusAbschlag>(this);
 		}
 		
 		/// <summary>
@@ -484,41 +484,41 @@ namespace Verwaltung
 		private void tsm_AppZins_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmZinsRechner>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmZinsRechner>(this);
 		}
 
 		//Dateiformat erstellen
 		private void tsm_AppDateiFormat_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmDateiFormat>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmDateiFormat>(this);
 		}
 
 		//Stafell vergleich
 		private void tsmAppStafell_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmStafell>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmStafell>(this);
 		}
 
 		//IBAN Rechner
 		private void tsmAppIBAN_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmIBANRechner>(this); ;
+			MdiManagerInstance.OpenOrSelectForm<frmIBANRechner>(this); ;
 		}
 
 		//Blackliste
 		private void tsmAppBlackliste_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmBlackliste>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmBlackliste>(this);
 		}
 		
 		private void BtnKontaktZuUser_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmUserBericht>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmUserBericht>(this);
 		}
 
 		//Historie
@@ -544,7 +544,7 @@ namespace Verwaltung
 		private void tsmAppBlacklist_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmBlacklist>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmBlacklist>(this);
 		}
 
 		//Pressmail
@@ -645,19 +645,19 @@ namespace Verwaltung
 		private void ASListe_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmASListe>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmASListe>(this);
 		}
 
 		private void tsmHierarchieAenderung_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmHierarchieAenderung>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmHierarchieAenderung>(this);
 		}
 
 		private void tsmBerechtigungszuordnung_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmASZuordnung>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmASZuordnung>(this);
 		}
 
 		/// <summary>
@@ -686,14 +686,14 @@ namespace Verwaltung
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-			Ham.OpenOrSelectForm<frmTextbausteine>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmTextbausteine>(this);
 		}
 
 		//Energiepreise-Übersicht
 		private void tsmPreise_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<EnergiepreiseÜbersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<EnergiepreiseÜbersichtForm>(this);
 		}
 
 		//Massenänderung
@@ -701,21 +701,21 @@ namespace Verwaltung
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 			// The second argument is passed on to the form when it is created.
-			Ham.OpenOrSelectForm<frmMassenaenderungAS>(this, 0);
+			MdiManagerInstance.OpenOrSelectForm<frmMassenaenderungAS>(this, 0);
 		}
 		
 		
 		private void tsmMyversity_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmUploadFirstSaleDocuments>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmUploadFirstSaleDocuments>(this);
 		}
 		
 		//Rechnungsübersicht
 		private void tsmProvisionsabrechnung_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<Verwaltung.Formulare.Rechnungen.frmRechnungsübersicht>(this);
+			MdiManagerInstance.OpenOrSelectForm<Verwaltung.Formulare.Rechnungen.frmRechnungsübersicht>(this);
 		}
 
 		// Erweiterte Provisionsabrechnung
@@ -737,25 +737,25 @@ namespace Verwaltung
 		private void tsmChangeDistributionStamp_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			if (MessageBoxLanneno.ShowQuestionMessage(StringsGeneratedForObfuscation.ChangeDistributionStampQuestion) == DialogResult.Yes) Ham.OpenOrSelectForm<Verwaltung.Formulare.Vertriebsstempel.frmChangeDistributionStamp>(this);
+			if (MessageBoxLanneno.ShowQuestionMessage(StringsGeneratedForObfuscation.ChangeDistributionStampQuestion) == DialogResult.Yes) MdiManagerInstance.OpenOrSelectForm<Verwaltung.Formulare.Vertriebsstempel.frmChangeDistributionStamp>(this);
 		}
 
 		private void tsmGetCurrentNetVersion_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmGetCurrentNetVersion>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmGetCurrentNetVersion>(this);
 		}
 
 		private void tsmFeiertagskalender_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmFeiertagskalender>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmFeiertagskalender>(this);
 		}
 
 		private void tsmDokumentenNachBearbeiterNummernbenennen_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmDocumentNaming_v2>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmDocumentNaming_v2>(this);
 		}
 		
 		private void tsmAnmeldenAls_Click(object sender, EventArgs e)
@@ -839,19 +839,19 @@ namespace Verwaltung
 		private void tsmKooperationsvertraege_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmKooperationsUebersicht>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmKooperationsUebersicht>(this);
 		}
 
 		private void tsmBerechtigungsuebersicht_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmBerechtigungsuebersicht>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmBerechtigungsuebersicht>(this);
 		}
 
 		private void tsmDSGVO_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<frmDSGVOVerwaltung>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmDSGVOVerwaltung>(this);
 		}
 		
 		private void tsmErweiterteSucheÜbersicht_Click(object sender, EventArgs e)
@@ -875,7 +875,7 @@ namespace Verwaltung
 		private void tsmBerechtigungen_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<BerechtigungszuweisungForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<BerechtigungszuweisungForm>(this);
 		}
 
 		private void tsmAktionsverwaltung_Click(object sender, EventArgs e)
@@ -893,7 +893,7 @@ namespace Verwaltung
 		private void tsmVertriebscenter_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<VertriebscenterUebersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<VertriebscenterUebersichtForm>(this);
 		}
 
 		private void tsmSignaturen_Click(object sender, EventArgs e)
@@ -911,7 +911,7 @@ namespace Verwaltung
 		private void tsmOptionenQualifizierung_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<QualifizierungsblacklistUebersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<QualifizierungsblacklistUebersichtForm>(this);
 		}
 
 		private void tsmLoeschdatum_Click(object sender, EventArgs e)
@@ -923,13 +923,13 @@ namespace Verwaltung
 		private void tsmVariablen_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<VariablenUebersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<VariablenUebersichtForm>(this);
 		}
 
 		private void tsmBranchenmatrix_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<BranchenmatrixForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<BranchenmatrixForm>(this);
 		}
 
 		private void tsmButtons_Click(object sender, EventArgs e)
@@ -941,19 +941,19 @@ namespace Verwaltung
 		private void tsmKontakte_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<KontaktuebersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<KontaktuebersichtForm>(this);
 		}
 
 		private void tsmDownloadLink_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<DonwnloadLinkForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<DonwnloadLinkForm>(this);
 		}
 
 		private void tsmRisikomanagementKonfiguration_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<RisikomanagementUebersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<RisikomanagementUebersichtForm>(this);
 		}
 
 		private void tsmErweiterte_Prov_Abschlag_Click_Click(object sender, EventArgs e)
@@ -965,7 +965,7 @@ namespace Verwaltung
 		private void tsmGeschäftspartner_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<GeschaeftspartnerUebersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<GeschaeftspartnerUebersichtForm>(this);
 		}
 
 		private void tsmGruppen_Click(object sender, EventArgs e)
@@ -977,37 +977,37 @@ namespace Verwaltung
 		private void tsmGasUmlagenUebersicht_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<GasUmlagenUebersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<GasUmlagenUebersichtForm>(this);
 		}
 
 		private void tsmSpartexteUebersicht_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<SpaTexteUebersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<SpaTexteUebersichtForm>(this);
 		}
 		
 		private void tsmVertriebspartnerKundenZugriff_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<VertriebspartnerKundenZugriffUebersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<VertriebspartnerKundenZugriffUebersichtForm>(this);
 		}
 
 		private void tsmTarifzusatz_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<TarifzusatzPreisUebersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<TarifzusatzPreisUebersichtForm>(this);
 		}
 
 		private void tsmBankdaten_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<BankdatenUebersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<BankdatenUebersichtForm>(this);
 		}
 
 		private void tsmBearbeitungspauschalen_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			Ham.OpenOrSelectForm<BearbeitungspauschaleUebersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<BearbeitungspauschaleUebersichtForm>(this);
 		}
 
 		/// <summary>
@@ -1075,7 +1075,7 @@ namespace Verwaltung
 					// the menu.
 					if (_rManager.HatRolle(Rolle.MitgliederMitarbeiter))
 					{
-						Ham.OpenOrSelectForm<frmMitglieder>(this);
+						MdiManagerInstance.OpenOrSelectForm<frmMitglieder>(this);
 						return;
 					}
 					break;
@@ -1123,7 +1123,7 @@ namespace Verwaltung
 				return;
 			}
 
-			Ham.OpenOrSelectForm<frmWiederVorlage>(this);
+			MdiManagerInstance.OpenOrSelectForm<frmWiederVorlage>(this);
 		}
 
 		/// <summary>
@@ -1134,7 +1134,7 @@ namespace Verwaltung
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 			DateTime ende = DateTime.Now + timeRemaining;
-			Ham.OpenOrSelectForm<frmUpdateCountdown>(this, ende);
+			MdiManagerInstance.OpenOrSelectForm<frmUpdateCountdown>(this, ende);
 		}
 
 		/// <summary>

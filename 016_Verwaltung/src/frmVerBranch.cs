@@ -1,0 +1,35 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// Opened by frmMain's menu item miVerBranche. No file of the source holds this form; only what its
+    /// callers use is here.
+    /// </summary>
+    public class frmVerBranch : Form
+    {
+        private IContainer components;
+
+        public frmVerBranch()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            components = new Container();
+            SuspendLayout();
+            AutoScaleMode = AutoScaleMode.Font;
+            Name = "frmVerBranch";
+            ResumeLayout(false);
+        }
+    }
+}
