@@ -11,4 +11,9 @@ public enum enumKundentyp
         Gewerbekunde = 1,
         [Description("Privatkunde")]
         Privatkunde = 2,
+        /// <summary>
+        /// Marktpartner is checked by the supply point copy services; 3 is the next free number.
+        /// </summary>
+        [Description("Marktpartner")]
+        Marktpartner = 3,
 }

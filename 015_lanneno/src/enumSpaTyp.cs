@@ -6,5 +6,10 @@ public enum enumSpaTyp {
     [Description("Gesamtpreis netto (SLP, RLM)")]
     Gesamtpreis = 1,
     [Description("Arbeitspreis (RLM), Gesamtpreis (SLP)")]
-    Arbeitspreis = 2
+    Arbeitspreis = 2,
+    /// <summary>
+    /// Checked by GasAVRPreisService for basic-supply customers; 3 is the next free number.
+    /// </summary>
+    [Description("Grundversorgung")]
+    Grundversorgung = 3
 }

@@ -9,6 +9,32 @@ namespace lanneno.Extensions
     public static class EnumerableExtensions
     {
         /// <summary>
+        /// Runs the action on every item, in order.
+        /// </summary>
+        public static void ForEach<T>(this IEnumerable<T> source, Action<T> action)
+        {
+            foreach (var item in source)
+            {
+                action(item);
+            }
+        }
+
+        /// <summary>
+        /// Every combination that takes one value from each list, in list order (the cartesian
+        /// product); the first list varies slowest.
+        /// </summary>
+        public static IEnumerable<IEnumerable<T>> GetAllCombinations<T>(this IEnumerable<IEnumerable<T>> lists)
+        {
+            IEnumerable<IEnumerable<T>> result = new[] { Enumerable.Empty<T>() };
+            foreach (var list in lists)
+            {
+                var current = list;
+                result = result.SelectMany(prefix => current.Select(item => prefix.Concat(new[] { item }).ToList()));
+            }
+            return result.ToList();
+        }
+
+        /// <summary>
         /// Cuts a sequence into consecutive parts of at most partSize items, keeping the order; used to
         /// keep SQL IN lists short.
         /// </summary>

@@ -8,6 +8,19 @@ namespace lanneno.Extensions
     /// </summary>
     public static class ObjectExtensions
     {
+        /// <summary>
+        /// The value of the public instance property of that name; throws when there is none.
+        /// </summary>
+        public static object GetPropertyValue(this object value, string propertyName)
+        {
+            var property = value.GetType().GetProperty(propertyName);
+            if (property == null)
+            {
+                throw new ArgumentException("Unknown property " + propertyName, nameof(propertyName));
+            }
+            return property.GetValue(value);
+        }
+
         public static void Check4ArgumentNull(this object value, string parameterName)
         {
             if (value == null)

@@ -9,6 +9,14 @@ namespace lanneno.Extensions
     /// </summary>
     public static class StringExtensions
     {
+        /// <summary>
+        /// string.Format with the text as format.
+        /// </summary>
+        public static string FormatTo(this string format, params object[] args)
+        {
+            return string.Format(format, args);
+        }
+
         public static int ToInt(this object value)
         {
             if (IsEmpty(value)) return 0;

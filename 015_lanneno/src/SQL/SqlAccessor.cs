@@ -11,6 +11,11 @@ namespace lanneno.SQL
 	public static class SqlAccessor
 	{
 		private static readonly Microsoft.Extensions.Logging.ILogger Logger = Microsoft.Extensions.Logging.LoggerFactoryExtensions.CreateLogger(ServiceFactory.LoggerFactory, typeof(SqlAccessor));
+		/// <summary>
+		/// Separates statements that are sent together as one batch.
+		/// </summary>
+		public const string SQLDelimiter = ";\r\n";
+
 		public static CreateConnection CreateConnection;
 		public static ExecuteSQL ExecuteSQL;
 		public static ExecuteSQLWithTransactionDelegate ExecuteSQLWithTransaction;

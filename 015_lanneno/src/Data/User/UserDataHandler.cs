@@ -123,7 +123,7 @@ namespace lanneno.Data.User
             }
 
             long idAuthUser = UserRepository.Current.GetUserByUserID(authUserName).ID;
-            var canImpersonateUser = rManager.HatRolle(idAuthUser, Rollen.Rolle.AnmeldungAlsAndererBenutzer, false);
+            var canImpersonateUser = rManager.HatRolle(idAuthUser, lanneno.Rollen.Rolle.AnmeldungAlsAndererBenutzer, false);
             authUserLoginResult.LoginSuccess = canImpersonateUser;;
 
             long idTargetUser = UserRepository.Current.GetUserByUserID(targetUserName).ID;

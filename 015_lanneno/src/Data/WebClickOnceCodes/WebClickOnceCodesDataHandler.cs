@@ -76,7 +76,7 @@ namespace lanneno.Data.WebClickOnceCodes
 
         public ClickOnceCode GenerateCode(enumClickOnceCodeAction Action, string targetId, int ValidDays = 90)
         {
-            if (Action == enumClickOnceCodeAction.NONE)
+            if (Action == enumClickOnceCodeAction.Undefined)
             {
                 throw new ArgumentException("Action cannot be NONE");
             }

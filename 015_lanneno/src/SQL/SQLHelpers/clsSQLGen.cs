@@ -16,7 +16,7 @@ namespace lanneno.SQL.SQLHelpers
             colList.Add(new SQLColumns(colName, colValue));
         }
 
-        public static string CreateSqlValue(object value)
+        public static string CreateSqlValue(this object value)
         {
             if (value == null || value == DBNull.Value)
             {

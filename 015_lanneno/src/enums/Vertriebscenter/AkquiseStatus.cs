@@ -14,6 +14,14 @@ namespace lanneno.enums.Vertriebscenter
         [Description("Erledigt")]
         Erledigt = 2,
         [Description("Alle")]
-        Alle = 3
+        Alle = 3,
+        /// <summary>
+        /// Gewonnen and Verloren are the closed outcomes the overview filters on; 4 and 5 are the next
+        /// free numbers.
+        /// </summary>
+        [Description("Gewonnen")]
+        Gewonnen = 4,
+        [Description("Verloren")]
+        Verloren = 5
     }
 }

@@ -27,7 +27,7 @@ namespace lanneno.Data.Repositories.DSGVO
         public List<DatenschutzVertragsstrafeZuordnungAbnahmestelle> Get(int vertragsstrafeId, enumProduct produkt)
         {
             string produktSql = "";
-            if (produkt != enumProduct.NotSet)
+            if (produkt != enumProduct.Invalid)
             {
                 produktSql = $@" AND Erfasst_Produkt_ID = {(int)produkt}";
             }

@@ -57,7 +57,7 @@ namespace lanneno.Data.Repositories.Gutschrift
         {
             string filterGutsch = string.Empty;
 
-            if (gutschriftStatus != enums.Provision.GutschriftStatus.Undefined)
+            if (gutschriftStatus != enums.Provision.GutschriftStatus.Invalid)
             {
                 filterGutsch += string.Format("AND tblFirmaZugangInformationProduktVertrag.tblVPGutschriftStatus_ID = {0} ", (int)gutschriftStatus);
             }

@@ -104,7 +104,7 @@ namespace lanneno.Data.Repositories.Netzbetreiber
 
         public DateTime? GetMaxGueltigSeit(string plz, string strasse, DateTime? stichtag, string hausnummer)
         {
-            return SqlAccessor.GetValue<DateTime?>(lanneno.Valberel.DefaultSql.Netze_GetMaxGültigSeit +
+            return SqlAccessor.GetValue<DateTime?>(lanneno.Valberel.DefaultSql.Netze_GetMaxG +
                 clsConvertor.SqlStr(plz) +
                 lanneno.Valberel.DefaultSql.AND_HNRSTRASSE +
                 clsConvertor.SqlStr(strasse) +

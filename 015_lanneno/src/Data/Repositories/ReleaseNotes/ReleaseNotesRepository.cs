@@ -33,7 +33,7 @@ namespace lanneno.Data.Repositories.ReleaseNotes
         {
             var sql = string.Format(
                 "select * from [dbo].[release_notes] where [GeloeschtDurch] is null and [FehlerDescr] is not null and [FreigegebenUserId] is not null and [FreigegebenDatum] is not null and [Released] = {0} and [ReleaseId] = {1} and [software] in ({2})",
-                (int)ReleaseNoteStatus.Freigegeben,
+                (int)ReleaseNoteStatus.Veroeffentlicht,
                 releaseId,
                 string.Join(",", software.Select(item => (int)item)));
 
@@ -60,13 +60,13 @@ namespace lanneno.Data.Repositories.ReleaseNotes
         /// </summary>
         public static List<ReleaseNote> GetHotfixReleaseNotes(lanneno.Data.ReleaseHandler.ReleaseSoftware software)
         {
-            return SqlAccessor.GetList<ReleaseNote>(string.Format("select * from [dbo].[release_notes] where [Software] = {0} and [Released] = {1} and [GeloeschtDurch] is null and [Hotfix] is null", (int)software, (int)enumReleaseNoteStatus.Fehler_in_Feedback));
+            return SqlAccessor.GetList<ReleaseNote>(string.Format("select * from [dbo].[release_notes] where [Software] = {0} and [Released] = {1} and [GeloeschtDurch] is null and [Hotfix] is null", (int)software, (int)ReleaseNoteStatus.ZuVeroeffentlichen));
         }
 
         public static void HotfixReleaseNotesFreigeben(long freigegebenUserId)
         {
             // The user id is passed twice, once for each of the first two procedure parameters.
-            SqlAccessor.Execute(string.Format("exec [dbo].[p_release_notes_hotfix_to_planned] {0}, {1}, {2}", freigegebenUserId, freigegebenUserId, (int)enumReleaseNoteStatus.Fehler_in_Entwicklung));
+            SqlAccessor.Execute(string.Format("exec [dbo].[p_release_notes_hotfix_to_planned] {0}, {1}, {2}", freigegebenUserId, freigegebenUserId, (int)ReleaseNoteStatus.Erstellt));
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace lanneno.Data.Repositories.ReleaseNotes
         public static void Update(long releaseId, lanneno.Data.ReleaseHandler.ReleaseSoftware software, bool hotfix)
         {
             var hotfixValue = hotfix ? 1 : 0;
-            SqlAccessor.Execute(string.Format("exec [dbo].[p_release_notes_release] {0}, {1}, {2}, {3}, {4}", releaseId, (int)enumReleaseNoteStatus.Fehler_in_Feedback, (int)enumReleaseNoteStatus.Fehler_in_Entwicklung, (int)software, hotfixValue));
+            SqlAccessor.Execute(string.Format("exec [dbo].[p_release_notes_release] {0}, {1}, {2}, {3}, {4}", releaseId, (int)ReleaseNoteStatus.ZuVeroeffentlichen, (int)ReleaseNoteStatus.Erstellt, (int)software, hotfixValue));
         }
     }
 }

@@ -50,7 +50,7 @@ namespace lanneno.Data.Repositories.ReleaseNotes
         public List<Release> GetPublishedReleases(ReleaseSoftware software)
         {
             // Only releases with status Released are returned, ordered by Version.
-            return SqlAccessor.GetList<Release>(string.Format("select * from [dbo].[release_notes_release] where [Released] = {0} and [Software] = {1} and [GeloeschtDurch] is null order by [Version]", (int)enumReleaseNoteStatus.Released, (long)software));
+            return SqlAccessor.GetList<Release>(string.Format("select * from [dbo].[release_notes_release] where [Released] = {0} and [Software] = {1} and [GeloeschtDurch] is null order by [Version]", (int)lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Veroeffentlicht, (long)software));
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using lanneno.SQL.SQLHelpers;
 using lanneno.Data.Entities.VPKundenZugriff;
 using lanneno.SQL.Entities;
 using ErrorOr;
+using lanneno.Extensions;
 
 
 namespace lanneno.Data.Repositories.VPKundenZugriff

@@ -30,7 +30,7 @@ namespace lanneno.Data.Repositories.Vertriebscenter
             {
                 // NotSet yields an empty string, which leaves "ProduktId = " without a value in
                 // the queries that use it.
-                case enumProduct.NotSet:
+                case enumProduct.Invalid:
                     return ""; 
                 case enumProduct.Strom_Gas:
                     // "D" formats the enum as its number, giving a parenthesised list of both

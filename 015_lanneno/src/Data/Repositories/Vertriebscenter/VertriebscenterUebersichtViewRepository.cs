@@ -99,8 +99,8 @@ namespace lanneno.Data.Repositories.Vertriebscenter
         {
             switch (akquiseKategorie)
             {
-                case AkquiseKategorie.Interessent:
-                case AkquiseKategorie.Kunde:
+                case AkquiseKategorie.Interesse:
+                case AkquiseKategorie.CrossSelling:
                     return $"And akquiseKategorie = {(int)akquiseKategorie}";
                 case AkquiseKategorie.Alle:
                     return "";
@@ -119,7 +119,7 @@ namespace lanneno.Data.Repositories.Vertriebscenter
             var akquiseKategorieAusgegeben = " ";
 
             // Produkt
-            var akquiseProduktAusgegeben = akquiseProdukt == enumProduct.XXXX_Unbekannt ? string.Empty : " AND [akquiseProdukt] in ( " + VertriebscenterAuswahl.ProduktWahl(akquiseProdukt) + " ) " + GetAkquiseKategorie(akquiseKategorie) + " ) " + GetAkquiseStatus(akquiseStatus) + " ";
+            var akquiseProduktAusgegeben = akquiseProdukt == enumProduct.Invalid ? string.Empty : " AND [akquiseProdukt] in ( " + VertriebscenterAuswahl.ProduktWahl(akquiseProdukt) + " ) " + GetAkquiseKategorie(akquiseKategorie) + " ) " + GetAkquiseStatus(akquiseStatus) + " ";
 
             // The extra filter is always added and excludes products whose name contains either
             // text, whatever product was chosen.

@@ -65,12 +65,12 @@ namespace lanneno.Data.Services.Adresse
             // The user ID is read twice; both reads go to the same provider within one call.
             var aktuell = DateTime.Now;
             rechnungsadresse.BearbeitetAm = aktuell;
-            rechnungsadresse.BearbeitetVon = User.UserProviderService.Instance.GetUserId();
+            rechnungsadresse.BearbeitetVon = lanneno.User.UserProviderService.Instance.GetUserId();
 
             if (rechnungsadresse.ID == 0)
             {
                 rechnungsadresse.AngelegtAm = aktuell;
-                rechnungsadresse.AngelegtVon = User.UserProviderService.Instance.GetUserId();
+                rechnungsadresse.AngelegtVon = lanneno.User.UserProviderService.Instance.GetUserId();
             }
 
             // Validation comes after the audit fields are set and throws before anything is

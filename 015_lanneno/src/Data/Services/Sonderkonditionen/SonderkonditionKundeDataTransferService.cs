@@ -207,12 +207,12 @@ namespace lanneno.Data.Services.Sonderkonditionen
             {
                 UserAgreement.UserAgreementReferenceType.Electricity => rechnungsturnus switch
                 {
-                    enumRechnungsturnus.Monat or enumRechnungsturnus.Quartal => _tarifzusatzClient.GetSonderkonditionKundeZuordnungen(sonderkondition.SonderkonditionKundeID, 1, (int)rechnungsturnus), // Strom 
+                    enumRechnungsturnus.Monatsrechnung_RLM_SVK or enumRechnungsturnus.Jahresrechnung_SLP_TK => _tarifzusatzClient.GetSonderkonditionKundeZuordnungen(sonderkondition.SonderkonditionKundeID, 1, (int)rechnungsturnus), // Strom 
                     _ => throw new UnhandledEnumValueException(rechnungsturnus)
                 },
                 UserAgreement.UserAgreementReferenceType.Gas => rechnungsturnus switch
                 {
-                    enumRechnungsturnus.Monat or enumRechnungsturnus.Quartal => _tarifzusatzClient.GetSonderkonditionKundeZuordnungen(sonderkondition.SonderkonditionKundeID, 2, (int)rechnungsturnus), // Gas
+                    enumRechnungsturnus.Monatsrechnung_RLM_SVK or enumRechnungsturnus.Jahresrechnung_SLP_TK => _tarifzusatzClient.GetSonderkonditionKundeZuordnungen(sonderkondition.SonderkonditionKundeID, 2, (int)rechnungsturnus), // Gas
                     _ => throw new UnhandledEnumValueException(rechnungsturnus)
                 },
                 _ => throw new UnhandledEnumValueException(reftype)

@@ -34,14 +34,14 @@ namespace lanneno.Data.Services.Sparanalyse
             var isGrundversorgter = false;
 
             // Basic supply with RLM profile counts as a basic-supply customer.
-            if (spaTyp == (int)enumSpaTyp.Grundversorgung && profil == (int)enumProfiltyp.RLM)
+            if (spaTyp == (int)enumSpaTyp.Grundversorgung && profil == (int)enumRechnungsturnus.Monatsrechnung_RLM_SVK)
             {
                 isGrundversorgter = true;
             }
 
             // A private customer on a basic-supply tariff overrides the rule above and is never
             // treated as basic-supply here.
-            if (gvTarif && ((int)enumKundentyp.Privat == kundentyp))
+            if (gvTarif && ((int)enumKundentyp.Privatkunde == kundentyp))
             {
                 isGrundversorgter = false;
             }

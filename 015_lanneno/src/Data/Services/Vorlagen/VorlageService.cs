@@ -22,7 +22,7 @@ namespace lanneno.Data.Services.Vorlagen
 
         public string GetAGBVorlageFileName()
         {
-            return _vorlageRepository.GetDateiname((int)enumVorlage.AGB);
+            return _vorlageRepository.GetDateiname((int)enumVorlage.AGBStromErdgas);
         }
 
         public string GetVorlageFileName(enumVorlage vorlage)

@@ -86,7 +86,7 @@ namespace lanneno.Data.Services.Abnahmestellen.Kopieren
             // setzte letzte Statusänderung auf Daten des Kopierens
             abnahmestelle.StatusDatum = DateTime.Now;
             // Every copy starts in the EinzuarbeitenOffen status, whatever status the source had.
-            abnahmestelle.ASStatusID = (int)enumAbnahmestellenstatus.EinzuarbeitenOffen;
+            abnahmestelle.ASStatusID = (int)lanneno.Data.Enums.AbnahmestellenStatus.Einzureichen;
             // Remarks and delivery dates belong to the source supply point and are cleared so they
             // do not carry over to the new customer.
             abnahmestelle.AllgemeineBemerkung = null;

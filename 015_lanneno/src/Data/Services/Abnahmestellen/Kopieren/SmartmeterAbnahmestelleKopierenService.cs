@@ -90,12 +90,12 @@ namespace lanneno.Data.Services.Abnahmestellen.Kopieren
             abnahmestelle.Vertragsbindung = null;
 
             // A missing customer type counts as 0 and so is not treated as Marktpartner.
-            if (firma.IDKundenTyp.GetValueOrDefault() == Convert.ToInt32(enumKundenTyp.Marktpartner))
+            if (firma.IDKundenTyp.GetValueOrDefault() == Convert.ToInt32(enumKundentyp.Marktpartner))
             {
                 // For Marktpartner companies, both the connection level and the meter level are
                 // forced to Niederspannung. For other companies, the source values stay.
-                abnahmestelle.AnschlussEbeneID = Convert.ToInt32(enumEbene.Niederspannung);
-                abnahmestelle.ZaehlerEbeneID = Convert.ToInt32(enumEbene.Niederspannung);
+                abnahmestelle.AnschlussEbeneID = Convert.ToInt32(lanneno.enums.Netztyp.Spannungsebene.NS);
+                abnahmestelle.ZaehlerEbeneID = Convert.ToInt32(lanneno.enums.Netztyp.Spannungsebene.NS);
             }
         }
 

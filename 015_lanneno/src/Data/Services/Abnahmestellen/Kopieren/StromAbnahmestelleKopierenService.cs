@@ -93,12 +93,12 @@ namespace lanneno.Data.Services.Abnahmestellen.Kopieren
             var stromAs = abnahmestelle as StromAS;
 
             // A missing customer type is treated as 0 and does not match Marktpartner.
-            if (firma.IDKundenTyp.GetValueOrDefault() == Convert.ToInt32(enumKundenTyp.Marktpartner))
+            if (firma.IDKundenTyp.GetValueOrDefault() == Convert.ToInt32(enumKundentyp.Marktpartner))
             {
                 // For Marktpartner companies, both levels are forced to Niederspannung, as in the
                 // smart-meter copy.
-                stromAs.AnschlussEbeneID = Convert.ToInt32(enumEbene.Niederspannung);
-                stromAs.ZaehlerEbeneID = Convert.ToInt32(enumEbene.Niederspannung);
+                stromAs.AnschlussEbeneID = Convert.ToInt32(lanneno.enums.Netztyp.Spannungsebene.NS);
+                stromAs.ZaehlerEbeneID = Convert.ToInt32(lanneno.enums.Netztyp.Spannungsebene.NS);
             }
         }
 

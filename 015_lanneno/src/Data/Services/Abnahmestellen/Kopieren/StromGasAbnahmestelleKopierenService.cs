@@ -73,7 +73,7 @@ namespace lanneno.Data.Services.Abnahmestellen.Kopieren
 
             // Only private target customers get the private tariff extra forced on; for other
             // customer types the source selection is carried over as it was.
-            if (zielFirma.IDKundenTyp == (int)enumKundentyp.Privat)
+            if (zielFirma.IDKundenTyp == (int)enumKundentyp.Privatkunde)
             {
                 // Any product other than electricity or gas throws here, so the copy fails before
                 // anything is saved for the new delivery point.
@@ -136,8 +136,8 @@ namespace lanneno.Data.Services.Abnahmestellen.Kopieren
             {
                 // Private customers always get the private load profile, no peak load and no
                 // processing fee, whatever the source had.
-                case (int)enumKundentyp.Privat:
-                    abnahmestelle.IDProfile = (int)enumStandartLastprofil.Privatkunde;
+                case (int)enumKundentyp.Privatkunde:
+                    abnahmestelle.IDProfile = (int)enumRechnungsturnus.Jahresrechnung_SLP_TK;
                     abnahmestelle.LeistungsspitzeInkW = null;
                     abnahmestelle.BearbeitungspauschaleID = (int)enumBearbeitungspauschalenStandardwert.Keine;
                     break;
