@@ -263,6 +263,14 @@ namespace lanneno.SQL
 		{
 			return GetSchema(catalogName, tableName).ColumnSchema(columnName);
 		}
+		/// <summary>
+		/// Fills the {0}, {1}, ... placeholders of sql with the values (numbers written invariantly)
+		/// and returns the first column of the first row.
+		/// </summary>
+		public static T GetValue<T>(string sql, params object[] args)
+		{
+			return GetValue<T>(string.Format(System.Globalization.CultureInfo.InvariantCulture, sql, args));
+		}
 		public static T GetValue<T>(string sql)
 		{
 			return GetValue<T>(sql, null, null);

@@ -221,6 +221,8 @@ namespace lanneno.Data.User {
                 base.Columns.Add(this.columnTitel);
                 this.columnVPID = new global::System.Data.DataColumn("VPID", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVPID);
+                this.columnUserID = new global::System.Data.DataColumn("UserID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUserID);
                 this.columnVorname = new global::System.Data.DataColumn("Vorname", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVorname);
                 this.columnWebsite = new global::System.Data.DataColumn("Website", typeof(string), null, global::System.Data.MappingType.Element);

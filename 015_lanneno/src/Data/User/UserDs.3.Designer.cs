@@ -1311,6 +1311,8 @@ namespace lanneno.Data.User {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private global::System.Data.DataColumn columnVPID;
 
+            private global::System.Data.DataColumn columnUserID;
+
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private global::System.Data.DataColumn columnVorname;
 
@@ -1551,6 +1553,13 @@ namespace lanneno.Data.User {
             public global::System.Data.DataColumn VPIDColumn {
                 get {
                     return this.columnVPID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UserIDColumn {
+                get {
+                    return this.columnUserID;
                 }
             }
 
@@ -2305,6 +2314,24 @@ namespace lanneno.Data.User {
                 }
                 set {
                     this[this.tabletblUser.VPIDColumn] = value;
+                }
+            }
+
+            /// <summary>
+            /// The user's login name.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string UserID {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblUser.UserIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UserID\' in table \'tblUser\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblUser.UserIDColumn] = value;
                 }
             }
 

@@ -116,6 +116,7 @@ namespace lanneno.Data.User {
                 this.columnTelefon1 = base.Columns["Telefon1"];
                 this.columnTitel = base.Columns["Titel"];
                 this.columnVPID = base.Columns["VPID"];
+                this.columnUserID = base.Columns["UserID"];
                 this.columnVorname = base.Columns["Vorname"];
                 this.columnWebsite = base.Columns["Website"];
             }

@@ -250,6 +250,14 @@ namespace lanneno.Data.WebClickOnceCodes
 
         public partial class ClickOnceCodeNewCustomer : ClickOnceCode
         {
+            /// <summary>
+            /// The customer data is kept as JSON in TargetId, where CutomerData reads it back.
+            /// </summary>
+            public ClickOnceCodeNewCustomer(enumClickOnceCodeAction action, string code, NewCustomerData customerData, DateTime validUntil, DateTime createDate)
+                : base(action, code, JsonConverter.SerializeToJson(customerData), validUntil, createDate)
+            {
+            }
+
             public NewCustomerData CutomerData
             {
                 get

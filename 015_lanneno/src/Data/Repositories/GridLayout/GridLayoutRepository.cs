@@ -90,7 +90,7 @@ namespace lanneno.Data.Repositories.GridLayout
     {
       // Deletes all given layouts in one call; the second argument is the statement or key text
       // used by SqlAccessor.Delete.
-      SqlAccessor.Delete<Entities.GridLayout.GridLayout>((IEnumerable<Entities.GridLayout.GridLayout>) gridLayouts, EncryptedStrings.Get(unchecked (-1044682410 + -2080604493) ^ 1169670347));
+      SqlAccessor.Delete<Entities.GridLayout.GridLayout>(gridLayouts, EncryptedStrings.Get(unchecked (-1044682410 + -2080604493) ^ 1169670347));
     }
 
     /// <summary>

@@ -46,9 +46,9 @@ SELECT
 	b.BNetzAgNummer,
 	b.IDBericht,
 	b.Marktgebiete_ID,
-	" + columnNames.Marktgebiete_ID + @",
+	" + columnNames.bilanzkreis + @",
 	b.Netzgebiete_ID,
-	" + columnNames.Netzgebiete_ID + @"
+	" + columnNames.netznummer + @"
 FROM 
 	Verteilzonen v
 INNER JOIN
@@ -73,7 +73,7 @@ SELECT
 	b.BNetzAgNummer,
 	b.IDBericht,
 	b.Marktgebiete_ID,
-	" + columnNames.Marktgebiete_ID + @",
+	" + columnNames.bilanzkreis + @",
 	b.Netzgebiete_ID
 FROM 
 	Verteilzonen v

@@ -36,7 +36,7 @@ namespace lanneno.Data.Repositories.SpaAnalyse
 
         public void Delete(GasUmlageTyp gasUmlageTyp)
         {
-            SqlAccessor.Delete(gasUmlageTyp, nameof(GasUmlageTyp.ID));
+            SqlAccessor.Delete(gasUmlageTyp, nameof(GasUmlageTyp.GasUmlageTypID));
         }
 
 		/// <summary>
@@ -45,7 +45,7 @@ namespace lanneno.Data.Repositories.SpaAnalyse
 		public bool UmlagenTypIDSchonVorhanden(int gasUmlageTypID)
         {
 			var anzahl = SqlAccessor.GetValue<int>($@"select count (*) from {EntityManager.GetTableName(typeof(GasUmlageTyp))} 
-									where [{nameof(GasUmlageTyp.ID)}] = {gasUmlageTypID}");
+									where [{nameof(GasUmlageTyp.GasUmlageTypID)}] = {gasUmlageTypID}");
 			
 			return anzahl > 0;
 		}
@@ -55,7 +55,7 @@ namespace lanneno.Data.Repositories.SpaAnalyse
 		/// SqlAccessor.
 		/// </summary>
 		public int HoechsteUmlagenTypIDErmitteln() {
-			return SqlAccessor.GetValue<int>($@"select max ({nameof(GasUmlageTyp.ID)}) from {EntityManager.GetTableName(typeof(GasUmlageTyp))}");
+			return SqlAccessor.GetValue<int>($@"select max ({nameof(GasUmlageTyp.GasUmlageTypID)}) from {EntityManager.GetTableName(typeof(GasUmlageTyp))}");
 		}
 	}
 }

@@ -179,7 +179,7 @@ namespace lanneno.Data.Services.Kontakte
         /// </summary>
         private IEnumerable<string> GetErrorMessages(Lanneno.Kontakt.Api.Model.KontaktItemResult result)
         {
-            if (result == null || result.Success == Lanneno.Kontakt.Api.Model.SuccessResult.Failed)
+            if (result == null || result.Success == Lanneno.Kontakt.Api.Model.SuccessResult.Failure)
             {
                 // A null result still produces one message, so callers never take it for success.
                 if(result == null) return new List<string>{"Kontaktklient hat keine Instanz zurückgegeben!"};

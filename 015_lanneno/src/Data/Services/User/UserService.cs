@@ -95,11 +95,11 @@ namespace lanneno.Data.Services.User
 
         public List<UserEntityView> GetVpUsersExcept(IEnumerable<long> userIds)
         {
-            return repository.GetVpUsers(userIds, exceptUsers: true);
+            return repository.GetVpUsers(userIds, except: true);
         }
         public List<UserEntityView> GetVpUsers(IEnumerable<long> userIds)
         {
-            return repository.GetVpUsers(userIds, exceptUsers: false);
+            return repository.GetVpUsers(userIds, except: false);
         }
     }
 }

@@ -8,7 +8,7 @@ public class ZweiterAufschlagValidator : AbstractValidator<AbrechnungsaufschlagZ
     {
         Include(new GueltigkeitsInformationValidator());
 
-RuleFor(a => a.MibetroAufschlagInCent)
+RuleFor(a => a.EoptAufschlagInCent)
    .NotEmpty()
    .WithName("Der mibetro-Aufschlag");
 

@@ -21,7 +21,7 @@ namespace lanneno.Data.Validation.Bankdaten
             RuleFor(x => x.Bankleitzahl).InclusiveBetween(10000000, 99999999);
             // The configured list is split on commas and each entry converted with ToInt; any code
             // on that list is rejected even if the service knows it.
-            RuleFor(x => x.Bankleitzahl).Must(x => !KonfigurationService.Instance.GetValue<string>("institutionskleitzahlen", restartNeeded: true)
+            RuleFor(x => x.Bankleitzahl).Must(x => !KonfigurationService.Instance.GetValue<string>("institutionskleitzahlen", true)
                 .Split(',').Select(s => s.ToInt()).Contains(x)).WithMessage("invalide Bankleitzahl");
             // One service lookup per validation; a code the service returns null for counts as
             // invalid.
