@@ -136,7 +136,7 @@ namespace lanneno.Data.Services.Abnahmestellen.Kopieren
             ursprungRechnungsadresse.IDFirma = abnahmestelle.FirmenID;
 
             // The validator checks the address in its supply point form.
-            rechnungsadresseService.Save(ursprungRechnungsadresse, new RechnungsadresseValidator(isAbnahmestelle: true));
+            rechnungsadresseService.Save(ursprungRechnungsadresse, new RechnungsadresseValidator(true));
         }
 
         /// <summary>
