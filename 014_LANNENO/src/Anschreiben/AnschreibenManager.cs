@@ -81,7 +81,7 @@ namespace lanneno.Anschreiben
 						string.Format(
 							"VDID {0}: {1} = {2}",
 							k.VDID,
-							(AnschreibenKonfigTyp)k.AnschreibenKonfigTypID,
+							(lanneno.Data.Enums.Anschreiben.AnschreibenKonfigTyp)k.AnschreibenKonfigTypID,
 							k.EMail
 						)
 					)

@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 
+using lanneno.Data.DataGridViewDesign;
 using lanneno.UI.Forms.Controls.Grid;
 
 namespace lanneno.Extensions;

@@ -28,12 +28,12 @@ namespace lanneno.UI.Forms.Controls
         /// </summary>
         private void InitializeComponent()
         {
-            this.btnCancel = new lanneno.UI.Forms.LannenoButton();
-            this.btnOk = new lanneno.UI.Forms.LannenoButton();
-            this.lannenoButton2 = new lanneno.UI.Forms.LannenoButton();
-            this.lannenoButton1 = new lanneno.UI.Forms.LannenoButton();
-            this.lannenoCheckedListBox1 = new lanneno.UI.Forms.LannenoCheckedListBox();
-            this.lannenoTextBox1 = new lanneno.UI.Forms.LannenoTextBox();
+            this.btnCancel = new lanneno.UI.Forms.Controls.LannenoButton();
+            this.btnOk = new lanneno.UI.Forms.Controls.LannenoButton();
+            this.lannenoButton2 = new lanneno.UI.Forms.Controls.LannenoButton();
+            this.lannenoButton1 = new lanneno.UI.Forms.Controls.LannenoButton();
+            this.lannenoCheckedListBox1 = new lanneno.UI.Forms.Controls.LannenoCheckedListBox();
+            this.lannenoTextBox1 = new lanneno.UI.Forms.Controls.LannenoTextBox();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();

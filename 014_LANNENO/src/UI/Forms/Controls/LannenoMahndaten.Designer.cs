@@ -28,8 +28,8 @@ namespace lanneno.UI.Forms.Controls
         /// </summary>
         private void InitializeComponent()
         {
-            this.btnShow = new lanneno.UI.Forms.LannenoButton();
-            this.lbMahndatenVorhanden = new lanneno.UI.Forms.LannenoLabel();
+            this.btnShow = new lanneno.UI.Forms.Controls.LannenoButton();
+            this.lbMahndatenVorhanden = new lanneno.UI.Forms.Controls.LannenoLabel();
             this.SuspendLayout();
             // 
             // btnShow

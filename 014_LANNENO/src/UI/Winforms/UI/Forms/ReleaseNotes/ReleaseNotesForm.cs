@@ -1,6 +1,7 @@
 using lanneno.Data.ReleaseHandler;
 using lanneno.Data.Repositories.ReleaseNotes;
 using lanneno.Extensions;
+using NaturalSort.Extension;
 using lanneno.Rollen;
 using System;
 using System.Diagnostics;
