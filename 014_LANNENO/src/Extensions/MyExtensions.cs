@@ -57,6 +57,16 @@ public static class MyExtensions
         comboBox.SelectedIndex = -1;
     }
 
+    /// <summary>
+    /// Sets the display and value members, then the DataSource, and clears the selection.
+    /// </summary>
+    public static void SetDataSourceAndResetSelectedValue(this ComboBox comboBox, object dataSource, string displayMember, string valueMember)
+    {
+        comboBox.DisplayMember = displayMember;
+        comboBox.ValueMember = valueMember;
+        comboBox.SetDataSourceAndResetSelectedValue(dataSource);
+    }
+
     public static void SetSelectedCboValue(this ComboBox cbo, object value)
     {
         // DBNull from a data row clears the selection instead of being assigned as a value.

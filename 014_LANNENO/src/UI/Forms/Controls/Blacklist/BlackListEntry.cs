@@ -118,13 +118,13 @@ namespace lanneno.UI.Forms.Controls.Blacklist
 
 			// Each list is filled before its SelectedValue binding is added, so the row's value
 			// can resolve to an item.
-			cboBindingHelper.BindCboDataSource(this.cboRefTyp, this.provisionBlacklistIdTypDh.GetCachedDataSet().tblProvisionBlacklistIdTyp, bBlank: true);
+			cboBindingHelper.BindCboDataSource(this.cboRefTyp, this.provisionBlacklistIdTypDh.GetCachedDataSet().tblProvisionBlacklistIdTyp, addPleaseSelect: true);
 			this.cboRefTyp.DataBindings.Add("SelectedValue", BindingRow, nameof(BindingRow.IdProvisionBlacklistIdTyp));
 
-			cboBindingHelper.BindCboDataSource(this.cboProvisionTyp, this.ProvisionTypDh.GetCachedDataSet().tblProvisionTyp, bBlank: true);
+			cboBindingHelper.BindCboDataSource(this.cboProvisionTyp, this.ProvisionTypDh.GetCachedDataSet().tblProvisionTyp, addPleaseSelect: true);
 			this.cboProvisionTyp.DataBindings.Add("SelectedValue", BindingRow, nameof(BindingRow.IdProvisionTyp));
 
-			cboBindingHelper.BindCboDataSource(this.cboVerhalten, this.provisionBlacklistVerhaltenDh.LoadDataSet().tblProvisionBlacklistVerhalten, bBlank: true);
+			cboBindingHelper.BindCboDataSource(this.cboVerhalten, this.provisionBlacklistVerhaltenDh.LoadDataSet().tblProvisionBlacklistVerhalten, addPleaseSelect: true);
 			this.cboVerhalten.DataBindings.Add("SelectedValue", BindingRow, nameof(BindingRow.IdProvisionBlacklistVerhalten));
 
 			this.lblId.DataBindings.Add("text", BindingRow, nameof(BindingRow.IdProvisionBlacklist));

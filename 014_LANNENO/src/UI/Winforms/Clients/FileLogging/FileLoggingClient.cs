@@ -17,7 +17,7 @@ namespace LANNENO.UI.Winforms.Clients.FileLogging
         {
             try
             {
-                var log = DependencyInjection.MelnorioClient.FileLogging_LogFileAsync(fileLog);
+                var log = DependencyInjection.DependencyInjection.MelnorioClient.FileLogging_LogFileAsync(fileLog);
                 return (true, log.Result);
             }
             catch (Exception)

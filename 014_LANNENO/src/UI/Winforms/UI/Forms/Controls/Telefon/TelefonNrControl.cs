@@ -74,7 +74,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Telefon
             }
             set
             {
-                LaendervorwahlDropDown.SetSelectedValue(value);
+                LaendervorwahlDropDown.SetSelectedCboValue(value);
             }
         }
 
