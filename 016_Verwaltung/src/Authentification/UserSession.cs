@@ -1,3 +1,6 @@
+using lanneno.Data.Repositories.Account;
+using lanneno.Data.Repositories.Kunden;
+
 namespace Verwaltung.Session
 {
     /// <summary>
@@ -12,20 +15,26 @@ namespace Verwaltung.Session
         private readonly int _userID;
         private readonly long _idUser;
         private readonly bool _live;
+        private readonly int _roleID;
+        private readonly int _mandantID;
+        private string _vpid;
+        private string _vdid;
 
-        private UserSession(string userName, int userID, long idUser, bool live)
+        private UserSession(string userName, int userID, long idUser, bool live, int roleID, int mandantID)
         {
             _userName = userName;
             _userID = userID;
             _idUser = idUser;
             _live = live;
+            _roleID = roleID;
+            _mandantID = mandantID;
         }
 
         public static void Login(string userName, string vorname, string nachname, int userID, int roleID, int mandantID, int wv, long idUser,
             bool hasLKZ, string employeeNo, bool hasBranch, string providerNo, string providerPass, string wsOperationen, string vdOperationen,
             string wsRoles, string roles, bool live, bool isAdLogin, string waermeOperationen)
         {
-            Current = new UserSession(userName, userID, idUser, live);
+            Current = new UserSession(userName, userID, idUser, live, roleID, mandantID);
         }
 
         public long GetIDUser() => _idUser;
@@ -35,6 +44,28 @@ namespace Verwaltung.Session
         public string GetUserName() => _userName;
 
         public bool IsLive() => _live;
+
+        /// <summary>
+        /// The user's role type (vwusers.RoleID): 1, 9, 13, 25 administration, 24 and the others
+        /// sales roles whose view the forms restrict.
+        /// </summary>
+        public int GetRoleID() => _roleID;
+
+        /// <summary>
+        /// vwusers.MandantID.
+        /// </summary>
+        public int GetMandantID() => _mandantID;
+
+        /// <summary>
+        /// The user's sales-partner number ([User].vpid), read once per session; "" when none.
+        /// </summary>
+        public string GetVPID() => _vpid ??= UserRepository.Current.GetVPID(_idUser) ?? "";
+
+        /// <summary>
+        /// The sales director above the user's sales partner (VDAssistance.VDID), read once per
+        /// session; "" when none.
+        /// </summary>
+        public string GetVDID() => _vdid ??= KundenRepository.GetVDID(GetVPID()) ?? "";
     }
 
     /// <summary>

@@ -1,0 +1,67 @@
+using System.Data;
+using lanneno.SQL;
+using lanneno.SQL.SQLHelpers;
+
+namespace MfNs7OhcK2bcARRYef8W
+{
+    /// <summary>
+    /// Obfuscated name of the legacy SQL and value helper (readable twin: Verwaltung.clsSQL):
+    /// runs SQL through lanneno.SQL.SqlAccessor and converts values with
+    /// lanneno.SQL.SQLHelpers.clsConvertor. Each member's job is read from its call sites.
+    /// </summary>
+    internal class FqkbithcwKrTysVE3dYG
+    {
+        internal void ExecuteSQL(string sql) => SqlAccessor.ExecuteSQL(sql);
+
+        /// <summary>
+        /// GetDataTable.
+        /// </summary>
+        internal DataTable MP0hccsLd4e(string sql) => SqlAccessor.GetDataTable(sql);
+
+        /// <summary>
+        /// ToStr: DBNull gives "".
+        /// </summary>
+        internal string em9hcnYx6fP(object value) => clsConvertor.ADOString(value);
+
+        /// <summary>
+        /// ToStr, for values shown in text boxes: DBNull gives "".
+        /// </summary>
+        internal string yXQhcIPDp4i(object value) => clsConvertor.ADOString(value);
+
+        /// <summary>
+        /// ToLong: DBNull and "" give 0.
+        /// </summary>
+        internal long RyshcFjixJg(object value) => clsConvertor.ADOLong(value);
+
+        /// <summary>
+        /// ToInt: DBNull and "" give 0.
+        /// </summary>
+        internal int kB4hco552h5(object value) => clsConvertor.ADOInt(value);
+
+        /// <summary>
+        /// ToDouble: DBNull and "" give 0.
+        /// </summary>
+        internal double qZkhclJyKIE(object value) => clsConvertor.ADODbl(value);
+
+        /// <summary>
+        /// ToBool: DBNull gives false.
+        /// </summary>
+        internal bool zU5hcLg394M(object value) => clsConvertor.ADOBool(value);
+
+        /// <summary>
+        /// The text for use between the quotes of an SQL text literal (quotes doubled); null
+        /// and DBNull give "".
+        /// </summary>
+        internal string yKLhrYBSb9p(object value) => clsConvertor.ADOString(value ?? "").Replace("'", "''");
+
+        /// <summary>
+        /// The number as an SQL literal with a decimal point and two places.
+        /// </summary>
+        internal string JCihci08rFw(object value) => clsConvertor.SqlDecimal(value);
+
+        /// <summary>
+        /// The date as a quoted SQL literal; NULL when it is not a valid date.
+        /// </summary>
+        internal string owmhckDZDsh(string value) => clsConvertor.SqlDate(value);
+    }
+}

@@ -1,0 +1,31 @@
+using Verwaltung.Session;
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// Older name for the session access: hands on to Verwaltung.Session.UserSession.
+    /// 0 or "" while nobody is signed in.
+    /// </summary>
+    public static class Sitzung
+    {
+        public static UserSession AktuellerBenutzer => UserSession.Current;
+
+        public static long GetIDUser() => SessionManager.GetIDUser();
+
+        public static string GetUserName() => UserSession.Current?.GetUserName() ?? string.Empty;
+
+        /// <summary>
+        /// The role type (vwusers.RoleID).
+        /// </summary>
+        public static int GetRolle() => UserSession.Current?.GetRoleID() ?? 0;
+
+        /// <summary>
+        /// The user's sales-partner number; "" when the user has none.
+        /// </summary>
+        public static string GetKuerzel() => UserSession.Current?.GetVPID() ?? "";
+
+        public static string GetVPID() => UserSession.Current?.GetVPID() ?? "";
+
+        public static string GetVDID() => UserSession.Current?.GetVDID() ?? "";
+    }
+}
