@@ -12,6 +12,7 @@ using Lanneno.Api.Model;
 using lanneno.UI.Forms.Controls;
 using lanneno.UI.Forms.Controls.Grid;
 using Telerik.WinControls.UI;
+using LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker;
 
 namespace Verwaltung.Formulare;
 

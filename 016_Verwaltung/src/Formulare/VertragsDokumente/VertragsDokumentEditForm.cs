@@ -7,6 +7,7 @@ using lanneno.Manager;
 using lanneno.Rollen;
 using LANNENO.UI.Winforms.Extensions;
 using System;
+using VertragsDokumentAsZuordnung = lanneno.Data.Views.VertragsDokumente.VertragsDokumentAsZuordnung;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
