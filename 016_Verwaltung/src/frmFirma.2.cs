@@ -109,21 +109,6 @@ namespace Verwaltung
             liste.Select();
         }
 
-        private void btnSpeichern_Click(object sender, System.EventArgs e)
-        {
-            PruefeEingaben(1);
-            btnSpeichern.Enabled = false;
-            if (Speichern())
-            {
-                dtpStatusDatum.Value = KundenRepository.GetStatusDatum(kundenId);
-            }
-            else
-            {
-                MessageBoxLanneno.ShowErrorMessage(Texte.Tabelle.Get(unchecked(-970003067 + 1705893083) ^ 736027404));
-            }
-            btnSpeichern.Enabled = true;
-        }
-
         private void txtKontoinhaber_Enter(object a, System.EventArgs b)
         {
             if (txtKontoinhaber.Text.Trim() == "")

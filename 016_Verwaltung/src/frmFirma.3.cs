@@ -105,20 +105,6 @@ namespace Verwaltung
 
         #endregion
 
-        /// <summary>
-        /// The save button stays enabled while there are unsaved changes; a failed save closes the
-        /// window.
-        /// </summary>
-        private void btnSpeichern_Click(object sender, EventArgs e)
-        {
-            if (!Speichern())
-            {
-                Close();
-                return;
-            }
-            btnSpeichern.Enabled = false;
-        }
-
         private void btnNewsletterEMonitor_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
