@@ -76,7 +76,7 @@ namespace Verwaltung
                 ASID = ASID_Soll,
                 NeueFirmaID = firmaNr_Soll,
                 AktuelleFirmaID = firmaNr_Ist,
-                UserID = BOMOperators.Common.Security.User.GetIDUser()
+                UserID = Session.SessionManager.GetIDUser()
             };
 
             var result = _apiClient.AbnahmestelleUmschreiben(request);

@@ -13,6 +13,7 @@ using lanneno.Data.Entities.Smartmeter;
 using lanneno.Data.Repositories.Smartmeter;
 using static lanneno.Shared.Konstanten;
 using Telerik.WinControls.UI.Data;
+using SMPakettyp = lanneno.Data.Entities.AS.SMPakettyp;
 
 namespace Verwaltung.Formulare.Vertragsverwaltung
 {

@@ -278,7 +278,7 @@ namespace Verwaltung.Formulare.LadeAS.LadeLeistung
         {
             // The raw ID column is hidden; the combo box column below shows the description looked
             // up by ID instead.
-            this.grid.Columns.Remove(nameof(LadeOrderPositionLeistung.LadeLeistungID));
+            this.grid.Columns.Remove(nameof(LadeOrderPositionLeistung.IDLeistung));
 
             GridViewComboBoxColumn leistungColumn = null;
             // The combo box column is reused when it already exists so repeated reloads do not add
