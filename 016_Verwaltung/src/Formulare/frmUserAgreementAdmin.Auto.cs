@@ -10,15 +10,14 @@ using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using lanneno.Rollen;
-using JXkoLthMbNYYJTQ3DZvR;
 using System;
 using liRqPX7vgBY0o3jXJHlM;
 
 
 namespace Verwaltung.Formulare {
 	public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged {
-		private readonly UserAgreementDataHandler userAgreementDataHandler = new UserAgreementDataHandler();
-		private readonly RollenManager rollenManager = new RollenManager();
+		private UserAgreementDataHandler userAgreementDataHandler;
+		private RollenManager rollenManager;
 		private UserAgreementProductDs userAgreementProductDs = new UserAgreementProductDs();
 		private Rights rights;
 		private long currentId;
