@@ -1785,6 +1785,7 @@ namespace Verwaltung {
         private Telerik.WinControls.UI.RadButton SucheRadButton;
         private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView gridAdressen;
         private Telerik.WinControls.UI.RadGroupBox grpListe;
+        private new MenuStrip Menu;
         private ToolStripMenuItem mnuBearbeiten;
         private ToolStripMenuItem mnuFilter;
         private ToolStripMenuItem mnuLANNENOUmsatz;

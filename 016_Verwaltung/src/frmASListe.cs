@@ -155,6 +155,20 @@ namespace Verwaltung
             FilterZuruecksetzen();
         }
 
+        // Handlers the designer part wires to its controls; each hands on to the piece that does
+        // the same for the list's other controls.
+        private void PartnerListe_Rela_Load(object sender, EventArgs e) => frmASListe_Load(sender, e);
+
+        private void SucheRadButton_Click(object sender, EventArgs e) => btnFilter_Click(sender, e);
+
+        private void ZuruecksetzenRadButton_Click(object sender, EventArgs e) => btnZuruecksetzen_Click(sender, e);
+
+        private void gridAdressen_SelectionChanged(object sender, EventArgs e) => dgAS_SelectionChanged(sender, e);
+
+        private void gridAdressen_CellFormatting(object sender, CellFormattingEventArgs e) => dgAS_CellFormatting_LannenoGrid(sender, e);
+
+        private void mnuBearbeiten_Click(object sender, EventArgs e) => btASBearbeiten_Click(sender, e);
+
         private void btnFilter_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
