@@ -34,7 +34,7 @@ namespace Verwaltung
             _authenticationClient = new AuthenticationClient();
             VersionLabel.Text = Application.ProductVersion.ToString();
             InitPasswortAnzeigen();
-            if (clsWinAppInfo.IsTestEnvironment())
+            if (Program.IsTestSystem())
             {
                 HeaderPictureBox.Image = Resources.crm_loginheader24;
             }
@@ -101,7 +101,7 @@ namespace Verwaltung
             if (loginResult.LoginSuccess)
             {
                 var idUser = loginResult.IdUser;
-                var db = new clsDB();
+                var db = new UserLogin();
                 // The checkbox is passed as 1 or 0. A positive result means the account may sign
                 // in.
                 var checkResult = db.CheckUser(idUser, AnmeldeOptionCheckBox.Checked ? 1 : 0, true, false);

@@ -118,7 +118,7 @@ public partial class frmUser : Form
 				return;
 			}
 			enumUserGroups enumUserGroups = (enumUserGroups)this.g9gTkXNLKk.SelectedValue.ToInt();
-			this.n6yM2s7TQO.Text = this.VUeR24QYiD.GenerateVPID(text2, enumUserGroups, oLm5NohM3df3oE5odCO2.EwghMSSfVwY());
+			this.n6yM2s7TQO.Text = this._userClient.GenerateVPID(text2, enumUserGroups, oLm5NohM3df3oE5odCO2.EwghMSSfVwY());
 			this.txtUserID.Text = this.n6yM2s7TQO.Text;
 		}
 	}
@@ -209,7 +209,7 @@ public partial class frmUser : Form
 		{
 			Cursor.Current = Cursors.WaitCursor;
 			string neuesPasswort = new clsPassword().Generate();
-			if (!this.VUeR24QYiD.SetzePasswort(this.User.ToLong(), new SetzePasswortRequest
+			if (!this._userClient.SetzePasswort(this.User.ToLong(), new SetzePasswortRequest
 			{
 				AltesPasswort = null,
 				NeuesPasswort = neuesPasswort
@@ -489,7 +489,7 @@ public partial class frmUser : Form
 			var pruefung = this.sPZR9CoWjj.KontoValidierung(kontoPruefung);
 			if (pruefung.Any())
 			{
-				if (this.egBRdVfsAQ.HatRolle(Rolle.Verkauf, false) || this.egBRdVfsAQ.HatRolle(Rolle.Administration, false))
+				if (this._rollenManager.HatRolle(Rolle.Verkauf, false) || this._rollenManager.HatRolle(Rolle.Administration, false))
 				{
 					return;
 				}
@@ -514,7 +514,7 @@ public partial class frmUser : Form
 		}
 		catch (Exception ex)
 		{
-			wm4RapSsJh.LogError(ex, global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(721580012 >> 2 ^ 180361533), new object[]
+			Logger.LogError(ex, global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(721580012 >> 2 ^ 180361533), new object[]
 			{
 				global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2359628),
 				ex.Message
@@ -527,7 +527,7 @@ public partial class frmUser : Form
 	{
 		try
 		{
-			if (this.im4TtGcoER.Text.Length != 22 && !this.egBRdVfsAQ.HatRolle(Rolle.Verkauf, false) && !this.egBRdVfsAQ.HatRolle(Rolle.Administration, false))
+			if (this.im4TtGcoER.Text.Length != 22 && !this._rollenManager.HatRolle(Rolle.Verkauf, false) && !this._rollenManager.HatRolle(Rolle.Administration, false))
 			{
 				MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(246189880 + -1637383713) ^ -1391396955));
 				e.AcceptChange = false;
@@ -551,7 +551,7 @@ public partial class frmUser : Form
 					Laenderkennzeichen = global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-110112592 ^ -382116640 ^ 274150394)
 				};
 				var pruefung = this.sPZR9CoWjj.KontoValidierung(kontoPruefung);
-				if (pruefung.Any() && !this.egBRdVfsAQ.HatRolle(Rolle.Verkauf, false) && !this.egBRdVfsAQ.HatRolle(Rolle.Administration, false))
+				if (pruefung.Any() && !this._rollenManager.HatRolle(Rolle.Verkauf, false) && !this._rollenManager.HatRolle(Rolle.Administration, false))
 				{
 					MessageBoxLanneno.ShowFlexibleWarningMessage(this, pruefung);
 				}
@@ -559,7 +559,7 @@ public partial class frmUser : Form
 		}
 		catch (Exception ex)
 		{
-			wm4RapSsJh.LogError(ex, global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2097144854 ^ -2097112788), new object[]
+			Logger.LogError(ex, global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2097144854 ^ -2097112788), new object[]
 			{
 				global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-649743040 + -1393376220) ^ -2042847312),
 				ex.Message

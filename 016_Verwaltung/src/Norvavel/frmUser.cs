@@ -157,7 +157,7 @@ public partial class frmUser : Form
 	private void CmbStatus_SelectionChangeCommitted(object sender, EventArgs e)
 	{
 		// Users with this role get no status checks here at all.
-		if (this.egBRdVfsAQ.HatRolle(Rolle.StatusAendernVerboten))
+		if (this._rollenManager.HatRolle(Rolle.StatusAendernVerboten))
 			return;
 		if (this.nNsMFEUZOH.SelectedValue != null && this.UserStatusHasChanged())
 		{
@@ -206,14 +206,14 @@ public partial class frmUser : Form
 			// The manager role replaces the whole rights set. The team-leader role only ORs its
 			// rights in. The delete rights below are added on top of whichever of the two applied,
 			// so the order of these checks matters.
-			if (this.egBRdVfsAQ.HatRolle(Rolle.ManagerProduktUeberblick))
+			if (this._rollenManager.HatRolle(Rolle.ManagerProduktUeberblick))
 				frmUserAgreementAdmin.UserRights = frmUserAgreementAdmin.Rights.AddHV | frmUserAgreementAdmin.Rights.ViewHVDetails | frmUserAgreementAdmin.Rights.ViewHVMetaData |
 				                                   frmUserAgreementAdmin.Rights.AddLevelAgreement | frmUserAgreementAdmin.Rights.ViewLevelAgreementData | frmUserAgreementAdmin.Rights.ViewLevelAgreementMetaData |
 				                                   frmUserAgreementAdmin.Rights.SeeProductInfo;
-			else if (this.egBRdVfsAQ.HatRolle(Rolle.TeamleiterProduktUeberblick))
+			else if (this._rollenManager.HatRolle(Rolle.TeamleiterProduktUeberblick))
 				frmUserAgreementAdmin.UserRights |= frmUserAgreementAdmin.Rights.AddHV_VD | frmUserAgreementAdmin.Rights.ViewHVMetaData | frmUserAgreementAdmin.Rights.ViewHvDetailsVd |
 				                                    frmUserAgreementAdmin.Rights.ViewLevelAgreementMetaData;
-			if (this.egBRdVfsAQ.HatRolle(Rolle.TeamleiterHvProduktUeberblickErweitert))
+			if (this._rollenManager.HatRolle(Rolle.TeamleiterHvProduktUeberblickErweitert))
 				frmUserAgreementAdmin.UserRights |= frmUserAgreementAdmin.Rights.DeleteHv | frmUserAgreementAdmin.Rights.DeleteLevelAgreement;
 			// The selected user type is passed on as the role.
 			frmUserAgreementAdmin.UserRole = this.g9gTkXNLKk.SelectedValue.ToInt();
@@ -313,7 +313,7 @@ public partial class frmUser : Form
 
 	private bool UserChangesMade()
 	{
-		var clsUser = this.VUeR24QYiD.UserAnhandUserIDErmitteln(this.txtUserID.Text);
+		var clsUser = this._userClient.UserAnhandUserIDErmitteln(this.txtUserID.Text);
 		var liAktiv       = clsUser?.Aktiv;
 		var liCodASelect = this.nNsMFEUZOH.SelectedValue.ToInt();
 		// If no user is found, liAktiv is null, and null compared with any int counts as a change,
@@ -370,18 +370,18 @@ public partial class frmUser : Form
 		{
 			// The log entry carries the name "Data_Load". A null return tells the caller that
 			// loading failed.
-			wm4RapSsJh.LogError(exception, "Fehler bei {Methode} {Message}", "Data_Load", exception.Message);
+			Logger.LogError(exception, "Fehler bei {Methode} {Message}", "Data_Load", exception.Message);
 			return null;
 		}
 	}
 	
-	public void InitForm(string pstrUser, ref Norvavel.frmUserListe pobjForm)
+	public void InitForm(string pstrUser, ref frmUserListe pobjForm)
 	{
 		this.User = pstrUser;
-		this.dOaRJNUo25 = pobjForm;
+		this._userListe = pobjForm;
 		this.mZ9TIHsqeo.Visible = false;
 		// The control is shown if either role is present.
-		if (this.egBRdVfsAQ.HatRolle(Rolle.ManagerProduktUeberblick) || this.egBRdVfsAQ.HatRolle(Rolle.TeamleiterProduktUeberblick))
+		if (this._rollenManager.HatRolle(Rolle.ManagerProduktUeberblick) || this._rollenManager.HatRolle(Rolle.TeamleiterProduktUeberblick))
 			this.mZ9TIHsqeo.Visible = true;
 		
 		// ReSharper disable once BitwiseOperatorOnEnumWithoutFlags
@@ -392,7 +392,7 @@ public partial class frmUser : Form
 			this.Ch2Tnyu7En.Visible = true;
 
 		// One role check controls the visibility of both controls.
-		var showTaxRowNumberButton = egBRdVfsAQ.HatRolle(Rolle.RaditboxUmsatzsteuerRownumberAnzeigen);
+		var showTaxRowNumberButton = _rollenManager.HatRolle(Rolle.RaditboxUmsatzsteuerRownumberAnzeigen);
 		this.i2sc13Y4Fk.Visible = showTaxRowNumberButton;
 		this.vKUcYWLPY3.Visible = showTaxRowNumberButton;
 	}
