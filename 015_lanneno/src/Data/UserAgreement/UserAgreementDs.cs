@@ -191,12 +191,12 @@ namespace lanneno.Data.UserAgreement
                 this.Columns.Add(new DataColumn("Nachname", typeof(string)));
                 this.Columns.Add(new DataColumn("Vorname", typeof(string)));
                 this.Columns.Add(new DataColumn("Firma", typeof(string)));
-                this.Columns.Add(new DataColumn("VPID", typeof(long)));
-                this.Columns.Add(new DataColumn("Telefon1Vorwahl", typeof(string)));
+                this.Columns.Add(new DataColumn("VPID", typeof(string)));
+                this.Columns.Add(new DataColumn("Telefon1Vorwahl", typeof(long)));
                 this.Columns.Add(new DataColumn("Telefon1", typeof(string)));
-                this.Columns.Add(new DataColumn("Telefon2Vorwahl", typeof(string)));
+                this.Columns.Add(new DataColumn("Telefon2Vorwahl", typeof(long)));
                 this.Columns.Add(new DataColumn("Telefon2", typeof(string)));
-                this.Columns.Add(new DataColumn("MobilVorwahl", typeof(string)));
+                this.Columns.Add(new DataColumn("MobilVorwahl", typeof(long)));
                 this.Columns.Add(new DataColumn("Mobil", typeof(string)));
                 this.Columns.Add(new DataColumn("Email", typeof(string)));
                 this.Columns.Add(new DataColumn("Email_Kunden", typeof(string)));
@@ -230,9 +230,9 @@ namespace lanneno.Data.UserAgreement
 
             public string Firma { get => this["Firma"] as string; set => this["Firma"] = value; }
 
-            public long VPID { get => (long)this["VPID"]; set => this["VPID"] = value; }
+            public string VPID { get => this["VPID"] as string; set => this["VPID"] = value; }
 
-            public string Telefon1Vorwahl { get => this["Telefon1Vorwahl"] as string; set => this["Telefon1Vorwahl"] = value; }
+            public long Telefon1Vorwahl { get => (long)this["Telefon1Vorwahl"]; set => this["Telefon1Vorwahl"] = value; }
 
             public bool IsTelefon1VorwahlNull() => this.IsNull("Telefon1Vorwahl");
 
@@ -244,7 +244,7 @@ namespace lanneno.Data.UserAgreement
 
             public void SetTelefon1Null() => this["Telefon1"] = Convert.DBNull;
 
-            public string Telefon2Vorwahl { get => this["Telefon2Vorwahl"] as string; set => this["Telefon2Vorwahl"] = value; }
+            public long Telefon2Vorwahl { get => (long)this["Telefon2Vorwahl"]; set => this["Telefon2Vorwahl"] = value; }
 
             public bool IsTelefon2VorwahlNull() => this.IsNull("Telefon2Vorwahl");
 
@@ -256,7 +256,7 @@ namespace lanneno.Data.UserAgreement
 
             public void SetTelefon2Null() => this["Telefon2"] = Convert.DBNull;
 
-            public string MobilVorwahl { get => this["MobilVorwahl"] as string; set => this["MobilVorwahl"] = value; }
+            public long MobilVorwahl { get => (long)this["MobilVorwahl"]; set => this["MobilVorwahl"] = value; }
 
             public bool IsMobilVorwahlNull() => this.IsNull("MobilVorwahl");
 

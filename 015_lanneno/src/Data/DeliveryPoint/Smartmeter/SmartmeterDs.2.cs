@@ -75,6 +75,7 @@ namespace lanneno.Data.DeliveryPoint.Smartmeter {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         internal void InitVars(bool initTable) {
             this.tabletblSMLieferstelle = ((tblSMLieferstelleDataTable)(base.Tables["tblSMLieferstelle"]));
+            this.tabledeliverypoints = ((deliverypointsDataTable)(base.Tables["deliverypoints"]));
             if ((initTable == true)) {
                 if ((this.tabletblSMLieferstelle != null)) {
                     this.tabletblSMLieferstelle.InitVars();
@@ -91,6 +92,8 @@ namespace lanneno.Data.DeliveryPoint.Smartmeter {
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tabletblSMLieferstelle = new tblSMLieferstelleDataTable();
             base.Tables.Add(this.tabletblSMLieferstelle);
+            this.tabledeliverypoints = new deliverypointsDataTable();
+            base.Tables.Add(this.tabledeliverypoints);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

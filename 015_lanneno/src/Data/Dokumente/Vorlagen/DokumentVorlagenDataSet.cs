@@ -15,6 +15,8 @@ namespace lanneno.Data.Dokumente.Vorlagen
         public DokumentVorlagenDataSet()
         {
             this.DataSetName = "DokumentVorlagenDataSet";
+            // The template table; DokumentVorlagenDbHandler merges the rows of DBVIEW_<name> into it.
+            this.Tables.Add(new DataTable(DocumentGenerator.XSLTEde.Dataset.MetaData.TableName));
         }
     }
 }

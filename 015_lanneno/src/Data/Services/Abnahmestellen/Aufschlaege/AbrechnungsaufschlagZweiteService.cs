@@ -225,7 +225,7 @@ namespace lanneno.Data.Services.Abnahmestellen.Aufschlaege
             {
                 GueltigVon = aufschlag.GueltigVon,
                 GueltigBis = aufschlag.GueltigBis
-            }), proveChronology: false).supposedTimeline;
+            }), fillGaps: false).geglaetteteZeitstrahl;
         }
     }
 }
