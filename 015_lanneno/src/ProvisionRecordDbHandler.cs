@@ -274,6 +274,156 @@ namespace lanneno
             return 0;
         }
 
+        #region Provision records by target, validation and documents
+        // The records that go into documents: active and validated.
+        private const string DocumentCondition = "tblProvisionRecord.State = 1 AND tblProvisionRecord.Validated = 1";
+
+        /// <summary>
+        /// The records of a provision recipient, as FillByProvisionToId.
+        /// </summary>
+        public void FillByIdFirma(Data.ProvisionRecord.ProvisionRecordDs ds, long IdFirma)
+        {
+            FillByProvisionToId(ds, IdFirma);
+        }
+
+        /// <summary>
+        /// The active records of a target sales partner (VPID) with their letter rows.
+        /// </summary>
+        public void FillByVpIdTarget(Data.ProvisionRecord.ProvisionRecordDs ds, string VpIdTarget)
+        {
+            FillByCondition(ds, "tblProvisionRecord.VPID = '" + EscapeSql(VpIdTarget ?? "") + "' AND tblProvisionRecord.State = 1");
+        }
+
+        /// <summary>
+        /// The records of a target sales partner (VPID) that go into documents, with their letter
+        /// rows.
+        /// </summary>
+        public void FillByVpIdTargetForDocuments(Data.ProvisionRecord.ProvisionRecordDs ds, string VpIdTarget)
+        {
+            FillByCondition(ds, "tblProvisionRecord.VPID = '" + EscapeSql(VpIdTarget ?? "") + "' AND " + DocumentCondition);
+        }
+
+        /// <summary>
+        /// The date of the last provision of a type to this recipient, as GetLastBriefDatum.
+        /// </summary>
+        public DateTime GetLastProvisionDay(long IdVp, Data.ProvisionTyp.enumProvisionTyp pvTyp)
+        {
+            return GetLastBriefDatum(IdVp, pvTyp);
+        }
+
+        /// <summary>
+        /// Marks the records as validated, in batches of 512 ids.
+        /// </summary>
+        public void UpdateValidation(long[] Ids)
+        {
+            for (int i = 0; i < Ids.Length; i += 512)
+            {
+                long[] pack = new long[Math.Min(512, Ids.Length - i)];
+                Array.Copy(Ids, i, pack, 0, pack.Length);
+                SqlAccessor.Execute("UPDATE tblProvisionRecord SET Validated = 1 WHERE Id_Provisionssatz IN (" + string.Join(",", pack) + ")");
+            }
+        }
+
+        /// <summary>
+        /// Deletes the records, as DeleteProvisionRecords.
+        /// </summary>
+        public void DeleteRecords(long[] Ids)
+        {
+            DeleteProvisionRecords(Ids);
+        }
+
+        /// <summary>
+        /// Up to MaxCount active records still to be validated; each filter applies only when set
+        /// (text not blank, number not 0).
+        /// </summary>
+        public DataTable GetValidateRecords(long MaxCount, string VpID, string AsID, string IdFirma, int IdProduct, int IdProvisionTyp, int IdUmsatzTyp, string MitgliedsNr)
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("SELECT TOP ").Append(MaxCount).Append(" tblProvisionRecord.* ");
+            sb.Append("FROM tblProvisionRecord ");
+            sb.Append("WHERE tblProvisionRecord.State = 1 AND tblProvisionRecord.Validated = 0 ");
+            if (!string.IsNullOrWhiteSpace(VpID))
+            {
+                sb.Append(" AND tblProvisionRecord.VPID = '").Append(EscapeSql(VpID.Trim())).Append("'");
+            }
+            if (!string.IsNullOrWhiteSpace(AsID))
+            {
+                sb.Append(" AND tblProvisionRecord.Id_Provisionssatz IN (SELECT tblProvisionRecordAs.Id_Provisionssatz FROM tblProvisionRecordAs WHERE tblProvisionRecordAs.AsId = ")
+                  .Append(clsConvertor.ADOLong(AsID.Trim())).Append(")");
+            }
+            if (!string.IsNullOrWhiteSpace(IdFirma))
+            {
+                sb.Append(" AND tblProvisionRecord.ProvisionTo_Id = ").Append(clsConvertor.ADOLong(IdFirma.Trim()));
+            }
+            if (IdProduct != 0)
+            {
+                sb.Append(" AND tblProvisionRecord.IdProduct = ").Append(IdProduct);
+            }
+            if (IdProvisionTyp != 0)
+            {
+                sb.Append(" AND tblProvisionRecord.ProvisionTyp = ").Append(IdProvisionTyp);
+            }
+            if (IdUmsatzTyp != 0)
+            {
+                sb.Append(" AND tblProvisionRecord.UmsatzTyp = ").Append(IdUmsatzTyp);
+            }
+            if (!string.IsNullOrWhiteSpace(MitgliedsNr))
+            {
+                sb.Append(" AND tblProvisionRecord.MitgliedsNr = '").Append(EscapeSql(MitgliedsNr.Trim())).Append("'");
+            }
+            sb.Append(" ORDER BY tblProvisionRecord.Id_Provisionssatz");
+
+            return SqlAccessor.GetDataTable(sb.ToString());
+        }
+
+        /// <summary>
+        /// The number of active records that are (Validated true) or are not yet validated.
+        /// </summary>
+        public long GetValidateRecordsCount(bool Validated)
+        {
+            string sql = "SELECT COUNT(1) FROM tblProvisionRecord WHERE tblProvisionRecord.State = 1 AND tblProvisionRecord.Validated = " + (Validated ? 1 : 0);
+            return clsConvertor.ADOLong(SqlAccessor.GetDataTable(sql).Rows[0][0]);
+        }
+
+        /// <summary>
+        /// The sales partners (VPID) that have records for documents.
+        /// </summary>
+        public List<string> GetVpIdsForDocumentsList()
+        {
+            List<string> results = new List<string>();
+            DataTable t = SqlAccessor.GetDataTable("SELECT DISTINCT tblProvisionRecord.VPID FROM tblProvisionRecord WHERE " + DocumentCondition + " ORDER BY tblProvisionRecord.VPID");
+            foreach (DataRow row in t.Rows)
+            {
+                results.Add(clsConvertor.ADOString(row[0]));
+            }
+            return results;
+        }
+
+        public long GetVpIdsForDocumentsCount()
+        {
+            string sql = "SELECT COUNT(DISTINCT tblProvisionRecord.VPID) FROM tblProvisionRecord WHERE " + DocumentCondition;
+            return clsConvertor.ADOLong(SqlAccessor.GetDataTable(sql).Rows[0][0]);
+        }
+
+        /// <summary>
+        /// Merges the records matching the condition and the letter rows of their letters, the
+        /// same way as FillByProvisionToId.
+        /// </summary>
+        private void FillByCondition(Data.ProvisionRecord.ProvisionRecordDs ds, string condition)
+        {
+            ds.tblProvisionRecord.Merge(SqlAccessor.GetDataTable("SELECT * FROM tblProvisionRecord WHERE " + condition));
+
+            StringBuilder sb2 = new StringBuilder();
+            sb2.Append("SELECT * FROM tblProvisionRecordAs ");
+            sb2.Append("WHERE Kopfdaten_Id IN ");
+            sb2.Append("(SELECT tblProvisionRecord.BriefKopfdaten_Id ");
+            sb2.Append(" FROM tblProvisionRecord ");
+            sb2.Append(" WHERE ").Append(condition).Append(") ");
+
+            ds.tblProvisionRecordAs.Merge(SqlAccessor.GetDataTable(sb2.ToString()));
+        }
+        #endregion
+
         private static string EscapeSql(string value)
         {
             // Doubling each single quote keeps a value inside its T-SQL string literal, e.g.

@@ -17,6 +17,10 @@ namespace lanneno.Data.ProvisionRecord
             this.DataSetName = "ProvisionRecordDs";
             this.Tables.Add(new tblProvisionRecordDataTable());
             this.Tables.Add(new tblProvisionRecordAsDataTable());
+            // Record to its supply point rows (ProvisionRercordDataHandler walks it by this name);
+            // without constraints, so rows may be merged in any order.
+            this.Relations.Add("FK_tblProvisionRecord_tblProvisionRecordAs",
+                this.tblProvisionRecord.Columns["Id_Provisionssatz"], this.tblProvisionRecordAs.Columns["Id_Provisionssatz"], false);
         }
 
         public tblProvisionRecordDataTable tblProvisionRecord => (tblProvisionRecordDataTable)this.Tables["tblProvisionRecord"];
@@ -28,6 +32,7 @@ namespace lanneno.Data.ProvisionRecord
             public tblProvisionRecordDataTable()
             {
                 this.TableName = "tblProvisionRecord";
+                this.Columns.Add(new DataColumn("Id_Provisionssatz", typeof(long)));
                 this.Columns.Add(new DataColumn("ProvisionTyp", typeof(int)));
                 this.Columns.Add(new DataColumn("ProvisionsbetragZeitraum", typeof(decimal)));
             }
@@ -59,6 +64,8 @@ namespace lanneno.Data.ProvisionRecord
             public tblProvisionRecordAsDataTable()
             {
                 this.TableName = "tblProvisionRecordAs";
+                this.Columns.Add(new DataColumn("Id_Provisionssatz", typeof(long)));
+                this.Columns.Add(new DataColumn("AsId", typeof(long)));
             }
 
             public tblProvisionRecordAsRow this[int index] => (tblProvisionRecordAsRow)this.Rows[index];
