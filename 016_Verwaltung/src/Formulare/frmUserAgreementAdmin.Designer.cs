@@ -86,6 +86,72 @@ namespace Verwaltung.Formulare
         private lanneno.UI.Forms.Controls.LannenoButton btnCancel;
         private System.Windows.Forms.FlowLayoutPanel flpContent;
 
+        #region Controls the logic pieces (frmUserAgreementAdmin.cs, .2.cs) use; created at the end of InitializeComponent
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo LevelName;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo InvoiceStepPercentage;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo PrevisionDefaultD;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo PrevisionDefaultM;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo SelectionValueM;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo SelectionValueD;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo TargetFrom;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo LevelUserChanged;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo LevelUserCreated;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo ProductPrevisionDefaultD;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo ProductPrevisionDefaultM;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo ProductSelectionValueM;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo ProductSelectionValueD;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo ProductID;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo ProductEffectiveFrom;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo txtFreezeDateID;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo txtLevelPositionID;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo ID_Div_CreatedAt1;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo ID_Div_CreatedAt;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo lblUserCreatedValue;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo UCUserEmailAdressCreated;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo UserCreated;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo UserChanged;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo CreateAt;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo ChangeAt;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo AgencyPrevisionDefaultD;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo AgencyPrevisionDefaultM;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo AgencySelectionValueM;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo AgencySelectionValueD;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo ManagerCompanie;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo CompanyContact;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo CreatedeBy;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo radLabel2;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo radLabel15;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo KfGNps6FRrB;
+        private lanneno.UI.Forms.Controls.LannenoComboBoxLabelCombo cboUA_LeveType;
+        private lanneno.UI.Forms.Controls.LannenoComboBoxLabelCombo UA_Version;
+        private lanneno.UI.Forms.Controls.LannenoComboBoxLabelCombo UA_Arttype;
+        private lanneno.UI.Forms.Controls.LannenoComboBoxLabelCombo UA_State;
+        private Telerik.WinControls.UI.RadGridView radGridView1;
+        private Telerik.WinControls.UI.RadGridView radGridView2;
+        private Telerik.WinControls.UI.RadGridView radGridView3;
+        private Telerik.WinControls.UI.RadGridView NUANBybZfPx;
+        private Telerik.WinControls.UI.RadGridView eEPNBaIKquV;
+        private System.Windows.Forms.TabControl tabControl1;
+        private lanneno.UI.Forms.Controls.LannenoButton btnDeleteAgreement;
+        private System.Windows.Forms.Control OXlNpaQmvIB;
+        private System.Windows.Forms.Control DldNpLaEWD7;
+        private System.Windows.Forms.Control gIyNpI7sWe2;
+        private System.Windows.Forms.Control ve2NpCotUXj;
+        private System.Windows.Forms.Control RwoNpEn6Btu;
+        private System.Windows.Forms.Control xFRNpSmL6hG;
+        private System.Windows.Forms.Control t4GNpVH0XYr;
+        private System.Windows.Forms.Control pv0NpbpiaXB;
+        private System.Windows.Forms.Control N3xNpXldMPB;
+        private System.Windows.Forms.Control MDBNpntWHH5;
+        private System.Windows.Forms.Control cRFNp9Z2yhw;
+        private System.Windows.Forms.Control SdXNpJCve4T;
+        private System.Windows.Forms.Control KXdNpya7eIs;
+        private System.Windows.Forms.Control jyANpi3GuU1;
+        private System.Windows.Forms.Control ItlN7z2yn3I;
+        private UserAgreementDs UserAgreementDs => userAgreementDs;
+        private UserAgreementProductDs ProductDs => userAgreementProductDs;
+        #endregion
+
         #region Names used by the constructor piece (frmUserAgreementAdmin.2.cs)
         private IContainer UGuN7UOoGQ3 => components;
         private UserAgreementDataHandler NZIN7cYOBd8 { get => userAgreementDataHandler; set => userAgreementDataHandler = value; }
@@ -116,5 +182,15 @@ namespace Verwaltung.Formulare
         private void gridScopes_SelectionChanged(object sender, EventArgs e) => RefreshLevelSelection();
         private void gridVersionItems_ContextMenuOpening(object sender, ContextMenuOpeningEventArgs e) => rgvLevelAgreementData_ContextMenuOpening(sender, e);
         private void tabVersions_Selecting(object sender, TabControlCancelEventArgs e) => tabControl1_Selecting(sender, e);
+
+        /// <summary>
+        /// The add tab of the product tabs creates the product agreements of the selected level.
+        /// </summary>
+        private void tabVersions_AddButtonClicked(object sender, EventArgs e)
+        {
+            CurrencyManager currencyManager = (CurrencyManager)gridLevels.BindingContext[gridLevels.DataSource, gridLevels.DataMember];
+            if (currencyManager.Position >= 0)
+                CreateProductAgreements((UserAgreementDs.tblUserAgreementLevelRow)((System.Data.DataRowView)currencyManager.Current).Row);
+        }
     }
 }
