@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using lanneno.SQL;
-using lanneno.SQL.SQLHelpers;
 
 namespace Verwaltung
 {
@@ -18,27 +17,27 @@ namespace Verwaltung
         /// <summary>
         /// DBNull gives "".
         /// </summary>
-        public string ToStr(object value) => clsConvertor.ADOString(value);
+        public string ToStr(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOString(value);
 
-        public long ToLong(object value) => clsConvertor.ADOLong(value);
+        public long ToLong(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(value);
 
-        public int ToInt(object value) => clsConvertor.ADOInt(value);
+        public int ToInt(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(value);
 
-        public double ToDouble(object value) => clsConvertor.ADODbl(value);
+        public double ToDouble(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADODbl(value);
 
-        public bool ToBool(object value) => clsConvertor.ADOBool(value);
+        public bool ToBool(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOBool(value);
 
         /// <summary>
         /// The value quoted as an SQL text literal; null gives NULL.
         /// </summary>
-        public string ToSqlString(object value) => clsConvertor.SqlStr(value);
+        public string ToSqlString(object value) => lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(value);
 
-        public string ToSqlText(object value) => clsConvertor.SqlStr(value);
+        public string ToSqlText(object value) => lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(value);
 
         /// <summary>
         /// The number with a decimal point and two places, unquoted.
         /// </summary>
-        public string ToSqlDecimal(object value) => clsConvertor.SqlDecimal(value);
+        public string ToSqlDecimal(object value) => lanneno.SQL.SQLHelpers.clsConvertor.SqlDecimal(value);
 
         /// <summary>
         /// The date as yyyy-MM-dd without quotes; the callers put it between quotes.
