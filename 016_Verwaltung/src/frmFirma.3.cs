@@ -25,7 +25,6 @@ using Verwaltung.Formulare.NewsletterEMonitor;
 using Verwaltung.Formulare.SecurityAbschlag;
 using Verwaltung.Formulare.Sonderkonditionen;
 using Verwaltung.Formulare.VertragsDokumente;
-using Verwaltung.Telefon;
 using static Verwaltung.Classes.ctrlXTextbox;
 
 namespace Verwaltung
@@ -105,20 +104,6 @@ namespace Verwaltung
         }
 
         #endregion
-
-        /// <summary>
-        /// The save button stays enabled while there are unsaved changes; a failed save closes the
-        /// window.
-        /// </summary>
-        private void btnSpeichern_Click(object sender, EventArgs e)
-        {
-            if (!Speichern())
-            {
-                Close();
-                return;
-            }
-            btnSpeichern.Enabled = false;
-        }
 
         private void btnNewsletterEMonitor_Click(object sender, EventArgs e)
         {

@@ -11,6 +11,11 @@ namespace lanneno.SQL
 	public static class SqlAccessor
 	{
 		private static readonly Microsoft.Extensions.Logging.ILogger Logger = Microsoft.Extensions.Logging.LoggerFactoryExtensions.CreateLogger(ServiceFactory.LoggerFactory, typeof(SqlAccessor));
+		/// <summary>
+		/// Separates statements that are sent together as one batch.
+		/// </summary>
+		public const string SQLDelimiter = ";\r\n";
+
 		public static CreateConnection CreateConnection;
 		public static ExecuteSQL ExecuteSQL;
 		public static ExecuteSQLWithTransactionDelegate ExecuteSQLWithTransaction;
@@ -257,6 +262,14 @@ namespace lanneno.SQL
 		public static Entities.ColumnSchema GetSchema(string catalogName, string tableName, string columnName)
 		{
 			return GetSchema(catalogName, tableName).ColumnSchema(columnName);
+		}
+		/// <summary>
+		/// Fills the {0}, {1}, ... placeholders of sql with the values (numbers written invariantly)
+		/// and returns the first column of the first row.
+		/// </summary>
+		public static T GetValue<T>(string sql, params object[] args)
+		{
+			return GetValue<T>(string.Format(System.Globalization.CultureInfo.InvariantCulture, sql, args));
 		}
 		public static T GetValue<T>(string sql)
 		{
