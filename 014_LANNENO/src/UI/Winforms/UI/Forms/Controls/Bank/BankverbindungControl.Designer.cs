@@ -80,7 +80,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Bank
             // 
             // DelRadButton
             // 
-            this.DelRadButton.Image = global::FontAwesome.trash_alt_duotone_16;
+            this.DelRadButton.Image = global::LANNENO.UI.Winforms.FontAwesome.trash_alt_duotone_16;
             this.DelRadButton.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.DelRadButton.Location = new System.Drawing.Point(275, 31);
             this.DelRadButton.Name = "DelRadButton";

@@ -186,7 +186,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Bank
             {
                 return "";
             }
-            ValidationResult result = this.validator.Validate(iban);
+            FluentValidation.Results.ValidationResult result = this.validator.Validate(iban);
             if (!result.IsValid)
             {
                 return result.ToString();
