@@ -15,6 +15,7 @@ using ErrorOr;
 
 namespace Verwaltung.Clients.Geschaeftspartner
 {
+    using LannenoGeschaeftspartner = lanneno.Data.Entities.Geschaeftspartner.LannenoGeschaeftspartner;
 
     public class GeschaeftspartnerClient : IGeschaeftspartnerClient<LannenoGeschaeftspartner, GeschaeftspartnerView>
     {
