@@ -39,7 +39,7 @@ namespace Verwaltung.Classes.DSGVO
         public DataTable StartWorkflow(string selectSpaltenSichtbar, string selectSpaltenUnsichtbar, string topAnzahl, string orderBy)
         {
             // Hole die Kunden die der angemeldete Kunde bearbeiten darf
-            var select = GetSelect(selectSpaltenSichtbar, KundenRepository.WhereEigeneKunden(UserInfos.GetIDUser(), (enumUserGroups)UserInfos.GetGroup(), true));
+            var select = GetSelect(selectSpaltenSichtbar, KundenRepository.WhereEigeneKunden(UserInfos.GetVPID(), (enumUserGroups)UserInfos.GetGroup(), true));
             // Hole eigene Kunden
             var dataTable = SqlAccessor.GetDataTable.Invoke(select + orderBy);
             if (dataTable == null)
@@ -61,7 +61,7 @@ namespace Verwaltung.Classes.DSGVO
             }
 
             // Hole die untergeordneten Kunden des angemeldeten Users
-            select = GetSelect(selectSpaltenUnsichtbar, KundenRepository.WhereUntergeordneteKunden(UserInfos.GetIDUser(), (enumUserGroups)UserInfos.GetGroup(), true));
+            select = GetSelect(selectSpaltenUnsichtbar, KundenRepository.WhereUntergeordneteKunden(UserInfos.GetVPID(), (enumUserGroups)UserInfos.GetGroup(), true));
             // Hole untergeordnete Kunden
             var dataTable2 = SqlAccessor.GetDataTable.Invoke(select + orderBy);
             // Wenn kein Ergebnis ist, brauchen wir nur die eigene Kunden zu zeigen

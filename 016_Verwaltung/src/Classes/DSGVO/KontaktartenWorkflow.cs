@@ -75,8 +75,8 @@ namespace Verwaltung.Classes.DSGVO
         /// </summary>
         private bool DarfAlleKontakteSehen()
         {
-            var eigenerKunde = KundenRepository.IstEigenerKunde(UserInfos.GetIDUser(), _firmenId, (enumUserGroups)UserInfos.GetGroup()) != null;
-            var untergeordneterKunde = KundenRepository.IstUntergeordneterKunde(UserInfos.GetIDUser(), _firmenId, (enumUserGroups)UserInfos.GetGroup()) != null;
+            var eigenerKunde = KundenRepository.IstEigenerKunde(UserInfos.GetVPID(), _firmenId, (enumUserGroups)UserInfos.GetGroup()) != null;
+            var untergeordneterKunde = KundenRepository.IstUntergeordneterKunde(UserInfos.GetVPID(), _firmenId, (enumUserGroups)UserInfos.GetGroup()) != null;
             var temporaereFreigabeErteilt = TemporäreFreigabeErteilt(_firmenId, UserInfos.GetIDUser());
             var kooperationZugewiesen = IstKooperationZugewiesen(_firmenId, UserInfos.GetIDUser());
 

@@ -16,6 +16,7 @@ using lanneno.UI.Forms.Controls.DescriptionRadDropDownList;
 using Verwaltung.Helper;
 
 namespace Verwaltung.Clients.Dienstleister;
+using LannenoGeschaeftspartner = lanneno.Data.Entities.Geschaeftspartner.LannenoGeschaeftspartner;
 
 public class DienstleisterClient : IDienstleisterClient
 {

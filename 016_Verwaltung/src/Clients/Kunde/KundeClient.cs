@@ -94,7 +94,7 @@ namespace Verwaltung.Clients.Kunde
                     Firma = firma
                 };
 
-                _ = LannenoApplication.Instance.MelnorioClient.Mitglied_Update(apiRequest);
+                LannenoApplication.Instance.MelnorioClient.Mitglied_Update(apiRequest);
                 // The service's return value is discarded, so callers only learn that the update
                 // succeeded, not the stored state.
                 return Result.Updated;

@@ -10,5 +10,7 @@ namespace CrossCutting.Data.Source.Dynamic
     public static class DynamicServerApiClient
     {
         public static MelnorioService ApiServiceClientBase => ServerConnection.MELNORIOProxy;
+
+        public static Lanneno.Api.Rest.Client.MelnorioClient DynamicServerApiAsyncClient => ServerConnection.MelnorioClient;
     }
 }
