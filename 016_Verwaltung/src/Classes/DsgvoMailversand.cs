@@ -182,7 +182,7 @@ namespace Verwaltung.Classes
         {
             LannenoReference lannenoReference;
             if (idAs == null)
-                lannenoReference = new LannenoReference(idFirma, UserAgreementReferenceType.Kunde);
+                lannenoReference = new LannenoReference(idFirma, UserAgreementReferenceType.Customer);
             else
                 lannenoReference = new LannenoReference(idAs.ToLong(), LannenoReference.GetASRefType(idAs.ToLong()));
 
