@@ -17,11 +17,15 @@ namespace Verwaltung.Session
         private readonly bool _live;
         private readonly int _roleID;
         private readonly int _mandantID;
+        private readonly bool _hasLKZ;
+        private readonly bool _hasBranch;
         private string _vpid;
         private string _vdid;
 
-        private UserSession(string userName, int userID, long idUser, bool live, int roleID, int mandantID)
+        private UserSession(string userName, int userID, long idUser, bool live, int roleID, int mandantID, bool hasLKZ, bool hasBranch)
         {
+            _hasLKZ = hasLKZ;
+            _hasBranch = hasBranch;
             _userName = userName;
             _userID = userID;
             _idUser = idUser;
@@ -34,7 +38,7 @@ namespace Verwaltung.Session
             bool hasLKZ, string employeeNo, bool hasBranch, string providerNo, string providerPass, string wsOperationen, string vdOperationen,
             string wsRoles, string roles, bool live, bool isAdLogin, string waermeOperationen)
         {
-            Current = new UserSession(userName, userID, idUser, live, roleID, mandantID);
+            Current = new UserSession(userName, userID, idUser, live, roleID, mandantID, hasLKZ, hasBranch);
         }
 
         public long GetIDUser() => _idUser;
@@ -66,6 +70,26 @@ namespace Verwaltung.Session
         /// session; "" when none.
         /// </summary>
         public string GetVDID() => _vdid ??= KundenRepository.GetVDID(GetVPID()) ?? "";
+
+        /// <summary>
+        /// True when the user has entries in UserLKZ (read at sign-in).
+        /// </summary>
+        public bool HasLKZ() => _hasLKZ;
+
+        /// <summary>
+        /// True when the user has entries in tblBranchAssigment (read at sign-in).
+        /// </summary>
+        public bool HasBranch() => _hasBranch;
+
+        /// <summary>
+        /// The user's group (its level in tblUserHierarchie); 0 when none.
+        /// </summary>
+        public long GetUserGruppe() => lanneno.Data.Repositories.User.UserRepository.Current.GetUserGruppe(_idUser);
+
+        /// <summary>
+        /// The user's department (tblUser.FachbereichID); 0 when none.
+        /// </summary>
+        public int GetFachbereichID() => lanneno.Data.Repositories.User.UserRepository.Current.GetUser(_idUser)?.FachbereichID ?? 0;
     }
 
     /// <summary>

@@ -31,5 +31,27 @@ namespace JXkoLthMbNYYJTQ3DZvR
         /// The user name (Sitzung.GetUserName).
         /// </summary>
         internal static string lo7hMW4Ypm6() => UserSession.Current?.GetUserName() ?? string.Empty;
+
+        /// <summary>
+        /// The user's department (tblUser.FachbereichID), as AbfrageSpeziellRepository.GetZugeordneteAbfragen
+        /// takes it.
+        /// </summary>
+        internal static int knehMLntbJu() => UserSession.Current?.GetFachbereichID() ?? 0;
+
+        /// <summary>
+        /// HasLKZ: the user has country codes assigned (UserLKZ).
+        /// </summary>
+        internal static bool kCbhMHPY5mf() => UserSession.Current?.HasLKZ() ?? false;
+
+        /// <summary>
+        /// HasBranch: the user has branches assigned (tblBranchAssigment).
+        /// </summary>
+        internal static bool oBshM4EBjaM() => UserSession.Current?.HasBranch() ?? false;
+
+        /// <summary>
+        /// The REST client, which the mail repository uses and to which the SOAP proxy passes each
+        /// renewed token (SetJwt).
+        /// </summary>
+        internal static Lanneno.Api.Rest.Client.MelnorioClient SxOhMzymQ1m => Verwaltung.Services.ServerConnection.MelnorioClient;
     }
 }

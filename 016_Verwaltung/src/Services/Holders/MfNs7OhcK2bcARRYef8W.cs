@@ -63,5 +63,41 @@ namespace MfNs7OhcK2bcARRYef8W
         /// The date as a quoted SQL literal; NULL when it is not a valid date.
         /// </summary>
         internal string owmhckDZDsh(string value) => clsConvertor.SqlDate(value);
+
+        /// <summary>
+        /// History entry (twin: Verwaltung.Classes.HistoryClient.CreateEntry).
+        /// </summary>
+        internal void M6Zhce2menL(int aktivitaetID, string firma, string bemerkung, string herkunft, string objectID)
+            => new Verwaltung.Classes.HistoryClient().CreateEntry(aktivitaetID, firma, bemerkung, herkunft, objectID);
+
+        /// <summary>
+        /// Fills a combo box from a table (twin: Verwaltung.Classes.HistoryClient.FillComboBox).
+        /// </summary>
+        internal void wpbhc0Y1Fn2(string selectedValue, string table, string displayMember, string valueMember, string filter, ref Verwaltung.Classes.LannenoControls.LannenoComboBox combo, string orderBy, string reserve1, string reserve2)
+            => new Verwaltung.Classes.HistoryClient().FillComboBox(selectedValue, table, displayMember, valueMember, filter, ref combo, orderBy, reserve1, reserve2);
+
+        /// <summary>
+        /// Reads the lookup tables of a form into one DataSet. Each entry is {table, condition
+        /// appended after WHERE (starting with AND, or ""), name of the DataTable in the result,
+        /// column to sort by}; the rows come sorted by that column.
+        /// </summary>
+        internal DataSet GetcboDaten(string[][] tables)
+        {
+            DataSet dataSet = new DataSet();
+            foreach (string[] entry in tables)
+            {
+                string sql = "SELECT * FROM " + entry[0] + " WHERE 1 = 1 " + entry[1];
+                if (!string.IsNullOrEmpty(entry[3]))
+                {
+                    sql += " ORDER BY " + entry[3];
+                }
+
+                DataTable table = SqlAccessor.GetDataTable(sql);
+                table.TableName = entry[2];
+                dataSet.Tables.Add(table);
+            }
+
+            return dataSet;
+        }
     }
 }

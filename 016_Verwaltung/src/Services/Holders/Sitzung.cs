@@ -27,5 +27,10 @@ namespace Verwaltung
         public static string GetVPID() => UserSession.Current?.GetVPID() ?? "";
 
         public static string GetVDID() => UserSession.Current?.GetVDID() ?? "";
+
+        /// <summary>
+        /// The user's group (its level in tblUserHierarchie); 0 when none.
+        /// </summary>
+        public static long GetGruppenID() => UserSession.Current?.GetUserGruppe() ?? 0;
     }
 }
