@@ -133,12 +133,12 @@ namespace lanneno.UI.Forms.Controls.Grid
 					layoutMenuItem.Items.Add(this.standardLayoutLadenMenuItem);
 					// Saving standard layouts is offered only to users with this role; loading
 					// them is open to everyone.
-					if (rollenManager.HatRolle(Rolle.GridEinstellungenSpeichern, false))
+					if (rollenManager.HatRolle(Rolle.DataGrid_AllgemeinesLayoutFestlegen, false))
 					{
 						layoutMenuItem.Items.Add(this.standardlayoutSpeichernMenuItem);
 					}
 					// Deleting standard layouts needs its own role, independent of the save role.
-					if (rollenManager.HatRolle(Rolle.GridEinstellungenLöschen, false))
+					if (rollenManager.HatRolle(Rolle.GridLayoutEntfernenErlaubt, false))
 					{
 						var gridLayoutLöschenItem = new RadMenuItem("Standard-Layouts löschen");
 						gridLayoutLöschenItem.Click += this.gridLayoutLoeschenMenuItem_Click;
@@ -389,7 +389,7 @@ namespace lanneno.UI.Forms.Controls.Grid
 
 			// Both conditions must hold: the global export role and the export right for this
 			// specific form and grid.
-			bool exportRight =  this.rollenManager.HatRolle(Rolle.GridExportieren, false) &&
+			bool exportRight =  this.rollenManager.HatRolle(Rolle.DataGridExport, false) &&
 				   RightsRepository.Current.HasDataGridExportRight(userId, gridView.Naming.FormName, gridView.Naming.GridName);
 
 			return exportRight;
@@ -441,7 +441,7 @@ namespace lanneno.UI.Forms.Controls.Grid
 		{
 			// The SQL script entry is appended at the end of the main menu only for users with
 			// this role.
-			if (this.rollenManager.HatRolle(Rolle.SqlSkriptErzeugen, false))
+			if (this.rollenManager.HatRolle(Rolle.GridLayoutSkriptsGenerieren, false))
 			{
 				this.GridLayoutSqlSkriptRadContextMenu.SqlSkripGenerierenRadMenuItem.ForeColor = Color.RoyalBlue;
 				this.mainContextMenu.Items.Add(this.GridLayoutSqlSkriptRadContextMenu.SqlSkripGenerierenRadMenuItem);

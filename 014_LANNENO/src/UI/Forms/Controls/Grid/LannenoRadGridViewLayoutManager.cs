@@ -176,7 +176,7 @@ public class LannenoRadGridViewLayoutManager
 
         //If we got columns which are not in the layout and the currently loaded layout is the "Auditor-Layout" - 
         //then we may check if the user got missing columns and inform him.
-        if (gridLayout.GridLayoutTypID == (int)GridLayoutTyp.Auditor)
+        if (gridLayout.GridLayoutTypID == (int)GridLayoutTyp.InterneMitarbeiter)
         {
             var userId = UserProviderService.Instance.GetUserId();
             var gridLayouts = missingColumns.Select(col => col.Name);
@@ -254,17 +254,17 @@ public class LannenoRadGridViewLayoutManager
 
         switch (layoutTypAuswahl)
         {
-            case LayoutTypAuswahl.PpvStandard:
-                layouts.Add(new Data.Entities.GridLayout.GridLayout {GridLayoutTypID = (int)GridLayoutTyp.Standard});
+            case LayoutTypAuswahl.InterneMitarbeiter:
+                layouts.Add(new Data.Entities.GridLayout.GridLayout {GridLayoutTypID = (int)GridLayoutTyp.InterneMitarbeiter});
                 break;
-            case LayoutTypAuswahl.KlassischesVpLayout:
+            case LayoutTypAuswahl.FreieHandelsvertreter:
                 layouts.Add(new Data.Entities.GridLayout.GridLayout
-                    {GridLayoutTypID = (int)GridLayoutTyp.Vp});
+                    {GridLayoutTypID = (int)GridLayoutTyp.FreieHandelsvertreter});
                 break;
-            case LayoutTypAuswahl.Beide:
-                layouts.Add(new Data.Entities.GridLayout.GridLayout {GridLayoutTypID = (int)GridLayoutTyp.Standard});
+            case LayoutTypAuswahl.Alle:
+                layouts.Add(new Data.Entities.GridLayout.GridLayout {GridLayoutTypID = (int)GridLayoutTyp.InterneMitarbeiter});
                 layouts.Add(new Data.Entities.GridLayout.GridLayout
-                    {GridLayoutTypID = (int)GridLayoutTyp.Vp});
+                    {GridLayoutTypID = (int)GridLayoutTyp.FreieHandelsvertreter});
                 break;
             default:
                 throw new UnhandledEnumValueException(layoutTypAuswahl);
@@ -277,7 +277,7 @@ public class LannenoRadGridViewLayoutManager
     {
         var isUserVP = UserGroupsRepository.Current.GetUserGroup(idUser).VP;
         // Users in a VP group get the Vp default layout; every other user gets Standard.
-        return isUserVP ? GridLayoutTyp.Vp : GridLayoutTyp.Standard;
+        return isUserVP ? GridLayoutTyp.FreieHandelsvertreter : GridLayoutTyp.InterneMitarbeiter;
     }
 
     /// <summary>

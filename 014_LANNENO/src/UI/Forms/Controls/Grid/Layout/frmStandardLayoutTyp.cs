@@ -22,13 +22,13 @@ namespace lanneno.UI.Forms.Controls.Grid.Layout
         private void FreieHandelsvertreterButton_Click(Object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-            this.SetLayoutTyp(LayoutTypAuswahl.Freie_Handelsvertreter);
+            this.SetLayoutTyp(LayoutTypAuswahl.FreieHandelsvertreter);
         }
 
         private void InterneMitarbeiterButton_Click(Object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-            this.SetLayoutTyp(LayoutTypAuswahl.Interne_Mitarbeiter);
+            this.SetLayoutTyp(LayoutTypAuswahl.InterneMitarbeiter);
         }
 
         private void Form_KeyDown(object sender, KeyEventArgs e)
