@@ -96,10 +96,10 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Bank
         {
             switch (this.ibanBehaviour)
             {
-                case ControlMasks.Edit:
+                case ControlMasks.Masked:
                     this.EditRadButton.Visible = true;
                     break;
-                case ControlMasks.Show:
+                case ControlMasks.UnMasked:
                     this.EditRadButton.Visible = false;
                     break;
                 default:
