@@ -45,7 +45,7 @@ namespace lanneno.Anschreiben
 		{
 			this.idFirma = idFirma;
 			this.asIDs = asIDs;
-			AussteuerungsTyp = AussteuerungsTyp.NurAbnahmestellen;
+			AussteuerungsTyp = AussteuerungsTyp.Manuell;
 			ReadData();
 		}
 
@@ -73,16 +73,16 @@ namespace lanneno.Anschreiben
 					.Select(a => a.Datainame)
 					.OrderBy(a => a)
 					.ForEach(d => stringBuilder.AppendLine("• " + d));
-				stringBuilder.AppendLineBreak();
+				stringBuilder.AppendLineBreak(LineBreak.Environment);
 			}
 		}
 
 		private IEnumerable<AussteuerungsOption> GetAussteuerungsOptionen()
 		{
-			yield return new AussteuerungsOption(AussteuerungsTyp.NurGWE);
-			yield return new AussteuerungsOption(AussteuerungsTyp.NurGEWG);
-			yield return new AussteuerungsOption(AussteuerungsTyp.NurMELNORIO);
-			yield return new AussteuerungsOption(AussteuerungsTyp.AlleSparten);
+			yield return new AussteuerungsOption(AussteuerungsTyp.GasAS);
+			yield return new AussteuerungsOption(AussteuerungsTyp.StromAS);
+			yield return new AussteuerungsOption(AussteuerungsTyp.MsbAS);
+			yield return new AussteuerungsOption(AussteuerungsTyp.AlleASDesKunden);
 		}
 
 		/// <summary>
@@ -95,21 +95,21 @@ namespace lanneno.Anschreiben
 
 			switch (AussteuerungsTyp)
 			{
-				case AussteuerungsTyp.NurAbnahmestellen:
+				case AussteuerungsTyp.Manuell:
 					return this.asIDs;
-				case AussteuerungsTyp.NurGWE:
-					asIDs.AddRange(ASRepository.Current.Get(idFirma, Produkttyp.Gas));
+				case AussteuerungsTyp.GasAS:
+					asIDs.AddRange(ASRepository.Current.Get(idFirma, Produkttyp.Erdgas));
 					break;
-				case AussteuerungsTyp.NurGEWG:
-					asIDs.AddRange(ASRepository.Current.Get(idFirma, Produkttyp.Grid));
+				case AussteuerungsTyp.StromAS:
+					asIDs.AddRange(ASRepository.Current.Get(idFirma, Produkttyp.Strom));
 					break;
-				case AussteuerungsTyp.NurMELNORIO:
-					asIDs.AddRange(ASRepository.Current.Get(idFirma, Produkttyp.Water));
+				case AussteuerungsTyp.MsbAS:
+					asIDs.AddRange(ASRepository.Current.Get(idFirma, Produkttyp.Smartmeter));
 					break;
-				case AussteuerungsTyp.AlleSparten:
-					asIDs.AddRange(ASRepository.Current.Get(idFirma, Produkttyp.Gas));
-					asIDs.AddRange(ASRepository.Current.Get(idFirma, Produkttyp.Grid));
-					asIDs.AddRange(ASRepository.Current.Get(idFirma, Produkttyp.Water));
+				case AussteuerungsTyp.AlleASDesKunden:
+					asIDs.AddRange(ASRepository.Current.Get(idFirma, Produkttyp.Erdgas));
+					asIDs.AddRange(ASRepository.Current.Get(idFirma, Produkttyp.Strom));
+					asIDs.AddRange(ASRepository.Current.Get(idFirma, Produkttyp.Smartmeter));
 					break;
 				default:
 					throw new UnhandledEnumValueException(AussteuerungsTyp);
@@ -120,7 +120,7 @@ namespace lanneno.Anschreiben
 
 		private string GetTargetedASIDsDescription()
 		{
-			if (AussteuerungsTyp == AussteuerungsTyp.NurAbnahmestellen)
+			if (AussteuerungsTyp == AussteuerungsTyp.Manuell)
 			{
 				return $"{asIDs.Count()} Abnahmestelle(n)";
 			}
@@ -131,13 +131,13 @@ namespace lanneno.Anschreiben
 
 			switch (AussteuerungsTyp)
 			{
-				case AussteuerungsTyp.NurGWE:
-				case AussteuerungsTyp.NurGEWG:
-				case AussteuerungsTyp.NurMELNORIO:
+				case AussteuerungsTyp.GasAS:
+				case AussteuerungsTyp.StromAS:
+				case AussteuerungsTyp.MsbAS:
 					// Count is of the IDs stored by Init, so the description needs Init to have
 					// run.
 					return $"{asIDs.Count()} {aussteuerungsOptionBezeichnung}";
-				case AussteuerungsTyp.AlleSparten:
+				case AussteuerungsTyp.AlleASDesKunden:
 					return aussteuerungsOptionBezeichnung;
 				default:
 					throw new UnhandledEnumValueException(AussteuerungsTyp);
@@ -149,7 +149,7 @@ namespace lanneno.Anschreiben
 			var stringBuilder = new StringBuilder();
 
 			stringBuilder.AppendLine("Die Änderungen betreffen: " + GetTargetedASIDsDescription());
-			stringBuilder.AppendLineBreak();
+			stringBuilder.AppendLineBreak(LineBreak.Environment);
 
 			DokumentNamenHinzufuegen(stringBuilder, auszusteuern, "Folgende Dokumente werden ausgesteuert:");
 			DokumentNamenHinzufuegen(stringBuilder, nichtAuszusteuern, "Folgende Dokumente sind bereits ausgesteuert:");

@@ -31,7 +31,7 @@ namespace lanneno.UI.Forms
         public frmDistributionStampSet()
         {
             InitializeComponent();
-            FormExtensions.LoadDgvLayout(this);
+            ControlExtensions.LoadDgvLayout(this);
 
             txtCurrentLevelAgreementID.BindTo(this, nameof(CurrentIdAgreementLevel));
             txtNewLevelAgreementId.BindTo(this, nameof(NewIdAgreementLevel));

@@ -171,7 +171,7 @@ namespace lanneno.UI.Kontakte
 
                     _iconPictureBox.Image = GetImage(korrespondenzTyp);
                     // FS gets a fixed title; every other type uses its enum description.
-                    _titelLabel.Text = korrespondenzTyp == KorrespondenzTyp.FS ? "Marktkommunikation FS" : global::EnumExtensions.ToDescription(korrespondenzTyp);
+                    _titelLabel.Text = korrespondenzTyp == KorrespondenzTyp.MarktkommunikationFirstSale ? "Marktkommunikation FS" : global::EnumExtensions.ToDescription(korrespondenzTyp);
                     _zeitpunktLabel.Text = GetAnzeigeZeitpunkt(korrespondenzTyp, _kontakt);
                     _inhaltLabel.Text = GetAnzeigeText(korrespondenzTyp, _kontakt);
                 }
@@ -219,9 +219,9 @@ namespace lanneno.UI.Kontakte
                 case KorrespondenzTyp.Telefon:
                     return Resources.korrespondenz_telefon;
 
-                case KorrespondenzTyp.EMail:
-                case KorrespondenzTyp.SapEmail:
-                case KorrespondenzTyp.Marktkommunikation:
+                case KorrespondenzTyp.EMailAusgehend:
+                case KorrespondenzTyp.EMailIntern:
+                case KorrespondenzTyp.EMailEingehend:
                     return Resources.korrespondenz_mail;
 
                 case KorrespondenzTyp.Fax:
@@ -233,10 +233,10 @@ namespace lanneno.UI.Kontakte
                 case KorrespondenzTyp.Intern:
                     return Resources.korrespondenz_intern;
 
-                case KorrespondenzTyp.FS:
+                case KorrespondenzTyp.MarktkommunikationFirstSale:
                     return Resources.korrespondenz_firstSale;
 
-                case KorrespondenzTyp.DocUpload:
+                case KorrespondenzTyp.Dokumentenupload:
                     return Resources.korrespondenz_dokumentenupload;
 
                 default:
@@ -260,8 +260,8 @@ namespace lanneno.UI.Kontakte
                 case KorrespondenzTyp.Telefon:
                     return GetAnzeigeTextTelefon(kontakt);
 
-                case KorrespondenzTyp.EMail:
-                case KorrespondenzTyp.SapEmail:
+                case KorrespondenzTyp.EMailAusgehend:
+                case KorrespondenzTyp.EMailIntern:
                     return GetAnzeigeTextEMailAusgehend(kontakt);
 
                 case KorrespondenzTyp.Fax:
@@ -273,13 +273,13 @@ namespace lanneno.UI.Kontakte
                 case KorrespondenzTyp.Intern:
                     return GetAnzeigeTextIntern(kontakt);
 
-                case KorrespondenzTyp.Marktkommunikation:
+                case KorrespondenzTyp.EMailEingehend:
                     return GetAnzeigeTextEMailEingehend(kontakt);
 
-                case KorrespondenzTyp.FS:
+                case KorrespondenzTyp.MarktkommunikationFirstSale:
                     return GetAnzeigeTextMarktkommunikationFirstSale(kontakt);
 
-                case KorrespondenzTyp.DocUpload:
+                case KorrespondenzTyp.Dokumentenupload:
                     return GetAnzeigeTextDokumentenupload(kontakt);
 
                 default:
@@ -360,8 +360,8 @@ namespace lanneno.UI.Kontakte
 
             switch (korrespondenzTyp)
             {
-                case KorrespondenzTyp.SapEmail:
-                case KorrespondenzTyp.EMail:
+                case KorrespondenzTyp.EMailIntern:
+                case KorrespondenzTyp.EMailAusgehend:
                     var kontaktEmail = KontaktEmailRepository.Current.GetKontaktEmail(kontakt.ID);
                     if (kontaktEmail == null)
                     {
@@ -374,9 +374,9 @@ namespace lanneno.UI.Kontakte
                 case KorrespondenzTyp.Fax:
                 case KorrespondenzTyp.Briefpost:
                 case KorrespondenzTyp.Intern:
-                case KorrespondenzTyp.Marktkommunikation:
-                case KorrespondenzTyp.FS:
-                case KorrespondenzTyp.DocUpload:
+                case KorrespondenzTyp.EMailEingehend:
+                case KorrespondenzTyp.MarktkommunikationFirstSale:
+                case KorrespondenzTyp.Dokumentenupload:
                     return kontakt.Erstelldatum.ToString(ZeitpunktDateFormat);
 
                 default:

@@ -21,10 +21,10 @@ namespace LANNENO.UI.Winforms.Manager
         {
             switch (feldTyp)
             {
-                case FelderTyp.P:
+                case FelderTyp.Pflichtfeld:
                     this.FeldColor = this.pflichtfelderColor;
                     break;
-                case FelderTyp.F:
+                case FelderTyp.Fehlerfeld:
                     this.FeldColor = this.fehlerfelderColor;
                     break;
                 // Any other FelderTyp value fails here, so a newly added enum member must get a

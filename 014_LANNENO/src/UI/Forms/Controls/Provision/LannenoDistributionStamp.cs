@@ -26,7 +26,7 @@ namespace lanneno.UI.Forms.Controls.Provision
         /// Counts every reference row in the dataset loaded last. The result can differ after a
         /// load by reference versus a load by level id.
         /// </summary>
-        public bool HasHistory { get { return _userAgreementDs.tblUserAgreementReference.Count > 1; } }
+        public bool HasHistory { get { return _userAgreementDs.tblUserAgreementReference.Rows.Count > 1; } }
         public List<lanneno.Data.UserAgreement.AgreemnetLevel> AgreementLevels { get; private set; }
         public bool LvlAgreementHasChanged { get; set; }
 
@@ -254,7 +254,7 @@ namespace lanneno.UI.Forms.Controls.Provision
 
         private void AddImageList()
         {
-            if (!rollenManager.HatRolle(Rollen.Rolle.KundenvertragschließerDatenschutzVereinbarung, false))
+            if (!rollenManager.HatRolle(Rollen.Rolle.VertriebsstempelVereinbarungAbgeschlossenAnzeigen, false))
                 return;
 
             ImageList imgList = new ImageList();
@@ -278,7 +278,7 @@ namespace lanneno.UI.Forms.Controls.Provision
             // The colour checks run in order, and a later match overrides BackColor, font and
             // tooltip. For example, a contact block replaces the italic "not active" look.
             if (_rights.HasFlag(DistributionStampRights.SeeNotActiceContracts)
-                && (lvl.IDAgencyAgreementStateType == lanneno.Data.UserAgreement.UserAgreementStateType.Neu || lvl.IDAgencyAgreementStateType == lanneno.Data.UserAgreement.UserAgreementStateType.Offen))
+                && lvl.IDAgencyAgreementStateType == lanneno.Data.UserAgreement.UserAgreementStateType.NeuAngelegt)
             {
                 // noch nicht aktiv
                 newNode.BackColor = NotActiveColor;
@@ -674,9 +674,9 @@ WHERE sub1.ID IN
 
             // mailto is opened only for addresses that pass EmailValidation. Otherwise nothing
             // happens.
-            if (Validation.EmailValidation.IsValid(strTo) == Validation.EmailValidation.EmailValidationResult.IsOk)
+            if (EMail.LannenoEmailTextbox.IstEmailGueltig(strTo).IsValid)
             {
-                Process.Start("mailto:" + strTo);
+                System.Diagnostics.Process.Start("mailto:" + strTo);
             }
         }
 
@@ -751,7 +751,7 @@ WHERE sub1.ID IN
 
         private void VereinbarungAbgeschlossenInfoAnzeigen(TreeNode node, lanneno.Data.UserAgreement.AgreemnetLevel level)
         {
-            if (!rollenManager.HatRolle(Rollen.Rolle.KundenvertragschließerDatenschutzVereinbarung, false))
+            if (!rollenManager.HatRolle(Rollen.Rolle.VertriebsstempelVereinbarungAbgeschlossenAnzeigen, false))
                 return;
 
             var ds = new DatenschutzService(level.IDUser, lanneno.Data.Repositories.User.UserRepository.Current);

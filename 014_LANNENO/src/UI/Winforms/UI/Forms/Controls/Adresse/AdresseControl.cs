@@ -75,7 +75,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Adresse
                 return;
             }
 
-            felderColorManager = new FelderColorManager(FelderManager.FelderTyp.AdressEingabe);
+            felderColorManager = new FelderColorManager(lanneno.enums.FelderManager.FelderTyp.Fehlerfeld);
         }
 
         /// <summary>
