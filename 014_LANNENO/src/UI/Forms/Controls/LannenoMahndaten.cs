@@ -51,7 +51,7 @@ namespace lanneno.UI.Forms.Controls
             // Cleared first so rows from a previous company do not accumulate.
             dSet.Clear();
             new ASMahndatenDataHandler().FillByIdFirma(dSet, _idFirma);
-            this.MahndatenVorhanden = (dSet.tblMahndaten.Count > 0);
+            this.MahndatenVorhanden = (dSet.tblMahndaten.Rows.Count > 0);
         }
 
         private void btnShow_Click(object sender, System.EventArgs e)

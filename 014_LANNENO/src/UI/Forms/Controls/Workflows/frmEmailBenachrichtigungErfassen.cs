@@ -132,7 +132,7 @@ namespace lanneno.UI.Forms.Controls.Workflows
 
         private void Berechtigungen()
         {
-            EmpfaengerListeRadButton.Visible = rollenManager.HatRolle(Rolle.adminEmailBenachrichtigung, false);
+            EmpfaengerListeRadButton.Visible = rollenManager.HatRolle(Rolle.AbnahmestellenWorkflowEmpfaengerBearbeiten, false);
             HinweisLabel.Visible = abnahmestellenView.Count > 1;
         }
 

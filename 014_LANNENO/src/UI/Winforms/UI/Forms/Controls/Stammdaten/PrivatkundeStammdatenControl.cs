@@ -113,7 +113,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Stammdaten
         void SetDropDownSource()
         {
             // keine is left out, so it cannot be selected.
-            AnredeLannenoRadDropDownList.DataSource = enumAnrede.keine.ToDataTableExcept(new System.Collections.Generic.List<string>() { enumAnrede.keine.ToString() });
+            AnredeLannenoRadDropDownList.DataSource = enumAnrede.NULL.ToDataTableExcept(new System.Collections.Generic.List<string>() { enumAnrede.NULL.ToString() });
             AnredeLannenoRadDropDownList.DisplayMember = "Description";
             AnredeLannenoRadDropDownList.ValueMember = "Value";
         }

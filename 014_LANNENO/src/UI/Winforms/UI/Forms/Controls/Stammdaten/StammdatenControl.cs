@@ -61,11 +61,11 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Stammdaten
                 // Returns false without checking the sub-control.
                 return validationResult.IsValid;
             }
-            if (KundenTypLannenoRadDropDownList.SelectedValue.ToInt() == (int)enumKundentyp.Gewerbe)
+            if (KundenTypLannenoRadDropDownList.SelectedValue.ToInt() == (int)enumKundentyp.Gewerbekunde)
             {
                 return GewerbekundeStammdatenControl.CheckData();
             }
-            else if (KundenTypLannenoRadDropDownList.SelectedValue.ToInt() == (int)enumKundentyp.Privat)
+            else if (KundenTypLannenoRadDropDownList.SelectedValue.ToInt() == (int)enumKundentyp.Privatkunde)
             {
                 return PrivatkundeStammdatenControl.CheckData();
             }
@@ -82,11 +82,11 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Stammdaten
             Stammdaten.KundenTypID = KundenTypLannenoRadDropDownList.SelectedValue.ToInt();
             // Only the sub-object for the selected type is taken over; the other keeps its
             // previous value.
-            if (Stammdaten.KundenTypID == (int)enumKundentyp.Gewerbe)
+            if (Stammdaten.KundenTypID == (int)enumKundentyp.Gewerbekunde)
             {
                 Stammdaten.GewerbekundeStammdaten = GewerbekundeStammdatenControl.Gewerbekunde;
             }
-            else if (Stammdaten.KundenTypID == (int)enumKundentyp.Privat)
+            else if (Stammdaten.KundenTypID == (int)enumKundentyp.Privatkunde)
             {
                 Stammdaten.PrivatkundeStammdaten = PrivatkundeStammdatenControl.Privatkunde;
             }
@@ -97,10 +97,10 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Stammdaten
             bool KundetypChanged;
             switch (kundentyp)
             {
-                case enumKundentyp.Gewerbe:
+                case enumKundentyp.Gewerbekunde:
                     KundetypChanged = GewerbekundeStammdatenControl.Changed;
                     break;
-                case enumKundentyp.Privat:
+                case enumKundentyp.Privatkunde:
                     KundetypChanged = PrivatkundeStammdatenControl.Changed;
                     break;
                 default:
@@ -153,16 +153,16 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Stammdaten
         void SwitchControl(enumKundentyp kundentyp)
         {
             // Every value other than Gewerbe shows the Privat sub-control.
-            bool gewerbe = kundentyp == enumKundentyp.Gewerbe;
+            bool gewerbe = kundentyp == enumKundentyp.Gewerbekunde;
             GewerbekundeStammdatenControl.Visible = gewerbe;
             PrivatkundeStammdatenControl.Visible = !gewerbe;
             // Other values leave Height unchanged; 115 equals the designer height of this control.
             switch (kundentyp)
             {
-                case enumKundentyp.Gewerbe:
+                case enumKundentyp.Gewerbekunde:
                     Height = 55;
                     break;
-                case enumKundentyp.Privat:
+                case enumKundentyp.Privatkunde:
                     Height = 115;
                     break;
             }
@@ -181,7 +181,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Stammdaten
         }
         void SetDropDownSource()
         {
-            KundenTypLannenoRadDropDownList.DataSource = enumKundentyp.keine.ToDataTableExcept(new System.Collections.Generic.List<string>() { enumKundentyp.keine.ToString() });
+            KundenTypLannenoRadDropDownList.DataSource = enumKundentyp.Invalid.ToDataTableExcept(new System.Collections.Generic.List<string>() { enumKundentyp.Invalid.ToString() });
             KundenTypLannenoRadDropDownList.DisplayMember = "Description";
             KundenTypLannenoRadDropDownList.ValueMember = "Value";
         }
