@@ -166,7 +166,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
             // The status is set before saving so that WriteData persists it. WriteData(true)
             // stamps the release time and user only on an existing row where both are still unset,
             // so a repeated release keeps the first stamp.
-            StatusRadDropDownList.SelectedValue = (int)lanneno.enums.ReleaseNotes.ReleaseNoteStatus.InArbeit;
+            StatusRadDropDownList.SelectedValue = (int)lanneno.enums.ReleaseNotes.ReleaseNoteStatus.ZuVeroeffentlichen;
 
             if (WriteData(true))
             {
@@ -180,7 +180,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
         {
             Cursor.Current = Cursors.WaitCursor;
 
-            StatusRadDropDownList.SelectedValue = (int)lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Zurücknehmen;
+            StatusRadDropDownList.SelectedValue = (int)lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Zurueckgenommen;
 
             if (WriteData(false))
             {
@@ -287,7 +287,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
                 HotfixRadCheckBox.Checked = releaseNote.Hotfix;
                 SoftwareVersionRadTextBox.Text = releaseNote.SoftwareVersion;
                 // A new note always starts as Neu, whatever the view holds.
-                StatusRadDropDownList.SelectedValue = IsNewRow ? (int)lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Neu : releaseNote.ReleaseNoteStatusID;
+                StatusRadDropDownList.SelectedValue = IsNewRow ? (int)lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Erstellt : releaseNote.ReleaseNoteStatusID;
                 ErstelltVonRadTextBox.Text = releaseNote.ErstelltVon;
                 ErstelltAmRadDateTimePicker.NullableValue = releaseNote.ErstelltAm;
                 FreigegebenRadTextBox.Text = releaseNote.FreigegebenVon;
@@ -320,14 +320,14 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
             // Kein is excluded from the software choices, so it can never be checked or saved.
             var listWithoutOK = new List<string>
             {
-                ReleaseSoftware.Kein.ToString()
+                ReleaseSoftware.Unknonwn.ToString()
             };
-            var datatableSoftware = ReleaseSoftware.Kein.ToDataTableExcept(listWithoutOK);
+            var datatableSoftware = ReleaseSoftware.Unknonwn.ToDataTableExcept(listWithoutOK);
             SoftwareRadCheckedDropDownList.DataSource = datatableSoftware;
             SoftwareRadCheckedDropDownList.DisplayMember = "Description";
             SoftwareRadCheckedDropDownList.ValueMember = "Value";
 
-            DataTable dataTable = lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Neu.ToDataTable();
+            DataTable dataTable = lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Erstellt.ToDataTable();
             StatusRadDropDownList.DataSource = dataTable;
             StatusRadDropDownList.DisplayMember = "Description";
             StatusRadDropDownList.ValueMember = "Value";
@@ -396,19 +396,19 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
             // A status outside the four known values throws.
             switch ((lanneno.enums.ReleaseNotes.ReleaseNoteStatus)StatusRadDropDownList.SelectedValue.ToInt())
             {
-                case lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Freigegeben:
+                case lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Veroeffentlicht:
                     {
                         SoftwareRadCheckedDropDownList.ReadOnly = true;
                         HotfixRadCheckBox.ReadOnly = true;
                         break;
                     }
-                case lanneno.enums.ReleaseNotes.ReleaseNoteStatus.InArbeit:
+                case lanneno.enums.ReleaseNotes.ReleaseNoteStatus.ZuVeroeffentlichen:
                     {
                         ZurücknehmenToolStripMenuItem.Enabled = true;
                         break;
                     }
-                case lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Neu:
-                case lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Zurücknehmen:
+                case lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Erstellt:
+                case lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Zurueckgenommen:
                     break;
                 default:
                     throw new UnhandledEnumValueException((lanneno.enums.ReleaseNotes.ReleaseNoteStatus)StatusRadDropDownList.SelectedValue.ToInt());                
@@ -418,11 +418,11 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
         private void Berechtigungen()
         {
             // Visibility depends on the role, while enabled depends on the note's state.
-            FreigebenToolStripMenuItem.Visible = rollenManager.HatRolle(Rolle.ReleaseNotes_Freigeben, false);
+            FreigebenToolStripMenuItem.Visible = rollenManager.HatRolle(Rolle.ReleaseNotesFreigeben, false);
             // The item is enabled only for an existing note that has status Neu and a different
             // creator, or that has status Zurücknehmen. A user therefore cannot release a new note
             // they created themselves.
-            FreigebenToolStripMenuItem.Enabled = !IsNewRow && ((releaseNote.ErstelltIdUser != userId && StatusRadDropDownList.SelectedValue.ToInt() == (int)lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Neu) || (StatusRadDropDownList.SelectedValue.ToInt() == (int)lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Zurücknehmen));
+            FreigebenToolStripMenuItem.Enabled = !IsNewRow && ((releaseNote.ErstelltIdUser != userId && StatusRadDropDownList.SelectedValue.ToInt() == (int)lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Erstellt) || (StatusRadDropDownList.SelectedValue.ToInt() == (int)lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Zurueckgenommen));
         }
 
         protected override void Dispose(bool disposing)

@@ -65,7 +65,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
 
             // SelectedValue is IdRelease because of the ValueMember binding above. The second
             // argument is true for every user without the Administrator role.
-            var dt = ReleaseNotesRepository.Get(lst_releases.SelectedValue.ToLong(), !rollenManager.HatRolle(Rolle.Administrator), new() { software });
+            var dt = ReleaseNotesRepository.Get(lst_releases.SelectedValue.ToLong(), !rollenManager.HatRolle(Rolle.Erweiterte_ReleaseNotes), new System.Collections.Generic.List<ReleaseSoftware> { software });
 
             txt_notes.DeselectAll();
             txt_notes.SuspendLayout();
@@ -83,7 +83,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
                     txt_notes.SelectionFont = new(fontFamily, SizeRegular, FontStyle.Regular);
                     txt_notes.AppendText(note.Beschreibung + Environment.NewLine + Environment.NewLine);
 
-                    if (rollenManager.HatRolle(Rolle.ReleaseNotesStackfieldTicket) && !string.IsNullOrEmpty(note.TicketRef))
+                    if (rollenManager.HatRolle(Rolle.ReleaseNotesTicketReferenzAnzeigen) && !string.IsNullOrEmpty(note.TicketRef))
                     {
                         txt_notes.SelectionFont = new(fontFamily, SizeRegular, FontStyle.Regular);
                         txt_notes.AppendText("Stackfield-Ticket: " + note.TicketRef + Environment.NewLine + Environment.NewLine);

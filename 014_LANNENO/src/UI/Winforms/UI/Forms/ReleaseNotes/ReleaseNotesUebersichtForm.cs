@@ -252,13 +252,13 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
         /// </summary>
         private void Berechtigungen()
         {
-            if (!this.rollenManager.HatRolle(Rolle.ReleaseNotes_Editieren, false))
+            if (!this.rollenManager.HatRolle(Rolle.VerwaltungReleaseNotesBearbeiten, false))
             {
                 this.MenuStrip.Enabled = false;
                 this.Grid.CellDoubleClick -= Grid_CellDoubleClick;
             }
 
-            this.ReleaseVeröffentlichenToolStripMenuItem.Visible = this.rollenManager.HatRolle(Rolle.ReleaseNotes_Veroeffentlichen, false);
+            this.ReleaseVeröffentlichenToolStripMenuItem.Visible = this.rollenManager.HatRolle(Rolle.ReleaseNotesVeroeffentlichen, false);
         }
 
         /// <summary>
@@ -267,7 +267,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
         /// </summary>
         private void SetDropDownDataSource()
         {
-            SoftwareToolStripComboBox.ComboBox.DataSource = ReleaseSoftware.None.ToDataTableExcept(new List<string>() { ReleaseSoftware.None.ToString() });
+            SoftwareToolStripComboBox.ComboBox.DataSource = ReleaseSoftware.Unknonwn.ToDataTableExcept(new List<string>() { ReleaseSoftware.Unknonwn.ToString() });
             SoftwareToolStripComboBox.ComboBox.DisplayMember = "Description";
             SoftwareToolStripComboBox.ComboBox.ValueMember = "Value";
             SoftwareToolStripComboBox.ComboBox.SelectedValue = (int)softwareLoad;

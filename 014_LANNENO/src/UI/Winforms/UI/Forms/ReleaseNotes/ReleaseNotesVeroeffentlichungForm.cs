@@ -212,7 +212,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
 
             // The hotfix box chooses the list: unchecked shows notes with status InArbeit, checked
             // shows hotfix notes. This list is what the empty check before publishing looks at.
-            this.ReleaseNotesLannenoRadGridView.DataSource = !this.HotfixRadCheckBox.Checked ? ReleaseNotesRepository.Get(ReleaseNoteStatus.InArbeit, software) : ReleaseNotesRepository.GetHotfixReleaseNotes(software);
+            this.ReleaseNotesLannenoRadGridView.DataSource = !this.HotfixRadCheckBox.Checked ? ReleaseNotesRepository.Get(ReleaseNoteStatus.ZuVeroeffentlichen, software) : ReleaseNotesRepository.GetHotfixReleaseNotes(software);
         }
 
 
@@ -345,7 +345,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
             if (!this.BearbeitungAktiv)
             {
                 var swVersionTest = ReleaseNotesWorkflow.CheckSoftwareVersion(this.SoftwareVersionRadTextBox.Text, software);
-                if (swVersionTest != SoftwareVersionStatus.Ok)
+                if (swVersionTest != SoftwareVersionStatus.Veröffentlichen)
                 {
                     MessageBoxLanneno.ShowExclamationMessage(swVersionTest.ToDescription());
                     this.SoftwareVersionRadTextBox.Focus();

@@ -22,7 +22,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
 
             if (release == null)
             {
-                return SoftwareVersionStatus.NotFound;
+                return SoftwareVersionStatus.Veröffentlichen;
             }
 
             // System.Version throws on null or malformed strings such as "2.x", so callers must
@@ -32,17 +32,17 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
 
             if (releaseVersion > currentVersion)
             {
-                return SoftwareVersionStatus.UpdateAvailable;
+                return SoftwareVersionStatus.HöhereVersionBereitsVorhanden;
             }
 
             // Version equality counts unset parts, so "2.1" and "2.1.0" are not equal and the
             // result falls through to NotFound.
             if (releaseVersion == currentVersion)
             {
-                return SoftwareVersionStatus.Current;
+                return SoftwareVersionStatus.VersionBereitsVorhanden;
             }
 
-            return SoftwareVersionStatus.NotFound;
+            return SoftwareVersionStatus.Veröffentlichen;
         }
 
         /// <summary>

@@ -94,7 +94,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Provision.ProvisionsAktion
 
         private void SetHinweisMeldung()
         {
-            HinweisRadLabel.Text = meldungenService.GetMeldung(Meldung.ProvisionsAktion_Hinweis);
+            HinweisRadLabel.Text = meldungenService.GetMeldung(Meldung.ProvisionsAktionNichtVorhanden);
         }
 
         private void ApplyUserRights()
@@ -103,12 +103,12 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Provision.ProvisionsAktion
             switch (produkt)
             {
                 case enumProduct.Gas:
-                    anzeigen = rollenManager.HatRolle(Rolle.ProvisionsAktionen_Gas_Lesen) || rollenManager.HatRolle(Rolle.ProvisionsAktionen_Gas_Schreiben);
-                    bearbeitenErlaubt = rollenManager.HatRolle(Rolle.ProvisionsAktionen_Gas_Schreiben);
+                    anzeigen = rollenManager.HatRolle(Rolle.GasAbnahmestellenProvisionsaktionenAnzeigen) || rollenManager.HatRolle(Rolle.GasAbnahmestellenProvisionsaktionenBearbeiten);
+                    bearbeitenErlaubt = rollenManager.HatRolle(Rolle.GasAbnahmestellenProvisionsaktionenBearbeiten);
                     break;
                 case enumProduct.Strom:
-                    anzeigen = rollenManager.HatRolle(Rolle.ProvisionsAktionen_Strom_Lesen) || rollenManager.HatRolle(Rolle.ProvisionsAktionen_Strom_Schreiben);
-                    bearbeitenErlaubt = rollenManager.HatRolle(Rolle.ProvisionsAktionen_Strom_Schreiben);
+                    anzeigen = rollenManager.HatRolle(Rolle.StromAbnahmestellenProvisionsaktionenAnzeigen) || rollenManager.HatRolle(Rolle.StromAbnahmestellenProvisionsaktionenBearbeiten);
+                    bearbeitenErlaubt = rollenManager.HatRolle(Rolle.StromAbnahmestellenProvisionsaktionenBearbeiten);
                     break;
                 default:
                     throw new UnhandledEnumValueException(produkt);
@@ -119,7 +119,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Provision.ProvisionsAktion
 
             AktionRadCheckedDropDownList.ReadOnly = !bearbeitenErlaubt;
             // The history button depends on a separate role, independent of the product.
-            HistorieRadButton.Visible = rollenManager.HatRolle(Rolle.ProvisionsAktionen_Lesen);
+            HistorieRadButton.Visible = rollenManager.HatRolle(Rolle.ProvisionsAktionenHistorieAnzeigen);
         }
 
         public void ReadData(long? asid)
@@ -153,7 +153,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Provision.ProvisionsAktion
                 // Editors always keep the list.
                 if (!AktionRadCheckedDropDownList.CheckedItems.Any() && !bearbeitenErlaubt)
                 {
-                    HinweisRadLabel.Text = meldungenService.GetMeldung(Meldung.ProvisionsAktion_KeineAktion);
+                    HinweisRadLabel.Text = meldungenService.GetMeldung(Meldung.ProvisionsAktionBearbeitenNichtErlaubt);
                     SetControls(true);
                 }
             }
