@@ -83,7 +83,7 @@ public class GeschaeftspartnerKontaktEditForm : Form
         geschaeftspartnerKontaktControl.KontaktFilter = new GeschaeftspartnerKontaktViewFilter
         {
             GeschaeftspartnerIDFilter = _geschaeftspartnerId,
-            UserGroupIDFilter = UserSession.Current.TVDhMv2fsgq()
+            UserGroupIDFilter = Verwaltung.Session.UserSession.Current.GetRoleID()
         };
         // The filter is set before the id so the contact loads limited to this partner and the
         // user's group.

@@ -27,7 +27,7 @@ partial class GeschaeftspartnerKontaktControl
     {
         base.ApplyUserRights();
 
-        KontaktHinzufuegenToolStripButton.Enabled = rollenManager.HatRolle(Rolle.GP_Gespraechsdaten_hinzufuegen, false);
+        KontaktHinzufuegenToolStripButton.Enabled = rollenManager.HatRolle(Rolle.GeschaeftspartnerKontaktAnlegenErlaubt, false);
     }
 
     /// <summary> 

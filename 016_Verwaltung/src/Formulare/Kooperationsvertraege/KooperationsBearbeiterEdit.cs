@@ -193,7 +193,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
 
         private void InitialiseControls()
         {
-            var dbTableSchema = SqlAccessor.GetSchema(KooperationsBearbeiter.GetDatabaseName());
+            var dbTableSchema = SqlAccessor.GetSchema(lanneno.SQL.EntityManager.GetTableName(typeof(SonderkonditionBearbeiter)));
             TxtVPNummer.MaxLength = Int32.MaxValue;
             // The comment length is capped at the database column length. .Value throws if the
             // schema reports no maximum.

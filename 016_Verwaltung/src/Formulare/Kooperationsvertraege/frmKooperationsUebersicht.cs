@@ -166,7 +166,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             // The argument is true when the user lacks the show-all role, so such users get the
             // restricted list from the repository.
             List<Sonderkondition> lstKonditions =
-                SonderkonditionenRepository.Current.Get(!_rolleManager.HatRolle(Rolle.KooperationsvertraegeAlleAnzeigen));
+                SonderkonditionenRepository.Current.Get(!_rolleManager.HatRolle(Rolle.AlleAktivenKooperationenAnzeigen));
             // The full phone number is filled in before binding, so the grid shows it from the
             // first paint.
             lstKonditions.ForEach(x =>
@@ -194,12 +194,12 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             menBearbeiten.Enabled = selected;
             // Delete needs both the role and a selection. Edit only needs a selection, since
             // without the role it opens the form read-style as "Anzeigen".
-            menLoeschen.Enabled = _rolleManager.HatRolle(Rolle.KooperationssyndromeBoss) && selected;
+            menLoeschen.Enabled = _rolleManager.HatRolle(Rolle.ToolsVertriebKooperationsvertraegeBearbeiten) && selected;
         }
 
         private void Berechtigungen()
         {
-            if (_rolleManager.HatRolle(Rolle.KooperationssyndromeBoss))
+            if (_rolleManager.HatRolle(Rolle.ToolsVertriebKooperationsvertraegeBearbeiten))
             {
                 return;
             }

@@ -20,7 +20,7 @@ namespace Verwaltung.Formulare.Signaturen
         {
             // Placeholders are filled with the data of the user whose ID openTimeBilling currently
             // returns.
-            var user = UserRepository.Current.GetUser(openTimeBilling.GetIDUser());
+            var user = UserRepository.Current.GetUser(Verwaltung.UserContext.GetIDUser());
 
             // The column names of the placeholders are matched against the public property names
             // of UserEntity.

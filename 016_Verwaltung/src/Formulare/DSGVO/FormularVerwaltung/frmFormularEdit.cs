@@ -171,7 +171,7 @@ namespace Verwaltung.Formulare.DSGVO.FormularVerwaltung
 
         private void LoadDbSchema()
         {
-            var schema = SqlAccessor.GetSchema(Formular.TableName);
+            var schema = SqlAccessor.GetSchema(lanneno.SQL.EntityManager.GetTableName(typeof(Formular)));
             // This limits input to the column's length so the saved name fits the column.
             UxFormName.MaxLength = schema.ColumnSchema("FormName").CharacterMaxLength.Value;
         }

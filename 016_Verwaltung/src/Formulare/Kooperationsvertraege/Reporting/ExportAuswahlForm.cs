@@ -138,7 +138,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege.Reporting
                         var exportMessage = ExportManager.Export(dataTablePair.Value, 
                             Name, 
                             dataTablePair.Key, 
-                            Config.AktuellerUser.GetIDUser(),
+                            Verwaltung.UserContext.GetIDUser(),
                             false, 
                             "Exportierung erfolgreich", 
                             $"{dataTablePair.Key} {_sonderkondition.Vertragsname}",

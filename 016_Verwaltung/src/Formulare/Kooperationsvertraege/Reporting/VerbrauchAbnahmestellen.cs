@@ -39,7 +39,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege.Reporting
             _turnus = turnus;
             
             // Only a yearly cycle is labelled "Vorjahr". Every other cycle uses "Vormonat".
-            _strTurnus = turnus == enumRechnungsturnus.Jährlich ? "Vorjahr" : "Vormonat";
+            _strTurnus = turnus == enumRechnungsturnus.Jahresrechnung_SLP_TK ? "Vorjahr" : "Vormonat";
         }
         
         private DataTable GetDataTable(Dictionary<string, double> usageSumms, enumKundenStatus status)

@@ -76,7 +76,7 @@ namespace Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration
         private void Berechtigungen()
         {
             // Hinzufügen / Bearbeiten
-            bearbeitungRolleBesitzt = rollenManager.HatRolle( Rolle.RisikomanagementKonfiguration, false );
+            bearbeitungRolleBesitzt = rollenManager.HatRolle( Rolle.RisikoKonfigurationBearbeiten, false );
             hinzufügenToolStripMenuItem.Enabled = bearbeitungRolleBesitzt;
             // Without the role, double-click is unhooked so it cannot open the edit dialog as a
             // way around the disabled menu item.

@@ -187,7 +187,7 @@ namespace Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration
         private void LoadDienstleister()
         {
             var options = new List<int> { 2 };
-            dienstleisterDropDownList.SetDataSourceAndResetSelectedValue(_dienstleisterClient.GetDienstleister(options), RisikoVersicherung.DIENSTLEISTER_ID, nameof(RisikoVersicherung.Dienstleister));
+            dienstleisterDropDownList.SetDataSourceAndResetSelectedValue(_dienstleisterClient.GetDienstleister(options), nameof(RisikoVersicherung.DienstleisterID), nameof(RisikoVersicherung.Dienstleister));
         }
 
         private void SetLimits()
