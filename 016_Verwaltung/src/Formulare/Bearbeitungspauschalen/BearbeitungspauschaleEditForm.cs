@@ -3,6 +3,7 @@ using lanneno.Exceptions;
 using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.Mathematics;
+using lanneno.Text;
 using System;
 using System.Text;
 using System.Windows.Forms;
@@ -80,13 +81,13 @@ namespace Verwaltung.Formulare.Bearbeitungspauschalen
             switch (zeitraumResult.ZeitraumResult)
             {
                 // Overlapping periods are always refused, with no option to override.
-                case ZeitraumResult.CollidateExists:
+                case ZeitraumResult.Failure:
                     MessageBoxLanneno.ShowFlexibleWarningMessage(this, string.Join(Environment.NewLine, zeitraumResult.GetAllMessages()));
                     return false;
-                case ZeitraumResult.GapExists:
+                case ZeitraumResult.Warning:
                     var message = new StringBuilder(string.Join(Environment.NewLine, zeitraumResult.GetAllMessages()));
-                    message.AppendLineBreak();
-                    message.AppendLineBreak();
+                    message.AppendLineBreak(LineBreak.Environment);
+                    message.AppendLineBreak(LineBreak.Environment);
                     message.AppendLine("Wollen Sie dieses Fehler ignorieren und den Eintrag trotzdem speichern?");
                     // Only "Yes" saves despite the gap. "No", "Cancel" and the default third
                     // button all block the save.

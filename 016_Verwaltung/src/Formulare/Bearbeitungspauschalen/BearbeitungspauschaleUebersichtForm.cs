@@ -220,7 +220,7 @@ namespace Verwaltung.Formulare.Bearbeitungspauschalen
         /// </summary>
         private void BearbeitungspauschaleUebersichtForm_RefreshLock()
         {
-            var rolleZumAendern = _rollenmanager.HatRolle(Rolle.ZaehlerInformationSystemBearbeitungspauschalenUndAbrechnungsgebuehrenPflegen, false);
+            var rolleZumAendern = _rollenmanager.HatRolle(Rolle.StammdatenSparanalyseBearbeitungspauschalenBearbeiten, false);
             var bPselected = gvBearbeitungspauschalen.SelectedRows.Count > 0;
             btnNeu.Enabled = rolleZumAendern;
             btnBearbeiten.Enabled = bPselected & rolleZumAendern;
@@ -291,16 +291,16 @@ namespace Verwaltung.Formulare.Bearbeitungspauschalen
             // to force the period. Any other result lets the action proceed without a prompt.
             switch (validationResponse.ZeitraumResult)
             {
-                case ZeitraumResult.HardOverride:
+                case ZeitraumResult.Failure:
                     MessageBoxLanneno.ShowFlexibleErrorMessage(this, validationResponse.GetFailureMessages());
                     return false;
-                case ZeitraumResult.SoftOverride:
+                case ZeitraumResult.Warning:
                     // For deletions a fixed notice replaces the warning messages. The cast to
                     // object keeps both branches one type; String.Join(params object[]) then joins
                     // a single element.
                     var sb = new StringBuilder(String.Join(Environment.NewLine, isDeleteRequest ? (object)"Hinweis zum Löschen" : validationResponse.GetWarningMessages()));
-                    sb.AppendLineBreak(LineBreak.Double);
-                    sb.AppendLineBreak(LineBreak.Double);
+                    sb.AppendLineBreak(LineBreak.Environment);
+                    sb.AppendLineBreak(LineBreak.Environment);
                     sb.AppendLine("Wollen Sie den Zeitraum erzwingen?");
                     // Button3 (Cancel) is the default, so pressing Enter does not force the
                     // period. Both No and Cancel return false.

@@ -228,14 +228,14 @@ public partial class BearbeitungspauschalenStandardwertEditForm : Form
         ZeitraumItemResult check = _bearbeitungspauschalenStandardwertClient.CheckEntity(_entity, false);
         switch (check.ZeitraumResult)
         {
-            case ZeitraumResult.NotValid :
+            case ZeitraumResult.Failure :
                 MessageBoxLanneno.ShowFlexibleWarningMessage(this, string.Join(Environment.NewLine, check.GetAllMessages()));
                 return false;
             case ZeitraumResult.Warning :
 
                 StringBuilder builder = new(string.Join(Environment.NewLine, check.GetAllMessages()));
-                builder.AppendLineBreak();
-                builder.AppendLineBreak();
+                builder.AppendLineBreak(LineBreak.Environment);
+                builder.AppendLineBreak(LineBreak.Environment);
                 builder.AppendLine("Wollen Sie diese Änderung dennoch vornehmen?");
 
                 // The default button is Cancel, so pressing Enter does not confirm. Only Yes goes

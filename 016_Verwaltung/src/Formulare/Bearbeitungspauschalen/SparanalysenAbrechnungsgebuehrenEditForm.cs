@@ -133,14 +133,14 @@ namespace Verwaltung.Formulare.Bearbeitungspauschalen
 
             switch (zeitraumItemResult.ZeitraumResult)
             {
-                case ZeitraumResult.Error:
+                case ZeitraumResult.Failure:
                     // An error blocks saving with no option to override.
                     MessageBoxLanneno.ShowFlexibleWarningMessage(this, string.Join(string.Empty, zeitraumItemResult.GetAllMessages()));
                     return false;
                 case ZeitraumResult.Warning:
                     StringBuilder sb = new StringBuilder(string.Join(string.Empty, zeitraumItemResult.GetAllMessages()));
-                    sb.AppendLineBreak(LineBreak.Single);
-                    sb.AppendLineBreak(LineBreak.Single);
+                    sb.AppendLineBreak(LineBreak.Environment);
+                    sb.AppendLineBreak(LineBreak.Environment);
                     sb.AppendLine("Datensatz dennoch speichern?");
 
                     // Cancel is the default button, and only Yes saves; No and Cancel both abort

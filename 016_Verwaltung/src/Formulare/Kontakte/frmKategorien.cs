@@ -75,7 +75,7 @@ namespace Verwaltung.Formulare.Kontakte
 
             using (var inputText = new InputBox())
             {
-                var spaltenSchema = SqlAccessor.GetSchema<KontaktKategorie>().ColumnSchema(x => x.Kategorie);
+                var spaltenSchema = SqlAccessor.GetSchema("tblKontaktKategorien").ColumnSchema(nameof(KontaktKategorie.Kategorie));
                 // The input length is limited to the column's maximum length so the saved text
                 // fits. This requires the column to define a maximum length.
                 inputText.InputMaxLength = spaltenSchema.CharacterMaxLength.Value;
@@ -175,9 +175,9 @@ namespace Verwaltung.Formulare.Kontakte
             // Alle Kategorien in die Liste laden und die bereits zugeordneten Kategorien mit Häkchen versehen.
             foreach (var kontaktKategorie in _kontaktKategorienDataSet.tblKontaktKategorien.OrderBy(item => item.Kategorie).ToList())
             {
-                KontaktKategorie kategorie = new KontaktKategorie(kontaktKategorie.KontaktKategorieID, kontaktKategorie.Kategorie);
+                KontaktKategorie kategorie = new KontaktKategorie((int)kontaktKategorie.KontaktKategorieID, kontaktKategorie.Kategorie);
                 // The tick is set only for categories already assigned to this contact.
-                clbSprachen.ListBox.Items.Add(kategorie, _zugeordneteKategorienList.Contains(kontaktKategorie.KontaktKategorieID));
+                clbSprachen.ListBox.Items.Add(kategorie, _zugeordneteKategorienList.Contains((int)kontaktKategorie.KontaktKategorieID));
             }
 
             // Vorher ausgewählten Index wieder auswählen, falls noch möglich
@@ -191,7 +191,7 @@ namespace Verwaltung.Formulare.Kontakte
         {
             // False suppresses the notice that would otherwise appear while the form is being
             // built.
-            var hatRolle_Bearbeiten = _rollenMgr.HatRolle(Rolle.Kontakte_Datenpflege_Veraendern, false); // ohne Hinweis: sonst hat man beim Aufbau des Formulars die Messagebox.
+            var hatRolle_Bearbeiten = _rollenMgr.HatRolle(Rolle.Kontakte_KategorienVerwalten, false); // ohne Hinweis: sonst hat man beim Aufbau des Formulars die Messagebox.
 
             // Without editing rights, the add and remove buttons are hidden.
             clbSprachen.ShowAddRemoveButtons = hatRolle_Bearbeiten;

@@ -418,7 +418,7 @@ namespace Verwaltung.Formulare.Preise
         /// </summary>
         private void Berechtigungen()
         {
-            bool darfPreiseBearbeiten = m_RollenManager.HatRolle(Rolle.R0218_MenuSystemPreise);
+            bool darfPreiseBearbeiten = m_RollenManager.HatRolle(Rolle.StammdatenEnergiepreiseBearbeiten);
 
             stromFuturePreiseMenuStrip.Enabled = darfPreiseBearbeiten;
             gasFuturePreiseMenuStrip.Enabled = darfPreiseBearbeiten;
@@ -440,19 +440,19 @@ namespace Verwaltung.Formulare.Preise
                 stromKautionspreiseGrid.CellDoubleClick -= new GridViewCellEventHandler(StromKautionspreiseGrid_CellDoubleClick);
                 gasKautionspreiseGrid.CellDoubleClick -= new GridViewCellEventHandler(GasKautionspreiseGrid_CellDoubleClick);
             }
-            if (!m_RollenManager.HatRolle(Rolle.R0063_SpaPreiseBerechtigung))
+            if (!m_RollenManager.HatRolle(Rolle.StammdatenEnergiepreiseFuturepreisAnzeigen))
             {
                 pageView.Pages.Remove(futurePreisePage);
             }
-            if (!m_RollenManager.HatRolle(Rolle.R0231_StromProduktPreise))
+            if (!m_RollenManager.HatRolle(Rolle.StammdatenEnergiepreiseMonatspreisAnzeigen))
             {
                 pageView.Pages.Remove(monatspreisePage);
             }
-            if (!m_RollenManager.HatRolle(Rolle.R0232_GasProduktPreise))
+            if (!m_RollenManager.HatRolle(Rolle.StammdatenEnergiepreiseKautionspreisAnzeigen))
             {
                 pageView.Pages.Remove(kautionspreisePage);
             }
-            if (!m_RollenManager.HatRolle(Rolle.R0285_EinaV_KonfigurationPreisAnpassungRisikomanagement))
+            if (!m_RollenManager.HatRolle(Rolle.RisikoKonfigurationAnzeigen))
             {
                 pageView.Pages.Remove(risikoKonfigurationPage);
             }

@@ -100,8 +100,8 @@ namespace Verwaltung.Formulare.Sonderkonditionen
         private void UpdateRollenberechtigungen()
         {
             // Roles only hide create and delete; edit and refresh stay visible for every user.
-            erstellenToolStripMenuItem.Visible = _rollenManager.HatRolle(Rolle.SONDERKONDITIONEN_NEU, false);
-            deleteToolStripMenuItem.Visible = _rollenManager.HatRolle(Rolle.SONDERKONDITIONEN_LOESCHEN, false);
+            erstellenToolStripMenuItem.Visible = _rollenManager.HatRolle(Rolle.SonderkonditionenBearbeiten, false);
+            deleteToolStripMenuItem.Visible = _rollenManager.HatRolle(Rolle.SonderkonditionenLoeschen, false);
         }
 
         private void ShowSonderkonditionenEditForm(SonderkonditionKunde sonderkonditionKunde)
@@ -109,7 +109,7 @@ namespace Verwaltung.Formulare.Sonderkonditionen
             // The edit form is told whether the company already has entries, judged by the grid's
             // row count before the dialog opens; an active filter can change that count.
             var firmaHatSonderkonditionen = gv.RowCount > 0;
-            using (SonderkonditionenEditForm form = new SonderkonditionenEditForm(sonderkonditionKunde, _sonderkonditionKundeService, hatSonderkonditionenImBestand: firmaHatSonderkonditionen))
+            using (SonderkonditionenEditForm form = new SonderkonditionenEditForm(sonderkonditionKunde, _sonderkonditionKundeService, datenUebernehmenZulaessig: firmaHatSonderkonditionen))
             {
                 // Reloads after any dialog result, including cancel, so changes saved inside the
                 // dialog always show up.

@@ -222,12 +222,12 @@ public partial class GasUmlagenUebersichtForm : Form
 
     private void SetzeRollenberechtigungen()
     {
-        var ubMenuHinzufuegen = _rollenManager.HatRolle(Rolle.Spa_GasUmlage_Menue_Aendern);
+        var ubMenuHinzufuegen = _rollenManager.HatRolle(Rolle.GasUmlagenTypBearbeiten);
         uebersichtHinzufuegenToolStripMenuItem.Visible = ubMenuHinzufuegen;
         uebersichtBearbeitenToolStripMenuItem.Visible = ubMenuHinzufuegen;
         uebersichtLoeschenToolStripMenuItem.Visible = ubMenuHinzufuegen;
 
-        var udMenuHinzufuegen = _rollenManager.HatRolle(Rolle.Spa_GasUmlage_Detail_Aendern);
+        var udMenuHinzufuegen = _rollenManager.HatRolle(Rolle.GasUmlagenBearbeiten);
         uebersichtHinzufuegenToolStripMenuItem1.Visible = udMenuHinzufuegen;
         uebersichtBearbeitenToolStripMenuItem1.Visible = udMenuHinzufuegen;
         uebersichtLoeschenToolStripMenuItem1.Visible = udMenuHinzufuegen;
@@ -253,8 +253,8 @@ public partial class GasUmlagenUebersichtForm : Form
     /// </summary>
     private bool SetzeUebersichtRollenberechtigungen(bool maseActiv)
     {
-        var ubMenuHinzufuegen = _rollenManager.HatRolle(Rolle.Spa_GasUmlage_Menue_Aendern);
-        var udMenuHinzufuegen = _rollenManager.HatRolle(Rolle.Spa_GasUmlage_Detail_Aendern);
+        var ubMenuHinzufuegen = _rollenManager.HatRolle(Rolle.GasUmlagenTypBearbeiten);
+        var udMenuHinzufuegen = _rollenManager.HatRolle(Rolle.GasUmlagenBearbeiten);
 
         return !maseActiv ? udMenuHinzufuegen : ubMenuHinzufuegen;
     }

@@ -7,6 +7,7 @@ using lanneno.Exceptions;
 using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.Mathematics;
+using lanneno.Text;
 
 namespace Verwaltung.Formulare.Tarifzusatz
 {
@@ -146,16 +147,16 @@ namespace Verwaltung.Formulare.Tarifzusatz
 
             switch (zeitraumCheckResult.ZeitraumResult)
             {
-                case ZeitraumResult.FAILURE:
+                case ZeitraumResult.Failure:
                     {
                         MessageBoxLanneno.ShowFlexibleWarningMessage(this, string.Join("\n", zeitraumCheckResult.GetFailureMessages()));
                         return false;
                     }
-                case ZeitraumResult.POSSIBLE_PROBLEM:
+                case ZeitraumResult.Warning:
                     {
                         var sb = new StringBuilder(string.Join("\n", zeitraumCheckResult.GetWarningMessages()));
 
-                        sb.AppendLineBreak().AppendLineBreak().AppendLine("Trotzdem fortfahren?");
+                        sb.AppendLineBreak(LineBreak.Environment).AppendLineBreak(LineBreak.Environment).AppendLine("Trotzdem fortfahren?");
 
                         // Only an explicit Yes continues. No, and the default Cancel, both block
                         // the save.

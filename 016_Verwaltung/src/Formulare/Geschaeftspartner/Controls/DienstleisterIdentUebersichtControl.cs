@@ -104,7 +104,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner.Controls
         {
             // Visibility depends on the role. Enabled is set separately from the selection, so
             // both must hold for the item to be usable.
-            LoeschenToolStripMenuItem.Visible = _rollenManager.HatRolle(Rolle.Geschaeftspartner_Form_Edit, false);
+            LoeschenToolStripMenuItem.Visible = _rollenManager.HatRolle(Rolle.GeschaeftspartnerBearbeiten, false);
         }
 
         /// <summary>

@@ -152,7 +152,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege.Vertragsprodukte
                     }
                     break;
 
-                case enumProduct.Ladetechnik:
+                case enumProduct.eTankstelle:
                     _sonderkonditionladetechnik = SonderkonditionenLadetechnikRepository.Get(_lastSonderkondition.SonderkonditionID);
 
                     if (_sonderkonditionladetechnik.Count > 0)
@@ -197,7 +197,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege.Vertragsprodukte
                         setUnConfigured();
                         break;
 
-                    case enumProduct.Ladetechnik:
+                    case enumProduct.eTankstelle:
                         SonderkonditionenLadetechnikRepository.DeleteAll(_lastSonderkondition.SonderkonditionID);
                         _sonderkonditionladetechnik = new List<SonderkonditionLadetechnik>();
 
@@ -271,7 +271,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege.Vertragsprodukte
                     }
                     break;
 
-                case enumProduct.Ladetechnik:
+                case enumProduct.eTankstelle:
                     using (frmSonderkonditionenLadetechnik frm = new frmSonderkonditionenLadetechnik(_sonderkonditionladetechnik, _lastSonderkondition))
                     {
                         frm.ShowDialog(this);

@@ -80,7 +80,7 @@ namespace Verwaltung.Formulare.Sparanalyse.SpaTexte
             // 
             // neuTsm
             // 
-            this.neuTsm.Image = global::Verwaltung.Std.Properties.Resources.plus_circle_duotone_16;
+            this.neuTsm.Image = global::Verwaltung.Properties.Resources.plus_circle_duotone_16;
             this.neuTsm.MergeAction = System.Windows.Forms.MergeAction.Remove;
             this.neuTsm.Name = "neuTsm";
             this.neuTsm.Size = new System.Drawing.Size(57, 20);
@@ -90,7 +90,7 @@ namespace Verwaltung.Formulare.Sparanalyse.SpaTexte
             // bearbeitenTsm
             // 
             this.bearbeitenTsm.Enabled = false;
-            this.bearbeitenTsm.Image = global::Verwaltung.Std.Properties.Resources.edit_duotone_16;
+            this.bearbeitenTsm.Image = global::Verwaltung.Properties.Resources.edit_duotone_16;
             this.bearbeitenTsm.MergeAction = System.Windows.Forms.MergeAction.Remove;
             this.bearbeitenTsm.Name = "bearbeitenTsm";
             this.bearbeitenTsm.Size = new System.Drawing.Size(91, 20);
@@ -100,7 +100,7 @@ namespace Verwaltung.Formulare.Sparanalyse.SpaTexte
             // löschenToolStripMenuItem
             // 
             this.löschenToolStripMenuItem.Enabled = false;
-            this.löschenToolStripMenuItem.Image = global::Verwaltung.Std.Properties.Resources.trash_alt_duotone_16;
+            this.löschenToolStripMenuItem.Image = global::Verwaltung.Properties.Resources.trash_alt_duotone_16;
             this.löschenToolStripMenuItem.MergeAction = System.Windows.Forms.MergeAction.Remove;
             this.löschenToolStripMenuItem.Name = "löschenToolStripMenuItem";
             this.löschenToolStripMenuItem.Size = new System.Drawing.Size(79, 20);
@@ -109,7 +109,7 @@ namespace Verwaltung.Formulare.Sparanalyse.SpaTexte
             // 
             // aktualisierenToolStripMenuItem
             // 
-            this.aktualisierenToolStripMenuItem.Image = global::Verwaltung.Std.Properties.Resources.sync_duotone_16;
+            this.aktualisierenToolStripMenuItem.Image = global::Verwaltung.Properties.Resources.sync_duotone_16;
             this.aktualisierenToolStripMenuItem.MergeAction = System.Windows.Forms.MergeAction.Remove;
             this.aktualisierenToolStripMenuItem.Name = "aktualisierenToolStripMenuItem";
             this.aktualisierenToolStripMenuItem.Size = new System.Drawing.Size(103, 20);
@@ -245,7 +245,7 @@ namespace Verwaltung.Formulare.Sparanalyse.SpaTexte
             // 
             // neuToolStripMenuItem1
             // 
-            this.neuToolStripMenuItem1.Image = global::Verwaltung.Std.Properties.Resources.plus_circle_duotone_16;
+            this.neuToolStripMenuItem1.Image = global::Verwaltung.Properties.Resources.plus_circle_duotone_16;
             this.neuToolStripMenuItem1.MergeAction = System.Windows.Forms.MergeAction.Remove;
             this.neuToolStripMenuItem1.Name = "neuToolStripMenuItem1";
             this.neuToolStripMenuItem1.Size = new System.Drawing.Size(57, 20);
@@ -255,7 +255,7 @@ namespace Verwaltung.Formulare.Sparanalyse.SpaTexte
             // bearbeitenToolStripMenuItem1
             // 
             this.bearbeitenToolStripMenuItem1.Enabled = false;
-            this.bearbeitenToolStripMenuItem1.Image = global::Verwaltung.Std.Properties.Resources.edit_duotone_16;
+            this.bearbeitenToolStripMenuItem1.Image = global::Verwaltung.Properties.Resources.edit_duotone_16;
             this.bearbeitenToolStripMenuItem1.MergeAction = System.Windows.Forms.MergeAction.Remove;
             this.bearbeitenToolStripMenuItem1.Name = "bearbeitenToolStripMenuItem1";
             this.bearbeitenToolStripMenuItem1.Size = new System.Drawing.Size(91, 20);
@@ -265,7 +265,7 @@ namespace Verwaltung.Formulare.Sparanalyse.SpaTexte
             // löschenToolStripMenuItem1
             // 
             this.löschenToolStripMenuItem1.Enabled = false;
-            this.löschenToolStripMenuItem1.Image = global::Verwaltung.Std.Properties.Resources.trash_alt_duotone_16;
+            this.löschenToolStripMenuItem1.Image = global::Verwaltung.Properties.Resources.trash_alt_duotone_16;
             this.löschenToolStripMenuItem1.MergeAction = System.Windows.Forms.MergeAction.Remove;
             this.löschenToolStripMenuItem1.Name = "löschenToolStripMenuItem1";
             this.löschenToolStripMenuItem1.Size = new System.Drawing.Size(79, 20);
@@ -274,7 +274,7 @@ namespace Verwaltung.Formulare.Sparanalyse.SpaTexte
             // 
             // texteIdentifizierenToolStripMenuItem
             // 
-            this.texteIdentifizierenToolStripMenuItem.Image = global::Verwaltung.Std.Properties.Resources.sync_duotone_16;
+            this.texteIdentifizierenToolStripMenuItem.Image = global::Verwaltung.Properties.Resources.sync_duotone_16;
             this.texteIdentifizierenToolStripMenuItem.MergeAction = System.Windows.Forms.MergeAction.Remove;
             this.texteIdentifizierenToolStripMenuItem.Name = "texteIdentifizierenToolStripMenuItem";
             this.texteIdentifizierenToolStripMenuItem.Size = new System.Drawing.Size(103, 20);

@@ -215,7 +215,7 @@ namespace Verwaltung.Formulare.Sparanalyse.SpaTexte
         {
             // The role decides both visibility here and, in SetMenues, whether the edit and delete
             // entries are enabled; both must stay in sync.
-            hasRolle = _rollenManager.HatRolle(Rolle.CompanyManagement_Sparanalyse_SpaTexte, false);
+            hasRolle = _rollenManager.HatRolle(Rolle.SparanalyseTexteBearbeiten, false);
 
             neuTsm.Visible = hasRolle;
             löschenToolStripMenuItem.Visible = hasRolle;
@@ -280,7 +280,7 @@ namespace Verwaltung.Formulare.Sparanalyse.SpaTexte
             // analysis, nothing is deleted and the confirmation is never shown.
             if (textClient.SpaTexteInVerwendung(texte))
             {
-                MessageBoxLanneno.ShowExclamationMessage(Resources.SpaTexteUebersichtForm_DeleteEntry_Der_Text_kann_nicht_gelöscht_werden__da_die_Spatexte_in_der_Sparanalyse_verwendet_werden_);
+                MessageBoxLanneno.ShowExclamationMessage(Verwaltung.Properties.Resources.SpaTexteUebersichtForm_DeleteEntry_Der_Text_kann_nicht_gelöscht_werden__da_die_Spatexte_in_der_Sparanalyse_verwendet_werden_);
                 return;
             }
 
@@ -310,7 +310,7 @@ namespace Verwaltung.Formulare.Sparanalyse.SpaTexte
         {
             if (gridTexte.GetSelectedEntitiesOfType<SpaTextSelect>().Any())
             {
-                var result = MessageBoxLanneno.ShowQuestionMessage(Resources.SpaAnalyseTexteUebersichtForm_DeleteEntryFromSpaTextSelect_Möchten_Sie_das_Zeugnisfeld_wirklich_löschen_);
+                var result = MessageBoxLanneno.ShowQuestionMessage(Verwaltung.Properties.Resources.SpaAnalyseTexteUebersichtForm_DeleteEntryFromSpaTextSelect_Möchten_Sie_das_Zeugnisfeld_wirklich_löschen_);
                 if (result != DialogResult.Yes)
                 {
                     return;

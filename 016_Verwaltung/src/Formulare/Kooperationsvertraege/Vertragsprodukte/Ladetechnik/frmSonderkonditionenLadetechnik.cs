@@ -610,7 +610,7 @@ private void SetKonditionsGrundRecursive(decimal wert, List<RadTreeNode> nodes)
     {
         // Users with the role keep full access. Others see the dialog read-only: menu, discount
         // group and OK are disabled.
-        if (_rollenManager.HatRolle(Rolle.JSH_Sonderkonditionen, false))
+        if (_rollenManager.HatRolle(Rolle.SonderkonditionenBearbeiten, false))
         {
             return;
         }
