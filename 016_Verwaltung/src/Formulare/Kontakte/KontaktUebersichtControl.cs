@@ -1,6 +1,7 @@
 using lanneno.Data.Entities.Kontakt;
 using lanneno.Manager;
 using lanneno.UI.Forms.Controls.Grid;
+using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using System;

@@ -56,7 +56,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner.Controls
 
                 _geschaeftspartnerZuAbnahmestelleClient = new GeschaeftspartnerZuAbnahmestelleClient();
                 _geschaeftspartnerClient = new GeschaeftspartnerClient();
-                _mapper = MapsterConfig.Mapper;
+                _mapper = Verwaltung.Clients.MapperClientFactory.Mapper;
             }
         }
 

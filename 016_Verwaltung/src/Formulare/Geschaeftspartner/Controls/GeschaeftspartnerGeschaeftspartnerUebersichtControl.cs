@@ -273,7 +273,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner.Controls
             {
                 // The form is created through its constructor that takes the partner ID.
                 form = (GeschaeftspartnerEditForm)Activator.CreateInstance(formType, entity.GeschaeftspartnerID);
-                form.MdiParent = GlobalManager.Instance().Hauptformular;
+                form.MdiParent = FindForm()?.MdiParent;
                 form.Show();
             }
         }
