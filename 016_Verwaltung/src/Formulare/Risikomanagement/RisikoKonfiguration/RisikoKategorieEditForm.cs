@@ -334,7 +334,7 @@ namespace Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration
         private void SetupDropDownListArtDesEngagements()
         {
             // Offers every customer type except Keine.
-            var kundenTypen = enumKundentyp.Keine.ToDataTableExcept(new List<string> { enumKundentyp.Keine.ToString() });
+            var kundenTypen = enumKundentyp.Invalid.ToDataTableExcept(new List<string> { enumKundentyp.Invalid.ToString() });
             ddlKundenTyp.SetDataSourceAndDisplayValueMember(kundenTypen, "DisplayValue", "Value");
 
             _produktList = _risikoKategorieClient.GetBonitaetProdukt();

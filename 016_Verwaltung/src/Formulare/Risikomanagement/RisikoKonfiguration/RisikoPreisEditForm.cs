@@ -345,19 +345,19 @@ namespace Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration
         {
             // The excluded members never appear as choices, so they cannot be saved from this
             // dialog.
-            BravovioUbsCbxProdukt.DataSource = EnumExtensions.ToDataTableExcept(enumProduct.Standard, new List<string>() {
-            enumProduct.Paketservice.ToString(), enumProduct.Gruppendiagnose.ToString(), enumProduct.Standard.ToString(),
-            enumProduct.Zaehlerprofil.ToString(), enumProduct.Zaehlerprofil_MME.ToString() });
+            BravovioUbsCbxProdukt.DataSource = EnumExtensions.ToDataTableExcept(enumProduct.Invalid, new List<string>() {
+            "Paketservice", "Gruppendiagnose", enumProduct.Invalid.ToString(),
+            "Zaehlerprofil", "Zaehlerprofil_MME" });
             BravovioUbsCbxProdukt.DisplayMember = "Translation";
             BravovioUbsCbxProdukt.ValueMember = "Value";
 
-            BravovioUbsCbxKundenTyp.DataSource = EnumExtensions.ToDataTableExcept(enumKundentyp.Normalkunde, new List<string>() {
-            enumKundentyp.Normalkunde.ToString() });
+            BravovioUbsCbxKundenTyp.DataSource = EnumExtensions.ToDataTableExcept(enumKundentyp.Invalid, new List<string>() {
+            enumKundentyp.Invalid.ToString() });
             BravovioUbsCbxKundenTyp.DisplayMember = "Translation";
             BravovioUbsCbxKundenTyp.ValueMember = "Value";
 
-            BravovioUbsCbxRechnungsturnus.DataSource = EnumExtensions.ToDataTableExcept(enumRechnungsturnus.Standard, new List<string>() {
-            enumRechnungsturnus.Standard.ToString() });
+            BravovioUbsCbxRechnungsturnus.DataSource = EnumExtensions.ToDataTableExcept(enumRechnungsturnus.Invalid, new List<string>() {
+            enumRechnungsturnus.Invalid.ToString() });
             BravovioUbsCbxRechnungsturnus.DisplayMember = "Translation";
             BravovioUbsCbxRechnungsturnus.ValueMember = "Value";
         }
