@@ -38,6 +38,24 @@ namespace lanneno.Extensions
             return Convert.ToDecimal(value);
         }
 
+        /// <summary>
+        /// True when the text parses as an int, so that ToInt gives that number (blank text is not valid).
+        /// </summary>
+        public static bool IsValidInt(this string text)
+        {
+            if (string.IsNullOrWhiteSpace(text)) return false;
+            return int.TryParse(text.Trim(), NumberStyles.Any, CultureInfo.CurrentCulture, out _);
+        }
+
+        /// <summary>
+        /// True when the text parses as a decimal, so that ToDecimal gives that number (blank text is not valid).
+        /// </summary>
+        public static bool IsValidDecimal(this string text)
+        {
+            if (string.IsNullOrWhiteSpace(text)) return false;
+            return decimal.TryParse(text.Trim(), NumberStyles.Any, CultureInfo.CurrentCulture, out _);
+        }
+
         public static double ToDouble(this object value)
         {
             if (IsEmpty(value)) return 0;

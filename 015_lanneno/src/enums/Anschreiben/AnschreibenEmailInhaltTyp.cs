@@ -8,6 +8,8 @@ namespace lanneno.enums.Anschreiben
         Betreff = 1,
         Grußformel = 2,
         BodyText = 3,
-        Signatur = 4
+        Signatur = 4,
+        Brief_Text = 5,
+        Brief_Text_Inkasso = 6
     }
 }

@@ -43,7 +43,7 @@ namespace Verwaltung.Formulare.Provisionen
             m_importService = new ProvisionsabrechnungExcelFileImportService(
                 m_service,
                 System.Globalization.CultureInfo.
-                GetCultureInfo(ProvisionsabrechnungRepository.DEFAULT_CULTURE));
+                GetCultureInfo(Clients.ProvisionsImport.ReferenceTables.CultureInfo));
         }
 
         #region Events
