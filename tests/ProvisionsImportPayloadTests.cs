@@ -2,8 +2,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
 using lanneno.Data.Services.Import.Excel;
 using OfficeOpenXml;
+using Verwaltung.Clients.ProvisionsImport;
+using Verwaltung.MELNORIOWebReference;
+using Verwaltung.Services;
 using Xunit;
 
 namespace Lanneno.Tests
@@ -14,6 +18,7 @@ namespace Lanneno.Tests
     /// dictionary handed to ProvisionsImportClient.ProvisionsImportStarten (key = table JSON,
     /// value = file path), built here as the form's worker builds it.
     /// </summary>
+    [Collection("Verwaltung.ServerConnection")]
     public class ProvisionsImportPayloadTests
     {
         [Fact]
@@ -53,6 +58,34 @@ namespace Lanneno.Tests
             finally
             {
                 File.Delete(path);
+            }
+        }
+
+        /// <summary>
+        /// The request the form's import worker sends: ProvisionImportStarten with the dictionary
+        /// and the German culture as JSON; the server's JSON answer becomes the import result.
+        /// </summary>
+        [Fact]
+        public void ProvisionsImportStarten_sends_tables_and_german_culture_and_reads_the_result()
+        {
+            lanneno.ServiceFactory.LoggerFactory ??= new Microsoft.Extensions.Logging.LoggerFactory();
+            var jsons = new Dictionary<string, string> { { "[{\"VPID\":\"V-100\"}]", @"C:\Abrechnung.xlsx" } };
+            string answer = "{\"AngelegteProvisionsabrechnungen\":[],\"ReportLog\":[\"1 Zeile importiert\"]}";
+            using (var server = new VerwaltungSoapFake("ProvisionImportStarten", "<ProvisionImportStartenResult>" + VerwaltungSoapFake.Text(answer) + "</ProvisionImportStartenResult>"))
+            {
+                ServerConnection.UseProxy(new MelnorioService { Url = server.Url });
+                ServerConnection.UseRestClient(new Lanneno.Api.Rest.Client.MelnorioClient(new HttpClient { BaseAddress = new System.Uri(server.Url) }));
+
+                var result = new ProvisionsImportClient().ProvisionsImportStarten(jsons);
+
+                Assert.Contains("ProvisionImportStarten", server.LastSoapAction);
+                var body = System.Xml.Linq.XDocument.Parse(server.LastBody);
+                System.Xml.Linq.XNamespace ns = "http://tempuri.org/";
+                var sentTables = JsonConverter.DeserializeToObject<Dictionary<string, string>>(body.Descendants(ns + "fileTablesJson").Single().Value);
+                Assert.Equal(jsons, sentTables);
+                var sentCulture = JsonConverter.DeserializeToObject<System.Globalization.CultureInfo>(body.Descendants(ns + "cultureInfoJson").Single().Value);
+                Assert.Equal("de-DE", sentCulture.Name);
+                Assert.Equal(new[] { "1 Zeile importiert" }, result.ReportLog);
             }
         }
     }

@@ -40,7 +40,7 @@ namespace Verwaltung.Formulare
             nudYear.Maximum = DateTime.Now.Year + 96;
             nudYear.Minimum = DateTime.Now.Year - 3;
             nudYear.Value = DateTime.Now.Year;
-            DataView dataView = EnumExtensions.ToDataTable(lanneno.Data.Enums.State.all).AsDataView();
+            DataView dataView = EnumExtensions.ToDataTable(lanneno.Data.Enums.State.ALL).AsDataView();
             dataView.Sort = "name";
             lanneno.Extensions.MyExtensions.FillCbo(lannenoCbState, dataView.ToTable(), "name", "value");
             lannenoCbState.SelectedValue = 0;

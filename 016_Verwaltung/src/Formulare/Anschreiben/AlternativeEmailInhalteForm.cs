@@ -85,8 +85,8 @@ namespace Verwaltung.Formulare.Anschreiben
 		private void ReadData()
 		{
 			// A missing entry shows as an empty box instead of failing.
-			betreffTextBox.Text = GetInhalt(AnschreibenEmailInhaltTyp.Email_Betreff)?.Text;
-			emailTextTextBox.Text = GetInhalt(AnschreibenEmailInhaltTyp.Email_Text)?.Text;
+			betreffTextBox.Text = GetInhalt(AnschreibenEmailInhaltTyp.Betreff)?.Text;
+			emailTextTextBox.Text = GetInhalt(AnschreibenEmailInhaltTyp.BodyText)?.Text;
 			briefTextTextBox.Text = GetInhalt(AnschreibenEmailInhaltTyp.Brief_Text)?.Text;
 			briefTextInkassoTextBox.Text = GetInhalt(AnschreibenEmailInhaltTyp.Brief_Text_Inkasso)?.Text;
 		}
@@ -109,8 +109,8 @@ namespace Verwaltung.Formulare.Anschreiben
 
 		private void WriteData()
 		{
-			SetInhalt(AnschreibenEmailInhaltTyp.Email_Betreff, betreffTextBox.Text);
-			SetInhalt(AnschreibenEmailInhaltTyp.Email_Text, emailTextTextBox.Text);
+			SetInhalt(AnschreibenEmailInhaltTyp.Betreff, betreffTextBox.Text);
+			SetInhalt(AnschreibenEmailInhaltTyp.BodyText, emailTextTextBox.Text);
 			SetInhalt(AnschreibenEmailInhaltTyp.Brief_Text, briefTextTextBox.Text);
 			SetInhalt(AnschreibenEmailInhaltTyp.Brief_Text_Inkasso, briefTextInkassoTextBox.Text);
 		}

@@ -120,13 +120,13 @@ namespace Verwaltung.Formulare.Benutzer
             mIsContentChangeLocked = true;
             try
             {
-                var defaultPraefix = UserKontoPraefix.Kreditorenkonto;
+                var defaultPraefix = UserKontoPraefix.Standard;
                 if (this._entity.Kleinunternehmer == true)
                 {
-                    defaultPraefix = UserKontoPraefix.Anzahlungskonto;
+                    defaultPraefix = UserKontoPraefix.Kleinunternehmer;
                 }
-                // A stored prefix wins. Otherwise the default is Anzahlungskonto for
-                // Kleinunternehmer and Kreditorenkonto for everyone else.
+                // A stored prefix wins. Otherwise the default is Kleinunternehmer for
+                // Kleinunternehmer and Standard for everyone else.
                 this.tbnPraefix.SelectedValue = _entity.UserKontopraefixID ?? (int)defaultPraefix;
                 this.Spinuserkonto.Value = _entity.ID;
             }
@@ -149,7 +149,7 @@ namespace Verwaltung.Formulare.Benutzer
 
         private void SetDataSource()
         {
-            this.tbnPraefix.DataSource = UserKontoPraefix.Kreditorenkonto.ToDataTable();
+            this.tbnPraefix.DataSource = UserKontoPraefix.Standard.ToDataTable();
             this.tbnPraefix.DisplayMember = "bezeichnung";
             this.tbnPraefix.ValueMember = "wert";
         }

@@ -199,13 +199,13 @@ namespace Verwaltung.Formulare.Variablen
 
             switch (view.Typ)
             {
-               case VariablenTyp.Bool:
+               case VariablenTyp.Boolean:
                   chk_Wert.Checked = Convert.ToBoolean(view.Wert);
                   break;
-               case VariablenTyp.Datum:
+               case VariablenTyp.DateTime:
                   dtp_Wert.NullableValue = Convert.ToDateTime(view.Wert);
                   break;
-               case VariablenTyp.Zahl:
+               case VariablenTyp.Decimal:
                   nud_Wert.Value = Convert.ToDecimal(view.Wert);
                   break;
                case VariablenTyp.Integer:
@@ -267,7 +267,7 @@ namespace Verwaltung.Formulare.Variablen
             nud_Wert.Maximum = long.MaxValue;
             nud_Wert.Minimum = long.MinValue;
          }
-         else if (cmb_Typ.SelectedValue.ToInt() == (int) VariablenTyp.Zahl)
+         else if (cmb_Typ.SelectedValue.ToInt() == (int) VariablenTyp.Decimal)
          {
             nud_Wert.Maximum = decimal.MaxValue;
             nud_Wert.Minimum = decimal.MinValue;
@@ -305,11 +305,11 @@ namespace Verwaltung.Formulare.Variablen
 
       private void setInTypeBoxControls(VariablenTyp typ)
       {
-         chk_Wert.Visible = typ == VariablenTyp.Bool ;
-         dtp_Wert.Visible = typ == VariablenTyp.Datum ;
-         nud_Wert.Visible = typ == VariablenTyp.Zahl || typ == VariablenTyp.Integer ;
+         chk_Wert.Visible = typ == VariablenTyp.Boolean ;
+         dtp_Wert.Visible = typ == VariablenTyp.DateTime ;
+         nud_Wert.Visible = typ == VariablenTyp.Decimal || typ == VariablenTyp.Integer ;
          // Zahl shows four decimal places and Integer shows none.
-         nud_Wert.DecimalPlaces = typ == VariablenTyp.Zahl ? 4 : 0;
+         nud_Wert.DecimalPlaces = typ == VariablenTyp.Decimal ? 4 : 0;
          txt_Wert.Visible = typ == VariablenTyp.String;
       }
 
@@ -327,16 +327,16 @@ namespace Verwaltung.Formulare.Variablen
          object value;
          switch (typ)
          {
-            case VariablenTyp.Bool:
+            case VariablenTyp.Boolean:
                value = chk_Wert.Checked;
                break;
-            case VariablenTyp.Datum:
+            case VariablenTyp.DateTime:
                value = dtp_Wert.NullableValue;
                break;
             case VariablenTyp.Integer:
                value = Convert.ToInt64(nud_Wert.Value);
                break;
-            case VariablenTyp.Zahl:
+            case VariablenTyp.Decimal:
                value = nud_Wert.Value;
                break;
             case VariablenTyp.String:
