@@ -132,7 +132,7 @@ namespace Verwaltung.Formulare
             // One timestamp is used for both fields, so a new record gets identical created and
             // changed values.
             var now = DateTime.Now;
-            var userId = Manager.GlobalVars.GetIDUser().ToInt();
+            var userId = GlobalValues.GetIDUser().ToInt();
             _mVertriebsregion.DateChanged = now;
             _mVertriebsregion.UserChanged = userId;
             if (_mbIsNew)
