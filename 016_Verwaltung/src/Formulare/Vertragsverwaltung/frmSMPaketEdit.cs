@@ -5,13 +5,11 @@ using lanneno.SQL.Entities;
 using System;
 using System.Windows.Forms;
 using System.Linq.Expressions;
-using static Verwaltung.Formulare.Commen;
 using Verwaltung.Formulare.Vertragsverwaltung;
 using lanneno.Data.Repositories.AS;
 using lanneno.Data.Entities.AS;
 using lanneno.Data.Entities.Smartmeter;
 using lanneno.Data.Repositories.Smartmeter;
-using static lanneno.Shared.Konstanten;
 using Telerik.WinControls.UI.Data;
 using SMPakettyp = lanneno.Data.Entities.AS.SMPakettyp;
 
@@ -223,7 +221,7 @@ namespace Verwaltung.Formulare.Vertragsverwaltung
         /// </summary>
         private void IniSettings()
         {
-            TableSchema SchemaResult = SqlAccessor.GetSchema(Schemas.Mandant);
+            TableSchema SchemaResult = SqlAccessor.GetSchema(EntityManager.GetTableName(typeof(SMPaket)));
             // Removes the spin editor's own range so any stored price can be shown.
             PreisproJahrnetto.Minimum = decimal.MinValue;
             PreisproJahrnetto.Maximum = decimal.MaxValue;

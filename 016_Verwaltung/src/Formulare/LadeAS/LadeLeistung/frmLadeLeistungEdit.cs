@@ -91,7 +91,7 @@ namespace Verwaltung.Formulare.LadeAS.LadeLeistung
         {
             if (cboLeistung.SelectedValue == null)
             {
-                MessageBoxLanneno.ShowExclamationMessage(Keys.ERR_NO_VALUE + lblLeistung.Text);
+                MessageBoxLanneno.ShowExclamationMessage("#ERR_NO_VALUE" + lblLeistung.Text);
                 cboLeistung.ShowDropDown();
                 return false;
             }
@@ -104,7 +104,7 @@ namespace Verwaltung.Formulare.LadeAS.LadeLeistung
             //Wurde etwas geändert, dann Frage!
             if (mHasChanged)
             {
-                switch (MessageBoxLanneno.ShowQuestionMessage(Keys.MSG_ASK_CLOSE_CHANGES, MessageBoxButtons.YesNoCancel))
+                switch (MessageBoxLanneno.ShowQuestionMessage("#MSG_ASK_CLOSE_CHANGES", MessageBoxButtons.YesNoCancel))
                 {
                     // The dialog closes only if saving succeeds; a failed validation keeps it
                     // open.

@@ -79,7 +79,7 @@ namespace Verwaltung.Formulare.LadeAS.LadeLeistung
             // since then are only counted after a refresh.
             if (this.leistungen.Count >= this.maxPowerEntryPerPos)
             {
-                MessageBoxLanneno.ShowExclamationMessage(String.Format(nameof(LANNENOTexte.Edit_qVpNV2agudG_Format), this.maxPowerEntryPerPos));
+                MessageBoxLanneno.ShowExclamationMessage(String.Format("#Edit_qVpNV2agudG_Format", this.maxPowerEntryPerPos));
                 return;
             }
 
@@ -108,7 +108,7 @@ namespace Verwaltung.Formulare.LadeAS.LadeLeistung
             }
             else
             {
-                drslt = MessageBoxLanneno.ShowQuestionMessage(nameof(LANNENOTexte.Edit_FrauGpZzxbK8pl));
+                drslt = MessageBoxLanneno.ShowQuestionMessage("#Edit_FrauGpZzxbK8pl");
             }
             // Yes comes from the single-entry question and OK from the multi-delete dialog; any
             // other result deletes nothing.
@@ -230,7 +230,7 @@ namespace Verwaltung.Formulare.LadeAS.LadeLeistung
 
             // Only Ascending (up) and Descending (down) are meaningful directions here.
             if ((sortOrder == SortOrder.None))
-                throw new InvalidOperationException(nameof(LANNENOTexte.Edit_PamtgTE3Dzx));
+                throw new InvalidOperationException("#Edit_PamtgTE3Dzx");
 
             // The order is taken from the grid rows as currently displayed, not from the loaded
             // list, so the saved positions follow what the user sees.
@@ -293,7 +293,7 @@ namespace Verwaltung.Formulare.LadeAS.LadeLeistung
                 {
                     Name = $"{nameof(LadeLeistung)}",
                     FieldName = $"{nameof(LadeLeistung)}",
-                    HeaderText = nameof(LANNENOTexte.Edit_DUwIzcN8zw5)
+                    HeaderText = "#Edit_DUwIzcN8zw5"
                 };
                 this.grid.Columns.Add(leistungColumn);
             }
