@@ -45,16 +45,16 @@ namespace Verwaltung
                 selectTop = "SELECT TOP " + (txtAnzahl.Text != "" && int.TryParse(txtAnzahl.Text, out int topAnzahl) ? topAnzahl.ToString() : "2000");
             }
 
-            // Without Rolle._67 every query is restricted to kd.abg_per = 0. The fragment is
+            // Without Rolle.Alle_Kunden_Sehen every query is restricted to kd.abg_per = 0. The fragment is
             // appended to all four queries, so it applies to each product line.
-            if (!ucRollen1.HatRolle(Rolle._67, false))
+            if (!ucRollen1.HatRolle(Rolle.Alle_Kunden_Sehen, false))
             {
                 regionsRolle = " and kd.abg_per = 0 ";
             }
 
-            // Rolle._465 overrides the per-role branches, and the restriction stays empty whatever
+            // Rolle.KundenUndASSucheDarfDatenAllerVPsSehen overrides the per-role branches, and the restriction stays empty whatever
             // Sitzung.GetRolle() returns. That check runs before the role number is looked at.
-            if (ucRollen1.HatRolle(Rolle._465, false))
+            if (ucRollen1.HatRolle(Rolle.KundenUndASSucheDarfDatenAllerVPsSehen, false))
             {
                 gestorben = "";
             }
@@ -290,16 +290,16 @@ namespace Verwaltung
             }
 
             string gemischteAnsicht = "";
-            // The mixed view needs both the toggle and Rolle._235 or Rolle._237. It adds a column
+            // The mixed view needs both the toggle and Rolle.FirmaSecurityAbschlagAnzeigen or Rolle.FirmaSecurityAbschlagBearbeiten. It adds a column
             // here and an inner join on tblWorkflow further down, so rows without a workflow entry
             // drop out of all four queries.
-            bool gemischteAnsichtAktiv = btnGemischteAnsicht.Checked && (ucRollen1.HatRolle(Rolle._235, false) || ucRollen1.HatRolle(Rolle._237, false));
+            bool gemischteAnsichtAktiv = btnGemischteAnsicht.Checked && (ucRollen1.HatRolle(Rolle.FirmaSecurityAbschlagAnzeigen, false) || ucRollen1.HatRolle(Rolle.FirmaSecurityAbschlagBearbeiten, false));
             if (gemischteAnsichtAktiv)
             {
                 gemischteAnsicht = " , IIF (WS.EndDisplay IS NULL, 'Nach Displayende', WS.query_nummer) AS gemischteAnsicht ";
             }
 
-            bool proofReadingSuche = !string.IsNullOrWhiteSpace(txtProofReadingSuche.Text) && ucRollen1.HatRolle(Rolle._407, false);
+            bool proofReadingSuche = !string.IsNullOrWhiteSpace(txtProofReadingSuche.Text) && ucRollen1.HatRolle(Rolle.InsolvenzAktenzeichenSuchenErlaubt, false);
 
             string erfassungsaufraege = "";
             if (proofReadingSuche)
@@ -311,12 +311,12 @@ namespace Verwaltung
             // Roles 1, 9, 25, 13 and 24 always receive these fragments. Other roles receive them
             // only through the listed Rolle flags.
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle._65, false))
+                || ucRollen1.HatRolle(Rolle.Netzprognosewert_Visible, false))
             {
                 angebot += "";
             }
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle._66, false))
+                || ucRollen1.HatRolle(Rolle.AktuellerVerbrauch_Visible, false))
             {
                 angebot += "";
             }
@@ -325,19 +325,19 @@ namespace Verwaltung
                 joinZusatz += "";
                 angebot += "";
             }
-            if (ucRollen1.HatRolle(Rolle._67, false))
+            if (ucRollen1.HatRolle(Rolle.Alle_Kunden_Sehen, false))
             {
                 angebot += "";
             }
 
             string rolle42Spalten = "";
-            if (ucRollen1.HatRolle(Rolle._42, false))
+            if (ucRollen1.HatRolle(Rolle.KuendigungseingangVisibleAndEnable, false))
             {
                 rolle42Spalten = "";
             }
 
             string Leistungsempfaenger = "";
-            if (ucRollen1.HatRolle(Rolle._49, false) || ucRollen1.HatRolle(Rolle._52, false))
+            if (ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Sehen, false) || ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Aendern, false))
             {
                 Leistungsempfaenger = "";
             }
@@ -404,19 +404,19 @@ namespace Verwaltung
             joinZusatz = "";
             angebot = "";
             string gruppenFilter = "";
-            // The group filter needs Rolle._363 and at least one checked group. It is appended
+            // The group filter needs Rolle.ASSucheFilterVertragsUebergabeGas and at least one checked group. It is appended
             // only to the Gas query.
-            if (ucRollen1.HatRolle(Rolle._363, false) && cboGruppen.CheckedItems.Count > 0)
+            if (ucRollen1.HatRolle(Rolle.ASSucheFilterVertragsUebergabeGas, false) && cboGruppen.CheckedItems.Count > 0)
             {
                 gruppenFilter = "" + GetGruppenFilter() + "";
             }
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle._65, false))
+                || ucRollen1.HatRolle(Rolle.Netzprognosewert_Visible, false))
             {
                 angebot += "";
             }
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle._66, false))
+                || ucRollen1.HatRolle(Rolle.AktuellerVerbrauch_Visible, false))
             {
                 angebot += "";
             }
@@ -425,15 +425,15 @@ namespace Verwaltung
                 joinZusatz += "";
                 angebot += "";
             }
-            if (ucRollen1.HatRolle(Rolle._67, false))
+            if (ucRollen1.HatRolle(Rolle.Alle_Kunden_Sehen, false))
             {
                 angebot += "";
             }
-            if (ucRollen1.HatRolle(Rolle._42, false))
+            if (ucRollen1.HatRolle(Rolle.KuendigungseingangVisibleAndEnable, false))
             {
                 rolle42Spalten = "";
             }
-            if (ucRollen1.HatRolle(Rolle._49, false) || ucRollen1.HatRolle(Rolle._52, false))
+            if (ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Sehen, false) || ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Aendern, false))
             {
                 Leistungsempfaenger = "";
             }
@@ -473,12 +473,12 @@ namespace Verwaltung
             angebot = "";
             joinZusatz = "";
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle._65, false))
+                || ucRollen1.HatRolle(Rolle.Netzprognosewert_Visible, false))
             {
                 angebot += "";
             }
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle._66, false))
+                || ucRollen1.HatRolle(Rolle.AktuellerVerbrauch_Visible, false))
             {
                 angebot += "";
             }
@@ -487,15 +487,15 @@ namespace Verwaltung
                 joinZusatz += "";
                 angebot += "";
             }
-            if (ucRollen1.HatRolle(Rolle._67, false))
+            if (ucRollen1.HatRolle(Rolle.Alle_Kunden_Sehen, false))
             {
                 angebot += "";
             }
-            if (ucRollen1.HatRolle(Rolle._42, false))
+            if (ucRollen1.HatRolle(Rolle.KuendigungseingangVisibleAndEnable, false))
             {
                 rolle42Spalten = "";
             }
-            if (ucRollen1.HatRolle(Rolle._49, false) || ucRollen1.HatRolle(Rolle._52, false))
+            if (ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Sehen, false) || ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Aendern, false))
             {
                 Leistungsempfaenger = "";
             }
@@ -535,12 +535,12 @@ namespace Verwaltung
             angebot = "";
             joinZusatz = "";
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle._65, false))
+                || ucRollen1.HatRolle(Rolle.Netzprognosewert_Visible, false))
             {
                 angebot += "";
             }
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle._66, false))
+                || ucRollen1.HatRolle(Rolle.AktuellerVerbrauch_Visible, false))
             {
                 angebot += "";
             }
@@ -549,15 +549,15 @@ namespace Verwaltung
                 joinZusatz += "";
                 angebot += "";
             }
-            if (ucRollen1.HatRolle(Rolle._67, false))
+            if (ucRollen1.HatRolle(Rolle.Alle_Kunden_Sehen, false))
             {
                 angebot += "";
             }
-            if (ucRollen1.HatRolle(Rolle._42, false))
+            if (ucRollen1.HatRolle(Rolle.KuendigungseingangVisibleAndEnable, false))
             {
                 rolle42Spalten = "";
             }
-            if (ucRollen1.HatRolle(Rolle._49, false) || ucRollen1.HatRolle(Rolle._52, false))
+            if (ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Sehen, false) || ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Aendern, false))
             {
                 Leistungsempfaenger = "";
             }
@@ -612,12 +612,12 @@ namespace Verwaltung
                 string abfrage = BaueAbfrage(true, selectTop, abfrage1, abfrage2, abfrage3, abfrage4, BasisWorkflow.WhereGesperrteKunden(), gestorben, false);
                 dtASListe = SqlAccessor.GetDataTable(abfrage);
 
-                if (ucRollen1.HatRolle(Rolle._200, false))
+                if (ucRollen1.HatRolle(Rolle.ASSucheAbnahmestellenPreisblattFirstSaleAnzeigen, false))
                 {
                     PreisblattManager.AddPreisblattColumn(dtASListe);
                 }
 
-                if (ucRollen1.HatRolle(Rolle._201, false))
+                if (ucRollen1.HatRolle(Rolle.ASSucheAbnahemstellenKuendigungscontrolAnzeigen, false))
                 {
                     KündigungsManager.AddNachversorgerColumns(dtASListe);
 

@@ -26,6 +26,7 @@ using Verwaltung.Formulare;
 using Verwaltung.Formulare.Rechnungen;
 using Verwaltung.Models;
 using Verwaltung.MELNORIOWebReference;
+using DocumentTemplate = Verwaltung.MELNORIOWebReference.DocumentTemplate;
 
 namespace Verwaltung
 {

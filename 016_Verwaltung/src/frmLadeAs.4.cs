@@ -28,6 +28,7 @@ using Verwaltung.Classes;
 using Lanneno.Company.Api.Model;
 using static Lanneno.Api.Client.Clients.ApiResponse;
 using Verwaltung.MELNORIOWebReference;
+using DocumentTemplate = Verwaltung.MELNORIOWebReference.DocumentTemplate;
 using FluentValidation;
 using Lanneno.Api.Client;
 using Lanneno.Api.Model.Models;

@@ -39,6 +39,7 @@ using Verwaltung.Clients.Dienstleister;
 using Verwaltung.Clients.Geschaeftspartner;
 using Verwaltung.Clients.Kunde;
 using Verwaltung.MELNORIOWebReference;
+using DocumentTemplate = Verwaltung.MELNORIOWebReference.DocumentTemplate;
 
 namespace Verwaltung;
 

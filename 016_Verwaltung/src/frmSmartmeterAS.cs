@@ -27,6 +27,11 @@ using Verwaltung.Clients.Dienstleister;
 using Verwaltung.Clients.Geschaeftspartner;
 using Verwaltung.Formulare;
 using enumProduct = lanneno.Models.Abnahmestellen.enumProduct;
+using LannenoTextBox = Verwaltung.Classes.LannenoControls.LannenoTextBox;
+using LannenoComboBox = Verwaltung.Classes.LannenoControls.LannenoComboBox;
+using LannenoGroupBox = Verwaltung.Classes.LannenoControls.LannenoGroupBox;
+using LannenoLabel = Verwaltung.Classes.LannenoControls.LannenoLabel;
+using LannenoButton = Verwaltung.Classes.LannenoControls.LannenoButton;
 
 namespace Verwaltung
 {
