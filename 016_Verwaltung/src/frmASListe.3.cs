@@ -115,8 +115,8 @@ namespace Verwaltung
 			}
 			// The mobile-layout exclusion applies only to users holding role 107 or 109.
 			if (this.j27BjNU1WV.Checked && 
-				(this.rbTpAcWw9L.HatRolle(lanneno.Rollen.Rolle.ROLLE_107, false)
-				|| this.rbTpAcWw9L.HatRolle(lanneno.Rollen.Rolle.ROLLE_109, false)))
+				(this._rollenManager.HatRolle(lanneno.Rollen.Rolle.ROLLE_107, false)
+				|| this._rollenManager.HatRolle(lanneno.Rollen.Rolle.ROLLE_109, false)))
 			{
 				whereJoin += "adequateVersions.LayoutState !=  'Mobile'";
 			}
@@ -166,7 +166,7 @@ namespace Verwaltung
 		/// </summary>
 		private string GetTestCustomerFilter(string tableAlias)
 		{
-			if(!rbTpAcWw9L.HatRolle(lanneno.Rollen.Rolle.TESTKUNDEN_VERWALTEN, false))
+			if(!_rollenManager.HatRolle(lanneno.Rollen.Rolle.TESTKUNDEN_VERWALTEN, false))
 			{
 				return "";
 			}

@@ -45,11 +45,11 @@ namespace Verwaltung
         /// </summary>
         private void Berechtigung()
         {
-            if (frmLogin.IBenutzerWert == 12 || frmLogin.IBenutzerWert == 23 || frmLogin.IBenutzerWert == 19)
+            if (Sitzung.GetRolle() == 12 || Sitzung.GetRolle() == 23 || Sitzung.GetRolle() == 19)
                 cboStatus.Enabled = true;
 
             // Berechtigung Ansichten anzeigen
-            if (frmLogin.IBenutzerWert == 1 || frmLogin.IBenutzerWert == 13 || frmLogin.IBenutzerWert == 6 || frmLogin.IBenutzerWert == 9 || frmLogin.IBenutzerWert == 25 || frmLogin.IBenutzerWert == 24)
+            if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 6 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 24)
             {
                 panelComboBoxAnsicht.Visible = true;
                 lbVertragsart.Visible = true;
@@ -60,56 +60,56 @@ namespace Verwaltung
                 rbMitarbeiterGruen.Visible = true;
             }
 
-            if (frmLogin.IBenutzerWert == 1 || frmLogin.IBenutzerWert == 13 || frmLogin.IBenutzerWert == 9 || frmLogin.IBenutzerWert == 25)
+            if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25)
                 panelAnsichtenFestlegen.Visible = true;
 
             // Berechtigung Auszahlungs-Button anzeigen
-            if (mBenutzerRechte.HatRolle((Rolle)49) || mBenutzerRechte.HatRolle((Rolle)52))
+            if (_rollenManager.HatRolle((Rolle)49) || _rollenManager.HatRolle((Rolle)52))
             {
                 ucMitarbeiterAuszahlung.Visible = true;
                 ucMitarbeiterAuszahlung.Enabled = true;
             }
 
             // Enabled and Visible both come from the same single role.
-            cmbModus.Enabled = cmbModus.Visible = mBenutzerRechte.HatRolle((Rolle)64);
-            chkStundenruecklaeufe.Visible = mBenutzerRechte.HatRolle((Rolle)120);
+            cmbModus.Enabled = cmbModus.Visible = _rollenManager.HatRolle((Rolle)64);
+            chkStundenruecklaeufe.Visible = _rollenManager.HatRolle((Rolle)120);
 
             // GPS
-            radBtGPSZuordnung.Visible = mBenutzerRechte.HatRolle((Rolle)235);
+            radBtGPSZuordnung.Visible = _rollenManager.HatRolle((Rolle)235);
 
-            var gasRights = mBenutzerRechte.HatRolle((Rolle)197);
+            var gasRights = _rollenManager.HatRolle((Rolle)197);
             NetzbetreiberComboBox.Visible = gasRights;
             btnEditNetzbetreiber.Visible = gasRights;
 
-            var gasRights2 = mBenutzerRechte.HatRolle((Rolle)201);
+            var gasRights2 = _rollenManager.HatRolle((Rolle)201);
             UrsprungslieferantVertriebID.Visible = gasRights2;
             lblUrsprungslieferantVertriebID.Visible = gasRights2;
             lblGasNachversorger.Visible = gasRights2;
             GasNachversorgerComboBox.Visible = gasRights2;
 
-            var gasRightsBereitstellungsentgelt = mBenutzerRechte.HatRolle((Rolle)363);
+            var gasRightsBereitstellungsentgelt = _rollenManager.HatRolle((Rolle)363);
             btnAnzVerschieben.Visible = gasRightsBereitstellungsentgelt;
             lblAnzVerschieben.Visible = gasRightsBereitstellungsentgelt;
 
-            lblMehrarbeitMonat.Visible = mBenutzerRechte.HatRolle((Rolle)255);
+            lblMehrarbeitMonat.Visible = _rollenManager.HatRolle((Rolle)255);
 
             // MPKontaktCloud
-            var roleMpZuweisung = mBenutzerRechte.HatRolle((Rolle)389);
-            var roleMbXZuweisung = mBenutzerRechte.HatRolle((Rolle)396);
+            var roleMpZuweisung = _rollenManager.HatRolle((Rolle)389);
+            var roleMbXZuweisung = _rollenManager.HatRolle((Rolle)396);
 
             tbMPZuweisen.Visible = roleMpZuweisung;
             tbMbXZuweisen.Visible = roleMbXZuweisung;
             // The shared tab is shown when the user holds either assignment role.
             tbMitarbeiterverwaltungZuweisen.Visible = roleMpZuweisung | roleMbXZuweisung;
 
-            var egsiRole = mBenutzerRechte.HatRolle((Rolle)407);
+            var egsiRole = _rollenManager.HatRolle((Rolle)407);
             bbSteuerID.Visible = egsiRole;
             lblSteuerId.Visible = egsiRole;
 
             // Berechtigung Vertragsstrafe
-            wfVertragsstrafenZuordnung.Visible = mBenutzerRechte.HatRolle((Rolle)464);
+            wfVertragsstrafenZuordnung.Visible = _rollenManager.HatRolle((Rolle)464);
 
-            var aenderungRole = mBenutzerRechte.HatRolle((Rolle)486);
+            var aenderungRole = _rollenManager.HatRolle((Rolle)486);
             lblAenderungTage.Visible = aenderungRole;
             tbAenderungTage.Visible = aenderungRole;
         }
@@ -369,7 +369,7 @@ namespace Verwaltung
 
             // The role is checked again here, not only through button visibility, so the workflow
             // cannot run without it.
-            if (!mBenutzerRechte.HatRolle((Rolle)464))
+            if (!_rollenManager.HatRolle((Rolle)464))
                 return;
 
             var p = new VertragsstrafenZuordnungWorkflow(lCurRow.Cells["MID"].Value.ToLong());

@@ -163,7 +163,7 @@ namespace Verwaltung
                 strWhere += " " + strValue + " RIGHT(vbr.phone, 20) = " + objAll.ToSqlString(CRx2hJDmdx.Text.Trim());
             }
             // Users without the archive role never see archived or deleted points.
-            if (!rbTpAcWw9L.HatRolle(Rolle.AS_Liste_Archiv, false))
+            if (!_rollenManager.HatRolle(Rolle.AS_Liste_Archiv, false))
             {
                 strWhere += " " + strValue + " ISNULL(v.Archiv, 0) = 0 " + strValue + " ISNULL(v.Geloescht, 0) = 0";
             }
@@ -176,7 +176,7 @@ namespace Verwaltung
             {
                 // The sort filter applies only to users with one of the two sort roles, even when
                 // the box is checked.
-                if (rbTpAcWw9L.HatRolle(Rolle.AS_Liste_Sortierung_Stromengel, false) || rbTpAcWw9L.HatRolle(Rolle.AS_Liste_Sortierung_Gasengel, false))
+                if (_rollenManager.HatRolle(Rolle.AS_Liste_Sortierung_Stromengel, false) || _rollenManager.HatRolle(Rolle.AS_Liste_Sortierung_Gasengel, false))
                 {
                     strWhere += " AND v.Sortierung IS NOT NULL";
                 }
@@ -240,7 +240,7 @@ namespace Verwaltung
         /// </summary>
         private (string, string) checkMitgliedersnummerLPAndProtokollSettings(enumProduct produkt)
         {
-            if (!rbTpAcWw9L.HatRolle(Rolle.AS_Liste_MS, false))
+            if (!_rollenManager.HatRolle(Rolle.AS_Liste_MS, false))
             {
                 return ("", "");
             }
@@ -263,7 +263,7 @@ namespace Verwaltung
         /// </summary>
         private string checkHasPreselection(enumProduct produkt)
         {
-            if (!rbTpAcWw9L.HatRolle(Rolle.AS_Liste_Vorselektion, false))
+            if (!_rollenManager.HatRolle(Rolle.AS_Liste_Vorselektion, false))
             {
                 return "";
             }

@@ -17,7 +17,7 @@ namespace Verwaltung
         private string GetExportStatement(enumProduct product)
         {
             string tablename;
-            if (!rollenManager.HatRolle(Rolle.AuftragsServiceExportieren, false)) return string.Empty;
+            if (!_rollenManager.HatRolle(Rolle.AuftragsServiceExportieren, false)) return string.Empty;
 
             tablename = LannenoReference.GetASTableName(product);
 
@@ -28,7 +28,7 @@ namespace Verwaltung
         }
         private string GetExportControlSQL() 
         {
-            if(!rollenManager.HatRolle(Rolle.AuftragsServiceExportieren,false)) return string.Empty;
+            if(!_rollenManager.HatRolle(Rolle.AuftragsServiceExportieren,false)) return string.Empty;
             return LannenoReference.ExportControlSQL;
         }
 

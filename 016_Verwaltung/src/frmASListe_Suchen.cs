@@ -47,14 +47,14 @@ namespace Verwaltung
 
             // Without Rolle.Alle_Kunden_Sehen every query is restricted to kd.abg_per = 0. The fragment is
             // appended to all four queries, so it applies to each product line.
-            if (!ucRollen1.HatRolle(Rolle.Alle_Kunden_Sehen, false))
+            if (!_rollenManager.HatRolle(Rolle.Alle_Kunden_Sehen, false))
             {
                 regionsRolle = " and kd.abg_per = 0 ";
             }
 
             // Rolle.KundenUndASSucheDarfDatenAllerVPsSehen overrides the per-role branches, and the restriction stays empty whatever
             // Sitzung.GetRolle() returns. That check runs before the role number is looked at.
-            if (ucRollen1.HatRolle(Rolle.KundenUndASSucheDarfDatenAllerVPsSehen, false))
+            if (_rollenManager.HatRolle(Rolle.KundenUndASSucheDarfDatenAllerVPsSehen, false))
             {
                 gestorben = "";
             }
@@ -293,13 +293,13 @@ namespace Verwaltung
             // The mixed view needs both the toggle and Rolle.FirmaSecurityAbschlagAnzeigen or Rolle.FirmaSecurityAbschlagBearbeiten. It adds a column
             // here and an inner join on tblWorkflow further down, so rows without a workflow entry
             // drop out of all four queries.
-            bool gemischteAnsichtAktiv = btnGemischteAnsicht.Checked && (ucRollen1.HatRolle(Rolle.FirmaSecurityAbschlagAnzeigen, false) || ucRollen1.HatRolle(Rolle.FirmaSecurityAbschlagBearbeiten, false));
+            bool gemischteAnsichtAktiv = btnGemischteAnsicht.Checked && (_rollenManager.HatRolle(Rolle.FirmaSecurityAbschlagAnzeigen, false) || _rollenManager.HatRolle(Rolle.FirmaSecurityAbschlagBearbeiten, false));
             if (gemischteAnsichtAktiv)
             {
                 gemischteAnsicht = " , IIF (WS.EndDisplay IS NULL, 'Nach Displayende', WS.query_nummer) AS gemischteAnsicht ";
             }
 
-            bool proofReadingSuche = !string.IsNullOrWhiteSpace(txtProofReadingSuche.Text) && ucRollen1.HatRolle(Rolle.InsolvenzAktenzeichenSuchenErlaubt, false);
+            bool proofReadingSuche = !string.IsNullOrWhiteSpace(txtProofReadingSuche.Text) && _rollenManager.HatRolle(Rolle.InsolvenzAktenzeichenSuchenErlaubt, false);
 
             string erfassungsaufraege = "";
             if (proofReadingSuche)
@@ -311,12 +311,12 @@ namespace Verwaltung
             // Roles 1, 9, 25, 13 and 24 always receive these fragments. Other roles receive them
             // only through the listed Rolle flags.
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle.Netzprognosewert_Visible, false))
+                || _rollenManager.HatRolle(Rolle.Netzprognosewert_Visible, false))
             {
                 angebot += "";
             }
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle.AktuellerVerbrauch_Visible, false))
+                || _rollenManager.HatRolle(Rolle.AktuellerVerbrauch_Visible, false))
             {
                 angebot += "";
             }
@@ -325,19 +325,19 @@ namespace Verwaltung
                 joinZusatz += "";
                 angebot += "";
             }
-            if (ucRollen1.HatRolle(Rolle.Alle_Kunden_Sehen, false))
+            if (_rollenManager.HatRolle(Rolle.Alle_Kunden_Sehen, false))
             {
                 angebot += "";
             }
 
             string rolle42Spalten = "";
-            if (ucRollen1.HatRolle(Rolle.KuendigungseingangVisibleAndEnable, false))
+            if (_rollenManager.HatRolle(Rolle.KuendigungseingangVisibleAndEnable, false))
             {
                 rolle42Spalten = "";
             }
 
             string Leistungsempfaenger = "";
-            if (ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Sehen, false) || ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Aendern, false))
+            if (_rollenManager.HatRolle(Rolle.Individuelles_Netzentgelt_Sehen, false) || _rollenManager.HatRolle(Rolle.Individuelles_Netzentgelt_Aendern, false))
             {
                 Leistungsempfaenger = "";
             }
@@ -406,17 +406,17 @@ namespace Verwaltung
             string gruppenFilter = "";
             // The group filter needs Rolle.ASSucheFilterVertragsUebergabeGas and at least one checked group. It is appended
             // only to the Gas query.
-            if (ucRollen1.HatRolle(Rolle.ASSucheFilterVertragsUebergabeGas, false) && cboGruppen.CheckedItems.Count > 0)
+            if (_rollenManager.HatRolle(Rolle.ASSucheFilterVertragsUebergabeGas, false) && cboGruppen.CheckedItems.Count > 0)
             {
                 gruppenFilter = "" + GetGruppenFilter() + "";
             }
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle.Netzprognosewert_Visible, false))
+                || _rollenManager.HatRolle(Rolle.Netzprognosewert_Visible, false))
             {
                 angebot += "";
             }
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle.AktuellerVerbrauch_Visible, false))
+                || _rollenManager.HatRolle(Rolle.AktuellerVerbrauch_Visible, false))
             {
                 angebot += "";
             }
@@ -425,15 +425,15 @@ namespace Verwaltung
                 joinZusatz += "";
                 angebot += "";
             }
-            if (ucRollen1.HatRolle(Rolle.Alle_Kunden_Sehen, false))
+            if (_rollenManager.HatRolle(Rolle.Alle_Kunden_Sehen, false))
             {
                 angebot += "";
             }
-            if (ucRollen1.HatRolle(Rolle.KuendigungseingangVisibleAndEnable, false))
+            if (_rollenManager.HatRolle(Rolle.KuendigungseingangVisibleAndEnable, false))
             {
                 rolle42Spalten = "";
             }
-            if (ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Sehen, false) || ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Aendern, false))
+            if (_rollenManager.HatRolle(Rolle.Individuelles_Netzentgelt_Sehen, false) || _rollenManager.HatRolle(Rolle.Individuelles_Netzentgelt_Aendern, false))
             {
                 Leistungsempfaenger = "";
             }
@@ -473,12 +473,12 @@ namespace Verwaltung
             angebot = "";
             joinZusatz = "";
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle.Netzprognosewert_Visible, false))
+                || _rollenManager.HatRolle(Rolle.Netzprognosewert_Visible, false))
             {
                 angebot += "";
             }
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle.AktuellerVerbrauch_Visible, false))
+                || _rollenManager.HatRolle(Rolle.AktuellerVerbrauch_Visible, false))
             {
                 angebot += "";
             }
@@ -487,15 +487,15 @@ namespace Verwaltung
                 joinZusatz += "";
                 angebot += "";
             }
-            if (ucRollen1.HatRolle(Rolle.Alle_Kunden_Sehen, false))
+            if (_rollenManager.HatRolle(Rolle.Alle_Kunden_Sehen, false))
             {
                 angebot += "";
             }
-            if (ucRollen1.HatRolle(Rolle.KuendigungseingangVisibleAndEnable, false))
+            if (_rollenManager.HatRolle(Rolle.KuendigungseingangVisibleAndEnable, false))
             {
                 rolle42Spalten = "";
             }
-            if (ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Sehen, false) || ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Aendern, false))
+            if (_rollenManager.HatRolle(Rolle.Individuelles_Netzentgelt_Sehen, false) || _rollenManager.HatRolle(Rolle.Individuelles_Netzentgelt_Aendern, false))
             {
                 Leistungsempfaenger = "";
             }
@@ -535,12 +535,12 @@ namespace Verwaltung
             angebot = "";
             joinZusatz = "";
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle.Netzprognosewert_Visible, false))
+                || _rollenManager.HatRolle(Rolle.Netzprognosewert_Visible, false))
             {
                 angebot += "";
             }
             if (Sitzung.GetRolle() == 1 || Sitzung.GetRolle() == 9 || Sitzung.GetRolle() == 25 || Sitzung.GetRolle() == 13 || Sitzung.GetRolle() == 24
-                || ucRollen1.HatRolle(Rolle.AktuellerVerbrauch_Visible, false))
+                || _rollenManager.HatRolle(Rolle.AktuellerVerbrauch_Visible, false))
             {
                 angebot += "";
             }
@@ -549,15 +549,15 @@ namespace Verwaltung
                 joinZusatz += "";
                 angebot += "";
             }
-            if (ucRollen1.HatRolle(Rolle.Alle_Kunden_Sehen, false))
+            if (_rollenManager.HatRolle(Rolle.Alle_Kunden_Sehen, false))
             {
                 angebot += "";
             }
-            if (ucRollen1.HatRolle(Rolle.KuendigungseingangVisibleAndEnable, false))
+            if (_rollenManager.HatRolle(Rolle.KuendigungseingangVisibleAndEnable, false))
             {
                 rolle42Spalten = "";
             }
-            if (ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Sehen, false) || ucRollen1.HatRolle(Rolle.Individuelles_Netzentgelt_Aendern, false))
+            if (_rollenManager.HatRolle(Rolle.Individuelles_Netzentgelt_Sehen, false) || _rollenManager.HatRolle(Rolle.Individuelles_Netzentgelt_Aendern, false))
             {
                 Leistungsempfaenger = "";
             }
@@ -612,12 +612,12 @@ namespace Verwaltung
                 string abfrage = BaueAbfrage(true, selectTop, abfrage1, abfrage2, abfrage3, abfrage4, BasisWorkflow.WhereGesperrteKunden(), gestorben, false);
                 dtASListe = SqlAccessor.GetDataTable(abfrage);
 
-                if (ucRollen1.HatRolle(Rolle.ASSucheAbnahmestellenPreisblattFirstSaleAnzeigen, false))
+                if (_rollenManager.HatRolle(Rolle.ASSucheAbnahmestellenPreisblattFirstSaleAnzeigen, false))
                 {
                     PreisblattManager.AddPreisblattColumn(dtASListe);
                 }
 
-                if (ucRollen1.HatRolle(Rolle.ASSucheAbnahemstellenKuendigungscontrolAnzeigen, false))
+                if (_rollenManager.HatRolle(Rolle.ASSucheAbnahemstellenKuendigungscontrolAnzeigen, false))
                 {
                     KündigungsManager.AddNachversorgerColumns(dtASListe);
 

@@ -34,7 +34,7 @@ namespace Verwaltung
 			bool rechnungVorhanden = InvoiceDelivery.IstRechnungVorhanden(IdBestellung);
 			// The action is always open while no offer exists; once an offer exists it needs the
 			// LadeAsNeueVersion role.
-			btnNeueVersion.Enabled = !angebotErstellt || _RollenManager.HatRolle(Rolle.LadeAsNeueVersion, false);
+			btnNeueVersion.Enabled = !angebotErstellt || _rollenManager.HatRolle(Rolle.LadeAsNeueVersion, false);
 			btnNeueVersion.Text = angebotErstellt ? "" : "";
 			// Cancellation is only possible for an offer that is created, confirmed and not yet
 			// invoiced; ordering is only possible for one that is created but not confirmed. In

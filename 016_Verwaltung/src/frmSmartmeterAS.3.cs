@@ -35,7 +35,7 @@ namespace Verwaltung
         {
             txtKundenID.Enabled = true;
 
-            bool showTagesstempel = _rollenManager.HatRolle(Rolle.ErweiterungStammdaten, false);
+            bool showTagesstempel = rollenManager.HatRolle(Rolle.ErweiterungStammdaten, false);
             ucTagesstempel.Visible = showTagesstempel;
             if (showTagesstempel)
             {
@@ -255,7 +255,7 @@ namespace Verwaltung
             }
             #endregion
 
-            if (_rollenManager.HatRolle(Rolle.BankdatenVerify, false) || Benutzer.AktuellerBenutzer.GetBenutzergruppe() == 1)
+            if (rollenManager.HatRolle(Rolle.BankdatenVerify, false) || Benutzer.AktuellerBenutzer.GetBenutzergruppe() == 1)
             {
                 btnBankVerify.Enabled = true;
                 btnBankVerify.Visible = true;
@@ -282,7 +282,7 @@ namespace Verwaltung
                 lblDLStatus.Visible = cboDLStatus.Visible = false;
             }
 
-            if (!_rollenManager.HatRolle(Rolle.VerifyBypass, false) &&
+            if (!rollenManager.HatRolle(Rolle.VerifyBypass, false) &&
                 cboDLStatus.SelectedValue != null &&  passiveVerifyStates.Contains(clsConvertor.ADOInt(cboDLStatus.SelectedValue)))
             {
                 cboDLStatus.Enabled = false;
@@ -309,10 +309,10 @@ namespace Verwaltung
                 txtKundenID.Enabled = false;
             }
 
-            if (_rollenManager.HatRolle(Rolle.Bonitaetsmodul, false))
+            if (rollenManager.HatRolle(Rolle.Bonitaetsmodul, false))
             {
-                ucBonitaetComments.ReadOnly = !_rollenManager.HatRolle(Rolle.BonitaetsmodulSchreibend, false);
-                ucBonitaetComments.CanSeeHistory = _rollenManager.HatRolle(Rolle.BonitaetsmodulHistoryLesen, false);
+                ucBonitaetComments.ReadOnly = !rollenManager.HatRolle(Rolle.BonitaetsmodulSchreibend, false);
+                ucBonitaetComments.CanSeeHistory = rollenManager.HatRolle(Rolle.BonitaetsmodulHistoryLesen, false);
                 // The Bonität tab manager is only created when the role is present; otherwise the
                 // tab is removed so no later code can show it.
                 _bonitaetReiterManager = new BonitaetReiterManager(tabManager, tabBonitaet, enumProduct.Smartmeter, StringExtensions.ToLong(_kundenId), ucBonitaetComments);
@@ -323,14 +323,14 @@ namespace Verwaltung
                     tabManager.TabPages.Remove(tabBonitaet);
             }
 
-            btnPanic.Visible = _rollenManager.HatRolle(Rolle.PANIC, false);
-            lblPanic.Visible = _rollenManager.HatRolle(Rolle.PANIC, false);
-            btnVertragsdokumente.Visible = _rollenManager.HatRolle(Rolle.Vertragsdokumente, false);
-            btnStammdatenHistorie.Visible = _rollenManager.HatRolle(Rolle.ErweiterungStammdatenHistorie, false);
+            btnPanic.Visible = rollenManager.HatRolle(Rolle.PANIC, false);
+            lblPanic.Visible = rollenManager.HatRolle(Rolle.PANIC, false);
+            btnVertragsdokumente.Visible = rollenManager.HatRolle(Rolle.Vertragsdokumente, false);
+            btnStammdatenHistorie.Visible = rollenManager.HatRolle(Rolle.ErweiterungStammdatenHistorie, false);
 
             #region Tarife
-            bool tarifeAllgemein = _rollenManager.HatRolle(Rolle.TarifrechnerAllgemein, false);
-            bool tarifeAdmin = _rollenManager.HatRolle(Rolle.TarifrechnerAdmin, false);
+            bool tarifeAllgemein = rollenManager.HatRolle(Rolle.TarifrechnerAllgemein, false);
+            bool tarifeAdmin = rollenManager.HatRolle(Rolle.TarifrechnerAdmin, false);
 
             btnTarife.Visible = tarifeAllgemein || tarifeAdmin;
             btnTarifeBearbeiten.Visible = tarifeAllgemein || tarifeAdmin;
@@ -340,7 +340,7 @@ namespace Verwaltung
             btnTarifeBearbeiten.Enabled = tarifeAdmin;
             #endregion
 
-            bool zusatzfelder = _rollenManager.HatRolle(Rolle.Zusatzfelder, false);
+            bool zusatzfelder = rollenManager.HatRolle(Rolle.Zusatzfelder, false);
             txtZusatzfeld1.Enabled = zusatzfelder;
             lblZusatzfeld1.Visible = zusatzfelder;
             txtZusatzfeld2.Enabled = zusatzfelder;
@@ -349,7 +349,7 @@ namespace Verwaltung
             // The PST route is only offered for customers that are not private customers.
             btnPSTRoute.Enabled = !Kundenpruefung.KundenTypHelper.IstPrivateKunde(_kundenId);
 
-            btnEliAddProject.Visible = _rollenManager.HatRolle(Rolle.EliAddProject, false);
+            btnEliAddProject.Visible = rollenManager.HatRolle(Rolle.EliAddProject, false);
         }
         #endregion
 

@@ -44,6 +44,9 @@ namespace Verwaltung
         private static readonly Dictionary<long, bool> abnahmestellenStatus = new Dictionary<long, bool>();
 
         private DataSet dataSet = null;
+        private GridViewRowInfo currentRow;
+        private DataSet ds;
+        private string abnahmestellen_ID;
 
         public ClsSyncTblSMLieferstelle SyncTblSMLieferstelle = new ClsSyncTblSMLieferstelle();
 
