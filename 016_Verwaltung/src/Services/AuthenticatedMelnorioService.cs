@@ -12,7 +12,7 @@ namespace Verwaltung.Services
     /// </summary>
     class AuthenticatedMelnorioService : Verwaltung.MELNORIOWebReference.MelnorioService
     {
-        private static readonly ILogger Logger = ServiceFactory.
+        private static readonly ILogger Logger = lanneno.ServiceFactory.
             LoggerFactory.CreateLogger<AuthenticatedMelnorioService>();
         private readonly AuthenticationService _authenticationService;
 

@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using System.Data;
+
+namespace fLM5cQh0ckwVWsalTXi5
+{
+    /// <summary>
+    /// Obfuscated name of the delivery-point helper; hands on to its readable twin
+    /// Verwaltung.clsConvertor.
+    /// </summary>
+    internal class zcsmesh0TZnysuxqlhSn
+    {
+        internal static bool DelRecord(string strASID) => Verwaltung.clsConvertor.DelRecord(strASID);
+
+        internal static List<string> NBFinden(string strPLZ, string strOrt, string strStrasse, string strHausnr, string strVerbrauch, string strTarifID, string aSStatusID, string strRechungsvon, string strRechungsbis, ref lanneno.UI.Forms.Controls.LannenoRadDropDownList cboWP_Netzbetreiber, ref lanneno.UI.Forms.Controls.LannenoRadDropDownList cboAktMessstellenbetreiber)
+            => Verwaltung.clsConvertor.NBFinden(strPLZ, strOrt, strStrasse, strHausnr, strVerbrauch, strTarifID, aSStatusID, strRechungsvon, strRechungsbis, ref cboWP_Netzbetreiber, ref cboAktMessstellenbetreiber);
+
+        /// <summary>
+        /// GetcboDaten.
+        /// </summary>
+        internal DataSet nSChR2Ytlqe(string a, string b, string c, bool cache) => new Verwaltung.clsConvertor().GetcboDaten(a, b, c, cache);
+
+        /// <summary>
+        /// SpeichereUmbauAnsprechpartner.
+        /// </summary>
+        internal static void KQShRhtsWcd(int name, long idSmUmbauAnsp, string vorname, string nachname, string telefon, string email, int gsv)
+            => Verwaltung.clsConvertor.SpeichereUmbauAnsprechpartner(name, idSmUmbauAnsp, vorname, nachname, telefon, email, gsv);
+
+        /// <summary>
+        /// pruefeObPeriodeBesteht.
+        /// </summary>
+        internal static bool zUkh0kgxeIl(long idAblesung, int idPeriodeart) => Verwaltung.clsConvertor.pruefeObPeriodeBesteht(idAblesung, idPeriodeart);
+
+        /// <summary>
+        /// SMHinweise.
+        /// </summary>
+        internal static string rhrh0mIYhEq(int idStatus, string strZP, int NB) => Verwaltung.clsConvertor.SMHinweise(idStatus, strZP, NB);
+
+        /// <summary>
+        /// NMessung.
+        /// </summary>
+        internal static bool xGVh0r7QM2T(int netzbetreiberID, int id) => Verwaltung.clsConvertor.NMessung(netzbetreiberID, id);
+    }
+}
