@@ -98,5 +98,15 @@ namespace Verwaltung.Session
     public static class SessionManager
     {
         public static long GetIDUser() => UserSession.Current?.GetIDUser() ?? 0;
+
+        /// <summary>
+        /// The user's group (tblButtonRights.UserGroupID).
+        /// </summary>
+        public static int GetIDUserright() => (int)(UserSession.Current?.GetUserGruppe() ?? 0);
+
+        /// <summary>
+        /// The user's department (tblButtonRights.FachbereichID).
+        /// </summary>
+        public static int GetIDUserrole() => UserSession.Current?.GetFachbereichID() ?? 0;
     }
 }

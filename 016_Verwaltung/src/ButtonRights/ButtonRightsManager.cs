@@ -3,6 +3,7 @@ using lanneno.Data.Repositories.User;
 using lanneno.Extensions;
 using System.Collections.Generic;
 using System.Linq;
+using Verwaltung.Session;
 
 namespace Verwaltung.ButtonRights
 {

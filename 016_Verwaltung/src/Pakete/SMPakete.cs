@@ -38,7 +38,7 @@ namespace Verwaltung.Pakete
                 {
                     // Only the first column of the first row is read; when several packages match,
                     // the query's order decides which one is returned.
-                    result = clsConvertor.ADOInt(dataTable.Rows[0][0]);
+                    result = lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(dataTable.Rows[0][0]);
                 }
                 else
                 {

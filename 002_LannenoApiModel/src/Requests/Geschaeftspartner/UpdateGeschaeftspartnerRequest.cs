@@ -16,5 +16,6 @@ namespace Lanneno.Api.Model.Requests.Geschaeftspartner
         public List<GeschaeftspartnerZuAbnahmestelleRequest> GeschaeftspartnerZuAbnahmestellen { get; set; }
         public List<GeschaeftspartnerZuKommunikationsTyp> GeschaeftspartnerZuKommunikationsTypen { get; set; }
         public DienstleisterIdentAdresseRequest DienstleisterIdentAdresse { get; set; }
+        public long UserID { get; set; }
     }
 }

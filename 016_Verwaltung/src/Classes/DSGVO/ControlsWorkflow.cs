@@ -7,6 +7,7 @@ using lanneno.Data.Entities.DSGVO;
 using lanneno.Data.Repositories.DSGVO;
 using lanneno.Data.Repositories.Kunden;
 using lanneno.enums;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 
 

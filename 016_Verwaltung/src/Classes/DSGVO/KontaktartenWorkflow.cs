@@ -58,7 +58,7 @@ namespace Verwaltung.Classes.DSGVO
 
             if (DarfAlleKontakteSehen())
             {
-                return KontakteRepository.GetKontaktListe(UserInfos.GetGroup(), _firmenId, where);
+                return KontakteRepository.GetKontaktListe(UserInfos.GetGroup(), _firmenId, where, null);
             }
 
             // Returns null, not an empty table, when neither full rights nor allowed contact types

@@ -3,6 +3,7 @@ using lanneno.Data.Entities.User;
 using lanneno.Data.Repositories.Kunden;
 using lanneno.Data.Repositories.User;
 using lanneno.Data.Repositories.VPKundenZugriff;
+using lanneno.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

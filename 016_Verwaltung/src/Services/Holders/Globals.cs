@@ -14,5 +14,7 @@ namespace Verwaltung
         public static Lanneno.Api.Rest.Client.MelnorioClient _apiClient => ServerConnection.MelnorioClient;
 
         public static long GetIDUser() => SessionManager.GetIDUser();
+
+        public static string GetVpNr() => UserContext.Current.GetVpNr();
     }
 }
