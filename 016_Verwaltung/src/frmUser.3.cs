@@ -13,7 +13,6 @@ using Verwaltung.Classes;
 using Verwaltung.Clients.Bank;
 using Verwaltung.Formulare.Berechtigungen;
 using Verwaltung.Formulare.Kooperationsvertraege.User;
-using kkvtHbh0sdGp3TjZvMgg;
 using System;
 using System.Data;
 using System.Drawing;

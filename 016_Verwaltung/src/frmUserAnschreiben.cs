@@ -1,4 +1,3 @@
-using faJUco7KTEQ6MVCHOIQU;
 using liRqPX7vgBY0o3jXJHlM;
 using MfNs7OhcK2bcARRYef8W;
 using System;

@@ -4,13 +4,10 @@ using System.Data;
 using System.Windows.Forms;
 using lanneno.Exceptions;
 using MfNs7OhcK2bcARRYef8W;
-using N6vTZ1hrPDDGRRhpZ4c4;
 using URepositories = lanneno.Data.Repositories.User;
-using XqWKhRhTxlXBaDAJ36UH;
 using System.Diagnostics;
 using lanneno.Manager;
 using lanneno.Extensions;
-using kStc26hcOPPw3SC32Q3O;
 using Telerik.WinControls.UI;
 using lanneno.enums;
 using Provision = lanneno.enums.Provision;
@@ -18,7 +15,6 @@ using Verwaltung.Classes;
 using LannenoControls = Verwaltung.Classes.LannenoControls;
 using lanneno.UI.Forms.Controls.Grid;
 using liRqPX7vgBY0o3jXJHlM;
-using faJUco7KTEQ6MVCHOIQU;
 
 #pragma warning disable 612, 618
 namespace Verwaltung

@@ -2,8 +2,6 @@ using Verwaltung.Properties;
 using lanneno.Data.Repositories.User;
 using lanneno.Manager;
 using lanneno.SQL;
-using kStc26hcOPPw3SC32Q3O;
-using N6vTZ1hrPDDGRRhpZ4c4;
 using MfNs7OhcK2bcARRYef8W;
 using JXkoLthMbNYYJTQ3DZvR;
 using liRqPX7vgBY0o3jXJHlM;

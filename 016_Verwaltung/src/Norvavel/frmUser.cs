@@ -21,7 +21,6 @@ using lanneno.Data.Repositories.User;
 using lanneno.Rollen;
 using lanneno.SQL;
 using lanneno.SQL.SQLHelpers;
-using SpecialPermissions = lanneno.Data.Entities.User.SpecialPermissions;
 using Telerik.WinControls.UI;
 
 namespace Verwaltung;
