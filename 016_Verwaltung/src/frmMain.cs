@@ -371,7 +371,7 @@ namespace Verwaltung
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-			if (_rManager.HatRolle(Rolle.MitgliederMitarbeiter))
+			if (_rManager.HatRolle(Rolle.KundensucheAnzeigen))
 			{
 				MdiManagerInstance.OpenOrSelectForm<frmMitglieder>(this);
 			}
@@ -1073,7 +1073,7 @@ namespace Verwaltung
 				case LaunchAction.Mitglieder:
 					// The members list is only opened with the matching role, the same check as in
 					// the menu.
-					if (_rManager.HatRolle(Rolle.MitgliederMitarbeiter))
+					if (_rManager.HatRolle(Rolle.KundensucheAnzeigen))
 					{
 						MdiManagerInstance.OpenOrSelectForm<frmMitglieder>(this);
 						return;
@@ -1118,7 +1118,7 @@ namespace Verwaltung
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-			if (!_rManager.HatRolle(Rolle.Wiedervorlage))
+			if (!_rManager.HatRolle(Rolle.WiedervorlagenAnzeigen))
 			{
 				return;
 			}
@@ -1177,12 +1177,12 @@ namespace Verwaltung
 		{
 			VertriebsregionRechte rechte = default(VertriebsregionRechte);
 
-			if (_rManager.HatRolle(Rolle.VertriebsregionenLesen))
+			if (_rManager.HatRolle(Rolle.Vertriebsregion_ansehen))
 			{
 				rechte |= VertriebsregionRechte.Lesen;
 			}
 
-			if (_rManager.HatRolle(Rolle.VertriebsregionenBearbeiten))
+			if (_rManager.HatRolle(Rolle.Vertriebsregion_bearbeiten))
 			{
 				rechte |= VertriebsregionRechte.Bearbeiten;
 			}
@@ -1198,24 +1198,24 @@ namespace Verwaltung
 		/// </summary>
 		private void BerechtigungenVerwaltung()
 		{
-			miMitglieder.Visible = _rManager.HatRolle(Rolle.MitgliederMitarbeiter);
-			tsmASListe.Visible = _rManager.HatRolle(Rolle.ASListe);
-			tsmStrassenuebersicht.Visible = _rManager.HatRolle(Rolle.Strassenuebersicht);
-			miMTOUser.Visible = _rManager.HatRolle(Rolle.Benutzerverwaltung);
-			miRahmenvertragUser.Visible = _rManager.HatRolle(Rolle.RahmenvertraegeUser);
+			miMitglieder.Visible = _rManager.HatRolle(Rolle.KundensucheAnzeigen);
+			tsmASListe.Visible = _rManager.HatRolle(Rolle.AbnahmestellensucheAnzeigen);
+			tsmStrassenuebersicht.Visible = _rManager.HatRolle(Rolle.StammdatenStrassenlisteAnzeigenBearbeiten);
+			miMTOUser.Visible = _rManager.HatRolle(Rolle.BenutzersucheAnzeigen);
+			miRahmenvertragUser.Visible = _rManager.HatRolle(Rolle.RVListe_Stammdaten_ansehen);
 			tsmAppBlacklist.Visible = _rManager.HatRolle(Rolle.Blacklist);
-			tsmGeschäftspartner.Visible = _rManager.HatRolle(Rolle.Geschaeftspartner);
-			tsmBankdaten.Visible = _rManager.HatRolle(Rolle.Bankdaten);
+			tsmGeschäftspartner.Visible = _rManager.HatRolle(Rolle.GeschaeftspartnerAnzeigen);
+			tsmBankdaten.Visible = _rManager.HatRolle(Rolle.BankdatenUebersichtAnzeigen);
 			// Any of the four price roles is enough to see the price overview.
-			tsmPreise.Visible = _rManager.HatRolle(Rolle.EnergiepreiseLesen) || _rManager.HatRolle(Rolle.EnergiepreiseBearbeiten) || _rManager.HatRolle(Rolle.Energiepreise) || _rManager.HatRolle(Rolle.EnergiepreiseAdmin);
-			tsmSpartexteUebersicht.Visible = _rManager.HatRolle(Rolle.SpaTexte);
-			tsmGasUmlagenUebersicht.Visible = _rManager.HatRolle(Rolle.GasUmlagen);
-			tsmLadeVerwaltung.Visible = _rManager.HatRolle(Rolle.LadeVerwaltung);
-			tsmFirstSaleAnschreibenÜbersicht.Visible = _rManager.HatRolle(Rolle.FirstSaleAnschreiben);
-			tsmLoeschdatum.Visible = _rManager.HatRolle(Rolle.Loeschdatum);
-			tsmTarifzusatz.Visible = _rManager.HatRolle(Rolle.Tarifzusatz);
-			tsmBearbeitungspauschalen.Visible = _rManager.HatRolle(Rolle.Bearbeitungspauschalen);
-			tsmLeadManagement.Visible = _rManager.HatRolle(Rolle.LeadManagement);
+			tsmPreise.Visible = _rManager.HatRolle(Rolle.EnergiepreiseLesen) || _rManager.HatRolle(Rolle.StammdatenEnergiepreiseBearbeiten) || _rManager.HatRolle(Rolle.Energiepreise) || _rManager.HatRolle(Rolle.EnergiepreiseAdmin);
+			tsmSpartexteUebersicht.Visible = _rManager.HatRolle(Rolle.SparanalyseTexteAnzeigen);
+			tsmGasUmlagenUebersicht.Visible = _rManager.HatRolle(Rolle.GasUmlagenUndGasUmlagenTypAnzeigen);
+			tsmLadeVerwaltung.Visible = _rManager.HatRolle(Rolle.VerwaltungLadeprodukte);
+			tsmFirstSaleAnschreibenÜbersicht.Visible = _rManager.HatRolle(Rolle.FSAnschreibenAssistent);
+			tsmLoeschdatum.Visible = _rManager.HatRolle(Rolle.StammdatenDatensaetzeZurLoeschungAnzeigen);
+			tsmTarifzusatz.Visible = _rManager.HatRolle(Rolle.TarifzusatzPreiseAnzeigen);
+			tsmBearbeitungspauschalen.Visible = _rManager.HatRolle(Rolle.StammdatenSparanalyseBearbeitungspauschalenAnzeigen);
+			tsmLeadManagement.Visible = _rManager.HatRolle(Rolle.LeadmanagementZugang);
 			// A submenu is only shown when at least one of its entries is available.
 			tsmSparanalyse.Visible = HatSichtbareEintraege(tsmSparanalyse.DropDownItems);
 			miVerwaltung.Visible = HatSichtbareEintraege(miVerwaltung.DropDownItems);
@@ -1223,26 +1223,26 @@ namespace Verwaltung
 
 		private void BerechtigungenAdmin()
 		{
-			miBenutzerListe.Visible = _rManager.HatRolle(Rolle.Benutzerverwaltung);
-			miVerKontaktarten.Visible = _rManager.HatRolle(Rolle.Kontaktarten);
-			tsmFachbereiche.Visible = _rManager.HatRolle(Rolle.Fachbereiche);
-			tsmUebersichtGruppen.Visible = _rManager.HatRolle(Rolle.Gruppen);
-			miVerBranche.Visible = _rManager.HatRolle(Rolle.Branchen);
-			miLaenderkennzeichen.Visible = _rManager.HatRolle(Rolle.Laenderkennzeichen);
-			miKontaktartUser.Visible = _rManager.HatRolle(Rolle.KontaktartUser);
-			tsmBerechtigungen.Visible = _rManager.HatRolle(Rolle.Berechtigungszuweisung) || _rManager.HatRolle(Rolle.BerechtigungenVerwalten);
-			tsmBerechtigungsuebersicht.Visible = _rManager.HatRolle(Rolle.Berechtigungsuebersicht);
-			tsmDSGVO.Visible = _rManager.HatRolle(Rolle.DSGVO);
-			tsmOptionenQualifizierung.Visible = _rManager.HatRolle(Rolle.Qualifizierung);
-			tsmVertriebspartnerKundenZugriff.Visible = _rManager.HatRolle(Rolle.VertriebspartnerKundenZugriff);
-			tsmReleaseNotesUebersicht.Visible = _rManager.HatRolle(Rolle.ReleaseNotes);
-			tsmRollen.Visible = _rManager.HatRolle(Rolle.Rollenverwaltung);
-			tsmMeldungen.Visible = _rManager.HatRolle(Rolle.Meldungen);
-			tsmErweiterteSucheÜbersicht.Visible = _rManager.HatRolle(Rolle.ErweiterteSuche);
-			tsmButtons.Visible = _rManager.HatRolle(Rolle.Buttons);
+			miBenutzerListe.Visible = _rManager.HatRolle(Rolle.BenutzersucheAnzeigen);
+			miVerKontaktarten.Visible = _rManager.HatRolle(Rolle.KontaktartenAnzeigenBearbeiten);
+			tsmFachbereiche.Visible = _rManager.HatRolle(Rolle.FachbereicheAnzeigenBearbeiten);
+			tsmUebersichtGruppen.Visible = _rManager.HatRolle(Rolle.GruppenAnzeigenBearbeiten);
+			miVerBranche.Visible = _rManager.HatRolle(Rolle.BranchenAnzeigenBearbeiten);
+			miLaenderkennzeichen.Visible = _rManager.HatRolle(Rolle.LandeskennzeichenAnzeigenBearbeiten);
+			miKontaktartUser.Visible = _rManager.HatRolle(Rolle.KontaktartenZuweisungAnzeigenBearbeiten);
+			tsmBerechtigungen.Visible = _rManager.HatRolle(Rolle.BerechtigungszuweisungenUserAnzeigenBearbeiten) || _rManager.HatRolle(Rolle.BerechtigungenVerwalten);
+			tsmBerechtigungsuebersicht.Visible = _rManager.HatRolle(Rolle.VerwaltungBerechtigungsuebersichtAnzeigen);
+			tsmDSGVO.Visible = _rManager.HatRolle(Rolle.DSGVODatenschutzCenterAnzeigen);
+			tsmOptionenQualifizierung.Visible = _rManager.HatRolle(Rolle.DSGVOQualifizierungsblacklistAnzeigen);
+			tsmVertriebspartnerKundenZugriff.Visible = _rManager.HatRolle(Rolle.DSGVOVertriebspartnerKundenZugriffeAnzeigen);
+			tsmReleaseNotesUebersicht.Visible = _rManager.HatRolle(Rolle.VerwaltungReleaseNotesAnzeigen);
+			tsmRollen.Visible = _rManager.HatRolle(Rolle.VerwaltungRollenAnzeigenBearbeiten);
+			tsmMeldungen.Visible = _rManager.HatRolle(Rolle.VerwaltungMeldungenAnzeigenBearbeiten);
+			tsmErweiterteSucheÜbersicht.Visible = _rManager.HatRolle(Rolle.VerwaltungErweiterteSucheAnzeigen);
+			tsmButtons.Visible = _rManager.HatRolle(Rolle.VerwaltungButtonsAnzeigenBearbeiten);
 
 			// One role controls both signature entries.
-			bool signaturen = _rManager.HatRolle(Rolle.Signaturen);
+			bool signaturen = _rManager.HatRolle(Rolle.VerwaltungSignaturenAnzeigenBearbeiten);
 			tsmSignaturen.Visible = signaturen;
 			tsmSignaturenZuweisung.Visible = signaturen;
 
@@ -1257,41 +1257,41 @@ namespace Verwaltung
 
 		private void BerechtigungenInfo()
 		{
-			miWiederVorlage.Visible = _rManager.HatRolle(Rolle.Wiedervorlage);
-			miClearing.Visible = _rManager.HatRolle(Rolle.Clearing);
-			miOptiClearing.Visible = _rManager.HatRolle(Rolle.OptiClearing);
-			miTurnusAbschlag.Visible = _rManager.HatRolle(Rolle.TurnusAbschlag);
-			tsmAppBlackliste.Visible = _rManager.HatRolle(Rolle.Blackliste);
+			miWiederVorlage.Visible = _rManager.HatRolle(Rolle.WiedervorlagenAnzeigen);
+			miClearing.Visible = _rManager.HatRolle(Rolle.ClearingAnzeigen);
+			miOptiClearing.Visible = _rManager.HatRolle(Rolle.OptiClearingAnzeigen);
+			miTurnusAbschlag.Visible = _rManager.HatRolle(Rolle.TurnusAnzeigen);
+			tsmAppBlackliste.Visible = _rManager.HatRolle(Rolle.BlacklisteAnzeigenBearbeiten);
 			tsmTextbausteine.Visible = _rManager.HatRolle(Rolle.Textbausteine);
-			tsmVertriebscenter.Visible = _rManager.HatRolle(Rolle.Vertriebscenter);
+			tsmVertriebscenter.Visible = _rManager.HatRolle(Rolle.VertriebscenterAnzeigen);
 			miInfo.Visible = HatSichtbareEintraege(miInfo.DropDownItems);
 		}
 
 		private void BerechtigungenApps()
 		{
 			tsmGehaeltsstufenUebersicht.Visible = _rManager.HatRolle(Rolle.GehaltsstufenLesen) || _rManager.HatRolle(Rolle.GehaltsstufenBearbeiten);
-			tsmVertriebsregionen.Visible = _rManager.HatRolle(Rolle.VertriebsregionenLesen);
-			tsmProvisionen.Visible = _rManager.HatRolle(Rolle.Provisionsabrechnung);
-			tsmMyversity.Visible = _rManager.HatRolle(Rolle.FirstSaleDokumente);
-			tsmBerechtigungszuordnung.Visible = _rManager.HatRolle(Rolle.Berechtigungszuordnung);
-			tsmHistorie.Visible = _rManager.HatRolle(Rolle.Historie);
-			tsmKontakte.Visible = _rManager.HatRolle(Rolle.Kontakte);
+			tsmVertriebsregionen.Visible = _rManager.HatRolle(Rolle.Vertriebsregion_ansehen);
+			tsmProvisionen.Visible = _rManager.HatRolle(Rolle.ProvisionsabrechnungAnzeigen);
+			tsmMyversity.Visible = _rManager.HatRolle(Rolle.UploadFirstSaleDocuments);
+			tsmBerechtigungszuordnung.Visible = _rManager.HatRolle(Rolle.AS_Zuordnung);
+			tsmHistorie.Visible = _rManager.HatRolle(Rolle.MenuepunktToolsHistorieAnzeigen);
+			tsmKontakte.Visible = _rManager.HatRolle(Rolle.KontaktuebersichtOeffnen);
 			// Visibility of the mass change tool comes from its own rights object rather than from
 			// a single role.
 			tsmMassenänderung.Visible = _massenaenderungstoolRights.MassenaenderungstoolAnzeigen();
-			tsmMSBBranchenmatrix.Visible = _rManager.HatRolle(Rolle.Branchenmatrix);
+			tsmMSBBranchenmatrix.Visible = _rManager.HatRolle(Rolle.BranchenmatrixAnsehen);
 			tsmErweiterte_Prov_Abschlag.Visible = _rManager.HatRolle(Rolle.RechnungErstellen);
-			tsmProvisionsabrechnung.Visible = _rManager.HatRolle(Rolle.Rechnungsuebersicht);
-			tsmHierarchieAenderung.Visible = _rManager.HatRolle(Rolle.HierarchieAenderung);
-			tsmVertriebsstempel.Visible = _rManager.HatRolle(Rolle.Vertriebsstempel);
-			adressenquellenToolStripMenuItem.Visible = _rManager.HatRolle(Rolle.Adressenquellen);
-			tsmAktionsverwaltung.Visible = _rManager.HatRolle(Rolle.Aktionsverwaltung);
-			tsmFSAnhangAusnahme.Visible = _rManager.HatRolle(Rolle.FSAnhangAusnahme);
-			tsmDokumentenbenennung.Visible = _rManager.HatRolle(Rolle.Dokumentenbenennung);
-			tsmKooperationsvertraege.Visible = _rManager.HatRolle(Rolle.Kooperationsvertraege);
-			tsmDownloadLink.Visible = _rManager.HatRolle(Rolle.DownloadLink);
-			tsmRisikomanagementKonfiguration.Visible = _rManager.HatRolle(Rolle.Risikomanagement);
-			tsmAnmeldenAls.Visible = _rManager.HatRolle(Rolle.AnmeldenAls);
+			tsmProvisionsabrechnung.Visible = _rManager.HatRolle(Rolle.RechnungsuebersichtOeffnen);
+			tsmHierarchieAenderung.Visible = _rManager.HatRolle(Rolle.VP_Hierarchie_Aenderung);
+			tsmVertriebsstempel.Visible = _rManager.HatRolle(Rolle.Vertriebsstempel_BenutzerOeffnen);
+			adressenquellenToolStripMenuItem.Visible = _rManager.HatRolle(Rolle.AdressenquellenAnzeigen);
+			tsmAktionsverwaltung.Visible = _rManager.HatRolle(Rolle.MenuepunktToolsVertriebAktionsverwaltungAnzeigen);
+			tsmFSAnhangAusnahme.Visible = _rManager.HatRolle(Rolle.ToolsVertriebFSAnschreibenAnhangAusnahmeBearbeiten);
+			tsmDokumentenbenennung.Visible = _rManager.HatRolle(Rolle.DocumentNaming);
+			tsmKooperationsvertraege.Visible = _rManager.HatRolle(Rolle.ToolsVertriebKooperationsvertraegeAnzeigen);
+			tsmDownloadLink.Visible = _rManager.HatRolle(Rolle.DateienHochladenLinkErsellen);
+			tsmRisikomanagementKonfiguration.Visible = _rManager.HatRolle(Rolle.RisikoKonfigurationAnzeigen);
+			tsmAnmeldenAls.Visible = _rManager.HatRolle(Rolle.AnmeldungAlsAndererBenutzer);
 			// The nested submenus are evaluated before tsmApps, their parent.
 			tsmPersonalverwaltung.Visible = HatSichtbareEintraege(tsmPersonalverwaltung.DropDownItems);
 			tsmZuordnungen.Visible = HatSichtbareEintraege(tsmZuordnungen.DropDownItems);
@@ -1303,8 +1303,8 @@ namespace Verwaltung
 
 		private void BerechtigungenKonfiguration()
 		{
-			tsmVariablen.Visible = _rManager.HatRolle(Rolle.Variablen);
-			tsmProzessUebersicht.Visible = _rManager.HatRolle(Rolle.Prozessuebersicht);
+			tsmVariablen.Visible = _rManager.HatRolle(Rolle.SystemvariablenBearbeiten);
+			tsmProzessUebersicht.Visible = _rManager.HatRolle(Rolle.ProzessKonfigurationAnzeigen);
 			tsmKonfiguration.Visible = HatSichtbareEintraege(tsmKonfiguration.DropDownItems);
 		}
 
