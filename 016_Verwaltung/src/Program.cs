@@ -230,7 +230,7 @@ namespace Verwaltung
 
                 OpenEntityClient _client = new OpenEntityClient();
 
-                if (Launcher.Action == LaunchAction.EntityLaunch)
+                if (Launcher.Action == LaunchAction.EntityMitGuidOeffnen)
                 {
                     // Signing in with the link key happens before the GUID is checked. A failed
                     // sign-in throws InvalidOperationException out of Main, not to the
@@ -320,7 +320,7 @@ namespace Verwaltung
 			if (!string.IsNullOrEmpty(appInsightsKey))
 			{
 				CrmAppInsights crmAppInsights =
-					new CrmAppInsights(appInsightsKey, appInsightEvents.Split(','), ReleaseSoftware.Crm,
+					new CrmAppInsights(appInsightsKey, appInsightEvents.Split(','), ReleaseSoftware.Verwaltung,
 						MdiManagerInstance);
 				crmAppInsights.AddEventHandler();
 			}

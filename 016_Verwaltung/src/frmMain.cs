@@ -122,6 +122,7 @@ namespace Verwaltung
 		private System.Windows.Forms.ToolStripMenuItem tsmApps;
 		private System.Windows.Forms.ToolStripMenuItem tsmAppIBAN;
 		private System.Windows.Forms.ToolStripMenuItem tsmAppStafell;
+		private System.Windows.Forms.ToolStripMenuItem tsmAppZins;
 		private System.Windows.Forms.ToolStripMenuItem tsmAppDateiFormat;
 		private System.Windows.Forms.ToolStripMenuItem tsmAppBlackliste;
 		private System.Windows.Forms.ToolStripMenuItem tsmBerichteUndDashboards;
@@ -571,7 +572,7 @@ namespace Verwaltung
 			// ReSharper disable once SuspiciousTypeConversion.Global
 			if ((frm = (ReleaseNotesUebersichtForm)MdiManager.IsFormAlreadyOpen(typeof(ReleaseNotesUebersichtForm))) == null)
 			{
-				frm = new ReleaseNotesUebersichtForm(GetIDUser().ToLong(), ReleaseSoftware.VerwaltungEOPDE)
+				frm = new ReleaseNotesUebersichtForm(GetIDUser().ToLong(), ReleaseSoftware.Verwaltung)
 				{
 					MdiParent = this,
 				};
@@ -670,7 +671,7 @@ namespace Verwaltung
 			// ReSharper disable once SuspiciousTypeConversion.Global
 			if ((frm = (ReleaseNotesForm)MdiManager.IsFormAlreadyOpen(typeof(ReleaseNotesForm))) == null)
 			{
-				frm = new ReleaseNotesForm(ReleaseSoftware.VerwaltungEOPDE)
+				frm = new ReleaseNotesForm(ReleaseSoftware.Verwaltung)
 				{
 					MdiParent = this,
 				};
@@ -821,7 +822,7 @@ namespace Verwaltung
 		private void tsmLadeVerwaltung_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			using (var frmLadeVerwaltung = new frmLadeVerwaltung()) frmLadeVerwaltung.ShowDialog(this);
+			using (var form = new frmLadeVerwaltung()) form.ShowDialog(this);
 		}
 
 		private void tsmFirstSaleAnschreibenÜbersicht_Click(object sender, EventArgs e)
@@ -833,7 +834,7 @@ namespace Verwaltung
 		private void tsmAdressenquellenÜbersicht_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			using (var frmAdressenquellenÜbersicht = new frmAdressenquellenÜbersicht()) frmAdressenquellenÜbersicht.ShowDialog(this);
+			using (var form = new frmAdressenquellenÜbersicht()) form.ShowDialog(this);
 		}
 
 		private void tsmKooperationsvertraege_Click(object sender, EventArgs e)
@@ -1058,7 +1059,7 @@ namespace Verwaltung
 
 			switch (Program.LaunchOptions.Action)
 			{
-				case LaunchAction.Kunde:
+				case LaunchAction.KundeOeffnen:
 					// A customer is only opened when an id was supplied; the two zero values are
 					// passed as further arguments of the form.
 					if (_openEntity.EntityID.HasValue)
@@ -1070,7 +1071,7 @@ namespace Verwaltung
 					}
 					break;
 
-				case LaunchAction.Mitglieder:
+				case LaunchAction.KundenSucheOeffnen:
 					// The members list is only opened with the matching role, the same check as in
 					// the menu.
 					if (_rManager.HatRolle(Rolle.KundensucheAnzeigen))
@@ -1080,7 +1081,7 @@ namespace Verwaltung
 					}
 					break;
 
-				case LaunchAction.OpenEntity:
+				case LaunchAction.EntityMitGuidOeffnen:
 					// Nothing is opened when the requested entity was not found.
 					if (_openEntity.EntityFound)
 					{
@@ -1146,9 +1147,9 @@ namespace Verwaltung
 			int idUser = GetIDUser().ToInt();
 			InvoiceDeliveryDataSet dataSet = InvoiceDelivery.CreateDataSet();
 
-			using (var frmRechnungEdit = new frmRechnungEdit(InvoiceDelivery.CreateRow(idUser, dataSet), dataSet))
+			using (var form = new frmRechnungEdit(InvoiceDelivery.CreateRow(idUser, dataSet), dataSet))
 			{
-				if (frmRechnungEdit.ShowDialog(this) == DialogResult.OK)
+				if (form.ShowDialog(this) == DialogResult.OK)
 				{
 					MessageBoxLanneno.ShowInfoMessage("");
 					CreateInvoice();
@@ -1179,12 +1180,12 @@ namespace Verwaltung
 
 			if (_rManager.HatRolle(Rolle.Vertriebsregion_ansehen))
 			{
-				rechte |= VertriebsregionRechte.Lesen;
+				rechte |= VertriebsregionRechte.ShowVertriebsregion;
 			}
 
 			if (_rManager.HatRolle(Rolle.Vertriebsregion_bearbeiten))
 			{
-				rechte |= VertriebsregionRechte.Bearbeiten;
+				rechte |= VertriebsregionRechte.ChangeVertriebsregion;
 			}
 
 			return rechte;
