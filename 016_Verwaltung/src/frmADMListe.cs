@@ -276,7 +276,7 @@ namespace Verwaltung
             int nCash = -1;
             if (pClsGrunddaten2 != null && pClsGrunddaten2.Rows.Count > 0)
             {
-                nCash = t.RyshcFjixJg(pClsGrunddaten2.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072211201)]);
+                nCash = (int)t.RyshcFjixJg(pClsGrunddaten2.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072211201)]);
 
                 txtInfo2.Text = t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1714805011 ^ -1714708177)]);
                 txtInfo1.Text = t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2097144854 ^ -2097048704)]);
@@ -308,7 +308,7 @@ namespace Verwaltung
                 return;
             }
 
-            if (_rollenManager.HatRolle(Rolle.forceADMColoring) || oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1)
+            if (_rollenManager.HatRolle(Rolle.UserInfoToolTipAndColored) || oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1)
             {
 
                 txtVPID.BackColor = Color.White;
