@@ -37,7 +37,7 @@ namespace Verwaltung
             this.produkt = produkt;
             this.asids = asids;
             kundeClient = new KundeClient();
-            mapper = Program.Mapper;
+            mapper = Clients.MapperClientFactory.Mapper;
             stromasClient = new AS.StromAbnahmestelleClient();
             gasasClient = new AS.GasAbnahmestelleClient();
         }
