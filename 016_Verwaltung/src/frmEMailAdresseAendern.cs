@@ -21,7 +21,7 @@ namespace Verwaltung
     public const string STR_SMARTMETER_TABLE = "tblSMLieferstelle";
 
     private string _idFirma;
-    private readonly SqlLibrary _sqlLibrary;
+    private readonly MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG _sqlLibrary;
     private string _valueColumn;
     private Dictionary<string, OldAndNewValueStruct> _changes;
     private ContextMenuStrip _contextMenu;
@@ -40,7 +40,7 @@ namespace Verwaltung
     {
       InitializeComponent();
       _idFirma = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1438275633 >> 6 ^ 22439638);
-      _sqlLibrary = new SqlLibrary();
+      _sqlLibrary = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
       _valueColumn = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1316657662 ^ -1316699450);
     }
 
