@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using lanneno.SQL;
+using static Verwaltung.clsDatenbankhandling;
 
 namespace Verwaltung
 {
