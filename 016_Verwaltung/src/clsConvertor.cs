@@ -14,7 +14,7 @@ using SqlConvertor = lanneno.SQL.SQLHelpers.clsConvertor;
 
 namespace Verwaltung
 {
-    internal class clsConvertor
+    internal partial class clsConvertor
     {
         private readonly lanneno.Rollen.RollenManager lannenoRollenManager;
         private static readonly ILogger Logger = lanneno.ServiceFactory.LoggerFactory.CreateLogger<clsConvertor>();
