@@ -1,3 +1,5 @@
+using Verwaltung.Properties;
+
 namespace Verwaltung {
     using System.Windows.Forms;
 
