@@ -1,3 +1,4 @@
+using Verwaltung.Properties;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;

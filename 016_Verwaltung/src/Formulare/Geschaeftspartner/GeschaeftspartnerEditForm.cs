@@ -1,3 +1,4 @@
+using Verwaltung.Properties;
 using LANNENO.UI.Winforms.Manager;
 using LANNENO.UI.Winforms.UI.Forms.Controls.Adresse;
 using LANNENO.UI.Winforms.UI.Forms.Controls.Stammdaten;

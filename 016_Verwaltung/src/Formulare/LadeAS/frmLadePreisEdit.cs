@@ -1,3 +1,4 @@
+using Verwaltung.Properties;
 using System;
 using System.Windows.Forms;
 using lanneno;

@@ -1,3 +1,4 @@
+using Verwaltung.Properties;
 using lanneno.Data.Entities.Vertriebscenter;
 using lanneno.Data.Repositories.Vertriebscenter;
 using lanneno.Exceptions;
