@@ -1,3 +1,4 @@
+using lanneno.UserManager;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

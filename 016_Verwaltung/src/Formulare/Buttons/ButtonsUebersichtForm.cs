@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using lanneno.Data.Entities.Berechtigungen;
 using lanneno.Data.Entities.Berechtigungen.Button;
 using lanneno.Data.Repositories;

@@ -1,0 +1,19 @@
+using System;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// Service container for forms; loggers come from the logger factory Program.Main set up.
+    /// </summary>
+    internal static class IoC
+    {
+        private static IServiceProvider _container;
+
+        internal static IServiceProvider Container =>
+            _container ??= new ServiceCollection()
+                .AddSingleton(lanneno.ServiceFactory.LoggerFactory)
+                .AddLogging()
+                .BuildServiceProvider();
+    }
+}
