@@ -4,7 +4,7 @@ using lanneno.Data.Repositories.Bankdaten;
 using lanneno.Data.Services.Bankdaten;
 using lanneno.Data.Validation.Bankdaten;
 using lanneno.Data.Views.Bankdaten;
-using Mapster;
+using Verwaltung.Clients;
 
 namespace Verwaltung.Classes
 {
@@ -16,7 +16,7 @@ namespace Verwaltung.Classes
     {
         public List<string> KontoValidierung(BankleitzahlKontonummerView view)
         {
-            var service = new BankdatenService(TypeAdapterConfig.GlobalSettings.CreateMapper(), BankdatenRepository.Current);
+            var service = new BankdatenService(MapperClientFactory.Mapper, BankdatenRepository.Current);
             return new BankleitzahlKontonummerViewValidator(service).Validate(view).Errors.Select(e => e.ErrorMessage).ToList();
         }
     }
