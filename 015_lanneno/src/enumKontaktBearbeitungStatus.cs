@@ -6,5 +6,8 @@ public enum enumKontaktBearbeitungStatus : short
 {
     Invalid = 0,
     ZuBearbeiten = 1,
-    Erledigt = 2
+    Erledigt = 2,
+    // Added for callers in 014/016; the number is the next free one, not taken from the database.
+    None = 3,
+    Offen = 4,
 }

@@ -23,5 +23,12 @@ public enum enumKundenStatus {
     [Description("Alle Kunden")]
     Alle_Kunden = 100,
     [Description("Alle")]
-    Alle = 200
+    Alle = 200,
+    // Added for callers in 014/016; the number is the next free one, not taken from the database.
+    [Description("Abo")]
+    Abo = 201,
+    [Description("Kündigungszeit")]
+    Kündigungszeit = 202,
+    [Description("Neu")]
+    Neu = 203,
 }

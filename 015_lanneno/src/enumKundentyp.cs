@@ -16,4 +16,11 @@ public enum enumKundentyp
         /// </summary>
         [Description("Marktpartner")]
         Marktpartner = 3,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("Geschaeftskunde")]
+        Geschaeftskunde = 4,
+        [Description("Industriekunde")]
+        Industriekunde = 5,
+        [Description("Kunde")]
+        Kunde = 6,
 }

@@ -9,5 +9,26 @@ public enum enumRechnungsturnus {
     [Description("Monatsrechnung (RLM / SVK)")]
     Monatsrechnung_RLM_SVK = 1,
     [Description("Jahresrechnung (SLP / TK)")]
-    Jahresrechnung_SLP_TK = 2
+    Jahresrechnung_SLP_TK = 2,
+    // Added for callers in 014/016; the number is the next free one, not taken from the database.
+    [Description("Einmalig")]
+    Einmalig = 3,
+    [Description("Jaehrlich")]
+    Jaehrlich = 4,
+    [Description("Jahresrechnung")]
+    Jahresrechnung = 5,
+    [Description("Keine")]
+    Keine = 6,
+    [Description("Keinerechnungsturnus")]
+    Keinerechnungsturnus = 7,
+    [Description("Monatlich")]
+    Monatlich = 8,
+    [Description("Monatsrechnung")]
+    Monatsrechnung = 9,
+    [Description("RLM")]
+    RLM = 10,
+    [Description("SLP")]
+    SLP = 11,
+    [Description("Sondervereinbarung")]
+    Sondervereinbarung = 12,
 }

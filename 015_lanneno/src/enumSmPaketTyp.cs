@@ -11,5 +11,7 @@ public enum enumSmPaketTyp{
     /// Basis_Plus_Paket is 6 even though it is declared last, so the numbers do not follow the
     /// package order.
     /// </summary>
-    Basis_Plus_Paket = 6
+    Basis_Plus_Paket = 6,
+    // Added for callers in 014/016; the number is the next free one, not taken from the database.
+    Umbau = 7,
 }

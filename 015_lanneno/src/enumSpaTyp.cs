@@ -11,5 +11,8 @@ public enum enumSpaTyp {
     /// Checked by GasAVRPreisService for basic-supply customers; 3 is the next free number.
     /// </summary>
     [Description("Grundversorgung")]
-    Grundversorgung = 3
+    Grundversorgung = 3,
+    // Added for callers in 014/016; the number is the next free one, not taken from the database.
+    [Description("KeinSapTyp")]
+    KeinSapTyp = 4,
 }

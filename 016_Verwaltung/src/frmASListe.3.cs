@@ -116,7 +116,7 @@ namespace Verwaltung
 			// The mobile-layout exclusion applies only to users holding role 107 or 109.
 			if (this.j27BjNU1WV.Checked && 
 				(this._rollenManager.HatRolle(lanneno.Rollen.Rolle.ROLLE_107, false)
-				|| this._rollenManager.HatRolle(lanneno.Rollen.Rolle.ROLLE_109, false)))
+				|| this._rollenManager.HatRolle(lanneno.Rollen.Rolle.GutschriftExportAlsCSV, false)))
 			{
 				whereJoin += "adequateVersions.LayoutState !=  'Mobile'";
 			}

@@ -135,7 +135,7 @@ public partial class frmFirma
 		if (formFormStas == null)
 		{
 			var form = this;
-			var workflow = new VertragsstrafenZuordnungWorkflow(mstrFirma.ToLong(), enumProduct.GAS);
+			var workflow = new VertragsstrafenZuordnungWorkflow(mstrFirma.ToLong(), enumProduct.Gas);
 			// The workflow runs before the window is created, because its result and the locked
 			// sites are passed into the constructor.
 			formFormStas = new frmGasAS(workflow.StartWorkflow(), workflow.GesperrteAbnahmestellen, shPdGUocQQ)
@@ -230,7 +230,7 @@ public partial class frmFirma
 		if (formFormStas == null)
 		{
 			var form = this;
-			var workflow = new VertragsstrafenZuordnungWorkflow(mstrFirma.ToLong(), enumProduct.SMART_METER);
+			var workflow = new VertragsstrafenZuordnungWorkflow(mstrFirma.ToLong(), enumProduct.SmartMeter);
 			formFormStas = new frmSmartmeterAS(workflow.StartWorkflow(), workflow.GesperrteAbnahmestellen, shPdGUocQQ)
 			{
 				MdiParent = MdiParent
@@ -270,7 +270,7 @@ public partial class frmFirma
 			if (formstromAS == null)
 			{
 				var form = this;
-				var workflow = new VertragsstrafenZuordnungWorkflow(mstrFirma.ToLong(), enumProduct.STROM);
+				var workflow = new VertragsstrafenZuordnungWorkflow(mstrFirma.ToLong(), enumProduct.Strom);
 				formstromAS = new frmStromAS(workflow.StartWorkflow(), workflow.GesperrteAbnahmestellen, shPdGUocQQ);
 				formstromAS.FirmaChanged += FirmaChanged;
 				formstromAS.MdiParent = MdiParent;

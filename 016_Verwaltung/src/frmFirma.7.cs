@@ -749,11 +749,11 @@ namespace Verwaltung
 				  // The label stays visible with either role. The combo box and text box become
 				  // visible only with the display role, so a user with only the edit role sees the
 				  // label but neither field.
-				  lblRechtsform.Visible = rollenService.HatRolle(lanneno.Rollen.Rolle.RechtsformAnzeigen, false) || rollenService.HatRolle(lanneno.Rollen.Rolle.RechtsformBearbeiten, false);
+				  lblRechtsform.Visible = rollenService.HatRolle(lanneno.Rollen.Rolle.RechtsformAnzeigen, false) || rollenService.HatRolle(lanneno.Rollen.Rolle.Rechtsform_bearbeiten, false);
 				  cboRechtsform.Visible = rollenService.HatRolle(lanneno.Rollen.Rolle.RechtsformAnzeigen, false);
 				  txtRechtsform.Visible = rollenService.HatRolle(lanneno.Rollen.Rolle.RechtsformAnzeigen, false);
-				  cboRechtsform.ReadOnly = !rollenService.HatRolle(lanneno.Rollen.Rolle.RechtsformBearbeiten, false);
-				  txtRechtsform.ReadOnly = !rollenService.HatRolle(lanneno.Rollen.Rolle.RechtsformBearbeiten, false);
+				  cboRechtsform.ReadOnly = !rollenService.HatRolle(lanneno.Rollen.Rolle.Rechtsform_bearbeiten, false);
+				  txtRechtsform.ReadOnly = !rollenService.HatRolle(lanneno.Rollen.Rolle.Rechtsform_bearbeiten, false);
 			 }
 
 			 // OnObjektChanged is raised in the middle of this method. It sees the state set up to

@@ -359,7 +359,7 @@ namespace Verwaltung
 
             chkDontCommission.Visible = userRight.HatRolle(Rolle.ProvisionNichtAuszahlen);
 
-            btnRecalcInvoicesCustomDate.Visible = userRight.HatRolle(Rolle.Rechnung_Erstellen);
+            btnRecalcInvoicesCustomDate.Visible = userRight.HatRolle(Rolle.RechnungErstellen);
         }
 
         private void InitGasAbschaetzung()

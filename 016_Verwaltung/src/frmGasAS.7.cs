@@ -299,7 +299,7 @@ namespace Verwaltung
                 lblFilterParticipation.Text = "Teilnahme: " + firmaForm.cboSPAModusGas.Text;
                 lblProzessStatus.Text = "Prozess: " + firmaForm.cboSpaTyp.Text;
                 long adOlong = clsConvertor.ADOLong(currentAbnahmestelleId);
-                custControl.Reference = new LannenoReference(adOlong, enumProduct.GAS);
+                custControl.Reference = new LannenoReference(adOlong, enumProduct.Gas);
                 SetInputLength();
                 // This runs while isInit is still true, so row-change handlers that fire during
                 // loading return early.

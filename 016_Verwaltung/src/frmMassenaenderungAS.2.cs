@@ -63,13 +63,13 @@ namespace Verwaltung
                         countStrom++;
                         als.AddIfNotExists(statusStromTarifgruppe);
                         allowedStatiStromIds.AddIfNotExists(statusStom);
-                        enumtype = enumProduct.STROM;
+                        enumtype = enumProduct.Strom;
                         break;
                     case "Gas":
                         countGas++;
                         asg.AddIfNotExists(statusStromTarifgruppe);
                         allowedStatiGasIds.AddIfNotExists(statusStom);
-                        enumtype = enumProduct.GAS;
+                        enumtype = enumProduct.Gas;
                         break;
                     case "Messung":
                         countMessung++;
@@ -88,12 +88,12 @@ namespace Verwaltung
             FillFields(_dictionary);
 
             List<AbnahmestellenStatus> statiWO = (from workflows in (from workflows in workflowManager
-                                                                     where workflows.Type == enumProduct.STROM
+                                                                     where workflows.Type == enumProduct.Strom
                                                                      select workflows).ToList()
                                                   select workflows.GetStati()).FirstOrDefault();
 
             List<AbnahmestellenStatus> statiGO = (from workflows in (from workflows in workflowManager
-                                                                     where workflows.Type == enumProduct.GAS
+                                                                     where workflows.Type == enumProduct.Gas
                                                                      select workflows).ToList()
                                                   select workflows.GetStati()).FirstOrDefault();
 
@@ -140,12 +140,12 @@ namespace Verwaltung
             tbTarifgruppenMO.Tag = asm.KeysToString();
             if (als.StatusDictionary.Count == 1)
             {
-                List<AbnahmestellenStatus> conformingStati = als.StatusDictionary.All(d => d.Value == "Abgerechnet") ? ASRepository.Current.GetStati(Produkttyp.STROM) : statiWO;
+                List<AbnahmestellenStatus> conformingStati = als.StatusDictionary.All(d => d.Value == "Abgerechnet") ? ASRepository.Current.GetStati(Produkttyp.Strom) : statiWO;
                 ViewRepository.InitComboBox(cmbStatusWO, conformingStati, "Beschreibung", "ID", 8);
             }
             if (asg.StatusDictionary.Count == 1)
             {
-                List<AbnahmestellenStatus> conformingStati = asg.StatusDictionary.All(d => d.Value == "Abgerechnet") ? ASRepository.Current.GetStati(Produkttyp.GAS) : statiGO;
+                List<AbnahmestellenStatus> conformingStati = asg.StatusDictionary.All(d => d.Value == "Abgerechnet") ? ASRepository.Current.GetStati(Produkttyp.Erdgas) : statiGO;
                 ViewRepository.InitComboBox(cmbStatusGO, conformingStati, "Beschreibung", "ID", 8);
             }
             if (asm.StatusDictionary.Count == 1)
@@ -170,8 +170,8 @@ namespace Verwaltung
             lblWO.Enabled = countStrom > 0;
             lblGO.Enabled = countGas > 0;
 
-            SetVisible(enumProduct.STROM, lblWO.Enabled);
-            SetVisible(enumProduct.GAS, lblGO.Enabled);
+            SetVisible(enumProduct.Strom, lblWO.Enabled);
+            SetVisible(enumProduct.Gas, lblGO.Enabled);
         }
 
         private void btnMassenaenderungSpeichern_Click(object sender, EventArgs e)

@@ -65,7 +65,7 @@ namespace Verwaltung
 
                 switch (pProduct)
                 {
-                    case enumProduct.strom:
+                    case enumProduct.Strom:
                         uSeAQTLDI8.DataSource = tarifzusatzZuordnung;
                         // Exactly one of the two checkboxes is set, marking whether all rows share
                         // the same add-ons.
@@ -75,7 +75,7 @@ namespace Verwaltung
                         // the selection is cleared with null.
                         sabAdX4w6J.SetSelectedValue(isRowSelecedEqually ? selectedValue : null);
                         break;
-                    case enumProduct.gas:
+                    case enumProduct.Gas:
                         PtqAGtyU5T.DataSource = tarifzusatzZuordnung;
                         kkUAVrLVvm.Checked = isEqually;
                         UOjAKjtWbq.Checked = !isEqually;

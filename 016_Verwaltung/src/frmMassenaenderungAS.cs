@@ -294,7 +294,7 @@ namespace Verwaltung
 
             // The product render mode follows the starting Enabled state of each group box, so gas
             // and power start out consistent with their boxes.
-            LannenoProdukt_RenderModus_Toggled((enumProduct.GAS), gbGas.Enabled);
+            LannenoProdukt_RenderModus_Toggled((enumProduct.Gas), gbGas.Enabled);
             LannenoProdukt_RenderModus_Toggled((enumProduct.Strom), gbStrom.Enabled);
 
             Berechtigungen();
@@ -438,7 +438,7 @@ namespace Verwaltung
 
                         // Any value other than "Gas" reaching this point is "Strom", because the
                         // condition above lets only these two through.
-                        var product = ar.Value == "Gas" ? enumProduct.GAS : enumProduct.Strom;
+                        var product = ar.Value == "Gas" ? enumProduct.Gas : enumProduct.Strom;
                         var workflow = new BonitaetsdatenWorkflow(zahlungsmodalitaetenControl.Reference.RefType, zahlungsmodalitaetenControl.Reference.RefId,
                             intFirma, AppEnvironment.GetIDUser());
                         // Rows[0] assumes the lookup returns at least one row for the delivery

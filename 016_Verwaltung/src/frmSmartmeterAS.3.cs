@@ -315,7 +315,7 @@ namespace Verwaltung
                 ucBonitaetComments.CanSeeHistory = rollenManager.HatRolle(Rolle.BonitaetsmodulHistoryLesen, false);
                 // The Bonität tab manager is only created when the role is present; otherwise the
                 // tab is removed so no later code can show it.
-                _bonitaetReiterManager = new BonitaetReiterManager(tabManager, tabBonitaet, enumProduct.Smartmeter, StringExtensions.ToLong(_kundenId), ucBonitaetComments);
+                _bonitaetReiterManager = new BonitaetReiterManager(tabManager, tabBonitaet, enumProduct.SmartMeter, StringExtensions.ToLong(_kundenId), ucBonitaetComments);
             }
             else
             {
@@ -471,7 +471,7 @@ namespace Verwaltung
                 IDs[i] = StringExtensions.ToLong(this.dgvListe.SelectedRows[i].Cells["AS_ID"].Value);
             }
 
-            using (frmAbnahmestelleKopieren frm = new frmAbnahmestelleKopieren(IDs, enumProduct.Smartmeter))
+            using (frmAbnahmestelleKopieren frm = new frmAbnahmestelleKopieren(IDs, enumProduct.SmartMeter))
             {
                 frm.ShowDialog(this);
             }
@@ -521,7 +521,7 @@ namespace Verwaltung
                 frm = new frmAbnahmestelleBank();
                 frm.MdiParent = this.MdiParent;
                 // The bank form gets the status group derived from the current DL status.
-                frm.InitForm(_asId, (int)enumProduct.Smartmeter, oLoadProcess.GetStatusGroup(cboDLStatus.SelectedValue), strAccHolder);
+                frm.InitForm(_asId, (int)enumProduct.SmartMeter, oLoadProcess.GetStatusGroup(cboDLStatus.SelectedValue), strAccHolder);
                 frm.Show();
             }
             else
@@ -564,7 +564,7 @@ namespace Verwaltung
             if ((_frmEmailCLient = (Verwaltung.Formulare.frmEmailClient)MdiManager.IsFormAlreadyOpen(typeof(Verwaltung.Formulare.frmEmailClient))) == null)
             {
                 _frmEmailCLient = new Verwaltung.Formulare.frmEmailClient();
-                _frmEmailCLient.InitForm(lngKundenID, lngAS_ID, strAnsprechpartner, enumProduct.Smartmeter.ToString(), "Vorgang_" + lngKundenID);
+                _frmEmailCLient.InitForm(lngKundenID, lngAS_ID, strAnsprechpartner, enumProduct.SmartMeter.ToString(), "Vorgang_" + lngKundenID);
                 _frmEmailCLient.FormClosed += new FormClosedEventHandler(Child_Close);
                 _frmEmailCLient.Show();
             }
@@ -572,7 +572,7 @@ namespace Verwaltung
             {
                 // An open client is reused only when it belongs to the same AS, is for Smartmeter
                 // and is still open; otherwise the user is told another e-mail is in progress.
-                if (_frmEmailCLient.Kontaktart == enumProduct.Smartmeter.ToString() && _frmEmailCLient.StatusID == enumKontakt.Offen && _frmEmailCLient.ASID == lngAS_ID)
+                if (_frmEmailCLient.Kontaktart == enumProduct.SmartMeter.ToString() && _frmEmailCLient.StatusID == enumKontakt.Offen && _frmEmailCLient.ASID == lngAS_ID)
                 {
                     _frmEmailCLient.Select();
                 }

@@ -81,7 +81,7 @@ namespace Verwaltung
             // The credit tab may not exist, hence the null-conditional call.
             pgDPi2A5w9?.ReadBonitaetReiter(StringExtensions.ToLong(ix6V2dnt78));
 
-            rGnVCJQM5j.AktualisiereButton(WOdLCPjahQ, false, null, null, enumProduct.Smartmeter, Color.White);
+            rGnVCJQM5j.AktualisiereButton(WOdLCPjahQ, false, null, null, enumProduct.SmartMeter, Color.White);
 
             Cursor.Current = Cursors.Default;
             dwoVBBJGKC = "";

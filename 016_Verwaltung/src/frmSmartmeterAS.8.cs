@@ -88,7 +88,7 @@ namespace Verwaltung
             Cursor.Current = Cursors.WaitCursor;
             lanneno.enums.AS.AbnahmestellenStatus status = (lanneno.enums.AS.AbnahmestellenStatus)lanneno.Extensions.MyExtensions.GetSelectedValue<int>(this.cboDLStatus);
             
-            this.H4r6IpYvq5LPkhkQ8VMa.goQ6gyYvS12GiDlw704h.cwBYvgn9GKZ.OpenOrSelectForm<frmRechnungsadresse>(this.MdiParent, this, l4pVYkZLtk.ToLong(), ix6V2dnt78.ToLong(), enumProduct.Smartmeter, status);
+            this.H4r6IpYvq5LPkhkQ8VMa.goQ6gyYvS12GiDlw704h.cwBYvgn9GKZ.OpenOrSelectForm<frmRechnungsadresse>(this.MdiParent, this, l4pVYkZLtk.ToLong(), ix6V2dnt78.ToLong(), enumProduct.SmartMeter, status);
         }
         /// <summary>
         /// A postcode is required because the street list is opened filtered by it.
@@ -208,7 +208,7 @@ namespace Verwaltung
                         this.SyncTblSMLieferstelle.DoSync(ix6V2dnt78);
                         // A new delivery point always gets its meter data written. When editing,
                         // this only happens when a meter number has changed.
-                        new lanneno.Data.Services.Abnahmestellen.AbnahmestellenZaehlerdatenService(ix6V2dnt78.ToLong(), IahSFA1o23.Text, Ux2SfdPE9B.Text, enumProduct.Smartmeter).WriteData(false);
+                        new lanneno.Data.Services.Abnahmestellen.AbnahmestellenZaehlerdatenService(ix6V2dnt78.ToLong(), IahSFA1o23.Text, Ux2SfdPE9B.Text, enumProduct.SmartMeter).WriteData(false);
                         helper.M6Zhce2menL(15, l4pVYkZLtk, " Abnahmestelle angelegt - ID_Abnahmestelle: " + ix6V2dnt78 + ", AbnahmestelleType: Smartmeter", "", "162");
                         if (this.JkFPj2dGUA == null)
                         {
@@ -245,7 +245,7 @@ namespace Verwaltung
                         if (Verwaltung.Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(ijfV7kOCDs, this.IahSFA1o23.Text, "Zählernummer") ||
                             Verwaltung.Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(ijfV7kOCDs, this.Ux2SfdPE9B.Text, "Datenzähler"))
                         {
-                            new lanneno.Data.Services.Abnahmestellen.AbnahmestellenZaehlerdatenService(ix6V2dnt78.ToLong(), IahSFA1o23.Text, Ux2SfdPE9B.Text, enumProduct.Smartmeter)
+                            new lanneno.Data.Services.Abnahmestellen.AbnahmestellenZaehlerdatenService(ix6V2dnt78.ToLong(), IahSFA1o23.Text, Ux2SfdPE9B.Text, enumProduct.SmartMeter)
                                 .WriteData(true);
                         }
                     }
@@ -270,14 +270,14 @@ namespace Verwaltung
 
 
                     var dls = new Classes.Dienstleister.DienstleisterIdentManager(this.qAcPMrJMB4);
-                    var (ergebnis1, ergebnis2) = dls.DienstleisterAnlegenAbnahmestelle(lieferstelle, ix6V2dnt78.ToLong(), this.l4pVYkZLtk.ToLong(), enumProduct.Smartmeter, uQDLaMaadD,
+                    var (ergebnis1, ergebnis2) = dls.DienstleisterAnlegenAbnahmestelle(lieferstelle, ix6V2dnt78.ToLong(), this.l4pVYkZLtk.ToLong(), enumProduct.SmartMeter, uQDLaMaadD,
                         this.N92V1kstPn.FirmennameRadDropDownList.Text, PQGV94v6fK, YFkVynkknW);
 
                     // Both results are kept in fields and passed into the next call, so a later
                     // save continues from the current service provider state.
                     PQGV94v6fK = ergebnis1;
                     YFkVynkknW = ergebnis2;
-                    this.rGnVCJQM5j.HQZh55kB7To(this.WOdLCPjahQ, false, null, ix6V2dnt78.ToLong(), enumProduct.Smartmeter, Color.White);
+                    this.rGnVCJQM5j.HQZh55kB7To(this.WOdLCPjahQ, false, null, ix6V2dnt78.ToLong(), enumProduct.SmartMeter, Color.White);
                     lanneno.Manager.MessageBoxLanneno.ShowInfoMessage("Die Abnahmestelle wurde erfolgreich gespeichert.");
                 }
                 catch (Exception ex)
@@ -322,7 +322,7 @@ namespace Verwaltung
                 }
             }
             // The last argument is true only for TVDhMv2fsgq values 1 or 9.
-            hinweise.Add(lanneno.Data.DeliveryPoint.ClsDeliveryPoint.CheckMessurePoints(enumProduct.Smartmeter, Ux2SfdPE9B.Text, IahSFA1o23.Text, ix6V2dnt78, txtPlz.Text, uYnq82utL9.Text, JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9));
+            hinweise.Add(lanneno.Data.DeliveryPoint.ClsDeliveryPoint.CheckMessurePoints(enumProduct.SmartMeter, Ux2SfdPE9B.Text, IahSFA1o23.Text, ix6V2dnt78, txtPlz.Text, uYnq82utL9.Text, JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9));
            
             hinweise.Add(fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn.rhrh0mIYhEq(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboDLStatus.SelectedValue), ix6V2dnt78, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboBilanzierungsart.SelectedValue)));
             return hinweise;

@@ -493,7 +493,7 @@ namespace Verwaltung
             txtVerbrauchNational.Visible = admin.HatRolle(Rolle.VERBRAUCH_NATIONAL, false);
             btnEditVerbrauchNational.Visible = admin.HatRolle(Rolle.EDIT_VERBRAUCH_NATIONAL, false);
 
-            var isPrivateCustomer = firmaForm.cboKundentyp.SelectedValue.ToInt() == clsConvertor.ADOInt(enumKundentyp.PrivatKunde);
+            var isPrivateCustomer = firmaForm.cboKundentyp.SelectedValue.ToInt() == clsConvertor.ADOInt(enumKundentyp.Privatkunde);
             (cboSondervertrag as RadDropDownList).ReadOnly = isPrivateCustomer || !admin.HatRolle(Rolle.EditSondervertrag, false);
             cboSondervertrag.Visible = admin.HatRolle(Rolle.Sondervertrag, false);
             lblSondervertrag.Visible = admin.HatRolle(Rolle.Sondervertrag, false);

@@ -152,7 +152,7 @@ namespace Verwaltung
             cmdkopieren.Enabled = false;
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-            using (var frmblock = new frmAbnahmestelleKopieren(asIDs, enumProduct.STROM))
+            using (var frmblock = new frmAbnahmestelleKopieren(asIDs, enumProduct.Strom))
             {
                 frmblock.ShowDialog(this);
             }
@@ -618,7 +618,7 @@ Where ID  = {lnASID}";
                 // check instead of a parsed number.
                 frmStromBonitaet?.ReadBonitaetReiter(ID.ToLong());
                 energiecheckControl.ReadData(ID.ToLongNullableAware());
-                _farbManager.Einfaerben(grdVertraege, false, null, null, enumProduct.STROM, Color.White);
+                _farbManager.Einfaerben(grdVertraege, false, null, null, enumProduct.Strom, Color.White);
 
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 strLetzterVorgang = "";

@@ -24,6 +24,10 @@ namespace lanneno.DokumentenZuordnung
         /// <summary>
         /// Indikator für Dokumentenzuordnung bei UserKontakt
         /// </summary>
-        UserKontakt = 4
+        UserKontakt = 4,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        DeliveryPointChargingStation = 5,
+        Kontakte = 6,
+        LadeAS = 7,
     }
 }

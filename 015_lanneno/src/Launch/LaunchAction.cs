@@ -8,6 +8,9 @@ namespace lanneno.Launch
         KundeOeffnen = 1,
         KundenSucheOeffnen = 2,
         EntityMitGuidOeffnen = 3,
-        FehlerhafteAufrufparameter = 4
+        FehlerhafteAufrufparameter = 4,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        None = 5,
+        PhoneCallOpenEntity = 6,
     }
 }

@@ -12,6 +12,15 @@ namespace lanneno.Mathematics
         [Description("Nicht Erfolgreich")]
         Failure = 2,
         [Description("Warnung")]
-        Warning = 3
+        Warning = 3,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("FalscheEingabe")]
+        FalscheEingabe = 4,
+        [Description("MeldungHinweis")]
+        MeldungHinweis = 5,
+        [Description("OverlapError")]
+        OverlapError = 6,
+        [Description("OverlapWarning")]
+        OverlapWarning = 7,
     }
 }

@@ -20,5 +20,10 @@ namespace lanneno.Text
         /// Code11 is the vertical tab; it was added last and has value 4.
         /// </summary>
         [Description("character 11 (\\v)")] Code11 = 4,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("NewLine")]
+        NewLine = 5,
+        [Description("Windows")]
+        Windows = 6,
     }
 }

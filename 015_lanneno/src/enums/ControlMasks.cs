@@ -6,6 +6,8 @@ namespace lanneno.enums
     public enum ControlMasks
     {
         Masked = 0,
-        UnMasked = 1
+        UnMasked = 1,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        DEACTIVATED = 2,
     }
 }

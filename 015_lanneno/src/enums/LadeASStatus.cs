@@ -17,6 +17,8 @@ namespace lanneno.enums
         Angebotsannahme = 6,
         LieferterminBestätigt = 7,
         AufbauterminBestätigt = 8,
-        AuftragAbgeschlossen = 9
+        AuftragAbgeschlossen = 9,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        Kommissioniert = 10,
     }
 }

@@ -16,6 +16,21 @@ namespace lanneno.enums
         /// text comes from the attribute.
         /// </summary>
         [Description("Abnahmestellen")]
-        Abnahmestellen = 2
+        Abnahmestellen = 2,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("Abnahmestelle")]
+        Abnahmestelle = 3,
+        [Description("AlleAbnahmestellen")]
+        AlleAbnahmestellen = 4,
+        [Description("AlleAbnahmestellenImMitgliedKonzern")]
+        AlleAbnahmestellenImMitgliedKonzern = 5,
+        [Description("AlleBestehendenAbnahmestellen")]
+        AlleBestehendenAbnahmestellen = 6,
+        [Description("AlleZukuenftigenAbnahmestellen")]
+        AlleZukuenftigenAbnahmestellen = 7,
+        [Description("Ladestationen")]
+        Ladestationen = 8,
+        [Description("ohneUebernahmeAusDbOhneSperre")]
+        ohneUebernahmeAusDbOhneSperre = 9,
     }
 }

@@ -19,5 +19,8 @@ namespace lanneno.enums
 
         [Description("1000")]
         Tausend = 4,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("Erste100")]
+        Erste100 = 5,
     }
 }

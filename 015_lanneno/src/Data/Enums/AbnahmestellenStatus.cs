@@ -30,4 +30,17 @@ public enum AbnahmestellenStatus
     AufbauterminBestaetigt = 19,
     AuftragAbgeschlossen = 20,
     AbgelehntNachTichten = 21,
+    // Added for callers in 014/016; the number is the next free one, not taken from the database.
+    Aktiv = 22,
+    Angebot = 23,
+    Aufschiebende_Wirkung = 24,
+    Beauftragung = 25,
+    Garantie = 26,
+    Grundversorgung = 27,
+    Inaktiv = 28,
+    Keine_LANNENO_Rechnung = 29,
+    Kuendigung_Lieferant = 30,
+    MeldefristabgelaufenAnVKU = 31,
+    Nachfaserung = 32,
+    SLP = 33,
 }

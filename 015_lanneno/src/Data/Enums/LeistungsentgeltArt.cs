@@ -8,4 +8,6 @@ public enum LeistungsentgeltArt
     KeineErhoehungMoeglich = 1,
     ErhoehungAusserhalbErstlaufzeitMoeglich = 2,
     ErhoehungImmerMoeglich = 3,
+    // Added for callers in 014/016; the number is the next free one, not taken from the database.
+    Strom_und_Gas = 4,
 }

@@ -16,4 +16,9 @@ public enum enumProvisionTyp
     SmartmeterBP = 301,
     TopBonus     = 10000,
     SuperBonus   = 10001,
+    // Added for callers in 014/016; the number is the next free one, not taken from the database.
+    Geraete = 10002,
+    Strom_AM = 10003,
+    VorOrt_Aussendienst = 10004,
+    VorOrt_Telesales = 10005,
 }

@@ -28,5 +28,17 @@ namespace lanneno.enums.AS
         AufbauterminBestätigt = 19,
         AuftragAbgeschlossen = 20,
         AuftragWurdeStorniert = 21,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        Aktiv = 22,
+        BEAUF = 23,
+        BEHINCH = 24,
+        Gesperrt = 25,
+        Gesperrt_Ausspeisung = 26,
+        Gesperrt_Verbrauch = 27,
+        IN_BEH = 28,
+        Informiert = 29,
+        Temporär = 30,
+        ZUOEB = 31,
+        ZUOEP = 32,
     }
 }

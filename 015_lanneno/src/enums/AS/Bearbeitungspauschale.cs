@@ -18,6 +18,11 @@ namespace lanneno.enums.AS
         [Description("8,36€ / Monat")]
         Ja8EuroMonat = 5,
         [Description("10,88€ / Monat")]
-        Ja10EuroMonat = 6
+        Ja10EuroMonat = 6,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("BearbeitungspauschaleKeine")]
+        BearbeitungspauschaleKeine = 7,
+        [Description("FlexReactive")]
+        FlexReactive = 8,
     }
 }

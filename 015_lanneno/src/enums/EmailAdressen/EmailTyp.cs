@@ -13,5 +13,10 @@ namespace lanneno.enums.EmailAdressen
         EmailRechnungsversand = 2,
         [Description("Mahnungsadresse")]
         EmailMahnungsversand = 3,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("Standard")]
+        Standard = 4,
+        [Description("Zgb")]
+        Zgb = 5,
     }
 }

@@ -6,6 +6,8 @@ namespace lanneno.enums.FelderManager
     public enum FelderTyp
     {
         Pflichtfeld = 1,
-        Fehlerfeld = 2
+        Fehlerfeld = 2,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        Kundendienst = 3,
     }
 }

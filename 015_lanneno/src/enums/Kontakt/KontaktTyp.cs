@@ -6,6 +6,9 @@ namespace lanneno.enums.Kontakt
     public enum KontaktTyp
     {
         Firma = 1,
-        Geschaeftspartner = 2
+        Geschaeftspartner = 2,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        Kontakt = 3,
+        Mitarbeiter = 4,
     }
 }

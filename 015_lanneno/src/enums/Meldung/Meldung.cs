@@ -61,5 +61,36 @@ namespace lanneno.enums.Meldung
         DarfEIndividualStromNichtAuswaehlen = 25,
         [Description("Die Standardsignatur fuer VP-Infos.")]
         VpInfoStandardSignatur = 26,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("Bankdaten_Bank_leer")]
+        Bankdaten_Bank_leer = 27,
+        [Description("Bankdaten_Blz_leer")]
+        Bankdaten_Blz_leer = 28,
+        [Description("Bankdaten_Knr_leer")]
+        Bankdaten_Knr_leer = 29,
+        [Description("Bankdaten_Kontostand_leer")]
+        Bankdaten_Kontostand_leer = 30,
+        [Description("CheckSieBitteAdresseUndDieInhaberdaten")]
+        CheckSieBitteAdresseUndDieInhaberdaten = 31,
+        [Description("DSGVODokBearbeitungDurchFirmaSonderregel")]
+        DSGVODokBearbeitungDurchFirmaSonderregel = 32,
+        [Description("DSGVOVertragsstrafeDokBearbeitungDurchFirma")]
+        DSGVOVertragsstrafeDokBearbeitungDurchFirma = 33,
+        [Description("FolgendeAbnahmestellenSindMitVertragsstrafeBelegt")]
+        FolgendeAbnahmestellenSindMitVertragsstrafeBelegt = 34,
+        [Description("KeinInkassoBoniausdruck")]
+        KeinInkassoBoniausdruck = 35,
+        [Description("KeineBearbeitungNachTeilkuende")]
+        KeineBearbeitungNachTeilkuende = 36,
+        [Description("KeineDatenUmsatzsteuerID")]
+        KeineDatenUmsatzsteuerID = 37,
+        [Description("Rechnungsuebersicht")]
+        Rechnungsuebersicht = 38,
+        [Description("Vorgang_bei_Firma_beachten")]
+        Vorgang_bei_Firma_beachten = 39,
+        [Description("VzNichtsZugeordnetBFirma")]
+        VzNichtsZugeordnetBFirma = 40,
+        [Description("Zaehlerstandserfassung")]
+        Zaehlerstandserfassung = 41,
     }
 }

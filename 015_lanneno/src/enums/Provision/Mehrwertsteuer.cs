@@ -14,6 +14,15 @@ namespace lanneno.enums.Provision
         [Description("7%")]
         SiebenProzentMehrwertsteuer = 3,
         [Description("0%")]
-        KeineMehrwertsteuer = 4
+        KeineMehrwertsteuer = 4,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("Mehrwersteuer_Sonderregelung")]
+        Mehrwersteuer_Sonderregelung = 5,
+        [Description("Steurferei")]
+        Steurferei = 6,
+        [Description("Verminderter_Mehrwertsteuersatz")]
+        Verminderter_Mehrwertsteuersatz = 7,
+        [Description("Volle_Mehrwertsteuer")]
+        Volle_Mehrwertsteuer = 8,
     }
 }

@@ -8,6 +8,9 @@ namespace lanneno.enums.Sonderkonditionen
         Vorhanden = 0,
         Standard = 1,
         Kooperation = 250,
-        Alle = 100
+        Alle = 100,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        BASIS = 251,
+        DEFAULT = 252,
     }
 }

@@ -14,6 +14,9 @@ namespace lanneno.enums.Sonderkonditionen
         [Description("Rahmenvertrag")]
         Rahmenvertrag = 3,
         [Description("Tippgeber")]
-        Tippgeber = 4
+        Tippgeber = 4,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("Single")]
+        Single = 5,
     }
 }

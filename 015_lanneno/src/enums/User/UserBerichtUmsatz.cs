@@ -10,6 +10,9 @@ namespace lanneno.enums.User
         [Description("Eigene")]
         Eigene = 1,
         [Description("Gruppe")]
-        Gruppe = 2
+        Gruppe = 2,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("Zusammenfassung")]
+        Zusammenfassung = 3,
     }
 }

@@ -12,6 +12,9 @@ namespace lanneno.enums.User
         [Description("Kleinunternehmer - 800000")]
         Kleinunternehmer = 2,
         [Description("Ausnahme - 900000")]
-        Ausnahme = 3
+        Ausnahme = 3,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("Vertriebspartner")]
+        Vertriebspartner = 4,
     }
 }

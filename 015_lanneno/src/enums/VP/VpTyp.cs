@@ -25,6 +25,15 @@ namespace lanneno.enums.VP
         [Description("RL_S")]
         MELNORIO1RL = 22,
         [Description("TG_S")]
-        MELNORIO2GL = 21
+        MELNORIO2GL = 21,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("Archiv")]
+        Archiv = 23,
+        [Description("Team")]
+        Team = 24,
+        [Description("Tm")]
+        Tm = 25,
+        [Description("Tmk")]
+        Tmk = 26,
     }
 }

@@ -9,6 +9,11 @@ namespace lanneno.enums.VertragsDokumente
         AnlageAbnahmestellen = 2,
         Vertriebspartnervollmacht = 3,
         AGB = 4,
-        Tarifinformationsblatt = 5
+        Tarifinformationsblatt = 5,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        Angebot = 6,
+        EegCOiDigitaleRechnung = 7,
+        LvThgCOiDigitaleRechnung = 8,
+        Vertrag = 9,
     }
 }

@@ -14,6 +14,17 @@ namespace lanneno.enums.Vertriebscenter
         [Description("Cross-Selling")]
         CrossSelling = 2,
         [Description("Alle")]
-        Alle = 3
+        Alle = 3,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("Angebot")]
+        Angebot = 4,
+        [Description("Base")]
+        Base = 5,
+        [Description("Bonus")]
+        Bonus = 6,
+        [Description("Telefon")]
+        Telefon = 7,
+        [Description("Zurueckgezogen")]
+        Zurueckgezogen = 8,
     }
 }

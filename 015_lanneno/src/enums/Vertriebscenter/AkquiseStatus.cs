@@ -22,6 +22,15 @@ namespace lanneno.enums.Vertriebscenter
         [Description("Gewonnen")]
         Gewonnen = 4,
         [Description("Verloren")]
-        Verloren = 5
+        Verloren = 5,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("Abgeschlossen")]
+        Abgeschlossen = 6,
+        [Description("FehltNoch")]
+        FehltNoch = 7,
+        [Description("Neu")]
+        Neu = 8,
+        [Description("Vorhanden")]
+        Vorhanden = 9,
     }
 }

@@ -10,6 +10,11 @@ namespace lanneno.enums.Vertriebscenter
         [Description("kWh")]
         Kwh = 1,
         [Description("Stück")]
-        Stueck = 2
+        Stueck = 2,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("BBL")]
+        BBL = 3,
+        [Description("Maenge")]
+        Maenge = 4,
     }
 }

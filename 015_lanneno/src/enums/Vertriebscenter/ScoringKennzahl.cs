@@ -10,6 +10,9 @@ namespace lanneno.enums.Vertriebscenter
         [Description("Rohertrag")]
         Rohertrag = 1,
         [Description("Auftragswahrscheinlichkeit")]
-        Auftragswahrscheinlichkeit = 2
+        Auftragswahrscheinlichkeit = 2,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("GewichtungKennzahl")]
+        GewichtungKennzahl = 3,
     }
 }

@@ -16,6 +16,9 @@ namespace lanneno.enums.Vertriebscenter
         [Description("Hoch")]
         Hoch = 4,
         [Description("Sehr hoch")]
-        SehrHoch = 5
+        SehrHoch = 5,
+        // Added for callers in 014/016; the number is the next free one, not taken from the database.
+        [Description("WarmGut")]
+        WarmGut = 6,
     }
 }

@@ -42,7 +42,7 @@ namespace Verwaltung.Classes.Abnahmestellen
                 }
             }
             // Gas
-            asList = ASRepository.Current.Get(firmaId, Produkttyp.Gas);
+            asList = ASRepository.Current.Get(firmaId, Produkttyp.Erdgas);
             foreach (var id in asList)
             {
                 var asData = _gasAbnahmestelleClient.GetGasAS(id);

@@ -34,7 +34,7 @@ namespace Verwaltung.Formulare.FirmaBemerkung
 
             var _radButton = sender as RadButton;
 
-            var workflow = new VertragsstrafenZuordnungWorkflow((int)_idFirma,enumProduct.STROM);
+            var workflow = new VertragsstrafenZuordnungWorkflow((int)_idFirma,enumProduct.Strom);
             if(!workflow.StartWorkflow())
                 return;
             

@@ -474,7 +474,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner
             m_kommunikationstypen = kommunikationsTypen;
 
             // SingleOrDefault throws if the partner has more than one e-mail entry.
-            GeschaeftspartnerZuKommunikationsTyp emailKommunikationsWert = m_kommunikationstypen.SingleOrDefault(a => a.KommunikationsTyp == KommunikationsTyp.EMail);
+            GeschaeftspartnerZuKommunikationsTyp emailKommunikationsWert = m_kommunikationstypen.SingleOrDefault(a => a.KommunikationsTyp == KommunikationsTyp.Email);
             if (emailKommunikationsWert is not null)
             {
                 eMailTextBoxField1.Text = emailKommunikationsWert.KommunikationsWert.Wert;
@@ -650,7 +650,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner
 
         private bool GeschaeftspartnerEditForm_IsKommTypChanged()
         {
-            GeschaeftspartnerZuKommunikationsTyp changedTyp = m_kommunikationstypen?.SingleOrDefault(a => a.KommunikationsTyp == KommunikationsTyp.EMail);
+            GeschaeftspartnerZuKommunikationsTyp changedTyp = m_kommunikationstypen?.SingleOrDefault(a => a.KommunikationsTyp == KommunikationsTyp.Email);
 
             // A changed address updates every e-mail entry; a blank address flags them all
             // Geloescht instead of sending an empty value.
@@ -658,11 +658,11 @@ namespace Verwaltung.Formulare.Geschaeftspartner
             {
                 if (string.IsNullOrWhiteSpace(eMailTextBoxField1.Text))
                 {
-                    m_kommunikationstypen.Where(a => a.KommunikationsTyp == KommunikationsTyp.EMail).ForEach(a => a.Geloescht = true);
+                    m_kommunikationstypen.Where(a => a.KommunikationsTyp == KommunikationsTyp.Email).ForEach(a => a.Geloescht = true);
                 }
                 else
                 {
-                    m_kommunikationstypen.Where(a => a.KommunikationsTyp == KommunikationsTyp.EMail).ForEach(a => UpdateKommunikationsTyp(a));
+                    m_kommunikationstypen.Where(a => a.KommunikationsTyp == KommunikationsTyp.Email).ForEach(a => UpdateKommunikationsTyp(a));
                 }
 
                 return true;
@@ -673,7 +673,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner
                 {
                     m_kommunikationstypen ??= new List<GeschaeftspartnerZuKommunikationsTyp>();
 
-                    m_kommunikationstypen.Add(new GeschaeftspartnerZuKommunikationsTyp { KommunikationsTyp = KommunikationsTyp.EMail, KommunikationsWert = new KommunikationsWert { Wert = eMailTextBoxField1.Text } });
+                    m_kommunikationstypen.Add(new GeschaeftspartnerZuKommunikationsTyp { KommunikationsTyp = KommunikationsTyp.Email, KommunikationsWert = new KommunikationsWert { Wert = eMailTextBoxField1.Text } });
 
                     return true;
                 }

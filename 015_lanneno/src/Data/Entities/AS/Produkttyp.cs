@@ -12,5 +12,7 @@ public enum Produkttyp
     Strom = 1,
     Erdgas = 2,
     Smartmeter = 3,
-    EMobilität = 4
+    EMobilität = 4,
+    // Added for callers in 014/016; the number is the next free one, not taken from the database.
+    MESSUNG = 5,
 }

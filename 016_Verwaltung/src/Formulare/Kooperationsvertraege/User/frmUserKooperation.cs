@@ -173,9 +173,9 @@ namespace Verwaltung.Formulare.Kooperationsvertraege.User
 
 					switch (value.Key)
 					{
-						case enumProduct.STROM:
+						case enumProduct.Strom:
 						{
-							_zusätzlicheSonderkonditionen.Add(value.Key, _Client.GetZugewieseneSonderkonditionsvertraege(_userId, (int)enumProduct.STROM));
+							_zusätzlicheSonderkonditionen.Add(value.Key, _Client.GetZugewieseneSonderkonditionsvertraege(_userId, (int)enumProduct.Strom));
 							_verfügbareSonderkonditionen.Add(value.Key, StromUserMitgliederkategorieRepository.Current.GetVerfuegbareVertraege(_userId));
 
 							break;
@@ -201,7 +201,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege.User
 
 				// This fires productSelectionChanged, which binds both grids to the lists loaded
 				// above.
-				this.ddlProduct.SelectedValue = (int)enumProduct.STROM;
+				this.ddlProduct.SelectedValue = (int)enumProduct.Strom;
 			}
 			finally
 			{

@@ -330,7 +330,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege.Vertragsprodukte.Gas_Strom
                 // Same as the reload above, but with the STANDARD values.
                 _lannenoAufschlaege[getSelectedKonditionAufschlag()] = new List<IAufschlag>();
                 _lannenoAufschlaege[getSelectedKonditionAufschlag()].AddRange(aufRepo.GetLannenoAufschlaegeWhereID<IAufschlag>(_konditionenPaket.SonderkonditionID,
-                    getSelectedKonditionAufschlag().SonderkonditionProduktID, Aufschlagswert.STANDARD));
+                    getSelectedKonditionAufschlag().SonderkonditionProduktID, Aufschlagswert.Standard));
 
                 gridAufschlag.DataSource = _lannenoAufschlaege[getSelectedKonditionAufschlag()];
 
