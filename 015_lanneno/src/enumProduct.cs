@@ -41,12 +41,8 @@ public enum enumProduct
     Collect = 19,
     [Description("EAS")]
     EAS = 20,
-    [Description("ERDGAS")]
-    ERDGAS = 21,
     [Description("Electricity")]
     Electricity = 22,
-    [Description("Erdgas")]
-    Erdgas = 23,
     [Description("Firma")]
     Firma = 24,
     [Description("Homepage")]

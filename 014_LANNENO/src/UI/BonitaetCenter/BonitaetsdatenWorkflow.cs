@@ -104,7 +104,7 @@ namespace lanneno.UI.BonitaetCenter
 					return enumProduct.Waerme;
 
 				case UserAgreementReferenceType.ZaehlpunktSLP:
-					return enumProduct.Erdgas;
+					return enumProduct.Gas;
 
 				default:
                     throw new UnhandledEnumValueException(referenceType);

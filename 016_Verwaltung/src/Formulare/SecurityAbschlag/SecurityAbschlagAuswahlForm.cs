@@ -72,7 +72,7 @@ namespace Verwaltung.Formulare.SecurityAbschlag
                     case enumProduct.Strom:
                         refTyp = UserAgreementReferenceType.Puls;
                         break;
-                    case enumProduct.Erdgas:
+                    case enumProduct.Gas:
                         refTyp = UserAgreementReferenceType.Abnahmestelle;
                         break;
                     default:

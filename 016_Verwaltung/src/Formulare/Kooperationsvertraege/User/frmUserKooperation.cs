@@ -180,9 +180,9 @@ namespace Verwaltung.Formulare.Kooperationsvertraege.User
 
 							break;
 						}
-						case enumProduct.ERDGAS:
+						case enumProduct.Gas:
 						{
-							_zusätzlicheSonderkonditionen.Add(value.Key, _Client.GetZugewieseneSonderkonditionsvertraege(_userId, (int)enumProduct.ERDGAS));
+							_zusätzlicheSonderkonditionen.Add(value.Key, _Client.GetZugewieseneSonderkonditionsvertraege(_userId, (int)enumProduct.Gas));
 							_verfügbareSonderkonditionen.Add(value.Key, GasUserMitgliederkategorieRepository.Current.GetVerfuegbareVertraege(_userId));
 							break;
 						}
