@@ -1,4 +1,5 @@
 using lanneno.Data.SMPaket;
+using lanneno.Data.SMPaket.lanneno.Data.tblSMPaket;
 using lanneno.Data.SMUmbauAnsp;
 using lanneno.Extensions;
 using lanneno.SQL.SQLHelpers;

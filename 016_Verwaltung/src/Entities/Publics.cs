@@ -145,7 +145,7 @@ namespace Verwaltung.Entities
         /// </summary>
         static public void InitMelnorioService(AuthenticationService authService)
         {
-            MELNORIOService = new AuthMelnorioService(authService);
+            MELNORIOService = new Verwaltung.Services.AuthenticatedMelnorioService(authService);
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
             melnorio_Service = MelnorioServiceType.Native; 
@@ -238,8 +238,8 @@ namespace Verwaltung.Entities
             // in other modes they keep their earlier values.
             if (_userMode == 20)
             {
-                VdId = clsFunction.GetVDID(token);
-                _useridSettings = clsFunction.GetIDUser(VdId);
+                VdId = Verwaltung.Controller.Classes.clsFunctions.GetVDID(token);
+                _useridSettings = Verwaltung.Controller.Classes.clsFunctions.GetIDUser(VdId);
             }
         }
 
