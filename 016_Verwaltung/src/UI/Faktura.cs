@@ -48,7 +48,7 @@ namespace Verwaltung.UI
                 }
                 // The query only decides whether any match exists. The returned ID comes from
                 // GetIDUser for strVPID, not from the selected rows.
-                return Benutzer.BenutzerVerwaltung.GetIDUser(strVPID);
+                return Verwaltung.Controller.Classes.clsFunctions.GetIDUser(strVPID);
             }
             catch (Exception ex)
             {

@@ -108,7 +108,7 @@ namespace Verwaltung.Classes.Abnahmestellen
                 AufschlagsWert = aufschlagsWert,
                 AsId = asId,
                 Leistungsentgelt = LeistungsentgeltArt.Strom_und_Gas,
-                UserId = ClassGeneral.GetIDUser()
+                UserId = Program.GetIDUser()
             });
         }
 
