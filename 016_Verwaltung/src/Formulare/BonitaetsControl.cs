@@ -10,7 +10,6 @@ using lanneno.Data.Repositories.Account;
 using lanneno.Extensions;
 using lanneno.Data.Repositories.DropDowns;
 using lanneno.UI.BonitaetCenter;
-using static lanneno.Data.Extensions.EnumExtensions;
 
 namespace Verwaltung.Formulare
 {

@@ -18,7 +18,7 @@ namespace Verwaltung.Formulare
         private UserAgreementProductDs _ProductDs;
 
         private System.ComponentModel.IContainer components;
-        private LannenoComboBox cboYear;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboYear;
         private LannenoComboBoxLabelCombo cboMonth;
         private LannenoComboBoxLabelCombo cboUserAgreementProvisionStepTypeID;
         private LannenoComboBoxLabelCombo cboProvisionTypeID;
@@ -192,7 +192,7 @@ namespace Verwaltung.Formulare
             txtMainPayoutPerformanceLimit = new LannenoTextBoxLabelCombo();
             btnCancel = new LannenoButton();
             btnOk = new LannenoButton();
-            cboYear = new LannenoComboBox();
+            cboYear = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             lblSeparator = new LannenoLabel();
             grpMainPayout = new LannenoGroupBox();
             grpMainPayout.SuspendLayout();

@@ -11,6 +11,8 @@ namespace Verwaltung
 
         internal static string Eintrag_Bearbeiten => "#" + nameof(Eintrag_Bearbeiten);
 
+        internal static string Frage_DatenNochSpeichern => "#" + nameof(Frage_DatenNochSpeichern);
+
         internal static string Kontakte_AnzahlKontakteLoeschen => "#" + nameof(Kontakte_AnzahlKontakteLoeschen);
 
         internal static string Kontakte_ImportierteLoeschen => "#" + nameof(Kontakte_ImportierteLoeschen);

@@ -1800,5 +1800,32 @@ namespace Verwaltung.Properties {
                 return ResourceManager.GetString("esIstKeineAkquiseVorhanden_ZuordnungDerKontakeNichtNotw", resourceCulture);
             }
         }
+    
+        /// <summary>
+        ///   Looks up a localized string similar to the text of VariablenUebersichtForm_Administratoren_koennen_Variablen_loeschen_.
+        /// </summary>
+        internal static string VariablenUebersichtForm_Administratoren_koennen_Variablen_loeschen_ {
+            get {
+                return ResourceManager.GetString("VariablenUebersichtForm_Administratoren_koennen_Variablen_loeschen_", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to the text of VariablenUebersichtForm_Die_gewaehlte_Variable_.
+        /// </summary>
+        internal static string VariablenUebersichtForm_Die_gewaehlte_Variable_ {
+            get {
+                return ResourceManager.GetString("VariablenUebersichtForm_Die_gewaehlte_Variable_", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to the text of VariablenUebersichtForm__wirklich_loeschen_.
+        /// </summary>
+        internal static string VariablenUebersichtForm__wirklich_loeschen_ {
+            get {
+                return ResourceManager.GetString("VariablenUebersichtForm__wirklich_loeschen_", resourceCulture);
+            }
+        }
     }
 }
