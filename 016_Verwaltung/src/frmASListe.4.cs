@@ -17,8 +17,6 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes.DSGVO;
 using Verwaltung.Classes.LannenoControls;
-using Verwaltung.UI;
-using ScheduleType = Verwaltung.Classes.Mitarbeiterverwaltung.ScheduleType;
 
 namespace Verwaltung
 {
