@@ -122,6 +122,12 @@ namespace Telerik.WinControls.UI
         public RadTextBoxElement TextBoxElement { get; } = new RadTextBoxElement();
     }
 
+    public class SelectionChangedEventArgs : EventArgs
+    {
+    }
+
+    public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
+
     public class RadTextBoxControl : RadTextBoxBase
     {
         public bool IsReadOnly
@@ -132,18 +138,18 @@ namespace Telerik.WinControls.UI
 
         public bool EnableKeyMap { get; set; }
 
-        public event EventHandler SelectionChanged;
+        public event SelectionChangedEventHandler SelectionChanged;
 
         protected override void OnKeyUp(KeyEventArgs e)
         {
             base.OnKeyUp(e);
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         }
 
         protected override void OnMouseUp(MouseEventArgs mevent)
         {
             base.OnMouseUp(mevent);
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         }
     }
 

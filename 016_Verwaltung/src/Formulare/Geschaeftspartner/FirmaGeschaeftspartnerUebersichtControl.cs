@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Lanneno.Api.Model.Models.Geschaeftspartner;
 using lanneno.Data.Services.Geschaeftspartner.Views;
 using Verwaltung.Clients.Geschaeftspartner;
+using Verwaltung.Formulare.Geschaeftspartner.Controls;
 using MapsterMapper;
 using lanneno.Rollen;
 
