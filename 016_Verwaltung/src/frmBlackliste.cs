@@ -42,7 +42,7 @@ namespace Verwaltung
             // through SqlNumber and the number through SQLValue, so each is formatted for its SQL
             // type before being joined into the CALL text.
             string SQL_Query = "CALL sp_add_cancelled_call(" +
-                                clsConvertor.SqlNumber(TelefonControl.LandesvorwahlID) + ", " +
+                                lanneno.SQL.SQLHelpers.clsConvertor.SqlNumber(TelefonControl.LandesvorwahlID) + ", " +
                                 SQL.SQLValue(TelefonControl.Number) + ");";
             // The dialog closes right after the call, so the user gets no success message here.
             SQL.ExecuteSQL(SQL_Query);

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using lanneno.Manager;
 using lanneno.SQL;
 using Telerik.WinControls.UI;
+using Verwaltung.Session;
 
 
 namespace Verwaltung
@@ -42,7 +43,6 @@ namespace Verwaltung
 
 		public frmProdukt()
 		{
-			RuntimeGuard.Initialize();
 			InitializeComponent();
 		}
 
@@ -63,14 +63,14 @@ namespace Verwaltung
 		private void Berechtigungen()
 		{
 			DbHelper helper = new DbHelper();
-			if (CurrentUser.GetAdminFlag() == 1)
+			if (SessionManager.GetIDUserright() == 1)
 			{
 				btnLoeschen.Visible = true;
 			}
 			// This runs after the admin-flag check. The delete button starts hidden, so an admin
 			// flag of 1 makes it visible, and the permission helper for the current user is then
 			// applied last.
-			helper.SetButtonPermission(ref btnLoeschen, StringDecryptor.Decrypt(750068392 ^ 749873952), CurrentUser.GetIDUser());
+			helper.SetButtonPermission(ref btnLoeschen, StringDecryptor.Decrypt(750068392 ^ 749873952), SessionManager.GetIDUser());
 		}
 
 		private void btnSchliessen_Click(object sender, System.EventArgs e)
@@ -116,7 +116,7 @@ namespace Verwaltung
 
 		private void btnGas_Click(object sender, System.EventArgs e)
 		{
-			Pricing.AufschlagService aufschlag = new Pricing.AufschlagService();
+			Controller.Classes.clsFunctions aufschlag = new Controller.Classes.clsFunctions();
 			// The electricity and gas products are added only when the surcharge step returns
 			// true. Metering and the fourth type skip this step.
 			if (aufschlag.AufschlagSetzen(2, strFirmaID))
@@ -132,7 +132,7 @@ namespace Verwaltung
 
 		private void btnStrom_Click(object sender, System.EventArgs e)
 		{
-			Pricing.AufschlagService aufschlag = new Pricing.AufschlagService();
+			Controller.Classes.clsFunctions aufschlag = new Controller.Classes.clsFunctions();
 			if (aufschlag.AufschlagSetzen(1, strFirmaID))
 			{
 				Insert(1);
