@@ -142,7 +142,7 @@ namespace Verwaltung
                             "nummer, " +
                             "landesvorwahlID, " +
                             "sortierung) VALUES (" +
-                            "" + Global_Variablen.GetIDUser().ToString() + ", " +
+                            "" + Globals.GetIDUser().ToString() + ", " +
                             "" + recSQL.NoApostroph(txtVorname.Text) + ", " +
                             "" + recSQL.NoApostroph(txtNachname.Text) + ", " +
                             "" + recSQL.NoApostroph(numTelefon.Number) + ", " +
@@ -184,7 +184,7 @@ namespace Verwaltung
                 strWhere += $" AND ([nummer] = {cleanTel} OR landesvorwahlID = {landesvorwahlID})";
             }
 
-            strSQL = "SELECT ID, vorname, nachname, nummer, landesvorwahlID, ticketMAID, sortierung, [text]= CAST(IIF((vorname IS NULL OR TRIM(ISNULL(vorname,'')) = ''), '', CONCAT(vorname, ' ')) + nachname + ' ' + nummer AS VARCHAR(600)) FROM telefonliste WHERE ticketMAID = " + Global_Variablen.GetIDUser().ToString() + strWhere + " ORDER BY sortierung, vorname, nachname";
+            strSQL = "SELECT ID, vorname, nachname, nummer, landesvorwahlID, ticketMAID, sortierung, [text]= CAST(IIF((vorname IS NULL OR TRIM(ISNULL(vorname,'')) = ''), '', CONCAT(vorname, ' ')) + nachname + ' ' + nummer AS VARCHAR(600)) FROM telefonliste WHERE ticketMAID = " + Globals.GetIDUser().ToString() + strWhere + " ORDER BY sortierung, vorname, nachname";
 
             recAdressen = SqlAccessor.GetDataTable(strSQL);
             gridAdressen.DataSource = recAdressen;

@@ -43,5 +43,20 @@ namespace Verwaltung
         /// The date as yyyy-MM-dd without quotes; the callers put it between quotes.
         /// </summary>
         public string ToSqlDate(DateTime value) => value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
+
+        /// <summary>
+        /// The value quoted as an SQL text literal with its apostrophes doubled; null gives NULL.
+        /// </summary>
+        public string NoApostroph(object value) => lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(value);
+
+        /// <summary>
+        /// DBNull gives "".
+        /// </summary>
+        public string NoNull(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOString(value);
+
+        /// <summary>
+        /// "" gives 0.
+        /// </summary>
+        public long ToNumber(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(value);
     }
 }
