@@ -1,3 +1,4 @@
+using faJUco7KTEQ6MVCHOIQU;
 using liRqPX7vgBY0o3jXJHlM;
 using MfNs7OhcK2bcARRYef8W;
 using System;

@@ -15,6 +15,7 @@ using Verwaltung.Classes;
 using LannenoControls = Verwaltung.Classes.LannenoControls;
 using lanneno.UI.Forms.Controls.Grid;
 using liRqPX7vgBY0o3jXJHlM;
+using faJUco7KTEQ6MVCHOIQU;
 
 #pragma warning disable 612, 618
 namespace Verwaltung
