@@ -267,7 +267,7 @@ namespace Verwaltung
 			notifyIcon.ShowBalloonTip(1000);
 
 			// An empty login name means no usable session, so the window is asked to close.
-			if (GetLoginName().ToString() == "")
+			if (GetUserName().ToString() == "")
 			{
 				Close();
 			}
