@@ -220,7 +220,7 @@ namespace Verwaltung
                 return;
 
             // Shared prefix for every branch; each branch appends its own vtid and WHERE clause.
-            string strUpdateST = @"UPDATE tbl_users SET UIDST=" + VertriebsSTManager.GetIDUser().ToString() + ",";
+            string strUpdateST = @"UPDATE tbl_users SET UIDST=" + Program.GetIDUser().ToString() + ",";
             string strWhereUser, strWhereAnlage;
 
             var updateStempel = kundeClient.UpdateFirmenstempel(new UpdateFirmenstempelRequest
