@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using LANNENO.UI.Winforms.Manager;
+using lanneno.Data.Repositories.Rights;
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// Form helper of the customer forms: opening and closing MDI children hands on to the
+    /// program's MdiManager, the button rights to ButtonRightsRepository, values are converted
+    /// with lanneno.SQL.SQLHelpers.clsConvertor.
+    /// </summary>
+    public class FormHelper
+    {
+        /// <summary>
+        /// Opens the forms as MDI children. MdiManager keeps no state besides its FormLoaded
+        /// event, so this instance does what Program.MdiManagerInstance does.
+        /// </summary>
+        public static MdiManager Instance { get; } = new MdiManager();
+
+        /// <summary>
+        /// Closes every open form of the given types.
+        /// </summary>
+        public static void CloseForms(Type[] formTypes) => Instance.CloseForms(formTypes);
+
+        /// <summary>
+        /// The button names the user may use on the form (tblButtonRights), as ButtonRightsManager
+        /// reads them: user, user right (group) and role.
+        /// </summary>
+        public static IEnumerable<string> GetButtonsInfo(string form, long idUser, long idUserright, long idUserrole)
+            => ButtonRightsRepository.Current.Get(idUser, (int)idUserright, (int)idUserrole, form);
+
+        /// <summary>
+        /// The value as an SQL literal: NULL for null and DBNull, text quoted with quotes doubled.
+        /// </summary>
+        public string ToSqlValue(object value) => lanneno.SQL.SQLHelpers.clsConvertor.GetSqlValueOrSqlNull(value);
+
+        /// <summary>
+        /// DBNull gives "".
+        /// </summary>
+        public string ToText(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOString(value);
+
+        /// <summary>
+        /// DBNull and "" give 0.
+        /// </summary>
+        public int ToInt(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(value);
+
+        /// <inheritdoc cref="ToInt"/>
+        public int GetInt(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(value);
+
+        public DateTime Today() => DateTime.Today;
+    }
+}
