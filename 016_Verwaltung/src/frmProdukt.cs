@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using lanneno.Manager;
 using lanneno.SQL;
+using RuntimeProtection;
 using Telerik.WinControls.UI;
 using Verwaltung.Session;
 
@@ -43,6 +44,7 @@ namespace Verwaltung
 
 		public frmProdukt()
 		{
+			RuntimeGuard.Initialize();
 			InitializeComponent();
 		}
 
@@ -70,7 +72,7 @@ namespace Verwaltung
 			// This runs after the admin-flag check. The delete button starts hidden, so an admin
 			// flag of 1 makes it visible, and the permission helper for the current user is then
 			// applied last.
-			helper.SetButtonPermission(ref btnLoeschen, StringDecryptor.Decrypt(750068392 ^ 749873952), SessionManager.GetIDUser());
+			helper.SetButtonPermission(ref btnLoeschen, StringDecryptor.Decrypt(750068392 ^ 749873952), CurrentUser.GetIDUser());
 		}
 
 		private void btnSchliessen_Click(object sender, System.EventArgs e)
@@ -116,7 +118,7 @@ namespace Verwaltung
 
 		private void btnGas_Click(object sender, System.EventArgs e)
 		{
-			Controller.Classes.clsFunctions aufschlag = new Controller.Classes.clsFunctions();
+			Pricing.AufschlagService aufschlag = new Pricing.AufschlagService();
 			// The electricity and gas products are added only when the surcharge step returns
 			// true. Metering and the fourth type skip this step.
 			if (aufschlag.AufschlagSetzen(2, strFirmaID))
@@ -132,7 +134,7 @@ namespace Verwaltung
 
 		private void btnStrom_Click(object sender, System.EventArgs e)
 		{
-			Controller.Classes.clsFunctions aufschlag = new Controller.Classes.clsFunctions();
+			Pricing.AufschlagService aufschlag = new Pricing.AufschlagService();
 			if (aufschlag.AufschlagSetzen(1, strFirmaID))
 			{
 				Insert(1);
