@@ -143,13 +143,13 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation.Export
             tblLadeTerminRow tblLadeTerminRow = _chargingStationDataSet.tblLadeTermin.SingleOrDefault((tblLadeTerminRow item) => item.IDOrder == _ladeOrderID);
             // A missing appointment row and an appointment without a date both yield an empty
             // delivery date.
-            if (!tblLadeTerminRow?.Datum.HasValue ?? true)
+            if (tblLadeTerminRow == null || tblLadeTerminRow.IsDatumNull())
             {
                 dataRow[ColLieferdatum] = DBNull.Value;
             }
             else
             {
-                dataRow[ColLieferdatum] = tblLadeTerminRow.Datum.Value;
+                dataRow[ColLieferdatum] = tblLadeTerminRow.Datum;
             }
 
             dataRow[ColKundenbranding] = GetKundenbranding(positionRow);
@@ -235,7 +235,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation.Export
 
         private string GetSonderKw(tblLadeOrderPositionRow positionRow)
         {
-            List<int> zugeordneteLeistungsIDs = _chargingStationDataSet.tblLadeOrderPositionLeistung.Where((tblLadeOrderPositionLeistungRow item) => item.IDOrderPosition == positionRow.ID).Select((tblLadeOrderPositionLeistungRow item) => item.IDLeistung).ToList();
+            List<long> zugeordneteLeistungsIDs = _chargingStationDataSet.tblLadeOrderPositionLeistung.Where((tblLadeOrderPositionLeistungRow item) => item.IDOrderPosition == positionRow.ID).Select((tblLadeOrderPositionLeistungRow item) => item.IDLeistung).ToList();
             // "ja" unless some assigned service has a kW value other than 11; a position with no
             // assigned services therefore also gets "ja".
             if (_chargingStationDataSet.tblLadeLeistung.Where((tblLadeLeistungRow item) => zugeordneteLeistungsIDs.Contains(item.ID)).Select((tblLadeLeistungRow item) => item.WertInKW).ToList().Any((decimal item) => item != 11m))
