@@ -359,6 +359,8 @@ namespace lanneno.Data.UserAgreement
             internal tblUserAgreementLevelTypeRow(DataRowBuilder builder) : base(builder)
             {
             }
+
+            public int ID { get => (int)this["ID"]; set => this["ID"] = value; }
         }
     }
 }
