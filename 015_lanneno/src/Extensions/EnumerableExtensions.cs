@@ -9,6 +9,14 @@ namespace lanneno.Extensions
     public static class EnumerableExtensions
     {
         /// <summary>
+        /// True for null or a sequence without items (a string counts by its characters).
+        /// </summary>
+        public static bool IsNullOrEmpty<T>(this IEnumerable<T> source)
+        {
+            return source == null || !source.Any();
+        }
+
+        /// <summary>
         /// Runs the action on every item, in order.
         /// </summary>
         public static void ForEach<T>(this IEnumerable<T> source, Action<T> action)

@@ -28,6 +28,17 @@ namespace Verwaltung.Clients
     }
 }
 
+namespace Verwaltung
+{
+    /// <summary>
+    /// The clients' mapper under the name the service-provider address manager uses.
+    /// </summary>
+    public static class DataMapper
+    {
+        public static MapsterMapper.IMapper Mapper => Verwaltung.Clients.MapperClientFactory.Mapper;
+    }
+}
+
 namespace lanneno
 {
     /// <summary>

@@ -48,7 +48,7 @@ namespace Verwaltung.Classes.Dienstleister
                 // This is queried again, after the identity was created, so it can differ from
                 // bereitsEinGP.
                 var istEinGpZugeordnet = _dienstleisterClient.GetAktiveGeschaeftspartnerZuFirma(firmenId) != null;
-                var standardGeschaeftspartnerId = KonfigurationService.Instance.GetValue<long>("StandardGeschaeftspartnerId", onlyActiv: true);
+                var standardGeschaeftspartnerId = KonfigurationService.Instance.GetValue<long>("StandardGeschaeftspartnerId", true);
                 // SSUFirmaAusgewaehlt returning false counts as a partner being selected.
                 var wurdeEinGpAusgewaehlt = !FirmennameDescriptionRadDropDownList.SSUFirmaAusgewaehlt();
                 var unterschiedlicheFirmen = FirmennameDescriptionRadDropDownList.Text != abnahmestelle.Firma;

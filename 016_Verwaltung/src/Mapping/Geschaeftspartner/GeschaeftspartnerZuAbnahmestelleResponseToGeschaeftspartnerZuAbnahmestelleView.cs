@@ -17,12 +17,12 @@ namespace Verwaltung.Mapping.Geschaeftspartner
                 throw new ArgumentNullException(nameof(config));
             }
 
-            // The enum Produkt is split into its numeric value for ProduktID and its member name
-            // as text for Produkt.
+            // The response (joined with the 015 entity) carries Produkt as text and ProduktID as its
+            // number, so both are taken over as they are.
             config.NewConfig<GeschaeftspartnerZuAbnahmestelleResponse, GeschaeftspartnerZuAbnahmestelleView>()
 
-                .Map(dest => dest.ProduktID, src => (int)src.Produkt)
-                .Map(dest => dest.Produkt, src => src.Produkt.ToString());
+                .Map(dest => dest.ProduktID, src => src.ProduktID)
+                .Map(dest => dest.Produkt, src => src.Produkt);
 
         }
 
