@@ -12,6 +12,17 @@ namespace Verwaltung
     {
         public static readonly ApiClients apiClients = new ApiClients();
 
+        public static readonly LANNENO.UI.Winforms.Authentication.AuthenticationService AuthService = new LANNENO.UI.Winforms.Authentication.AuthenticationService();
+
+        public static readonly LANNENO.UI.Winforms.Manager.MdiManager MdiManagerInstance = GetMdiManager();
+
+        public static LANNENO.UI.Winforms.Authentication.AutoLogOutManager AutoLogOut;
+
+        static LANNENO.UI.Winforms.Manager.MdiManager GetMdiManager()
+        {
+            return new LANNENO.UI.Winforms.Manager.MdiManager();
+        }
+
         public static Lanneno.Api.Rest.Client.MelnorioClient MelnorioClient => ServerConnection.MelnorioClient;
 
         /// <summary>

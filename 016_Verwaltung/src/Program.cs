@@ -48,15 +48,10 @@ namespace Verwaltung
     {
         public static LaunchManager Launcher;
 
-        public static readonly AuthenticationService AuthService = new AuthenticationService();
         private static ILogger _logger;
         public static frmMain MainForm;
 
         public static readonly IMapper Mapper = GetMapper();
-        public static readonly MdiManager MdiManagerInstance = GetMdiManager();
-
-        public static AutoLogOutManager AutoLogOut;
-
         /// <summary>
         /// Handles unhandled exceptions on the UI thread only. Version and screenshot are collected
         /// on a best-effort basis: if either fails, the dialog still shows with whatever was
@@ -418,9 +413,5 @@ namespace Verwaltung
             return mapper;
         }
 
-		static MdiManager GetMdiManager()
-		{
-			return new MdiManager();
-		}
 	}
 }

@@ -254,7 +254,7 @@ namespace Verwaltung
 		/// </summary>
 		private void frmMain_Load(object sender, EventArgs e)
 		{
-			var datenbank = new Datenbank();
+			var datenbank = new Datenbank.SqlHelper();
 			string sSql = "";
 
 			// TOP 1 is enough because only the existence of a pending return debit for this user

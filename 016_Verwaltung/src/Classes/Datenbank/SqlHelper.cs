@@ -20,6 +20,11 @@ namespace Verwaltung.Datenbank
         public int ToInt(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(value);
 
         /// <summary>
+        /// DBNull and "" give 0.
+        /// </summary>
+        public long ToLong(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(value);
+
+        /// <summary>
         /// DBNull gives "".
         /// </summary>
         public string ToStr(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOString(value);
