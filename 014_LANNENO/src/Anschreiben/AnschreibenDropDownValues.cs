@@ -10,6 +10,8 @@ namespace lanneno.Anschreiben
 	public static class AnschreibenDropDownValues
 	{
 		public const string BenutzerdefiniertText = "(Benutzerdefiniert)";
+		// The recipient entry for a typed (private) address: the custom marker that ends GetEmailEmpfänger.
+		public const string PrivateEMail = BenutzerdefiniertText;
 
 		public const string AnschreibenArtAutomatisch = "Automatisch";
 		public const string AdressierungsartAbnahmestelle = "AS";

@@ -161,7 +161,7 @@ public class frmUserVertriebsregion : Form
                 // update.
                 _userVertriebsregion.ID = 0;
                 _userVertriebsregion.DateCreated = DateTime.Now;
-                _userVertriebsregion.UserCreated = Global.GetIDUser().ToInt();
+                _userVertriebsregion.UserCreated = Globals.GetIDUser().ToInt();
             }
             else
             {
@@ -171,7 +171,7 @@ public class frmUserVertriebsregion : Form
             _userVertriebsregion.VertriebsregionID = cbx_Vertriebsregion.SelectedValue.ToInt();
             _userVertriebsregion.GueltigVom = dtp_Von.Value;
             _userVertriebsregion.GueltigBis = dtp_Bis.Value;
-            _userVertriebsregion.UserChanged = Global.GetIDUser().ToInt();
+            _userVertriebsregion.UserChanged = Globals.GetIDUser().ToInt();
             _userVertriebsregion.DateChanged = DateTime.Now;
             UserVertriebsregionRepository.Current.Save(_userVertriebsregion);
         }
