@@ -11,9 +11,7 @@ using Telerik.WinControls.UI;
 using Verwaltung.Classes;
 using Verwaltung.Classes.LannenoControls;
 using Verwaltung.Clients.Abnahmestellen;
-using Verwaltung.Common;
 using Verwaltung.Models;
-using Verwaltung.Resources;
 
 namespace Verwaltung
 {
