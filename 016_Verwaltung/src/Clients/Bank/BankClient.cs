@@ -3,6 +3,12 @@ using lanneno.Data.Entities.Provision.Sonderkondition;
 using System.Collections.Generic;
 using System.Data;
 using lanneno.Extensions;
+using System.Linq;
+using IbanNet;
+using IbanNet.Builders;
+using IbanNet.Registry;
+using lanneno.Data.Validation.Bankdaten;
+using lanneno.Data.Views.Bankdaten;
 
 namespace Verwaltung.Clients.Bank
 {
@@ -49,6 +55,34 @@ namespace Verwaltung.Clients.Bank
 		public Bankdaten GetBank(int bankleitzahl)
 		{
 			return JsonConverter.DeserializeToObject<Bankdaten>(Program.apiClients.ModuleSystem.GetBank(bankleitzahl));
+		}
+
+		/// <summary>
+		/// Checks bank code and account number; the messages are BankController's (one per failed rule).
+		/// </summary>
+		public List<string> KontoValidierung(BankleitzahlKontonummerView view)
+		{
+			return new Verwaltung.Classes.BankController().KontoValidierung(view);
+		}
+
+		/// <summary>
+		/// Builds the IBAN from country, bank code and account number with IbanNet and checks it with
+		/// IbanResponseValidator; a value the builder refuses gives its message and no IBAN.
+		/// </summary>
+		public IbanResponse GetIBAN(BankleitzahlKontonummerView view)
+		{
+			IbanResponse antwort = new IbanResponse { ErrorMessages = new List<string>() };
+			try
+			{
+				antwort.Iban = new IbanBuilder().WithCountry(view.Laenderkennzeichen, IbanRegistry.Default).WithBankIdentifier(view.Bankleitzahl.ToString()).WithBankAccountNumber(view.Kontonummer).Build();
+			}
+			catch (BankAccountBuilderException ex)
+			{
+				antwort.ErrorMessages = new List<string> { ex.Message };
+				return antwort;
+			}
+			antwort.ErrorMessages = new IbanResponseValidator(new IbanValidator()).Validate(antwort).Errors.Select(e => e.ErrorMessage).ToList();
+			return antwort;
 		}
 
 		public void SaveBankdaten(List<Bankdaten> bankdaten)
