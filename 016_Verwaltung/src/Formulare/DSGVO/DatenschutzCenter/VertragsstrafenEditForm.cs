@@ -15,7 +15,6 @@ using lanneno.Exceptions;
 using lanneno.Manager;
 using lanneno.SQL;
 
-using enumProduct = Lanneno.Api.Models.Enums.Mitgliedschaften.enumProduct;
 
 namespace Verwaltung.Formulare.DSGVO.DatenschutzCenter
 {

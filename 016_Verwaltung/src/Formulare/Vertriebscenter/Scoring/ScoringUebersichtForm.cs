@@ -261,7 +261,7 @@ namespace Verwaltung.Formulare.Vertriebscenter.Scoring
         /// <param name="vorhandeneScoringGewichtung">Die Scoring Gewichtung, die geändert werden soll.</param>
         private void AendereScoringGewichtung(lanneno.Data.Entities.Vertriebscenter.ScoringGewichtung vorhandeneScoringGewichtung)
         {
-            using (ScoringGewichtungEditForm scoringGewichtungForm = new ScoringGewichtungEditForm(vorhandeneScoringGweichtung: vorhandeneScoringGewichtung))
+            using (ScoringGewichtungEditForm scoringGewichtungForm = new ScoringGewichtungEditForm(vorhandeneScoringGewichtung))
             {
                 var result = scoringGewichtungForm.ShowDialog(this);
                 Cursor.Current = Cursors.WaitCursor;
