@@ -4,6 +4,7 @@ using lanneno.Data.Entities.Vertriebscenter;
 using lanneno.Data.Repositories.Vertriebscenter;
 using System.ComponentModel;
 using lanneno.enums.Vertriebscenter;
+using Wahrscheinlichkeit = lanneno.enums.Vertriebscenter.Wahrscheinlichkeit;
 using lanneno.Exceptions;
 using lanneno.Events;
 using lanneno.Manager;

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 
+using lanneno.Data.Repositories.Vertriebscenter;
 using lanneno.Data.Services.Vertriebscenter;
 using lanneno.UI.Forms.Charts;
 using Telerik.Charting;
@@ -89,13 +90,13 @@ public class InteressentenAuftragswahrscheinlichkeit
     {
         // A new service is created per call, so each getter queries independently with the stored
         // product and companies.
-        var service = new VertriebscenterReportingService(Current);
+        var service = new VertriebscenterReportingService(InteressentAkquiseRepository.Current);
         return service.GetMengenAuftragswahrscheinlichkeit(produkt, firmenIds);
     }
 
     private Dictionary<string, double?> GetRohertragAuftragswahrscheinlichkeitService()
     {
-        var service = new VertriebscenterReportingService(Current);
+        var service = new VertriebscenterReportingService(InteressentAkquiseRepository.Current);
         return service.GetRohertragAuftragswahrscheinlichkeit(produkt, firmenIds);
     }
 }
