@@ -258,9 +258,9 @@ public partial class frmKooperationZuweisen : Form
 
     private void FillVertraege()
     {
-        FillVertragDropDown(drdStrom, GetAvailableVertraege(_entity.IDMitgliederkategorie, 1), Texts.ErlaeuterungVerlusthaftungsbefreiung, Enum.MitgliederkategorieZuweisung.ZuweisungID);
-        FillVertragDropDown(drdList, GetAvailableVertraege(_entity.IDGasMitgliederkategorie, 2), Texts.ErlaeuterungVerlusthaftungsbefreiung, Enum.MitgliederkategorieZuweisung.ZuweisungID);
-        FillVertragDropDown(drdLadetechnik, GetAvailableVertraege(_entity.IDLadetechnikMitgliederkategorie, 4), Texts.ErlaeuterungVerlusthaftungsbefreiung, Enum.MitgliederkategorieZuweisung.ZuweisungID);
+        FillVertragDropDown(drdStrom, GetAvailableVertraege(_entity.IDMitgliederkategorie, 1), Texts.ErlaeuterungVerlusthaftungsbefreiung, nameof(Sonderkondition.SonderkonditionID));
+        FillVertragDropDown(drdList, GetAvailableVertraege(_entity.IDGasMitgliederkategorie, 2), Texts.ErlaeuterungVerlusthaftungsbefreiung, nameof(Sonderkondition.SonderkonditionID));
+        FillVertragDropDown(drdLadetechnik, GetAvailableVertraege(_entity.IDLadetechnikMitgliederkategorie, 4), Texts.ErlaeuterungVerlusthaftungsbefreiung, nameof(Sonderkondition.SonderkonditionID));
 
         drdStrom.SelectedValue = _entity.IDMitgliederkategorie;
         drdList.SelectedValue = _entity.IDGasMitgliederkategorie;
@@ -276,7 +276,7 @@ public partial class frmKooperationZuweisen : Form
         // passed by FillVertraege.
         if (mitgliederkategorie == 1 && !_rollenManager.HatRolle(Rolle.VerwaltungStammdatenNetzkundenKooperationenSonderkonditionenAlleAnzeigen))
         {
-            return client.GetZugewieseneSonderkonditionsvertraege(SicherheitManager.CurrentSession.GetIDUser(), sparte);
+            return client.GetZugewieseneSonderkonditionsvertraege(CurrentUser.GetIDUser(), sparte);
         }
         return client.GetVerfuegbareVertraege(0, sparte);
     }
