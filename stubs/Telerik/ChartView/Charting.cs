@@ -13,7 +13,7 @@ namespace Telerik.Charting
     public class CategoricalDataPoint : DataPoint
     {
         public CategoricalDataPoint() { }
-        public CategoricalDataPoint(double value, object category) { Value = value; Category = category; }
+        public CategoricalDataPoint(double? value, object category) { Value = value; Category = category; }
         public double? Value { get; set; }
         public object Category { get; set; }
     }
