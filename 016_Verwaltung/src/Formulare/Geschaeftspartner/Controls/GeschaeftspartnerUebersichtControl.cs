@@ -149,15 +149,15 @@ namespace Verwaltung.Formulare.Geschaeftspartner.Controls
         /// </summary>
         private void InitRolle()
         {
-            this.berechnungStarten = _rollenManager.HatRolle(Rolle.GeschaeftspartnerKreditrisikoBerechnungBearbeiten, throwException: false);
+            this.berechnungStarten = _rollenManager.HatRolle(Rolle.GeschaeftspartnerKreditrisikoBerechnungBearbeiten);
             this.BerechnungStartenToolStripMenuItem.Visible = this.berechnungStarten;
 
-            this.bearbeitenErlaubt = _rollenManager.HatRolle(Rolle.GeschaeftspartnerBearbeiten, throwException: false);
+            this.bearbeitenErlaubt = _rollenManager.HatRolle(Rolle.GeschaeftspartnerBearbeiten);
 
             this.hinzuToolStripMenuItem.Enabled = this.bearbeitenErlaubt;
             this.LoeschenToolStripMenuItem.Enabled = this.bearbeitenErlaubt;
-            this.loeschenErlaubt = _rollenManager.HatRolle(Rolle.GeschaeftspartnerLoeschen, throwException: false);
-            this.bonitaetAbfragenErlaubt = _rollenManager.HatRolle(Rolle.BonitaetsinformationenAnfragen, throwException: false);
+            this.loeschenErlaubt = _rollenManager.HatRolle(Rolle.GeschaeftspartnerLoeschen);
+            this.bonitaetAbfragenErlaubt = _rollenManager.HatRolle(Rolle.BonitaetsinformationenAnfragen);
             this.BoniCenterToolStripMenuItem.Visible = this.bonitaetAbfragenErlaubt;
 
             // Without the edit role, double-clicking a row must not open the edit form. Removing a
