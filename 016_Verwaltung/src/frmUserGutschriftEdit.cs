@@ -157,7 +157,7 @@ namespace Verwaltung
         {
             string strSql = "";
             FqkbithcwKrTysVE3dYG objC = new FqkbithcwKrTysVE3dYG();
-            int iMwSt;
+            long iMwSt;
             if (_gutschriftId != AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93673533))
             {
                 strSql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759945822 ^ -1759597667) + _user + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-405444154 ^ 327199559 ^ -195704323);

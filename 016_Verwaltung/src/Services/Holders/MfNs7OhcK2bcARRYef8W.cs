@@ -77,6 +77,25 @@ namespace MfNs7OhcK2bcARRYef8W
             => new Verwaltung.Classes.HistoryClient().FillComboBox(selectedValue, table, displayMember, valueMember, filter, ref combo, orderBy, reserve1, reserve2);
 
         /// <summary>
+        /// Fills a drop-down list from a table and selects the given value (the drop-down
+        /// counterpart of wpbhc0Y1Fn2; same SQL as HistoryClient.FillComboBox).
+        /// </summary>
+        internal void YEehcgeHPaf(long selectedValue, string table, string displayMember, string valueMember, string filter, string orderBy, Telerik.WinControls.UI.RadDropDownList dropDown, string reserve1, string reserve2)
+        {
+            string sql = "SELECT " + valueMember + ", " + displayMember + " FROM " + table + " WHERE 1 = 1 " + filter;
+            if (!string.IsNullOrEmpty(orderBy))
+            {
+                sql += " ORDER BY " + orderBy;
+            }
+
+            dropDown.DataSource = null;
+            dropDown.DisplayMember = displayMember;
+            dropDown.ValueMember = valueMember;
+            dropDown.DataSource = SqlAccessor.GetDataTable(sql);
+            dropDown.SelectedValue = selectedValue;
+        }
+
+        /// <summary>
         /// Reads the lookup tables of a form into one DataSet. Each entry is {table, condition
         /// appended after WHERE (starting with AND, or ""), name of the DataTable in the result,
         /// column to sort by}; the rows come sorted by that column.

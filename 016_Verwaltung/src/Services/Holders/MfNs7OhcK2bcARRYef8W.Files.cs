@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using lanneno.Files;
+using Verwaltung.Classes;
+using Verwaltung.Helper;
+
+namespace MfNs7OhcK2bcARRYef8W
+{
+    /// <summary>
+    /// Obfuscated name of the document file helper: puts chosen files into a document folder
+    /// (through lanneno.Files.FileHandler) and fetches a stored document to a local folder
+    /// (through the SOAP proxy's DownloadFile and Verwaltung.Helper.DokumentHelper, as
+    /// DokumenteClient does). Each member's job is read from its call sites.
+    /// </summary>
+    internal class T0vaTFhcuMWctY6RgvYJ
+    {
+        /// <summary>
+        /// Copies the file into the target folder under a safe, free name. Success and
+        /// NewFileName tell the caller what was stored; errors go into ExceptionList.
+        /// </summary>
+        internal FileTransferInfo MQMhcXdSCgb(string targetFolder, string fileName)
+        {
+            FileTransferInfo info = new FileTransferInfo(fileName, targetFolder, new byte[0], Destination.Netdrive);
+            try
+            {
+                info.FileContent = File.ReadAllBytes(fileName);
+                FileHandler handler = new FileHandler(info.FileContent, Path.GetFileName(fileName));
+                handler.SaveFile(targetFolder);
+                info.NewFileName = handler.FileName;
+                info.Success = true;
+            }
+            catch (Exception e)
+            {
+                info.ExceptionList.Add(e);
+                info.Success = false;
+            }
+
+            return info;
+        }
+
+        /// <summary>
+        /// Downloads the stored document into saveToPath and returns the full local path; on
+        /// failure the error is put into exception and null is returned.
+        /// </summary>
+        internal string xpwhcbwh0wE(string pfad, string dateiname, string saveToPath, ref Exception exception)
+        {
+            try
+            {
+                byte[] datei = ServicesClient.WebService.DownloadFile(pfad, dateiname);
+                MemoryStream ms = new MemoryStream(datei);
+                FileStream fs = new FileStream(Path.Combine(saveToPath, Path.GetFileName(dateiname)), FileMode.Create);
+                return new DokumentHelper().WriteFileAndGetFullPath(ms, fs, Path.GetFileName(dateiname), saveToPath, ref exception);
+            }
+            catch (Exception e)
+            {
+                exception = e;
+                return null;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Obfuscated name of a document helper that its callers only create.
+    /// </summary>
+    internal class TEboAyhrKB2FVMGVkKn2
+    {
+    }
+
+    /// <summary>
+    /// Obfuscated name of the import helper; its caller only registers the handler for error
+    /// messages.
+    /// </summary>
+    internal class kbHx5RhTddjC5h8cxhlB
+    {
+        private Action<object, ErrorMessage> _errorMessage;
+
+        internal void PZOhT4H2rjg(Action<object, ErrorMessage> errorMessage)
+        {
+            _errorMessage = errorMessage;
+        }
+    }
+}
