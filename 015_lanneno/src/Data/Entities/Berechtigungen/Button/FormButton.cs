@@ -1,3 +1,5 @@
+using System;
+using System.Linq.Expressions;
 using lanneno.Data.Attributes;
 using lanneno.Data.Entities.Berechtigungen.Interfaces;
 
@@ -67,5 +69,14 @@ public class FormButton : IAssignmentItem
     public string Button { get; set; }
 
     public string FormName { get; set; }
+
+    /// <summary>
+    /// Column of tblFormButton behind the given property; the columns carry the property names.
+    /// </summary>
+    public static string GetColumnName(Expression<Func<FormButton, object>> property)
+    {
+        Expression body = property.Body is UnaryExpression unary ? unary.Operand : property.Body;
+        return ((MemberExpression)body).Member.Name;
+    }
 
 }
