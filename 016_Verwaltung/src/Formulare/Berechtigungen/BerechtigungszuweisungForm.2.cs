@@ -43,7 +43,7 @@ namespace Verwaltung.Formulare.Berechtigungen
             if (E87hVErEiIE.SelectedPage == eeFhV9c6c2W)
             {
                 List<int> benutzerIds = cr3hVCi6w2Y.GetDataSourceAsEntitiesOfType<UserEntityView>()
-                    .Select(benutzer => benutzer.Id)
+                    .Select(benutzer => (int)benutzer.ID)
                     .ToList();
                 workflow.ZuweisungenSpeichern<UserButton, UserRolle, ErweiterteSucheBenutzer>(
                     benutzerIds,
@@ -57,7 +57,7 @@ namespace Verwaltung.Formulare.Berechtigungen
             else if (E87hVErEiIE.SelectedPage == q6IhV8lImQh)
             {
                 List<int> gruppenIds = p2ZhVu0iBSX.GetDataSourceAsEntitiesOfType<UserGroupsEntity>()
-                    .Select(gruppe => gruppe.Id)
+                    .Select(gruppe => (int)gruppe.ID)
                     .ToList();
                 workflow.ZuweisungenSpeichern<UserGroupButton, UserGroupRolle, ErweiterteSucheGruppe>(
                     gruppenIds,
@@ -71,7 +71,7 @@ namespace Verwaltung.Formulare.Berechtigungen
             else
             {
                 List<int> fachbereichIds = zQ7hVGcma5Z.GetDataSourceAsEntitiesOfType<Fachbereich>()
-                    .Select(fachbereich => fachbereich.Id)
+                    .Select(fachbereich => fachbereich.FachbereichID)
                     .ToList();
                 workflow.ZuweisungenSpeichern<FachbereichButton, FachbereichRolle, ErweiterteSucheFachbereich>(
                     fachbereichIds,
@@ -136,19 +136,19 @@ namespace Verwaltung.Formulare.Berechtigungen
             if (E87hVErEiIE.SelectedPage == eeFhV9c6c2W)
             {
                 ids = cr3hVCi6w2Y.GetDataSourceAsEntitiesOfType<UserEntityView>()
-                    .Select(benutzer => benutzer.Id)
+                    .Select(benutzer => (int)benutzer.ID)
                     .ToList();
             }
             else if (E87hVErEiIE.SelectedPage == q6IhV8lImQh)
             {
                 ids = p2ZhVu0iBSX.GetDataSourceAsEntitiesOfType<UserGroupsEntity>()
-                    .Select(gruppe => gruppe.Id)
+                    .Select(gruppe => (int)gruppe.ID)
                     .ToList();
             }
             else if (E87hVErEiIE.SelectedPage == Tb4hVxbTnhY)
             {
                 ids = zQ7hVGcma5Z.GetDataSourceAsEntitiesOfType<Fachbereich>()
-                    .Select(fachbereich => fachbereich.Id)
+                    .Select(fachbereich => fachbereich.FachbereichID)
                     .ToList();
             }
 

@@ -49,6 +49,8 @@ namespace Verwaltung.Formulare.Berechtigungen
         private RadPageViewPage pageLower4 { get => rpvButtonRechte; set => rpvButtonRechte = value; }
         private LannenoRadGridView gridLower1Left { get => gvRollen; set => gvRollen = value; }
         private LannenoRadGridView gridLower1Right { get => gvRollenRechte; set => gvRollenRechte = value; }
+        private RadButton btnLower1Assign { get => btNext; set => btNext = value; }
+        private RadButton btnLower1Unassign { get => btBack; set => btBack = value; }
         private LannenoRadGridView gridLower2First { get => gvDatenabfrage; set => gvDatenabfrage = value; }
         private LannenoRadGridView gridLower2Second { get => gvDatenabfrageRechte; set => gvDatenabfrageRechte = value; }
         private LannenoRadGridView gridLower2Third { get => gvSpalten; set => gvSpalten = value; }
