@@ -1,6 +1,7 @@
 namespace Lanneno.Company.Api.Client
 {
 	using System = global::System;
+	using Lanneno.Common.Api.Client;
 	using System.Net.Http;
 	using System.Threading;
 	using System.Threading.Tasks;

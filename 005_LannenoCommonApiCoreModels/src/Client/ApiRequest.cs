@@ -1,4 +1,4 @@
-namespace Lanneno.Company.Api.Client
+namespace Lanneno.Common.Api.Client
 {
 	using System = global::System;
 	using System.Collections;
@@ -13,14 +13,14 @@ namespace Lanneno.Company.Api.Client
 	using Newtonsoft.Json;
 
 	/// <summary>
-	/// Request plumbing shared by the clients of this part, following the route rule of ROUTES.md:
+	/// Request plumbing shared by the API clients of 007, 010 and 012, following the route rule of ROUTES.md:
 	/// "api/{route}", simple arguments in the query, the complex argument as JSON body (then POST, else GET).
 	/// Status handling as in MelnorioClient: 200 gives the result, 400/401/403/404 throw
 	/// ApiException&lt;LannenoApiExceptionModel&gt;, 500 throws ApiException&lt;string&gt;, any other status ApiException.
 	/// </summary>
-	internal static class ApiRequest
+	public static class ApiRequest
 	{
-		internal static async Task<T> SendAsync<T>(HttpClient httpClient, HttpMethod method, string route, object body, CancellationToken cancellationToken, params (string Name, object Value)[] query)
+		public static async Task<T> SendAsync<T>(HttpClient httpClient, HttpMethod method, string route, object body, CancellationToken cancellationToken, params (string Name, object Value)[] query)
 		{
 			var text = await SendAsync(httpClient, method, route, body, cancellationToken, query).ConfigureAwait(false);
 			var result = Deserialize<T>(text, 200);
@@ -34,7 +34,7 @@ namespace Lanneno.Company.Api.Client
 		/// <summary>
 		/// Sends the request and returns the body text of a 200 answer; throws for every other status.
 		/// </summary>
-		internal static async Task<string> SendAsync(HttpClient httpClient, HttpMethod method, string route, object body, CancellationToken cancellationToken, params (string Name, object Value)[] query)
+		public static async Task<string> SendAsync(HttpClient httpClient, HttpMethod method, string route, object body, CancellationToken cancellationToken, params (string Name, object Value)[] query)
 		{
 			var uri = new StringBuilder("api/").Append(route).Append('?');
 			foreach (var (name, value) in query)

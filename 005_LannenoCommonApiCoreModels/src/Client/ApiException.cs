@@ -1,4 +1,4 @@
-namespace Lanneno.FirstSale.Api.Client
+namespace Lanneno.Common.Api.Client
 {
 	using System = global::System;
 
