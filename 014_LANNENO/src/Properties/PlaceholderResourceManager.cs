@@ -1,4 +1,4 @@
-// The resource files (Resources.resx) of this part were not shipped: images come back as a blank
+// The resource files (.resx) of 014 and 016 were not shipped: images come back as a blank
 // 16x16 placeholder and texts as "#" and the resource name, so screens show and nothing is null.
 using System.Drawing;
 using System.Globalization;
@@ -6,11 +6,11 @@ using System.Resources;
 
 namespace lanneno.Properties
 {
-    internal sealed class PlaceholderResourceManager : ResourceManager
+    public sealed class PlaceholderResourceManager : ResourceManager
     {
         private readonly bool _shipped;
 
-        internal PlaceholderResourceManager(string baseName, System.Reflection.Assembly assembly)
+        public PlaceholderResourceManager(string baseName, System.Reflection.Assembly assembly)
             : base(baseName, assembly)
         {
             _shipped = assembly.GetManifestResourceInfo(baseName + ".resources") != null;
@@ -26,6 +26,14 @@ namespace lanneno.Properties
         {
             string text = _shipped ? base.GetString(name, culture) : null;
             return text ?? "#" + name;
+        }
+
+        public static Icon BlankIcon()
+        {
+            using (var bitmap = new Bitmap(16, 16))
+            {
+                return Icon.FromHandle(bitmap.GetHicon());
+            }
         }
     }
 }

@@ -6,8 +6,8 @@ namespace Verwaltung.Properties
 {
     internal static class Icons
     {
-        private static readonly PlaceholderResourceManager ResourceManager =
-            new PlaceholderResourceManager("Verwaltung.Properties.Icons", typeof(Icons).Assembly);
+        private static readonly global::lanneno.Properties.PlaceholderResourceManager ResourceManager =
+            new global::lanneno.Properties.PlaceholderResourceManager("Verwaltung.Properties.Icons", typeof(Icons).Assembly);
 
         internal static Bitmap address_card_duotone_16 => (Bitmap)ResourceManager.GetObject("address_card_duotone_16");
         internal static Bitmap bug_duotone_16 => (Bitmap)ResourceManager.GetObject("bug_duotone_16");

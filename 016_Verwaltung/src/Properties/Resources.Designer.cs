@@ -28,7 +28,7 @@ namespace Verwaltung.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if ((resourceMan == null)) {
-                    global::System.Resources.ResourceManager temp = new PlaceholderResourceManager(@"Verwaltung.Properties.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::lanneno.Properties.PlaceholderResourceManager(@"Verwaltung.Properties.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -335,7 +335,7 @@ namespace Verwaltung.Properties {
         internal static System.Drawing.Icon edit {
             get {
                 object obj = ResourceManager.GetObject(gWA7w6rZflW(1952683120 ^ 1953185598), resourceCulture);
-                return ((obj as System.Drawing.Icon) ?? PlaceholderResourceManager.BlankIcon());
+                return ((obj as System.Drawing.Icon) ?? global::lanneno.Properties.PlaceholderResourceManager.BlankIcon());
             }
         }
         
@@ -355,7 +355,7 @@ namespace Verwaltung.Properties {
         internal static System.Drawing.Icon lannenoIcon_rounded {
             get {
                 object obj = ResourceManager.GetObject(gWA7w6rZflW(967810959 << 4 ^ -1695460456), resourceCulture);
-                return ((obj as System.Drawing.Icon) ?? PlaceholderResourceManager.BlankIcon());
+                return ((obj as System.Drawing.Icon) ?? global::lanneno.Properties.PlaceholderResourceManager.BlankIcon());
             }
         }
         
@@ -365,7 +365,7 @@ namespace Verwaltung.Properties {
         internal static System.Drawing.Icon lannenoIcon_rounded_test {
             get {
                 object obj = ResourceManager.GetObject(gWA7w6rZflW(-1909248522 ^ -1908701572), resourceCulture);
-                return ((obj as System.Drawing.Icon) ?? PlaceholderResourceManager.BlankIcon());
+                return ((obj as System.Drawing.Icon) ?? global::lanneno.Properties.PlaceholderResourceManager.BlankIcon());
             }
         }
         

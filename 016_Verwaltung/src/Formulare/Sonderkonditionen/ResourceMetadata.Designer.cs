@@ -20,7 +20,7 @@ namespace Verwaltung.Formulare.Sonderkonditionen {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if ((resourceMan == null)) {
-                    global::System.Resources.ResourceManager temp = new global::Verwaltung.Properties.PlaceholderResourceManager(@"Verwaltung.Formulare.Sonderkonditionen.ResourceMetadata", typeof(ResourceMetadata).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::lanneno.Properties.PlaceholderResourceManager(@"Verwaltung.Formulare.Sonderkonditionen.ResourceMetadata", typeof(ResourceMetadata).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -20,7 +20,7 @@ namespace Verwaltung.Formulare.Kontakte.Sprache {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if ((resourceMan == null)) {
-                    global::System.Resources.ResourceManager temp = new global::Verwaltung.Properties.PlaceholderResourceManager(@"Verwaltung.Formulare.Kontakte.Sprache.Texte", typeof(Texte).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::lanneno.Properties.PlaceholderResourceManager(@"Verwaltung.Formulare.Kontakte.Sprache.Texte", typeof(Texte).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

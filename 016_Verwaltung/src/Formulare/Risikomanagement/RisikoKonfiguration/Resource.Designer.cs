@@ -20,7 +20,7 @@ namespace Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if ((resourceMan == null)) {
-                    global::System.Resources.ResourceManager temp = new global::Verwaltung.Properties.PlaceholderResourceManager(@"Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration.Resource", typeof(Resource).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::lanneno.Properties.PlaceholderResourceManager(@"Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration.Resource", typeof(Resource).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
