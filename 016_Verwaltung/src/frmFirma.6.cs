@@ -4,7 +4,6 @@ using System;
 using System.Timers;
 using System.Windows.Forms;
 using lanneno.Extensions;
-using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
 using Verwaltung.Helpers;

@@ -4,7 +4,6 @@ using Verwaltung.Formulare;
 using Verwaltung.Formulare.FirmaBemerkung;
 using Verwaltung.Formulare.Insolvenzen;
 using Verwaltung.Formulare.Meldungen;
-using Telerik.WinControls.UI.Docking;
 using LANNENO.UI.Winforms.UI.Forms.Controls.Adresse;
 using Verwaltung.Formulare.NewsletterEMonitor;
 using Telerik.WinControls;

@@ -594,7 +594,7 @@ this.Focus();
         /// boxes. All nine fields are overwritten together, so a level the stamp does not carry
         /// overwrites the old value with whatever the stamp holds.
         /// </summary>
-        private void DistributionStamp_StampGeaendert(object sender, OldStamp e)
+        private void DistributionStamp_StampGeaendert(object sender, lanneno.Data.UserAgreement.AgreemnetLevel.OldStamp e)
         {
             txtVD.Text = e.VDID;
             txtRD.Text = e.RDID;
