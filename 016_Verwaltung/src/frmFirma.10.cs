@@ -103,10 +103,10 @@ public partial class frmFirma
 			// CheckFormIO returns false; in every other case the resources are released and the
 			// form closes.
 			if (hg7dxGyQD1 != ""
-				&& MessageBoxLanneno.ShowQuestionMessage(Verwaltung.Resources.Messages.Message.asd28071) == DialogResult.No
+				&& MessageBoxLanneno.ShowQuestionMessage(Verwaltung.UI.Messages.Message.asd28071) == DialogResult.No
 				&& !CheckFormIO())
 			{
-				MessageBoxLanneno.ShowErrorMessage(Verwaltung.Resources.Messages.Message.asd28072);
+				MessageBoxLanneno.ShowErrorMessage(Verwaltung.UI.Messages.Message.asd28072);
 				return;
 			}
 		}
@@ -121,7 +121,7 @@ public partial class frmFirma
 		// build the workflow or the child window from.
 		if (mstrFirma == "")
 		{
-			MessageBoxLanneno.ShowExclamationMessage(Verwaltung.Resources.Messages.Message.asd2000);
+			MessageBoxLanneno.ShowExclamationMessage(Verwaltung.UI.Messages.Message.asd2000);
 			return;
 		}
 		// The button is disabled and the wait cursor shown while the workflow and window are
@@ -188,7 +188,7 @@ public partial class frmFirma
 	{
 		if (mstrFirma == "")
 		{
-			MessageBoxLanneno.ShowExclamationMessage(Verwaltung.Resources.Messages.Message.asd2000);
+			MessageBoxLanneno.ShowExclamationMessage(Verwaltung.UI.Messages.Message.asd2000);
 			return;
 		}
 
@@ -221,7 +221,7 @@ public partial class frmFirma
 	{
 		if (mstrFirma == "")
 		{
-			MessageBoxLanneno.ShowExclamationMessage(Verwaltung.Resources.Messages.Message.asd2000);
+			MessageBoxLanneno.ShowExclamationMessage(Verwaltung.UI.Messages.Message.asd2000);
 			return;
 		}
 		Ax7XO28J2r.Enabled = false;
@@ -261,7 +261,7 @@ public partial class frmFirma
 		{
 			if (mstrFirma == "")
 			{
-				MessageBoxLanneno.ShowExclamationMessage(Verwaltung.Resources.Messages.Message.asd2000);
+				MessageBoxLanneno.ShowExclamationMessage(Verwaltung.UI.Messages.Message.asd2000);
 				return;
 			}
 

@@ -96,7 +96,7 @@ namespace Verwaltung
                 XUf4mKDdRp.Rights |= (DistributionStampRights)128L;
             }
 
-            XUf4mKDdRp.LevelAgreementChanged += new LannenoDistributionStamp.LevelAgreementChenageOldStampEventHandler(IMSOEv9Hl7);
+            XUf4mKDdRp.LevelAgreementChanged += new LannenoDistributionStamp.LevelAgreementChenageOldStampEventHandler(DistributionStamp_StampGeaendert);
             XUf4mKDdRp.IDUser = ((object)GlobalStore.GetIDUser()).ToInt();
             XUf4mKDdRp.MakePhoneCall += m1HOR3lJMj;
             ((RadElement)SAPXFFGjqw.ButtonElement).ToolTipText = ziNg21spAXLsTT641ibh("67fba91d" + "-ea7e-" + "415d" + "-8656-" + "77bddc46f108");

@@ -30,7 +30,7 @@ namespace Verwaltung
             // constant, so the text lists previous values and not the new ones.
             string checkChanges = "";
             ClassSticheleien sticheln = new ClassSticheleien();
-            EOPSQL eopsql = new EOPSQL();
+            Verwaltung.Controller.Classes.clsFunctions eopsql = new Verwaltung.Controller.Classes.clsFunctions();
 
             // Each block below compares one stored baseline field with the current control value,
             // appends the old value to the change text and, only when bInsert is true, copies the

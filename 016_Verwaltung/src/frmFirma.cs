@@ -373,7 +373,7 @@ faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
             m_KundeClient = new KundeClient();
             // The shared, preconfigured Mapster mapper is used so mappings match those defined in
             // MapsterConfig.
-            m_Mapper = MapsterConfig.MapsterMapper;
+            m_Mapper = DataMapper.Mapper;
             m_MassenaenderungstoolRights = new Verwaltung.Classes.Massenaenderungstool.MassenaenderungstoolRights();
             Verwaltung.Clients.Geschaeftspartner.GeschaeftspartnerClient geschaeftspartnerClient = new Verwaltung.Clients.Geschaeftspartner.GeschaeftspartnerClient();
             // The business-partner button manager uses the same role manager as this form, so role
