@@ -1,3 +1,4 @@
+using lanneno.Telefon;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -98,7 +98,7 @@ namespace Verwaltung
 
             XUf4mKDdRp.LevelAgreementChanged += new LannenoDistributionStamp.LevelAgreementChenageOldStampEventHandler(DistributionStamp_StampGeaendert);
             XUf4mKDdRp.IDUser = ((object)GlobalStore.GetIDUser()).ToInt();
-            XUf4mKDdRp.MakePhoneCall += m1HOR3lJMj;
+            XUf4mKDdRp.MakePhoneCall += Telefon_PhoneCall;
             ((RadElement)SAPXFFGjqw.ButtonElement).ToolTipText = ziNg21spAXLsTT641ibh("67fba91d" + "-ea7e-" + "415d" + "-8656-" + "77bddc46f108");
             // This runs last so that the IDs and stamp settings above are already set.
             hFh3kmUkME();

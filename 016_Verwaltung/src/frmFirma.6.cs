@@ -354,12 +354,12 @@ namespace Verwaltung
                 }
             }
 
-            if (fyHdpQf2eK != ((GeneralTextBox)TelefaxEmailGeneralTextBox).Text)
+            if (fyHdpQf2eK != TelefaxEmailGeneralTextBox.Text)
             {
                 checkChanges += Constants.enumm.Format21_1 + fyHdpQf2eK + Constants.enumm.Format4_2;
                 if (bInsert)
                 {
-                    fyHdpQf2eK = ((GeneralTextBox)TelefaxEmailGeneralTextBox).Text;
+                    fyHdpQf2eK = TelefaxEmailGeneralTextBox.Text;
                 }
             }
 

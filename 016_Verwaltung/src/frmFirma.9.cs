@@ -395,7 +395,7 @@ namespace Verwaltung
                         this.grpLieferdaten.BackColor = Color.LightGreen;
                     }
                     strFirmenart_old = tblTemp.Rows[0]["CompanyCategoryID"].ToInt();
-                    lanneno.Backup.HJ1dmniF6F.HQZh55kB7To(this.ucLANNENOTvTypUebersichtsFlagLabel, true, mstrFirma.ToLong(), null, null, null);
+                    m_GeschaeftspartnerButtonManager.AktualisiereButton(this.ucLANNENOTvTypUebersichtsFlagLabel, true, mstrFirma.ToLong(), null, null, null);
 
                     // The row version is read as a little-endian Int64 from the first eight bytes
                     // of the Timestamp column. A null or shorter value makes BitConverter throw,

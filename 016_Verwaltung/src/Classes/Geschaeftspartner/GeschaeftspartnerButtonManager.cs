@@ -26,7 +26,7 @@ namespace Verwaltung
         /// Without the role the button is hidden; otherwise it is coloured when the company or the
         /// delivery point has assignments, and gets farbe (or its default colour) when not.
         /// </summary>
-        public void AktualisiereButton(RadButton button, bool istFirma, long? firmaID, long? asid = null, enumProduct? produkt = null, Color? farbe = null)
+        public void AktualisiereButton(System.Windows.Forms.Control button, bool istFirma, long? firmaID, long? asid = null, enumProduct? produkt = null, Color? farbe = null)
         {
             button.Visible = _rollenManager.HatRolle(Rolle.GeschaeftspartnerButtonAnzeigen, false);
             if (!button.Visible)
