@@ -149,12 +149,12 @@ namespace Verwaltung
 
         private void cboFirmentyp_SelectedIndexChanged(object sender, EventArgs e)
         {
-            strIDFirmentyp = fFirma.DbToString(cboFirmentyp.SelectedValue);
+            strIDFirmentyp = Convert.ToString(cboFirmentyp.SelectedValue);
         }
 
+        // Raised while the edit state is set up; no window listens for it.
         private void OnObjektChanged(object sender, EventArgs e)
         {
-            GlobalEvents.OnFirmaGeaendert(this, mstrFirma.ToLong());
         }
 
         #endregion
@@ -328,7 +328,6 @@ namespace Verwaltung
 
         private void SetATBasedOnVtrbs()
         {
-            chkAT2.Checked = chkWF.Checked;
         }
 
         private void VK_abgeben()
@@ -438,8 +437,8 @@ namespace Verwaltung
         {
             AdresseControl.Init(Agad52PPW2, m_LaenderkennzeichenService,
                 new lanneno.Data.Services.Adresse.DienstleisterIdentAdresseService(lanneno.Data.Repositories.Adresse.DienstleisterIdentAdresseRepository.Current),
-                new lanneno.Data.Services.Adresse.DHLOrteService(lanneno.Data.Repositories.Adresse.DHLOrteRepository.Current),
-                new lanneno.Data.Services.Adresse.DHLStrasseService(lanneno.Data.Repositories.Adresse.DHLStrasseRepository.Current),
+                new lanneno.Data.Services.Adresse.DHLOrteService(lanneno.Data.Repositories.DHL.DHLOrteRepository.Current),
+                new lanneno.Data.Services.Adresse.DHLStrasseService(lanneno.Data.Repositories.DHL.DHLStrasseRepository.Current),
                 false);
         }
 
@@ -459,7 +458,7 @@ namespace Verwaltung
             }
             foreach (DataRow row in benutzer.Rows)
             {
-                if (fFirma.DbToString(row["Name"]).EndsWith("(" + vpID + ")"))
+                if (Convert.ToString(row["Name"]).EndsWith("(" + vpID + ")"))
                 {
                     return row;
                 }
@@ -477,7 +476,7 @@ namespace Verwaltung
             {
                 return funktion + " " + vpID + "\r\n";
             }
-            string adresse = fFirma.DbToString(benutzer["EMailAdresse"]);
+            string adresse = Convert.ToString(benutzer["EMailAdresse"]);
             if (string.IsNullOrWhiteSpace(adresse))
             {
                 return funktion + " " + vpID + "\r\n";
