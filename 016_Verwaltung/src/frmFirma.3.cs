@@ -593,8 +593,8 @@ namespace Verwaltung
                 Nachname = mFirma.Name
             };
             DuplikatssucheGeschaeftspartnerModel duplikatssucheModel =
-                mDuplikatssuche.ErstelleModel(geschaeftspartner, mFirma, mFirma.IDAnrede, EmailLannenoEmailTextbox.Text);
-            mDuplikatssuche.OeffneDuplikatssuche(MdiParent, this, duplikatssucheModel);
+                mDuplikatssuche.ErstelleDuplikatsModelFuerFirma(geschaeftspartner, mFirma, mFirma.IDAnrede, EmailLannenoEmailTextbox.Text);
+            mDuplikatssuche.DuplikatssucheOeffnen(MdiParent, this, duplikatssucheModel);
         }
 
         /// <summary>

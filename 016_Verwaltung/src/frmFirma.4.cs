@@ -364,7 +364,7 @@ namespace Verwaltung
                 var validationResult = AdresseControl.CheckDataWithErrorText();
                 // Post needs a name and a valid address. Lines 11, 13 and 16 and the address
                 // errors are appended in this order to the same Result.
-                if (!HasName() || !validationResult.isValid)
+                if (!HasName() || !validationResult.validIst)
                 {
                     Result = Result + ziNg21spAXLsTT641ibh("11");
                     if ((FirmennameRadDropDownList.Text.Trim().Equals("")) && txtVorname.Text.Equals("") && txtName.Text.Equals(""))
@@ -377,7 +377,7 @@ namespace Verwaltung
                         Result = Result + ziNg21spAXLsTT641ibh("16");
                     }
 
-                    if (!validationResult.isValid)
+                    if (!validationResult.validIst)
                         Result += validationResult.errorText;
                 }
             }

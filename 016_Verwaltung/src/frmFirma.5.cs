@@ -223,7 +223,7 @@ namespace Verwaltung {
 			}
 			// Runs after every successful save path, creation or update, just before the success
 			// message.
-			m_GeschaeftspartnerButtonManager.AktualisiereButton(btnGeschaeftspartner, true, mstrFirma.ToLong(), null, null, null);
+			m_GeschaeftspartnerButtonManager.ZuordnungKennzeichnen(btnGeschaeftspartner, true, mstrFirma.ToLong(), null, null, null);
 			MessageBoxLanneno.ShowInfoMessage(
 			liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(721580012 >> 2 ^ 180541757));
 			return true;

@@ -112,7 +112,7 @@ namespace Verwaltung
                 {
                     // The drop-down source data is keyed by the debtor id, and every FillDropDown
                     // call further down reads from this dsBIK.
-                    dsBIK = fEOPKFZ.GetDropDownDaten(fFirma.DbToString(tblTemp.Rows[0]["IDMIBDebitor"]));
+                    dsBIK = fEOPKFZ.GetComboDaten(fFirma.DbToString(tblTemp.Rows[0]["IDMIBDebitor"]));
                     bool bOhneBonitaet = clsBonitaetPruefung.IstEnthalten(fFirma.DbToInt(tblTemp.Rows[0]["OhneBonität"]), arrOhneBonitaet, -1);
                     // && binds tighter than ||, so each Merkma column counts only when it is
                     // non-blank and also differs from its literal. Any single true term colours
@@ -395,7 +395,7 @@ namespace Verwaltung
                         this.grpLieferdaten.BackColor = Color.LightGreen;
                     }
                     strFirmenart_old = tblTemp.Rows[0]["CompanyCategoryID"].ToInt();
-                    m_GeschaeftspartnerButtonManager.AktualisiereButton(this.ucLANNENOTvTypUebersichtsFlagLabel, true, mstrFirma.ToLong(), null, null, null);
+                    m_GeschaeftspartnerButtonManager.ZuordnungKennzeichnen(this.ucLANNENOTvTypUebersichtsFlagLabel, true, mstrFirma.ToLong(), null, null, null);
 
                     // The row version is read as a little-endian Int64 from the first eight bytes
                     // of the Timestamp column. A null or shorter value makes BitConverter throw,
@@ -438,7 +438,7 @@ namespace Verwaltung
                 this.lannenoDistributionStamp1.Reference = new LannenoReference(-1, (UserAgreementReferenceType)1);
                 this.lannenoDistributionStamp1.SetNewCustomerLevelId(agreementId);
                 dsBIK = new DataSet();
-                dsBIK = fEOPKFZ.GetDropDownDaten("BONITAET");
+                dsBIK = fEOPKFZ.GetComboDaten("BONITAET");
                 fFirma.FillDropDown("0", "IDHauptfirma", "Integer", "Firma", "Hauptfirma = 1", ref this.cboHauptfirma, "HAUPTFIRMA", dsBIK, "", "");
                 fFirma.FillDropDown("5", "ShortText", "TINYINT", "Anrede", "", ref cboAnrede, "INSERT_FIRMA_NEUEINGABE_DROPDOWN_SALUTATION", dsBIK, "", "");
                 fFirma.FillDropDown("1", "companycategory_id", "SmallInt", "Firma", "", ref this.cboFirmenart, "FIRMENART", dsBIK, "", "");
@@ -536,7 +536,7 @@ namespace Verwaltung
             if (!string.IsNullOrWhiteSpace(txtKdnr.Text) && txtKdnr.Text != "NKOKNUNRLKED")
             {
                 if (new int[] { 2, 7, 8, 14, 16, 17, 18, 21, 22 }
-                .Contains(clsSitzung.GetIDBenutzergruppe()) && !clsRollen.HatRolle((lanneno.Rollen.Rolle)118, false))
+                .Contains(clsSitzung.GetIDBenutzergruppe()) && !m_RollenManager.HatRolle((lanneno.Rollen.Rolle)118, false))
                 {
                     this.btnWettbewerbsdaten.Enabled = this.btnWettbewerbsvergleich.Enabled = false;
                 }

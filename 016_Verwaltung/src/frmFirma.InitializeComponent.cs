@@ -100,7 +100,7 @@ namespace Verwaltung
         private System.Windows.Forms.TextBox txtBank;
         private System.Windows.Forms.TextBox txtKontoname;
         private System.Windows.Forms.ComboBox drpGeschäftsform;
-        private System.Windows.Forms.Button btnKooperation;
+        private Telerik.WinControls.UI.RadButton btnKooperation;
         private System.Windows.Forms.Button btnSecurityAbschlag;
         private System.Windows.Forms.TextBox HZBX118Spa;
         private Telerik.WinControls.UI.RadCheckBox cbMandatsreferenz;
@@ -155,7 +155,7 @@ namespace Verwaltung
         private System.Windows.Forms.Button btnImport;
         private Telerik.WinControls.UI.RadDateTimePicker dtpAuftragsdatum;
         private System.Windows.Forms.CheckBox chkGesperrt;
-        private System.Windows.Forms.ComboBox cboRechtsform;
+        private Telerik.WinControls.UI.RadDropDownList cboRechtsform;
         private System.Windows.Forms.Label lblRechtsform;
         private System.Windows.Forms.ComboBox cboQVStatus;
         private System.Windows.Forms.Button btnGuardObjekt;
@@ -351,7 +351,7 @@ namespace Verwaltung
             this.txtBank = new System.Windows.Forms.TextBox();
             this.txtKontoname = new System.Windows.Forms.TextBox();
             this.drpGeschäftsform = new System.Windows.Forms.ComboBox();
-            this.btnKooperation = new System.Windows.Forms.Button();
+            this.btnKooperation = new Telerik.WinControls.UI.RadButton();
             this.btnSecurityAbschlag = new System.Windows.Forms.Button();
             this.HZBX118Spa = new System.Windows.Forms.TextBox();
             this.cbMandatsreferenz = new Telerik.WinControls.UI.RadCheckBox();
@@ -406,7 +406,7 @@ namespace Verwaltung
             this.btnImport = new System.Windows.Forms.Button();
             this.dtpAuftragsdatum = new Telerik.WinControls.UI.RadDateTimePicker();
             this.chkGesperrt = new System.Windows.Forms.CheckBox();
-            this.cboRechtsform = new System.Windows.Forms.ComboBox();
+            this.cboRechtsform = new Telerik.WinControls.UI.RadDropDownList();
             this.lblRechtsform = new System.Windows.Forms.Label();
             this.cboQVStatus = new System.Windows.Forms.ComboBox();
             this.btnGuardObjekt = new System.Windows.Forms.Button();

@@ -86,5 +86,9 @@ namespace Verwaltung
         private lanneno.Data.Entities.Kunden.KundeEntity mFirma => Agad52PPW2;
         private LANNENO.UI.Winforms.Manager.MdiManager mFormOpener => m_MdiManager;
         private LANNENO.UI.Winforms.Manager.MdiManager eSmartSelectForm => m_MdiManager;
+        private Verwaltung.Clients.VertragsDokumente.VertragsDokumentClient dokumentManager => m_VertragsDokumentClient;
+        // Values whose companies need no credit check; none are known.
+        private int[] arrOhneBonitaet = new int[0];
+        private Verwaltung.Classes.GeschaeftspartnerZuordnung.GeschaeftspartnerZuordnungHelper mDuplikatssuche => m_GeschaeftspartnerButtonManager;
     }
 }

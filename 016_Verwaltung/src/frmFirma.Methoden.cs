@@ -59,7 +59,7 @@ namespace Verwaltung
 
         private void AktualisiereSchaltflaechen()
         {
-            m_GeschaeftspartnerButtonManager.AktualisiereButton(btnGeschaeftspartner, true, mstrFirma.ToLong());
+            m_GeschaeftspartnerButtonManager.ZuordnungKennzeichnen(btnGeschaeftspartner, true, mstrFirma.ToLong());
         }
 
         private void LadeZusatzdaten()

@@ -119,7 +119,7 @@ namespace Verwaltung
         private readonly Verwaltung.Clients.Kunde.KundeClient m_KundeClient;
         private readonly MapsterMapper.IMapper m_Mapper;
         private readonly Verwaltung.Classes.Massenaenderungstool.MassenaenderungstoolRights m_MassenaenderungstoolRights;
-        private readonly GeschaeftspartnerButtonManager m_GeschaeftspartnerButtonManager;
+        private readonly Verwaltung.Classes.GeschaeftspartnerZuordnung.GeschaeftspartnerZuordnungHelper m_GeschaeftspartnerButtonManager;
         private lanneno.Data.Entities.Kunden.KundeEntity m_Kunde;
         private readonly Verwaltung.Classes.Abnahmestellen.VertragsverwaltungsManager m_VertragsverwaltungsManager;
         private string m_strTitel;
@@ -378,7 +378,7 @@ faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
             Verwaltung.Clients.Geschaeftspartner.GeschaeftspartnerClient geschaeftspartnerClient = new Verwaltung.Clients.Geschaeftspartner.GeschaeftspartnerClient();
             // The business-partner button manager uses the same role manager as this form, so role
             // checks for the button and for the rest of the form agree.
-            m_GeschaeftspartnerButtonManager = new GeschaeftspartnerButtonManager(m_RollenManager, geschaeftspartnerClient);
+            m_GeschaeftspartnerButtonManager = new Verwaltung.Classes.GeschaeftspartnerZuordnung.GeschaeftspartnerZuordnungHelper(m_RollenManager, geschaeftspartnerClient);
             m_VertragsverwaltungsManager = new Verwaltung.Classes.Abnahmestellen.VertragsverwaltungsManager();
         }
         /// <summary>
@@ -576,7 +576,7 @@ this.Focus();
             System.Windows.Forms.Cursor.Current = WinForms.Cursors.WaitCursor;
             // Refreshes the business-partner button for this customer. The customer number comes
             // from mstrFirma, so that field must hold the ID of the customer shown.
-            m_GeschaeftspartnerButtonManager.AktualisiereButton(btnGeschaeftspartner, true, mstrFirma.ToLong());
+            m_GeschaeftspartnerButtonManager.ZuordnungKennzeichnen(btnGeschaeftspartner, true, mstrFirma.ToLong());
         }
 
         private void SpaTypSpeichern_Click(object sender, System.EventArgs e)

@@ -41,7 +41,7 @@ namespace Verwaltung.Classes.GeschaeftspartnerZuordnung
         /// <summary>
         /// Färbt das Steuerelement grün ein, wenn bereits Geschäftspartner zugeordnet sind.
         /// </summary>
-        public void ZuordnungKennzeichnen(Control control, bool istRadButton, long? firmaId, long? asid, enumProduct? produkt = null, Color? standardFarbe = null)
+        public void ZuordnungKennzeichnen(Control control, bool istRadButton, long? firmaId, long? asid = null, enumProduct? produkt = null, Color? standardFarbe = null)
         {
             if (!_rollenManager.HatRolle(Rolle.Geschaeftspartner, false))
                 return;

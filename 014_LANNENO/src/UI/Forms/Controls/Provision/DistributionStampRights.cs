@@ -111,6 +111,15 @@ namespace lanneno.UI.Forms.Controls.Provision
         /// </summary>
         AllowPhoneTAPI = 0x8000000, //134217728
 
+        // added: used by frmFirma (016), values not known; the next free bits.
+        EnabledInKonzern = 0x10000000,
+        EnabledInDistributorauswahl = 0x20000000,
+        VisibleInDistributorauswahl = 0x40000000,
+        EnabledInBuero = 0x80000000,
+        EnabledInPrivatkunden = 0x100000000,
+        EnabledInDaten = 0x200000000,
+        EnabledInAllenKategorien = 0x400000000,
+
         /// <summary>
         /// gibt Rechte ins alles
         /// </summary>
