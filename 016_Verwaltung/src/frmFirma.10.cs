@@ -326,7 +326,6 @@ public partial class frmFirma
 
 		private string writeData(bool blnInsertMode)
 		{
-			frm_wordpad frmWordpad = new frm_wordpad();
 			string strFirmaID;
 			// Phone controls with no country code are set to -1 before the model is built, so
 			// every number is written with a code.
@@ -342,7 +341,7 @@ public partial class frmFirma
 					return string.Empty;
 				}
 
-				strFirmaID = frmWordpad.StringStringsApostroph(newFirma.ID);
+				strFirmaID = Convert.ToString(newFirma.ID);
 				var newId = strFirmaID.ToLong();
 				// The new ID is passed to the contacts control and to the agreement reference, so
 				// both point to the customer that was just created.

@@ -577,7 +577,7 @@ namespace Verwaltung
                 Kontonummer = txtKontonr.Text.Trim(),
                 Laenderkennzeichen = Texte.Tabelle.Get(1894340142 ^ 1894312324)
             };
-            Bankdienste.IbanService service = new Bankdienste.IbanService();
+            BankdatenClient service = new BankdatenClient();
             IbanResponse antwort = service.GetIBAN(anfrage);
             if (antwort.ErrorMessages.Any())
             {

@@ -46,8 +46,8 @@ namespace Verwaltung
         {
             string strBLZ = "";
             string strKonto = "";
-            Verwaltung.Classes.Allgemein.BankenKonverter bkValidieren = new Verwaltung.Classes.Allgemein.BankenKonverter();
-            bkValidieren.GetKonto(txtIBAN.Text, ref strBLZ, ref strKonto);
+            clsErzeugeIBAN bkValidieren = new clsErzeugeIBAN();
+            bkValidieren.IBAN_in_BLZ_KontoNr_umrechnen(txtIBAN.Text, ref strBLZ, ref strKonto);
             if (!string.IsNullOrWhiteSpace(strBLZ) && !string.IsNullOrWhiteSpace(strKonto))
             {
                 // A failed check rejects the change silently here; only an unparsable IBAN shows a
@@ -374,8 +374,7 @@ namespace Verwaltung
             if (string.IsNullOrEmpty(firmenname))
             {
                 firmenname =
-                    Verwaltung.Services.HelperService.HelperService
-                        .GetFirmanameByID(mstrFirma);
+                    m_KundeService.GetFirma(mstrFirma.ToLong())?.Firma;
             }
             mfrmEmailClient = (frmEmailClient)MdiManager.IsFormAlreadyOpen(typeof(Verwaltung.Formulare.frmEmailClient));
             if (mfrmEmailClient == null)

@@ -64,7 +64,7 @@ namespace Verwaltung {
 				?.ToString();
 				// The duplicate search runs only when street, house number, postcode and town are
 				// all filled in; any empty part skips it.
-				if(!String.IsNullOrWhiteSpace(str) && !String.IsNullOrWhiteSpace(str1) && !String.IsNullOrWhiteSpace(str2) && !String.IsNullOrWhiteSpace(str3) && lanneno.Data.Firma.Firma.IstVorhanden(l, AdresseControl.Adresse.Strasse, AdresseControl.Adresse.HausNummer, AdresseControl.Adresse.PLZ, str3, FirmennameRadDropDownList.GetText(), txtVorname.Text, txtName.Text)) { MessageBoxLanneno.ShowExclamationMessage(new kkvtHbh0sdGp3TjZvMgg.XfI69yh0Ie1Ydc74YPlx().GetUserAdresse(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-941472520 ^ -941437554),
+				if(!String.IsNullOrWhiteSpace(str) && !String.IsNullOrWhiteSpace(str1) && !String.IsNullOrWhiteSpace(str2) && !String.IsNullOrWhiteSpace(str3) && lanneno.Data.Firma.Firma.IstVorhanden(l, AdresseControl.Adresse.Strasse, AdresseControl.Adresse.HausNummer, AdresseControl.Adresse.PLZ, str3, FirmennameRadDropDownList.GetText(), txtVorname.Text, txtName.Text)) { MessageBoxLanneno.ShowExclamationMessage(new Verwaltung.Controller.Classes.clsFunctions().GetUserAdresse(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-941472520 ^ -941437554),
 				JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString(),
 				liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-646614715 ^ -646578649)) + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1762705775 ^ -1762852695)
 				+ liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-405444154 ^ 327199559 ^ -195560257)

@@ -204,25 +204,14 @@ namespace lanneno
     }
 }
 
-namespace Verwaltung.Classes.Allgemein
+namespace Verwaltung
 {
     /// <summary>
-    /// Splits a German IBAN (DEpp BBBBBBBB KKKKKKKKKK) into bank code and account number.
+    /// Table adapter of the mails-per-minute configuration: the configuration query of a user
+    /// (its first cell is the number of mails sent in the current minute).
     /// </summary>
-    public class BankenKonverter
+    public class mailsperminuteConfigurationsTableAdapter
     {
-        /// <summary>
-        /// Leaves blz and konto unchanged when the IBAN is no German IBAN of 22 characters.
-        /// </summary>
-        public void GetKonto(string iban, ref string blz, ref string konto)
-        {
-            string wert = (iban ?? "").Replace(" ", "").ToUpperInvariant();
-            if (wert.Length != 22 || !wert.StartsWith("DE"))
-            {
-                return;
-            }
-            blz = wert.Substring(4, 8);
-            konto = wert.Substring(12, 10).TrimStart('0');
-        }
+        public System.Data.DataTable GetByConfigurationNr(string configurationSQL) => lanneno.SQL.SqlAccessor.GetDataTable(configurationSQL);
     }
 }
