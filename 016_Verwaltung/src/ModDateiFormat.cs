@@ -25,5 +25,14 @@ namespace Verwaltung
         /// DBNull and "" give 0.
         /// </summary>
         public int CheckForDBNull_Integer(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(value);
+
+        /// <summary>
+        /// Size in bytes of the file named by the delivery-point ID in the documents folder (Settings.Dokumente); 0 when there is none.
+        /// </summary>
+        public long GetFilesizeFromServer(string asid)
+        {
+            var file = new System.IO.FileInfo(System.IO.Path.Combine(Properties.Settings.Default.Dokumente, asid));
+            return file.Exists ? file.Length : 0;
+        }
     }
 }

@@ -34,6 +34,28 @@ namespace Verwaltung
 
         public static int GetIDMitarbeiter() => UserSession.Current?.GetUserID() ?? 0;
 
+        /// <summary>
+        /// The signed-in user as processor (Bearbeiter) of return debits: vwusers.IDUser.
+        /// </summary>
+        public static long GetBearbeiterID() => SessionManager.GetIDUser();
+
+        /// <summary>
+        /// The signed-in user's partner number (vwusers.UserID), shown in the title and used as assessment processor.
+        /// </summary>
+        public static int GetPartnerID() => UserSession.Current?.GetUserID() ?? 0;
+
+        /// <summary>
+        /// The role type (vwusers.RoleID).
+        /// </summary>
+        public static int GetCurrentRole() => UserSession.Current?.GetRoleID() ?? 0;
+
+        /// <summary>
+        /// Set at start when return debits wait for the signed-in user.
+        /// </summary>
+        public static bool RuecklastschriftVorhanden { get; private set; }
+
+        public static void SetRuecklastschriftVorhanden(bool vorhanden) => RuecklastschriftVorhanden = vorhanden;
+
         public static string GetUserName() => UserSession.Current?.GetUserName() ?? string.Empty;
 
         /// <summary>

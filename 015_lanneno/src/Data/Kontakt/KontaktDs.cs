@@ -39,7 +39,7 @@ namespace lanneno.Data.Kontakt
                 this.Columns.Add(new DataColumn("DateiTyp", typeof(string)));
                 this.Columns.Add(new DataColumn("Datum", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("IDFirma", typeof(long)));
-                this.Columns.Add(new DataColumn("Kontaktart", typeof(int)));
+                this.Columns.Add(new DataColumn("Kontaktart", typeof(long)));
                 this.Columns.Add(new DataColumn("Pfad", typeof(string)));
                 this.Columns.Add(new DataColumn("ID", typeof(long)));
             }
@@ -75,7 +75,7 @@ namespace lanneno.Data.Kontakt
 
             public long IDFirma { get => (long)this["IDFirma"]; set => this["IDFirma"] = value; }
 
-            public int Kontaktart { get => (int)this["Kontaktart"]; set => this["Kontaktart"] = value; }
+            public long Kontaktart { get => (long)this["Kontaktart"]; set => this["Kontaktart"] = value; }
 
             public string Pfad { get => this["Pfad"] as string; set => this["Pfad"] = value; }
 
@@ -90,12 +90,12 @@ namespace lanneno.Data.Kontakt
                 this.Columns.Add(new DataColumn("IDFirma", typeof(long)));
                 this.Columns.Add(new DataColumn("IDNiederlassung", typeof(long)));
                 this.Columns.Add(new DataColumn("Mitarbeiter", typeof(string)));
-                this.Columns.Add(new DataColumn("Kontaktart", typeof(int)));
+                this.Columns.Add(new DataColumn("Kontaktart", typeof(long)));
                 this.Columns.Add(new DataColumn("Datum", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("Erstelldatum", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("Info", typeof(string)));
                 this.Columns.Add(new DataColumn("Strichwort", typeof(string)));
-                this.Columns.Add(new DataColumn("Status", typeof(int)));
+                this.Columns.Add(new DataColumn("Status", typeof(long)));
                 this.Columns.Add(new DataColumn("IDBearbeitungsstatus", typeof(long)));
                 this.Columns.Add(new DataColumn("AngelegtVon", typeof(long)));
                 this.Columns.Add(new DataColumn("BearbeitetVon", typeof(long)));
@@ -129,7 +129,7 @@ namespace lanneno.Data.Kontakt
 
             public string Mitarbeiter { get => this["Mitarbeiter"] as string; set => this["Mitarbeiter"] = value; }
 
-            public int Kontaktart { get => (int)this["Kontaktart"]; set => this["Kontaktart"] = value; }
+            public long Kontaktart { get => (long)this["Kontaktart"]; set => this["Kontaktart"] = value; }
 
             public DateTime Datum { get => (DateTime)this["Datum"]; set => this["Datum"] = value; }
 
@@ -139,7 +139,7 @@ namespace lanneno.Data.Kontakt
 
             public string Strichwort { get => this["Strichwort"] as string; set => this["Strichwort"] = value; }
 
-            public int Status { get => (int)this["Status"]; set => this["Status"] = value; }
+            public long Status { get => (long)this["Status"]; set => this["Status"] = value; }
 
             public long IDBearbeitungsstatus { get => (long)this["IDBearbeitungsstatus"]; set => this["IDBearbeitungsstatus"] = value; }
 

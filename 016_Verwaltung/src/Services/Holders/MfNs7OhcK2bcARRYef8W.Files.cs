@@ -8,35 +8,17 @@ namespace MfNs7OhcK2bcARRYef8W
 {
     /// <summary>
     /// Obfuscated name of the document file helper: puts chosen files into a document folder
-    /// (through lanneno.Files.FileHandler) and fetches a stored document to a local folder
+    /// (through lanneno.Files.FileProvider) and fetches a stored document to a local folder
     /// (through the SOAP proxy's DownloadFile and Verwaltung.Helper.DokumentHelper, as
     /// DokumenteClient does). Each member's job is read from its call sites.
     /// </summary>
     internal class T0vaTFhcuMWctY6RgvYJ
     {
         /// <summary>
-        /// Copies the file into the target folder under a safe, free name. Success and
-        /// NewFileName tell the caller what was stored; errors go into ExceptionList.
+        /// Copies the file into the target folder (lanneno.Files.FileProvider).
         /// </summary>
-        internal FileTransferInfo MQMhcXdSCgb(string targetFolder, string fileName)
-        {
-            FileTransferInfo info = new FileTransferInfo(fileName, targetFolder, new byte[0], Destination.Netdrive);
-            try
-            {
-                info.FileContent = File.ReadAllBytes(fileName);
-                FileHandler handler = new FileHandler(info.FileContent, Path.GetFileName(fileName));
-                handler.SaveFile(targetFolder);
-                info.NewFileName = handler.FileName;
-                info.Success = true;
-            }
-            catch (Exception e)
-            {
-                info.ExceptionList.Add(e);
-                info.Success = false;
-            }
-
-            return info;
-        }
+        internal FileTransferInfo MQMhcXdSCgb(string targetFolder, string fileName) =>
+            new FileProvider().GetFileTransferInfo(targetFolder, fileName, Destination.Netdrive);
 
         /// <summary>
         /// Downloads the stored document into saveToPath and returns the full local path; on
