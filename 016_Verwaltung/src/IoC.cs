@@ -14,6 +14,15 @@ namespace Verwaltung
             _container ??= new ServiceCollection()
                 .AddSingleton(lanneno.ServiceFactory.LoggerFactory)
                 .AddLogging()
+                .AddSingleton<lanneno.Data.Repositories.Display.DisplayRepository>()
                 .BuildServiceProvider();
+    }
+
+    /// <summary>
+    /// The service container under the name the contact form uses (IoC.Container).
+    /// </summary>
+    internal static class Core
+    {
+        internal static IServiceProvider GetServiceProvider() => IoC.Container;
     }
 }

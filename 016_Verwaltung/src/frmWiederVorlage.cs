@@ -106,7 +106,7 @@ namespace Verwaltung
                 return;
             }
 
-            var user = new UserFunktionen();
+            var user = new Controller.Classes.clsFunctions();
             var frmSql = new frmSQL();
             var message = lanneno.Manager.MessageBoxLanneno.ShowQuestionMessage("Wollen Sie die Wiedervorlage an "
                                                                     + user.GetUserAdresse("formatiert", TextInputValue, "IDUser") + " übergeben?");

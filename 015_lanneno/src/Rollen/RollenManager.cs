@@ -9,9 +9,12 @@ namespace lanneno.Rollen
     /// </summary>
     public class RollenManager
     {
-        public bool HatRolle(Rolle rolle, bool forceReload = false)
+        /// <summary>
+        /// The flag (enrInformationsText, as the callers name it) is handed on as forceReload.
+        /// </summary>
+        public bool HatRolle(Rolle rolle, bool enrInformationsText = false)
         {
-            return HatRolle(UserProviderService.Instance.GetUserId(), rolle, forceReload);
+            return HatRolle(UserProviderService.Instance.GetUserId(), rolle, enrInformationsText);
         }
 
         public bool HatRolle(long idUser, Rolle rolle, bool forceReload = false)

@@ -16,5 +16,10 @@ namespace Verwaltung
         public static long GetIDUser() => SessionManager.GetIDUser();
 
         public static string GetVpNr() => UserContext.Current.GetVpNr();
+
+        /// <summary>
+        /// The module the user works in: the user's branch (Anmeldung.GetBranchID).
+        /// </summary>
+        public static int GetSelectedModuleIndex() => Anmeldung.GetBranchID();
     }
 }

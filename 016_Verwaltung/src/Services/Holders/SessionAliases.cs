@@ -14,6 +14,25 @@ namespace Verwaltung
     }
 
     /// <inheritdoc cref="clsUserHandling"/>
+    public static class Anmeldung
+    {
+        public static long GetIDUser() => SessionManager.GetIDUser();
+
+        public static string GetUserName() => UserSession.Current?.GetUserName() ?? string.Empty;
+
+        /// <summary>
+        /// The user's branch: its branch key (vwusers.Branch) as a number; 0 when it has none.
+        /// </summary>
+        public static int GetBranchID() =>
+            int.TryParse(lanneno.Data.Repositories.User.UserRepository.Current.GetUser(GetIDUser())?.Branch, out int branch) ? branch : 0;
+
+        /// <summary>
+        /// The user's department (FachbereichID) as text.
+        /// </summary>
+        public static string GetBereiche() => (UserSession.Current?.GetFachbereichID() ?? 0).ToString();
+    }
+
+    /// <inheritdoc cref="clsUserHandling"/>
     public static class GlobalValues
     {
         public static long GetIDUser() => SessionManager.GetIDUser();
