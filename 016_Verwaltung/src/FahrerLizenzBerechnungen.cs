@@ -1,9 +1,13 @@
 namespace Verwaltung.Hilfsklassen
 {
     /// <summary>
-    /// frmKontaktart and frmExtTeilnehmer create one before they query; neither calls a member on it.
+    /// Text helper of frmKontaktart and frmExtTeilnehmer.
     /// </summary>
     public class FahrerLizenzBerechnungen
     {
+        /// <summary>
+        /// The value as text without trailing blanks (fixed-width columns); DBNull gives "".
+        /// </summary>
+        public string HoleausStringRechts(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOString(value).TrimEnd();
     }
 }

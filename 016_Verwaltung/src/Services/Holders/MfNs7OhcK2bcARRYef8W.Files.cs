@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using lanneno.Files;
 using Verwaltung.Classes;
+using Verwaltung;
 using Verwaltung.Helper;
 
 namespace MfNs7OhcK2bcARRYef8W
@@ -19,6 +20,16 @@ namespace MfNs7OhcK2bcARRYef8W
         /// </summary>
         internal FileTransferInfo MQMhcXdSCgb(string targetFolder, string fileName) =>
             new FileProvider().GetFileTransferInfo(targetFolder, fileName, Destination.Netdrive);
+
+        /// <summary>
+        /// The files in the documents folder's subfolder (Settings.Dokumente) that match the pattern; none when the
+        /// folder is missing.
+        /// </summary>
+        internal string[] X1RhcxuY1Xy(string folder, string pattern)
+        {
+            string path = Path.Combine(Verwaltung.Properties.Settings.Default.Dokumente, folder);
+            return Directory.Exists(path) ? Directory.GetFiles(path, pattern) : new string[0];
+        }
 
         /// <summary>
         /// Downloads the stored document into saveToPath and returns the full local path; on
@@ -42,10 +53,15 @@ namespace MfNs7OhcK2bcARRYef8W
     }
 
     /// <summary>
-    /// Obfuscated name of a document helper that its callers only create.
+    /// Obfuscated name of the document helper Verwaltung.DokumentErstellen (templates, PDF).
     /// </summary>
-    internal class TEboAyhrKB2FVMGVkKn2
+    internal class TEboAyhrKB2FVMGVkKn2 : DokumentErstellen
     {
+        /// <summary>
+        /// DokumentErstellen.PdfErstellen.
+        /// </summary>
+        internal void GtqhrSPm7bF(string strDoc, bool bEntfernen, bool bDokumentLoeschen, bool bOeffnen)
+            => PdfErstellen(strDoc, bEntfernen, bDokumentLoeschen, bOeffnen);
     }
 
     /// <summary>
