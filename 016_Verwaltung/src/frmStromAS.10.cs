@@ -1,4 +1,3 @@
-using lanneno.Company.Api.Client.Models;
 using lanneno.Data.Repositories.FirstSale.Aufschläge;
 using lanneno.Data.Services.Adresse;
 using lanneno.Data.UserAgreement;
@@ -28,7 +27,6 @@ using Telerik.WinControls.UI;
 using Verwaltung.Clients.Netzbetreiber;
 using Verwaltung.Formulare;
 using Verwaltung.UI;
-using Verwaltung.Util;
 
 namespace Verwaltung
 {

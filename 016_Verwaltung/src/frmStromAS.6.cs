@@ -14,7 +14,6 @@ using lanneno.Data.Entities.Abrechnung;
 using lanneno.Data.Entities.Adresse;
 using lanneno.Data.Models.Tarif;
 using Verwaltung.Classes.Allgemein;
-using Verwaltung.enums;
 
 namespace Verwaltung
 {

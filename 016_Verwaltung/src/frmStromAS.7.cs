@@ -1,9 +1,3 @@
-using Lanneno.Api.Model.Zeiterfassung;
-using LANNENO.UI.Winforms.UI.Forms.Controls.LannenoDataGridView;
-using LANNENO.UI.Winforms.UI.Forms.Controls.RadGridView;
-using LANNENO.UI.Winforms.UI.Forms.Controls.RadListBox;
-using LANNENO.UI.Winforms.UI.Forms.Controls.RadTabControl;
-using LANNENO.UI.Winforms.UI.Forms.Controls.RichTextEditor;
 using Telerik.WinControls.UI;
 using System.Windows.Forms;
 using Verwaltung.Classes.LannenoControls;

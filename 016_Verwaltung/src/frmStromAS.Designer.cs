@@ -1,9 +1,7 @@
 using Telerik.WinControls.UI;
 using lanneno.UI.Winforms;
 using lanneno;
-using lanneno.Company;
 using LANNENO.UI.Winforms;
-using lanneno.Benutzer;
 using lanneno.SQL;
 using lanneno.Rollen;
 using lanneno.Extensions;

@@ -5,10 +5,8 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using lanneno.Data.Entities.All;
 using lanneno.Data.Entities.SpaAnalyse;
 using lanneno.Data.Entities.SpaAnalyse.Views;
-using lanneno.Data.Repositories.All;
 using lanneno.Data.Repositories.Kontakt;
 using lanneno.Extensions;
 using lanneno.Manager;
@@ -17,7 +15,6 @@ using lanneno.UI.Forms.Controls.Grid;
 using Microsoft.Extensions.Logging;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes;
-using Verwaltung.Classes.AVR_Erstellung_Tool.Classes;
 using Verwaltung.Classes.LannenoControls;
 
 namespace Verwaltung
