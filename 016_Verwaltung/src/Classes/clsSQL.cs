@@ -58,5 +58,32 @@ namespace Verwaltung
         /// "" gives 0.
         /// </summary>
         public long ToNumber(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(value);
+
+        /// <summary>
+        /// The value quoted as an SQL text literal; null gives NULL (frmRlmMonatsrechnugen).
+        /// </summary>
+        public string StringToSQL(object value) => lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(value);
+
+        /// <summary>
+        /// A valid date quoted as given; anything else gives NULL.
+        /// </summary>
+        public string DateToSQL(object value) => lanneno.SQL.SQLHelpers.clsConvertor.SqlDate(value);
+
+        /// <summary>
+        /// The number with a decimal point and two places, unquoted; text that is no number gives 0.00.
+        /// </summary>
+        public string NumberToSQL(object value) => lanneno.SQL.SQLHelpers.clsConvertor.SqlDecimal(value);
+
+        /// <summary>
+        /// The first ten characters (the date part) of the value's text.
+        /// </summary>
+        public string DateToString(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADODate(value);
+
+        /// <summary>
+        /// DBNull gives "".
+        /// </summary>
+        public string ToText(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOString(value);
+
+        public bool IsDatumGueltig(object value) => lanneno.SQL.SQLHelpers.clsConvertor.IsDatumGueltig(value);
     }
 }

@@ -71,6 +71,13 @@ namespace MfNs7OhcK2bcARRYef8W
             => new Verwaltung.Classes.HistoryClient().CreateEntry(aktivitaetID, firma, bemerkung, herkunft, objectID);
 
         /// <summary>
+        /// The name of a previous supplier (tblMandanten, the table its drop-down list is filled
+        /// from) by its id; the id goes in as a number. The division does not change the lookup.
+        /// </summary>
+        internal string GetVorversorger(string vorversorgerId, int sparte)
+            => SqlAccessor.GetValue<string>("SELECT WaermeGasLieferant FROM tblMandanten WHERE ID = {0}", clsConvertor.ADOLong(vorversorgerId)) ?? "";
+
+        /// <summary>
         /// Fills a combo box from a table (twin: Verwaltung.Classes.HistoryClient.FillComboBox).
         /// </summary>
         internal void wpbhc0Y1Fn2(string selectedValue, string table, string displayMember, string valueMember, string filter, ref Verwaltung.Classes.LannenoControls.LannenoComboBox combo, string orderBy, string reserve1, string reserve2)
