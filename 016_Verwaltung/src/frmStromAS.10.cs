@@ -41,8 +41,8 @@ namespace Verwaltung
 			{
 				a = new Lanneno.Api.Model.Models.Abnahmestelle.StromAbnahmestelle();
 			}
-			a.ID = this.abnahmestelleId.ToLong();
-			a.IDFirma = new long?(this.firmaId.ToLong());
+			a.ID = strActualAnalyse.ToLong();
+			a.IDFirma = new long?(_kundeId.ToLong());
 			a.Firma = this.cboFirma.GetText();
 			a.IDAnrede = this.cboAnrede.SelectedValue.ToIntNullableAware();
 			a.Titel = this.txtTitel.Text;
@@ -144,7 +144,7 @@ namespace Verwaltung
 		{
 			// The id is narrowed through ToInt before being widened to long, so an id above int
 			// range does not survive this step.
-			LannenoReference reference = new LannenoReference((long)this.abnahmestelleId.ToInt(), UserAgreementReferenceType.StromCRM);
+			LannenoReference reference = new LannenoReference((long)strActualAnalyse.ToInt(), UserAgreementReferenceType.StromCRM);
 			// The button is reset to grey first, so it only shows green while a PV system record
 			// is found for this supply point.
 			this.btnPvAnlage.BackColor = Color.LightGray;
@@ -296,11 +296,11 @@ namespace Verwaltung
 				Cursor.Current = Cursors.WaitCursor;
 				// Convert.ToInt64 throws if firmaId cannot be parsed, unlike the ToLong extension
 				// used elsewhere.
-				long num = Convert.ToInt64(this.firmaId);
+				long num = Convert.ToInt64(_kundeId);
 				bool flag2 = forAbnahmestelle;
 				if (flag2)
 				{
-					TechnikerFormOpener.OpenOrSelectForm(num, this.abnahmestelleId, this);
+					TechnikerFormOpener.OpenOrSelectForm(num, strActualAnalyse, this);
 				}
 				else
 				{
@@ -323,8 +323,8 @@ namespace Verwaltung
 			AbnahmestellenStatus status = (AbnahmestellenStatus)((RadDropDownList)this.AsStatusLannenoRadDropDownList).GetSelectedValue<int>();
 			FormServices.FormManager.OpenOrSelectForm<frmRechnungsadresse>(this.MdiParent, this, new object[]
 			{
-				this.firmaId.ToLong(),
-				this.abnahmestelleId.ToLong(),
+				_kundeId.ToLong(),
+				strActualAnalyse.ToLong(),
 				enumProduct.Strom,
 				status
 			});
@@ -368,7 +368,7 @@ namespace Verwaltung
 
 		private void btnPvAnlage_Click(object sender, EventArgs e)
 		{
-			using (frmPvAnlage frmPvAnlage = new frmPvAnlage(new LannenoReference(Convert.ToInt64(this.abnahmestelleId))))
+			using (frmPvAnlage frmPvAnlage = new frmPvAnlage(new LannenoReference(Convert.ToInt64(strActualAnalyse))))
 			{
 				frmPvAnlage.ShowDialog(this);
 				// The PV state is refreshed after the dialog closes, so the button colour reflects
@@ -389,8 +389,8 @@ namespace Verwaltung
 			DataTable dataTable2 = this.dataSet.Tables[StringTable.Get(-971771041 ^ -971530441)];
 			try
 			{
-				bool flag2 = this.vertragsService.ASVertraglichUmgesetzt(this.abnahmestelleId.ToLong());
-				List<decimal> list = FirstSaleAufschlägeRepository.Current.GetGültigeAufschläge(this.abnahmestelleId.ToLong());
+				bool flag2 = this.vertragsService.ASVertraglichUmgesetzt(strActualAnalyse.ToLong());
+				List<decimal> list = FirstSaleAufschlägeRepository.Current.GetGültigeAufschläge(strActualAnalyse.ToLong());
 				// Surcharges from the FirstSale list are used only when the contract is
 				// implemented and at least one valid surcharge exists. Otherwise the table values
 				// are shown.
@@ -411,7 +411,7 @@ namespace Verwaltung
 				this.ShowAufschlagFromTables(dataTable, dataTable2);
 				string message = StringTable.Get(1522935873 << 3 ^ -701157728);
 				NotificationManager.ShowDesktopMessage(StringTable.Get(-1830444317 ^ -1830695025), message, ToolTipIcon.Warning);
-				this.logger.LogError(ex, StringTable.Get(-1830444317 ^ -1830477787), new object[]
+				logger.LogError(ex, StringTable.Get(-1830444317 ^ -1830477787), new object[]
 				{
 					StringTable.Get(1566264572 ^ 1566515532),
 					ex.Message

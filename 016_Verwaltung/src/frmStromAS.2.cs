@@ -53,8 +53,8 @@ namespace Verwaltung
         /// </summary>
         public frmStromAS(bool vertragsstrafeVerstanden, List<long> gesperrteAbnahmestellen, DienstleisterClient dienstleisterClient) : this(dienstleisterClient)
         {
-            jYBsk5MPMC = vertragsstrafeVerstanden;
-            NFZsgs9SGp = gesperrteAbnahmestellen;
+            this.vertragsstrafeVerstanden = vertragsstrafeVerstanden;
+            this.gesperrteAbnahmestellen = gesperrteAbnahmestellen;
 
         }
 
@@ -131,7 +131,7 @@ namespace Verwaltung
             // The limit applies only to customer type 2, and only to users without the
             // Max_Verbrauch_Ueberschreiten role. The limit comes from configuration, while the
             // message text is fixed.
-            if (clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue) == 2 && txtVerbrauch.Value > maxVerbrauch && !umplVKHHZu.HatRolle(lanneno.Rollen.Rolle.Max_Verbrauch_Ueberschreiten, false))
+            if (clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue) == 2 && txtVerbrauch.Value > maxVerbrauch && !rollenManager.HatRolle(lanneno.Rollen.Rolle.Max_Verbrauch_Ueberschreiten, false))
             {
                 return new List<string> { "Ihre Rolle erlaubt die Anlage von Abnahmestellen mit einem Verbrauch über 25.000 kWh nicht." };
             }
@@ -219,15 +219,15 @@ namespace Verwaltung
                 }
 
                 var transferstorno = "";
-                if (umplVKHHZu.HatRolle(lanneno.Rollen.Rolle.INTERN_AS_SPERRE_TRANSFERSTORNO, false))
+                if (rollenManager.HatRolle(lanneno.Rollen.Rolle.INTERN_AS_SPERRE_TRANSFERSTORNO, false))
                 {
                     transferstorno = "";
                 }
 
                 string bonitätswidersprüche = "";
-                if (!jYBsk5MPMC)
+                if (!vertragsstrafeVerstanden)
                 {
-                    bonitätswidersprüche = " AND NOT Abnahmestelle.IDAbnahmestelle in (" + string.Join(",", NFZsgs9SGp) + ")";
+                    bonitätswidersprüche = " AND NOT Abnahmestelle.IDAbnahmestelle in (" + string.Join(",", gesperrteAbnahmestellen) + ")";
                 }
 
                 strSQL = "";
@@ -468,7 +468,7 @@ namespace Verwaltung
             }
             #endregion
 
-            if (umplVKHHZu.HatRolle(lanneno.Rollen.Rolle.Schnellanlage, false) && MessageBoxLanneno.ShowQuestionMessage(MessageWollenSieStattdesVergleichsedie) == DialogResult.Yes)
+            if (rollenManager.HatRolle(lanneno.Rollen.Rolle.Schnellanlage, false) && MessageBoxLanneno.ShowQuestionMessage(MessageWollenSieStattdesVergleichsedie) == DialogResult.Yes)
             {
                 CreateAngebotZusatzangebot(aktiveAbnahmestellen);
                 return;

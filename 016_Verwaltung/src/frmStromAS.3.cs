@@ -235,7 +235,7 @@ namespace Verwaltung
                 var statusFilter = "";
                 // Administrators see every status with ID 0 or higher. Other users whose row has
                 // status 0 or 10 can only choose 0, 1 or 10. All other users get no filter at all.
-                if (Books.HatRolle(lanneno.Rollen.Rolle.Administrator, false))
+                if (rollenManager.HatRolle(lanneno.Rollen.Rolle.Administrator, false))
                 {
                     statusFilter = "ID >= 0";
                 }
@@ -347,7 +347,7 @@ namespace Verwaltung
 
                 // Only users with this role get the contact filter. The filter is applied only
                 // while the contacts tab is selected, and is cleared otherwise.
-                if (Books.HatRolle(lanneno.Rollen.Rolle.BtnRevisionsaufloesungStrom, false))
+                if (rollenManager.HatRolle(lanneno.Rollen.Rolle.BtnRevisionsaufloesungStrom, false))
                 {
                     if (pageViewDetails.SelectedTab == tabKontakte) FilterKontakte();
                     else dsKontakt.tblKontakt.DefaultView.RowFilter = null;

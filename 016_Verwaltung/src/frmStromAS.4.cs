@@ -117,7 +117,7 @@ namespace Verwaltung
             // Changing the customer needs a loaded customer and at least one of: the KundeWechseln
             // role, a customer status other than 5, or no delivery point status selected (0).
             // Without kundeGeladen the status combo is not evaluated at all.
-            if (kundeGeladen && (admin.HatRolle(Rolle.KundeWechseln, false) || firmaForm.cboStatus.SelectedValue.ToInt() != 5 || clsConvertor.ADOInt(AsStatusLannenoRadDropDownList.SelectedValue) == 0))
+            if (kundeGeladen && (rollenManager.HatRolle(Rolle.KundeWechseln, false) || firmaForm.cboStatus.SelectedValue.ToInt() != 5 || clsConvertor.ADOInt(AsStatusLannenoRadDropDownList.SelectedValue) == 0))
             {
                 btnKundeWechseln.Enabled = true;
             }
@@ -318,7 +318,7 @@ namespace Verwaltung
             }
 
             // The EditAbschlag role opens the payment fields whatever the role type.
-            if (admin.HatRolle(Rolle.EditAbschlag, false))
+            if (rollenManager.HatRolle(Rolle.EditAbschlag, false))
             {
                 grpAbschlag.Enabled = true;
                 txtAbschlag.Enabled = true;
@@ -348,7 +348,7 @@ namespace Verwaltung
             // CommonManager.
             AsStatusLannenoRadDropDownList.Enabled = CommonManager.CheckAsStatusRolle(AsStatusLannenoRadDropDownList.SelectedValue.ToInt(), ReturnAktuellInaktiv);
 
-            if (admin.HatRolle(Rolle.ContractInfo, false))
+            if (rollenManager.HatRolle(Rolle.ContractInfo, false))
             {
                 btnVertragseinsicht.Enabled = true;
             }
@@ -360,14 +360,14 @@ namespace Verwaltung
                 btnSpeichernSchliessen.Enabled = false;
             }
 
-            if (admin.HatRolle(Rolle.Vorsorge, false) || userRights.GetIDUserRoleType() == 1)
+            if (rollenManager.HatRolle(Rolle.Vorsorge, false) || userRights.GetIDUserRoleType() == 1)
             {
                 btnCopyVorsorge.Visible = true;
                 txtAnmerkungVorsorge.Visible = true;
                 txtAnmerkungVorsorge.Enabled = true;
             }
 
-            if (admin.HatRolle(Rolle.Notizen, false) || userRights.GetIDUserRoleType() == 1)
+            if (rollenManager.HatRolle(Rolle.Notizen, false) || userRights.GetIDUserRoleType() == 1)
             {
                 btnNotizNeu.Enabled = true;
                 btnNotizNeu.Visible = true;
@@ -383,12 +383,12 @@ namespace Verwaltung
 
             SetVisiblityOfBonitaetsButtons();
 
-            if (admin.HatRolle(Rolle.KonzessionsabgabeAnzeigen, false) || admin.HatRolle(Rolle.KonzessionsabgabeBearbeiten, false))
+            if (rollenManager.HatRolle(Rolle.KonzessionsabgabeAnzeigen, false) || rollenManager.HatRolle(Rolle.KonzessionsabgabeBearbeiten, false))
             {
                 txtKonzessionsabgabe.Visible = true;
             }
 
-            if (admin.HatRolle(Rolle.KonzessionsabgabeBearbeiten, false))
+            if (rollenManager.HatRolle(Rolle.KonzessionsabgabeBearbeiten, false))
             {
                 txtKonzessionsabgabe.Enabled = true;
             }
@@ -408,32 +408,32 @@ namespace Verwaltung
             }
 
             // Visible and Enabled are set together from one role check.
-            chkBoniSchutz.Visible = chkBoniSchutz.Enabled = admin.HatRolle(Rolle.Checkbox_Direktvertrieb, false);
+            chkBoniSchutz.Visible = chkBoniSchutz.Enabled = rollenManager.HatRolle(Rolle.Checkbox_Direktvertrieb, false);
 
             // The tab is removed only if it is still present, so running this method again does
             // not throw.
-            if (!admin.HatRolle(Rolle.MARKTLOKATION_MASTERDATEN, false) && tabControlMain.TabPages.Contains(tabMarktlokation))
+            if (!rollenManager.HatRolle(Rolle.MARKTLOKATION_MASTERDATEN, false) && tabControlMain.TabPages.Contains(tabMarktlokation))
             {
                 tabControlMain.TabPages.Remove(tabMarktlokation);
             }
 
-            if (admin.HatRolle(Rolle.BonitaetReiter, false))
+            if (rollenManager.HatRolle(Rolle.BonitaetReiter, false))
             {
-                ucBonitaet.ReadOnly = !admin.HatRolle(Rolle.BonitaetReiterBearbeiten, false);
-                ucBonitaet.CanSeeHistory = admin.HatRolle(Rolle.BonitaetReiterHistorie, false);
+                ucBonitaet.ReadOnly = !rollenManager.HatRolle(Rolle.BonitaetReiterBearbeiten, false);
+                ucBonitaet.CanSeeHistory = rollenManager.HatRolle(Rolle.BonitaetReiterHistorie, false);
                 // The manager is created only with the BonitaetReiter role; otherwise
-                // bonitaetsreiterManager stays null, which EditBonitaetsStatus allows for with ?.
-                bonitaetsreiterManager = new BonitaetReiterManager(tabControlMain, tabBonitaet, enumProduct.Strom, _kundeId.ToLong(), ucBonitaet);
+                // bonitaetReiterManager stays null, which EditBonitaetsStatus allows for with ?.
+                bonitaetReiterManager = new BonitaetReiterManager(tabControlMain, tabBonitaet, enumProduct.Strom, _kundeId.ToLong(), ucBonitaet);
             }
             else if (tabControlMain.TabPages.Contains(tabBonitaet))
             {
                 tabControlMain.TabPages.Remove(tabBonitaet);
             }
 
-            cboTarifkonfiguration.Visible = admin.HatRolle(Rolle.TariffConfiguration, false);
-            lblTarifkonfiguration.Visible = admin.HatRolle(Rolle.TariffConfiguration, false);
+            cboTarifkonfiguration.Visible = rollenManager.HatRolle(Rolle.TariffConfiguration, false);
+            lblTarifkonfiguration.Visible = rollenManager.HatRolle(Rolle.TariffConfiguration, false);
 
-            cboTarifkonfiguration.Enabled = admin.HatRolle(Rolle.EditTariffConfiguration, false);
+            cboTarifkonfiguration.Enabled = rollenManager.HatRolle(Rolle.EditTariffConfiguration, false);
 
             // A locked record keeps master data read-only whatever the role granted above.
             if (SperrManager.IstGesperrt(this))
@@ -441,32 +441,32 @@ namespace Verwaltung
                 grpStammdaten.Enabled = false;
             }
 
-            lblSammelrechnung.Visible = admin.HatRolle(Rolle.EDIT_MULTIINVOICE_SETTINGS, false);
-            chkSammelrechnung.Visible = admin.HatRolle(Rolle.EDIT_MULTIINVOICE_SETTINGS, false);
+            lblSammelrechnung.Visible = rollenManager.HatRolle(Rolle.EDIT_MULTIINVOICE_SETTINGS, false);
+            chkSammelrechnung.Visible = rollenManager.HatRolle(Rolle.EDIT_MULTIINVOICE_SETTINGS, false);
 
-            txtVerbrauchNational.Visible = admin.HatRolle(Rolle.VERBRAUCH_NATIONAL, false);
-            btnEditVerbrauchNational.Visible = admin.HatRolle(Rolle.EDIT_VERBRAUCH_NATIONAL, false);
+            txtVerbrauchNational.Visible = rollenManager.HatRolle(Rolle.VERBRAUCH_NATIONAL, false);
+            btnEditVerbrauchNational.Visible = rollenManager.HatRolle(Rolle.EDIT_VERBRAUCH_NATIONAL, false);
 
             var isPrivateCustomer = firmaForm.cboKundentyp.SelectedValue.ToInt() == clsConvertor.ADOInt(enumKundentyp.Privatkunde);
-            (cboSondervertrag as RadDropDownList).ReadOnly = isPrivateCustomer || !admin.HatRolle(Rolle.EditSondervertrag, false);
-            cboSondervertrag.Visible = admin.HatRolle(Rolle.Sondervertrag, false);
-            lblSondervertrag.Visible = admin.HatRolle(Rolle.Sondervertrag, false);
+            (cboSondervertrag as RadDropDownList).ReadOnly = isPrivateCustomer || !rollenManager.HatRolle(Rolle.EditSondervertrag, false);
+            cboSondervertrag.Visible = rollenManager.HatRolle(Rolle.Sondervertrag, false);
+            lblSondervertrag.Visible = rollenManager.HatRolle(Rolle.Sondervertrag, false);
 
-            btnZaehlerstaende.Visible = admin.HatRolle(Rolle.Zaehlerstaende, false);
+            btnZaehlerstaende.Visible = rollenManager.HatRolle(Rolle.Zaehlerstaende, false);
             // This overwrites the visibility set from the Konzessionsabgabe roles further up, so
             // only KonzessionsabgabeTNB decides it in the end.
-            txtKonzessionsabgabe.Visible = admin.HatRolle(Rolle.KonzessionsabgabeTNB, false);
+            txtKonzessionsabgabe.Visible = rollenManager.HatRolle(Rolle.KonzessionsabgabeTNB, false);
 
-            txtVerbrauch.Enabled = admin.HatRolle(Rolle.EditVerbrauch, false);
-            txtLeistung.Enabled = admin.HatRolle(Rolle.EditLeistung, false);
+            txtVerbrauch.Enabled = rollenManager.HatRolle(Rolle.EditVerbrauch, false);
+            txtLeistung.Enabled = rollenManager.HatRolle(Rolle.EditLeistung, false);
 
-            var darfAufschlagSehen = admin.HatRolle(Rolle.MINDESTLAUFZEIT_AUFSCHLAG, false);
+            var darfAufschlagSehen = rollenManager.HatRolle(Rolle.MINDESTLAUFZEIT_AUFSCHLAG, false);
             txtEoAufschlag.Visible = darfAufschlagSehen;
             lblEoAufschlag.Visible = darfAufschlagSehen;
 
             btnLeistungsentgeltHistorie.Visible = Functions.LeistungsentgeltHistorieAnzeigenErlaubt((lanneno.enums.AS.AbnahmestellenStatus)Status);
-            chkFestpreisMindestlaufzeit.Visible = admin.HatRolle(Rolle.CHANGE_AS_TO_FIXED_IN_MIND, false);
-            btnTemplateExport.Visible = admin.HatRolle(Rolle.TemplateExport, false);
+            chkFestpreisMindestlaufzeit.Visible = rollenManager.HatRolle(Rolle.CHANGE_AS_TO_FIXED_IN_MIND, false);
+            btnTemplateExport.Visible = rollenManager.HatRolle(Rolle.TemplateExport, false);
         }
 
         /// <summary>
@@ -482,7 +482,7 @@ namespace Verwaltung
             int abschlagsfaelligkeitOld = ucBonitaet.Abschlagsfaelligkeit;
 
             BonWf.SetAbschlagfaelligkeitStromGas((AbnahmestellenStatus)Status);
-            bonitaetsreiterManager?.ReadBonitaetReiter(strID.ToLong());
+            bonitaetReiterManager?.ReadBonitaetReiter(strID.ToLong());
 
             int abschlagsfaelligkeitNew = ucBonitaet.Abschlagsfaelligkeit;
             if (abschlagsfaelligkeitNew != abschlagsfaelligkeitOld && abschlagsfaelligkeitNew == 0)

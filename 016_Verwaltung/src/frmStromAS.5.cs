@@ -363,7 +363,7 @@ namespace Verwaltung
         private void btnGrundversorgerSuchen_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-            int grundversorgerID = _grundversorgerManager.GetGrundversorger(
+            int grundversorgerID = grundversorgerManager.GetGrundversorger(
                 1,
                 cboOrt.Text,
                 txtPlz.Text,
@@ -381,7 +381,7 @@ namespace Verwaltung
                 }
                 catch (Exception ex)
                 {
-                    _logger.LogError(ex, "{Methode}: {Fehler}", "btnGrundversorgerSuchen_Click", ex.Message);
+                    logger.LogError(ex, "{Methode}: {Fehler}", "btnGrundversorgerSuchen_Click", ex.Message);
                     MessageBoxLanneno.ShowExclamationMessage("Der ermittelte Grundversorger konnte nicht ausgewählt werden!");
                 }
             }
@@ -606,7 +606,7 @@ Where ID  = {lnASID}";
                 // The default handling fee depends on the commercial status chosen after the
                 // reset, so this must run after FelderZuruecksetzen and SetLatestObjectsSettings.
                 lanneno.enums.AS.Bearbeitungspauschale standardwert =
-                    _bearbeitungspauschaleManager.GetBearbeitungspauschalenStandardwert(
+                    bearbeitungspauschalenManager.GetBearbeitungspauschalenStandardwert(
                         1,
                         cboGewerblichkeit.SelectedValue.ToInt(),
                         nBearbeitungspauschaleVorgabe);

@@ -344,11 +344,11 @@ namespace Verwaltung
                 DatumsfelderSetzen(1, bVerbrauch, DateTime.Now);
             }
 
-            // From _Stichtag on, status 1 forces the delivery start, and status 5 the delivery
+            // From stichtag on, status 1 forces the delivery start, and status 5 the delivery
             // end, to no earlier than two days ahead. For example, if today is the 10th, both
             // MinDate and the value become the 12th. This step runs after DatumsfelderSetzen, so
             // it overrides whatever date that method set.
-            if (DateTime.Today >= _Stichtag)
+            if (DateTime.Today >= stichtag)
             {
                 DateTime dtFruehestesDatum = DateTime.Today.AddDays(2d);
                 if (clsConvertor.ADOInt(cboStatus.SelectedValue) == 1)
@@ -452,14 +452,14 @@ namespace Verwaltung
                 }
                 else
                 {
-                    cboBearbeitungspauschale.SetSelectedValue((int)_BearbeitungspauschaleService.GetBearbeitungspauschalenStandardwert(1, (int)cboRechnungsturnus.SelectedValue, _Gewerblich));
+                    cboBearbeitungspauschale.SetSelectedValue((int)bearbeitungspauschaleService.GetBearbeitungspauschalenStandardwert(1, (int)cboRechnungsturnus.SelectedValue, _Gewerblich));
                 }
 
                 SpotTarifPruefen();
             }
             catch (Exception exception3)
             {
-                Microsoft.Extensions.Logging.LoggerExtensions.LogError(_Logger, exception3, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93672781), new object[]
+                Microsoft.Extensions.Logging.LoggerExtensions.LogError(logger, exception3, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93672781), new object[]
                 {
                     liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072421133),
                     exception3.Message
@@ -605,7 +605,7 @@ namespace Verwaltung
             }
             var oZeile = (System.Data.DataRowView)cboLand.SelectedItem;
             oFilter.Kennzeichen = System.Convert.ToString(oZeile[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1243378169 ^ -1243604451)]);
-            long laenderkennzeichenID = _Laenderkennzeichen.Single<Laenderkennzeichen>(oFilter.Passt).ID;
+            long laenderkennzeichenID = laenderkennzeichen.Single<Laenderkennzeichen>(oFilter.Passt).ID;
             if (string.IsNullOrEmpty(telTelefon.Number))
             {
                 telTelefon.LandesvorwahlID = laenderkennzeichenID;

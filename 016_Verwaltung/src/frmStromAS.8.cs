@@ -393,9 +393,9 @@ namespace Verwaltung
                 // The additional tariffs are compared as whole sets by the control; the log lists
                 // the new names, skipping entries without a TarifzusatzId, so an emptied list logs
                 // an arrow followed by nothing.
-                if (ucTarifzusaetze.TarifzusaetzeGeaendert(_zuordnungenOrginal, _zuordnungen))
+                if (ucTarifzusaetze.TarifzusaetzeGeaendert(tarifzusatzZuordnungenOriginal, tarifzusatzZuordnungen))
                 {
-                    strLog += "Fall " + Fall_Nr + " Tarifzusätze → " + string.Join(", ", _zuordnungen
+                    strLog += "Fall " + Fall_Nr + " Tarifzusätze → " + string.Join(", ", tarifzusatzZuordnungen
                         .Where(x => x.TarifzusatzId != null)
                         .Select(x => x.TarifzusatzName)) + Environment.NewLine;
                 }
@@ -483,7 +483,7 @@ namespace Verwaltung
             }
             catch (Exception e)
             {
-                _log.LogError(e, "Fehler {Methode}  {error}", "CheckChanges", e.Message);
+                logger.LogError(e, "Fehler {Methode}  {error}", "CheckChanges", e.Message);
             }
 
             return "";

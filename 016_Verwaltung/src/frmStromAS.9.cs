@@ -27,7 +27,7 @@ namespace Verwaltung
 		/// </summary>
 		private bool CANWPAendern(GridViewRowInfo r)
 		{
-			if (umplVKHHZu.HatRolle((Rolle)390))
+			if (rollenManager.HatRolle((Rolle)390))
 			{
 				return true;
 			}
@@ -181,15 +181,15 @@ namespace Verwaltung
 				ClsDeliveryPoint.LoadKontaktLookupTables(PQ2nGabP9c);
 				// Tabs are removed, not hidden, for users lacking roles 79, 108 or 276; later code
 				// must not assume these pages are still in TabPages.
-				if (!umplVKHHZu.HatRolle((Rolle)79))
+				if (!rollenManager.HatRolle((Rolle)79))
 				{
 					b26oZDg4AD.TabPages.Remove(VKOnQ2mspP);
 				}
-				if (!umplVKHHZu.HatRolle((Rolle)108))
+				if (!rollenManager.HatRolle((Rolle)108))
 				{
 					b26oZDg4AD.TabPages.Remove(g54nKp7Om2);
 				}
-				if (!umplVKHHZu.HatRolle((Rolle)276))
+				if (!rollenManager.HatRolle((Rolle)276))
 				{
 					b26oZDg4AD.TabPages.Remove(VNWnhQOE9J);
 				}
@@ -270,27 +270,27 @@ namespace Verwaltung
 			string text2 = "(tblKontakt.Kontaktrollen in ({0}))";
 			string text3 = " WHERE 1 = 1 ";
 			List<int> list = new List<int> { 0 };
-			if (umplVKHHZu.HatRolle((Rolle)35))
+			if (rollenManager.HatRolle((Rolle)35))
 			{
 				list.Add(35);
 			}
-			if (umplVKHHZu.HatRolle((Rolle)55))
+			if (rollenManager.HatRolle((Rolle)55))
 			{
 				list.Add(55);
 			}
-			if (umplVKHHZu.HatRolle((Rolle)56))
+			if (rollenManager.HatRolle((Rolle)56))
 			{
 				list.Add(56);
 			}
-			if (umplVKHHZu.HatRolle((Rolle)476))
+			if (rollenManager.HatRolle((Rolle)476))
 			{
 				list.Add(476);
 			}
-			if (umplVKHHZu.HatRolle((Rolle)477))
+			if (rollenManager.HatRolle((Rolle)477))
 			{
 				list.Add(477);
 			}
-			if (umplVKHHZu.HatRolle((Rolle)482))
+			if (rollenManager.HatRolle((Rolle)482))
 			{
 				list.Add(482);
 			}

@@ -79,7 +79,7 @@ public partial class frmStromAS : System.Windows.Forms.Form
 		SetComboValue(global::Verwaltung.ApplicationMain.BulkNoCaller(~1759945822 ^ -1759914985), global::Verwaltung.ApplicationMain.BulkNoCaller(unchecked(1632438737 - -1701779645) ^ -960713830), global::Verwaltung.ApplicationMain.BulkNoCaller(-1773337807 + 187918662 ^ -1585388287), global::Verwaltung.ApplicationMain.BulkNoCaller(-1147584280 - -72898055 ^ -1074421399), "", ref cboStatusAktuellerLieferant, global::Verwaltung.ApplicationMain.BulkNoCaller(~1975732551 ^ -1975762994), ds, "", "");
 		SetComboValue(SqlAccessor.cClsConvertor(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(739459044 ^ 739334124)]), global::Verwaltung.ApplicationMain.BulkNoCaller(798900912 ^ 798935972), global::Verwaltung.ApplicationMain.BulkNoCaller(1109902479 ^ 1109872121), global::Verwaltung.ApplicationMain.BulkNoCaller(1341592662 >> 2 ^ 335523121), "", ref cboVersandart, global::Verwaltung.ApplicationMain.BulkNoCaller(-649743040 + -1393376220 ^ -2043088784), ds, "", "");
 		SetComboValue(global::Verwaltung.ApplicationMain.BulkNoCaller(~905709725 ^ -905742124), global::Verwaltung.ApplicationMain.BulkNoCaller(798900912 ^ 798935972), global::Verwaltung.ApplicationMain.BulkNoCaller(-970003067 + 1705893083 ^ 735855382), global::Verwaltung.ApplicationMain.BulkNoCaller(1341592662 >> 2 ^ 335367687), "", ref cboVersandart_WP, global::Verwaltung.ApplicationMain.BulkNoCaller(-1714805011 ^ -1714769927), ds, "", "");
-		string tmpValueZM = System.DateTime.Today >= _stichtag ? global::Verwaltung.ApplicationMain.BulkNoCaller(-247382583 ^ -247113843) : string.Empty;
+		string tmpValueZM = System.DateTime.Today >= stichtag ? global::Verwaltung.ApplicationMain.BulkNoCaller(-247382583 ^ -247113843) : string.Empty;
 
 		SetComboValue("", global::Verwaltung.ApplicationMain.BulkNoCaller(1341592662 >> 2 ^ 335367169), global::Verwaltung.ApplicationMain.BulkNoCaller(1944968659 ^ 1944933541), global::Verwaltung.ApplicationMain.BulkNoCaller(14434470 ^ 14186050), tmpValueZM, ref cboZaehlerMaklerungErlaubt, global::Verwaltung.ApplicationMain.BulkNoCaller(~-434665299 ^ 434699812), ds, "", "");
 		SetComboValue(SqlAccessor.cClsConvertor(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(-607679885 ^ -607788623)]), global::Verwaltung.ApplicationMain.BulkNoCaller(1085605076 - 262013648 ^ 823626512), global::Verwaltung.ApplicationMain.BulkNoCaller(1109765375 << 6 ^ -1989429578), global::Verwaltung.ApplicationMain.BulkNoCaller(-1243378169 ^ -1243486767), "", ref SpaTypLannenoComboBox, global::Verwaltung.ApplicationMain.BulkNoCaller(-109315852 ^ -109350526), ds, "", "");
@@ -100,7 +100,7 @@ public partial class frmStromAS : System.Windows.Forms.Form
 		SetComboValue(global::Verwaltung.ApplicationMain.BulkNoCaller(-(558261242) ^ -558296220), global::Verwaltung.ApplicationMain.BulkNoCaller(2088647615 ^ 2088646247), global::Verwaltung.ApplicationMain.BulkNoCaller(852083081 - 1621755993 ^ -769707962), global::Verwaltung.ApplicationMain.BulkNoCaller(-749648984 >> 3 ^ -93450041), "", ref cboEigentuemer, global::Verwaltung.ApplicationMain.BulkNoCaller(-1147584280 - -72898055 ^ -1074716775), ds, "", "");
 		SetComboValue(Conversions.ToInteger(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(-180419838 >> 3 ^ -22667072)]).ToString(), global::Verwaltung.ApplicationMain.BulkNoCaller(797991590 + -1682315139 ^ -884214751), global::Verwaltung.ApplicationMain.BulkNoCaller(-109315852 ^ -109350526), global::Verwaltung.ApplicationMain.BulkNoCaller(1944168357 ^ 1944305947), "", ref cboLastgang, global::Verwaltung.ApplicationMain.BulkNoCaller(1683024670 ^ 1683051548), ds, "", "");
 		string strAsStatus = "";
-		if (_benutzer.HatRolle(Rolle.Administrator, false))
+		if (rollenManager.HatRolle(Rolle.Administrator, false))
 		{
 			strAsStatus = global::Verwaltung.ApplicationMain.BulkNoCaller(~1759457439 ^ -1759184758);
 		}
@@ -159,7 +159,7 @@ public partial class frmStromAS : System.Windows.Forms.Form
 
 	private ErrorOr.ErrorOr<StromAbnahmestelle> LoadStromAS()
 	{
-		var getResult = _stromAsService.GetStromAS(StringExtensions.ToLong(strActualAnalyse));
+		var getResult = stromAbnahmestelleClient.GetStromAS(StringExtensions.ToLong(strActualAnalyse));
 
 		if (getResult.IsError)
 		{

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Verwaltung
 {
     // Fields the pieces use under several names and no piece declared: the delivery point's id
@@ -7,5 +9,11 @@ namespace Verwaltung
         private string strActualAnalyse;
 
         private string _kundeId;
+
+        // Set by the constructor that takes them: with vertragsstrafeVerstanden false, LoadListe
+        // leaves out the delivery points in gesperrteAbnahmestellen.
+        private bool vertragsstrafeVerstanden;
+
+        private List<long> gesperrteAbnahmestellen;
     }
 }
