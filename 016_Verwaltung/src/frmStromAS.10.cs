@@ -289,7 +289,7 @@ namespace Verwaltung
 
 		private void OpenTechnikerForm(bool forAbnahmestelle)
 		{
-			bool flag = this.userRights.HatRolle(Rolle.S_Techniker, false);
+			bool flag = rollenManager.HatRolle(Rolle.S_Techniker, false);
 			if (flag)
 			{
 				this.btnTechniker.Enabled = false;
@@ -385,8 +385,8 @@ namespace Verwaltung
 				// Without refresh, the tables already in dataSet are used, and they may be stale.
 				this.LoadAufschlaegeData();
 			}
-			DataTable dataTable = this.dataSet.Tables[StringTable.Get(336098835 ^ 336135465)];
-			DataTable dataTable2 = this.dataSet.Tables[StringTable.Get(-971771041 ^ -971530441)];
+			DataTable dataTable = datenSet.Tables[StringTable.Get(336098835 ^ 336135465)];
+			DataTable dataTable2 = datenSet.Tables[StringTable.Get(-971771041 ^ -971530441)];
 			try
 			{
 				bool flag2 = this.vertragsService.ASVertraglichUmgesetzt(strActualAnalyse.ToLong());

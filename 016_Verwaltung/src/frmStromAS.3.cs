@@ -89,12 +89,12 @@ namespace Verwaltung
                 historieControl.ASID = longASID;
                 // A placeholder row with ID 0 is added to the view table and accepted at once, so
                 // it does not count as a pending change.
-                var row = dsAS.Tables["tblAbnahmestelleStromView"].NewRow();
+                var row = datenSet.Tables["tblAbnahmestelleStromView"].NewRow();
                 row["ID"] = 0;
                 row["ArchivAnzahlDateien"] = "";
 
-                dsAS.Tables["tblAbnahmestelleStromView"].Rows.Add(row);
-                dsAS.Tables["tblAbnahmestelleStromView"].AcceptChanges();
+                datenSet.Tables["tblAbnahmestelleStromView"].Rows.Add(row);
+                datenSet.Tables["tblAbnahmestelleStromView"].AcceptChanges();
                 LockUserInterfaceElements(true);
 
                 btnSapUebertragenAS.Enabled = true;
@@ -128,7 +128,7 @@ namespace Verwaltung
                 helper.FillComboBox(lastSelectedRow.Cells["strasse"].Value.ToString(),
                         "tblMarktlokationen", "ID", "Bezeichnung", "",
                         ref cboMarktlokation, "Bezeichnung",
-                        dsAS, "", "");
+                        datenSet, "", "");
 
                 txtLandesvorwahlMobiltelefon.LandesvorwahlID = lastSelectedRow.Cells["Mobiltelefon_Landesvorwahl"].Value.ToLongNullableAware();
                 txtLandesvorwahlMobiltelefon.Number = lastSelectedRow.Cells["Mobiltelefon"].Value.ToString();
@@ -154,8 +154,8 @@ namespace Verwaltung
                 txtGBMeterID.Text = lastSelectedRow.Cells["GBMeterID"].Value.ToString();
                 dpckVon.NullableValue = lastSelectedRow.Cells["RechnungVon"].Value.ToDateTimeNullableAware();
                 dpckBis.NullableValue = lastSelectedRow.Cells["RechnungBis"].Value.ToDateTimeNullableAware();
-                CoreDropDown_RECO.KvpSource = cboBindingHelper.getKeyValuePairsFromDataTable(dsAS.Tables["tblRechnungscode"],
-                    dsAS.Tables["tblRechnungscode"].Columns["CODEESA"], dsAS.Tables["tblRechnungscode"].Columns["BEZEICH"], false);
+                CoreDropDown_RECO.KvpSource = cboBindingHelper.getKeyValuePairsFromDataTable(datenSet.Tables["tblRechnungscode"],
+                    datenSet.Tables["tblRechnungscode"].Columns["CODEESA"], datenSet.Tables["tblRechnungscode"].Columns["BEZEICH"], false);
                 // The invoice code list is keyed by CODEESA, but the selection is set from the
                 // row's ID cell. When no code matches, the control may end up with no selection.
                 CoreDropDown_RECO.SelectedValue = lastSelectedRow.Cells["ID"].Value.ToString();
@@ -199,10 +199,10 @@ namespace Verwaltung
                 var kuendigungshinweis = (DateTime.Today >= letzterKuendigungstag ? string.Format("Achtung, die Kündigung hätte spätestens zum {0} eingehen müssen, um zum AS-Enddatum wirksam zu werden.", lastSelectedRow.Cells["letzterKDTag"].Value) : string.Empty);
 
                 // Versandquelle VSQ
-                helper.FillComboBox(lastSelectedRow.Cells["VSQ"].Value.ToString(), "tblVersandquellen", "ID", "Bezeichnung", kuendigungshinweis, ref VSQComboBox, "Bezeichnung", dsAS, "", "");
+                helper.FillComboBox(lastSelectedRow.Cells["VSQ"].Value.ToString(), "tblVersandquellen", "ID", "Bezeichnung", kuendigungshinweis, ref VSQComboBox, "Bezeichnung", datenSet, "", "");
 
                 // SpaTypLannenoComboBox is filled from the VSQ_WP column.
-                helper.FillComboBox(lastSelectedRow.Cells["VSQ_WP"].Value.ToString(), "tblSpaTyp", "ID", "Bezeichnung", "", ref SpaTypLannenoComboBox, "Bezeichnung", dsAS, "", "");
+                helper.FillComboBox(lastSelectedRow.Cells["VSQ_WP"].Value.ToString(), "tblSpaTyp", "ID", "Bezeichnung", "", ref SpaTypLannenoComboBox, "Bezeichnung", datenSet, "", "");
 
                 ReadZaehlerdaten(lastSelectedRow, helper);
 
@@ -213,7 +213,7 @@ namespace Verwaltung
                 lblMaLocationNrLANNENO.Text = lanneno.SQL.SQLHelpers.clsConvertor.ADOString(lastSelectedRow.Cells["MarktlokationsID"].Value);
                 ClsDeliveryPointHelpers.SetMarktlokationsIDColor(lblMaLocationNrLANNENO);
 
-                if (dsAS.Tables["tblAbnahmestelleRechnungstexteView"].Rows.Count > 0)
+                if (datenSet.Tables["tblAbnahmestelleRechnungstexteView"].Rows.Count > 0)
                     btnRechText.BackColor = Color.LightGreen;
                 else
                     btnRechText.BackColor = includeReferenzText.BackColor;
@@ -222,12 +222,12 @@ namespace Verwaltung
                 helper.FillKeyValueComboBox(lastSelectedRow.Cells["VNB_WP"].Value, "tblNetzbetreiber", "ID", "Name", "", "Name", cboNetzbetreiber_WP, "", "");
                 helper.FillKeyValueComboBox(lastSelectedRow.Cells["Netzbetreiber"].Value, "tblNetzbetreiber", "ID", "Name", "", "Name", cboNetzbetreiber_Akt, "", "");
 
-                helper.FillComboBox(lastSelectedRow.Cells["Versorgungsart"].Value.ToString(), "tblVersorgungsart", "ID", "Bezeichnung", "", ref cboVersorgungsart, "Bezeichnung", dsAS, "", "");
-                helper.FillComboBox(lastSelectedRow.Cells["ObjekteWohneinheitenID"].Value.ToString(), "tblObjekteWohneinheiten", "ID", "Bezeichnung", "", ref cboWohneinheit, "Bezeichnung", dsAS, "", "");
-                helper.FillComboBox(lastSelectedRow.Cells["MitgliedID"].Value.ToString(), "tblMitglieder", "ID", "Name", "", ref cboMitglied, "Name", dsAS, "", "");
-                helper.FillComboBox(lastSelectedRow.Cells["Einrichtungsart"].Value.ToString(), "tblEinrichtungsarten", "ID", "Bezeichnung", "", ref CoreDropDown_Wohneinheitenartenliste, "Bezeichnung", dsAS, "", "");
+                helper.FillComboBox(lastSelectedRow.Cells["Versorgungsart"].Value.ToString(), "tblVersorgungsart", "ID", "Bezeichnung", "", ref cboVersorgungsart, "Bezeichnung", datenSet, "", "");
+                helper.FillComboBox(lastSelectedRow.Cells["ObjekteWohneinheitenID"].Value.ToString(), "tblObjekteWohneinheiten", "ID", "Bezeichnung", "", ref cboWohneinheit, "Bezeichnung", datenSet, "", "");
+                helper.FillComboBox(lastSelectedRow.Cells["MitgliedID"].Value.ToString(), "tblMitglieder", "ID", "Name", "", ref cboMitglied, "Name", datenSet, "", "");
+                helper.FillComboBox(lastSelectedRow.Cells["Einrichtungsart"].Value.ToString(), "tblEinrichtungsarten", "ID", "Bezeichnung", "", ref CoreDropDown_Wohneinheitenartenliste, "Bezeichnung", datenSet, "", "");
                 txtDatum_Zugang.NullableValue = lastSelectedRow.Cells["Zugangsdatum"].Value.ToDateTimeNullableAware();
-                helper.FillComboBox(lastSelectedRow.Cells["AuftragsartID"].Value.ToString(), "tblAuftragsarten", "ID", "Bezeichnung", "", ref cboAuftragsart, "Bezeichnung", dsAS, "", "");
+                helper.FillComboBox(lastSelectedRow.Cells["AuftragsartID"].Value.ToString(), "tblAuftragsarten", "ID", "Bezeichnung", "", ref cboAuftragsart, "Bezeichnung", datenSet, "", "");
 
                 // asStatusID is read before the status list is filtered, because the filter
                 // depends on it.
@@ -247,16 +247,16 @@ namespace Verwaltung
                 lblStatus.Text = helper.GetStatusText(lastSelectedRow.Cells["AS_Status"].Value.ToString());
                 txtAbschlagPreis.Text = helper.ToDecimal(lastSelectedRow.Cells["AbschlagPreis"].Value).ToString();
 
-                helper.FillComboBox(lastSelectedRow.Cells["Vertragsart"].Value.ToString(), "tblVertragsarten", "ID", "Bezeichnung", "", ref cboVertragsart, "Bezeichnung", dsAS, "", "");
+                helper.FillComboBox(lastSelectedRow.Cells["Vertragsart"].Value.ToString(), "tblVertragsarten", "ID", "Bezeichnung", "", ref cboVertragsart, "Bezeichnung", datenSet, "", "");
                 // The tax combo is keyed by Bezeichnung and sorted by ID. A null or non-numeric
                 // SteuerID1 becomes whatever helper.ToInt returns for it, most likely "0".
-                helper.FillComboBox(helper.ToInt(lastSelectedRow.Cells["SteuerID1"].Value).ToString(), "tblSteuersaetze", "Bezeichnung", "Bezeichnung", "", ref cboSteuer, "ID", dsAS, "", "");
+                helper.FillComboBox(helper.ToInt(lastSelectedRow.Cells["SteuerID1"].Value).ToString(), "tblSteuersaetze", "Bezeichnung", "Bezeichnung", "", ref cboSteuer, "ID", datenSet, "", "");
 
                 // kpFilter has to be built before cboKP is filled, because it limits which flat
                 // prices can be chosen.
                 var kpFilter = GetKPFilter(helper, false);
-                helper.FillComboBox(lastSelectedRow.Cells["Pauschalpreis"].Value.ToString(), "tblPauschalpreise", "ID", "Bezeichnung", kpFilter, ref cboKP, "Bezeichnung", dsAS, "", "");
-                helper.FillComboBox(lastSelectedRow.Cells["Abrechnungsart"].Value.ToString(), "tblAbrechnungsarten", "ID", "Bezeichnung", "", ref cboAbrechnungsart, "Bezeichnung", dsAS, "", "");
+                helper.FillComboBox(lastSelectedRow.Cells["Pauschalpreis"].Value.ToString(), "tblPauschalpreise", "ID", "Bezeichnung", kpFilter, ref cboKP, "Bezeichnung", datenSet, "", "");
+                helper.FillComboBox(lastSelectedRow.Cells["Abrechnungsart"].Value.ToString(), "tblAbrechnungsarten", "ID", "Bezeichnung", "", ref cboAbrechnungsart, "Bezeichnung", datenSet, "", "");
 
                 // For AS_Typ 1 the capacity price is hidden and reset to "0". A flat price of 20
                 // is then switched to 1, so cboKP must already be filled at this point.
@@ -264,7 +264,7 @@ namespace Verwaltung
                 {
                     lblLeistungspreis.Visible = false;
                     cboLeistungspreis.Visible = false;
-                    helper.FillComboBox("0", "tblLeistungspreise", "ID", "Bezeichnung", "", ref cboLeistungspreis, "Bezeichnung", dsAS, "", "");
+                    helper.FillComboBox("0", "tblLeistungspreise", "ID", "Bezeichnung", "", ref cboLeistungspreis, "Bezeichnung", datenSet, "", "");
                     if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboKP.SelectedValue) == 20)
                     {
                         cboKP.SelectedValue = "1";
@@ -272,11 +272,11 @@ namespace Verwaltung
                 }
                 else
                 {
-                    helper.FillComboBox(lastSelectedRow.Cells["Leistungspreis"].Value.ToString(), "tblLeistungspreise", "ID", "Bezeichnung", "", ref cboLeistungspreis, "Bezeichnung", dsAS, "", "");
+                    helper.FillComboBox(lastSelectedRow.Cells["Leistungspreis"].Value.ToString(), "tblLeistungspreise", "ID", "Bezeichnung", "", ref cboLeistungspreis, "Bezeichnung", datenSet, "", "");
                 }
 
-                helper.FillComboBox(lastSelectedRow.Cells["Klasse"].Value.ToString(), "tblKlassen", "ID", "Bezeichnung", "Aktiv = 1", ref cboKlasse, "Bezeichnung", dsAS, "", "");
-                helper.FillComboBox(helper.ToCleanString(lastSelectedRow.Cells["Versandart"].Value.ToString()), "tblVersandarten", "ID", "Bezeichnung", "", ref cboVersandart, "Bezeichnung", dsAS, "", "");
+                helper.FillComboBox(lastSelectedRow.Cells["Klasse"].Value.ToString(), "tblKlassen", "ID", "Bezeichnung", "Aktiv = 1", ref cboKlasse, "Bezeichnung", datenSet, "", "");
+                helper.FillComboBox(helper.ToCleanString(lastSelectedRow.Cells["Versandart"].Value.ToString()), "tblVersandarten", "ID", "Bezeichnung", "", ref cboVersandart, "Bezeichnung", datenSet, "", "");
 
                 txtStromkosten.NullableValue = lastSelectedRow.Cells["AbschlagBrutto"].Value.ToLongNullableAware();
                 txtStromkostenJahr.NullableValue = lastSelectedRow.Cells["VorjahrAbschlagBrutto"].Value.ToLongNullableAware();
@@ -321,7 +321,7 @@ namespace Verwaltung
                     btnChangeASPos.Enabled = false;
                 }
 
-                var hinweise = dsAS.Tables["tblAbnahmestelleHinweise"];
+                var hinweise = datenSet.Tables["tblAbnahmestelleHinweise"];
                 txtHinweise.Text = "";
                 // Each note ends with a CRLF, so the text always ends with a line break when there
                 // is at least one note. With no notes it stays empty.

@@ -61,14 +61,14 @@ namespace Verwaltung
             clsBasicUserRights.setRigths(blaZusatzfrage, enumBasicUserRights.canSee);
             // Every role may see the two remark fields and the extra question; only role type 1
             // may edit them.
-            if (userRights.GetIDUserRoleType() == 1)
+            if (Classes.modGlobal.GetIDUserGroup() == 1)
             {
                 clsBasicUserRights.setRigths(tblAnmerkungLKW, enumBasicUserRights.canEdit);
                 clsBasicUserRights.setRigths(tblAnmerkungALLG, enumBasicUserRights.canEdit);
                 clsBasicUserRights.setRigths(blaZusatzfrage, enumBasicUserRights.canEdit);
             }
 
-            if (userRights.GetIDUserRoleType() == 1)
+            if (Classes.modGlobal.GetIDUserGroup() == 1)
             {
                 btnVorsorgeanfrage.Visible = true;
                 btnNeu.Visible = true;
@@ -128,7 +128,7 @@ namespace Verwaltung
 
             // Role type 1 also falls into this branch, so it gets the same grants twice;
             // checkReady is disabled for all four role types listed here.
-            if (userRights.GetIDUserRoleType() == 1 || userRights.GetIDUserRoleType() == 9 || userRights.GetIDUserRoleType() == 13 || userRights.GetIDUserRoleType() == 25)
+            if (Classes.modGlobal.GetIDUserGroup() == 1 || Classes.modGlobal.GetIDUserGroup() == 9 || Classes.modGlobal.GetIDUserGroup() == 13 || Classes.modGlobal.GetIDUserGroup() == 25)
             {
                 btnVorsorgeanfrage.Visible = true;
                 btnNeu.Visible = true;
@@ -172,7 +172,7 @@ namespace Verwaltung
                 btnAngebotAbschliessen.Visible = true;
             }
 
-            else if (userRights.GetIDUserRoleType() == 24)
+            else if (Classes.modGlobal.GetIDUserGroup() == 24)
             {
                 btnPosMgmt.Visible = false;
                 btnSpeichernSchliessen.Visible = false;
@@ -182,7 +182,7 @@ namespace Verwaltung
                 grpBonitaetscheck.Visible = false;
             }
 
-            else if (userRights.GetIDUserRoleType() == 12 || userRights.GetIDUserRoleType() == 23)
+            else if (Classes.modGlobal.GetIDUserGroup() == 12 || Classes.modGlobal.GetIDUserGroup() == 23)
             {
                 // With customer status 5, saving stays possible only while the delivery point
                 // status is 47.
@@ -203,7 +203,7 @@ namespace Verwaltung
                 txtRechnungsnr.Visible = true;
             }
 
-            else if (userRights.GetIDUserRoleType() == 2 || userRights.GetIDUserRoleType() == 22 || userRights.GetIDUserRoleType() == 8 || userRights.GetIDUserRoleType() == 21 || userRights.GetIDUserRoleType() == 7 || userRights.GetIDUserRoleType() == 20 || userRights.GetIDUserRoleType() == 14 || userRights.GetIDUserRoleType() == 16 || userRights.GetIDUserRoleType() == 17 || userRights.GetIDUserRoleType() == 18 || userRights.GetIDUserRoleType() == 19)
+            else if (Classes.modGlobal.GetIDUserGroup() == 2 || Classes.modGlobal.GetIDUserGroup() == 22 || Classes.modGlobal.GetIDUserGroup() == 8 || Classes.modGlobal.GetIDUserGroup() == 21 || Classes.modGlobal.GetIDUserGroup() == 7 || Classes.modGlobal.GetIDUserGroup() == 20 || Classes.modGlobal.GetIDUserGroup() == 14 || Classes.modGlobal.GetIDUserGroup() == 16 || Classes.modGlobal.GetIDUserGroup() == 17 || Classes.modGlobal.GetIDUserGroup() == 18 || Classes.modGlobal.GetIDUserGroup() == 19)
             {
                 string asStatus = AsStatusLannenoRadDropDownList.SelectedValue.ToString();
 
@@ -242,7 +242,7 @@ namespace Verwaltung
                 }
             }
 
-            else if (userRights.GetIDUserRoleType() == 14 || userRights.GetIDUserRoleType() == 15)
+            else if (Classes.modGlobal.GetIDUserGroup() == 14 || Classes.modGlobal.GetIDUserGroup() == 15)
             {
                 string gesStatus = AsStatusLannenoRadDropDownList.SelectedValue.ToString();
 
@@ -266,7 +266,7 @@ namespace Verwaltung
             // A new if chain, not an else-if, so role types 7 and 20 are handled again after the
             // branch above. Here status 18 also allows saving, and payment amount and date become
             // editable.
-            if (userRights.GetIDUserRoleType() == 7 || userRights.GetIDUserRoleType() == 20)
+            if (Classes.modGlobal.GetIDUserGroup() == 7 || Classes.modGlobal.GetIDUserGroup() == 20)
             {
                 if (clsConvertor.ADOString(firmaForm.cboStatus.SelectedValue) != "5" ||
                     AsStatusLannenoRadDropDownList.SelectedValue.ToString() == "47" ||
@@ -294,24 +294,24 @@ namespace Verwaltung
                 dtpAbschlagAb.Enabled = true;
             }
 
-            else if (userRights.GetIDUserRoleType() == 15)
+            else if (Classes.modGlobal.GetIDUserGroup() == 15)
             {
                 btnSpeichern.Enabled = false;
                 btnSpeichernSchliessen.Enabled = false;
             }
 
-            else if (userRights.GetIDUserRoleType() == 10)
+            else if (Classes.modGlobal.GetIDUserGroup() == 10)
             {
                 btnSpeichern.Enabled = false;
                 btnSpeichernSchliessen.Enabled = false;
             }
 
-            else if (userRights.GetIDUserRoleType() == 6 || userRights.GetIDUserRoleType() == 12 || userRights.GetIDUserRoleType() == 23 || userRights.GetIDUserRoleType() == 11 || userRights.GetIDUserRoleType() == 19)
+            else if (Classes.modGlobal.GetIDUserGroup() == 6 || Classes.modGlobal.GetIDUserGroup() == 12 || Classes.modGlobal.GetIDUserGroup() == 23 || Classes.modGlobal.GetIDUserGroup() == 11 || Classes.modGlobal.GetIDUserGroup() == 19)
             {
                 txtAbschlagPreis.Enabled = false;
             }
 
-            if (userRights.GetIDUserRoleType() == 14)
+            if (Classes.modGlobal.GetIDUserGroup() == 14)
             {
                 txtAbschlag.Enabled = true;
                 dtpAbschlagAb.Enabled = true;
@@ -360,14 +360,14 @@ namespace Verwaltung
                 btnSpeichernSchliessen.Enabled = false;
             }
 
-            if (rollenManager.HatRolle(Rolle.Vorsorge, false) || userRights.GetIDUserRoleType() == 1)
+            if (rollenManager.HatRolle(Rolle.Vorsorge, false) || Classes.modGlobal.GetIDUserGroup() == 1)
             {
                 btnCopyVorsorge.Visible = true;
                 txtAnmerkungVorsorge.Visible = true;
                 txtAnmerkungVorsorge.Enabled = true;
             }
 
-            if (rollenManager.HatRolle(Rolle.Notizen, false) || userRights.GetIDUserRoleType() == 1)
+            if (rollenManager.HatRolle(Rolle.Notizen, false) || Classes.modGlobal.GetIDUserGroup() == 1)
             {
                 btnNotizNeu.Enabled = true;
                 btnNotizNeu.Visible = true;
@@ -395,7 +395,7 @@ namespace Verwaltung
 
             // This check runs after all grants, so it has the last word on saving and the credit
             // check group, except for the lock check below, which only affects master data.
-            if (!CommonManager.EditAbnahmestelleVPAllowed(AsStatusLannenoRadDropDownList.SelectedValue.ToIntNullableAware(), userRights.GetIDUserRoleType()))
+            if (!CommonManager.EditAbnahmestelleVPAllowed(AsStatusLannenoRadDropDownList.SelectedValue.ToIntNullableAware(), Classes.modGlobal.GetIDUserGroup()))
             {
                 btnSpeichern.Enabled = false;
                 btnSpeichernSchliessen.Enabled = false;
@@ -478,7 +478,7 @@ namespace Verwaltung
         /// </summary>
         private void EditBonitaetsStatus()
         {
-            BonitaetsdatenWorkflow BonWf = new BonitaetsdatenWorkflow(UserAgreementReferenceType.Abnahmestelle, strID.ToLong(), _kundeId.ToLong(), userRights.GetIDUser(), null);
+            BonitaetsdatenWorkflow BonWf = new BonitaetsdatenWorkflow(UserAgreementReferenceType.Abnahmestelle, strID.ToLong(), _kundeId.ToLong(), Globals.GetIDUser(), null);
             int abschlagsfaelligkeitOld = ucBonitaet.Abschlagsfaelligkeit;
 
             BonWf.SetAbschlagfaelligkeitStromGas((AbnahmestellenStatus)Status);

@@ -545,7 +545,7 @@ Where ID  = {lnASID}";
             {
                 // The overview of savings is loaded for the customer (UserID), not for the single
                 // delivery point.
-                frm.InitForm(SQLHelpers.clsConvertor.ADOLong(UserID));
+                frm.InitForm(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(UserID));
                 frm.ShowDialog(this);
             }
         }

@@ -22,19 +22,19 @@ public partial class frmStromAS : System.Windows.Forms.Form
 
 		System.Data.DataSet ds = new System.Data.DataSet();
 		Verwaltung.FilterClass FilterClass = new Verwaltung.FilterClass();
-		string strSql = global::Verwaltung.ApplicationMain.BulkNoCaller(14722079 ^ 283824933 ^ 269081284) + SqlAccessor.ToSqlString(_kundeId);
+		string strSql = global::Verwaltung.ApplicationMain.BulkNoCaller(14722079 ^ 283824933 ^ 269081284) + lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(_kundeId);
 		Dtb = SqlAccessor.GetDataTable(strSql);
 
-		ds = FilterClass.SingleFilter(global::Verwaltung.ApplicationMain.BulkNoCaller(-62938002 ^ -62968872), "", true, SQLHelpers.clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue));
+		ds = FilterClass.SingleFilter(global::Verwaltung.ApplicationMain.BulkNoCaller(-62938002 ^ -62968872), "", true, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue));
 
 		LockControls(true);
 		btnKV.Enabled = true;
 		strActualAnalyse = "";
 		lblASIDAnalyse.Text = global::Verwaltung.ApplicationMain.BulkNoCaller(2064226405 ^ 2064255873) + strActualAnalyse;
-		txtDatabaseLastupdate.Text = SqlAccessor.cClsConvertor(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(-941472520 ^ -941390708)]);
-		lblASID.Text = SqlAccessor.cClsConvertor(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(1176897525 ^ 1176997709)]);
-		txtMalo.Text = SqlAccessor.cClsConvertor(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(1194199758 ^ 1194295972)]);
-		lblClearingID.Text = SqlAccessor.cClsConvertor(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(-(-600921284) ^ 600956216)]);
+		txtDatabaseLastupdate.Text = lanneno.SQL.SQLHelpers.clsConvertor.ADOString(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(-941472520 ^ -941390708)]);
+		lblASID.Text = lanneno.SQL.SQLHelpers.clsConvertor.ADOString(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(1176897525 ^ 1176997709)]);
+		txtMalo.Text = lanneno.SQL.SQLHelpers.clsConvertor.ADOString(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(1194199758 ^ 1194295972)]);
+		lblClearingID.Text = lanneno.SQL.SQLHelpers.clsConvertor.ADOString(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(-(-600921284) ^ 600956216)]);
 
 		lblAuftragsnummer.Text = "";
 		txtRechnungsnr.Text = "";
@@ -77,12 +77,12 @@ public partial class frmStromAS : System.Windows.Forms.Form
 		SetDropDownValue(0, global::Verwaltung.ApplicationMain.BulkNoCaller(-607679885 ^ -607713971), global::Verwaltung.ApplicationMain.BulkNoCaller(1944168357 ^ 1944135817), global::Verwaltung.ApplicationMain.BulkNoCaller(unchecked(-2143233985 + 1679735500) ^ -463528929), "", global::Verwaltung.ApplicationMain.BulkNoCaller(1658876317 << 5 ^ 1544469662), cboNetzbetreiber_WP, "", "");
 		SetDropDownValue(0, global::Verwaltung.ApplicationMain.BulkNoCaller(797991590 + -1682315139 ^ -884292579), global::Verwaltung.ApplicationMain.BulkNoCaller(1683024670 ^ 1682990130), global::Verwaltung.ApplicationMain.BulkNoCaller(852083081 - 1621755993 ^ -769706460), "", global::Verwaltung.ApplicationMain.BulkNoCaller(unchecked(2094382130 + 1232118235) ^ -968437453), cboNetzbetreiber_Akt, "", "");
 		SetComboValue(global::Verwaltung.ApplicationMain.BulkNoCaller(~1759945822 ^ -1759914985), global::Verwaltung.ApplicationMain.BulkNoCaller(unchecked(1632438737 - -1701779645) ^ -960713830), global::Verwaltung.ApplicationMain.BulkNoCaller(-1773337807 + 187918662 ^ -1585388287), global::Verwaltung.ApplicationMain.BulkNoCaller(-1147584280 - -72898055 ^ -1074421399), "", ref cboStatusAktuellerLieferant, global::Verwaltung.ApplicationMain.BulkNoCaller(~1975732551 ^ -1975762994), ds, "", "");
-		SetComboValue(SqlAccessor.cClsConvertor(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(739459044 ^ 739334124)]), global::Verwaltung.ApplicationMain.BulkNoCaller(798900912 ^ 798935972), global::Verwaltung.ApplicationMain.BulkNoCaller(1109902479 ^ 1109872121), global::Verwaltung.ApplicationMain.BulkNoCaller(1341592662 >> 2 ^ 335523121), "", ref cboVersandart, global::Verwaltung.ApplicationMain.BulkNoCaller(-649743040 + -1393376220 ^ -2043088784), ds, "", "");
+		SetComboValue(lanneno.SQL.SQLHelpers.clsConvertor.ADOString(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(739459044 ^ 739334124)]), global::Verwaltung.ApplicationMain.BulkNoCaller(798900912 ^ 798935972), global::Verwaltung.ApplicationMain.BulkNoCaller(1109902479 ^ 1109872121), global::Verwaltung.ApplicationMain.BulkNoCaller(1341592662 >> 2 ^ 335523121), "", ref cboVersandart, global::Verwaltung.ApplicationMain.BulkNoCaller(-649743040 + -1393376220 ^ -2043088784), ds, "", "");
 		SetComboValue(global::Verwaltung.ApplicationMain.BulkNoCaller(~905709725 ^ -905742124), global::Verwaltung.ApplicationMain.BulkNoCaller(798900912 ^ 798935972), global::Verwaltung.ApplicationMain.BulkNoCaller(-970003067 + 1705893083 ^ 735855382), global::Verwaltung.ApplicationMain.BulkNoCaller(1341592662 >> 2 ^ 335367687), "", ref cboVersandart_WP, global::Verwaltung.ApplicationMain.BulkNoCaller(-1714805011 ^ -1714769927), ds, "", "");
 		string tmpValueZM = System.DateTime.Today >= stichtag ? global::Verwaltung.ApplicationMain.BulkNoCaller(-247382583 ^ -247113843) : string.Empty;
 
 		SetComboValue("", global::Verwaltung.ApplicationMain.BulkNoCaller(1341592662 >> 2 ^ 335367169), global::Verwaltung.ApplicationMain.BulkNoCaller(1944968659 ^ 1944933541), global::Verwaltung.ApplicationMain.BulkNoCaller(14434470 ^ 14186050), tmpValueZM, ref cboZaehlerMaklerungErlaubt, global::Verwaltung.ApplicationMain.BulkNoCaller(~-434665299 ^ 434699812), ds, "", "");
-		SetComboValue(SqlAccessor.cClsConvertor(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(-607679885 ^ -607788623)]), global::Verwaltung.ApplicationMain.BulkNoCaller(1085605076 - 262013648 ^ 823626512), global::Verwaltung.ApplicationMain.BulkNoCaller(1109765375 << 6 ^ -1989429578), global::Verwaltung.ApplicationMain.BulkNoCaller(-1243378169 ^ -1243486767), "", ref SpaTypLannenoComboBox, global::Verwaltung.ApplicationMain.BulkNoCaller(-109315852 ^ -109350526), ds, "", "");
+		SetComboValue(lanneno.SQL.SQLHelpers.clsConvertor.ADOString(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(-607679885 ^ -607788623)]), global::Verwaltung.ApplicationMain.BulkNoCaller(1085605076 - 262013648 ^ 823626512), global::Verwaltung.ApplicationMain.BulkNoCaller(1109765375 << 6 ^ -1989429578), global::Verwaltung.ApplicationMain.BulkNoCaller(-1243378169 ^ -1243486767), "", ref SpaTypLannenoComboBox, global::Verwaltung.ApplicationMain.BulkNoCaller(-109315852 ^ -109350526), ds, "", "");
 		LfbeginnWaitFormForm(cbtnLFSchlussrechnung, this);
 		cboGZFR_Jahreszeitabhaengigkeit.Text = "";
 
@@ -118,7 +118,7 @@ public partial class frmStromAS : System.Windows.Forms.Form
 		StrFilter = BuildSelectFilter(this, true);
 		string strID = 1.ToString();
 		SetComboValue(strID, global::Verwaltung.ApplicationMain.BulkNoCaller(-896037957 ^ -454412407 ^ 779957542), global::Verwaltung.ApplicationMain.BulkNoCaller(-1423649541 ^ -1423680115), global::Verwaltung.ApplicationMain.BulkNoCaller(~1975732551 ^ -1975763064), StrFilter, ref cboTarif, global::Verwaltung.ApplicationMain.BulkNoCaller(999572213 ^ 999607265), ds, "", "");
-		SetComboValue(SqlAccessor.cClsConvertor(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(1109902479 ^ 1109805203)]), global::Verwaltung.ApplicationMain.BulkNoCaller(2063573671 ^ 2063543219), global::Verwaltung.ApplicationMain.BulkNoCaller(1109902479 ^ 1109872121), global::Verwaltung.ApplicationMain.BulkNoCaller(-1986749407 ^ -1986783681), global::Verwaltung.ApplicationMain.BulkNoCaller(~1759945822 ^ -1759822363), ref cboTarif_WP, global::Verwaltung.ApplicationMain.BulkNoCaller(1952683120 ^ 1952652644), ds, "", "");
+		SetComboValue(lanneno.SQL.SQLHelpers.clsConvertor.ADOString(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(1109902479 ^ 1109805203)]), global::Verwaltung.ApplicationMain.BulkNoCaller(2063573671 ^ 2063543219), global::Verwaltung.ApplicationMain.BulkNoCaller(1109902479 ^ 1109872121), global::Verwaltung.ApplicationMain.BulkNoCaller(-1986749407 ^ -1986783681), global::Verwaltung.ApplicationMain.BulkNoCaller(~1759945822 ^ -1759822363), ref cboTarif_WP, global::Verwaltung.ApplicationMain.BulkNoCaller(1952683120 ^ 1952652644), ds, "", "");
 		txtStromkosten.NullableValue = null;
 		txtStromkostenJahr.NullableValue = null;
 		txtStromverbrauch.NullableValue = null;

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace Verwaltung
@@ -15,5 +16,59 @@ namespace Verwaltung
         private bool vertragsstrafeVerstanden;
 
         private List<long> gesperrteAbnahmestellen;
+
+        // State the pieces keep and no piece declared; each type is the one its use implies.
+        private bool _isNewRecord;
+
+        private string strselect2 = "";
+
+        private string _statusLannenoAS;
+
+        private string speichereView;
+
+        private bool forceSaveValues;
+
+        private string statusAlt;
+
+        private string oldPLZ;
+
+        private bool dataLoaded;
+
+        private bool blfrmStarted;
+
+        private bool blSpeichernErforderlich;
+
+        private int nAenderungen;
+
+        private bool blNeueAbnahmestelle;
+
+        private string strLetzterVorgang;
+
+        private int _iStatusAlt;
+
+        private Telerik.WinControls.UI.GridViewRowInfo _AktuelleZeile;
+
+        // The case number the change log and the meter point procedure name.
+        private string Fall_Nr;
+
+        private bool _Ummeldung;
+
+        private bool _TarifErlaubt;
+
+        private string SearchName;
+
+        private bool blKundenadresse_Wird_Verwendet;
+
+        private lanneno.enums.AS.Bearbeitungspauschale? _VorgemerkteBearbeitungspauschale;
+
+        private int asStatusID;
+
+        private int _iLetzterTarif;
+
+        private bool kundeGeladen;
+
+        private bool suppressBearbeiten;
+
+        private DateTime letzterKuendigungstag;
     }
 }
