@@ -139,24 +139,24 @@ namespace Verwaltung
             // Yearly cost divided by yearly consumption, times 100, rounded to 2 places, e.g. 3000
             // / 10000 * 100 = 30. The checks below parse this text back, so they compare the
             // rounded value.
-            txtAbschlagPreis.Text = Math.Round(SjssUrfxUs.ToDouble(txtStromkostenJahr.Value) / SjssUrfxUs.ToDouble(txtVerbrauch.Value) * 100, 2).ToString();
+            txtAbschlagPreis.Text = Math.Round(sqlHelper.ToDouble(txtStromkostenJahr.Value) / sqlHelper.ToDouble(txtVerbrauch.Value) * 100, 2).ToString();
             var hinweise = new List<string>();
 
             // Price hints are only collected. They never stop the calculation.
             var maxAbschlagspreis = KonfigurationService.Instance.GetValue<int>(LannenoKonfiguration.MaxAbschlagspreis, true);
-            if(SjssUrfxUs.ToDouble(txtAbschlagPreis.Text) > maxAbschlagspreis)
+            if(sqlHelper.ToDouble(txtAbschlagPreis.Text) > maxAbschlagspreis)
             {
                 hinweise.Add("Beachten Sie, dass der durchschnittliche Abschlagpreis für Strom normalerweise nicht höher als 50 Cent ist.");
             }
 
             var minAbschlagspreis = KonfigurationService.Instance.GetValue<int>(LannenoKonfiguration.MinAbschlagspreisGewerbe, true);
-            if(SjssUrfxUs.ToInt(Mm2FdTYiGk.SelectedValue) == 2 && SjssUrfxUs.ToDouble(txtAbschlagPreis.Text) < minAbschlagspreis)
+            if(sqlHelper.ToInt(Mm2FdTYiGk.SelectedValue) == 2 && sqlHelper.ToDouble(txtAbschlagPreis.Text) < minAbschlagspreis)
             {
                 hinweise.Add("Beachten Sie, dass der durchschnittliche Abschlagpreis für Gewerbestrom normalerweise nicht unter 15 Cent ist.");
             }
 
             var maxAbschlagspreisPV = KonfigurationService.Instance.GetValue<int>(LannenoKonfiguration.MaxAbschlagspreisPVGewerbe, true);
-            if(SjssUrfxUs.ToInt(firmaForm.cboSpaTyp.SelectedValue) == 2 && SjssUrfxUs.ToInt(Mm2FdTYiGk.SelectedValue) == 1 && SjssUrfxUs.ToDouble(txtAbschlagPreis.Text) > maxAbschlagspreisPV)
+            if(sqlHelper.ToInt(firmaForm.cboSpaTyp.SelectedValue) == 2 && sqlHelper.ToInt(Mm2FdTYiGk.SelectedValue) == 1 && sqlHelper.ToDouble(txtAbschlagPreis.Text) > maxAbschlagspreisPV)
             {
                 hinweise.Add("Beachten Sie, dass der durchschnittliche Abschlagpreis für PV-Speicher-Strom normalerweise nicht höher als 80 Cent ist.");
             }
@@ -171,7 +171,7 @@ namespace Verwaltung
         /// 12.
         /// </summary>
         private long BerechneTagesverbrauch(object wert, int tage){
-            return Math.Round(SjssUrfxUs.ToDouble(wert) * 365d / SjssUrfxUs.ToDouble(tage), 0).ToLong(); 
+            return Math.Round(sqlHelper.ToDouble(wert) * 365d / sqlHelper.ToDouble(tage), 0).ToLong(); 
         }
 
         #region "Forms: InitForm, LoadListe"
@@ -188,7 +188,7 @@ namespace Verwaltung
             vKFnoYuK4q.FillComboBox();
             a6XngJrPr6.SetToNullValue();
             nABl835rhj = FirmaFunktionen.IstPrivateKunde(_kundeId);
-            V18lqV1D07 = SonderkonditionKundeRepository.Current.GetGueltigeSonderkondition(_kundeId.ToLong(), DateTime.Now);
+            sonderkonditionKunde = SonderkonditionKundeRepository.Current.GetGueltigeSonderkondition(_kundeId.ToLong(), DateTime.Now);
         }
 
         /// <summary>
@@ -286,7 +286,7 @@ namespace Verwaltung
                 KategorieID = oSql.ToInt(firmaForm.IDMitgliederkategorie);
                 SummeJahresVerbrauch = firmaForm.StromJahresverbrauchLannenoTextBox.Value.ToLong();
 
-                IHsW9x0qsR.ReadData(strActualAnalyse.ToLongNullableAware());
+                provisionsAktionControl.ReadData(strActualAnalyse.ToLongNullableAware());
                 
 
                 LAWorCI4sO.Text = "Abnahmestelle ID " + strActualAnalyse;
@@ -399,7 +399,7 @@ namespace Verwaltung
             // An unpermitted status is reverted to the value remembered when the drop-down opened.
             // Processing then continues with that old value, so the unchanged-status exit below
             // ends the handler.
-            if (!C4SlKGIjY7.CheckAsStatusRolle(newAsstatus, Y7XlB4ZOJn))
+            if (!CommonManager.CheckAsStatusRolle(newAsstatus, ReturnAktuellInaktiv))
             {
                 MessageBoxLanneno.ShowExclamationMessage(MessageKeineBerechtigung);
                 jGil1mAx4w = true;

@@ -79,9 +79,9 @@ namespace Verwaltung
                 // the ToString on the next line would throw.
                 if (lastSelectedRow.Cells["ID"].Value == null && !string.IsNullOrEmpty(speichereView)) UpdateColumnValue("ID", speichereView);
 
-                ASID = lastSelectedRow.Cells["ID"].Value.ToString();
+                strActualAnalyse = lastSelectedRow.Cells["ID"].Value.ToString();
 
-                var longASID = ASID.ToLongNullableAware();
+                var longASID = strActualAnalyse.ToLongNullableAware();
 
                 ResetMarktlokationen();
 
@@ -99,11 +99,11 @@ namespace Verwaltung
 
                 btnSapUebertragenAS.Enabled = true;
                 btnKundeWechselSapCrm.Enabled = true;
-                TabInfo.Text = "Anlagenzähler-ID: " + ASID;
+                TabInfo.Text = "Anlagenzähler-ID: " + strActualAnalyse;
 
                 KategorieID = helper.ToInt(mitgliedControl.IDMitgliederkategorie);
                 SummeJahresVerbrauch = mitgliedControl.StromJahresverbrauchLannenoTextBox.Value.ToLong();
-                SyncTblNiederlassung.DoSync(ASID);
+                SyncTblNiederlassung.DoSync(strActualAnalyse);
 
                 cboAuftragsart.SelectedIndex = -1;
                 txtRechnungsnr.Text = lastSelectedRow.Cells["RechnungsnummerFremd"].Value.ToString();
@@ -177,7 +177,7 @@ namespace Verwaltung
                         {
                           // ASID.ToLong is used here, while longASID above is the null-aware
                           // value. The activation control always gets product 1.
-                          ID = ASID.ToLong(),
+                          ID = strActualAnalyse.ToLong(),
                           ProduktID = 1
                         }
                     };
@@ -336,7 +336,7 @@ namespace Verwaltung
                 // control is updated only when that value is not null.
                 if (firma != null)
                 {
-                    firmaControl.ASID = new long?(ASID.ToLong());
+                    firmaControl.ASID = new long?(strActualAnalyse.ToLong());
                     firmaControl.FirmaID = firma.ID;
                 }
 
@@ -356,11 +356,11 @@ namespace Verwaltung
                 //Bildschirm
                 RefreshLayout();
 
-                bonitaetControl?.ReadBonitaetReiter(ASID.ToLong());
+                bonitaetControl?.ReadBonitaetReiter(strActualAnalyse.ToLong());
                 txtVersandungID.Text = helper.ToCleanString(lastSelectedRow.Cells["cbo_VersandungID"].Value);
                 txtObjekteWohneinheitenID.Text = helper.ToCleanString(lastSelectedRow.Cells["ObjekteWohneinheitenID"].Value);
                 RefreshAnsicht();
-                ObjektAP.ReadData(ASID.ToLongNullableAware());
+                ObjektAP.ReadData(strActualAnalyse.ToLongNullableAware());
 
                 dokumentButtonHelper.Initialize(
                             btnUebuewi,

@@ -208,7 +208,7 @@ namespace Verwaltung
                 string asStatus = AsStatusLannenoRadDropDownList.SelectedValue.ToString();
 
                 // strID == "" bedeutet neue Abnahmestelle
-                if (strID == "")
+                if (strActualAnalyse == "")
                 {
                     btnSpeichern.Enabled = true;
                     btnSpeichernSchliessen.Enabled = true;
@@ -327,7 +327,7 @@ namespace Verwaltung
 
             // For status 47 with customer status 5, AdminManager.AS_Save can re-enable saving that
             // earlier checks turned off.
-            if (clsConvertor.ADOString(AsStatusLannenoRadDropDownList.SelectedValue) == "47" && clsConvertor.ADOString(firmaForm.cboStatus.SelectedValue) == "5" && new AdminManager().AS_Save(strID, 1))
+            if (clsConvertor.ADOString(AsStatusLannenoRadDropDownList.SelectedValue) == "47" && clsConvertor.ADOString(firmaForm.cboStatus.SelectedValue) == "5" && new AdminManager().AS_Save(strActualAnalyse, 1))
             {
                 btnSpeichern.Enabled = true;
                 btnSpeichernSchliessen.Enabled = true;
@@ -478,11 +478,11 @@ namespace Verwaltung
         /// </summary>
         private void EditBonitaetsStatus()
         {
-            BonitaetsdatenWorkflow BonWf = new BonitaetsdatenWorkflow(UserAgreementReferenceType.Abnahmestelle, strID.ToLong(), _kundeId.ToLong(), Globals.GetIDUser(), null);
+            BonitaetsdatenWorkflow BonWf = new BonitaetsdatenWorkflow(UserAgreementReferenceType.Abnahmestelle, strActualAnalyse.ToLong(), _kundeId.ToLong(), Globals.GetIDUser(), null);
             int abschlagsfaelligkeitOld = ucBonitaet.Abschlagsfaelligkeit;
 
             BonWf.SetAbschlagfaelligkeitStromGas((AbnahmestellenStatus)Status);
-            bonitaetReiterManager?.ReadBonitaetReiter(strID.ToLong());
+            bonitaetReiterManager?.ReadBonitaetReiter(strActualAnalyse.ToLong());
 
             int abschlagsfaelligkeitNew = ucBonitaet.Abschlagsfaelligkeit;
             if (abschlagsfaelligkeitNew != abschlagsfaelligkeitOld && abschlagsfaelligkeitNew == 0)
@@ -520,7 +520,7 @@ namespace Verwaltung
         {
             // An empty strID means the delivery point has not been saved yet, so there is no ID to
             // load billing details for.
-            if (strID == "")
+            if (strActualAnalyse == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte speichern Sie die Abnahmestelle zuerst.");
                 return;
@@ -530,7 +530,7 @@ namespace Verwaltung
             // Links the dialog's sync table to this form's so that changes made in the dialog
             // reach this form.
             abrechnungsinfo.SyncTblNiederlassung.addParentSync(SyncTblNiederlassung);
-            abrechnungsinfo.InitForm(_kundeId, strID);
+            abrechnungsinfo.InitForm(_kundeId, strActualAnalyse);
             abrechnungsinfo.ShowDialog();
             btnAbrechnungsinfo.Enabled = true;
         }

@@ -69,7 +69,7 @@ namespace Verwaltung
 
         private void cmdEOPreis_Click(object sender, EventArgs e)
         {
-            if (ID == "")
+            if (strActualAnalyse == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte legen Sie erst eine Abnahmestelle an!");
                 return;
@@ -89,7 +89,7 @@ namespace Verwaltung
             if (MdiManager.IsFormAlreadyOpen(typeof(frmEOPreis)) is not frmEOPreis frmeop)
             {
                 frmeop = new frmEOPreis() { MdiParent = MdiParent };
-                frmeop.InitForm(ID, UserID, true, false);
+                frmeop.InitForm(strActualAnalyse, _kundeId, true, false);
                 frmeop.Show();
             }
             else
@@ -103,7 +103,7 @@ namespace Verwaltung
 
         private void cmdVerbrauch_Click(object sender, EventArgs e)
         {
-            if (ID == "")
+            if (strActualAnalyse == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte legen Sie erst eine Abnahmestelle an!");
                 return;
@@ -111,13 +111,13 @@ namespace Verwaltung
 
             var frm = new frmStromVerbrauch();
             frm.SyncTblNiederlassung.addParentSync(SyncTblNiederlassung);
-            frm.InitForm(ID, 1);
+            frm.InitForm(strActualAnalyse, 1);
             frm.ShowDialog(this);
         }
 
         private void cmdAufwandsentschaedigungÄndern_Click(object sender, EventArgs e)
         {
-            if (ID == "")
+            if (strActualAnalyse == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte legen Sie erst eine Abnahmestelle an!");
                 return;
@@ -125,7 +125,7 @@ namespace Verwaltung
 
             using (var frm = new AnschreibenAuswahlForm(
                        new AussteuerungsManagerMassenaenderung(
-                           Convert.ToInt64(UserID),
+                           Convert.ToInt64(_kundeId),
                            ASFormRadGridViewManager.GetSelectedASIDs(grdAS)),
                        true))
             {
@@ -135,7 +135,7 @@ namespace Verwaltung
 
         private void cmdkopieren_Click(object sender, EventArgs e)
         {
-            if (ID == "")
+            if (strActualAnalyse == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte legen Sie erst eine Abnahmestelle an!");
                 return;
@@ -176,7 +176,7 @@ namespace Verwaltung
 
         private void cmdBank_Click(object sender, EventArgs e)
         {
-            if (ID == "")
+            if (strActualAnalyse == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte legen Sie erst eine Abnahmestelle an!");
                 return;
@@ -198,7 +198,7 @@ namespace Verwaltung
                 }
 
                 frmBank = new frmAbnahmestelleBank() { MdiParent = MdiParent };
-                frmBank.InitForm(ID, 1, datenbank.StatusUmwandeln(AsStatusLannenoRadDropDownList.SelectedValue), firmenname);
+                frmBank.InitForm(strActualAnalyse, 1, datenbank.StatusUmwandeln(AsStatusLannenoRadDropDownList.SelectedValue), firmenname);
                 frmBank.Show();
             }
             else
@@ -223,7 +223,7 @@ namespace Verwaltung
             // WinForms resets it.
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-            if (ID == "")
+            if (strActualAnalyse == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte legen Sie erst eine Abnahmestelle an!");
                 return;
@@ -233,11 +233,11 @@ namespace Verwaltung
 
             if (string.IsNullOrEmpty(tmp_Firmenname))
             {
-                tmp_Firmenname = Datenzugriff.KundenDaten.NameEinerAbnahmestelle(UserID);
+                tmp_Firmenname = Datenzugriff.KundenDaten.NameEinerAbnahmestelle(_kundeId);
             }
 
-            long TMP_KDID = Convert.ToInt64(UserID);
-            long TMP_ASID = Convert.ToInt64(ID);
+            long TMP_KDID = Convert.ToInt64(_kundeId);
+            long TMP_ASID = Convert.ToInt64(strActualAnalyse);
 
             // Only one e-mail client may be open at a time; it is reused only when it shows the
             // order module for this same delivery point, otherwise the user gets a warning.
@@ -270,7 +270,7 @@ namespace Verwaltung
 
         private void cmdFragebogen_Click(object sender, EventArgs e)
         {
-            if (ID == "")
+            if (strActualAnalyse == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte legen Sie erst eine Abnahmestelle an!");
                 return;
@@ -284,7 +284,7 @@ namespace Verwaltung
             {
                 frmBo = new frmFragebogen { MdiParent = MdiParent };
                 frmBo.MdiParent = MdiParent;
-                frmBo.InitForm(UserID, ID, txtVerbrauch.Value.ToLong());
+                frmBo.InitForm(_kundeId, strActualAnalyse, txtVerbrauch.Value.ToLong());
                 frmBo.Show();
             }
             else
@@ -455,7 +455,7 @@ namespace Verwaltung
 
             datenbank.ProtokollSchreiben(
                 31,
-                UserID,
+                _kundeId,
                 "Die Abnahmestelle '" + lnASID + "' wurde aus der HuWid entsorgt",
                 "",
                 lnASID.ToString());
@@ -479,12 +479,12 @@ Where ID  = {lnASID}";
             BerechnerZuordnungAufhebenFuerAs();
 
             _nAbnahmestellenAnlegenManager.DienstleisterZuordnungAufhebenAS(
-                ID.ToLong(),
+                strActualAnalyse.ToLong(),
                 KonfigurationService.Instance.GetValue<long>("BAllt6e64i", true));
 
             // Clearing ID makes every button guarded by ID == "" refuse until another point is
             // loaded or created.
-            ID = "";
+            strActualAnalyse = "";
             SearchName = "";
             LoadListe();
             GridAktivierung(false);
@@ -493,7 +493,7 @@ Where ID  = {lnASID}";
 
         private void cmdbStammdatenanfordern_Click(object sender, EventArgs e)
         {
-            if (ID == "")
+            if (strActualAnalyse == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte legen Sie erst eine Abnahmestelle an!");
                 return;
@@ -519,7 +519,7 @@ Where ID  = {lnASID}";
                 frmStromAS aktiveAbnahmestelle = this;
 
                 frm = new frmRlmMonatsrechnugen { MdiParent = MdiParent };
-                frm.InitForm(ref aktiveAbnahmestelle, datenbank.GetAbnahmestelleDaten(ID));
+                frm.InitForm(ref aktiveAbnahmestelle, datenbank.GetAbnahmestelleDaten(strActualAnalyse));
                 frm.Show();
             }
             else
@@ -535,7 +535,7 @@ Where ID  = {lnASID}";
         {
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-            if (ID == "")
+            if (strActualAnalyse == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte legen Sie erst eine Abnahmestelle an!");
                 return;
@@ -545,7 +545,7 @@ Where ID  = {lnASID}";
             {
                 // The overview of savings is loaded for the customer (UserID), not for the single
                 // delivery point.
-                frm.InitForm(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(UserID));
+                frm.InitForm(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(_kundeId));
                 frm.ShowDialog(this);
             }
         }
@@ -561,7 +561,7 @@ Where ID  = {lnASID}";
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
             // New delivery points may only be created for existing customers.
-            if (!_firmenDatenTools.DarfAbnahmestelleAnlegen(UserID.ToLong()))
+            if (!_firmenDatenTools.DarfAbnahmestelleAnlegen(_kundeId.ToLong()))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Diese Abnahmestelle können sie nur für Bestandskunden anlegen!");
                 return;
@@ -616,8 +616,8 @@ Where ID  = {lnASID}";
                 Darstellung.FormularAnpassung.Anwenden(this);
                 // A new point has no ID yet; the null-aware conversion passes null to the energy
                 // check instead of a parsed number.
-                frmStromBonitaet?.ReadBonitaetReiter(ID.ToLong());
-                energiecheckControl.ReadData(ID.ToLongNullableAware());
+                frmStromBonitaet?.ReadBonitaetReiter(strActualAnalyse.ToLong());
+                energiecheckControl.ReadData(strActualAnalyse.ToLongNullableAware());
                 _farbManager.Einfaerben(grdVertraege, false, null, null, enumProduct.Strom, Color.White);
 
                 System.Windows.Forms.Cursor.Current = Cursors.Default;

@@ -28,14 +28,14 @@ namespace Verwaltung
         /// </summary>
         private void btnAufAnzeigen_Click(object a, System.EventArgs b)
         {
-            if (_KundenNummer == "")
+            if (_kundeId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-282746935 ^ 1886413205 ^ -1621873428));
                 return;
             }
             btnAufAnzeigen.Enabled = false;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            using (frmPreisliste<AbrechnungsaufschlagEntity> frmPreisliste = new frmPreisliste<AbrechnungsaufschlagEntity>((lanneno.enums.AS.AbnahmestellenStatus)_iAbnahmestellenStatus, enumProduct.Strom, KategorieID, SummeJahresVerbrauch, lanneno.Extensions.StringExtensions.ToLong(_KundenNummer), null))
+            using (frmPreisliste<AbrechnungsaufschlagEntity> frmPreisliste = new frmPreisliste<AbrechnungsaufschlagEntity>((lanneno.enums.AS.AbnahmestellenStatus)_iAbnahmestellenStatus, enumProduct.Strom, KategorieID, SummeJahresVerbrauch, lanneno.Extensions.StringExtensions.ToLong(_kundeId), null))
             {
                 frmStromAS oForm = this;
                 frmPreisliste.InitForm(ref oForm);
@@ -52,7 +52,7 @@ namespace Verwaltung
         /// </summary>
         private void btnKontakt_Click(object a, System.EventArgs b)
         {
-            if (_KundenNummer == "")
+            if (_kundeId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1420151141 ^ -1420041173));
                 return;
@@ -62,12 +62,12 @@ namespace Verwaltung
 
         private void btnRechText_Click(object a, System.EventArgs b)
         {
-            if (_AbnahmestellenNummer == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(867844371 - 941115020) ^ -73304783))
+            if (strActualAnalyse == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(867844371 - 941115020) ^ -73304783))
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1609907830));
                 return;
             }
-            if (_KundenNummer == "")
+            if (_kundeId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2088647615 ^ 2088757519));
                 return;
@@ -84,7 +84,7 @@ namespace Verwaltung
                 {
                     MdiParent = this.MdiParent
                 };
-                frmRechnungsnrInfo.InitForm(ref oForm, _KundenNummer, _AbnahmestellenNummer, clsConvertor.ADOString(cboRechnungsnummer.SelectedValue));
+                frmRechnungsnrInfo.InitForm(ref oForm, _kundeId, strActualAnalyse, clsConvertor.ADOString(cboRechnungsnummer.SelectedValue));
                 frmRechnungsnrInfo.Show();
             }
             else
@@ -123,7 +123,7 @@ namespace Verwaltung
         /// </summary>
         private void mnuStatusHistorie_Click(object a, System.EventArgs b)
         {
-            if (_KundenNummer == "")
+            if (_kundeId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1204585264 ^ 1204638080));
                 return;
@@ -138,7 +138,7 @@ namespace Verwaltung
                 {
                     MdiParent = this.MdiParent
                 };
-                frmStatusHistorie.InitForm(_KundenNummer, 1);
+                frmStatusHistorie.InitForm(_kundeId, 1);
                 frmStatusHistorie.Show();
             }
             else
@@ -171,7 +171,7 @@ namespace Verwaltung
         /// </summary>
         private void mnuVertragspartner_Click(object a, System.EventArgs b)
         {
-            if (_KundenNummer == "")
+            if (_kundeId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2139047181 ^ -2139002813));
                 return;
@@ -187,7 +187,7 @@ namespace Verwaltung
                 {
                     MdiParent = MdiParent
                 };
-                frmVertragspartner.InitForm(ref oForm, oSuche.GetVertragspartnerID(_KundenNummer));
+                frmVertragspartner.InitForm(ref oForm, oSuche.GetVertragspartnerID(_kundeId));
                 frmVertragspartner.Show();
             }
             else
@@ -203,7 +203,7 @@ namespace Verwaltung
         /// </summary>
         private void mnuVertrag_Click(object a, System.EventArgs b)
         {
-            if (_KundenNummer == "")
+            if (_kundeId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(246189880 + -1637383713) ^ -1391082585));
                 return;
@@ -213,7 +213,7 @@ namespace Verwaltung
             frmVertragsverwaltung frmVertragsverwaltung;
             if ((frmVertragsverwaltung = (frmVertragsverwaltung)LANNENO.UI.Winforms.Manager.MdiManager.IsFormAlreadyOpen(typeof(frmVertragsverwaltung))) == null)
             {
-                frmVertragsverwaltung = new frmVertragsverwaltung(lanneno.Extensions.StringExtensions.ToLong(_AbnahmestellenNummer), lanneno.Extensions.StringExtensions.ToLong(_KundenNummer), enumProduct.Strom)
+                frmVertragsverwaltung = new frmVertragsverwaltung(lanneno.Extensions.StringExtensions.ToLong(strActualAnalyse), lanneno.Extensions.StringExtensions.ToLong(_kundeId), enumProduct.Strom)
                 {
                     MdiParent = this.MdiParent
                 };
@@ -232,7 +232,7 @@ namespace Verwaltung
         /// </summary>
         private void mnuZaehlerHistorie_Click(object a, System.EventArgs b)
         {
-            if (_KundenNummer == "")
+            if (_kundeId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(243779243 - -1557094154) ^ 1800861445));
                 return;
@@ -246,7 +246,7 @@ namespace Verwaltung
                 {
                     MdiParent = MdiParent
                 };
-                frmZaehlerHistorie.InitForm(_KundenNummer, 1);
+                frmZaehlerHistorie.InitForm(_kundeId, 1);
                 frmZaehlerHistorie.Show();
                 // The return skips the Select call below when a new window was opened.
                 return;

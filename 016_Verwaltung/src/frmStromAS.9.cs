@@ -151,7 +151,7 @@ namespace Verwaltung
 
 		private void frmStromAS_FormClosed(object sender, FormClosedEventArgs e)
 		{
-			KB4lhoaT6m?.Dispose();
+			emailClientForm?.Dispose();
 			GlobalEvents.AbnahmestellenDatenGeaendert -= Client_AbnahmestellenDatenGeaendert;
 			removeSampleData();
 		}

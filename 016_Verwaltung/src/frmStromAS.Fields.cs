@@ -70,5 +70,36 @@ namespace Verwaltung
         private bool suppressBearbeiten;
 
         private DateTime letzterKuendigungstag;
+
+        private readonly clsSQL sqlHelper = new clsSQL();
+
+        private readonly lanneno.Data.Kontakt.KontaktDs PQ2nGabP9c = new lanneno.Data.Kontakt.KontaktDs();
+
+        // Flags passed to Validate(bool) before saving.
+        private bool DadncWR4Rj;
+
+        private bool ETXnsEUP18;
+
+        private bool lL5WZjbNS4;
+
+        private bool CRPl7Epjpa;
+
+        private bool bGSl9NWZ0F;
+
+        private string GgQlGW6iNZ;
+
+        private int dqalZyoanL;
+
+        private int HByldvmhi6;
+
+        private bool h1ClYiKRU5;
+
+        private bool TiYlyBYSfV;
+
+        private bool nABl835rhj;
+
+        private bool jGil1mAx4w;
+
+        private string VertragspartnerID = "";
     }
 }
