@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes.Allgemein;
 using Verwaltung.Formulare;
-using lanneno.Api.Model;
 using lanneno.Data.DeliveryPoint;
 using lanneno.Data.Entities.Geschaeftspartner;
 using lanneno.Data.Entities.Zusatzadressen;

@@ -1,5 +1,3 @@
-using lanneno.Controllers;
-using lanneno.Data.Entities.Tools.LannenoDatabase;
 using lanneno.Data.Models.Tarifzusatz;
 using lanneno.UI.Forms.Controls;
 using lanneno.UI.Forms.Controls.Grid;
@@ -9,13 +7,8 @@ using System;
 using System.Net.Mail;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Docking;
 using Verwaltung.Classes;
 using Verwaltung.Classes.LannenoControls;
-using Verwaltung.Classes.Telerik;
-using Verwaltung.Dialogs;
-using Verwaltung.LannenoCompanyApi;
-using Verwaltung.LannenoCompanyApi.Client;
 using Verwaltung.Formulare;
 
 namespace Verwaltung

@@ -18,7 +18,6 @@ using Verwaltung.Classes;
 using Verwaltung.Classes.Abnahmestellen;
 using Verwaltung.Formulare;
 using Verwaltung.Formulare.Anschreiben.Aussteuern;
-using Verwaltung.Formulare.PreisManager;
 
 namespace Verwaltung
 {

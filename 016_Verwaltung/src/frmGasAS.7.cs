@@ -12,7 +12,6 @@ using lanneno.Events;
 using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.SQL.SQLHelpers;
-using LANNENO.UI.Winforms.Classes;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes;
 using Verwaltung.Classes.Allgemein;

@@ -1,17 +1,13 @@
 using System.Data;
 using System.Windows.Forms;
 using lanneno;
-using lanneno.Controls;
 using lanneno.Data.DeliveryPoint;
-using lanneno.Data.Invoice;
 using lanneno.Data.UserAgreement;
 using lanneno.Extensions;
 using lanneno.Rollen;
 using lanneno.SQL.SQLHelpers;
 using lanneno.UI.Forms;
 using lanneno.UI.Forms.Addons;
-using lanneno.UI.Forms.Enums;
-using lanneno.UI.UserControls;
 using Telerik.WinControls.UI;
 
 namespace Verwaltung

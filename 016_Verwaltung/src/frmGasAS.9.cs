@@ -11,12 +11,8 @@ using Telerik.WinControls.UI;
 using Verwaltung.Formulare;
 using Verwaltung.Classes.LannenoControls;
 using Lanneno.Api.Model.Models.Abnahmestelle;
-using LANNENO.System.Wf.UI.Extensions.Winforms;
 using Verwaltung.Clients.Abnahmestellen;
-using Verwaltung.Utils.WebUtils;
-using Lanneno.Api.Model.Models.Document;
 using Verwaltung.Clients;
-using Lanneno.Api.Model.Models.Finanzen;
 using lanneno.UI.Forms.Controls.Workflows;
 
 namespace Verwaltung

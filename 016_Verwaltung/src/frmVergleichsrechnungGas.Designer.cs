@@ -15,8 +15,6 @@ using Microsoft.Extensions.Logging;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes;
 using Verwaltung.Classes.LannenoControls;
-using Verwaltung.Common.Extensions;
-using Verwaltung.Extensions;
 using Verwaltung.Helper;
 using Verwaltung.Properties;
 
