@@ -18,7 +18,7 @@ namespace Verwaltung
     {
         public List<string> Hochrechnen()
         {
-            var (meldungen, tageStrom) = NyoYZal7uCU.HochrechnenDatumPruefen(txtRechnungsVon.NullableValue, txtRechnungsBis.NullableValue);
+            var (meldungen, tageStrom) = rechnungsdatumManager.HochrechnenDatumPruefen(txtRechnungsVon.NullableValue, txtRechnungsBis.NullableValue);
             
             // A date problem returns before any field is touched, so the yearly values keep their
             // previous contents.
@@ -109,16 +109,16 @@ namespace Verwaltung
             // Reset before the private-customer and special-condition lookups so values from an
             // earlier point do not carry over.
             FHCY9C3mZ6b.SetToNullValue();
-            gPdY2jSJOU2 = kkvtHbh0sdGp3TjZvMgg.XfI69yh0Ie1Ydc74YPlx.IstPrivateKunde(currentFirmaId);
+            istPrivatKunde = kkvtHbh0sdGp3TjZvMgg.XfI69yh0Ie1Ydc74YPlx.IstPrivateKunde(currentFirmaId);
 
             // Only the special condition valid at the moment the form opens is loaded.
-            UK9YZyLoKJm = lanneno.Data.Repositories.SonderkonditionKunde.SonderkonditionKundeRepository.Current
+            sonderkonditionKunde = lanneno.Data.Repositories.SonderkonditionKunde.SonderkonditionKundeRepository.Current
                 .GetGueltigeSonderkondition(currentFirmaId.ToLong(), DateTime.Now);
         }
 
         private void Grid_CellDoubleClick(object a, EventArgs b)
         {
-            var row = QcYY9tsdarS.CurrentRow;
+            var row = dgv_AS_Auflistung.CurrentRow;
             var AbnahmestelleId = row.Cells["F3_10_AbnahmestelleID"].Value.ToInt();
             var Bezugszeitraum_von = row.Cells["F3_15_Bezugszeitraum_von"].Value.ToDateTime();
             var Bezugszeitraum_bis = row.Cells["F3_16_Bezugszeitraum_bis"].Value.ToDateTime();
@@ -148,7 +148,7 @@ namespace Verwaltung
             // programmatically.
             if (!AsStatusLannenoRadDropDownList.Enabled) return;
 
-            if (!yoEYZZddfns.CheckAsStatusRolle(newStatus, NacY2DctwSj))
+            if (!yoEYZZddfns.CheckAsStatusRolle(newStatus, UpdateMode))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Die Schwelle zum Aktiv Status erfordert einen Datenbankeintrag." +
                                                      " Die INI-Datei zählt hierfür nicht.");
@@ -163,7 +163,7 @@ namespace Verwaltung
             var funktionenInstance = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
             // Selecting the stored status again shows no warnings and leaves the change date
             // untouched.
-            if (NMwY20aI9Bs == newStatus)
+            if (urspruenglicherAsStatus == newStatus)
             {
                 return;
             }

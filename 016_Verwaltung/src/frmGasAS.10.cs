@@ -236,7 +236,7 @@ namespace Verwaltung
             }
             catch (Exception er)
             {
-                _logger.LogError(er, "Fehler in FormularHinweise", "Abnahmestelle: {Abn}, Fehler: {Message}", er.Message);
+                logger.LogError(er, "Fehler in FormularHinweise", "Abnahmestelle: {Abn}, Fehler: {Message}", er.Message);
                 return tmpHinweise;
             }
         }
@@ -266,7 +266,7 @@ namespace Verwaltung
                 else
                 {
                     EntityGas = new lanneno.Data.Services.Abnahmestellen.AbnahmestelleRepositoryService(
-                            lanneno.Data.Repositories.AS.ASRepository.Current, lanneno.Provider.TarifzusatzClientProvider.TarifzusatzClient, _logger)
+                            lanneno.Data.Repositories.AS.ASRepository.Current, lanneno.Provider.TarifzusatzClientProvider.TarifzusatzClient, logger)
                         .Get<lanneno.Data.Entities.AS.GasAS>(currentAbnahmestelleId.ToLong());
                 }
 
@@ -291,7 +291,7 @@ namespace Verwaltung
                         DialogResult.OK) //prüft Eingaben auf Pflichtfelder und richtigkeit
                     {
                         //hier zum Privilegien prüfen.
-                        bool securityPass = SecurityContext.HatRolle(Rolle.DefektesGeraet, false);
+                        bool securityPass = rollenManager.HatRolle(Rolle.DefektesGeraet, false);
                         if (securityPass &&
                             MessageBoxLanneno.ShowQuestionMessage("Fehlerhaften Bestellcode für den Abnehmer erstellen!") ==
                             DialogResult.No || !securityPass)
@@ -310,9 +310,9 @@ namespace Verwaltung
                         tmpsqlhelper.ToStr(cboWP_Netzbetreiber.SelectedValue) ==
                         "7670211875" || tmpsqlhelper.ToStr(cboAkt_Netzbetreiber.SelectedValue) ==
                         "7670211875"
-                        || GridRowPruefungen.CheckIfValueChanged<string>(Row, txtPlz.Text.ToString(), "Postleitzahl") ||
-                        GridRowPruefungen.CheckIfValueChanged<DateTime?>(Row, txtRechnungsVon.NullableValue, "I_RECHNUNGSVON")||
-                        GridRowPruefungen.CheckIfValueChanged<DateTime?>(Row, txtRechnungsBis.NullableValue, "I_RECHNUNGSBIS"))
+                        || GridRowPruefungen.CheckIfValueChanged<string>(_currentAsRow, txtPlz.Text.ToString(), "Postleitzahl") ||
+                        GridRowPruefungen.CheckIfValueChanged<DateTime?>(_currentAsRow, txtRechnungsVon.NullableValue, "I_RECHNUNGSVON")||
+                        GridRowPruefungen.CheckIfValueChanged<DateTime?>(_currentAsRow, txtRechnungsBis.NullableValue, "I_RECHNUNGSBIS"))
                     {
                         warnings.Add(NBFinden());
                     }
@@ -352,8 +352,8 @@ namespace Verwaltung
                         else
                         {
                             currentAbnahmestelleId = tmpZaehlerID.Value.ToString();
-                            VertragIdentManager.DoSync(currentAbnahmestelleId);
-                            tmpsqlhelper.WriteHistory(15, Vertrag_nummer,
+                            syncTblGasAs.DoSync(currentAbnahmestelleId);
+                            tmpsqlhelper.WriteHistory(15, currentFirmaId,
                                 "Abnahmestelle " + currentAbnahmestelleId + " neu angelegt", "", "1");
                             (new lanneno.Data.Services.Abnahmestellen.AbnahmestellenZaehlerdatenService(
                                 currentAbnahmestelleId.ToLong(), txtZaehlerart.Text, txtdatumZaehler.Text,
@@ -367,7 +367,7 @@ namespace Verwaltung
                     {
                         // The record may have been removed in the meantime. In that case the form
                         // closes without saving.
-                        if (!VertragIdentManager.IsSyncronized(currentAbnahmestelleId))
+                        if (!syncTblGasAs.IsSyncronized(currentAbnahmestelleId))
                         {
                             MessageBoxLanneno.ShowExclamationMessage("Datensatz nicht mehr vorhanden");
                             Close();
@@ -379,7 +379,7 @@ namespace Verwaltung
                         {
                             // When the form was not opened from the grid, the comparison row is
                             // the current grid row. Every later change check reads this row.
-                            Row = grdmain.CurrentRow; //setzt die Row auf den aktuellen Grid Eintrag
+                            _currentAsRow = grdmain.CurrentRow; //setzt die Row auf den aktuellen Grid Eintrag
                         }
 
                         long? tmpZaehlerID = PrepareNewZaehler(NeuanlageZaehler); //Neuanlage oder lesen Zählers
@@ -390,12 +390,12 @@ namespace Verwaltung
                             return;
                         }
 
-                        VertragIdentManager.DoSync(currentAbnahmestelleId);
+                        syncTblGasAs.DoSync(currentAbnahmestelleId);
                         // Meter data is rewritten only when the meter type or meter date text
                         // differs from the grid row.
-                        if (GridRowPruefungen.CheckIfValueChanged<string>(Row,txtZaehlerart.Text,
+                        if (GridRowPruefungen.CheckIfValueChanged<string>(_currentAsRow,txtZaehlerart.Text,
                                 "Bildname_Zaehlerstand") ||
-                            GridRowPruefungen.CheckIfValueChanged<string>(Row, txtdatumZaehler.Text,
+                            GridRowPruefungen.CheckIfValueChanged<string>(_currentAsRow, txtdatumZaehler.Text,
                                 "Bildname_Zaehlerstandosd"))
                         {
                             (new lanneno.Data.Services.Abnahmestellen.AbnahmestellenZaehlerdatenService(
@@ -408,31 +408,31 @@ namespace Verwaltung
                         string multieditvalue = CheckChanges(); //Prüft nach bestimmten Änderungen
                         if (multieditvalue != "")
                         {
-                            tmpsqlhelper.WriteHistory(5, Vertrag_nummer, multieditvalue, "", "0");
+                            tmpsqlhelper.WriteHistory(5, currentFirmaId, multieditvalue, "", "0");
                         }
                     }
 
                     // Status value 117 triggers the defective-device info for the contract.
                     if (AsStatusLannenoRadDropDownList.SelectedValue.ToString() == "117")
                     {
-                        GeraeteInfoManager.GeraetInfo.SetzeDefektesGeraetInternInfo(Vertrag_nummer);
+                        GeraeteInfoManager.GeraetInfo.SetzeDefektesGeraetInternInfo(currentFirmaId);
                     }
 
                     // Refreshing the list and updating the status come after the record is saved,
                     // so they reflect the stored data.
                     AbnahmeStelleSpeichern();
                     LoadListe(); //Aktualisieren des Grid
-                    BonitaetManager?.WriteBonitaetReiter(BonitaetReiterIdent,
+                    bonitaetReiterManager?.WriteBonitaetReiter(FirmaChanged,
                         currentAbnahmestelleId.ToLong()); //Aktualisieren des Bonitätsreiters
                     AktuellerAsStatus = ((RadDropDownList) AsStatusLannenoRadDropDownList).SelectedValue
                         .ToInt(); //update des aktuellen Status
                     StatenamePruefen();
                     //Hier wird der Dienstleister angelegt - wenn noch nicht vohanden
-                    DienstleisterIdentManager DienstleisterIdent = new DienstleisterIdentManager(DienstleisterService);
+                    DienstleisterIdentManager DienstleisterIdent = new DienstleisterIdentManager(dienstleisterClient);
                     (bool DlFound, bool DlGefunden) DienstleisterInfo = DienstleisterIdent.DienstleisterAnlegenAbnahmestelle
-                        (EntityGas, currentAbnahmestelleId.ToLong(), Vertrag_nummer.ToLong(),
+                        (EntityGas, currentAbnahmestelleId.ToLong(), currentFirmaId.ToLong(),
                             enumProduct.Gas, cboRechungsempfaenger,
-                            txtFirmaDienstleister.FirmennameRadDropDownList.Text,
+                            firmaForm.FirmennameRadDropDownList.Text,
                             FoundOnce, WarAusgeblendet);
                     // The returned flags go back in on the next save, which carries the provider
                     // lookup state from one save to the next.
@@ -447,7 +447,7 @@ namespace Verwaltung
                     // On an error, BremseEntfernen is called and the exception is logged rather
                     // than rethrown.
                     BremseEntfernen(true);
-                    _logger.LogError(er, "Fehler beim speichern in frmGasAS", "Abnahmestelle: {Abn}, Fehler: {Message}", er.Message);
+                    logger.LogError(er, "Fehler beim speichern in frmGasAS", "Abnahmestelle: {Abn}, Fehler: {Message}", er.Message);
                 }
 
             }

@@ -216,7 +216,7 @@ namespace Verwaltung
             {
                 // Any failure is logged with the function name and reported as -1, the same code
                 // as "no matching meter type". Callers cannot tell the two cases apart.
-                D9RYZOv1gfd.LogError(ex, "{Function} failed: {Message}", new object[2]
+                logger.LogError(ex, "{Function} failed: {Message}", new object[2]
                 {
                     "Zaehlerfinden",
                     ex.Message
@@ -230,7 +230,7 @@ namespace Verwaltung
             // The button turns green when the named table in the data set holds at least one row
             // and goes transparent when it is empty. The table must exist in the data set, or the
             // lookup throws.
-            if (UbKY2l4lxXt.Tables[tabellenName].Rows.Count > 0)
+            if (asDataSet.Tables[tabellenName].Rows.Count > 0)
             {
                 button.BackColor = Color.LightGreen;
                 return;
@@ -242,7 +242,7 @@ namespace Verwaltung
         {
             // The wait cursor is set here and not reset in this method.
             Cursor.Current = Cursors.WaitCursor;
-            AdressdatenPruefungen.FillAddressDetails(SZbY9XtiXhj, txtPlz, txtStrasse, spxYZnBYnon, C8uYZ0YkA5I, L55YaCuAaBp, ref kPCY2WMaPKf);
+            AdressdatenPruefungen.FillAddressDetails(firmensucheDropDownList, txtPlz, txtStrasse, txtHausnummer, cboLandM, cboOrteM, ref ortDaten);
         }
 
         private void NurZiffern_KeyPress(object sender, KeyPressEventArgs e)
@@ -302,8 +302,8 @@ namespace Verwaltung
         {
             // The manager is built with whether the delivery point id is empty, because a delivery
             // point that is not yet saved is treated differently from an existing one.
-            TarifzusatzManager tzzMgr = new TarifzusatzManager(LAMYZdrvBSD, string.IsNullOrWhiteSpace(currentAbnahmestelleId), 3, JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq(), 2, gPdY2jSJOU2);
-            string errorMessage = tzzMgr.TarifzusatzAbwaehlen(duBYZxBGxBw, e.Item.DataBoundItem as TarifzusatzZuordnung);
+            TarifzusatzManager tzzMgr = new TarifzusatzManager(tarifzusatzZuordnungen, string.IsNullOrWhiteSpace(currentAbnahmestelleId), 3, JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq(), 2, istPrivatKunde);
+            string errorMessage = tzzMgr.TarifzusatzAbwaehlen(tarifzusatzZuordnungenOriginal, e.Item.DataBoundItem as TarifzusatzZuordnung);
             if (!string.IsNullOrEmpty(errorMessage))
             {
                 MessageBoxLanneno.ShowExclamationMessage(errorMessage);
@@ -325,15 +325,15 @@ namespace Verwaltung
             Cursor.Current = Cursors.WaitCursor;
             // The base data comes from the current grid row. The fields below are then overwritten
             // with the values in the form's controls, so unsaved edits are also checked.
-            GridViewRowInfo currentRow = yeZY9ulEml6.CurrentRow;
+            GridViewRowInfo currentRow = dgv_AS_Auflistung.CurrentRow;
             (GeschaeftspartnerZuAbnahmestelleView abnahmestelle, Rechnungsadresse kundenadresse) = aiwYZHtlRAQ.r6Ph5iu5c6P(currentRow, firmaForm, enumProduct.Gas);
             // The grid column is looked up by the property's name, so the column name must match
             // JahresverbrauchInKwh.
             abnahmestelle.JahresverbrauchInKwh = currentRow.Cells[nameof(abnahmestelle.JahresverbrauchInKwh)].Value.ToLongNullableAware();
-            ((LannenoGeschaeftspartnerZuAbnahmestelle)abnahmestelle).Liefertermin = puSY9LqufK1.Text.ToDateTimeNullableAware();
-            ((LannenoGeschaeftspartnerZuAbnahmestelle)abnahmestelle).Lieferende = FqgY9qdtBYc.Text.ToDateTimeNullableAware();
-            abnahmestelle.Zaehlernummer = JR6YECHQu3P.Text;
-            abnahmestelle.Zaehlpunkt = mPWYEhCxd8T.Text;
+            ((LannenoGeschaeftspartnerZuAbnahmestelle)abnahmestelle).Liefertermin = dtpLieferbeginn.Text.ToDateTimeNullableAware();
+            ((LannenoGeschaeftspartnerZuAbnahmestelle)abnahmestelle).Lieferende = dtpLieferende.Text.ToDateTimeNullableAware();
+            abnahmestelle.Zaehlernummer = txtZaehlernr.Text;
+            abnahmestelle.Zaehlpunkt = txtMesslokation.Text;
             abnahmestelle.AbnahmestellenStatus = AsStatusLannenoRadDropDownList.SelectedText;
             GeschaeftspartnerDuplikatsFilter duplikatsCheckFilter = 
                 aiwYZHtlRAQ.YH1h5gKakJU(
@@ -341,7 +341,7 @@ namespace Verwaltung
                     enumProduct.Gas, 
                     kundenadresse, 
                     kundenadresse.IDAnrede, 
-                    dYJYZP7p3XA.Text
+                    txtEmail.Text
                 );
             // Opens the duplicate search with this form as owner under the MDI parent.
             aiwYZHtlRAQ.fuTh5eknDKH(MdiParent, this, duplikatsCheckFilter);

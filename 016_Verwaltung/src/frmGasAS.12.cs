@@ -22,7 +22,7 @@ namespace Verwaltung
         {
             get
             {
-                return this.spxYZnBYnon.Text;
+                return this.txtHausnummer.Text;
             }
         }
 
@@ -31,7 +31,7 @@ namespace Verwaltung
             get
             {
                 // Throws when no salutation is selected, because SelectedValue is then null.
-                return cu8YZWEcNdl.SelectedValue.ToString();
+                return cboAnrede.SelectedValue.ToString();
             }
         }
 
@@ -39,7 +39,7 @@ namespace Verwaltung
         {
             get
             {
-                return this.LpJYZRgR8qr.Text;
+                return this.txtPostfach.Text;
             }
         }
 
@@ -55,7 +55,7 @@ namespace Verwaltung
         {
             get
             {
-                return tKXYZMltj7u.Text;
+                return textBoxAdressZusatz.Text;
             }
         }
 
@@ -63,7 +63,7 @@ namespace Verwaltung
         {
             get
             {
-                return lJUYZTKWVy1.Text;
+                return txttitle.Text;
             }
         }
 
@@ -72,7 +72,7 @@ namespace Verwaltung
             get
             {
                 // The cast makes this read the base Control text.
-                return ((Control)SZbY9XtiXhj).Text;
+                return ((Control)firmensucheDropDownList).Text;
             }
         }
 
@@ -80,7 +80,7 @@ namespace Verwaltung
         {
             get
             {
-                return f8FYZcFjWhX.Text;
+                return txtVorname.Text;
             }
         }
 
@@ -88,7 +88,7 @@ namespace Verwaltung
         {
             get
             {
-                return YuIYZrHGHIo.Text;
+                return txtNachname.Text;
             }
         }
 
@@ -97,7 +97,7 @@ namespace Verwaltung
             get
             {
                 // Throws when no city is selected, even if the city text was typed or filled in.
-                return L55YaCuAaBp.SelectedValue.ToString();
+                return cboOrteM.SelectedValue.ToString();
             }
         }
 
@@ -113,7 +113,7 @@ namespace Verwaltung
 
         static frmGasAS()
         {
-            D9RYZOv1gfd = lanneno.ServiceFactory.LoggerFactory.CreateLogger<frmGasAS>();
+            logger = lanneno.ServiceFactory.LoggerFactory.CreateLogger<frmGasAS>();
         }
 
         #region Private_Methods
@@ -123,7 +123,7 @@ namespace Verwaltung
             Cursor.Current = Cursors.WaitCursor;
             // Syncs the record's table for the current lead, ohjYZYSH5Cr. The menu item's name
             // suggests closing the form, but this handler only syncs.
-            XP4Y2VRtpmI.DoSync(currentAbnahmestelleId);
+            syncTblGasAs.DoSync(currentAbnahmestelleId);
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace Verwaltung
         {
             txtPlz.Text = e.ZipCode;
             txtStrasse.Text = e.Street;
-            L55YaCuAaBp.Text = e.City;
+            cboOrteM.Text = e.City;
         }
 
         #endregion

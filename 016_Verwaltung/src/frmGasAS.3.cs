@@ -41,10 +41,10 @@ namespace Verwaltung
             // can switch the action menu off again.
             mnu_Aktionen.Enabled = true;
             
-            var bHatRolleGasAbschaetzung = userRight.HatRolle(Rolle.Gasabschaetzung);
-            mnuGasAbschaetzung.Visible = bHatRolleGasAbschaetzung;
+            var bHatRolleGasAbschaetzung = rollenManager.HatRolle(Rolle.Gasabschaetzung);
+            vertriebsstempelEditor.Visible = bHatRolleGasAbschaetzung;
             if (bHatRolleGasAbschaetzung)
-                mnuGasAbschaetzung.setTextBoxUserRights(Classes.userRights.enumBasicUserRights.canEdit);
+                vertriebsstempelEditor.setTextBoxUserRights(Classes.userRights.enumBasicUserRights.canEdit);
 
             // Remark fields start view-only for everyone. Only category 1 is raised to edit rights
             // in the next block.
@@ -244,7 +244,7 @@ namespace Verwaltung
             AsStatusLannenoRadDropDownList.Enabled = (asController.CheckAsStatusRolle(StringExtensions.ToInt(AsStatusLannenoRadDropDownList.SelectedValue),
                 urspruenglicherAsStatus));
 
-            if (userRight.HatRolle(Rolle.MA_Vertrieb))
+            if (rollenManager.HatRolle(Rolle.MA_Vertrieb))
             {
                 mnu_erstellePauschalabschlagsplan.Enabled = true;
             }
@@ -260,14 +260,14 @@ namespace Verwaltung
                 }
             }
 
-            if (userRight.HatRolle(Rolle.StromabrechnungEinsehenEditieren))
+            if (rollenManager.HatRolle(Rolle.StromabrechnungEinsehenEditieren))
             {
                 txtKuendigungseingang_lbl.Visible = true;
                 txtKuendigungseingang.Visible = true;
                 txtKuendigungseingang.Enabled = true;
             }
 
-            if (userRight.HatRolle(Rolle.KuenigungenPreisabfragenEinsehen))
+            if (rollenManager.HatRolle(Rolle.KuenigungenPreisabfragenEinsehen))
             {
                 btmAgentConfirminKuendigungAnfrageEinsehen.Enabled = true;
                 btmAgentConfirminKuendigungAnfrageEinsehen.Visible = true;
@@ -301,21 +301,21 @@ namespace Verwaltung
             }
 
             btnHzkzEdit.Visible = btnHzkzEdit.Enabled =
-                userRight.HatRolle(Rolle.AkquisedatenErstellenUndBearbeiten);
+                rollenManager.HatRolle(Rolle.AkquisedatenErstellenUndBearbeiten);
 
             // The price tab is removed rather than hidden. ContainsKey makes repeated calls
             // harmless once it is gone.
-            if (!userRight.HatRolle(Rolle.PreisanzeigeErstellen) && ts.TabPages.ContainsKey("ts_prices"))
+            if (!rollenManager.HatRolle(Rolle.PreisanzeigeErstellen) && ts.TabPages.ContainsKey("ts_prices"))
             {
                 ts.TabPages.RemoveByKey("ts_prices");
             }
 
             // The BonitaetReiterManager is created only with this role. Otherwise it stays null,
             // which is why callers use ?. on it.
-            if (userRight.HatRolle(Rolle.Bonitaetsreiter))
+            if (rollenManager.HatRolle(Rolle.Bonitaetsreiter))
             {
-                txtreBonitaet.ReadOnly = !userRight.HatRolle(Rolle.BonitaetsreiterBearbeiten);
-                txtreBonitaet.CanSeeHistory = userRight.HatRolle(Rolle.BonitaetsreiterHistorieEinsehen);
+                txtreBonitaet.ReadOnly = !rollenManager.HatRolle(Rolle.BonitaetsreiterBearbeiten);
+                txtreBonitaet.CanSeeHistory = rollenManager.HatRolle(Rolle.BonitaetsreiterHistorieEinsehen);
 
                 bonitaetReiterManager = new BonitaetReiterManager(ts, tsPayment, enumProduct.Gas,
                     StringExtensions.ToLong(currentFirmaId), txtreBonitaet);
@@ -325,46 +325,46 @@ namespace Verwaltung
                 ts.TabPages.Remove(tsPayment);
             }
 
-            btnEntflechtung.Visible = userRight.HatRolle(Rolle.EntflechtungGas_Ansicht);
-            lblEntflechtung.Visible = userRight.HatRolle(Rolle.EntflechtungGas_Ansicht);
-            btnEntflechtung.Enabled = userRight.HatRolle(Rolle.EntflechtungGas_Bearbeiten);
+            btnEntflechtung.Visible = rollenManager.HatRolle(Rolle.EntflechtungGas_Ansicht);
+            lblEntflechtung.Visible = rollenManager.HatRolle(Rolle.EntflechtungGas_Ansicht);
+            btnEntflechtung.Enabled = rollenManager.HatRolle(Rolle.EntflechtungGas_Bearbeiten);
 
-            btnFahrplanlieferung.Visible = userRight.HatRolle(Rolle.Fahrplanmeldung);
-            btnRegelenergielieferung.Visible = userRight.HatRolle(Rolle.Regelenergielieferung);
+            btnFahrplanlieferung.Visible = rollenManager.HatRolle(Rolle.Fahrplanmeldung);
+            btnRegelenergielieferung.Visible = rollenManager.HatRolle(Rolle.Regelenergielieferung);
 
             // Industrial customers never get to edit the Leistungsentgelt, even with the edit
             // role.
             bool bIstIndustriekunde = StringExtensions.ToInt(firmaForm.cboKundentyp.SelectedValue) ==
                                       lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(enumKundentyp.Industriekunde);
             ((RadDropDownList)cbotreLeistungsentgelt).ReadOnly =
-                bIstIndustriekunde || !userRight.HatRolle(Rolle.LeistungsentgeltBearbeiten);
-            cbotreLeistungsentgelt.Visible = userRight.HatRolle(Rolle.LeistungsentgeltEinsehen);
-            lblLeistungsentgelt.Visible = userRight.HatRolle(Rolle.LeistungsentgeltEinsehen);
+                bIstIndustriekunde || !rollenManager.HatRolle(Rolle.LeistungsentgeltBearbeiten);
+            cbotreLeistungsentgelt.Visible = rollenManager.HatRolle(Rolle.LeistungsentgeltEinsehen);
+            lblLeistungsentgelt.Visible = rollenManager.HatRolle(Rolle.LeistungsentgeltEinsehen);
 
-            btnMeterChanged.Visible = userRight.HatRolle(Rolle.MeterChanged);
+            btnMeterChanged.Visible = rollenManager.HatRolle(Rolle.MeterChanged);
 
-            btnVentilgroesse.Enabled = userRight.HatRolle(Rolle.VentilgroesseSetzen);
-            btnNetzgesellschaftenAenderung.Enabled = userRight.HatRolle(Rolle.SetNetzgesellschaftenAenderung);
+            btnVentilgroesse.Enabled = rollenManager.HatRolle(Rolle.VentilgroesseSetzen);
+            btnNetzgesellschaftenAenderung.Enabled = rollenManager.HatRolle(Rolle.SetNetzgesellschaftenAenderung);
 
-            bool u2 = userRight.HatRolle(Rolle.Gasleistungsentgelt);
+            bool u2 = rollenManager.HatRolle(Rolle.Gasleistungsentgelt);
             txtEoAufschlag.Visible = u2;
             lblEoAufschlag.Visible = u2;
             eoc_Surcharge.Visible = u2;
 
             // Whether the history button is shown depends on the delivery point status, not on a
             // role.
-            btnLeistungsentgeltHistorie.Visible = _leistungsentgeldHistoryPolicy.LeistungsentgeltHistorieAnzeigenErlaubt((lanneno.enums.AS.AbnahmestellenStatus)abnahmestellenStatus);
+            btnLeistungsentgeltHistorie.Visible = aufschlagManager.LeistungsentgeltHistorieAnzeigenErlaubt((lanneno.enums.AS.AbnahmestellenStatus)abnahmestellenStatus);
 
             mnuGasSpotmarktKalkulation.Enabled = !bIstIndustriekunde;
 
-            chkDontCommission.Visible = userRight.HatRolle(Rolle.ProvisionNichtAuszahlen);
+            chkDontCommission.Visible = rollenManager.HatRolle(Rolle.ProvisionNichtAuszahlen);
 
-            btnRecalcInvoicesCustomDate.Visible = userRight.HatRolle(Rolle.RechnungErstellen);
+            btnRecalcInvoicesCustomDate.Visible = rollenManager.HatRolle(Rolle.RechnungErstellen);
         }
 
         private void InitGasAbschaetzung()
         {
-            mnuGasAbschaetzung.Init(ref abschaetzungDaten);
+            vertriebsstempelEditor.Init(ref stempel);
         }
 
         /// <summary>
@@ -451,8 +451,8 @@ namespace Verwaltung
                     {
                         MdiParent = MdiParent
                     };
-                    // Connects the child's sync object to this form's syncParent.
-                    abrechnungsinfo.SyncTblGasAs.addParentSync(syncParent);
+                    // Connects the child's sync object to this form's syncTblGasAs.
+                    abrechnungsinfo.SyncTblGasAs.addParentSync(syncTblGasAs);
                     abrechnungsinfo.InitForm(currentFirmaId, currentAbnahmestelleId);
                     abrechnungsinfo.Show();
                 }
@@ -520,7 +520,7 @@ namespace Verwaltung
                 mnuVerbrauch.Enabled = false;
                 Cursor.Current = Cursors.WaitCursor;
                 frmStromVerbrauch stromVerbrauch = new frmStromVerbrauch();
-                stromVerbrauch.SyncTblGasAs.addParentSync(syncParent);
+                stromVerbrauch.SyncTblGasAs.addParentSync(syncTblGasAs);
                 stromVerbrauch.InitForm(currentAbnahmestelleId, 2);
                 stromVerbrauch.ShowDialog();
                 mnuVerbrauch.Enabled = true;

@@ -59,7 +59,7 @@ namespace Verwaltung
                 // Users with role 89 are asked whether to run the object-level analysis. If they
                 // answer Yes, that path replaces the comparison form entirely. Answering No falls
                 // through to the normal calculation.
-                if (m_Session.HatRolle((Rolle)89, false) && MessageBoxLanneno.ShowQuestionMessage(
+                if (rollenManager.HatRolle((Rolle)89, false) && MessageBoxLanneno.ShowQuestionMessage(
                         StringResources.Get(1204585264 ^ 1204334666)) ==
                     DialogResult.Yes)
                 {
@@ -92,7 +92,7 @@ namespace Verwaltung
                     frmVergleichsrechnungGas = new frmVergleichsrechnungGas();
                     // The new form's sync table is linked to this form's sync table before
                     // InitForm runs.
-                    frmVergleichsrechnungGas.SyncTblGasAs.addParentSync(m_SyncTbl);
+                    frmVergleichsrechnungGas.SyncTblGasAs.addParentSync(syncTblGasAs);
                     frmVergleichsrechnungGas.MdiParent = MdiParent;
                     // tab_Abnahmestelle_Gas is passed by ref, so InitForm can replace the tab
                     // reference held by this form.
@@ -197,7 +197,7 @@ namespace Verwaltung
             {
                 // The firm combo text is preferred as the display name. When it is empty, the two
                 // name fields are joined with a separator.
-                string text = this.cboFirma.GetText();
+                string text = this.firmensucheDropDownList.GetText();
                 if (text == "")
                 {
                     text = txtName1.Text + StringResources.Get(-1865452101 ^ -1865418885) +
@@ -243,7 +243,7 @@ namespace Verwaltung
                 return;
             }
 
-            string text = this.cboFirma.GetText();
+            string text = this.firmensucheDropDownList.GetText();
             if (string.IsNullOrEmpty(text))
             {
                 // When the firm combo has no text, the name is read from the firm data instead.
@@ -519,7 +519,7 @@ namespace Verwaltung
                 GasOSDateien();
                 // A new stamp of type 2 is created for the firm as soon as add mode starts, before
                 // any save.
-                m_StempelID =
+                stempel =
                     Verwaltung.Classes.clsVertriebsStempel.CreateNewStempelVonFirma(long.Parse(currentFirmaId), 0L,
                         (enumStempelTyp)2);
                 LoadUserData();
@@ -541,7 +541,7 @@ namespace Verwaltung
                 SetzeBearbeitungspauschale(bearbeitungspauschale, true);
                 // m_lngPAD is read here for a new point. The bonitaet read is skipped when the tab
                 // is null.
-                tabX_Bilanz_and_Ws?.ReadBonitaetReiter(currentAbnahmestelleId.ToLong());
+                bonitaetReiterManager?.ReadBonitaetReiter(currentAbnahmestelleId.ToLong());
                 tabX_Datenstrom.ReadData(currentAbnahmestelleId.ToLongNullableAware());
                 uC_Bonitaet.FirmenbonitaetseinstufungMitKundentypAbrufen(cmb_Bonstufe_AS, false, null,
                     null, enumProduct.Gas, Color.White);

@@ -160,9 +160,9 @@ namespace Verwaltung
 
         private void StatusComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (B60YEq1rHJs != null && B60YEq1rHJs.SelectedValue != null && ORUYZqGwJuE.SelectedValue != null && B60YEq1rHJs.Text != null)
+            if (AsStatusLannenoRadDropDownList != null && AsStatusLannenoRadDropDownList.SelectedValue != null && ORUYZqGwJuE.SelectedValue != null && AsStatusLannenoRadDropDownList.Text != null)
             {
-                int statusId = StringExtensions.ToInt(B60YEq1rHJs.SelectedValue);
+                int statusId = StringExtensions.ToInt(AsStatusLannenoRadDropDownList.SelectedValue);
                 DateTime? abmeldedatum = nyuY9Swes2h.NullableValue;
                 DateTime? anmeldedatum = jKwY9PLqhRM.NullableValue;
                 // The manager decides from the status id and both dates whether a date conflicts
@@ -186,7 +186,7 @@ namespace Verwaltung
                         {
                             // Declining puts the previous status back. Assigning SelectedValue can
                             // raise this handler again with the old status.
-                            B60YEq1rHJs.SelectedValue = g2aYZhgOhdm;
+                            AsStatusLannenoRadDropDownList.SelectedValue = g2aYZhgOhdm;
                             return;
                         }
                         break;
@@ -200,7 +200,7 @@ namespace Verwaltung
                         }
                         else if (antwort == DialogResult.No)
                         {
-                            B60YEq1rHJs.SelectedValue = g2aYZhgOhdm;
+                            AsStatusLannenoRadDropDownList.SelectedValue = g2aYZhgOhdm;
                             return;
                         }
                         break;
@@ -212,7 +212,7 @@ namespace Verwaltung
                 // Remembers the accepted status only after the date checks pass, so a later "No"
                 // answer can restore it. Both "No" branches return before this line, so the
                 // rejected status is never stored.
-                g2aYZhgOhdm = lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(B60YEq1rHJs.SelectedValue);
+                g2aYZhgOhdm = lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(AsStatusLannenoRadDropDownList.SelectedValue);
                 UpdateDatumsfelderEnabled();
                 // Both flags are cleared before the text checks, so only the branch that matches
                 // the status sets one again. An unmatched status text leaves both false and does
@@ -223,7 +223,7 @@ namespace Verwaltung
                 // SetStatusDaten for each status below.
                 bool istJaehrlich = lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(ORUYZqGwJuE.SelectedValue) == 2;
 
-                string statusText = B60YEq1rHJs.Text;
+                string statusText = AsStatusLannenoRadDropDownList.Text;
                 if (statusText == "[Text 8]")
                 {
                     SetStatusDaten(0, istJaehrlich, DateTime.Now);
@@ -279,16 +279,16 @@ namespace Verwaltung
 
         private void LandComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (C8uYZ0YkA5I.SelectedItem == null)
+            if (cboLandM.SelectedItem == null)
             {
                 return;
             }
 
-            var row = (DataRowView)C8uYZ0YkA5I.SelectedItem;
+            var row = (DataRowView)cboLandM.SelectedItem;
             string kennzeichen = Convert.ToString(row["[Text 14]"]);
             // Single throws if no phone country code has this country key, or if more than one
-            // does. The country list and RQTYZJTThIC must stay in sync.
-            long landesvorwahlId = RQTYZJTThIC.Single(l => l.Kennzeichen == kennzeichen).ID;
+            // does. The country list and laenderkennzeichen must stay in sync.
+            long landesvorwahlId = laenderkennzeichen.Single(l => l.Kennzeichen == kennzeichen).ID;
 
             // Only empty phone fields get the country's code preset, so numbers already entered
             // keep their country code.
@@ -324,11 +324,11 @@ namespace Verwaltung
             int asStatus = StringExtensions.ToInt(AsStatusLannenoRadDropDownList.SelectedValue);
             // The handling fee default is applied before the null check below, so it is reset even
             // when no customer special conditions are loaded.
-            lanneno.enums.AS.Bearbeitungspauschale pauschale = aiuYZ32cbO0.GetBearbeitungspauschalenStandardwert(2, StringExtensions.ToInt(ORUYZqGwJuE.SelectedValue), gPdY2jSJOU2);
+            lanneno.enums.AS.Bearbeitungspauschale pauschale = aiuYZ32cbO0.GetBearbeitungspauschalenStandardwert(2, StringExtensions.ToInt(ORUYZqGwJuE.SelectedValue), istPrivatKunde);
             SetBearbeitungspauschale(pauschale, false);
 
             // Without customer special conditions, the tariff and surcharge presets are skipped.
-            if (UK9YZyLoKJm is null)
+            if (sonderkonditionKunde is null)
             {
                 return;
             }
@@ -340,14 +340,14 @@ namespace Verwaltung
                     // Yearly billing uses the SLP gas tariff of the special conditions, and
                     // monthly billing uses the RLM tariff. The helper gets the current selection
                     // and status and returns the value to select.
-                    YP5YZwRpYTf.SelectedValue = SonderkonditionKundeDataTransferService.SetSonderkonditionsTarifOrSelectedValue(UK9YZyLoKJm.TarifIDGasSLP, YP5YZwRpYTf.SelectedValue, (lanneno.enums.AS.AbnahmestellenStatus)asStatus);
+                    YP5YZwRpYTf.SelectedValue = SonderkonditionKundeDataTransferService.SetSonderkonditionsTarifOrSelectedValue(sonderkonditionKunde.TarifIDGasSLP, YP5YZwRpYTf.SelectedValue, (lanneno.enums.AS.AbnahmestellenStatus)asStatus);
                     // The last argument is 2 for yearly and 1 for monthly. It selects which
                     // cycle's surcharge assignments are loaded.
-                    zuordnungen = TarifzusatzClientProvider.TarifzusatzClient.GetSonderkonditionKundeZuordnungen(UK9YZyLoKJm.SonderkonditionKundeID, 2, 2);
+                    zuordnungen = TarifzusatzClientProvider.TarifzusatzClient.GetSonderkonditionKundeZuordnungen(sonderkonditionKunde.SonderkonditionKundeID, 2, 2);
                     break;
                 case enumRechnungsturnus.Monatlich:
-                    YP5YZwRpYTf.SelectedValue = SonderkonditionKundeDataTransferService.SetSonderkonditionsTarifOrSelectedValue(UK9YZyLoKJm.TarifIDGasRLM, YP5YZwRpYTf.SelectedValue, (lanneno.enums.AS.AbnahmestellenStatus)asStatus);
-                    zuordnungen = TarifzusatzClientProvider.TarifzusatzClient.GetSonderkonditionKundeZuordnungen(UK9YZyLoKJm.SonderkonditionKundeID, 2, 1);
+                    YP5YZwRpYTf.SelectedValue = SonderkonditionKundeDataTransferService.SetSonderkonditionsTarifOrSelectedValue(sonderkonditionKunde.TarifIDGasRLM, YP5YZwRpYTf.SelectedValue, (lanneno.enums.AS.AbnahmestellenStatus)asStatus);
+                    zuordnungen = TarifzusatzClientProvider.TarifzusatzClient.GetSonderkonditionKundeZuordnungen(sonderkonditionKunde.SonderkonditionKundeID, 2, 1);
                     break;
                 case enumRechnungsturnus.Keine:
                     // No billing cycle leaves the tariff and surcharge grid untouched. Any enum

@@ -238,9 +238,9 @@ namespace Verwaltung
                 // started. Unlike the other lines, this one lists the new input values, joined by
                 // commas with nulls skipped, because the grid row holds no single old value for
                 // them.
-                if (_tarifzusatzVergleich.TarifzusaetzeGeaendert(_startZusaetzeZuordnungen, _zusaetzeZuordnungen))
+                if (tarifzusatzService.TarifzusaetzeGeaendert(tarifzusatzZuordnungenOriginal, tarifzusatzZuordnungen))
                 {
-                    str += "TarifzusatzZuordnung geändert von " + _benutzer + ", neu ist " + string.Join(",", _zusaetzeZuordnungen.Where(_=>_.Eingabewert != null).Select(_ => _.Eingabewert)) + Environment.NewLine;
+                    str += "TarifzusatzZuordnung geändert von " + _benutzer + ", neu ist " + string.Join(",", tarifzusatzZuordnungen.Where(_=>_.Eingabewert != null).Select(_ => _.Eingabewert)) + Environment.NewLine;
                 }
                 // The gas tariff ID is resolved through GetTarif_Lanneno, the same lookup used for the
                 // LANNENO tariff above.
@@ -351,7 +351,7 @@ namespace Verwaltung
                 // by Value.ToString() on the left side of a comparison is enough, because only the
                 // old-value part uses the null-conditional operator. The error is logged and the
                 // method then reports no changes at all.
-                this._logger.LogError(exc, "p_strFileName: {strFileName}," +
+                this.logger.LogError(exc, "p_strFileName: {strFileName}," +
                     " Message: {Message}", nameof(CheckChanges), exc.Message);
                 // Empty, not a partial list, so a failed check looks exactly like an unchanged
                 // record to the caller.

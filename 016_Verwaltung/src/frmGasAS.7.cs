@@ -76,12 +76,12 @@ namespace Verwaltung
                 }
 
                 // Market area 3 is exempt. Any other or unselected market area fails when the date
-                // is after InitValdazMarktgebietStichtag.
+                // is after stichtag.
                 if (cboMarktgebiet.SelectedValue == null || cboMarktgebiet.SelectedValue.ToInt() != 3)
                 {
-                    if (selected_date.Value.Date > InitValdazMarktgebietStichtag)
+                    if (selected_date.Value.Date > stichtag)
                     {
-                        MessageBoxLanneno.ShowExclamationMessage(string.Format("Für die Abnahmestelle kann erst ab dem {0} ein {1} angeben werden. Bitte den Netzanschlussbeginn entsprechend ändern oder ein anderes Marktgebiet wählen.", InitValdazMarktgebietStichtag, MarktgebietRepository.Current.GetMarktgebietsBeschreibung(3)));
+                        MessageBoxLanneno.ShowExclamationMessage(string.Format("Für die Abnahmestelle kann erst ab dem {0} ein {1} angeben werden. Bitte den Netzanschlussbeginn entsprechend ändern oder ein anderes Marktgebiet wählen.", stichtag, MarktgebietRepository.Current.GetMarktgebietsBeschreibung(3)));
                         return false;
                     }
                 }
@@ -122,7 +122,7 @@ namespace Verwaltung
         /// </summary>
         private bool CanDelete(GridViewRowInfo row)
         {
-            if (Rollen.HatRolle(Rolle.Aufheben_ProzessStatus_geloescht, false))
+            if (rollenManager.HatRolle(Rolle.Aufheben_ProzessStatus_geloescht, false))
                 return true;
 
             // Only rows whose AS_Entfallen converts to 0 may be deleted.
@@ -221,7 +221,7 @@ namespace Verwaltung
         private void btnSync_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            m_vvlSelection.DoSync(currentAbnahmestelleId);
+            syncTblGasAs.DoSync(currentAbnahmestelleId);
         }
 
         private void txtVertriebsvorgaenger_DoubleClick(object sender, EventArgs e)
@@ -282,16 +282,16 @@ namespace Verwaltung
                 modFunctions.ButtonRight(cmBtnKalkulationsperspektive, "Aendern_Vertragsmodus");
                 modFunctions.ButtonRight(_cmBtnOpenNetzbetreiber, "Aendern_Vertragsmodus");
                 this.LoadDgvLayout();
-                radGridKontakt.DataSource = Mitarbeiter.tblKontakt;
-                ClsDeliveryPoint.LoadKontaktLookupTables(Mitarbeiter);
+                radGridKontakt.DataSource = kontaktDs.tblKontakt;
+                ClsDeliveryPoint.LoadKontaktLookupTables(kontaktDs);
                 // Tabs are removed rather than hidden when the user lacks the role, so they cannot
                 // be reached for the life of the form.
-                if (!Rollen.HatRolle(Rolle.Lesen_Notizen, false))
+                if (!rollenManager.HatRolle(Rolle.Lesen_Notizen, false))
                     tabRenbeVia.TabPages.Remove(tabPageWfNotizen);
-                if (!Rollen.HatRolle(Rolle.Aendern_Abschlag_Gas, false))
+                if (!rollenManager.HatRolle(Rolle.Aendern_Abschlag_Gas, false))
                     tabRenbeVia.TabPages.Remove(tabPageAbschlag);
 
-                if (!Rollen.HatRolle(Rolle.Anzeigen_Rechnungsstellung, false))
+                if (!rollenManager.HatRolle(Rolle.Anzeigen_Rechnungsstellung, false))
                 {
                     tabRenbeVia.TabPages.Remove(tabPageFeAbrechnung);
                 }
@@ -337,7 +337,7 @@ namespace Verwaltung
 
         private void ASIdSelected(object sender, EventArgsGasAsChanged e)
         {
-            m_vvlSelection.DoSync(e.idAS);
+            syncTblGasAs.DoSync(e.idAS);
         }
 
         private void ContactListPositionChanged(string plzColumn, string plz)
@@ -372,9 +372,9 @@ namespace Verwaltung
             string str2 = "AND Sparte = {0}";
             string str3 = "SELECT Sparte, Text FROM EV2Sparte ";
             List<int> allowedSparten = new List<int>() { 0 };
-            if (Rollen.HatRolle(Rolle.Anzeigen_Sparte_Gas, false))
+            if (rollenManager.HatRolle(Rolle.Anzeigen_Sparte_Gas, false))
                 allowedSparten.Add((int)Rolle.Anzeigen_Sparte_Gas);
-            if (Rollen.HatRolle(Rolle.Anzeigen_Sparte_Dienstleistungen, false))
+            if (rollenManager.HatRolle(Rolle.Anzeigen_Sparte_Dienstleistungen, false))
                 allowedSparten.Add((int)Rolle.Anzeigen_Sparte_Dienstleistungen);
             int nSparte = !_isGasHauptAgenda ? 1 : 2;
             str3 += string.Format("WHERE Sparte in ({0}) ", (object)nSparte);

@@ -20,13 +20,13 @@ namespace Verwaltung
         /// </summary>
         private void LoadDeliveryPoints()
         {
-            ClsDeliveryPoint.LoadContactByByDpId(dsDeliveryPoint, clsConvertor.ADOLong(DeliveryPointId), clsConvertor.ADOLong(currentAbnahmestelleId));
-            dsDeliveryPoint.tblKontakt.FillLookupTextColumn(StringTable.Get(-53737618 - 572014427 ^ -625499673), StringTable.Get(-891596611 ^ -891644623), dsDeliveryPoint.tblKontaktart, StringTable.Get(867844371 - 941115020 ^ -73305103), StringTable.Get(-971771041 ^ -971941861));
-            dsDeliveryPoint.tblKontakt.FillLookupTextColumn(StringTable.Get(1617237723 ^ 1617220369), StringTable.Get(-1451290958 ^ -1451325858), dsDeliveryPoint.tblStatus, StringTable.Get(-1087720601 ^ 2133770477 ^ -1073415428), StringTable.Get(unchecked(-1773337807 + 187918662) ^ -1585388189));
+            ClsDeliveryPoint.LoadContactByByDpId(kontaktDs, clsConvertor.ADOLong(currentFirmaId), clsConvertor.ADOLong(currentAbnahmestelleId));
+            kontaktDs.tblKontakt.FillLookupTextColumn(StringTable.Get(-53737618 - 572014427 ^ -625499673), StringTable.Get(-891596611 ^ -891644623), kontaktDs.tblKontaktart, StringTable.Get(867844371 - 941115020 ^ -73305103), StringTable.Get(-971771041 ^ -971941861));
+            kontaktDs.tblKontakt.FillLookupTextColumn(StringTable.Get(1617237723 ^ 1617220369), StringTable.Get(-1451290958 ^ -1451325858), kontaktDs.tblStatus, StringTable.Get(-1087720601 ^ 2133770477 ^ -1073415428), StringTable.Get(unchecked(-1773337807 + 187918662) ^ -1585388189));
             // The row filter is built by appending the numeric AsId, so the contact view shows
             // only rows for the current connection. It is set after the lookup text columns are
             // filled, so the filtered rows already carry their display texts.
-            dsDeliveryPoint.tblKontakt.DefaultView.RowFilter = StringTable.Get(1176897525 ^ 1176661481) + clsConvertor.ADOLong(currentAbnahmestelleId).ToString();
+            kontaktDs.tblKontakt.DefaultView.RowFilter = StringTable.Get(1176897525 ^ 1176661481) + clsConvertor.ADOLong(currentAbnahmestelleId).ToString();
             tsKontakte_Marktlokation.Refresh();
         }
 
@@ -39,7 +39,7 @@ namespace Verwaltung
             // reads dsLookups.
             dsLookups = loader.LoadLookups(StringTable.Get(unchecked(-970003067 + 1705893083) ^ 735856086), "", true, clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue));
             InitializeControls(true);
-            string query = StringTable.Get(unchecked(-(2090267018)) ^ -2090163320) + helper.ToSqlValue(DeliveryPointId);
+            string query = StringTable.Get(unchecked(-(2090267018)) ^ -2090163320) + helper.ToSqlValue(currentFirmaId);
             DataTable dt = lanneno.SQL.SqlAccessor.GetDataTable(query);
             // AsId is emptied before the rest of the form is reset. Everything below that reads
             // AsId, including the credit-check tab, sees the empty value and not the previous
@@ -47,7 +47,7 @@ namespace Verwaltung
             currentAbnahmestelleId = "";
             cboAsArt.SelectedIndex = -1;
             // Every read of dt uses Rows[0], so the query must return at least one row for
-            // DeliveryPointId. An empty result throws here, before any field has been cleared.
+            // currentFirmaId. An empty result throws here, before any field has been cleared.
             txtWpPlz.Text = helper.ToText(dt.Rows[0][StringTable.Get(2063573671 ^ 2063491795)]);
             ((Control)txtWpOrt).Text = helper.ToText(dt.Rows[0][StringTable.Get(-109315852 ^ -109416372)]);
             txtWpStrasse.Text = helper.ToText(dt.Rows[0][StringTable.Get(unchecked(1909846069 - -1751619875) ^ -633601742)]);
@@ -98,7 +98,7 @@ namespace Verwaltung
             string AktStatus = "";
             // The role check comes first. A department head gets this status filter whatever the
             // current status is, and the StatusId branch below applies only to other users.
-            if (rolle.HatRolle(Rolle.Abteilungsleiter, false))
+            if (rollenManager.HatRolle(Rolle.Abteilungsleiter, false))
             {
                 AktStatus = StringTable.Get(~-1309064381 ^ 1308789590);
             }
@@ -119,9 +119,9 @@ namespace Verwaltung
             ((RadDateTimePicker)dtpAbgemeldetAm).SetToNullValue();
             chkAbgemeldet.Checked = false;
             // The standard surcharge for private customers is computed from a column of the
-            // delivery point row and from VertragsbueroId. It is not taken from the previous
+            // delivery point row and from istPrivatKunde. It is not taken from the previous
             // connection.
-            txtEoAufschlag.Text = aufschlagService.GetStandardAufschlagPrivatkunde(enumProduct.Gas, dt.Rows[0][StringTable.Get(1992399969 ^ 1992552533)].ToInt(), VertragsbueroId).ToString();
+            txtEoAufschlag.Text = aufschlagManager.GetStandardAufschlagPrivatkunde(enumProduct.Gas, dt.Rows[0][StringTable.Get(1992399969 ^ 1992552533)].ToInt(), istPrivatKunde).ToString();
             AuswahlSchluessel = "";
             cboTarif.SelectedIndex = -1;
             helper.BindComboBox(StringTable.Get(147669182 ^ -1829253067 ^ -1707466947), StringTable.Get(-1684691351 ^ -1684792981), StringTable.Get(-100767714 ^ -100736664), StringTable.Get(~905709725 ^ -905866788), "", ref cboAsArt, StringTable.Get(unchecked(1909846069 - -1751619875) ^ -633588134), dsLookups, "", "");
@@ -163,7 +163,7 @@ namespace Verwaltung
             // from the delivery point row.
             KategorieID = helper.ToInt(firmaForm.IDGasMitgliederkategorie);
             SummeJahresVerbrauch = firmaForm.GasJahresverbrauchLannenoTextBox.Value.ToLong();
-            usrBonitaetspruefung?.ReadBonitaetReiter(currentAbnahmestelleId.ToLong());
+            bonitaetReiterManager?.ReadBonitaetReiter(currentAbnahmestelleId.ToLong());
             // The save button is disabled only after every field has been filled, so a read-only
             // form still shows the complete prefilled data.
             if (LookupLoader.IsReadOnly(this))

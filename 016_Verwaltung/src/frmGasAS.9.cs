@@ -32,15 +32,15 @@ namespace Verwaltung
 
                 var objMitgliedskategorie = new MitgliedskategorieClient();
                 
-                DataTable dt = LANNENO.DataClasses.Abnahmestellen.clsAbnahmestelle.GetDataTable(currentFirmaId, Name, ((Control)yeZY9ulEml6).Name, d5cY2LQavvY, jZsY2SEpTfh);
+                DataTable dt = LANNENO.DataClasses.Abnahmestellen.clsAbnahmestelle.GetDataTable(currentFirmaId, Name, ((Control)dgv_AS_Auflistung).Name, d5cY2LQavvY, jZsY2SEpTfh);
 
                 //DataSource zuweisen
-                ((RadGridView)yeZY9ulEml6).DataSource = dt;
+                ((RadGridView)dgv_AS_Auflistung).DataSource = dt;
 
                 //wenn noch keine Kunden-ID vorhanden ist, erechnent sich die muss die erste verfügbare ID belegt werden
-                if (((RadGridView)yeZY9ulEml6).RowCount > 0 && String.IsNullOrEmpty(currentAbnahmestelleId))
+                if (((RadGridView)dgv_AS_Auflistung).RowCount > 0 && String.IsNullOrEmpty(currentAbnahmestelleId))
                 {
-                    currentAbnahmestelleId = ((RadGridView)yeZY9ulEml6).Rows[0].Cells["ID"].Value.ToString();
+                    currentAbnahmestelleId = ((RadGridView)dgv_AS_Auflistung).Rows[0].Cells["ID"].Value.ToString();
                 }
 
                 if (currentAbnahmestelleId != "")
@@ -58,11 +58,11 @@ namespace Verwaltung
                     int intPos = dt.DefaultView.Find(currentAbnahmestelleId);
                     if (intPos != -1)
                     {
-                        ((RadGridView)yeZY9ulEml6).Rows[intPos].IsSelected = true;
+                        ((RadGridView)dgv_AS_Auflistung).Rows[intPos].IsSelected = true;
                     }
 
                     //aktuellen DS setzen (nicht blass anzeigen, sondern als current setzen - blue-arrow )
-                    GridViewRowInfo dsr = ((RadGridView)yeZY9ulEml6).Rows.SingleOrDefault(x => x.Cells["ID"].Value.ToString() == currentAbnahmestelleId);
+                    GridViewRowInfo dsr = ((RadGridView)dgv_AS_Auflistung).Rows.SingleOrDefault(x => x.Cells["ID"].Value.ToString() == currentAbnahmestelleId);
                     if (dsr != null)
                         dsr.IsCurrent = true;
                 }
@@ -75,13 +75,13 @@ namespace Verwaltung
                 tgVYE6O381N.Text = "Zählpunkt " + currentAbnahmestelleId;
 
                 #region BtnStatus und Panelstatus Regler
-                if (((RadGridView)yeZY9ulEml6).RowCount == 0) //also wenn ueberhaupt nix Angezeigt wird, ist auch keine ID vorhanden  
+                if (((RadGridView)dgv_AS_Auflistung).RowCount == 0) //also wenn ueberhaupt nix Angezeigt wird, ist auch keine ID vorhanden  
                 {
                     //Buttons sperren
                     mb1YaysmDZ5.Enabled = false; //löschen
                     vbAYa9QXndv.Enabled = false; //bearbeiten
                     nYaYaAkIaU0.Enabled = false; //druckem
-                    bD6Y2e9Za5t = null;
+                    selectedRow = null;
                 }
                 else
                 {
@@ -89,7 +89,7 @@ namespace Verwaltung
                     mb1YaysmDZ5.Enabled = true; //löschen ?
                     vbAYa9QXndv.Enabled = true; //bearbeiten
                     nYaYaAkIaU0.Enabled = true; //druckem
-                    bD6Y2e9Za5t = ((RadGridView)yeZY9ulEml6).CurrentRow;
+                    selectedRow = ((RadGridView)dgv_AS_Auflistung).CurrentRow;
                 }
                 #endregion
 
@@ -106,7 +106,7 @@ namespace Verwaltung
         #region Datenübergabe&Speicherung
         private ErrorOr.ErrorOr<Lanneno.Api.Model.Models.Abnahmestelle.GasAbnahmestelle> QJiYBWNAEG7()
         {
-            var prodResult = GvOYZQN557y.GetGasAS(currentAbnahmestelleId.ToLong());
+            var prodResult = gasAbnahmestelleClient.GetGasAS(currentAbnahmestelleId.ToLong());
             if (prodResult.IsError is true)
                 return prodResult.Errors;
 
@@ -124,34 +124,34 @@ namespace Verwaltung
             gasAS.IDFirma = currentFirmaId.ToLong();
 
             //Anrede					
-            gasAS.IDAnrede = cu8YZWEcNdl.SelectedValue.ToIntNullableAware();
-            gasAS.Titel = lJUYZTKWVy1.Text;
-            gasAS.Firma = ((DescriptionRadDropDownList.DescriptionRadDropDownList<Lanneno.Company.Api.Model.Models.Company>)SZbY9XtiXhj).GetText();
-            gasAS.Vorname = f8FYZcFjWhX.Text;
-            gasAS.Name = YuIYZrHGHIo.Text;
-            gasAS.Adress_Zussatz = tKXYZMltj7u.Text;
+            gasAS.IDAnrede = cboAnrede.SelectedValue.ToIntNullableAware();
+            gasAS.Titel = txttitle.Text;
+            gasAS.Firma = ((DescriptionRadDropDownList.DescriptionRadDropDownList<Lanneno.Company.Api.Model.Models.Company>)firmensucheDropDownList).GetText();
+            gasAS.Vorname = txtVorname.Text;
+            gasAS.Name = txtNachname.Text;
+            gasAS.Adress_Zussatz = textBoxAdressZusatz.Text;
 
             //Adresse
             gasAS.Strasse = txtStrasse.Text;
-            gasAS.Hausnr = spxYZnBYnon.Text;
+            gasAS.Hausnr = txtHausnummer.Text;
             gasAS.Hausnr2 = tviYZSE4cdc.Text;
             gasAS.PLZ = txtPlz.Text;
-            gasAS.LKZ = C8uYZ0YkA5I.SelectedValue.ToString();
-            gasAS.Postfach = LpJYZRgR8qr.Text;
-            gasAS.Ort = L55YaCuAaBp.Text;
+            gasAS.LKZ = cboLandM.SelectedValue.ToString();
+            gasAS.Postfach = txtPostfach.Text;
+            gasAS.Ort = cboOrteM.Text;
             gasAS.Telefon1 = jYFY9fmqNiT.Number;
             gasAS.Telefon1Vorwahl = jYFY9fmqNiT.LandesvorwahlID;
             gasAS.Telefon2 = rxCY9Gb6udX.Number;
             gasAS.Telefon2Vorwahl = rxCY9Gb6udX.LandesvorwahlID;
             gasAS.Fax = PWCY9QdWhZk.Number;
             gasAS.FaxVorwahl = PWCY9QdWhZk.LandesvorwahlID;
-            gasAS.Email = dYJYZP7p3XA.Text;
+            gasAS.Email = txtEmail.Text;
             gasAS.EMailRechnungsversand = IHvY9YVSSHp.Text;
             gasAS.EMailMahnungsversand = CQYY99mOva7.Text;
             gasAS.EmailAbschlagsschreiben = y6gY9vNDViu.Text;
             gasAS.IDFunktion = cURYZFPUIMw.SelectedValue.ToIntNullableAware();
             gasAS.JahresverbrauchInKwh = txtVerbrauch.NullableValue.ToLongNullableAware();
-            gasAS.Zählernr = JR6YECHQu3P.Text;
+            gasAS.Zählernr = txtZaehlernr.Text;
             gasAS.Beschreibung = PJXYahRRgHN.Text;
             gasAS.DLBemerkungen = kOhYapHhKtE.Text;
 
@@ -179,9 +179,9 @@ namespace Verwaltung
             gasAS.BasePreis = txtAbschlagPreis.NullableValue;
 
             //Zaehlpunkt
-            gasAS.Zaehlpunkt = mPWYEhCxd8T.Text;
+            gasAS.Zaehlpunkt = txtMesslokation.Text;
 
-            gasAS.Liefertermin = ((RadDateTimePicker)puSY9LqufK1).NullableValue;
+            gasAS.Liefertermin = ((RadDateTimePicker)dtpLieferbeginn).NullableValue;
             gasAS.RechnungVon = ((RadDateTimePicker)txtRechnungsVon).NullableValue;
             gasAS.RechnungBis = ((RadDateTimePicker)txtRechnungsBis).NullableValue;
             gasAS.GasKostenJahr = txtGaskostenJahr.NullableValue.ToLongNullableAware();
@@ -189,7 +189,7 @@ namespace Verwaltung
             gasAS.GasKostenZeitraum = txtGaskosten.NullableValue.ToLongNullableAware();
             gasAS.EinreichenAb = ((RadDateTimePicker)LI1Y9VIQI0c).NullableValue;
             gasAS.Nachgereichtam = ((RadDateTimePicker)YpfY9I41KrF).NullableValue;
-            gasAS.Lieferende = ((RadDateTimePicker)FqgY9qdtBYc).NullableValue;
+            gasAS.Lieferende = ((RadDateTimePicker)dtpLieferende).NullableValue;
             gasAS.Anmeldungsdatum = ((RadDateTimePicker)nyuY9Swes2h).NullableValue;
             gasAS.NetzbetreiberID = ((RadDropDownList)cboNetzbetreiber).SelectedValue.ToIntNullableAware();
             gasAS.WP_NetzbetreiberID = ((RadDropDownList)cboWP_Netzbetreiber).SelectedValue.ToIntNullableAware();
@@ -206,7 +206,7 @@ namespace Verwaltung
             gasAS.BE_Bemerkungen = imWYaXMTcg1.Text;
             gasAS.Selbstzahler = C4AYabPodLQ.Checked;
             gasAS.GV_Tarif = Id9YE0aMiH3.Checked;
-            gasAS.EMailVertraglicheUmsetzung = cCAYEU7bQ6Z.Activated;
+            gasAS.EMailVertraglicheUmsetzung = emailBenachrichtigungControl.Activated;
             gasAS.AVR_Rechnr = txtRechnungsnr.Text;
             gasAS.IDVersandart = cboVersandart.SelectedValue.ToIntNullableAware();
             gasAS.VD_Versicherung = ufWYEXwKi4U.Checked;
@@ -218,7 +218,7 @@ namespace Verwaltung
             gasAS.Reine_Netzanmeldung = HrQY2U0DEVN;
             gasAS.Wechseldatum = ((RadDateTimePicker)jKwY9PLqhRM).NullableValue;
             gasAS.Kuendigungseingang = ((RadDateTimePicker)txtKuendigungseingang).NullableValue;
-            gasAS.MarktlokationsID = vErYEWSNLQK.Text;
+            gasAS.MarktlokationsID = txtMarktlokationsID.Text;
             gasAS.LastgangdatenDownload = hVIYEeAjkX9.Checked;
             gasAS.KundenReferenzID = ntSY9pDfhsx.Text;
             gasAS.AktenzeichenKanzlei = ACgY92oZMn1.Text;
