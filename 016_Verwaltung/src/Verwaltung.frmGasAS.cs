@@ -103,13 +103,13 @@ namespace Verwaltung
             firmaForm = objForm;
             currentAbnahmestelleId = strAbnahmestelleID;
 
-            E6gY9hMSsdY.FillComboBox();
+            zahlungsmodalitaetenControl.FillComboBox();
             this.LoadDgvLayout();
 
             // Reset before the private-customer and special-condition lookups so values from an
             // earlier point do not carry over.
             FHCY9C3mZ6b.SetToNullValue();
-            istPrivatKunde = kkvtHbh0sdGp3TjZvMgg.XfI69yh0Ie1Ydc74YPlx.IstPrivateKunde(currentFirmaId);
+            istPrivatKunde = Verwaltung.Controller.Classes.clsFunctions.IstPrivateKunde(currentFirmaId);
 
             // Only the special condition valid at the moment the form opens is loaded.
             sonderkonditionKunde = lanneno.Data.Repositories.SonderkonditionKunde.SonderkonditionKundeRepository.Current

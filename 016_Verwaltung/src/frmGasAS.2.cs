@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using Verwaltung.Session;
 using Telerik.WinControls.UI;
 using lanneno.Data.DeliveryPoint;
 using lanneno.Data.Entities.AS.Views;
@@ -247,7 +248,7 @@ namespace Verwaltung
         // the contacts tab and unfiltered otherwise.
         if (this.rollenManager.HatRolle(Rolle.Adm, false))
         {
-          if (this.tabControl1.SelectedTab == this.tabKontakte)
+          if (this.tabMain.SelectedTab == this.tabKontakte)
             this.FilterKontakte();
           else
             ((DataTable)this.kontaktDs.tblKontakt).DefaultView.RowFilter = (string)null;

@@ -506,7 +506,7 @@ namespace Verwaltung
                 // during setup so edits are not possible before the defaults are in.
                 isHilfsabnehmer = true;
                 m_asStatus = 0;
-                cMultiPage1.Enabled = false;
+                tabMain.Enabled = false;
                 SetEditMode(true);
                 btnBack.Enabled = true;
                 btnWeiter.Enabled = false;
@@ -523,7 +523,7 @@ namespace Verwaltung
                     Verwaltung.Classes.clsVertriebsStempel.CreateNewStempelVonFirma(long.Parse(currentFirmaId), 0L,
                         (enumStempelTyp)2);
                 LoadUserData();
-                cMultiPage1.Enabled = true;
+                tabMain.Enabled = true;
                 Berechtigungen();
                 MengenListen_ReadData();
                 btnWeiter.Enabled = true;

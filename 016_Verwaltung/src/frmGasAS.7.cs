@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
+using Verwaltung.Session;
 using lanneno;
 using lanneno.Data.DeliveryPoint;
 using lanneno.Data.Repositories.AS;
@@ -28,7 +29,7 @@ namespace Verwaltung
         /// </summary>
         private bool TestInput()
         {
-            if (!DeliveryPointService.EditAbnahmestelleVPAllowed(AsStatusLannenoRadDropDownList.SelectedValue.ToIntNullableAware(), UserSession.Current.GetUserId()))
+            if (!DeliveryPointService.EditAbnahmestelleVPAllowed(AsStatusLannenoRadDropDownList.SelectedValue.ToIntNullableAware(), UserSession.Current.GetUserID()))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Eine Änderung der Prod/Test-Abnahmestelle im laufendem Vertrag ist nur in Ausnahmenfällen zulässig!");
                 return false;
@@ -298,7 +299,7 @@ namespace Verwaltung
                 lblFilterParticipation.Text = "Teilnahme: " + firmaForm.cboSPAModusGas.Text;
                 lblProzessStatus.Text = "Prozess: " + firmaForm.cboSpaTyp.Text;
                 long adOlong = clsConvertor.ADOLong(currentAbnahmestelleId);
-                custControl.Reference = new LannenoReference(adOlong, enumProduct.Gas);
+                zahlungsmodalitaetenControl.Reference = new LannenoReference(adOlong, enumProduct.Gas);
                 SetInputLength();
                 // This runs while isInit is still true, so row-change handlers that fire during
                 // loading return early.
@@ -414,7 +415,7 @@ namespace Verwaltung
                 // the list filter.
                 if (s == "0" || netzbetreiber.GetDataTable(string.Format(str2, (object)string.Join(",", (IEnumerable<int>)allowedSparten), _currentAsRow.Cells["WP_Netzbetreiber"].Value)).Rows.Count > 0)
                     str3 += string.Format(str1 + "{0})", (object)string.Join(",", (IEnumerable<int>)allowedSparten));
-                else if (UserSession.Current.GetUserId() == 1 || UserSession.Current.GetUserId() == 9)
+                else if (UserSession.Current.GetUserID() == 1 || UserSession.Current.GetUserID() == 9)
                 {
                     cboFilterSparte.Enabled = false;
                 }
