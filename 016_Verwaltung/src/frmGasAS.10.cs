@@ -213,7 +213,7 @@ namespace Verwaltung
                     txtZaehlerart.Text, currentAbnahmestelleId, txtPlz.Text, txtAsOrt.Text));
 
                 (bool foundIssue, string issue) abrechnungVon =
-                    RechnungsdatumManager.RechnungVonDatumPruefen(this.txtRechnungsVon.NullableValue,
+                    rechnungsdatumManager.RechnungVonDatumPruefen(this.txtRechnungsVon.NullableValue,
                         ((RadDropDownList)AsStatusLannenoRadDropDownList).SelectedValue.ToInt());
                 if (abrechnungVon.foundIssue == true)
                 {
@@ -223,7 +223,7 @@ namespace Verwaltung
                 // Each period shorter than 270 days, roughly 9 months, gets a warning. For
                 // example, a period of 200 days reports "nur 200 Tage".
                 int RechnungsZeitraum =
-                    RechnungsdatumManager.GetDateDifference(this.txtRechnungsVon.NullableValue,
+                    rechnungsdatumManager.GetDateDifference(this.txtRechnungsVon.NullableValue,
                         this.txtRechnungsBis.NullableValue);
                 if (RechnungsZeitraum < 270)
                 {

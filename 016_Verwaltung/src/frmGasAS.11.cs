@@ -1,6 +1,7 @@
 using Lanneno.Api.Model.Filter.Geschaeftspartner;
 using Microsoft.Extensions.Logging;
 using System;
+using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;

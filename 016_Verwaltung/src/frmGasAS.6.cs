@@ -351,7 +351,7 @@ namespace Verwaltung
                 // by Value.ToString() on the left side of a comparison is enough, because only the
                 // old-value part uses the null-conditional operator. The error is logged and the
                 // method then reports no changes at all.
-                this.logger.LogError(exc, "p_strFileName: {strFileName}," +
+                logger.LogError(exc, "p_strFileName: {strFileName}," +
                     " Message: {Message}", nameof(CheckChanges), exc.Message);
                 // Empty, not a partial list, so a failed check looks exactly like an unchanged
                 // record to the caller.

@@ -126,7 +126,7 @@ namespace Verwaltung
             //Anrede					
             gasAS.IDAnrede = cboAnrede.SelectedValue.ToIntNullableAware();
             gasAS.Titel = txttitle.Text;
-            gasAS.Firma = ((DescriptionRadDropDownList.DescriptionRadDropDownList<Lanneno.Company.Api.Model.Models.Company>)firmensucheDropDownList).GetText();
+            gasAS.Firma = ((lanneno.UI.Forms.Controls.DescriptionRadDropDownList.DescriptionRadDropDownList<Lanneno.Company.Api.Model.Models.Company>)firmensucheDropDownList).GetText();
             gasAS.Vorname = txtVorname.Text;
             gasAS.Name = txtNachname.Text;
             gasAS.Adress_Zussatz = textBoxAdressZusatz.Text;

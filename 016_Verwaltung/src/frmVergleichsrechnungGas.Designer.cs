@@ -154,7 +154,7 @@ public class frmVergleichsrechnungGas : Form
         {
             cmdAngebot.Enabled = false;
             Cursor = Cursors.WaitCursor;
-            int intID = txtAngeboteAnzeigenVerantwortlichDurch.Text.Trim().GetIDUserInHierarchie(_strFirma).ToInt();
+            int intID = Verwaltung.UI.Faktura.GetIDUserInHierarchie(txtAngeboteAnzeigenVerantwortlichDurch.Text.Trim(), _strFirma).ToInt();
             if (intID == -1)
             {
                 MessageBoxLanneno.ShowExclamationMessage("lblFirmaIstNichtZugewiesen");
