@@ -253,29 +253,29 @@ namespace Verwaltung
             long num = Convert.ToInt64(currentFirmaId);
             long as_id = Convert.ToInt64(currentAbnahmestelleId);
             // Unlike the other child forms, the e-mail client gets no MdiParent here.
-            if ((frmEmailClient = (frmEmailClient) MdiManager.IsFormAlreadyOpen(typeof(frmEmailClient))) == null)
+            if ((emailClient = (frmEmailClient) MdiManager.IsFormAlreadyOpen(typeof(frmEmailClient))) == null)
             {
-                frmEmailClient = new frmEmailClient();
-                frmEmailClient.InitForm(num, as_id, text, StringResources.Get(unchecked(-2143233985 + 1679735500) ^
+                emailClient = new frmEmailClient();
+                emailClient.InitForm(num, as_id, text, StringResources.Get(unchecked(-2143233985 + 1679735500) ^
                     -463624325), StringResources.Get(unchecked(-1537909838 + -181464569) ^ -1719248447));
-                frmEmailClient.FormClosed += frmEmailClient_FormClosed;
-                frmEmailClient.Show();
+                emailClient.FormClosed += frmEmailClient_FormClosed;
+                emailClient.Show();
                 return;
             }
 
             // An open client is reused only if its contact type, status and point all match this
             // request. Otherwise the user is warned and the open client is left unchanged. It is
             // not re-initialised for the new point.
-            if (frmEmailClient.Kontaktart != StringResources.Get(~-326355389 ^ 326237644) ||
-                frmEmailClient.StatusID != StringResources.Get(-441814047 ^ -441956455) ||
-                frmEmailClient.ASID != as_id)
+            if (emailClient.Kontaktart != StringResources.Get(~-326355389 ^ 326237644) ||
+                emailClient.StatusID != StringResources.Get(-441814047 ^ -441956455) ||
+                emailClient.ASID != as_id)
             {
                 MessageBoxLanneno.ShowExclamationMessage(
                     StringResources.Get(31808419 ^ 31944481));
                 return;
             }
 
-            frmEmailClient.Select();
+            emailClient.Select();
         }
 
         private void btnConfigFragebogen_Click(object a, EventArgs b)
@@ -538,7 +538,7 @@ namespace Verwaltung
                 Bearbeitungspauschale bearbeitungspauschale =
                     clsConstants.GetBearbeitungspauschalenStandardwert(2,
                         cbo_Datenherkunft.SelectedValue.ToInt(), flag2);
-                SetzeBearbeitungspauschale(bearbeitungspauschale, true);
+                SetBearbeitungspauschale(bearbeitungspauschale, true);
                 // m_lngPAD is read here for a new point. The bonitaet read is skipped when the tab
                 // is null.
                 bonitaetReiterManager?.ReadBonitaetReiter(currentAbnahmestelleId.ToLong());

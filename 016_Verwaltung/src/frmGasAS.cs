@@ -713,7 +713,7 @@ namespace Verwaltung
 			if (val == num)
 			{
 				Cursor.Current = Cursors.WaitCursor;
-				if (IstInBearbeitung())
+				if (HasUnsavedChanges())
 				{
 					// The notice is shown before LoadListe and Bearbeiten run, so the user learns
 					// of the outside change while their edit is still on screen. The message text
