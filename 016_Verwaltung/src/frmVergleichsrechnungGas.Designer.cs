@@ -15,8 +15,6 @@ using Microsoft.Extensions.Logging;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes;
 using Verwaltung.Classes.LannenoControls;
-using Verwaltung.Common.Extensions;
-using Verwaltung.Extensions;
 using Verwaltung.Helper;
 using Verwaltung.Properties;
 
@@ -156,7 +154,7 @@ public class frmVergleichsrechnungGas : Form
         {
             cmdAngebot.Enabled = false;
             Cursor = Cursors.WaitCursor;
-            int intID = txtAngeboteAnzeigenVerantwortlichDurch.Text.Trim().GetIDUserInHierarchie(_strFirma).ToInt();
+            int intID = Verwaltung.UI.Faktura.GetIDUserInHierarchie(txtAngeboteAnzeigenVerantwortlichDurch.Text.Trim(), _strFirma).ToInt();
             if (intID == -1)
             {
                 MessageBoxLanneno.ShowExclamationMessage("lblFirmaIstNichtZugewiesen");
