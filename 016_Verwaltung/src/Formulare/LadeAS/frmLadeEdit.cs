@@ -353,10 +353,12 @@ namespace Verwaltung.Formulare.LadeAS
 
         private void LoadKategorien()
         {
-            var list = SqlAccessor.GetList<LadeKategorie>();
+            // LadeKategorie carries no TableName attribute: the table is named here, and the
+            // members bound are the entity's LadeKategorieId and Kategorie.
+            var list = SqlAccessor.GetList<LadeKategorie>("SELECT LadeKategorieId, Kategorie FROM tblLadeKategorie");
             KategorieRadDropDownList.DataSource = list;
-            KategorieRadDropDownList.ValueMember = "ID";
-            KategorieRadDropDownList.DisplayMember = "Bezeichnung";
+            KategorieRadDropDownList.ValueMember = "LadeKategorieId";
+            KategorieRadDropDownList.DisplayMember = "Kategorie";
         }
 
         /// <summary>
