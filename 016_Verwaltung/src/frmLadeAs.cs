@@ -12,6 +12,7 @@ using LANNENO.UI.Winforms.UI.Forms.Controls.Adresse;
 using LANNENO.UI.Winforms.UI.Forms.Controls.Telefon;
 using lanneno.Data.Address;
 using lanneno.Data.Anrede;
+using lanneno.Data.DataGridViewDesign;
 using lanneno.Data.DeliveryPoint.ChargingStation;
 using lanneno.Data.Enums;
 using lanneno.Data.Kontakt;
@@ -87,6 +88,18 @@ public partial class frmLadeAs : Form
     [DllImport("user32.dll", EntryPoint = "DrawAnimatedRects", SetLastError = true)]
     private static extern bool DrawAnimatedRects(nint hwnd, int idAni, [In] ref RECT lpFromRect,
         [In] ref RECT lpToRect);
+
+    /// <summary>
+    /// The Win32 RECT passed to DrawAnimatedRects.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential)]
+    private struct RECT
+    {
+        public int Left;
+        public int Top;
+        public int Right;
+        public int Bottom;
+    }
 
     /// <summary>
     /// Konstruktor.
