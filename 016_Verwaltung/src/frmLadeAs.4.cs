@@ -15,6 +15,7 @@ using lanneno.LadeAS;
 using lanneno.Manager;
 using lanneno.Rollen;
 using lanneno.UI.Forms.Controls.DescriptionRadDropDownList;
+using static lanneno.Windows.Animation;
 using ErrorOr;
 using lanneno.Data.User;
 using lanneno.enums;

@@ -1,0 +1,282 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using lanneno.Data.Address;
+using lanneno.Data.DeliveryPoint.ChargingStation;
+using lanneno.Data.Kontakt;
+using lanneno.Data.Rechnungen;
+using lanneno.Data.Rechnungsadresse;
+using lanneno.Data.User;
+using lanneno.Rollen;
+using lanneno.UI.Forms.Controls;
+using lanneno.UI.Forms.Controls.Workflows;
+using lanneno.Data.Enums;
+using lanneno.UI.Forms.Controls.Grid;
+using Verwaltung.Classes;
+using Verwaltung.Clients.Adresse;
+using Verwaltung.Clients.Dienstleister;
+using Verwaltung.Clients.Kunde;
+
+namespace Verwaltung;
+
+/// <summary>
+/// Members the frmLadeAs pieces use but no piece declares. The pieces reach the same data sets,
+/// handlers and services under older and obfuscated names; those names hand on to the fields the
+/// constructors of frmLadeAs.cs fill.
+/// </summary>
+public partial class frmLadeAs
+{
+    // The charging-station data set and its handler.
+    private ChargingStationDs ChargingStationDs => _chargingStationDs;
+    private ChargingStationDs chargingStationDs => _chargingStationDs;
+    private ChargingStationDs _dsChargingStation => _chargingStationDs;
+    private ChargingStationDs fJQJfqq4Af => _chargingStationDs;
+    private ChargingStationDataHandler ChargingStationDataHandler => _chargingStationDataHandler;
+    private ChargingStationDataHandler chargingStationDataHandler => _chargingStationDataHandler;
+    private ChargingStationDataHandler dataHandler => _chargingStationDataHandler;
+    private ChargingStationDataHandler EG6yCV6d96 => _chargingStationDataHandler;
+
+    // Addresses.
+    private AddressDs AddressDs => addressDs;
+    private AddressDs dsAddress => addressDs;
+    private AddressDs sgdJHaM1e2
+    {
+        get => addressDs;
+        set => addressDs = value;
+    }
+    private AddressDataHandler addressDataHandler => _addressDataHandler;
+    private AddressDataHandler QWfy8qJDmo => _addressDataHandler;
+
+    // Contacts.
+    private KontaktDs SWxJyZgDoM => kontaktDs;
+    private KontaktDataHandler uExy6872X9 => kontaktDataHandler;
+
+    // Invoice addresses and invoice deliveries.
+    private InvoiceAddressDs G77JFy3aDR => _invoiceAddressDs;
+    private InvoiceAddressDataHandler IvkyOn2NW2 => _invoiceAddressDataHandler;
+    private InvoiceDeliveryDataSet Q9QydMc4Vp
+    {
+        get => _invoiceDeliveryDataSet;
+        set => _invoiceDeliveryDataSet = value;
+    }
+    private InvoiceDeliveryDataHandler LxIyxtXQqu => _invoiceDeliveryDataHandler;
+    private RechnungsadresseClient HLnyKjnLic => _invoiceAddressClient;
+
+    // Users and roles.
+    private UserDs xT1JsPMHKR => _userDs;
+    private UserDs vduUser => _userDs;
+    private UserDataHandler FMSyuek2Z7 => _userDataHandler;
+    private RollenManager alkUserData => _rollenManager;
+    private RollenManager kukyfTS4Iu => _rollenManager;
+
+    // Clients.
+    private DienstleisterClient _dienstleisterClient => _dienstLeisterClient;
+    private DienstleisterClient geschaeftspartnerService => _dienstLeisterClient;
+    private KundeClient modApi => _kundeClient;
+
+    // The firm form this one was opened from supplies the company data and the customer fields.
+    private frmFirma ucCompanyData => _objFirma;
+    private frmFirma cDwy3aNdnw => _objFirma;
+
+    private System.ComponentModel.IContainer Sllyq9Br3f => components;
+
+    // The order grid: the one bound to tblLadeOrder in the constructor.
+    private LannenoRadGridView XfZJrCJdsA => grdLadestationen;
+
+    // The station list the form shows.
+    private ChargingStationDs.viewAsDataTable viewAsTable => viewAsDataTable;
+
+
+    // Controls reached under a second name.
+    private LannenoAdressBox addressCtrl => lannenoAdressBox;
+    private LannenoAdressBox companyAddressInputControl => lannenoAdressBox;
+    private LannenoAdressBox lmUJJPlUAF => lannenoAdressBox;
+    private LannenoRadGridView radGridViewAdressen => grdLandeStationen;
+    private LannenoRadGridView radGridViewPos => grdOrderPositions;
+    private LannenoRadGridView radGridViewOrderOverview => grdLadestationen;
+    private LannenoTabControl tabAufstellflaeche => _lannenoTabControl;
+    private Panel pnlLadeASListe => grdLadeAdressen;
+    private PictureBox hTlJVjD1v8 => pictureBox1;
+    private EMailBenachrichtigungVertraglicheUmsetzung checkboxeMailVertraglicheUmsetzung => ctlVertraglicheUmsetzung;
+    private EMailBenachrichtigungVertraglicheUmsetzung checkEMailVertraglicheUmsetzung => ctlVertraglicheUmsetzung;
+
+    // The firm's contacts, reloaded after an offer was created.
+    private KontaktDataHandler LadeASgrid => kontaktDataHandler;
+    private KontaktDs CompanyKD => kontaktDs;
+
+    /// <summary>
+    /// Time in milliseconds of the slide between the station list and the edit view.
+    /// </summary>
+    private const int EditorTimeoutTimer = 200;
+
+    private LadeAsEntry _selectedEntry;
+
+    /// <summary>
+    /// The station being edited; an empty entry until one is chosen or created.
+    /// </summary>
+    private LadeAsEntry GetSelectedEntry() => _selectedEntry ??= new LadeAsEntry();
+    private LadeAsEntry dataControler() => GetSelectedEntry();
+    private LadeAsEntry getHeaderData() => GetSelectedEntry();
+    private LadeAsEntry j8byEDbX0E() => GetSelectedEntry();
+
+    private void establishAddr(LadeAsEntry entry)
+    {
+        _selectedEntry = entry;
+    }
+
+    private long _ladeAs => GetSelectedEntry().GetId();
+
+    // The current order.
+    private long JYDy4Eh2HF => IdBestellung;
+    private long selectedOrderId => IdBestellung;
+
+    private bool IstAktuelleBestellung(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
+    private bool IsSelectedOrder(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
+    private bool fcVy1F6yWB(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
+    private bool fCkyYeCLAo(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
+    private bool XgVyh5oevX(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
+
+    /// <summary>
+    /// The user whose VPID was typed into the customer field.
+    /// </summary>
+    private bool CompanyFilter(UserDs.tblUserRow row) => row.VPID == TsYJIanBrE.Value;
+
+    private void tg6E0Sn4wB(long idOrder) => ShowOrderPositions(idOrder);
+
+    // Set while a newly added station has not been saved, and when a partner is to be linked on
+    // the next save.
+    private bool isNewDatensatzInNameSpace;
+    private bool dropDown;
+
+    /// <summary>
+    /// Set once the firm dialog's contact data has been copied into this form.
+    /// </summary>
+    private bool ContactSaved;
+
+    private void LoadAbnOfOrder(long idOrder)
+    {
+        _chargingStationDataHandler.LoadByOrderId(_chargingStationDs, idOrder);
+    }
+
+    private void LoadTermineOfOrder(long idOrder)
+    {
+        _chargingStationDataHandler.LoadTermineByOrderId(_chargingStationDs, idOrder);
+    }
+
+    private void LoadOrderPositions()
+    {
+        LoadAbnOfOrder(IdBestellung);
+    }
+
+    private void LoadOrderDetailPositions()
+    {
+        LoadAbnOfOrder(IdBestellung);
+    }
+
+    private void LoadBestellung()
+    {
+        LoadAbnOfOrder(IdBestellung);
+        LoadTermineOfOrder(IdBestellung);
+    }
+
+    private void LoadOrders()
+    {
+        _chargingStationDataHandler.LoadByFirmaId(_chargingStationDs, IdFirma);
+        _chargingStationDs.UpdateTblOrderLookupColums();
+    }
+
+    private void RefreshOrders()
+    {
+        LoadOrders();
+        grdLadestationen.Refresh();
+    }
+
+    private void LoadCSData()
+    {
+        LadeDaten();
+    }
+
+    private void ReloadAddresses()
+    {
+        LadeDaten();
+        LoadAddressGrid();
+    }
+
+    private void LoadTickets()
+    {
+        kontaktDataHandler.LoadByCustomerId(kontaktDs, IdFirma);
+    }
+
+    private void SetfocusAS(long idBestellung)
+    {
+        IdBestellung = idBestellung;
+    }
+
+    private void SetStatusByOrderId(ChargingStationDs.tblLadeOrderRow row, AbnahmestellenStatus? alterStatus, int aenderungsQuelle)
+    {
+        ChangeChargingStationStatus(row, alterStatus, aenderungsQuelle);
+    }
+
+    private void UpdateLadeOrderStatus(ChargingStationDs.tblLadeOrderRow row, AbnahmestellenStatus? alterStatus, int aenderungsQuelle)
+    {
+        ChangeChargingStationStatus(row, alterStatus, aenderungsQuelle);
+    }
+
+    private void UpdateBestellungsStatus(AbnahmestellenStatus status)
+    {
+        SetLoadOrderState(status);
+    }
+
+    private void QBL98E7Lx6(AbnahmestellenStatus status)
+    {
+        SetLoadOrderState(status);
+    }
+
+    /// <summary>
+    /// A new country in the address box puts its dialling code into the empty phone fields.
+    /// </summary>
+    private void AdressControl_LandAuswahlGeaendert(object sender, long? idLand)
+    {
+        AddValueToBemerkungTB(sender, idLand);
+    }
+
+    /// <summary>
+    /// The e-mail notification control sits on its own tab page.
+    /// </summary>
+    private void EnsureVertraglicheUmsetzungControl()
+    {
+        if (!tpVertraglicheUmsetzung.Controls.Contains(ctlVertraglicheUmsetzung))
+        {
+            ctlVertraglicheUmsetzung.Dock = DockStyle.Fill;
+            tpVertraglicheUmsetzung.Controls.Add(ctlVertraglicheUmsetzung);
+        }
+    }
+
+    /// <summary>
+    /// No mapping of the supplier directory is known beyond the buttons the constructor and
+    /// Berechtigungen set.
+    /// </summary>
+    private void UpdateLieferantenverzeichnisMappings()
+    {
+    }
+
+    /// <summary>
+    /// Without a chosen station the detail tabs cannot be used.
+    /// </summary>
+    private void LadestationNichtAusgewaehlt(bool nichtAusgewaehlt)
+    {
+        _lannenoTabControl.Enabled = !nichtAusgewaehlt;
+    }
+
+    private void GlobalEvents_GeschaeftspartnerAktualisieren(object sender, EventArgs e)
+    {
+        LoadTickets();
+    }
+
+    /// <summary>
+    /// Raised after the firm was changed from this form (status set with the order).
+    /// </summary>
+    public event FirmaChangedEventHandler ObjectChanged;
+}
