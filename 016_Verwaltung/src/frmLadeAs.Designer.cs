@@ -75,6 +75,7 @@ namespace Verwaltung
             btn_anlegen = new Button();
             gridDokumente = new lanneno.UI.Forms.Controls.Grid.LannenoRadGridView();
             VruJMBRECq = new TabPage();
+            L2aCakodhb = new lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList();
             BXlJkrAlqR.Name = "BXlJkrAlqR";
             pnlSteuerelemente.Controls.Add(BXlJkrAlqR);
             BestellteLadeASgrid.Name = "BestellteLadeASgrid";
@@ -201,6 +202,8 @@ namespace Verwaltung
             pnlSteuerelemente.Controls.Add(btn_anlegen);
             gridDokumente.Name = "gridDokumente";
             pnlSteuerelemente.Controls.Add(gridDokumente);
+            L2aCakodhb.Name = "L2aCakodhb";
+            pnlSteuerelemente.Controls.Add(L2aCakodhb);
             VruJMBRECq.Name = "VruJMBRECq";
             RYyyniVSbX.TabPages.Add(VruJMBRECq);
             Controls.Add(pnlSteuerelemente);
@@ -271,6 +274,7 @@ namespace Verwaltung
         private Button btn_anlegen;
         private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView gridDokumente;
         private TabPage VruJMBRECq;
+        private lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList L2aCakodhb;
         private FlowLayoutPanel pnlSteuerelemente;
     }
 }

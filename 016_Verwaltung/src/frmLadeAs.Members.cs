@@ -234,6 +234,143 @@ public partial class frmLadeAs
         SetLoadOrderState(status);
     }
 
+
+    /// <summary>
+    /// The net sum of the selected order, handed to the invoice dialog as its net price.
+    /// </summary>
+    private double MENEWR4j61() => GetOrderNetSum();
+
+    private void sra9WLBPir() => EnableButtons();
+
+    private void UpdateButtons() => EnableButtons();
+
+    /// <summary>
+    /// After the data of the firm are loaded, the station list is rebuilt from them.
+    /// </summary>
+    private void WnYElVOinU() => LoadAddressGrid();
+
+    private void UpdateTotals() => UpdateSumPosition();
+
+    /// <summary>
+    /// No column layout of the position grid is known beyond the designer's.
+    /// </summary>
+    private void UpdatePositionColumns()
+    {
+    }
+
+    /// <summary>
+    /// No reaction to the requested date is known.
+    /// </summary>
+    private void tbReqDate_Changed(object sender, EventArgs e)
+    {
+    }
+
+    /// <summary>
+    /// Adds the date of the connection appointment to the code text, e.g. "A12" and the
+    /// appointment of 05.03.2024 give "A12 05.03.2024".
+    /// </summary>
+    private string AppendAnschlusstermin(string text, long idAnschlusstermin)
+    {
+        string termin = GetTerminByIDAndOrderID("Anschlusstermin", idAnschlusstermin);
+        if (string.IsNullOrEmpty(termin))
+        {
+            return text;
+        }
+        return string.IsNullOrEmpty(text) ? termin : text + " " + termin;
+    }
+
+    /// <summary>
+    /// Opens the given order for editing.
+    /// </summary>
+    private void editMode(ChargingStationDs.tblLadeOrderRow row, object unused, int aenderungsQuelle)
+    {
+        IdBestellung = row.ID;
+    }
+
+    /// <summary>
+    /// While a new station is not saved yet, the station list is locked.
+    /// </summary>
+    private void setReadOnly(bool readOnly)
+    {
+        grdLandeStationen.Enabled = !readOnly;
+    }
+
+    private void UpdateOderState()
+    {
+        UpdateOderState(IdBestellung);
+    }
+
+    /// <summary>
+    /// Reloads the order with its positions and appointments and sets the buttons for its state.
+    /// </summary>
+    private void UpdateOderState(long idBestellung)
+    {
+        LoadAbnOfOrder(idBestellung);
+        LoadTermineOfOrder(idBestellung);
+        _chargingStationDs.UpdateTblOrderLookupColums();
+        EnableButtons();
+    }
+
+    private void SetLadeAsUpdated(bool updated)
+    {
+        _isDirty = updated;
+    }
+
+    private void SetzePlusNGeaendert()
+    {
+        _isDirty = true;
+    }
+
+    private void ShowMailingAssistent(Action<string> export) => miSaveUploadFile(export);
+
+    // The buttons of the newer layout hand on to the handlers of the pieces.
+    private void btnOrderAnlage_ClickMigrated(object sender, EventArgs e) => btnNeueBestellung_Click(sender, e);
+
+    private void btnLadeplanungClick(object sender, EventArgs e) => ProzessStatusClicked(sender, e);
+
+    private void btnAngebot_ClickMigrated(object sender, EventArgs e) => Download_Click(sender, e);
+
+    private void btnBestellungStorno_ClickMigrated(object sender, EventArgs e)
+    {
+        // The cancelled state is numbered in lanneno.enums.AS; the order stores the number.
+        SetLoadOrderState((AbnahmestellenStatus)(int)lanneno.enums.AS.AbnahmestellenStatus.AuftragWurdeStorniert);
+    }
+
+    /// <summary>
+    /// The row of the order number chosen in the documents grid.
+    /// </summary>
+    private ChargingStationDs.tblOrderNumberRow GetCurrentRow()
+    {
+        return (ChargingStationDs.tblOrderNumberRow)((DataRowView)gridMain.CurrentRow.DataBoundItem).Row;
+    }
+
+    /// <summary>
+    /// The invoice address of the station being edited.
+    /// </summary>
+    private bool W7AyNntioT(InvoiceAddressDs.tblRechnungsadresseRow row) => row.IDAbnahmestelle == GetSelectedEntry().GetId();
+
+    /// <summary>
+    /// Shown in the question before a new version of an order is made; no contract is known
+    /// to this form, so it stays 0.
+    /// </summary>
+    private long _idContractMain;
+
+    /// <summary>
+    /// A change of the Plug&amp;Charge selection needs nothing beyond showing it
+    /// (ZeigePlusNStartAuswahl).
+    /// </summary>
+    private void VerarbeitePlusNAuswahl()
+    {
+    }
+
+    private static class AppSettings
+    {
+        /// <summary>Name of the id column of the order grids.</summary>
+        public const string Id = "ID";
+
+        public static long GetIDUser() => BenutzerInfo.GetIDUser();
+    }
+
     /// <summary>
     /// A new country in the address box puts its dialling code into the empty phone fields.
     /// </summary>

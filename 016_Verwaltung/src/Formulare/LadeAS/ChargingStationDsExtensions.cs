@@ -26,4 +26,12 @@ namespace Verwaltung
 
         public static long GetOrderNumberLong(this ChargingStationDs.tblOrderNumberRow row) => row.OrderNumberLong;
     }
+
+    /// <summary>
+    /// The typed row behind a grid row's DataBoundItem (a DataRowView).
+    /// </summary>
+    public static class DataBoundItemExtensions
+    {
+        public static T GetRow<T>(this object dataBoundItem) where T : DataRow => (T)((DataRowView)dataBoundItem).Row;
+    }
 }

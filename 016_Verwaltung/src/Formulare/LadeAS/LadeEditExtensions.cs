@@ -5,12 +5,17 @@ using System.Net.Security;
 namespace lanneno.Extensions
 {
     /// <summary>
-    /// Extensions used by frmLadeEdit: the spin editor's decimal as the short of Ladepunkte, and the
+    /// Extensions used by frmLadeEdit and frmLadeAs: decimals and texts as short, and the
     /// check that a data-sheet link still has a valid (not expired) server certificate.
     /// </summary>
     public static class LadeEditExtensions
     {
         public static short ToShort(this decimal value) => Convert.ToInt16(value);
+
+        /// <summary>
+        /// A number given as text, e.g. the calendar week "12"; non-numeric text throws.
+        /// </summary>
+        public static short ToShort(this string value) => Convert.ToInt16(value);
 
         /// <summary>
         /// True when the link is https and its server presents a certificate without errors
