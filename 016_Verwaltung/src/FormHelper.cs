@@ -49,5 +49,25 @@ namespace Verwaltung
         public int GetInt(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(value);
 
         public DateTime Today() => DateTime.Today;
+
+        /// <summary>
+        /// Fills a checked drop-down list from a table: value and display column, a condition
+        /// appended after WHERE 1 = 1 (starting with AND, or ""), a sort column (the checked-list
+        /// counterpart of FqkbithcwKrTysVE3dYG.YEehcgeHPaf, same SQL). No entry is checked
+        /// beforehand; the last two arguments are not read.
+        /// </summary>
+        public void FillCheckedDropDown(long selectedValue, string table, string displayMember, string valueMember, string filter, string orderBy, Telerik.WinControls.UI.RadCheckedDropDownList dropDown, string reserve1, string reserve2)
+        {
+            string sql = "SELECT " + valueMember + ", " + displayMember + " FROM " + table + " WHERE 1 = 1 " + filter;
+            if (!string.IsNullOrEmpty(orderBy))
+            {
+                sql += " ORDER BY " + orderBy;
+            }
+
+            dropDown.DataSource = null;
+            dropDown.DisplayMember = displayMember;
+            dropDown.ValueMember = valueMember;
+            dropDown.DataSource = lanneno.SQL.SqlAccessor.GetDataTable(sql);
+        }
     }
 }

@@ -21,8 +21,6 @@ using ErrorOr;
 using MapsterMapper;
 using Telerik.WinControls.UI;
 using ASRepository = lanneno.Data.Repositories.AS.ASRepository;
-using ContactRepository = lanneno.Data.Repositories.ContactRepository;
-using TenantRepository = lanneno.Data.Repositories.TenantRepository;
 
 namespace Verwaltung
 {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using lanneno;
 using lanneno.Anschreiben;
+using lanneno.Data.DataGridViewDesign;
 using lanneno.Data.Repositories.AS;
 using lanneno.Data.Repositories.Bonitaet;
 using lanneno.Exceptions;

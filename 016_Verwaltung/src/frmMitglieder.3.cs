@@ -42,7 +42,7 @@ public partial class frmMitglieder : Form
         string betreuerString;
 
         // The combo's null text means no supervisor filter; an empty text filters on '0' instead.
-        if (Ds9voW3GmA.Text == ((lanneno.UI.Forms.Controls.LannenoComboBox)Ds9voW3GmA).NullValuePublic)
+        if (Ds9voW3GmA.Text == Ds9voW3GmA.NullValuePublic)
         {
             betreuerString = "";
         }
@@ -317,7 +317,7 @@ public partial class frmMitglieder : Form
             // Repeats the supervisor value rule from the top, but unquoted and unescaped, because
             // the workflow receives it as a value for column MNR_K1.
             string betreuerWert;
-            if (Ds9voW3GmA.Text == ((lanneno.UI.Forms.Controls.LannenoComboBox)Ds9voW3GmA).NullValuePublic)
+            if (Ds9voW3GmA.Text == Ds9voW3GmA.NullValuePublic)
             {
                 betreuerWert = "";
             }

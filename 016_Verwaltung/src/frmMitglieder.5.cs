@@ -17,7 +17,6 @@ using Telerik.Charting;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Export;
 using Verwaltung.Classes.DSGVO;
 using Verwaltung.Properties;
 using Image = System.Drawing.Image;
@@ -42,11 +41,11 @@ namespace Verwaltung
             // view, so a field entered for a hidden column adds nothing and does not narrow or
             // widen the search.
             var GemischteAnsichtColumns = GemischteAnsichtWorkflow.GetSichtbareColumns(Gemischt, nameof(Strings.GridColumn),
-                nameof(GridColumn.Tabelle));
+                nameof(GridColumn.GridName));
 
             if (txtBasicmember.Text.Trim() != "")
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "MemberNr") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "MemberNr") == true)
                 {
                     result += $"{Environment.NewLine} OR trim(MemberNr) "
                     + "LIKE " + gemischt.Doppelte(txtBasicmember.Text.Trim().Replace(" ", string.Empty));
@@ -60,13 +59,13 @@ namespace Verwaltung
                 // visible, that "(" is never written and the brackets no longer match.
                 result += $"{Environment.NewLine} OR ";
                 string resultWorkflowTelefonBasic = string.Empty;
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "Nachname") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "Nachname") == true)
                 {
                     resultWorkflowTelefonBasic = $" AND    (trim(Nachname) "
                     + "LIKE " + gemischt.Doppelte(txtNachname.Text.Trim());
                 }
 
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "NachnameWorkflow") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "NachnameWorkflow") == true)
                 {
                     if (resultWorkflowTelefonBasic != "")
                     {
@@ -77,7 +76,7 @@ namespace Verwaltung
                     + "LIKE " + gemischt.Doppelte(txtNachname.Text.Trim());
                 }
 
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "NachnameBasis") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "NachnameBasis") == true)
                 {
                     if (resultWorkflowTelefonBasic != "")
                     {
@@ -104,13 +103,13 @@ namespace Verwaltung
                 // line 153 has no matching "(" here.
                 result += $"{Environment.NewLine} OR ";
                 string resultWorkflowTelefonBasic = string.Empty;
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "Vorname") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "Vorname") == true)
                 {
                     resultWorkflowTelefonBasic = "trim(Vorname) "
                     + "LIKE " + gemischt.Doppelte(txtVorname.Text.Trim());
                 }
 
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "VornameWorkflow") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "VornameWorkflow") == true)
                 {
                     if (resultWorkflowTelefonBasic != "")
                     {
@@ -121,7 +120,7 @@ namespace Verwaltung
                     + "LIKE " + gemischt.Doppelte(txtVorname.Text.Trim());
                 }
 
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "VornameBasis") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "VornameBasis") == true)
                 {
                     if (resultWorkflowTelefonBasic != "")
                     {
@@ -132,7 +131,7 @@ namespace Verwaltung
                     + "LIKE " + gemischt.Doppelte(txtVorname.Text.Trim());
                 }
 
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "") == true)
                 {
                     if (resultWorkflowTelefonBasic != "")
                     {
@@ -152,7 +151,7 @@ namespace Verwaltung
 
             if (txtEMailZusatz.Text.Trim() != "")
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "EMailZusatzWorkflow") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "EMailZusatzWorkflow") == true)
                 {
                     // IFNULL maps a NULL column to 'leer' so that LIKE compares against text and
                     // not NULL. A NULL column then only matches a pattern that also matches
@@ -164,7 +163,7 @@ namespace Verwaltung
 
             if (cboBranche.Text.Trim() != "")
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "BrancheKurztext") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "BrancheKurztext") == true)
                 {
                     result += $"{Environment.NewLine} OR IFNULL(TRIM(BrancheKurztext) , 'leer') "
                         + "LIKE " + gemischt.Doppelte(cboBranche.Text.Trim());
@@ -173,7 +172,7 @@ namespace Verwaltung
 
             if (txtStraße.Text.Trim() != "")
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "Strasse") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "Strasse") == true)
                 {
                     // The street is wrapped in % on both sides, so it is a contains-match. Ort,
                     // StrasseWorklfow, PLZBasis and MemberNr use a trailing % only, which makes
@@ -185,7 +184,7 @@ namespace Verwaltung
 
             if (txtPhone.Text.Trim() != "")
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "PhonePrivat") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "PhonePrivat") == true)
                 {
                     // The six phone columns are joined into one string with || and compared as a
                     // whole. The input has its spaces removed so that "0170 123" matches a stored
@@ -198,7 +197,7 @@ namespace Verwaltung
 
             if (txtStadt.Text.Trim() != "")
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "Ort") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "Ort") == true)
                 {
                     // One visible Ort column adds clauses for both Ort and OrtWorkflow, with the
                     // same prefix pattern.
@@ -215,7 +214,7 @@ namespace Verwaltung
                 // The column name is spelled StrasseWorklfow here and in the SQL. It has to match
                 // the view's column name exactly, or the Exists check fails and the clause is
                 // dropped.
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "StrasseWorklfow") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "StrasseWorklfow") == true)
                 {
                     result += $"{Environment.NewLine} OR IFNULL( TRIM(StrasseWorklfow) , 'leer') LIKE "
                         + gemischt.Doppelte(txtStrasseWorkflow.Text.Trim() + "%")
@@ -227,7 +226,7 @@ namespace Verwaltung
 
             if (txtMemberNr.Text.Trim() != "")
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "MemberNr") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "MemberNr") == true)
                 {
                     result += $"{Environment.NewLine} OR IFNULL(TRIM(MemberNr) , 'leer') "
                         + "LIKE " + gemischt.Doppelte(txtMemberNr.Text.Trim() + "%");
@@ -236,7 +235,7 @@ namespace Verwaltung
 
             if (txtKissyNummer.Text.Trim() != "")
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "BmasSubsidyNo") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "BmasSubsidyNo") == true)
                 {
                     // A NULL BmasSubsidyNo is compared as '0', so an input starting with 0 also
                     // hits rows without a number. LOWER only folds the column. The input is not
@@ -248,7 +247,7 @@ namespace Verwaltung
 
             if (txtKissyRetries.Text.Trim() != "")
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "KissyRetries") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "KissyRetries") == true)
                 {
                     // The retry count is embedded as an int, not as a string literal. ToInt
                     // decides what non-numeric input becomes.
@@ -271,11 +270,11 @@ namespace Verwaltung
 
             if (chbNoMail.Checked)
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "InvoicePerMail") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "InvoicePerMail") == true)
                 {
                     // The no-mail box only takes effect when both InvoicePerMail and MainRelation
                     // are visible.
-                    if (GemischteAnsichtColumns.Exists(x => x.Spalte == "MainRelation") == true)
+                    if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "MainRelation") == true)
                     {
                         result += $"{Environment.NewLine} OR InvoicePerMail = 0 ";
                     }
@@ -311,7 +310,7 @@ namespace Verwaltung
 
             if (phoneTelefon.Number.Trim() != "")
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "PhoneWorkflow") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "PhoneWorkflow") == true)
                 {
                     string telefon = gemischt.Doppelte(phoneTelefon.Number + "%");
                     long? telefonVorwahl = phoneTelefon.LandesvorwahlID;
@@ -321,7 +320,7 @@ namespace Verwaltung
 
             if (phoneMobil.Number != "")
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "PhoneBasis") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "PhoneBasis") == true)
                 {
                     string mobil = gemischt.Doppelte(phoneMobil.Number + "%");
                     long? mobilVorwahl = phoneMobil.LandesvorwahlID;
@@ -336,7 +335,7 @@ namespace Verwaltung
 
             if (txtPostCode.Text.Trim() != "")
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "PLZBasis") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "PLZBasis") == true)
                 {
                     result += " OR IFNULL(TRIM(PLZBasis) , 'leer') "
                         + "LIKE " + gemischt.Doppelte(txtPostCode.Text.Trim() + "%");
@@ -370,7 +369,7 @@ namespace Verwaltung
             // ends included.
             if (cboStatus.SelectedIndex >= 0 && cboStatus.Text != "--Alle--")
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "State") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "State") == true)
                 {
                     if (gemischt.ToInt32(cboStatus.SelectedValue) != 100)
                     {
@@ -397,7 +396,7 @@ namespace Verwaltung
             // A selected value of -1, like "--Alle--", means no importance filter.
             if (cboImportance.SelectedIndex >= 0 && cboImportance.Text != "--Alle--" && gemischt.ToInt32(cboImportance.SelectedValue) != -1)
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "Importance") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "Importance") == true)
                 {
                     result += $"{Environment.NewLine} OR Importance = {gemischt.ToInt32(cboImportance.SelectedValue).ToString()}";
                 }
@@ -410,8 +409,8 @@ namespace Verwaltung
 
             if (cbCheckedDropdown.GetCheckedItems().Count > 0)
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "InvoicePerMail") == true
-                    || GemischteAnsichtColumns.Exists(x => x.Spalte == "MainRelation") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "InvoicePerMail") == true
+                    || GemischteAnsichtColumns.Exists(x => x.ColumnName == "MainRelation") == true)
                 {
                     // The checked items are put into the SQL as condition text, and the same list
                     // is added twice.
@@ -425,7 +424,7 @@ namespace Verwaltung
             // never filters.
             if (cbIsGuardian.SelectedIndex > 0 && cbIsGuardian.Text != "--Alle--")
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "IsGuardian") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "IsGuardian") == true)
                 {
                     result += $"{Environment.NewLine} OR IsGuardian = {gemischt.ToInt32(cbIsGuardian.SelectedValue).ToString()}";
                 }
@@ -433,7 +432,7 @@ namespace Verwaltung
 
             if (cbCrm.SelectedIndex >= 0 && cbCrm.Text != "--Alle--")
             {
-                if (GemischteAnsichtColumns.Exists(x => x.Spalte == "CrmFilter") == true)
+                if (GemischteAnsichtColumns.Exists(x => x.ColumnName == "CrmFilter") == true)
                 {
                     result += $"{Environment.NewLine} OR CrmFilter = {gemischt.ToInt32(cbCrm.SelectedValue).ToString()}";
                 }
@@ -513,8 +512,8 @@ namespace Verwaltung
             {
                 // A missing date range falls back to the current calendar year, from 1 January to
                 // 31 December.
-                DateTime von = DtpELGCostsFrom.Value.GetValueOrDefault(new DateTime(DateTime.Now.Year, 1, 1));
-                DateTime bis = DtpELGCostsTo.Value.GetValueOrDefault(new DateTime(DateTime.Now.Year, 12, 31));
+                DateTime von = ((DateTime?)DtpELGCostsFrom.Value).GetValueOrDefault(new DateTime(DateTime.Now.Year, 1, 1));
+                DateTime bis = ((DateTime?)DtpELGCostsTo.Value).GetValueOrDefault(new DateTime(DateTime.Now.Year, 12, 31));
 
                 string elgFilter = "";
                 // Selects members with a workflow in state 60 to 99 whose open entry has state

@@ -12,6 +12,7 @@ using lanneno.Extensions;
 using lanneno.SQL;
 using lanneno.Data.Repositories.Meldung;
 using Verwaltung.Clients.Kunde;
+using Verwaltung.Session;
 
 namespace Verwaltung
 {
@@ -49,7 +50,7 @@ namespace Verwaltung
         private System.Windows.Forms.Label lblKdnrVon;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox txtKdnrVon;
         private System.Windows.Forms.Label lblVorname;
-        private Verwaltung.Classes.LannenoControls.LannenoTextBox txtVorname;
+        private lanneno.UI.Forms.Controls.LannenoTextBox txtVorname;
         private System.Windows.Forms.Label lblIATA;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox txtIATA;
         private System.Windows.Forms.Label lblBereich;

@@ -90,6 +90,17 @@ namespace Verwaltung.Session
         /// The user's department (tblUser.FachbereichID); 0 when none.
         /// </summary>
         public int GetFachbereichID() => lanneno.Data.Repositories.User.UserRepository.Current.GetUser(_idUser)?.FachbereichID ?? 0;
+
+        // Names the member search (frmMitglieder) uses: rights = the user's group, user group =
+        // the department (as SessionManager hands them to FormHelper.GetButtonsInfo), area = the
+        // department, company = the tenant.
+        public int GetRights() => (int)GetUserGruppe();
+
+        public int GetUserGroup() => GetFachbereichID();
+
+        public int GetIDBereich() => GetFachbereichID();
+
+        public int GetIDFirma() => GetMandantID();
     }
 
     /// <summary>

@@ -55,6 +55,13 @@ namespace MfNs7OhcK2bcARRYef8W
         internal string yKLhrYBSb9p(object value) => clsConvertor.ADOString(value ?? "").Replace("'", "''");
 
         /// <summary>
+        /// Value of the sales partner for the member search's supervisor filter, given the
+        /// user's id; what it looked up is not in the code, so the value goes into the SQL text
+        /// as given, quoted like yKLhrYBSb9p.
+        /// </summary>
+        internal string GetVPPLZ(string idUser) => yKLhrYBSb9p(idUser);
+
+        /// <summary>
         /// The number as an SQL literal with a decimal point and two places.
         /// </summary>
         internal string JCihci08rFw(object value) => clsConvertor.SqlDecimal(value);
