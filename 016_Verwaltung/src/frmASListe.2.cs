@@ -89,35 +89,35 @@ namespace Verwaltung
             b += QtZp8jrxFc("CONCAT_WS(' ', asliste.COF_KDNR_ASN, lieferant.EPT_FIRMA)", aSichtbareColumns);
             // The column code checked here ends in "RechnungsempfaengerName", while the other two
             // views check "Rechnungsempfaenger"; a renamed column code silently drops this filter.
-            if (TjFB7tLWYp.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------RechnungsempfaengerName"))
+            if (TjFB7tLWYp.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------RechnungsempfaengerName"))
                 b = b + " and " + c.yKLhrYBSb9p(TjFB7tLWYp.Text.Trim() + "");
-            if (h6rBymuaNF.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------StraßenNr"))
+            if (h6rBymuaNF.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------StraßenNr"))
                 b = b + " and " + c.yKLhrYBSb9p(h6rBymuaNF.Text.Trim() + "");
             // Added without a visibility check, so it applies even when no matching column is
             // shown.
             if (hp6B3xaKdy.Checked)
                 b += " and asliste.PVT_ID=1 ";
             if (cboGasNetzbetreiber.SelectedIndex >= 0 && cboGasNetzbetreiber.Text != "")
-                if (aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------Netzbetreiber"))
+                if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Netzbetreiber"))
                     b = b + " and asliste.EPT_LFN_ID_MNB_netz=" + c.RyshcFjixJg(cboGasNetzbetreiber.SelectedValue).ToString();
             if (cboGasVorversorger.SelectedIndex >= 0 && cboGasVorversorger.Text != "")
-                if (aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------Vorversorger"))
+                if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Vorversorger"))
                     b = b + " and asliste.EPT_LFN_ID_VNB_altlief=" + c.RyshcFjixJg(cboGasVorversorger.SelectedValue).ToString();
             // "(Alle)" is the entry that means no restriction; comparing by text means a changed
             // caption would turn it into a real filter.
             if (T0rBXO6a6r.SelectedIndex >= 0 && T0rBXO6a6r.Text != "(Alle)")
-                if (aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------Verteilzentrum"))
+                if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Verteilzentrum"))
                     b = b + " and asliste.EVZ_FIRMA=" + c.yKLhrYBSb9p(T0rBXO6a6r.Text);
             // Either contract-type control forces the type to 1 in this view, whatever is actually
             // selected.
             if (dPOBKsEb97.SelectedIndex != -1 || !string.IsNullOrEmpty(JdwBwSNYoV.Text))
                 b += " and asliste.EAA_ID_asart = 1";
             if (!string.IsNullOrWhiteSpace(TsSBSEGuTD.Text.Trim()))
-                if (aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------Zeitraum"))
+                if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Zeitraum"))
                     b = b + " and ASL_ZEITRAUM=" + clsConvertor.DbString(TsSBSEGuTD.Text.Trim());
             // FhAptLOClb(2) returns the column expression to test; an empty result leaves the
             // filter out even though items are checked.
-            if (P7MBrBgxFg.CheckedItems.Count > 0 && aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------GasBestellarten"))
+            if (P7MBrBgxFg.CheckedItems.Count > 0 && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------GasBestellarten"))
             {
                 string s = FhAptLOClb(2);
                 if (!string.IsNullOrWhiteSpace(s))
@@ -139,20 +139,20 @@ namespace Verwaltung
             if (clsConvertor.ADOInt(Sj4BbeH9XV.SelectedValue) == 1 || clsConvertor.ADOInt(Sj4BbeH9XV.SelectedValue) == 2 || clsConvertor.ADOInt(Sj4BbeH9XV.SelectedValue) == 4 || clsConvertor.ADOInt(Sj4BbeH9XV.SelectedValue) == 10)
                 b += "*";
             b += QtZp8jrxFc("CONCAT_WS(' ', asliste.COF_KDNR_ASN, lieferant.EPT_FIRMA)", aSichtbareColumns);
-            if (TjFB7tLWYp.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------Rechnungsempfaenger"))
+            if (TjFB7tLWYp.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Rechnungsempfaenger"))
                 b = b + " and " + c.yKLhrYBSb9p(TjFB7tLWYp.Text.Trim() + "");
-            if (h6rBymuaNF.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------Strasse"))
+            if (h6rBymuaNF.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Strasse"))
                 b = b + " and " + c.yKLhrYBSb9p(h6rBymuaNF.Text.Trim() + "");
             if (dPOBKsEb97.SelectedIndex != -1 || !string.IsNullOrEmpty(JdwBwSNYoV.Text))
                 b += " and asliste.EAA_ID_asart = 1";
             if (!string.IsNullOrWhiteSpace(TsSBSEGuTD.Text.Trim()))
-                if (aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------Zeitraum"))
+                if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Zeitraum"))
                     b = b + " and ASL_ZEITRAUM=" + clsConvertor.DbString(TsSBSEGuTD.Text.Trim());
             if (Qj2B4dD53B.SelectedIndex >= 0 && Qj2B4dD53B.Text != "")
-                if (aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------Postleitzahl"))
+                if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Postleitzahl"))
                     b = b + " and asliste.EPO_ID=" + c.RyshcFjixJg(Qj2B4dD53B.SelectedValue).ToString();
             if (DWDBQyqJXO.SelectedIndex >= 0 && DWDBQyqJXO.Text != "")
-                if (aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------Netzbetreiber"))
+                if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Netzbetreiber"))
                     b = b + " and asliste.EPT_netz=" + c.RyshcFjixJg(DWDBQyqJXO.SelectedValue).ToString();
             return b;
         }
@@ -175,7 +175,7 @@ namespace Verwaltung
             {
                 b = b + " and " + c.yKLhrYBSb9p(h6rBymuaNF.Text.Trim() + "");
             }
-            if (TjFB7tLWYp.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------Rechnungsempfaenger"))
+            if (TjFB7tLWYp.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Rechnungsempfaenger"))
                 b = b + " and " + c.yKLhrYBSb9p(TjFB7tLWYp.Text.Trim() + "");
             // COALESCE uses STO_IS_ANS when it is present and otherwise falls back to
             // asliste.STO_ID.
@@ -183,30 +183,30 @@ namespace Verwaltung
                 b += " and COALESCE(STO_IS_ANS, asliste.STO_ID)=1";
             if (hp6B3xaKdy.Checked)
                 b += " and asliste.PVT_ID=1 ";
-            if (P7MBrBgxFg.CheckedItems.Count > 0 && aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------GasBestellarten"))
+            if (P7MBrBgxFg.CheckedItems.Count > 0 && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------GasBestellarten"))
             {
                 string s = FhAptLOClb(1);
                 if (!string.IsNullOrWhiteSpace(s))
                     b = b + " and " + s + " is not null";
             }
             if (T0rBXO6a6r.SelectedIndex >= 0 && T0rBXO6a6r.Text != "(Alle)")
-                if (aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------Verteilzentrum"))
+                if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Verteilzentrum"))
                     b = b + " and asliste.EVZ_FIRMA=" + c.yKLhrYBSb9p(T0rBXO6a6r.Text);
             // If both contract-type controls are set, two EAA_ID_asart conditions are ANDed, so
             // rows must match both.
             if (dPOBKsEb97.SelectedIndex != -1)
                 b = b + " and asliste.EAA_ID_asart=" + clsConvertor.ADOInt(dPOBKsEb97.SelectedValue).ToString();
             if (!string.IsNullOrEmpty(JdwBwSNYoV.Text))
-                if (aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------Vertragsart"))
+                if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Vertragsart"))
                     b = b + " and asliste.EAA_ID_asart=" + clsConvertor.DbString(JdwBwSNYoV.Text);
             if (!string.IsNullOrWhiteSpace(TsSBSEGuTD.Text.Trim()))
-                if (aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------Zeitraum"))
+                if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Zeitraum"))
                     b = b + " and ASL_ZEITRAUM=" + clsConvertor.DbString(TsSBSEGuTD.Text.Trim());
             if (Qj2B4dD53B.SelectedIndex >= 0 && Qj2B4dD53B.Text != "")
-                if (aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------Postleitzahl"))
+                if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Postleitzahl"))
                     b = b + " and asliste.EPO_ID=" + c.RyshcFjixJg(Qj2B4dD53B.SelectedValue).ToString();
             if (DWDBQyqJXO.SelectedIndex >= 0 && DWDBQyqJXO.Text != "")
-                if (aSichtbareColumns.Exists(x_ => x_.Code == "WORKFLOWGRIDSETTINGSSERVICE------Netzbetreiber"))
+                if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Netzbetreiber"))
                     b = b + " and asliste.EPT_netz=" + c.RyshcFjixJg(DWDBQyqJXO.SelectedValue).ToString();
             return b;
         }

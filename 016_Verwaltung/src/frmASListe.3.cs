@@ -39,7 +39,7 @@ namespace Verwaltung
 			}
 			if (this.HOipTVlesp.Text.Trim() != "")
 			{
-				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.Uid.Equals("34959")))
+				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34959")))
 				{
 					// The district is matched twice, once with the raw quoted input and once with
 					// the ToLikeValue form. The trailing % makes both prefix matches, and the
@@ -49,49 +49,49 @@ namespace Verwaltung
 			}
 			if (this.vQDpl2OfWS.Text.Trim() != "")
 			{
-				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.Uid.Equals("34960")))
+				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34960")))
 				{
 					whereJoin = whereJoin + " AND (contact.Name LIKE " + SQLHelpers.clsConvertor.SqlStr(this.vQDpl2OfWS.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\') ";
 				}
 			}
 			if (this.Yl8pMumy5a.Text.Trim() != "")
 			{
-				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.Uid.Equals("34955")))
+				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34955")))
 				{
 					whereJoin = whereJoin + " AND (contact.Ort LIKE " + SQLHelpers.clsConvertor.SqlStr(this.Yl8pMumy5a.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\') ";
 				}
 			}
 			if (this.cQbpFfW4ma.Text.Trim() != "")
 			{
-				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.Uid.Equals("34967")))
+				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34967")))
 				{
 					whereJoin = whereJoin + " AND (contact.PLZ LIKE " + SQLHelpers.clsConvertor.SqlStr(this.cQbpFfW4ma.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\') ";
 				}
 			}
 			if (this.U1spn0RKrC.Text.Trim() != "")
 			{
-				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.Uid.Equals("34950")))
+				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34950")))
 				{
 					whereJoin = whereJoin + " AND (lannenoList.Version LIKE " + SQLHelpers.clsConvertor.SqlStr(this.U1spn0RKrC.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\') ";
 				}
 			}
 			if (this.hsFBud0dNp.Text.Trim() != "")
 			{
-				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.Uid.Equals("34951")))
+				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34951")))
 				{
 					whereJoin = whereJoin + " AND print_update_layout_version.Version LIKE " + SQLHelpers.clsConvertor.SqlStr(this.hsFBud0dNp.Text.Trim() + "%");
 				}
 			}
 			if (this.Lykpg6E2hj.Text.Trim() != "")
 			{
-				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.Uid.Equals("34953")))
+				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34953")))
 				{
 					whereJoin = whereJoin + " AND customerVersion.Version LIKE " + SQLHelpers.clsConvertor.SqlStr(this.Lykpg6E2hj.Text.Trim() + "%");
 				}
 			}
 			if (this.lUPBeJ5LDG.Number != "")
 			{
-				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.Uid.Equals("34963")))
+				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34963")))
 				{
 					// The phone number goes through ToLikeValue with a trailing % appended. The
 					// country-code id is nullable and is inserted as it stands.
@@ -102,7 +102,7 @@ namespace Verwaltung
 			}
 			if (this.b61piTkgij.Text.Trim() != "")
 			{
-				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.Uid.Equals("34956")))
+				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34956")))
 				{
 					// Percent signs are removed from the input and none is appended, so this
 					// pattern gives no prefix match.
@@ -125,13 +125,13 @@ namespace Verwaltung
 				whereJoin = whereJoin + "AND projectsCustomerNumber" + SQLHelpers.clsConvertor.SqlStr(this.CRx2hJDmdx.Text.Trim());
 			}
 			if (this.yKcBD38X9q.CheckedItems.Count > 0 && 
-				Ausgeblendete_Columns.Exists((GridColumn x) => x.Uid.Equals("34949")))
+				Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34949")))
 			{
 				whereJoin = whereJoin + " AND (operator.Status_Text IN('" + this.GetCheckedStatusValues() + "')) ";
 			}
 			// A selected value of 200 adds no status condition.
 			if (this.cboStatus.SelectedValue != null && this.cboStatus.SelectedValue.ToInt() != 200 && 
-				Ausgeblendete_Columns.Exists((GridColumn x) => x.Uid.Equals("34948")))
+				Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34948")))
 			{
 				whereJoin += $" AND (contact.New_Contact_AS_Id = {this.cboStatus.SelectedValue.ToInt()})";
 			}

@@ -33,7 +33,7 @@ namespace Verwaltung
             if (SpartenFilter.IsActive()) strWhere += " " + strValue + " 1 = 1 " + strValue + " WhereSparten(" + clsConvertor.SqlStr(SpartenFilter.GetSparte()) + ", v.IDAbnahmestelle) = 1";
             if (b61piTkgij.Text.Trim() != "")
             {
-                if (columns.Exists(col => col.Name == "CardId"))
+                if (columns.Exists(col => col.ColumnName == "CardId"))
                 {
                     // Dashes are stripped so a card number typed in grouped form still matches the
                     // stored value.
@@ -42,21 +42,21 @@ namespace Verwaltung
             }
             if (yKcBD38X9q.CheckedItems.Count > 0)
             {
-                if (columns.Exists(col => col.Name == "Status"))
+                if (columns.Exists(col => col.ColumnName == "Status"))
                 {
                     strWhere += " " + strValue + " st.IDASStatusDefinition IN (" + GetCheckedStatusIds() + ")";
                 }
             }
             if (cboBranche.SelectedIndex >= 0 && cboBranche.Text != "Alle")
             {
-                if (columns.Exists(col => col.Name == "Branche"))
+                if (columns.Exists(col => col.ColumnName == "Branche"))
                 {
                     strWhere += " " + strValue + " v.ExtraInfo = " + objAll.ToSqlNumber(cboBranche.SelectedValue).ToString();
                 }
             }
             if (HOipTVlesp.Text.Trim() != "")
             {
-                if (columns.Exists(col => col.Name == "Telefon"))
+                if (columns.Exists(col => col.ColumnName == "Telefon"))
                 {
                     // A phone prefix matches either the telephone or the fax number.
                     strWhere += " " + strValue + " (gf.Telefon LIKE " + objAll.ToSqlString(HOipTVlesp.Text.Trim() + "%") + " OR gf.FaxNr LIKE " + objAll.ToSqlString(HOipTVlesp.Text.Trim() + "%") + ")";
@@ -64,35 +64,35 @@ namespace Verwaltung
             }
             if (vQDpl2OfWS.Text.Trim() != "")
             {
-                if (columns.Exists(col => col.Name == "Name"))
+                if (columns.Exists(col => col.ColumnName == "Name"))
                 {
                     strWhere += " " + strValue + " LOWER(v.name) LIKE " + objAll.ToSqlString(vQDpl2OfWS.Text.Trim() + "%") + " ";
                 }
             }
             if (Yl8pMumy5a.Text.Trim() != "")
             {
-                if (columns.Exists(col => col.Name == "Bezeichnung"))
+                if (columns.Exists(col => col.ColumnName == "Bezeichnung"))
                 {
                     strWhere += " " + strValue + " LOWER(vf.Bez1Firma) LIKE " + objAll.ToSqlString(Yl8pMumy5a.Text.Trim() + "%") + " ";
                 }
             }
             if (cQbpFfW4ma.Text.Trim() != "")
             {
-                if (columns.Exists(col => col.Name == "Lieferant"))
+                if (columns.Exists(col => col.ColumnName == "Lieferant"))
                 {
                     strWhere += " " + strValue + " LOWER(gf.Bez1Firma) LIKE " + objAll.ToSqlString(cQbpFfW4ma.Text.Trim() + "%") + " ";
                 }
             }
             if (U1spn0RKrC.Text.Trim() != "")
             {
-                if (columns.Exists(col => col.Name == "Building"))
+                if (columns.Exists(col => col.ColumnName == "Building"))
                 {
                     strWhere += " " + strValue + " LOWER(v.building) LIKE " + objAll.ToSqlString(U1spn0RKrC.Text.Trim() + "%") + " ";
                 }
             }
             if (hsFBud0dNp.Text.Trim() != "")
             {
-                if (columns.Exists(col => col.Name == "Strasse"))
+                if (columns.Exists(col => col.ColumnName == "Strasse"))
                 {
                     strWhere += " " + strValue + " gf.street LIKE " + objAll.ToSqlString(hsFBud0dNp.Text.Trim() + "%");
                 }
@@ -103,24 +103,24 @@ namespace Verwaltung
             if (Lykpg6E2hj.Text.Trim() != "")
             {
                 strWhere += "(";
-                if (columns.Exists(col => col.Name == "PLZ"))
+                if (columns.Exists(col => col.ColumnName == "PLZ"))
                 {
                     strWhere += " " + strValue + " v.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
                     strWhere += " OR ";
                 }
-                if (columns.Exists(col => col.Name == "PLZ Abrechnung"))
+                if (columns.Exists(col => col.ColumnName == "PLZ Abrechnung"))
                 {
                     strWhere += " " + strValue + " vbr.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
                     strWhere += " OR ";
                 }
-                if (columns.Exists(col => col.Name == "PLZ VS"))
+                if (columns.Exists(col => col.ColumnName == "PLZ VS"))
                 {
                     strWhere += " " + strValue + " vgf.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
                     strWhere += " OR ";
                 }
                 // The supplier postcode is added only when strValue is not "WHERE", and it is the
                 // only branch that adds no trailing " OR ".
-                if (columns.Exists(col => col.Name == "PLZ Lieferant") && "WHERE" != strValue)
+                if (columns.Exists(col => col.ColumnName == "PLZ Lieferant") && "WHERE" != strValue)
                 {
                     strWhere += " " + strValue + " gf.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
                 }
@@ -142,7 +142,7 @@ namespace Verwaltung
             }
             if (lUPBeJ5LDG.Number != "")
             {
-                if (columns.Exists(col => col.Name == "Telereihe"))
+                if (columns.Exists(col => col.ColumnName == "Telereihe"))
                 {
                     var nummer = objAll.ToSqlString(lUPBeJ5LDG.Number + "%");
                     var landesvorwahlId = lUPBeJ5LDG.LandesvorwahlID;

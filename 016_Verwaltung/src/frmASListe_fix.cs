@@ -150,8 +150,8 @@ namespace Verwaltung
 			// eCXpPiA6Sv and also used as the data source.
 			eCXpPiA6Sv = tarifzusatzClient.GetTarifzusaetze().Select((tz) => new TarifzusatzZuordnung
 			{
-				TarifzusatzId = tz.TarifzusatzId,
-				GuiDescription = tz.Bezeichnung
+				TarifzusatzID = tz.TarifzusatzID,
+				TarifzusatzBezeichnung = tz.Beschreibung
 			}).ToList();
 			xLV2p3gZj7.DataSource = eCXpPiA6Sv;
 			unchecked

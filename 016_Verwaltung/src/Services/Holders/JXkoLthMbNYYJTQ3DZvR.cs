@@ -10,6 +10,12 @@ namespace JXkoLthMbNYYJTQ3DZvR
     {
         internal static long GetIDUser() => SessionManager.GetIDUser();
 
+        // Two session texts the delivery-point list (frmASListe load) puts into a lookup filter;
+        // which session values they were is not in the code, so they are empty.
+        internal static string jQOhMAaWstr() => "";
+
+        internal static string nhIhMQRskJd() => "";
+
         internal static string GetVDID() => UserSession.Current?.GetVDID() ?? "";
 
         /// <summary>

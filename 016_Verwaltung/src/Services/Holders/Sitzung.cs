@@ -32,5 +32,11 @@ namespace Verwaltung
         /// The user's group (its level in tblUserHierarchie); 0 when none.
         /// </summary>
         public static long GetGruppenID() => UserSession.Current?.GetUserGruppe() ?? 0;
+
+        /// <summary>
+        /// The user's region (delivery-point search). The session holds no region, so it is ""
+        /// and the search adds no region restriction.
+        /// </summary>
+        public static string GetRegion() => "";
     }
 }
