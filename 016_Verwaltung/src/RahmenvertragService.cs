@@ -33,5 +33,7 @@ namespace Verwaltung
     internal static class AppEnvironment
     {
         internal static IServiceProvider ServiceProvider => IoC.Container;
+
+        internal static long GetIDUser() => Verwaltung.Session.SessionManager.GetIDUser();
     }
 }

@@ -86,17 +86,17 @@ namespace Verwaltung
             FillFields(_dictionary);
 
             List<AbnahmestellenStatus> statiWO = (from workflows in (from workflows in workflowManager
-                                                                     where workflows.Type == enumProduct.Strom
+                                                                     where workflows.ProduktTyp == enumProduct.Strom
                                                                      select workflows).ToList()
                                                   select workflows.GetStati()).FirstOrDefault();
 
             List<AbnahmestellenStatus> statiGO = (from workflows in (from workflows in workflowManager
-                                                                     where workflows.Type == enumProduct.Gas
+                                                                     where workflows.ProduktTyp == enumProduct.Gas
                                                                      select workflows).ToList()
                                                   select workflows.GetStati()).FirstOrDefault();
 
             List<AbnahmestellenStatus> statiMO = (from workflows in (from workflows in workflowManager
-                                                                     where workflows.Type == enumProduct.MESSUNG
+                                                                     where workflows.ProduktTyp == enumProduct.MESSUNG
                                                                      select workflows).ToList()
                                                   select workflows.GetStati()).FirstOrDefault();
 

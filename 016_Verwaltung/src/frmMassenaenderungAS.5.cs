@@ -32,14 +32,14 @@ namespace Verwaltung
                 // no such row the ID passed on is null.
                 var tarifzusatzZuordnung = uEufpDgYsf.GetAbnahmestelleZuordnungen(GetGridViewSelectedRows().Find(x => x.Cells["Produkt"].Value?.ToString().ToUpper() == productName)?.Cells["AbnahmestelleAmEsID"].Value.ToLong(), (int)pProduct).ToList();
 
-                var assignedTariffIds = tarifzusatzZuordnung.Where(x => x.Assigned).Select(x => x.TariffID).ToList();
+                var assignedTariffIds = tarifzusatzZuordnung.Where(x => x.Selected).Select(x => x.TarifzusatzID).ToList();
                 var selectedValue = GetGridViewSelectedRows().Find(x => x.Cells["Produkt"].Value?.ToString().ToUpper() == productName)?.Cells[Tarifzusatz.numid].Value.ToInt();
 
                 // Only rows of the requested product are compared; rows of the other product in
                 // the same selection are ignored here.
                 foreach (GridViewCellInfoCollection row in GetGridViewSelectedRows().Where(x => x.Cells["Produkt"].Value?.ToString().ToUpper() == productName).ToList().Select(rowsel => rowsel.Cells))
                 {
-                    var rowTariffIds = uEufpDgYsf.GetAbnahmestelleZuordnungen(row["AbnahmestelleAmEsID"].Value.ToLong(), (int)pProduct).Where(x => x.Assigned).Select(x => x.TariffID).ToList();
+                    var rowTariffIds = uEufpDgYsf.GetAbnahmestelleZuordnungen(row["AbnahmestelleAmEsID"].Value.ToLong(), (int)pProduct).Where(x => x.Selected).Select(x => x.TarifzusatzID).ToList();
 
                     // Both lists are sorted before comparison, so the same add-ons in a different
                     // order still count as equal.
@@ -52,7 +52,7 @@ namespace Verwaltung
                     // shown assignments again and the grid shows nothing as assigned.
                     if (!isEqually)
                     {
-                        tarifzusatzZuordnung.ForEach(x => x.Assigned = false);
+                        tarifzusatzZuordnung.ForEach(x => x.Selected = false);
                     }
 
                     // If no row of this product is selected, selectedValue is null and this loop

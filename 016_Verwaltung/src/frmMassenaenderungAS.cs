@@ -68,7 +68,7 @@ namespace Verwaltung
         private Classes.LannenoControls.LannenoLabel lannenoLabel5;
         private Classes.LannenoControls.LannenoTextBox lannenoTextBox4;
         private Classes.LannenoControls.LannenoComboBox lannenoComboBox2;
-        private Classes.LannenoControls.LannenoLabel lannenoLabel6;
+        private RadLabel lannenoLabel6;
         private Classes.LannenoControls.LannenoLabel lannenoLabel7;
         private Classes.LannenoControls.LannenoLabel lannenoLabel8;
         private Classes.LannenoControls.LannenoGroupBox lannenoGroupBox3;
@@ -89,12 +89,12 @@ namespace Verwaltung
         private ZahlngsmoalitätenControl zahlungsmodalitaetenControl;
         private EHControl ehControl;
         private Creditreform creditreformControl;
-        private lanneno.UI.Forms.Controls.LannenoLabel lannenoLabel13;
+        private Verwaltung.Classes.LannenoControls.LannenoLabel lannenoLabel13;
         private lanneno.UI.Forms.Controls.LannenoGroupBox lannenoGroupBox4;
         private lanneno.UI.Forms.Controls.LannenoTextBox lannenoTextBox7;
-        private lanneno.UI.Forms.Controls.LannenoLabel lannenoLabel14;
+        private Verwaltung.Classes.LannenoControls.LannenoLabel lannenoLabel14;
         private lanneno.UI.Forms.Controls.LannenoTextBox lannenoTextBox8;
-        private lanneno.UI.Forms.Controls.LannenoLabel lannenoLabel15;
+        private Verwaltung.Classes.LannenoControls.LannenoLabel lannenoLabel15;
         private lanneno.UI.Forms.Controls.LannenoGroupBox lannenoGroupBox5;
         private lanneno.UI.Forms.Controls.LannenoTextBox lannenoTextBox9;
         private lanneno.UI.Forms.Controls.LannenoLabel lannenoLabel16;
@@ -104,7 +104,7 @@ namespace Verwaltung
         private lanneno.UI.Forms.Controls.LannenoTextBox lannenoTextBox11;
         private lanneno.UI.Forms.Controls.LannenoLabel lannenoLabel18;
         private lanneno.UI.Forms.Controls.LannenoTextBox lannenoTextBox12;
-        private lanneno.UI.Forms.Controls.LannenoLabel lannenoLabel19;
+        private Verwaltung.Classes.LannenoControls.LannenoLabel lannenoLabel19;
         private RadGroupBox radGroupBox1;
         private LannenoRadDateTimePicker dtpMonatsbeginn2;
         private RadSpinEditor radSpinEditor1;
@@ -156,7 +156,7 @@ namespace Verwaltung
         private RadTextBox radTextBox13;
         private RadTextBox radTextBox14;
         private RadLabel radLabel22;
-        private RadLabel radLabel23;
+        private lanneno.UI.Forms.Controls.LannenoLabel radLabel23;
         private RadTextBox radTextBox15;
         private RadLabel radLabel24;
         private RadTextBox radTextBox16;
@@ -175,7 +175,7 @@ namespace Verwaltung
         private RadLabel radLabel28;
         private RadDropDownList ddlAussteuerungsTyp;
         private RadLabel radLabel29;
-        private RadLabel radLabel30;
+        private Verwaltung.Classes.LannenoControls.LannenoLabel radLabel30;
         private RadButton radButton3;
         private RadButton radButton4;
         private RadGroupBox radGroupBox6;
@@ -183,8 +183,8 @@ namespace Verwaltung
         private LannenoRadDateTimePicker lannenoRadDateTimePicker1;
         private LannenoRadDateTimePicker lannenoRadDateTimePicker2;
         private LannenoRadDateTimePicker lannenoRadDateTimePicker3;
-        private Classes.LannenoControls.LannenoLabel lannenoLabel20;
-        private Classes.LannenoControls.LannenoLabel lannenoLabel21;
+        private lanneno.UI.Forms.Controls.LannenoLabel lannenoLabel20;
+        private lanneno.UI.Forms.Controls.LannenoLabel lannenoLabel21;
         private LannenoRadDropDownList ddlLeistungsentgelt1;
         private LannenoRadDropDownList ddlLeistungsentgelt2;
         private RadPageViewPage radPageViewPage3;

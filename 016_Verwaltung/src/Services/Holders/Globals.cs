@@ -15,6 +15,9 @@ namespace Verwaltung
 
         public static long GetIDUser() => SessionManager.GetIDUser();
 
+        // Customer checks (clsFunctions), as the mass change (frmMassenaenderungAS) calls them.
+        internal static GlobalJobs Jobs { get; } = new GlobalJobs();
+
         public static string GetVpNr() => UserContext.Current.GetVpNr();
     }
 }
