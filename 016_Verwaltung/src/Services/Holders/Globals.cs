@@ -19,5 +19,10 @@ namespace Verwaltung
         internal static GlobalJobs Jobs { get; } = new GlobalJobs();
 
         public static string GetVpNr() => UserContext.Current.GetVpNr();
+
+        /// <summary>
+        /// The module the user works in: the user's branch (Anmeldung.GetBranchID).
+        /// </summary>
+        public static int GetSelectedModuleIndex() => Anmeldung.GetBranchID();
     }
 }
