@@ -134,9 +134,9 @@ namespace Verwaltung
                      "SELECT 2 as ID,'Überprüft' as Bezeichnung " +
                      "ORDER BY bezeichnung ASC", ref cboChipstatus, "ID", "", "");
 
-            db.SetButtonPermission(ref btnGutschriften, "ID_ModulRahmen", Session.User.GetIDUser());
-            db.SetButtonPermission(ref btnNeu, "ID_ModulRahmen", Session.User.GetIDUser());
-            db.SetButtonPermission(ref btnBearbeiten, "ID_ModulRahmen", Session.User.GetIDUser());
+            db.SetButtonPermission(ref btnGutschriften, "ID_ModulRahmen", Session.SessionManager.GetIDUser());
+            db.SetButtonPermission(ref btnNeu, "ID_ModulRahmen", Session.SessionManager.GetIDUser());
+            db.SetButtonPermission(ref btnBearbeiten, "ID_ModulRahmen", Session.SessionManager.GetIDUser());
 
             // The combos must be filled before Suchen runs, because Suchen reads their selection.
             Suchen();
@@ -147,7 +147,7 @@ namespace Verwaltung
         {
             // Edit, new, credit-note and cancel buttons start hidden in the designer and only
             // become visible here. The earlier SetButtonPermission calls act on the same buttons.
-            if (Session.User.GetAdminLevel() == 1)
+            if (Session.UserSession.Current.GetRoleID() == 1)
             {
                 btnBearbeiten.Visible = true;
                 btnNeu.Visible = true;
@@ -155,7 +155,7 @@ namespace Verwaltung
                 btnStornieren.Visible = true;
             }
 
-            if (Session.User.GetUserName().ToUpper() == "MMUSTER")
+            if (Session.UserSession.Current.GetUserName().ToUpper() == "MMUSTER")
             {
                 btnBearbeiten.Visible = true;
                 btnNeu.Visible = true;

@@ -58,5 +58,43 @@ namespace Verwaltung
         /// "" gives 0.
         /// </summary>
         public long ToNumber(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(value);
+
+        /// <summary>
+        /// The value quoted as an SQL text literal with its apostrophes doubled; null gives NULL.
+        /// </summary>
+        public string SafeSql(object value) => lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(value);
+
+        /// <summary>
+        /// Shows or hides the button by the user's right for it (ButtonPermission).
+        /// </summary>
+        public void AddSecurity(ref System.Windows.Forms.Button button, string right, long idUser) => Verwaltung.Classes.ButtonPermission.Apply(button, right, idUser);
+
+        /// <summary>
+        /// Fills the combo box with the rows of the table that the filter selects, sorted by
+        /// orderBy; nothing is selected.
+        /// </summary>
+        public void CreateCBO(string table, string valueMember, string displayMember, string columns, string filter, ref Verwaltung.Classes.LannenoControls.LannenoComboBox combo, string orderBy, string reserve1, string reserve2)
+        {
+            string sql = "SELECT * FROM " + table;
+            if (!string.IsNullOrEmpty(filter))
+            {
+                sql += " WHERE " + filter;
+            }
+            if (!string.IsNullOrEmpty(orderBy))
+            {
+                sql += " ORDER BY " + orderBy;
+            }
+
+            combo.DataSource = null;
+            combo.DisplayMember = displayMember;
+            combo.ValueMember = valueMember;
+            combo.DataSource = SqlAccessor.GetDataTable(sql);
+            combo.SelectedIndex = -1;
+        }
+
+        /// <summary>
+        /// The condition that limits the user list to the users of the branch.
+        /// </summary>
+        public string GetUserVPs(int filiale) => " AND Benutzer_filiale = " + filiale.ToString();
     }
 }

@@ -61,7 +61,7 @@ namespace Verwaltung.Clients.Berechtigungen
         /// All IDs go out in a single request, and the reply is one list that is deserialized as a
         /// whole.
         /// </summary>
-        public List<UserGroupsEntity> Get(long[] ids)
+        public List<UserGroupsEntity> Get(params long[] ids)
         {
             return JsonConverter.DeserializeToObject<List<UserGroupsEntity>>(Program.apiClients.ModuleSystem.GetUserGroups(ids));
         }
