@@ -214,7 +214,7 @@ namespace Verwaltung
 		/// </summary>
 		private void btnDatum1_Click(object sender, EventArgs e)
 		{
-			calendar.Visible = true;
+			calStamm38.Visible = true;
 			selectedDateField = 0;
 		}
 
@@ -229,13 +229,13 @@ namespace Verwaltung
 		/// </summary>
 		private void btnDatum3_Click(object sender, EventArgs e)
 		{
-			calendar.Visible = true;
+			calStamm38.Visible = true;
 			selectedDateField = 2;
 		}
 
 		private void btnDatum2_Click(object sender, EventArgs e)
 		{
-			calendar.Visible = true;
+			calStamm38.Visible = true;
 			selectedDateField = 1;
 		}
 

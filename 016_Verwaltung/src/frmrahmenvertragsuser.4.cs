@@ -590,7 +590,7 @@ namespace Verwaltung
             btnStamm33.TabIndex = 33;
             btnStamm33.Text = "";
             btnStamm33.UseVisualStyleBackColor = true;
-            btnStamm33.Click += new EventHandler(btnStamm33_Click);
+            btnStamm33.Click += new EventHandler(btnDatum2_Click);
             // 
             // txtStamm32
             // 
@@ -766,8 +766,8 @@ namespace Verwaltung
             calStamm38.Name = "";
             calStamm38.TabIndex = 38;
             calStamm38.Visible = false;
-            calStamm38.Leave += new EventHandler(calStamm38_Leave);
-            calStamm38.MouseDown += new MouseEventHandler(calStamm38_MouseDown);
+            calStamm38.Leave += new EventHandler(datePickerCalendar_Leave);
+            calStamm38.MouseUp += new MouseEventHandler(datePickerCalendar_MouseUp);
             // 
             // txtStamm15
             // 
@@ -848,7 +848,7 @@ namespace Verwaltung
             btnStamm30.TabIndex = 30;
             btnStamm30.Text = "";
             btnStamm30.UseVisualStyleBackColor = true;
-            btnStamm30.Click += new EventHandler(btnStamm30_Click);
+            btnStamm30.Click += new EventHandler(btnDatum1_Click);
             // 
             // txtStamm29
             // 
@@ -1250,7 +1250,7 @@ namespace Verwaltung
             btnKontakt12.TabIndex = 12;
             btnKontakt12.Text = "";
             btnKontakt12.UseVisualStyleBackColor = true;
-            btnKontakt12.Click += new EventHandler(btnKontakt12_Click);
+            btnKontakt12.Click += new EventHandler(btnDatum3_Click);
             // 
             // txtKontakt11
             // 
@@ -1358,7 +1358,7 @@ namespace Verwaltung
             btnAbbrechen.TabIndex = 7;
             btnAbbrechen.Text = "";
             btnAbbrechen.UseVisualStyleBackColor = true;
-            btnAbbrechen.Click += new EventHandler(btnAbbrechen_Click);
+            btnAbbrechen.Click += new EventHandler(btnClose_Click);
             // 
             // grpWerte
             // 
