@@ -88,12 +88,12 @@ namespace Verwaltung
                     {
                         // Status changes and release are offered only for user type 2, and only
                         // when the current user has the matching role.
-                        if (m_Rechte.HatRolle((lanneno.Rollen.Rolle)180, false))
+                        if (_rollenManager.HatRolle((lanneno.Rollen.Rolle)180, false))
                         {
                             cboStatus.Enabled = true;
                             btnStatusAendern.Visible = true;
                         }
-                        if (m_Rechte.HatRolle((lanneno.Rollen.Rolle)257, false))
+                        if (_rollenManager.HatRolle((lanneno.Rollen.Rolle)257, false))
                         {
                             btnFreigabe.Visible = true;
                         }
@@ -103,7 +103,7 @@ namespace Verwaltung
                     // showed it.
                     if (helper.ToInt(dataTable.Rows[0][StringTable.Get(unchecked(-(2090267018)) ^ -2090295566)]) == 1)
                     {
-                        if (m_Rechte.HatRolle((lanneno.Rollen.Rolle)342, false))
+                        if (_rollenManager.HatRolle((lanneno.Rollen.Rolle)342, false))
                         {
                             btnStatusAendern.Visible = true;
                             btnPasswort.Visible = true;
@@ -181,10 +181,10 @@ namespace Verwaltung
                     // Role 330 enables IBAN editing in every case; role 331 enables it only while
                     // the status value is 0. This reads cboStatus, so cboStatus must already be
                     // filled.
-                    txtIBAN.Enabled = m_Rechte.HatRolle((lanneno.Rollen.Rolle)330, false) || (m_Rechte.HatRolle((lanneno.Rollen.Rolle)331, false) && helper.ToInt(cboStatus.SelectedValue) == 0);
+                    txtIBAN.Enabled = _rollenManager.HatRolle((lanneno.Rollen.Rolle)330, false) || (_rollenManager.HatRolle((lanneno.Rollen.Rolle)331, false) && helper.ToInt(cboStatus.SelectedValue) == 0);
                     // Delete is offered only while the status value is 0 and the current user has
                     // role 59.
-                    if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboStatus.SelectedValue) == 0 && m_Rechte.HatRolle((lanneno.Rollen.Rolle)59, false))
+                    if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboStatus.SelectedValue) == 0 && _rollenManager.HatRolle((lanneno.Rollen.Rolle)59, false))
                     {
                         btnLoeschen.Visible = true;
                         btnLoeschen.Enabled = true;
@@ -203,7 +203,7 @@ namespace Verwaltung
                     dtpAngelegtAm.NullableValue = new System.Nullable<System.DateTime>(helper.ToDate(dataTable.Rows[0][StringTable.Get(1341592662 >> 2 ^ 335095637)]));
                     dtpGeaendertAm.NullableValue = new System.Nullable<System.DateTime>(helper.ToDate(dataTable.Rows[0][StringTable.Get(~-1309064381 ^ 1308778186)]));
                     dtpLetzterLogin.NullableValue = lanneno.Extensions.ObjectExtensions.ToDateTimeNullableAware(dataTable.Rows[0][StringTable.Get(-1293483445 ^ -1293688595)]);
-                    LoadKontakte(m_KontaktClient.GetUserKontakte(lanneno.Extensions.StringExtensions.ToLong(User), CurrentSession.GetIDMandant()));
+                    LoadKontakte(_userKontaktClient.GetUserKontakte(lanneno.Extensions.StringExtensions.ToLong(User), CurrentSession.GetIDMandant()));
                 }
                 else
                 {
@@ -211,7 +211,7 @@ namespace Verwaltung
                     ddlVorgesetzter.ReadOnly = false;
                     // For a new account either role 330 or role 331 enables IBAN editing; there is
                     // no status to check yet.
-                    txtIBAN.Enabled = (m_Rechte.HatRolle((lanneno.Rollen.Rolle)331, false) || m_Rechte.HatRolle((lanneno.Rollen.Rolle)330, false));
+                    txtIBAN.Enabled = (_rollenManager.HatRolle((lanneno.Rollen.Rolle)331, false) || _rollenManager.HatRolle((lanneno.Rollen.Rolle)330, false));
                     helper.FillDropDownList((object)0, StringTable.Get(-2097144854 ^ -2097146318), StringTable.Get(-1986749407 ^ -1987034937), StringTable.Get(-607679885 ^ -607955081), "", StringTable.Get(-1293483445 ^ -1293480045), ddlKategorie, "", "");
                     helper.FillComboBox(StringTable.Get(-100767714 ^ -100735064), StringTable.Get(unchecked(-(2090267018)) ^ -2090290828), StringTable.Get(-1704267490 ^ -1704298392), StringTable.Get(-852842979 << 3 ^ 1767331414), "", ref cboAnrede, StringTable.Get(801937942 ^ 801973524), cboDaten, "", "");
                     unchecked
@@ -233,9 +233,9 @@ namespace Verwaltung
                     helper.FillDropDownList(null, StringTable.Get(14722079 ^ 283824933 ^ 269155886), StringTable.Get(336098835 ^ 336133989), StringTable.Get(-1451290958 ^ -1451508224), GetVorgesetzterFilter(true), StringTable.Get(unchecked(-970003067 + 1705893083) ^ 735855476), ddlVorgesetzter, "", "");
                     // The country-code clients default each phone control to the ID returned for a
                     // fixed country code; telTelefon2 gets no default.
-                    telTelefon.LandesvorwahlID = new long?(m_LaenderkennzeichenClient.GetLaenderkennzeichenByLkz(StringTable.Get(-1820329661 ^ -2096154982 ^ 275869811)).ID);
-                    telMobil.LandesvorwahlID = new long?(m_LaenderkennzeichenClient.GetLaenderkennzeichenByLkz(StringTable.Get(-1056074804 ^ -1056166810)).ID);
-                    telFax.LandesvorwahlID = new long?(m_LaenderkennzeichenClient.GetLaenderkennzeichenByLkz(StringTable.Get(~1975732551 ^ -1975711470)).ID);
+                    telTelefon.LandesvorwahlID = new long?(_laenderkennzeichenService.GetLaenderkennzeichenByLkz(StringTable.Get(-1820329661 ^ -2096154982 ^ 275869811)).ID);
+                    telMobil.LandesvorwahlID = new long?(_laenderkennzeichenService.GetLaenderkennzeichenByLkz(StringTable.Get(-1056074804 ^ -1056166810)).ID);
+                    telFax.LandesvorwahlID = new long?(_laenderkennzeichenService.GetLaenderkennzeichenByLkz(StringTable.Get(~1975732551 ^ -1975711470)).ID);
                 }
                 // The status as loaded is kept in m_iStatusAlt so later code can compare it with
                 // the current status; for a new account this is whatever default the fill above
@@ -243,11 +243,11 @@ namespace Verwaltung
                 m_iStatusAlt = lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboStatus.SelectedValue);
                 // Without role 343, records whose status value is 1 cannot be saved. The null
                 // check keeps an unset status from being treated as a number.
-                if (!m_Rechte.HatRolle((lanneno.Rollen.Rolle)343, false) && cboStatus.SelectedValue != null && lanneno.Extensions.StringExtensions.ToInt(cboStatus.SelectedValue) == 1)
+                if (!_rollenManager.HatRolle((lanneno.Rollen.Rolle)343, false) && cboStatus.SelectedValue != null && lanneno.Extensions.StringExtensions.ToInt(cboStatus.SelectedValue) == 1)
                 {
                     btnSpeichern.Enabled = false;
                 }
-                if (m_Rechte.HatRolle((lanneno.Rollen.Rolle)356, false))
+                if (_rollenManager.HatRolle((lanneno.Rollen.Rolle)356, false))
                 {
                     // Users with role 356 get type 2 preselected only when no type was selected
                     // during loading, so a type already loaded or defaulted is kept.
@@ -258,7 +258,7 @@ namespace Verwaltung
                 }
                 // The form history is created after all fields are filled, so it sees the loaded
                 // state and not an empty form.
-                m_FormHistory = new Verwaltung.Classes.clsFormHistory(this);
+                _formHistory = new Verwaltung.Classes.clsFormHistory(this);
                 // UpdateControls runs after every value and visibility set above, so it works on
                 // the final loaded state.
                 UpdateControls();

@@ -485,7 +485,7 @@ public partial class frmUser : Form
 				Laenderkennzeichen = global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894312324)
 			};
 
-			var pruefung = this.sPZR9CoWjj.KontoValidierung(kontoPruefung);
+			var pruefung = this._bankClient.KontoValidierung(kontoPruefung);
 			if (pruefung.Any())
 			{
 				if (this._rollenManager.HatRolle(Rolle.Verkauf, false) || this._rollenManager.HatRolle(Rolle.Administration, false))
@@ -496,7 +496,7 @@ public partial class frmUser : Form
 				e.AcceptChange = false;
 				return;
 			}
-			var response = this.sPZR9CoWjj.GetIBAN(kontoPruefung);
+			var response = this._bankClient.GetIBAN(kontoPruefung);
 			if (response.ErrorMessages.Any())
 			{
 				MessageBoxLanneno.ShowFlexibleWarningMessage(this, response.ErrorMessages.ToList());
@@ -549,7 +549,7 @@ public partial class frmUser : Form
 					Kontonummer=this.wvsT6dfrHp.Text.Trim(),
 					Laenderkennzeichen = global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-110112592 ^ -382116640 ^ 274150394)
 				};
-				var pruefung = this.sPZR9CoWjj.KontoValidierung(kontoPruefung);
+				var pruefung = this._bankClient.KontoValidierung(kontoPruefung);
 				if (pruefung.Any() && !this._rollenManager.HatRolle(Rolle.Verkauf, false) && !this._rollenManager.HatRolle(Rolle.Administration, false))
 				{
 					MessageBoxLanneno.ShowFlexibleWarningMessage(this, pruefung);

@@ -317,7 +317,7 @@ namespace Verwaltung
 
             RefreshData();
 
-            _history.SaveHistory(txtKundennummer.Text, "Vermalung", true, "");
+            _formHistory.SaveHistory(txtKundennummer.Text, "Vermalung", true, "");
 
             for (var i = 0; i < Application.OpenForms.Count; i++)
             {
@@ -327,7 +327,7 @@ namespace Verwaltung
                 }
             }
 
-            _parentForm?.Suchen(false);
+            _userListe?.Suchen(false);
             return true;
         }
     }

@@ -20,7 +20,7 @@ namespace Verwaltung
         /// </summary>
         private Int32? GetKontopraefix(Int64 iduser)
         {
-            var istVp = gFhRZ9EELI.Get(((RadDropDownList)g9gTkXNLKk).SelectedValue.ToLong()).VP;
+            var istVp = _userGroupsClient.Get(((RadDropDownList)g9gTkXNLKk).SelectedValue.ToLong()).VP;
             if (!istVp)
                 return null;
             // Default for new accounts (iduser 0) and for stored accounts without a saved prefix.
@@ -65,7 +65,7 @@ namespace Verwaltung
             if (agreements.Count == 1)
             {
                 long idAgreement = agreements[0];
-                M02TFhh1Hj.SetNewCustomerLevelId(idAgreement);
+                distributionStamp.SetNewCustomerLevelId(idAgreement);
             }
         }
 
@@ -213,34 +213,34 @@ namespace Verwaltung
             cm.ProcessToolStrip(ref vmQTdmgsny, @"MASCHINEN_CONTROL", lanneno.Security.Security.Current.GetIDUser());
             cm.ProcessToolStrip(ref sqFMblQAi7, @"TOOLSTRIP_KEY_H", lanneno.Security.Security.Current.GetIDUser());
             cm.ProcessToolStrip(ref YtkTLWteyk, @"LOG_DATEI", lanneno.Security.Security.Current.GetIDUser());
-            VKlM7Dxt2v.Visible = egBRdVfsAQ.HatRolle((Rolle)333);
-            NttTqw07Fw.Enabled = NttTqw07Fw.Visible = egBRdVfsAQ.HatRolle((Rolle)43);
-            txtVorlage.Enabled = egBRdVfsAQ.HatRolle((Rolle)334);
-            HgTcavq54v.Visible = avKMO4tf52.Visible = egBRdVfsAQ.HatRolle((Rolle)336);
-            ((System.Windows.Forms.Control)HgTcavq54v).Enabled = egBRdVfsAQ.HatRolle((Rolle)337);
-            V58MxBQnLJ.Enabled = Nl9MdZcrAg.Visible = egBRdVfsAQ.HatRolle((Rolle)338);
-            QxMMYdJJ33.Visible = egBRdVfsAQ.HatRolle((Rolle)339);
-            nNsMFEUZOH.Enabled = egBRdVfsAQ.HatRolle((Rolle)340);
-            Rv7MwteJIt.Visible = OF7MvUf1Au.Visible = egBRdVfsAQ.HatRolle((Rolle)341);
-            rADML0eHwL.Visible = dBgMINO2ge.Visible = egBRdVfsAQ.HatRolle((Rolle)344);
-            nI1MMu33og.Enabled = egBRdVfsAQ.HatRolle((Rolle)345);
-            O0RT2Zunpq.Visible = CtnTZZChtT.Visible = egBRdVfsAQ.HatRolle((Rolle)346);
+            VKlM7Dxt2v.Visible = _rollenManager.HatRolle((Rolle)333);
+            NttTqw07Fw.Enabled = NttTqw07Fw.Visible = _rollenManager.HatRolle((Rolle)43);
+            txtVorlage.Enabled = _rollenManager.HatRolle((Rolle)334);
+            HgTcavq54v.Visible = avKMO4tf52.Visible = _rollenManager.HatRolle((Rolle)336);
+            ((System.Windows.Forms.Control)HgTcavq54v).Enabled = _rollenManager.HatRolle((Rolle)337);
+            V58MxBQnLJ.Enabled = Nl9MdZcrAg.Visible = _rollenManager.HatRolle((Rolle)338);
+            QxMMYdJJ33.Visible = _rollenManager.HatRolle((Rolle)339);
+            nNsMFEUZOH.Enabled = _rollenManager.HatRolle((Rolle)340);
+            Rv7MwteJIt.Visible = OF7MvUf1Au.Visible = _rollenManager.HatRolle((Rolle)341);
+            rADML0eHwL.Visible = dBgMINO2ge.Visible = _rollenManager.HatRolle((Rolle)344);
+            nI1MMu33og.Enabled = _rollenManager.HatRolle((Rolle)345);
+            O0RT2Zunpq.Visible = CtnTZZChtT.Visible = _rollenManager.HatRolle((Rolle)346);
             // One role both enables three controls and shows a fourth.
-            BcrToSJWPX.Enabled = M5PMgZjWBo.Enabled = mDcMeOi4RR.Enabled = T1WMUYJup7.Visible = egBRdVfsAQ.HatRolle((Rolle)347);
-            EYxTB06UYl.Visible = J8nTY0nDZM.Visible = egBRdVfsAQ.HatRolle((Rolle)348);
-            JcUTaawlxW.Visible = egBRdVfsAQ.HatRolle((Rolle)349);
-            sdlTNUHrKh.Visible = MLNThZtQ9k.Visible = egBRdVfsAQ.HatRolle((Rolle)350);
+            BcrToSJWPX.Enabled = M5PMgZjWBo.Enabled = mDcMeOi4RR.Enabled = T1WMUYJup7.Visible = _rollenManager.HatRolle((Rolle)347);
+            EYxTB06UYl.Visible = J8nTY0nDZM.Visible = _rollenManager.HatRolle((Rolle)348);
+            JcUTaawlxW.Visible = _rollenManager.HatRolle((Rolle)349);
+            sdlTNUHrKh.Visible = MLNThZtQ9k.Visible = _rollenManager.HatRolle((Rolle)350);
             // Must run after the toolstrip processing above, because read-only here follows the
             // Visible state that processing left on M2tT7xPh1t.
             MLNThZtQ9k.ReadOnly = ((M2tT7xPh1t.Visible == false));
-            eedTyZ7OOU.Visible = egBRdVfsAQ.HatRolle((Rolle)351);
-            NBNTO2mEAs.Visible = m7PT3eCxGt.Visible = egBRdVfsAQ.HatRolle((Rolle)352);
-            iKgTxgfuQF.Visible = egBRdVfsAQ.HatRolle((Rolle)353);
-            hDDT41PsdD.Visible = egBRdVfsAQ.HatRolle((Rolle)354);
-            D4STQT5pvQ.Visible = AgvTGcg1bW.Visible = egBRdVfsAQ.HatRolle((Rolle)355);
+            eedTyZ7OOU.Visible = _rollenManager.HatRolle((Rolle)351);
+            NBNTO2mEAs.Visible = m7PT3eCxGt.Visible = _rollenManager.HatRolle((Rolle)352);
+            iKgTxgfuQF.Visible = _rollenManager.HatRolle((Rolle)353);
+            hDDT41PsdD.Visible = _rollenManager.HatRolle((Rolle)354);
+            D4STQT5pvQ.Visible = AgvTGcg1bW.Visible = _rollenManager.HatRolle((Rolle)355);
             // With role 20 these two text boxes show their content in clear; without it they are
             // masked.
-            if (egBRdVfsAQ.HatRolle((Rolle)20))
+            if (_rollenManager.HatRolle((Rolle)20))
             {
                 
                 im4TtGcoER.Behaviour = Verwaltung.Classes.ctrlXTextbox.enumXBehaviour.UnMasked;
@@ -253,12 +253,12 @@ namespace Verwaltung
             }
 
             // Mobilfunk Reiter
-            var _enable = egBRdVfsAQ.HatRolle((Rolle)36);
+            var _enable = _rollenManager.HatRolle((Rolle)36);
             ((System.Windows.Forms.Control)f0gcNFUbTO).Enabled = _enable;
             ((System.Windows.Forms.Control)f0gcNFUbTO).Visible = _enable;
             HwWRGyJhks.Visible = _enable;
 
-            var _zeigen = egBRdVfsAQ.HatRolle((Rolle)259);
+            var _zeigen = _rollenManager.HatRolle((Rolle)259);
             // When the shown account is the signed-in person's own, the ID fields are always shown
             // and enabled, whatever role 259 says.
             if (lanneno.Security.Security.Current.GetIDUser() == clsConvertor.ADOLong(User))
@@ -276,7 +276,7 @@ namespace Verwaltung
             cpqMAYhCXg.Visible = _zeigen;
 
             // Visibility for ark PIN
-            var _visible2 = egBRdVfsAQ.HatRolle((Rolle)44);
+            var _visible2 = _rollenManager.HatRolle((Rolle)44);
             pwGMmLTTvc.Visible = _visible2;
             K5xMjQX5HX.Visible = _visible2;
             g14M5a2bZo.Visible = _visible2;
@@ -289,53 +289,53 @@ namespace Verwaltung
 
             // Verreibschlüssel und Stampiglie
 
-            var _anzeigen = egBRdVfsAQ.HatRolle((Rolle)142);
+            var _anzeigen = _rollenManager.HatRolle((Rolle)142);
             ((System.Windows.Forms.Control)BanTMonD05).Visible = _anzeigen;
             txtVertriebsregion.Visible = _anzeigen;
             p6XTT3vyTD.Visible = _anzeigen;
-            var _enabled = egBRdVfsAQ.HatRolle((Rolle)143);
+            var _enabled = _rollenManager.HatRolle((Rolle)143);
             ((System.Windows.Forms.Control)BanTMonD05).Enabled = _enabled;
             txtVertriebsregion.Enabled = _enabled;
             p6XTT3vyTD.Enabled = _enabled;
-            ((System.Windows.Forms.Control)AZTTj80wtC).Enabled = egBRdVfsAQ.HatRolle((Rolle)153);
+            ((System.Windows.Forms.Control)AZTTj80wtC).Enabled = _rollenManager.HatRolle((Rolle)153);
 
             // Processstatus
-            if (egBRdVfsAQ.HatRolle((Rolle)163))
+            if (_rollenManager.HatRolle((Rolle)163))
             {
                 fRMMsxjRJT.Visible = true;
                 cboProcessStatus.Visible = true;
             }
 
-            j4SMnFvbvH.Visible = egBRdVfsAQ.HatRolle((Rolle)164);
-            cOMTuQeAo8.Visible = egBRdVfsAQ.HatRolle((Rolle)162);
-            M68MrdZHgm.Visible = egBRdVfsAQ.HatRolle((Rolle)165);
-            mFyT9E1TlQ.Visible = egBRdVfsAQ.HatRolle((Rolle)166);
+            j4SMnFvbvH.Visible = _rollenManager.HatRolle((Rolle)164);
+            cOMTuQeAo8.Visible = _rollenManager.HatRolle((Rolle)162);
+            M68MrdZHgm.Visible = _rollenManager.HatRolle((Rolle)165);
+            mFyT9E1TlQ.Visible = _rollenManager.HatRolle((Rolle)166);
 
-            ((Telerik.WinControls.UI.RadDropDownList)g9gTkXNLKk).ReadOnly = ((egBRdVfsAQ.HatRolle((Rolle)169) == false));
+            ((Telerik.WinControls.UI.RadDropDownList)g9gTkXNLKk).ReadOnly = ((_rollenManager.HatRolle((Rolle)169) == false));
 
             // A single role controls the call button on all three phone controls.
-            var visibleCall = egBRdVfsAQ.HatRolle((Rolle)174);
+            var visibleCall = _rollenManager.HatRolle((Rolle)174);
             BKuc2WQDyn.AnrufButtonVisible = visibleCall;
             oAJcBQ8cd2.AnrufButtonVisible = visibleCall;
             xhNcpmrahu.AnrufButtonVisible = visibleCall;
 
             // Ark Anmeldung
 
-            ((System.Windows.Forms.Control)iphTUqGNk4).Visible = egBRdVfsAQ.HatRolle((Rolle)175);
-            ((System.Windows.Forms.Control)o0KTgsijg9).Visible = egBRdVfsAQ.HatRolle((Rolle)175);
-            ((System.Windows.Forms.Control)o0KTgsijg9).Enabled = egBRdVfsAQ.HatRolle((Rolle)176);
+            ((System.Windows.Forms.Control)iphTUqGNk4).Visible = _rollenManager.HatRolle((Rolle)175);
+            ((System.Windows.Forms.Control)o0KTgsijg9).Visible = _rollenManager.HatRolle((Rolle)175);
+            ((System.Windows.Forms.Control)o0KTgsijg9).Enabled = _rollenManager.HatRolle((Rolle)176);
 
             // HnB Accounting App
-            rSwTf3RYSR.Visible = egBRdVfsAQ.HatRolle((Rolle)188);
-            jrFTHX0IIg.Visible = egBRdVfsAQ.HatRolle((Rolle)188);
+            rSwTf3RYSR.Visible = _rollenManager.HatRolle((Rolle)188);
+            jrFTHX0IIg.Visible = _rollenManager.HatRolle((Rolle)188);
 
             // Checks the shown account's group, not the signed-in person's.
             bool isvp = lanneno.Data.Repositories.User.UserGroupsRepository.Current.IsUserGruppeVP(User.ToInt());
-            Wb7Tz8DTMW.Visible = isvp && egBRdVfsAQ.HatRolle((Rolle)251);
+            Wb7Tz8DTMW.Visible = isvp && _rollenManager.HatRolle((Rolle)251);
             // Can only hide this toolstrip further: it keeps the visibility set by its toolstrip
             // processing above and is hidden for accounts outside the sales-partner groups.
             Ng8Tbms4bL.Visible = isvp && Ng8Tbms4bL.Visible;
-            OSvMBL48ei.Visible = egBRdVfsAQ.HatRolle((Rolle)181);
+            OSvMBL48ei.Visible = _rollenManager.HatRolle((Rolle)181);
 
 
         }

@@ -112,7 +112,7 @@ namespace Verwaltung
 
         private bool UserGroupVp_EmailPflicht(int userGroup)
         {
-            var userGroupsEntity = gFhRZ9EELI.Get(userGroup);
+            var userGroupsEntity = _userGroupsClient.Get(userGroup);
 
             // E-mail is required unless the selected value is 2 and the group has no VP flag; a
             // null selected value throws at Value.
@@ -136,7 +136,7 @@ namespace Verwaltung
 
                 // The current user's ID is passed so the user's own record does not count as a
                 // duplicate.
-                if (VUeR24QYiD.VPIDExists(vpID, User.ToLong(), isNewFromReg))
+                if (_userClient.VPIDExists(vpID, User.ToLong(), isNewFromReg))
                 {
                     MessageBoxLanneno.ShowExclamationMessage("Die VP-Id: " + vpID +
                                                          " existiert schon, bitte wählen Sie eine andere VP-Id.");
@@ -153,7 +153,7 @@ namespace Verwaltung
                 return true;
             }
 
-            if (!VUeR24QYiD.UserIDExists(userName, User.ToLong()))
+            if (!_userClient.UserIDExists(userName, User.ToLong()))
             {
                 return true;
             }
@@ -167,32 +167,32 @@ namespace Verwaltung
 
         private void ShowOrHideUserTVDateControls()
         {
-            var isSupervisor = egBRdVfsAQ.HatRolle(Rolle.__ADMIN, false);
-            var isEditMode = egBRdVfsAQ.HatRolle(Rolle.EDITIERE_USER, false);
+            var isSupervisor = _rollenManager.HatRolle(Rolle.__ADMIN, false);
+            var isEditMode = _rollenManager.HatRolle(Rolle.EDITIERE_USER, false);
             // The picker and label are visible only for editors who are not admins; the later
             // lines override label visibility per role.
-            VisibleLabelAndDateTimePicker(!isSupervisor & isEditMode, zBec3O9o0L, cNcc9AdZiX);
-            VisibleLabelAndDateTimePicker(!isSupervisor & isEditMode, e7wcOu4O3S, pRecC2eeOx);
-            VisibleLabelAndDateTimePicker(!isSupervisor & isEditMode, lQtcbVgALT, L8QcyoNvFs);
-            VisibleLabelAndDateTimePicker(!isSupervisor & isEditMode, ohncuxK94H, lgwcJEsGQ2);
-            VisibleLabelAndDateTimePicker(!isSupervisor & isEditMode, BmOc8PnJo4, KlOctIqCYc);
+            VisibleLabelAndDateTimePicker(!isSupervisor & isEditMode, dtpEintrittsdatum, lblEintrittsdatum);
+            VisibleLabelAndDateTimePicker(!isSupervisor & isEditMode, dtpAustrittsdatum, lblAustrittsdatum);
+            VisibleLabelAndDateTimePicker(!isSupervisor & isEditMode, dtpProbezeitEnde, lblProbezeitEnde);
+            VisibleLabelAndDateTimePicker(!isSupervisor & isEditMode, dtpVertragsende, lblVertragsende);
+            VisibleLabelAndDateTimePicker(!isSupervisor & isEditMode, dtpLetzterLogin, lblLetzterLogin);
 
             // Editors and admins see each container, but only admins see the picker itself after
             // this.
             HePTAEi4gx.Visible = isEditMode || isSupervisor;
-            zBec3O9o0L.Visible = isSupervisor;
+            dtpEintrittsdatum.Visible = isSupervisor;
 
             W09TsSHYhJ.Visible = isEditMode || isSupervisor;
-            e7wcOu4O3S.Visible = isSupervisor;
+            dtpAustrittsdatum.Visible = isSupervisor;
 
             WhNTDBri7G.Visible = isEditMode || isSupervisor;
-            lQtcbVgALT.Visible = isSupervisor;
+            dtpProbezeitEnde.Visible = isSupervisor;
 
             zAvTWnRIjR.Visible = isEditMode || isSupervisor;
-            ohncuxK94H.Visible = isSupervisor;
+            dtpVertragsende.Visible = isSupervisor;
 
             DKic66MTh9.Visible = isEditMode || isSupervisor;
-            BmOc8PnJo4.Visible = isSupervisor;
+            dtpLetzterLogin.Visible = isSupervisor;
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace Verwaltung
         private void ResetPasswordAdmin(string email)
         {
             var userId = Convert.ToInt64(User);
-            var userEntity = VUeR24QYiD.GetUser(userId);
+            var userEntity = _userClient.GetUser(userId);
 
             // Status 2 blocks a resend, because the account still needs activation through its own
             // button.
@@ -250,7 +250,7 @@ namespace Verwaltung
             {
                 userEntity.Aktiv = 1;
                 nNsMFEUZOH.SelectedValue = userEntity.Aktiv.Value;
-                VUeR24QYiD.Update(userEntity);
+                _userClient.Update(userEntity);
             }
 
             // The contact log stores only the recipient address in brackets, not the mail body.
@@ -261,7 +261,7 @@ namespace Verwaltung
                 (int) UserKontaktTypEnum.E_MAIL, (int) UserKontaktPriorityEnum.MITTEL, cltContact, dtm, 0,
                 (int) UserKontaktKonatctTypeEnum.AUSGANG);
             // The contact list is reloaded so the new outgoing e-mail entry shows at once.
-            LoadKontakte(KtlREp2eZE.GetUserKontakte(User.ToLong(), CurrentUserID.GetIDUserLong()));
+            LoadKontakte(_userKontaktClient.GetUserKontakte(User.ToLong(), CurrentUserID.GetIDUserLong()));
 
             MessageBoxLanneno.ShowInfoMessage("Der Zugang wurde erfolgreich versendet!");
         }

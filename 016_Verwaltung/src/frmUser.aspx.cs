@@ -1,3 +1,4 @@
+using Rollen = lanneno.Rollen;
 using lanneno;
 using lanneno.Extensions;
 using lanneno.Manager;
@@ -37,14 +38,14 @@ namespace Verwaltung
 
             // A partner manager skips every remaining check, including the position validity test
             // at the end.
-            if (dataUser.HatRolle(Rollen.Rolle.PartnerManager, false))
+            if (_rollenManager.HatRolle(Rollen.Rolle.PartnerManager, false))
             {
                 return "";
             }
 
             if (txtUStID.Text != "")
             {
-                if (!dataUser.HatRolle(Rollen.Rolle.PartnerVermittler, false))
+                if (!_rollenManager.HatRolle(Rollen.Rolle.PartnerVermittler, false))
                 {
                     // Messages are appended without separators here, so several errors run
                     // together in one string.
@@ -69,15 +70,15 @@ namespace Verwaltung
             if (cboStatus.SelectedValue.ADOInt() == 2)
 
             {
-                functionReturnValue = functionReturnValue + PruefeKannWorkflowGeandertWerden(q, cboStatus, _statusAlt, chkAktiv, txtNewPassword, "aktiv", UserStatusHasChanged());
-                functionReturnValue = functionReturnValue + PruefeKannWorkflowGeandertWerden(q, cboStatus, _statusAlt, Chkinaktiv, txtRePassword, "inaktiv", UserStatusHasChanged());
-                functionReturnValue = functionReturnValue + PruefeKannWorkflowGeandertWerden(q, cboStatus, _statusAlt, Chkbloockiert, txtOldPassword, "blockiert", UserStatusHasChanged());
+                functionReturnValue = functionReturnValue + PruefeKannWorkflowGeandertWerden(q, cboStatus, m_iStatusAlt, chkAktiv, txtNewPassword, "aktiv", UserStatusHasChanged());
+                functionReturnValue = functionReturnValue + PruefeKannWorkflowGeandertWerden(q, cboStatus, m_iStatusAlt, Chkinaktiv, txtRePassword, "inaktiv", UserStatusHasChanged());
+                functionReturnValue = functionReturnValue + PruefeKannWorkflowGeandertWerden(q, cboStatus, m_iStatusAlt, Chkbloockiert, txtOldPassword, "blockiert", UserStatusHasChanged());
             }
 
 
             // Roles 1, 13 and 9 only need bank data, and only for status 1; all other operators
             // fall through to the full address, contact and bank checks below.
-            if ((BenutzerContext.Current.GetAuthenticatedUser.Rolid == 1 || BenutzerContext.Current.GetAuthenticatedUser.Rolid == 13 || BenutzerContext.Current.GetAuthenticatedUser.Rolid == 9) && !dataUser.HatRolle(Rollen.Rolle.PartnerVermittler, false))
+            if ((BenutzerContext.Current.GetAuthenticatedUser.Rolid == 1 || BenutzerContext.Current.GetAuthenticatedUser.Rolid == 13 || BenutzerContext.Current.GetAuthenticatedUser.Rolid == 9) && !_rollenManager.HatRolle(Rollen.Rolle.PartnerVermittler, false))
             {
                 // Types 18, 16 and 1 are exempt from the IBAN, BIC and account holder requirement.
                 if (q.GetDBInt(cboStatus.SelectedValue) == 1 && ((RadDropDownList)cboIntExt).SelectedValue.ToInt() != 18 && ((RadDropDownList)cboIntExt).SelectedValue.ToInt() != 16 && ((RadDropDownList)cboIntExt).SelectedValue.ToInt() != 1)
@@ -120,15 +121,15 @@ namespace Verwaltung
 
                     // Only these bank messages and the two after them end with a line break; the
                     // others do not.
-                    if (txtBLZ.Text.Trim().Length < 5 && !dataUser.HatRolle(Rollen.Rolle.PartnerVermittler, false)) functionReturnValue = functionReturnValue + Localization.Lang(11592);
-                    if (txtKontonr.Text.Trim().Length < 5 && !dataUser.HatRolle(Rollen.Rolle.PartnerVermittler, false)) functionReturnValue = functionReturnValue + "Bitte Kontonr. eingeben" + "\n";
-                    if (txtBankname.Text.Trim() == "" && !dataUser.HatRolle(Rollen.Rolle.PartnerVermittler, false)) functionReturnValue = functionReturnValue + "Bitte Bankname eingeben" + "\n";
-                    if (txtKontoInhaber.Text.Trim() == "" && !dataUser.HatRolle(Rollen.Rolle.PartnerVermittler, false)) functionReturnValue = functionReturnValue + "Bitte Kontoinhaber eingeben" + "\n";
+                    if (txtBLZ.Text.Trim().Length < 5 && !_rollenManager.HatRolle(Rollen.Rolle.PartnerVermittler, false)) functionReturnValue = functionReturnValue + Localization.Lang(11592);
+                    if (txtKontonr.Text.Trim().Length < 5 && !_rollenManager.HatRolle(Rollen.Rolle.PartnerVermittler, false)) functionReturnValue = functionReturnValue + "Bitte Kontonr. eingeben" + "\n";
+                    if (txtBankname.Text.Trim() == "" && !_rollenManager.HatRolle(Rollen.Rolle.PartnerVermittler, false)) functionReturnValue = functionReturnValue + "Bitte Bankname eingeben" + "\n";
+                    if (txtKontoInhaber.Text.Trim() == "" && !_rollenManager.HatRolle(Rollen.Rolle.PartnerVermittler, false)) functionReturnValue = functionReturnValue + "Bitte Kontoinhaber eingeben" + "\n";
                 }
 
                 // Status 1 also requires a VAT ID here, which the earlier branch for roles 1, 13
                 // and 9 does not.
-                if (q.GetDBInt(cboStatus.SelectedValue) == 1 && ((RadDropDownList)cboIntExt).SelectedValue.ToInt() != 18 && ((RadDropDownList)cboIntExt).SelectedValue.ToInt() != 16 && ((RadDropDownList)cboIntExt).SelectedValue.ToInt() != 1 && !dataUser.HatRolle(Rollen.Rolle.PartnerVermittler, false))
+                if (q.GetDBInt(cboStatus.SelectedValue) == 1 && ((RadDropDownList)cboIntExt).SelectedValue.ToInt() != 18 && ((RadDropDownList)cboIntExt).SelectedValue.ToInt() != 16 && ((RadDropDownList)cboIntExt).SelectedValue.ToInt() != 1 && !_rollenManager.HatRolle(Rollen.Rolle.PartnerVermittler, false))
                 {
 
                     if (!modFunctions.IBANLen(txtIBAN.Text))
@@ -167,13 +168,13 @@ namespace Verwaltung
                     }
 
                     // Either a BLZ or a BIC is enough, so both have to be empty to fail.
-                    if (txtBLZ.Text.Trim() == "" & txtBIC.Text == "" & !dataUser.HatRolle(Rollen.Rolle.PartnerVermittler, false))
+                    if (txtBLZ.Text.Trim() == "" & txtBIC.Text == "" & !_rollenManager.HatRolle(Rollen.Rolle.PartnerVermittler, false))
                     {
                         functionReturnValue = functionReturnValue + "Die BLZ oder BIC eingeben";
                     }
 
                     // Any non-zero result from the SEPA check counts as faulty bank data.
-                    if (modFunctions.CheckSepaBankinfo(txtBIC.Text, txtIBAN.Text, txtKontoInhaber.Text) != 0 & !dataUser.HatRolle(Rollen.Rolle.PartnerVermittler, false))
+                    if (modFunctions.CheckSepaBankinfo(txtBIC.Text, txtIBAN.Text, txtKontoInhaber.Text) != 0 & !_rollenManager.HatRolle(Rollen.Rolle.PartnerVermittler, false))
                     {
                         functionReturnValue = functionReturnValue + "Fehlerhafte Bankdaten";
                     }
@@ -348,10 +349,10 @@ namespace Verwaltung
         /// </summary>
         private void SetzeVertriebsregionRechte()
         {
-            ((System.Windows.Forms.Control)lblVrp).Visible = dataUser.HatRolle(Rollen.Rolle.LeserDetails, false);
-            ((System.Windows.Forms.Control)btnVertriebsregion).Visible = dataUser.HatRolle(Rollen.Rolle.LeserDetails, false);
-            ((System.Windows.Forms.Control)lblVrp).Enabled = dataUser.HatRolle(Rollen.Rolle.SchreiberDetails, false);
-            ((System.Windows.Forms.Control)btnVertriebsregion).Enabled = dataUser.HatRolle(Rollen.Rolle.SchreiberDetails, false);
+            ((System.Windows.Forms.Control)lblVrp).Visible = _rollenManager.HatRolle(Rollen.Rolle.LeserDetails, false);
+            ((System.Windows.Forms.Control)btnVertriebsregion).Visible = _rollenManager.HatRolle(Rollen.Rolle.LeserDetails, false);
+            ((System.Windows.Forms.Control)lblVrp).Enabled = _rollenManager.HatRolle(Rollen.Rolle.SchreiberDetails, false);
+            ((System.Windows.Forms.Control)btnVertriebsregion).Enabled = _rollenManager.HatRolle(Rollen.Rolle.SchreiberDetails, false);
         }
 
         private void LadeVertriebsregion()
@@ -364,8 +365,8 @@ namespace Verwaltung
         /// </summary>
         public bool UserStatusHasChanged()
         {
-            // Compares the current status with the one in _statusAlt.
-            return !(cboStatus.SelectedValue.ADOInt() == _statusAlt);
+            // Compares the current status with the one in m_iStatusAlt.
+            return !(cboStatus.SelectedValue.ADOInt() == m_iStatusAlt);
         }
     }
 }

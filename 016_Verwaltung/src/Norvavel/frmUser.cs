@@ -1,3 +1,5 @@
+using Rollen = lanneno.Rollen;
+using SQLHelpers = lanneno.SQL.SQLHelpers;
 using lanneno;
 using lanneno.Data.Attributes;
 using lanneno.Data.Entities.User;
@@ -384,7 +386,7 @@ public partial class frmUser : Form
 			this.mZ9TIHsqeo.Visible = true;
 		
 		// ReSharper disable once BitwiseOperatorOnEnumWithoutFlags
-		this.M02TFhh1Hj.Rights |= lanneno.UI.Forms.Controls.Provision.DistributionStampRights.HasError | lanneno.UI.Forms.Controls.Provision.DistributionStampRights.ProvisionEdit | lanneno.UI.Forms.Controls.Provision.DistributionStampRights.ConfigEdit;
+		this.distributionStamp.Rights |= lanneno.UI.Forms.Controls.Provision.DistributionStampRights.HasError | lanneno.UI.Forms.Controls.Provision.DistributionStampRights.ProvisionEdit | lanneno.UI.Forms.Controls.Provision.DistributionStampRights.ConfigEdit;
 		this.Ch2Tnyu7En.Visible = false;
 		// Shown only for departments 13 and 1.
 		if ((PublicVariables.CurrentDepartment == 13) || (PublicVariables.CurrentDepartment == 1))
