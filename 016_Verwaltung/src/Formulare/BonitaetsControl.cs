@@ -6,7 +6,7 @@ using lanneno.UI.Forms.Controls;
 using lanneno.Data;
 using lanneno.Data.Entities.Bonität;
 using lanneno.Data.Repositories.Bonitaet;
-using lanneno.Data.Repositories.Account;
+using lanneno.Data.Repositories.User;
 using lanneno.Extensions;
 using lanneno.Data.Repositories.DropDowns;
 using lanneno.UI.BonitaetCenter;
