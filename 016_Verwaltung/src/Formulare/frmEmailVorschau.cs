@@ -31,6 +31,7 @@ using lanneno.Kontakte;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes;
 using Verwaltung.Clients.Kunde;
+using KontaktRepository = Verwaltung.Helpers.KontaktHelper;
 
 namespace Verwaltung.Formulare
 {
