@@ -9,6 +9,11 @@ namespace lanneno.LaunchExternalApplication
 	public class BoniCenterUrlGenerator
 	{
 		/// <summary>
+		/// Name of the configured link to the BoniCenter (callers ask the configuration for it by this name).
+		/// </summary>
+		public const string LinkIndex = nameof(LinkIndex);
+
+		/// <summary>
 		/// Url of the BoniCenter
 		/// </summary>
 		private readonly Uri _baseUrl;

@@ -42,9 +42,9 @@ namespace lanneno.Data.Rechnungen
                 this.Columns.Add(new DataColumn("UserCreated", typeof(int)));
                 this.Columns.Add(new DataColumn("DateChanged", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("UserChanged", typeof(int)));
-                this.Columns.Add(new DataColumn("NetRevenue", typeof(string)));
+                this.Columns.Add(new DataColumn("NetRevenue", typeof(decimal)));
                 this.Columns.Add(new DataColumn("StornierGrund", typeof(string)));
-                this.Columns.Add(new DataColumn("Storniert", typeof(string)));
+                this.Columns.Add(new DataColumn("Storniert", typeof(bool)));
                 this.Columns.Add(new DataColumn("InvoiceDate", typeof(DateTime)));
             }
 
@@ -83,11 +83,11 @@ namespace lanneno.Data.Rechnungen
 
             public int UserChanged { get => (int)this["UserChanged"]; set => this["UserChanged"] = value; }
 
-            public string NetRevenue { get => this["NetRevenue"] as string; set => this["NetRevenue"] = value; }
+            public decimal NetRevenue { get => (decimal)this["NetRevenue"]; set => this["NetRevenue"] = value; }
 
             public string StornierGrund { get => this["StornierGrund"] as string; set => this["StornierGrund"] = value; }
 
-            public string Storniert { get => this["Storniert"] as string; set => this["Storniert"] = value; }
+            public bool Storniert { get => (bool)this["Storniert"]; set => this["Storniert"] = value; }
 
             public DateTime InvoiceDate { get => (DateTime)this["InvoiceDate"]; set => this["InvoiceDate"] = value; }
 

@@ -132,7 +132,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner
 
             Uri uri = new BoniCenterUrlGenerator(KonfigurationService.Instance.GetLink(nameof(BoniCenterUrlGenerator.LinkIndex)), UserProviderService.Instance).GenerateBoniCenterUrl(GeschaeftspartnerID, Strings.AnlageGeschaeftspartner_Name);
 
-            await _externApplicationService.BonitaetsfensterOeffnen(uri, string.Format(lanneno.Manager.Resources.ResMangager.GetString(nameof(Strings.Form_Lanneno_Protokoll_des_letzen_Bonit_tsfensteraufrufes_geschaeftspartnerID)), GeschaeftspartnerID), this);
+            await _externApplicationService.BonitaetsfensterOeffnen(uri, string.Format(Resources.ResourceManager.GetString(nameof(Strings.Form_Lanneno_Protokoll_des_letzen_Bonit_tsfensteraufrufes_geschaeftspartnerID)), GeschaeftspartnerID), this);
         }
 
         private void GeschaeftspartnerEditForm_Load(object sender, EventArgs e)
@@ -343,7 +343,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner
             DialogResult result = DialogResult;
             if (hasDataChanged || adresseControl1.Changed || stammdatenControlLANNENORdl1.IsChanged())
             {
-                result = MessageBoxLanneno.ShowQuestionMessage(lanneno.Manager.Resources.ResMangager.GetString(nameof(Strings.Form_HasDataChanged)), MessageBoxButtons.YesNoCancel);
+                result = MessageBoxLanneno.ShowQuestionMessage(Resources.ResourceManager.GetString(nameof(Strings.Form_HasDataChanged)), MessageBoxButtons.YesNoCancel);
 
                 switch (result)
                 {
@@ -554,7 +554,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner
             }
             else
             {
-                _ = m_geschaeftspartnerKontaktUebersichtForm.Select();
+                m_geschaeftspartnerKontaktUebersichtForm.Select();
             }
         }
 
@@ -615,7 +615,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner
 
             if (result.IsError)
             {
-                _ = MessageBoxLanneno.ShowErrorMessage(lanneno.Manager.Resources.ResMangager.GetString(nameof(Strings.Form_WriteData_Fehler_beim_Speichern_des_Vorgangs)));
+                _ = MessageBoxLanneno.ShowErrorMessage(Resources.ResourceManager.GetString(nameof(Strings.Form_WriteData_Fehler_beim_Speichern_des_Vorgangs)));
                 return false;
             }
 
@@ -715,7 +715,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner
         {
             // Deletion only goes ahead if the helper approves the server's check result for this
             // single ID, given the user's delete rights.
-            if (!LoeschenPruefungHelper.CheckAllowToDelete(client.GeschaeftspartnerLoeschenPruefen(new List<int> { GeschaeftspartnerID }), hasDeleteRights, this))
+            if (!ValidierungsHelper.ValidierungPruefen(client.GeschaeftspartnerLoeschenPruefen(new List<int> { GeschaeftspartnerID }), hasDeleteRights, this))
             {
                 return;
             }

@@ -483,7 +483,7 @@ namespace Verwaltung.Formulare.Rechnungen
             mRow.Tax = Convert.ToDecimal(txtTax.Text) / 100;
             mRow.OrderNumber = (int)spnOrderNumber.Value;
             mRow.IDOrderNumber = cboGuthaben.SelectedValue.ToLong();
-            mRow.UserChanged = User.GetIDUser().ToInt();
+            mRow.UserChanged = CurrentUser.GetIDUser().ToInt();
             mRow.DateChanged = DateTime.Now;
             mRow.NetRevenue = txtNetValue.Text.ToDecimal();
             mRow.InvoiceNumber = txtInvoice.Text;

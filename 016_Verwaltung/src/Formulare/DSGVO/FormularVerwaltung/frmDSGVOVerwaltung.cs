@@ -576,9 +576,9 @@ namespace Verwaltung.Formulare.DSGVO.FormularVerwaltung
         {
             if (pageView.SelectedPage == pageFormular)
             {
-                FormularElementBaum elementBaum = new FormularElementBaum(gridFormulare.GetSelectedEntityOfType<Formular>()
+                FormularElementeBaum elementBaum = new FormularElementeBaum(gridFormulare.GetSelectedEntityOfType<Formular>()
                     .ID);
-                List<FormularElement> elemente = elementBaum.LeseElementeAusBaum(treeElemente.Nodes);
+                List<FormularElement> elemente = elementBaum.AngehakteElementeLesen(treeElemente.Nodes);
                 EingeblendeteElementeWorkflow eingeblendeteElemente =
                     new EingeblendeteElementeWorkflow(GetElementeZuordnungen(gridElementezuordnung),
                         gridFormulare.GetSelectedEntityOfType<Formular>().ID);
@@ -728,10 +728,10 @@ namespace Verwaltung.Formulare.DSGVO.FormularVerwaltung
                 new EingeblendeteElementeWorkflow(GetElementeZuordnungen(gridElementezuordnung),
                     gridFormulare.GetSelectedEntityOfType<Formular>().ID);
             List<FormularElement> listFormularElements = eingeblendeteElemente.ReturnSichtbarTable();
-            FormularElementBaum elementBaum = new FormularElementBaum(gridFormulare.GetSelectedEntityOfType<Formular>()
+            FormularElementeBaum elementBaum = new FormularElementeBaum(gridFormulare.GetSelectedEntityOfType<Formular>()
                     .ID);
-            elementBaum.SetzeBilder(treeElemente);
-            elementBaum.ZeichneBaum(listFormularElements, treeElemente.Nodes);
+            elementBaum.BaumLaden(treeElemente);
+            elementBaum.ElementeAnhaken(listFormularElements, treeElemente.Nodes);
         }
 
         /// <summary>
