@@ -155,4 +155,9 @@ public enum enumProduct
     ZwischenstaatlicheVerbaende = 78,
     [Description("nepos")]
     nepos = 79,
+    // added: used by 016 VertragsstrafenEditForm, value not known
+    [Description("DienstleistungStrom")]
+    DienstleistungStrom = 80,
+    [Description("DienstleistungGas")]
+    DienstleistungGas = 81,
 }

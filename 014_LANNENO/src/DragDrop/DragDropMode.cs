@@ -6,6 +6,8 @@ namespace lanneno.DragDrop
     public enum DragDropMode
     {
         FileSystem,
-        Controls
+        Controls,
+        // added: used by 016 VertragsDokumentEditForm, value not known
+        None = 2
     }
 }

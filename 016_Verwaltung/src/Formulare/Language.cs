@@ -28,6 +28,8 @@ namespace Verwaltung.Formulare
 
             internal static string M => "#" + nameof(M);
 
+            internal static string MöchtenSieDiesenDatensatzEndgültigLöschen => "#" + nameof(MöchtenSieDiesenDatensatzEndgültigLöschen);
+
             internal static string Speichern => "#" + nameof(Speichern);
         }
     }

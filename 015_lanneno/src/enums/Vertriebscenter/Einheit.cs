@@ -16,5 +16,10 @@ namespace lanneno.enums.Vertriebscenter
         BBL = 3,
         [Description("Maenge")]
         Maenge = 4,
+        // added: used by 016 VertriebscenterProduktControl, value not known
+        [Description("Prozent")]
+        Prozent = 5,
+        [Description("User")]
+        User = 6,
     }
 }

@@ -20,5 +20,16 @@ namespace lanneno.enums.Vertriebscenter
         // Added for callers in 014/016; the number is the next free one, not taken from the database.
         [Description("WarmGut")]
         WarmGut = 6,
+        // added: used by 016 Vertriebscenter/Berechnungen (WahrscheinlichkeitColorManager), value not known
+        [Description("Wahrscheinlichkeit0Prozent")]
+        Wahrscheinlichkeit0Prozent = 7,
+        [Description("Wahrscheinlichkeit25Prozent")]
+        Wahrscheinlichkeit25Prozent = 8,
+        [Description("Wahrscheinlichkeit50Prozent")]
+        Wahrscheinlichkeit50Prozent = 9,
+        [Description("Wahrscheinlichkeit75Prozent")]
+        Wahrscheinlichkeit75Prozent = 10,
+        [Description("Wahrscheinlichkeit100Prozent")]
+        Wahrscheinlichkeit100Prozent = 11,
     }
 }

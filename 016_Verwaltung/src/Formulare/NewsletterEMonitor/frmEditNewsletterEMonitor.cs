@@ -8,6 +8,7 @@ using lanneno.Manager;
 using lanneno.SQL;
 using lanneno.SQL.Entities;
 using lanneno.UI.Forms.Controls.EMail;
+using Verwaltung.Properties;
 
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
@@ -205,8 +206,8 @@ namespace Verwaltung.Formulare.NewsletterEMonitor
 
 		private void initAnrede()
 		{
-			ddlAnrede.DisplayMember = nameof(Anrede.Bezeichnung);
-			ddlAnrede.ValueMember = nameof(Anrede.ID);
+			ddlAnrede.DisplayMember = nameof(lanneno.Data.Entities.Anrede.AnredeEntity.Anrede);
+			ddlAnrede.ValueMember = nameof(lanneno.Data.Entities.Anrede.AnredeEntity.ID);
 			ddlAnrede.DataSource = AnredeRepository.Current.GetAnredeListe();
 		}
 

@@ -426,7 +426,7 @@ namespace Verwaltung.Formulare.Sonderkonditionen
 
             ddlLeistungsArt.DataSource = _leistungsentgeltarten;
             ddlLeistungsArt.DisplayMember = nameof(Leistungsentgelt.Bezeichnung);
-            ddlLeistungsArt.ValueMember = nameof(Leistungsentgelt.Id);
+            ddlLeistungsArt.ValueMember = nameof(Leistungsentgelt.LeistungsentgeltArtID);
             ddlLeistungsArt.FitItemsToSize = false;
 
             // This is the same default id as in LeistungsentgeltArtAnpassen. SetFormData then
@@ -471,10 +471,10 @@ namespace Verwaltung.Formulare.Sonderkonditionen
             var verlaengerungFristenListe = lanneno.Abnahmestellen.Fristen.ASVertragsFristenManager.GetVertragsFristZuordnungen(lanneno.Abnahmestellen.Fristen.VertragsFristTyp.Vertragsverlaengerung, false, true);
             var sonderkundigungsrecht = VertragsverwaltungRepository.Current.Get<Sonderkuendigungsrecht>(nameof(Sonderkuendigungsrecht.Bezeichnung));
 
-            ddlVertragslaufzeit.SetDataSourceAndResetSelectedValue(vertragsLaufzeitListe, nameof(VertragsFristZuordnung.Bezeichnung), nameof(VertragsFristZuordnung.Id));
-            ddlKuendigungsfrist.SetDataSourceAndResetSelectedValue(kuendigungsFristListe, nameof(VertragsFristZuordnung.Bezeichnung), nameof(VertragsFristZuordnung.Id));
-            ddlVertragsverlaengerung.SetDataSourceAndResetSelectedValue(verlaengerungFristenListe, nameof(VertragsFristZuordnung.Bezeichnung), nameof(VertragsFristZuordnung.Id));
-            ddlSonderkuendigung.SetDataSourceAndResetSelectedValue(sonderkundigungsrecht, nameof(Sonderkuendigungsrecht.Bezeichnung), nameof(Sonderkuendigungsrecht.ID));
+            ddlVertragslaufzeit.SetDataSourceAndResetSelectedValue(vertragsLaufzeitListe, nameof(VertragsFristZuordnung.Bezeichnung), nameof(VertragsFristZuordnung.FirstSale_FX_FristenDef_FristID));
+            ddlKuendigungsfrist.SetDataSourceAndResetSelectedValue(kuendigungsFristListe, nameof(VertragsFristZuordnung.Bezeichnung), nameof(VertragsFristZuordnung.FirstSale_FX_FristenDef_FristID));
+            ddlVertragsverlaengerung.SetDataSourceAndResetSelectedValue(verlaengerungFristenListe, nameof(VertragsFristZuordnung.Bezeichnung), nameof(VertragsFristZuordnung.FirstSale_FX_FristenDef_FristID));
+            ddlSonderkuendigung.SetDataSourceAndResetSelectedValue(sonderkundigungsrecht, nameof(Sonderkuendigungsrecht.Bezeichnung), nameof(Sonderkuendigungsrecht.SonderkuendigungsrechtID));
         }
 
         private void SetFormData()
