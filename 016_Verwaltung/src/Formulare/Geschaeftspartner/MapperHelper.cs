@@ -1,15 +1,12 @@
-using Mapster;
 using MapsterMapper;
 
 namespace Verwaltung.Formulare.Geschaeftspartner
 {
     /// <summary>
-    /// The one mapper the partner controls share, over Mapster's global settings.
+    /// The mapper under the name the partner controls use: the clients' one mapper (MapperClientFactory).
     /// </summary>
     internal static class MapperHelper
     {
-        private static IMapper _mapper;
-
-        public static IMapper Mapper => _mapper ??= new Mapper(TypeAdapterConfig.GlobalSettings);
+        public static IMapper Mapper => Verwaltung.Clients.MapperClientFactory.Mapper;
     }
 }

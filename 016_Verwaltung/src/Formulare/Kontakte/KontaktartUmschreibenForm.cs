@@ -72,8 +72,8 @@ namespace Verwaltung.Formulare.Kontakte
 
         private void LoadData()
         {
-            var displayMember = nameof(Kontaktart.NameKontaktart);
-            var valueMember = nameof(Kontaktart.Id);
+            var displayMember = nameof(Kontaktart.Kurz_beschreibung);
+            var valueMember = nameof(Kontaktart.ID);
             cboKontaktart.SetDataSourceAndResetSelectedValue(KontaktartenRepository.GetKontaktarten(), displayMember, valueMember);
         }
 
@@ -82,8 +82,8 @@ namespace Verwaltung.Formulare.Kontakte
             var kontaktartId = cboKontaktart.GetSelectedValue<long?>();
             if (kontaktartId != null)
             {
-                const string displayMember = nameof(Status.NameStatus);
-                const string valueMember = nameof(Status.Id);
+                const string displayMember = nameof(Status.Beschreibung);
+                const string valueMember = nameof(Status.ID);
                 // Only the statuses of the chosen type are offered, so a status never belongs to a
                 // different type than the one saved with it.
                 List<Status> status = StatusRepository.GetStatus(kontaktartId.Value);
