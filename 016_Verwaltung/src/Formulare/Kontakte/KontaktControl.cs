@@ -35,6 +35,7 @@ using Verwaltung.Clients.User;
 using Verwaltung.Clients.Geschaeftspartner;
 using Verwaltung.Classes.Kontakt;
 using Verwaltung.Formulare.Insolvenzen;
+using Verwaltung.Properties;
 using LANNENO.UI.Winforms.Manager;
 using LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker;
 using lanneno.Data.Entities.Geschaeftspartner;
@@ -407,7 +408,7 @@ namespace Verwaltung.Formulare.Kontakte
             this.InitializeComponent();
 
             this.userClient = new UserClient();
-            this.apiService = new KontaktApiService(AppKonfiguration.ApplicationGuid, Sitzung.GetIDUser());
+            this.apiService = new KontaktApiService(lanneno.HelperClass.ClientFactory, Sitzung.GetIDUser());
 
 
             // This must run after InitializeComponent. In design mode the constructor stops before

@@ -15,6 +15,12 @@ namespace Verwaltung
         public static string GetUserName() => UserSession.Current?.GetUserName() ?? string.Empty;
 
         /// <summary>
+        /// The tenant as KontaktControl tests it by name; the session holds only the tenant number
+        /// (vwusers.MandantID), so that number is given as text ("" while nobody is signed in).
+        /// </summary>
+        public static string GetMandant() => UserSession.Current?.GetMandantID().ToString() ?? string.Empty;
+
+        /// <summary>
         /// The role type (vwusers.RoleID).
         /// </summary>
         public static int GetRolle() => UserSession.Current?.GetRoleID() ?? 0;
