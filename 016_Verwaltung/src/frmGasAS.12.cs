@@ -1,5 +1,3 @@
-using lanneno.Controllers;
-using lanneno.Data.Entities.Tools.LannenoDatabase;
 using lanneno.Data.Models.Tarifzusatz;
 using lanneno.UI.Forms.Controls;
 using lanneno.UI.Forms.Controls.Grid;
@@ -9,13 +7,8 @@ using System;
 using System.Net.Mail;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Docking;
 using Verwaltung.Classes;
 using Verwaltung.Classes.LannenoControls;
-using Verwaltung.Classes.Telerik;
-using Verwaltung.Dialogs;
-using Verwaltung.LannenoCompanyApi;
-using Verwaltung.LannenoCompanyApi.Client;
 using Verwaltung.Formulare;
 
 namespace Verwaltung
@@ -29,7 +22,7 @@ namespace Verwaltung
         {
             get
             {
-                return this.spxYZnBYnon.Text;
+                return this.txtHausnummer.Text;
             }
         }
 
@@ -38,7 +31,7 @@ namespace Verwaltung
             get
             {
                 // Throws when no salutation is selected, because SelectedValue is then null.
-                return cu8YZWEcNdl.SelectedValue.ToString();
+                return cboAnrede.SelectedValue.ToString();
             }
         }
 
@@ -46,7 +39,7 @@ namespace Verwaltung
         {
             get
             {
-                return this.LpJYZRgR8qr.Text;
+                return this.txtPostfach.Text;
             }
         }
 
@@ -62,7 +55,7 @@ namespace Verwaltung
         {
             get
             {
-                return tKXYZMltj7u.Text;
+                return textBoxAdressZusatz.Text;
             }
         }
 
@@ -70,7 +63,7 @@ namespace Verwaltung
         {
             get
             {
-                return lJUYZTKWVy1.Text;
+                return txttitle.Text;
             }
         }
 
@@ -79,7 +72,7 @@ namespace Verwaltung
             get
             {
                 // The cast makes this read the base Control text.
-                return ((Control)SZbY9XtiXhj).Text;
+                return ((Control)firmensucheDropDownList).Text;
             }
         }
 
@@ -87,7 +80,7 @@ namespace Verwaltung
         {
             get
             {
-                return f8FYZcFjWhX.Text;
+                return txtVorname.Text;
             }
         }
 
@@ -95,7 +88,7 @@ namespace Verwaltung
         {
             get
             {
-                return YuIYZrHGHIo.Text;
+                return txtNachname.Text;
             }
         }
 
@@ -104,7 +97,7 @@ namespace Verwaltung
             get
             {
                 // Throws when no city is selected, even if the city text was typed or filled in.
-                return L55YaCuAaBp.SelectedValue.ToString();
+                return cboOrteM.SelectedValue.ToString();
             }
         }
 
@@ -120,7 +113,7 @@ namespace Verwaltung
 
         static frmGasAS()
         {
-            D9RYZOv1gfd = lanneno.ServiceFactory.LoggerFactory.CreateLogger<frmGasAS>();
+            logger = lanneno.ServiceFactory.LoggerFactory.CreateLogger<frmGasAS>();
         }
 
         #region Private_Methods
@@ -130,7 +123,7 @@ namespace Verwaltung
             Cursor.Current = Cursors.WaitCursor;
             // Syncs the record's table for the current lead, ohjYZYSH5Cr. The menu item's name
             // suggests closing the form, but this handler only syncs.
-            XP4Y2VRtpmI.DoSync(currentAbnahmestelleId);
+            syncTblGasAs.DoSync(currentAbnahmestelleId);
         }
 
         /// <summary>
@@ -150,7 +143,7 @@ namespace Verwaltung
         {
             txtPlz.Text = e.ZipCode;
             txtStrasse.Text = e.Street;
-            L55YaCuAaBp.Text = e.City;
+            cboOrteM.Text = e.City;
         }
 
         #endregion
