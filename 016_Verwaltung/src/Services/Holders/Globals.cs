@@ -24,5 +24,16 @@ namespace Verwaltung
         /// The module the user works in: the user's branch (Anmeldung.GetBranchID).
         /// </summary>
         public static int GetSelectedModuleIndex() => Anmeldung.GetBranchID();
+
+        /// <summary>
+        /// Settings of automatic processing, as the duplicate check of frmFirma reads them.
+        /// </summary>
+        public static class AUTO
+        {
+            /// <summary>
+            /// The scan workflow mode (1 = on). Where it is set is not known, so it is off.
+            /// </summary>
+            public static int ScanWFModus() => 0;
+        }
     }
 }

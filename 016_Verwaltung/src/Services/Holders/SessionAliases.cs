@@ -48,6 +48,11 @@ namespace Verwaltung
         public static int GetIDBenutzergruppe() => UserSession.Current?.GetRoleID() ?? 0;
 
         public static int GetIDMandant() => UserSession.Current?.GetMandantID() ?? 0;
+
+        /// <summary>
+        /// The user's level as frmFirma compares it (the same code as the role, vwusers.RoleID).
+        /// </summary>
+        public static int GetLevel() => UserSession.Current?.GetRoleID() ?? 0;
     }
 }
 

@@ -27,6 +27,11 @@ namespace Verwaltung
             public string GetVpNr() => UserSession.Current?.GetVPID() ?? "";
 
             /// <summary>
+            /// The user's divisions as text (as Anmeldung.GetBereiche: the user's department).
+            /// </summary>
+            public string GetSparten() => (UserSession.Current?.GetFachbereichID() ?? 0).ToString();
+
+            /// <summary>
             /// The login name (vwusers.username).
             /// </summary>
             public string GetLogin() => UserSession.Current?.GetUserName() ?? string.Empty;
