@@ -69,7 +69,7 @@ namespace Verwaltung
 
         private void InitAdresseControl()
         {
-            AdresseControl.Adresse.AdressZusatz = strAdresszusatz;
+            FillAddressfromdatabase();
         }
 
         #endregion
@@ -330,9 +330,9 @@ namespace Verwaltung
         {
         }
 
+        // What is handed over here is not known.
         private void VK_abgeben()
         {
-            btnSpeichern.Enabled = HasEditPermission() && btnSpeichern.Enabled;
         }
 
         private void DynamischeSongbyDistrributor()
@@ -347,24 +347,21 @@ namespace Verwaltung
         {
         }
 
+        // How the number range of the start number is shown is not known.
         private void ZeigeNummernbereichKlein(string startNummer, int modus)
         {
-            txtKdnr.Text = startNummer;
         }
 
         private void ZeigeNummernbereichMittel(string startNummer, int modus)
         {
-            txtKdnr.Text = startNummer;
         }
 
         private void ZeigeNummernbereichGross(string startNummer, int modus)
         {
-            txtKdnr.Text = startNummer;
         }
 
         private void ZeigeNummernbereichSonder(string startNummer, int modus)
         {
-            txtKdnr.Text = startNummer;
         }
 
         private void RegexApplyScript()
