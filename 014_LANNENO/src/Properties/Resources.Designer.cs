@@ -5,7 +5,7 @@ namespace lanneno.Properties {
 
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal class Resources {
+    public class Resources {
 
         private static global::System.Resources.ResourceManager resourceMan;
 
@@ -60,7 +60,7 @@ namespace lanneno.Properties {
             }
         }
 
-        internal static System.Drawing.Bitmap icon_attention {
+        public static System.Drawing.Bitmap icon_attention {
             get {
                 object obj = ResourceManager.GetObject("icon_attention", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));

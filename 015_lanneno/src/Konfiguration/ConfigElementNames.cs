@@ -18,3 +18,14 @@ namespace lanneno.Konfiguration
         public const string LANNENO_WEBPAGE_URL = "http://127.0.0.1";
     }
 }
+
+namespace lanneno.Konfiguration.Enums
+{
+    /// <summary>
+    /// Names of the configured links (KonfigurationService.GetLink).
+    /// </summary>
+    public static class LinkDefinition
+    {
+        public const string Service_Platzhalter = nameof(Service_Platzhalter);
+    }
+}

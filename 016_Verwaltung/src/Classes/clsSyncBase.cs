@@ -174,6 +174,11 @@ namespace Verwaltung.Classes
     internal static class clsVPHelper
     {
         /// <summary>
+        ///     A sales-partner number is valid when it is empty or names exactly one sales partner (VP_exists).
+        /// </summary>
+        public static bool isValidVpNummer(string VPId) => string.IsNullOrWhiteSpace(VPId) || VP_exists(VPId.Trim());
+
+        /// <summary>
         ///     prüft, ob zur VPID ein VP existiert
         /// </summary>
         /// <param name="VPId"></param>
