@@ -29,6 +29,12 @@ namespace JXkoLthMbNYYJTQ3DZvR
         internal static string EwghMSSfVwY() => UserSession.Current?.GetVPID() ?? "";
 
         /// <summary>
+        /// Whether the delivery-point list is limited to the user's own value owner: true for users with a
+        /// sales-partner number (the list compares the value owner with it).
+        /// </summary>
+        internal static bool iKFhMxKYWFE() => EwghMSSfVwY() != "";
+
+        /// <summary>
         /// The mandant number.
         /// </summary>
         internal static int LhhhMGwJPhs() => UserSession.Current?.GetMandantID() ?? 0;
