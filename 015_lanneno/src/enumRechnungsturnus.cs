@@ -31,4 +31,7 @@ public enum enumRechnungsturnus {
     SLP = 11,
     [Description("Sondervereinbarung")]
     Sondervereinbarung = 12,
+    // added: used by frmStromAS (016), value not known; 13 is the next free number.
+    [Description("Verbrauch")]
+    Verbrauch = 13,
 }

@@ -106,8 +106,8 @@ namespace Verwaltung
 			a.EMailVertraglicheUmsetzung = this.emailVertraglicheUmsetzung.Activated;
 			a.LeistungsspitzeInkW = this.txtLeistungsspitzeInkW.NullableValue;
 			a.EinreichenAb = this.dtpEinreichenAb.NullableValue;
-			a.AnschlussEbeneID = new int?(this.cboAnschlussEbene.SelectedValue.ToInt());
-			a.ZaehlerEbeneID = new int?(this.cboZaehlerEbene.SelectedValue.ToInt());
+			a.AnschlussEbeneID = this.cboAnschlussEbene.SelectedValue.ToInt();
+			a.ZaehlerEbeneID = this.cboZaehlerEbene.SelectedValue.ToInt();
 			a.MitUmsp = new bool?(this.chkMitUmsp.Checked);
 			a.Selbstzahler = new bool?(this.chkSelbstzahler.Checked);
 			a.IDBranche = this.cboBranche.SelectedValue.ToLongNullableAware();

@@ -225,7 +225,7 @@ list.Add("Info: Für die Energielieferung müssen sind die Angaben zum Stromverb
 list.Add(StromASPruefungen.RechnungsanschriftPruefenAsync(editorzaehlpunkt.Text, txtStromzaehlFabrikNummer.Text, VertragspartnerID, txtPlz.Text, txtMarktlokationsID.Text)); 
 
 // The date check message is added only when the check reports a value.
-var (hasValue, value) = ValidierungStatic.RechnungVonDatumPruefen(txtRechnungsVon.NullableValue, AsStatusLannenoRadDropDownList.SelectedValue.ToInt()); 
+var (hasValue, value) = rechnungsdatumManager.RechnungVonDatumPruefen(txtRechnungsVon.NullableValue, AsStatusLannenoRadDropDownList.SelectedValue.ToInt()); 
 if (hasValue) 
 { 
 list.Add(value); 

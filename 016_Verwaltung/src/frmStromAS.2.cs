@@ -91,7 +91,7 @@ namespace Verwaltung
         /// </summary>
         public List<string> Hochrechnen()
         {
-            var (fehlermeldungen, hochrechnungstage) = CpolPSQyyg.HochrechnenDatumPruefen(txtRechnungsVon.NullableValue, txtRechnungsBis.NullableValue);
+            var (fehlermeldungen, hochrechnungstage) = rechnungsdatumManager.HochrechnenDatumPruefen(txtRechnungsVon.NullableValue, txtRechnungsBis.NullableValue);
             if(fehlermeldungen != null && fehlermeldungen.Any()){
                 return fehlermeldungen;
             }
@@ -240,7 +240,7 @@ namespace Verwaltung
                           transferstorno + lady + bonitätswidersprüche;
                 
                 var gemischteAnsichtWorkflow = new GemischteAnsichtWorkflow(Name, u74njyDtu4.Name);
-                var kooperationZugewiesen = BasisWorkflow.IstKooperationZugewiesen(_kundeId.ToLong(), UserEntity.GetIDUser());
+                var kooperationZugewiesen = BasisWorkflow.IstKooperationZugewiesen(_kundeId.ToLong(), Globals.GetIDUser());
                 // The list is queried directly unless VereinbarungAbgeschlossen is false and no
                 // cooperation is assigned. Otherwise the workflow gets the ORDER BY as a separate
                 // argument.

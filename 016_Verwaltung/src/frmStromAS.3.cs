@@ -309,10 +309,10 @@ namespace Verwaltung
                 // Groups 1, 13, 9 and 25 are exempt. Every other group cannot use the automatic
                 // and position-change buttons while the selected status is 1. This has to come
                 // after the status combo is filled.
-                if (BenutzerInfo.GetGruppenID() != 1 &&
-                    BenutzerInfo.GetGruppenID() != 13 &&
-                    BenutzerInfo.GetGruppenID() != 9 &&
-                    BenutzerInfo.GetGruppenID() != 25 &&
+                if (Classes.modGlobal.GetIDUserGroup() != 1 &&
+                    Classes.modGlobal.GetIDUserGroup() != 13 &&
+                    Classes.modGlobal.GetIDUserGroup() != 9 &&
+                    Classes.modGlobal.GetIDUserGroup() != 25 &&
                     AsStatusLannenoRadDropDownList.SelectedValue != null &&
                     AsStatusLannenoRadDropDownList.SelectedValue.ToInt() == 1)
                 {
@@ -356,7 +356,7 @@ namespace Verwaltung
                 //Bildschirm
                 RefreshLayout();
 
-                bonitaetControl?.ReadBonitaetReiter(strActualAnalyse.ToLong());
+                bonitaetReiterManager?.ReadBonitaetReiter(strActualAnalyse.ToLong());
                 txtVersandungID.Text = helper.ToCleanString(lastSelectedRow.Cells["cbo_VersandungID"].Value);
                 txtObjekteWohneinheitenID.Text = helper.ToCleanString(lastSelectedRow.Cells["ObjekteWohneinheitenID"].Value);
                 RefreshAnsicht();

@@ -354,7 +354,7 @@ namespace Verwaltung
             }
 
             // For Status 4, a user under the input lock loses saving, overriding the grants above.
-            if (Status == 4 && userRights.EINGABE_VERs_SPERREN())
+            if (asStatusID == 4 && userRights.EINGABE_VERs_SPERREN())
             {
                 btnSpeichern.Enabled = false;
                 btnSpeichernSchliessen.Enabled = false;
@@ -464,7 +464,7 @@ namespace Verwaltung
             txtEoAufschlag.Visible = darfAufschlagSehen;
             lblEoAufschlag.Visible = darfAufschlagSehen;
 
-            btnLeistungsentgeltHistorie.Visible = Functions.LeistungsentgeltHistorieAnzeigenErlaubt((lanneno.enums.AS.AbnahmestellenStatus)Status);
+            btnLeistungsentgeltHistorie.Visible = Functions.LeistungsentgeltHistorieAnzeigenErlaubt((lanneno.enums.AS.AbnahmestellenStatus)asStatusID);
             chkFestpreisMindestlaufzeit.Visible = rollenManager.HatRolle(Rolle.CHANGE_AS_TO_FIXED_IN_MIND, false);
             btnTemplateExport.Visible = rollenManager.HatRolle(Rolle.TemplateExport, false);
         }
@@ -481,7 +481,7 @@ namespace Verwaltung
             BonitaetsdatenWorkflow BonWf = new BonitaetsdatenWorkflow(UserAgreementReferenceType.Abnahmestelle, strActualAnalyse.ToLong(), _kundeId.ToLong(), Globals.GetIDUser(), null);
             int abschlagsfaelligkeitOld = ucBonitaet.Abschlagsfaelligkeit;
 
-            BonWf.SetAbschlagfaelligkeitStromGas((AbnahmestellenStatus)Status);
+            BonWf.SetAbschlagfaelligkeitStromGas((AbnahmestellenStatus)asStatusID);
             bonitaetReiterManager?.ReadBonitaetReiter(strActualAnalyse.ToLong());
 
             int abschlagsfaelligkeitNew = ucBonitaet.Abschlagsfaelligkeit;

@@ -241,25 +241,25 @@ namespace Verwaltung
 
             // Only one e-mail client may be open at a time; it is reused only when it shows the
             // order module for this same delivery point, otherwise the user gets a warning.
-            if ((frmMessage = MdiManager.IsFormAlreadyOpen(typeof(Formulare.frmEmailClient)) as Formulare.frmEmailClient) == null)
+            if ((emailClientForm = MdiManager.IsFormAlreadyOpen(typeof(Formulare.frmEmailClient)) as Formulare.frmEmailClient) == null)
             {
-                frmMessage = new Formulare.frmEmailClient();
-                frmMessage.InitForm(
+                emailClientForm = new Formulare.frmEmailClient();
+                emailClientForm.InitForm(
                     TMP_KDID,
                     TMP_ASID,
                     tmp_Firmenname,
                     frmMessageFilter.cMODUL_AUFTRAG,
                     frmMessageFilter.cMODUL_AUFTRAG);
-                frmMessage.FormClosed += frmMessage_FormClosed;
-                frmMessage.Show();
+                emailClientForm.FormClosed += emailClientForm_FormClosed;
+                emailClientForm.Show();
             }
             else
             {
-                if (frmMessage.Kontaktart == frmMessageFilter.cMODUL_AUFTRAG &&
-                    frmMessage.StatusID == frmMessageFilter.cMODUL_AUFTRAG &&
-                    frmMessage.ASID == TMP_ASID)
+                if (emailClientForm.Kontaktart == frmMessageFilter.cMODUL_AUFTRAG &&
+                    emailClientForm.StatusID == frmMessageFilter.cMODUL_AUFTRAG &&
+                    emailClientForm.ASID == TMP_ASID)
                 {
-                    frmMessage.Select();
+                    emailClientForm.Select();
                 }
                 else
                 {

@@ -316,7 +316,7 @@ namespace Verwaltung
 			// clear TiYlyBYSfV; other users lose the two controls.
 			if (ohneNiederlassung)
 			{
-				if (clsBenutzer.GetLevel() == 1 || clsBenutzer.GetLevel() == 9 || clsBenutzer.GetLevel() == 13)
+				if (Classes.modGlobal.GetIDUserGroup() == 1 || Classes.modGlobal.GetIDUserGroup() == 9 || Classes.modGlobal.GetIDUserGroup() == 13)
 				{
 					TiYlyBYSfV = false;
 				}

@@ -142,7 +142,7 @@ public partial class frmStromAS : System.Windows.Forms.Form
 		}
 		KategorieID = Conversions.ToInteger(firmaForm.IDMitgliederkategorie);
 		SummeJahresVerbrauch = StringExtensions.ToLong(firmaForm.StromJahresverbrauchLannenoTextBox.Value);
-		_bonitaetControl?.ReadBonitaetReiter(StringExtensions.ToLong(strActualAnalyse));
+		bonitaetReiterManager?.ReadBonitaetReiter(StringExtensions.ToLong(strActualAnalyse));
 
 		txtFrist.Text = "";
 		txtReferenzuhr.Text = "";

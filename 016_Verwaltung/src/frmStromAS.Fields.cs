@@ -101,5 +101,11 @@ namespace Verwaltung
         private bool jGil1mAx4w;
 
         private string VertragspartnerID = "";
+
+        // Set while the selected row is loaded, so change handlers leave it alone.
+        private bool Lock;
+
+        // The user's rights level for the billing period controls (mySetControls).
+        private int intRechte;
     }
 }

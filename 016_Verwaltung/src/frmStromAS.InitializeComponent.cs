@@ -27,7 +27,7 @@ namespace Verwaltung
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboLand;
         private System.Windows.Forms.TextBox txtBelieferungVon;
         private System.Windows.Forms.TextBox txtBelieferungBis;
-        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboSondervertrag;
+        private lanneno.UI.Forms.Controls.LannenoRadDropDownList cboSondervertrag;
         private System.Windows.Forms.GroupBox grpBonitaetscheck;
         private System.Windows.Forms.TextBox tblAnmerkungLKW;
         private System.Windows.Forms.TextBox tblAnmerkungALLG;
@@ -118,7 +118,9 @@ namespace Verwaltung
         private System.Windows.Forms.TextBox txtAdresszusatz;
         private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl FaxNrControl;
         private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView grdAS;
-        private Telerik.WinControls.UI.RadDateTimePicker dtpVertragOhneAnschreiben;
+        // A date value (compared with dtmStandard, read with .Date), not a control.
+        private System.DateTime dtpVertragOhneAnschreiben;
+        private System.DateTime dtmStandard;
         private Telerik.WinControls.UI.RadDateTimePicker dtpAbweichendenEnergiebeginn;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboNetzbetreiberID;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboGrundversorgerID;
@@ -268,7 +270,7 @@ namespace Verwaltung
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboVersorgungsart;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboWohneinheit;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboMitglied;
-        private Telerik.WinControls.UI.RadSpinEditor txtDatum_Zugang;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker txtDatum_Zugang;
         private System.Windows.Forms.Label lblStatus;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboSteuer;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboKP;
@@ -407,9 +409,16 @@ namespace Verwaltung
         private System.Windows.Forms.TabPage g54nKp7Om2;
         private lanneno.UI.BonitaetCenter.ZahlngsmoalitätenControl vKFnoYuK4q;
 
+        private lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList FirmennameRadDropDownList;
+        private System.Windows.Forms.TextBox editorzaehlpunkt;
+        private Verwaltung.Formulare.BonitaetsControl ucBonitaet;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.FirmennameRadDropDownList = new lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList();
+            this.editorzaehlpunkt = new System.Windows.Forms.TextBox();
+            this.ucBonitaet = new Verwaltung.Formulare.BonitaetsControl();
             this.A5KFh5HVXO = new System.Windows.Forms.Button();
             this.fTgFyEET0U = new System.Windows.Forms.Button();
             this.sSVo2Ft8en = new System.Windows.Forms.Button();
@@ -546,7 +555,7 @@ namespace Verwaltung
             this.cboLand = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.txtBelieferungVon = new System.Windows.Forms.TextBox();
             this.txtBelieferungBis = new System.Windows.Forms.TextBox();
-            this.cboSondervertrag = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboSondervertrag = new lanneno.UI.Forms.Controls.LannenoRadDropDownList();
             this.grpBonitaetscheck = new System.Windows.Forms.GroupBox();
             this.tblAnmerkungLKW = new System.Windows.Forms.TextBox();
             this.tblAnmerkungALLG = new System.Windows.Forms.TextBox();
@@ -637,7 +646,6 @@ namespace Verwaltung
             this.txtAdresszusatz = new System.Windows.Forms.TextBox();
             this.FaxNrControl = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
             this.grdAS = new lanneno.UI.Forms.Controls.Grid.LannenoRadGridView();
-            this.dtpVertragOhneAnschreiben = new Telerik.WinControls.UI.RadDateTimePicker();
             this.dtpAbweichendenEnergiebeginn = new Telerik.WinControls.UI.RadDateTimePicker();
             this.cboNetzbetreiberID = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboGrundversorgerID = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
@@ -784,7 +792,7 @@ namespace Verwaltung
             this.cboVersorgungsart = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboWohneinheit = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboMitglied = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
-            this.txtDatum_Zugang = new Telerik.WinControls.UI.RadSpinEditor();
+            this.txtDatum_Zugang = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
             this.lblStatus = new System.Windows.Forms.Label();
             this.cboSteuer = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboKP = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
@@ -1283,8 +1291,6 @@ namespace Verwaltung
             this.flowLayoutPanelAS.Controls.Add(this.FaxNrControl);
             this.grdAS.Name = "grdAS";
             this.flowLayoutPanelAS.Controls.Add(this.grdAS);
-            this.dtpVertragOhneAnschreiben.Name = "dtpVertragOhneAnschreiben";
-            this.flowLayoutPanelAS.Controls.Add(this.dtpVertragOhneAnschreiben);
             this.dtpAbweichendenEnergiebeginn.Name = "dtpAbweichendenEnergiebeginn";
             this.flowLayoutPanelAS.Controls.Add(this.dtpAbweichendenEnergiebeginn);
             this.cboNetzbetreiberID.Name = "cboNetzbetreiberID";
@@ -2513,6 +2519,12 @@ namespace Verwaltung
             this.b26oZDg4AD.TabPages.Add(this.g54nKp7Om2);
             this.vKFnoYuK4q.Name = "vKFnoYuK4q";
             this.flowLayoutPanelAS.Controls.Add(this.vKFnoYuK4q);
+            this.FirmennameRadDropDownList.Name = "FirmennameRadDropDownList";
+            this.flowLayoutPanelAS.Controls.Add(this.FirmennameRadDropDownList);
+            this.editorzaehlpunkt.Name = "editorzaehlpunkt";
+            this.flowLayoutPanelAS.Controls.Add(this.editorzaehlpunkt);
+            this.ucBonitaet.Name = "ucBonitaet";
+            this.flowLayoutPanelAS.Controls.Add(this.ucBonitaet);
             this.menuStripAS.Name = "menuStripAS";
             this.menuStripAS.Dock = System.Windows.Forms.DockStyle.Top;
             this.flowLayoutPanelAS.Name = "flowLayoutPanelAS";

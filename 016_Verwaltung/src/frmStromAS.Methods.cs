@@ -34,5 +34,22 @@ namespace Verwaltung
         {
             new BasisHandler().SetDropDownValue(value, table, displayMember, valueMember, filter, orderBy, dropDown, reserve1, reserve2);
         }
+
+        /// <summary>
+        /// The e-mail client opened from this form is closed: a new one is opened next time.
+        /// </summary>
+        private void emailClientForm_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
+        {
+            emailClientForm = null;
+        }
+    }
+
+    /// <summary>
+    /// Module filter values the e-mail client is opened with. The value of the order module is
+    /// not in any file; it is taken from the constant's name.
+    /// </summary>
+    internal static class frmMessageFilter
+    {
+        internal const string cMODUL_AUFTRAG = "Auftrag";
     }
 }
