@@ -36,6 +36,72 @@ namespace Verwaltung
         }
 
         /// <summary>
+        /// Writes a value into a cell of the row last selected in the list.
+        /// </summary>
+        private void UpdateColumnValue(string columnName, object value)
+        {
+            if (lastSelectedRow != null)
+            {
+                lastSelectedRow.Cells[columnName].Value = value;
+            }
+        }
+
+        /// <summary>
+        /// True when a field differs from the stored row, or the payment terms were changed (the
+        /// same test the list uses before it changes the row).
+        /// </summary>
+        private bool HasChanges()
+        {
+            return CheckChanges() != "" || vKFnoYuK4q.HasChanged;
+        }
+
+        /// <summary>
+        /// Disables (true) or enables (false) the form's controls; single controls can be enabled
+        /// again afterwards.
+        /// </summary>
+        private void LockControls(bool sperren)
+        {
+            foreach (System.Windows.Forms.Control control in flowLayoutPanelAS.Controls)
+            {
+                control.Enabled = !sperren;
+            }
+        }
+
+        /// <summary>
+        /// Locks the controls (true) or unlocks them (false), as LockControls.
+        /// </summary>
+        private void LockUserInterfaceElements(bool sperren)
+        {
+            LockControls(sperren);
+        }
+
+        /// <summary>
+        /// Enables (true) or disables (false) the controls, e.g. around a save.
+        /// </summary>
+        private void SteuerelementeFreigeben(bool freigeben)
+        {
+            LockControls(!freigeben);
+        }
+
+        /// <summary>
+        /// Takes the processing fee of the loaded delivery point into the form and its drop-down
+        /// list.
+        /// </summary>
+        private void SetBearbeitungspauschale(lanneno.enums.AS.Bearbeitungspauschale wert, bool beimLaden)
+        {
+            bearbeitungspauschale = wert;
+            cboBearbeitungspauschale.SelectedValue = (int)wert;
+        }
+
+        /// <summary>
+        /// Menu "Beenden": closes the form.
+        /// </summary>
+        private void Beenden()
+        {
+            Close();
+        }
+
+        /// <summary>
         /// The e-mail client opened from this form is closed: a new one is opened next time.
         /// </summary>
         private void emailClientForm_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
