@@ -148,8 +148,8 @@ namespace Verwaltung
 			// The button is reset to grey first, so it only shows green while a PV system record
 			// is found for this supply point.
 			this.btnPvAnlage.BackColor = Color.LightGray;
-			this.photovoltaikAnlage = this.photovoltaikService.GetPhotovoltaikAnlage(reference.RefId, (int)reference.RefType);
-			bool flag = this.photovoltaikAnlage != null;
+			this.pvAnlageInfo = this.photovoltaikAnlageClient.GetPhotovoltaikAnlage(reference.RefId, (int)reference.RefType);
+			bool flag = this.pvAnlageInfo != null;
 			if (flag)
 			{
 				this.btnPvAnlage.BackColor = Color.LightGreen;
@@ -306,7 +306,7 @@ namespace Verwaltung
 				{
 					// This branch needs a current row in gridListe; with no row selected,
 					// CurrentRow is null.
-					TechnikerFormOpener.OpenOrSelectFormForEntry(num, this, this.gridListe.CurrentRow.Cells[StringTable.Get(-138002917 >> 6 ^ -2125426)].Value.ToString(), 1);
+					TechnikerFormOpener.OpenOrSelectFormForEntry(num, this, this.u74njyDtu4.CurrentRow.Cells[StringTable.Get(-138002917 >> 6 ^ -2125426)].Value.ToString(), 1);
 				}
 				// The button and cursor are only restored on a normal return. An exception in the
 				// opener leaves the button disabled.
@@ -389,7 +389,7 @@ namespace Verwaltung
 			DataTable dataTable2 = datenSet.Tables[StringTable.Get(-971771041 ^ -971530441)];
 			try
 			{
-				bool flag2 = this.vertragsService.ASVertraglichUmgesetzt(strActualAnalyse.ToLong());
+				bool flag2 = this.vertragWorkflow.ASVertraglichUmgesetzt(strActualAnalyse.ToLong());
 				List<decimal> list = FirstSaleAufschlägeRepository.Current.GetGültigeAufschläge(strActualAnalyse.ToLong());
 				// Surcharges from the FirstSale list are used only when the contract is
 				// implemented and at least one valid surcharge exists. Otherwise the table values

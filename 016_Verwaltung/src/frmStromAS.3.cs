@@ -169,7 +169,7 @@ namespace Verwaltung
                 chkTarif.Checked = helper.ToInt(lastSelectedRow.Cells["Tarif"].Value) == 1;
                 chkTarif1.Checked = helper.ToBool(lastSelectedRow.Cells["Tarif1"].Value);
                 chkTarif2.Checked = helper.ToBool(lastSelectedRow.Cells["Tarif2"].Value);
-                aktivierungControl.Activated = helper.ToBool(lastSelectedRow.Cells["Aktiviert"].Value);
+                emailVertraglicheUmsetzung.Activated = helper.ToBool(lastSelectedRow.Cells["Aktiviert"].Value);
 
                 var listAbnahmestellenView = new List<AbnahmestellenView>()
                     {
@@ -182,7 +182,7 @@ namespace Verwaltung
                         }
                     };
 
-                aktivierungControl.AbnahmestellenView = listAbnahmestellenView;
+                emailVertraglicheUmsetzung.AbnahmestellenView = listAbnahmestellenView;
 
                 chkServicevereinbarung.Checked = helper.ToBool(lastSelectedRow.Cells["oemServicevereinbarung"].Value);
                 chkGasOption.Checked = helper.ToBool(lastSelectedRow.Cells["GasOption"].Value);

@@ -107,5 +107,13 @@ namespace Verwaltung
 
         // The user's rights level for the billing period controls (mySetControls).
         private int intRechte;
+
+        private string eoAufschlagText;
+
+        private string transaktionsgrund;
+
+        private bool reineNetzanmeldung;
+
+        private bool isReadOnly;
     }
 }

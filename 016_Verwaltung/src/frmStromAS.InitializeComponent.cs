@@ -413,9 +413,16 @@ namespace Verwaltung
         private System.Windows.Forms.TextBox editorzaehlpunkt;
         private Verwaltung.Formulare.BonitaetsControl ucBonitaet;
 
+        private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl telTelefon1;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl telTelefon2;
+        private lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung emailVertraglicheUmsetzung;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.telTelefon1 = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.telTelefon2 = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.emailVertraglicheUmsetzung = new lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung();
             this.FirmennameRadDropDownList = new lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList();
             this.editorzaehlpunkt = new System.Windows.Forms.TextBox();
             this.ucBonitaet = new Verwaltung.Formulare.BonitaetsControl();
@@ -2525,6 +2532,12 @@ namespace Verwaltung
             this.flowLayoutPanelAS.Controls.Add(this.editorzaehlpunkt);
             this.ucBonitaet.Name = "ucBonitaet";
             this.flowLayoutPanelAS.Controls.Add(this.ucBonitaet);
+            this.telTelefon1.Name = "telTelefon1";
+            this.flowLayoutPanelAS.Controls.Add(this.telTelefon1);
+            this.telTelefon2.Name = "telTelefon2";
+            this.flowLayoutPanelAS.Controls.Add(this.telTelefon2);
+            this.emailVertraglicheUmsetzung.Name = "emailVertraglicheUmsetzung";
+            this.flowLayoutPanelAS.Controls.Add(this.emailVertraglicheUmsetzung);
             this.menuStripAS.Name = "menuStripAS";
             this.menuStripAS.Dock = System.Windows.Forms.DockStyle.Top;
             this.flowLayoutPanelAS.Name = "flowLayoutPanelAS";
