@@ -278,7 +278,7 @@ txtAbschlagPreis.Text = Math.Round(_modFunctions.cNDbl(txtStromkostenJahr.Value)
 private void btnAdressdaten_Click(object sender, System.EventArgs e) 
 { 
 Cursor.Current = Cursors.WaitCursor; 
-Verwaltung.Classes.Allgemein.AdressdatenPruefungen.FillAddressDetails(txt_RECHADDR_E, txtPlz, txtStrasse, txteStrasse, cboLand, txtePlz, ref Adressart); 
+Verwaltung.Classes.Allgemein.AdressdatenPruefungen.FillAddressDetails(txt_RECHADDR_E, txtPlz, txtStrasse, txteStrasse, cboLand, txtePlz, ref showOrtDropDown); 
 } 
 private void txtVerbrauch_KeyPress(object sender, KeyPressEventArgs e) 
 { 

@@ -61,7 +61,7 @@ namespace Verwaltung
         #region Destruktor
         ~frmStromAS()
         {
-            lanneno.Events.GlobalEvents.GeschaeftspartnerAktualisieren -= FrmFirmaGeschaeftspartnerAktualisiert;
+            lanneno.Events.GlobalEvents.GeschaeftspartnerAktualisieren -= GlobalEvents_GeschaeftspartnerAktualisieren;
         }
         #endregion
 

@@ -101,8 +101,8 @@ namespace Verwaltung
                 btnKundeWechselSapCrm.Enabled = true;
                 TabInfo.Text = "Anlagenzähler-ID: " + strActualAnalyse;
 
-                KategorieID = helper.ToInt(mitgliedControl.IDMitgliederkategorie);
-                SummeJahresVerbrauch = mitgliedControl.StromJahresverbrauchLannenoTextBox.Value.ToLong();
+                KategorieID = helper.ToInt(firmaForm.IDMitgliederkategorie);
+                SummeJahresVerbrauch = firmaForm.StromJahresverbrauchLannenoTextBox.Value.ToLong();
                 SyncTblNiederlassung.DoSync(strActualAnalyse);
 
                 cboAuftragsart.SelectedIndex = -1;
@@ -123,7 +123,7 @@ namespace Verwaltung
                 // oldPLZ has to be set before GetOrt, which uses it together with the city text to
                 // choose the entry in cboOrt.
                 oldPLZ = txtPlz.Text;
-                Classes.Allgemein.AdressdatenPruefungen.GetOrt(helper.ToCleanString(lastSelectedRow.Cells["cboOrt"].Value.ToString()), cboOrt, oldPLZ, ref oldValue);
+                Classes.Allgemein.AdressdatenPruefungen.GetOrt(helper.ToCleanString(lastSelectedRow.Cells["cboOrt"].Value.ToString()), cboOrt, oldPLZ, ref showOrtDropDown);
 
                 helper.FillComboBox(lastSelectedRow.Cells["strasse"].Value.ToString(),
                         "tblMarktlokationen", "ID", "Bezeichnung", "",

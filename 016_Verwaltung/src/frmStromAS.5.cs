@@ -58,7 +58,7 @@ namespace Verwaltung
                 firmaForm.AdresseControl.OrtLannenoRadDropDownList.Text,
                 cboOrt,
                 firmaForm.AdresseControl.PlzRadTextBox.Text,
-                ref strOrtspezifikationsnummer);
+                ref showOrtDropDown);
             txtAdresszusatz.Text = firmaForm.AdresseControl.AdresszusatzRadTextBox.Text;
             FaxNrControl.LandesvorwahlID = firmaForm.FaxNrControl.LandesvorwahlID;
             FaxNrControl.Number = firmaForm.FaxNrControl.Number;

@@ -433,9 +433,9 @@ namespace Verwaltung
                 // This line has no trailing line break, so the next logged field continues on the
                 // same line. It also compares against a field, not a grid cell, and logs that
                 // field's value.
-                if (EoAufschlag != txtEoAufschlag.Text)
+                if (eoAufschlagText != txtEoAufschlag.Text)
                 {
-                    strLog += "Fall " + Fall_Nr + " LANNENO Aufschlag: " + EoAufschlag;
+                    strLog += "Fall " + Fall_Nr + " LANNENO Aufschlag: " + eoAufschlagText;
                 }
 
                 if (chkSondervertrag.Checked != data.ToBool(dataGridView.Cells["Sondervertrag"].Value))

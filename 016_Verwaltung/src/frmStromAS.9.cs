@@ -152,7 +152,7 @@ namespace Verwaltung
 		private void frmStromAS_FormClosed(object sender, FormClosedEventArgs e)
 		{
 			emailClientForm?.Dispose();
-			GlobalEvents.AbnahmestellenDatenGeaendert -= Client_AbnahmestellenDatenGeaendert;
+			GlobalEvents.AbnahmestellenDatenGeaendert -= GlobalEvents_AbnahmestellenDatenGeaendert;
 			removeSampleData();
 		}
 

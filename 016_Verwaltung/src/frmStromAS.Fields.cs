@@ -115,5 +115,30 @@ namespace Verwaltung
         private bool reineNetzanmeldung;
 
         private bool isReadOnly;
+
+        // Whether the city is chosen from a drop-down list (set by the address helpers).
+        private bool showOrtDropDown;
+
+        private bool OpConPflegen;
+
+        private int SpartenId;
+
+        private DateTime notizAktionBis;
+
+        // The texts of these messages are not known (their resource file was not shipped): each
+        // gives back "#" and its name, like the part's other hidden strings.
+        private static readonly string AngebotnichterstellenersterStep = "#" + nameof(AngebotnichterstellenersterStep);
+
+        private static readonly string MessageKeineBerechtigung = "#" + nameof(MessageKeineBerechtigung);
+
+        private static readonly string MessageNOESTABLEZIDA = "#" + nameof(MessageNOESTABLEZIDA);
+
+        private static readonly string MessageNichtAlsFehleingabeVormerken_0 = "#" + nameof(MessageNichtAlsFehleingabeVormerken_0);
+
+        private static readonly string MessageStatusAenderungAbgebrochen_0_AS = "#" + nameof(MessageStatusAenderungAbgebrochen_0_AS);
+
+        private static readonly string MessageWandlertypIstNochNichtAngepasst = "#" + nameof(MessageWandlertypIstNochNichtAngepasst);
+
+        private static readonly string MessageWollenSieStattdesVergleichsedie = "#" + nameof(MessageWollenSieStattdesVergleichsedie);
     }
 }

@@ -417,9 +417,30 @@ namespace Verwaltung
         private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl telTelefon2;
         private lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung emailVertraglicheUmsetzung;
 
+        private System.Windows.Forms.Button cmdkopieren;
+        private System.Windows.Forms.CheckBox checkReady;
+        private System.Windows.Forms.CheckBox droppedLANNENOApperance;
+        private System.Windows.Forms.TextBox semail;
+        private System.Windows.Forms.Label includeReferenzText;
+        private System.Windows.Forms.Label TabInfo;
+        private System.Windows.Forms.Label blaZusatzfrage;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox VSQComboBox;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker LIoWaydnsk;
+        private Telerik.WinControls.UI.RadGridView JObnmWqmhg;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.cmdkopieren = new System.Windows.Forms.Button();
+            this.checkReady = new System.Windows.Forms.CheckBox();
+            this.droppedLANNENOApperance = new System.Windows.Forms.CheckBox();
+            this.semail = new System.Windows.Forms.TextBox();
+            this.includeReferenzText = new System.Windows.Forms.Label();
+            this.TabInfo = new System.Windows.Forms.Label();
+            this.blaZusatzfrage = new System.Windows.Forms.Label();
+            this.VSQComboBox = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.LIoWaydnsk = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            this.JObnmWqmhg = new Telerik.WinControls.UI.RadGridView();
             this.telTelefon1 = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
             this.telTelefon2 = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
             this.emailVertraglicheUmsetzung = new lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung();
@@ -2538,6 +2559,29 @@ namespace Verwaltung
             this.flowLayoutPanelAS.Controls.Add(this.telTelefon2);
             this.emailVertraglicheUmsetzung.Name = "emailVertraglicheUmsetzung";
             this.flowLayoutPanelAS.Controls.Add(this.emailVertraglicheUmsetzung);
+            this.cmdkopieren.Name = "cmdkopieren";
+            this.cmdkopieren.Text = "cmdkopieren";
+            this.flowLayoutPanelAS.Controls.Add(this.cmdkopieren);
+            this.checkReady.Name = "checkReady";
+            this.checkReady.Text = "checkReady";
+            this.flowLayoutPanelAS.Controls.Add(this.checkReady);
+            this.droppedLANNENOApperance.Name = "droppedLANNENOApperance";
+            this.droppedLANNENOApperance.Text = "droppedLANNENOApperance";
+            this.flowLayoutPanelAS.Controls.Add(this.droppedLANNENOApperance);
+            this.semail.Name = "semail";
+            this.flowLayoutPanelAS.Controls.Add(this.semail);
+            this.includeReferenzText.Name = "includeReferenzText";
+            this.flowLayoutPanelAS.Controls.Add(this.includeReferenzText);
+            this.TabInfo.Name = "TabInfo";
+            this.flowLayoutPanelAS.Controls.Add(this.TabInfo);
+            this.blaZusatzfrage.Name = "blaZusatzfrage";
+            this.flowLayoutPanelAS.Controls.Add(this.blaZusatzfrage);
+            this.VSQComboBox.Name = "VSQComboBox";
+            this.flowLayoutPanelAS.Controls.Add(this.VSQComboBox);
+            this.LIoWaydnsk.Name = "LIoWaydnsk";
+            this.flowLayoutPanelAS.Controls.Add(this.LIoWaydnsk);
+            this.JObnmWqmhg.Name = "JObnmWqmhg";
+            this.flowLayoutPanelAS.Controls.Add(this.JObnmWqmhg);
             this.menuStripAS.Name = "menuStripAS";
             this.menuStripAS.Dock = System.Windows.Forms.DockStyle.Top;
             this.flowLayoutPanelAS.Name = "flowLayoutPanelAS";

@@ -94,6 +94,33 @@ namespace Verwaltung
         }
 
         /// <summary>
+        /// A delivery point was changed elsewhere: only a change to the one open here reloads the
+        /// list and the record (as frmGasAS does).
+        /// </summary>
+        private void GlobalEvents_AbnahmestellenDatenGeaendert(object sender, long abnahmestelleId)
+        {
+            if (lanneno.Extensions.ObjectExtensions.ToLongNullableAware(strActualAnalyse) == abnahmestelleId)
+            {
+                System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+                LoadListe();
+                Bearbeiten();
+            }
+        }
+
+        /// <summary>
+        /// Business partners were changed: the list and the open record are read again, so the
+        /// partner data shown are current.
+        /// </summary>
+        private void GlobalEvents_GeschaeftspartnerAktualisieren(object sender, System.EventArgs e)
+        {
+            if (!string.IsNullOrEmpty(strActualAnalyse))
+            {
+                LoadListe();
+                Bearbeiten();
+            }
+        }
+
+        /// <summary>
         /// Menu "Beenden": closes the form.
         /// </summary>
         private void Beenden()
