@@ -16,7 +16,7 @@ namespace Verwaltung
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboRechnungsturnus;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboSchlussrechnung;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboNetznutzung;
-        private System.Windows.Forms.TextBox txtePlz;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox txtePlz;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboStatus;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboEmail;
         private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl txtMobile;
@@ -572,7 +572,7 @@ namespace Verwaltung
             this.cboRechnungsturnus = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboSchlussrechnung = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboNetznutzung = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
-            this.txtePlz = new System.Windows.Forms.TextBox();
+            this.txtePlz = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboStatus = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboEmail = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.txtMobile = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
