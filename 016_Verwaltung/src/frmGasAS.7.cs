@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
+using Verwaltung.Session;
 using lanneno;
 using lanneno.Data.DeliveryPoint;
 using lanneno.Data.Repositories.AS;
@@ -12,7 +13,6 @@ using lanneno.Events;
 using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.SQL.SQLHelpers;
-using LANNENO.UI.Winforms.Classes;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes;
 using Verwaltung.Classes.Allgemein;
@@ -29,7 +29,7 @@ namespace Verwaltung
         /// </summary>
         private bool TestInput()
         {
-            if (!DeliveryPointService.EditAbnahmestelleVPAllowed(AsStatusLannenoRadDropDownList.SelectedValue.ToIntNullableAware(), UserSession.Current.GetUserId()))
+            if (!DeliveryPointService.EditAbnahmestelleVPAllowed(AsStatusLannenoRadDropDownList.SelectedValue.ToIntNullableAware(), UserSession.Current.GetUserID()))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Eine Änderung der Prod/Test-Abnahmestelle im laufendem Vertrag ist nur in Ausnahmenfällen zulässig!");
                 return false;
@@ -77,12 +77,12 @@ namespace Verwaltung
                 }
 
                 // Market area 3 is exempt. Any other or unselected market area fails when the date
-                // is after InitValdazMarktgebietStichtag.
+                // is after stichtag.
                 if (cboMarktgebiet.SelectedValue == null || cboMarktgebiet.SelectedValue.ToInt() != 3)
                 {
-                    if (selected_date.Value.Date > InitValdazMarktgebietStichtag)
+                    if (selected_date.Value.Date > stichtag)
                     {
-                        MessageBoxLanneno.ShowExclamationMessage(string.Format("Für die Abnahmestelle kann erst ab dem {0} ein {1} angeben werden. Bitte den Netzanschlussbeginn entsprechend ändern oder ein anderes Marktgebiet wählen.", InitValdazMarktgebietStichtag, MarktgebietRepository.Current.GetMarktgebietsBeschreibung(3)));
+                        MessageBoxLanneno.ShowExclamationMessage(string.Format("Für die Abnahmestelle kann erst ab dem {0} ein {1} angeben werden. Bitte den Netzanschlussbeginn entsprechend ändern oder ein anderes Marktgebiet wählen.", stichtag, MarktgebietRepository.Current.GetMarktgebietsBeschreibung(3)));
                         return false;
                     }
                 }
@@ -123,7 +123,7 @@ namespace Verwaltung
         /// </summary>
         private bool CanDelete(GridViewRowInfo row)
         {
-            if (Rollen.HatRolle(Rolle.Aufheben_ProzessStatus_geloescht, false))
+            if (rollenManager.HatRolle(Rolle.Aufheben_ProzessStatus_geloescht, false))
                 return true;
 
             // Only rows whose AS_Entfallen converts to 0 may be deleted.
@@ -222,7 +222,7 @@ namespace Verwaltung
         private void btnSync_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            m_vvlSelection.DoSync(currentAbnahmestelleId);
+            syncTblGasAs.DoSync(currentAbnahmestelleId);
         }
 
         private void txtVertriebsvorgaenger_DoubleClick(object sender, EventArgs e)
@@ -283,23 +283,23 @@ namespace Verwaltung
                 modFunctions.ButtonRight(cmBtnKalkulationsperspektive, "Aendern_Vertragsmodus");
                 modFunctions.ButtonRight(_cmBtnOpenNetzbetreiber, "Aendern_Vertragsmodus");
                 this.LoadDgvLayout();
-                radGridKontakt.DataSource = Mitarbeiter.tblKontakt;
-                ClsDeliveryPoint.LoadKontaktLookupTables(Mitarbeiter);
+                radGridKontakt.DataSource = kontaktDs.tblKontakt;
+                ClsDeliveryPoint.LoadKontaktLookupTables(kontaktDs);
                 // Tabs are removed rather than hidden when the user lacks the role, so they cannot
                 // be reached for the life of the form.
-                if (!Rollen.HatRolle(Rolle.Lesen_Notizen, false))
+                if (!rollenManager.HatRolle(Rolle.Lesen_Notizen, false))
                     tabRenbeVia.TabPages.Remove(tabPageWfNotizen);
-                if (!Rollen.HatRolle(Rolle.Aendern_Abschlag_Gas, false))
+                if (!rollenManager.HatRolle(Rolle.Aendern_Abschlag_Gas, false))
                     tabRenbeVia.TabPages.Remove(tabPageAbschlag);
 
-                if (!Rollen.HatRolle(Rolle.Anzeigen_Rechnungsstellung, false))
+                if (!rollenManager.HatRolle(Rolle.Anzeigen_Rechnungsstellung, false))
                 {
                     tabRenbeVia.TabPages.Remove(tabPageFeAbrechnung);
                 }
                 lblFilterParticipation.Text = "Teilnahme: " + firmaForm.cboSPAModusGas.Text;
                 lblProzessStatus.Text = "Prozess: " + firmaForm.cboSpaTyp.Text;
                 long adOlong = clsConvertor.ADOLong(currentAbnahmestelleId);
-                custControl.Reference = new LannenoReference(adOlong, enumProduct.Gas);
+                zahlungsmodalitaetenControl.Reference = new LannenoReference(adOlong, enumProduct.Gas);
                 SetInputLength();
                 // This runs while isInit is still true, so row-change handlers that fire during
                 // loading return early.
@@ -338,7 +338,7 @@ namespace Verwaltung
 
         private void ASIdSelected(object sender, EventArgsGasAsChanged e)
         {
-            m_vvlSelection.DoSync(e.idAS);
+            syncTblGasAs.DoSync(e.idAS);
         }
 
         private void ContactListPositionChanged(string plzColumn, string plz)
@@ -373,9 +373,9 @@ namespace Verwaltung
             string str2 = "AND Sparte = {0}";
             string str3 = "SELECT Sparte, Text FROM EV2Sparte ";
             List<int> allowedSparten = new List<int>() { 0 };
-            if (Rollen.HatRolle(Rolle.Anzeigen_Sparte_Gas, false))
+            if (rollenManager.HatRolle(Rolle.Anzeigen_Sparte_Gas, false))
                 allowedSparten.Add((int)Rolle.Anzeigen_Sparte_Gas);
-            if (Rollen.HatRolle(Rolle.Anzeigen_Sparte_Dienstleistungen, false))
+            if (rollenManager.HatRolle(Rolle.Anzeigen_Sparte_Dienstleistungen, false))
                 allowedSparten.Add((int)Rolle.Anzeigen_Sparte_Dienstleistungen);
             int nSparte = !_isGasHauptAgenda ? 1 : 2;
             str3 += string.Format("WHERE Sparte in ({0}) ", (object)nSparte);
@@ -415,7 +415,7 @@ namespace Verwaltung
                 // the list filter.
                 if (s == "0" || netzbetreiber.GetDataTable(string.Format(str2, (object)string.Join(",", (IEnumerable<int>)allowedSparten), _currentAsRow.Cells["WP_Netzbetreiber"].Value)).Rows.Count > 0)
                     str3 += string.Format(str1 + "{0})", (object)string.Join(",", (IEnumerable<int>)allowedSparten));
-                else if (UserSession.Current.GetUserId() == 1 || UserSession.Current.GetUserId() == 9)
+                else if (UserSession.Current.GetUserID() == 1 || UserSession.Current.GetUserID() == 9)
                 {
                     cboFilterSparte.Enabled = false;
                 }
