@@ -1,5 +1,6 @@
 namespace Verwaltung
 {
+    using Classes.Bonitaet;
     using Classes.userRights;
     using lanneno;
     using lanneno.Data;

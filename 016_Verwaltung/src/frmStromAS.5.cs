@@ -616,7 +616,7 @@ Where ID  = {lnASID}";
                 Darstellung.FormularAnpassung.Anwenden(this);
                 // A new point has no ID yet; the null-aware conversion passes null to the energy
                 // check instead of a parsed number.
-                frmStromBonitaet?.ReadBonitaetReiter(strActualAnalyse.ToLong());
+                bonitaetReiterManager?.ReadBonitaetReiter(strActualAnalyse.ToLong());
                 energiecheckControl.ReadData(strActualAnalyse.ToLongNullableAware());
                 _farbManager.Einfaerben(grdVertraege, false, null, null, enumProduct.Strom, Color.White);
 
