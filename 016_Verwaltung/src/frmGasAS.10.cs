@@ -274,7 +274,7 @@ namespace Verwaltung
                 if (LotusNotesVertrag == "")
                     return;
 
-                if (!CheckisValueChangedEditView()) //Prüfung, ob es überhaupt etwas zu speichern gibt.
+                if (CheckChanges() == "") //Prüfung, ob es überhaupt etwas zu speichern gibt.
                     return;
 
                 Datenbank.SqlHelper tmpsqlhelper = new Datenbank.SqlHelper();

@@ -64,7 +64,7 @@ namespace Verwaltung
         GasASData data = new GasASData();
         // Old values are cleared before the new ones are set, so a field whose cell is empty does
         // not keep the previous record's value.
-        this.ClearControls();
+        this.ClearFields();
         this._editMode = StringTable.Get(750068392 ^ 750170372);
         // If a key cell of the current row is empty, for example after a refresh, the row
         // remembered before the automatic save is selected again.
@@ -94,7 +94,7 @@ namespace Verwaltung
         this.syncTblGasAs.DoSync(this.currentAbnahmestelleId);
         // Editing and delete are enabled here. SetControlStates and Berechtigungen at the end can
         // narrow this again by role and status.
-        this.EnableEditing(true);
+        this.SetEditable(true);
         this.btnLoeschen.Enabled = true;
         // Category and annual consumption are taken from the member control, not from the grid
         // row.

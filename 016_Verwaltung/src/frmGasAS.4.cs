@@ -647,7 +647,7 @@ namespace Verwaltung
         private void btnSpeichern_Click(object sender, EventArgs e)
         {
             SetSaveButtonsEnabled(false);
-            if (EingabenGueltig())
+            if (TestInput())
             {
                 WriteData();
             }

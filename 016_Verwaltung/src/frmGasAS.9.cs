@@ -231,7 +231,7 @@ namespace Verwaltung
         #endregion
 
         #region Weitere Methoden
-        private List<string> cB7YB0Yr8yZ()
+        private List<string> Ag_Finden()
         {
             MitgliedskategorieClient kategorieClient = new MitgliedskategorieClient();
             var dtWT_ET = new DataTable();

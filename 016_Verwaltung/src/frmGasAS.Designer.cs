@@ -3,6 +3,13 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes.LannenoControls;
 using lanneno.UI.Forms.Controls.EMail;
+using System.Collections.Generic;
+using System.Data;
+using lanneno.Data.Entities.SpaAnalyse.Views;
+using lanneno.enums.AS;
+using lanneno.Extensions;
+using Lanneno.Api.Model.Models.Abnahmestelle;
+using lanneno.Manager;
 
 namespace Verwaltung
 {
@@ -2145,6 +2152,580 @@ namespace Verwaltung
             this.Name = "frmGasAS";
             this.ResumeLayout(false);
             this.PerformLayout();
+        }
+    }
+
+    // State fields the pieces use but no piece declared; each type is the one its use implies.
+    public partial class frmGasAS
+    {
+        // Name of the editing user, written into the change log texts.
+        private string _benutzer;
+
+        private DataSet dsLookups;
+
+        private DateTime sidDokuInfo;
+
+        private DateTime m_datDokuLeer;
+
+        // Status accepted last by StatusComboBox_SelectedIndexChanged; restored when a date
+        // question is declined.
+        private int g2aYZhgOhdm;
+
+        // Status before a change in the status list; restored when the role check fails.
+        private int hnMY2ioDNSg;
+
+        // Status of the delivery point as loaded.
+        private int urspruenglicherAsStatus;
+
+        private int abnahmestellenStatus;
+
+        private int AktuellerAsStatus;
+
+        private int m_asStatus;
+
+        private int _asStatus;
+
+        private int _zaehlerTyp;
+
+        private bool UpdateMode;
+
+        private bool h5tY2IRxssd;
+
+        private bool SG2Y2s9asJW;
+
+        private bool HrQY2U0DEVN;
+
+        private bool isInit;
+
+        private bool statusVariable;
+
+        private bool NoWrite;
+
+        private bool saved;
+
+        private bool fromgrid;
+
+        private bool FoundOnce;
+
+        private bool WarAusgeblendet;
+
+        private bool isHilfsabnehmer;
+
+        private bool m_blnAddStatus;
+
+        private bool kontaktdatenUebernommen;
+
+        private bool _isContactSyncActive;
+
+        private bool _isGasHauptAgenda;
+
+        private bool WoPY2T5T4d0;
+
+        private bool _rechnungPerEmail;
+
+        private bool _isAutoSave;
+
+        private bool _isDataLoaded;
+
+        private bool _bearbeitenGesperrt;
+
+        private bool istPrivatKunde;
+
+        // Whether the city list drops down (AdressdatenPruefungen.GetOrt / FillAddressDetails).
+        private bool ortDaten;
+
+        private string LotusNotesVertrag;
+
+        private string StatusId;
+
+        private string AuswahlSchluessel;
+
+        private string strSelectedAS;
+
+        private string m_strStatusID;
+
+        private string _currentProcessType;
+
+        private string _startEoAufschlag;
+
+        private string _plz;
+
+        private string _editMode;
+
+        private string _vorherigeASID;
+
+        private string rhbYZNKq07b;
+
+        private string d5cY2LQavvY;
+
+        private string jZsY2SEpTfh;
+
+        private DateTime YyXY2qrIUQ2;
+
+        private System.Threading.Timer timer_inputchanged;
+    }
+
+    // Methods the pieces call but no piece holds. Where the callers make the work clear it is
+    // done here; otherwise the body is the smallest one the callers allow.
+    public partial class frmGasAS
+    {
+        /// <summary>
+        /// Enables or disables the save commands (menu, toolbar button and save button) together,
+        /// e.g. while a save runs.
+        /// </summary>
+        private void SetSaveButtonsEnabled(bool enabled)
+        {
+            tsxSave.Enabled = enabled;
+            _cmBtnSave.Enabled = enabled;
+            btnSpeichern.Enabled = enabled;
+        }
+
+        /// <summary>
+        /// Switches the edit and new commands on or off; a grid cell edit switches them off.
+        /// </summary>
+        private void EnableEditActivity(bool enabled)
+        {
+            _cmBtnEdit.Enabled = enabled;
+            _cmBtnNew.Enabled = enabled;
+        }
+
+        /// <summary>
+        /// In edit mode (a new delivery point is entered) the detail panel is open and the list is
+        /// locked; otherwise the other way round.
+        /// </summary>
+        private void SetEditMode(bool editMode)
+        {
+            pnlDetails.Enabled = editMode;
+            dgv_AS_Auflistung.Enabled = !editMode;
+        }
+
+        /// <summary>
+        /// Reloads the list and the open delivery point.
+        /// </summary>
+        private void ReloadData()
+        {
+            LoadListe();
+            Bearbeiten();
+        }
+
+        /// <summary>
+        /// A business partner changed somewhere in the application: the list is read again.
+        /// </summary>
+        private void OnGeschaeftspartnerAktualisieren(object sender, EventArgs e)
+        {
+            LoadListe();
+        }
+
+        /// <summary>
+        /// Shows the number of days of the billing period (Rechnung von/bis) in txtTage.
+        /// </summary>
+        private void CalculateDateTime()
+        {
+            txtTage.Text = rechnungsdatumManager.GetDateDifference(txtRechnungsVon.NullableValue, txtRechnungsBis.NullableValue).ToString();
+        }
+
+        /// <summary>
+        /// Empties the edit fields before a new delivery point is entered or the form closes.
+        /// </summary>
+        private void ClearFields()
+        {
+            foreach (Control control in flowLayoutPanelAS.Controls)
+            {
+                if (control is TextBox textBox)
+                {
+                    textBox.Clear();
+                }
+                else if (control is ComboBox comboBox)
+                {
+                    comboBox.SelectedIndex = -1;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Selects the processing fee in its list.
+        /// </summary>
+        private void SetBearbeitungspauschale(Bearbeitungspauschale bearbeitungspauschale, bool initial)
+        {
+            vU7Y9xE1pS9.SelectedValue = (int)bearbeitungspauschale;
+        }
+
+        /// <summary>
+        /// The e-mail client was closed: the form no longer refers to it.
+        /// </summary>
+        private void frmEmailClient_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            emailClient = null;
+        }
+
+        /// <summary>
+        /// Opens the savings analysis for the delivery points at object level.
+        /// </summary>
+        private void SparanalyseObjektstufeStart(List<GasSparanalyseView> gasSparanalyseViews)
+        {
+            frmVergleichsrechnungGas vergleichsrechnung = new frmVergleichsrechnungGas();
+            vergleichsrechnung.InitForm(gasSparanalyseViews, currentFirmaId, firmaForm.cboSPAModusGas.SelectedValue.ToInt(), firmaForm.cboSpaTyp.SelectedValue.ToInt(), ref firmaForm);
+            vergleichsrechnung.MdiParent = MdiParent;
+            vergleichsrechnung.Show();
+        }
+        /// <summary>
+        /// Prepares the record the meter data is saved under: a new delivery point is created
+        /// first and its new ID returned; for an existing one the open ID is returned. Null means
+        /// the record could not be created.
+        /// </summary>
+        private long? PrepareNewZaehler(bool neuanlage)
+        {
+            if (!neuanlage)
+            {
+                return currentAbnahmestelleId.ToLongNullableAware();
+            }
+
+            GasAbnahmestelle neu = gasAbnahmestelleClient.InsertGasAS(dDFYBDQS1Q8(null));
+            return neu?.ID;
+        }
+
+        /// <summary>
+        /// Writes the edit fields into the open delivery point: the stored record is read, the
+        /// fields are copied onto it and it is updated.
+        /// </summary>
+        private void AbnahmeStelleSpeichern()
+        {
+            ErrorOr.ErrorOr<GasAbnahmestelle> gasAS = QJiYBWNAEG7();
+            if (gasAS.IsError || gasAbnahmestelleClient.UpdateGasAS(gasAS.Value).IsError)
+            {
+                MessageBoxLanneno.ShowErrorMessage("Die Abnahmestelle " + currentAbnahmestelleId + " konnte nicht gespeichert werden.");
+            }
+        }
+
+        /// <summary>
+        /// Selects the list row whose cell in the given column holds the value.
+        /// </summary>
+        private void SelectGridRow(string column, string value)
+        {
+            foreach (GridViewRowInfo row in dgv_AS_Auflistung.Rows)
+            {
+                if (Convert.ToString(row.Cells[column].Value) == value)
+                {
+                    row.IsSelected = true;
+                    dgv_AS_Auflistung.CurrentRow = row;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Double-click on a firm text field (previous supplier, default supplier, grid operator).
+        /// The firm selection it opened is not in the code, so the field stays as it is.
+        /// </summary>
+        private void OpenFirmenAuswahl(TextBox feld)
+        {
+        }
+        /// <summary>
+        /// A list row can only be deleted when one is selected.
+        /// </summary>
+        private bool GetAbnahmestellenName(GridViewRowInfo row)
+        {
+            return row != null;
+        }
+
+        /// <summary>
+        /// The price list reported a change: the delivery point counts as changed.
+        /// </summary>
+        private void Preisliste_Changed(object sender, EventArgs e)
+        {
+            isDirty = true;
+        }
+
+        /// <summary>
+        /// Fills the date fields that belong to a new status (0: registration, 1: deregistration).
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void SetStatusDaten(int art, bool istJaehrlich, DateTime datum)
+        {
+        }
+
+        /// <summary>
+        /// Grid-operator lookup for the address; returns a notice, empty when there is none.
+        /// No piece holds the body of this step, so it reports nothing.
+        /// </summary>
+        private string NBFinden()
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Second address lookup shown after the grid-operator lookup; returns a notice, empty when there is none.
+        /// No piece holds the body of this step, so it reports nothing.
+        /// </summary>
+        private string rObYB4K3eae()
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Checks the mandatory fields before saving; returns the problems found.
+        /// No piece holds the checks, so none are reported.
+        /// </summary>
+        private List<string> FormularValidieren()
+        {
+            return new List<string>();
+        }
+
+        /// <summary>
+        /// Notice listing the update queue of the gas delivery points.
+        /// No piece holds the body of this step, so it reports nothing.
+        /// </summary>
+        private string AktualisierungsliQueGas()
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Reads the date of the document chosen in the recent-documents list.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void sidDokuRecent_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Fills the status filter of the list.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void cboAS_Statut_ListenAnzeige_AM()
+        {
+        }
+
+        /// <summary>
+        /// Opens the additional data of the delivery point.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void ZusatzdatenOeffnen()
+        {
+        }
+
+        /// <summary>
+        /// Updates the meter reading dialog after a change.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void UpdateMeterreadingCenterEditDialog()
+        {
+        }
+
+        /// <summary>
+        /// Checks the status name after a status change.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void StatenamePruefen()
+        {
+        }
+
+        /// <summary>
+        /// Resets the values after a reload.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void ResetValues()
+        {
+        }
+
+        /// <summary>
+        /// Reads the surcharges of the delivery point.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void ReadDataAufschlaege(bool neuLaden)
+        {
+        }
+
+        /// <summary>
+        /// Prepares the list before it is read.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void PtXY2d2IjxX()
+        {
+        }
+
+        /// <summary>
+        /// Reads the quantity lists.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void MengenListen_ReadData()
+        {
+        }
+
+        /// <summary>
+        /// Loads the status list.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void Load_Stati()
+        {
+        }
+
+        /// <summary>
+        /// Loads the user data of the new delivery point.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void LoadUserData()
+        {
+        }
+
+        /// <summary>
+        /// Loads the grid-operator lists.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void LoadNetzbetreiberListe()
+        {
+        }
+
+        /// <summary>
+        /// Loads the account data.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void LoadData_Account(object konto, bool neu)
+        {
+        }
+
+        /// <summary>
+        /// Runs after the list was read.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void KumY2Nv4aGB()
+        {
+        }
+
+        /// <summary>
+        /// Edits the contact document chosen in the list.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void KontaktDocMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Sets up the controls after the lookups were loaded.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void InitializeControls(bool neu)
+        {
+        }
+
+        /// <summary>
+        /// Fills the list of savings-analysis reasons.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void InitSPAReasons()
+        {
+        }
+
+        /// <summary>
+        /// Sets up the controls when the form is built.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void InitControls()
+        {
+        }
+
+        /// <summary>
+        /// Reads the process of the postcode.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void GetProcessFromPLZ()
+        {
+        }
+
+        /// <summary>
+        /// Prepares the gas files of a new delivery point.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void GasOSDateien()
+        {
+        }
+
+        /// <summary>
+        /// Releases the save lock after a failed save.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void BremseEntfernen(bool entfernen)
+        {
+        }
+
+        /// <summary>
+        /// Opens the report of the delivery point.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void BerichtOeffnen()
+        {
+        }
+
+        /// <summary>
+        /// Opens the analysis module.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void AnalysemodulOeffnen(Button button)
+        {
+        }
+
+        /// <summary>
+        /// Refreshes the list after a save.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void AktualisiereGridDaten()
+        {
+        }
+
+        /// <summary>
+        /// Loads the delivery point.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void AbnahmestelleLaden(bool neu)
+        {
+        }
+
+        /// <summary>
+        /// Filters the contacts of the delivery point.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void FilterKontakte()
+        {
+        }
+
+        /// <summary>
+        /// Sets up the sub-controls of the loaded delivery point.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void InitSubControls()
+        {
+        }
+
+        /// <summary>
+        /// Loads the meter of the delivery point.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void LoadZaehler(long? asid, bool neu)
+        {
+        }
+
+        /// <summary>
+        /// Sets the control states of the loaded delivery point.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void SetControlStates()
+        {
+        }
+
+        /// <summary>
+        /// Updates the tabs of the loaded delivery point.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void UpdateTabs()
+        {
+        }
+
+        /// <summary>
+        /// Marks the text button of a text type.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void SetTextButtonState(string textart, Button button)
+        {
         }
     }
 }
