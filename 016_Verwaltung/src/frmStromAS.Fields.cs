@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+
 namespace Verwaltung
 {
     // Fields the pieces use under several names and no piece declared: the delivery point's id
@@ -7,5 +10,96 @@ namespace Verwaltung
         private string strActualAnalyse;
 
         private string _kundeId;
+
+        // Set by the constructor that takes them: with vertragsstrafeVerstanden false, LoadListe
+        // leaves out the delivery points in gesperrteAbnahmestellen.
+        private bool vertragsstrafeVerstanden;
+
+        private List<long> gesperrteAbnahmestellen;
+
+        // State the pieces keep and no piece declared; each type is the one its use implies.
+        private bool _isNewRecord;
+
+        private string strselect2 = "";
+
+        private string _statusLannenoAS;
+
+        private string speichereView;
+
+        private bool forceSaveValues;
+
+        private string statusAlt;
+
+        private string oldPLZ;
+
+        private bool dataLoaded;
+
+        private bool blfrmStarted;
+
+        private bool blSpeichernErforderlich;
+
+        private int nAenderungen;
+
+        private bool blNeueAbnahmestelle;
+
+        private string strLetzterVorgang;
+
+        private int _iStatusAlt;
+
+        private Telerik.WinControls.UI.GridViewRowInfo _AktuelleZeile;
+
+        // The case number the change log and the meter point procedure name.
+        private string Fall_Nr;
+
+        private bool _Ummeldung;
+
+        private bool _TarifErlaubt;
+
+        private string SearchName;
+
+        private bool blKundenadresse_Wird_Verwendet;
+
+        private lanneno.enums.AS.Bearbeitungspauschale? _VorgemerkteBearbeitungspauschale;
+
+        private int asStatusID;
+
+        private int _iLetzterTarif;
+
+        private bool kundeGeladen;
+
+        private bool suppressBearbeiten;
+
+        private DateTime letzterKuendigungstag;
+
+        private readonly clsSQL sqlHelper = new clsSQL();
+
+        private readonly lanneno.Data.Kontakt.KontaktDs PQ2nGabP9c = new lanneno.Data.Kontakt.KontaktDs();
+
+        // Flags passed to Validate(bool) before saving.
+        private bool DadncWR4Rj;
+
+        private bool ETXnsEUP18;
+
+        private bool lL5WZjbNS4;
+
+        private bool CRPl7Epjpa;
+
+        private bool bGSl9NWZ0F;
+
+        private string GgQlGW6iNZ;
+
+        private int dqalZyoanL;
+
+        private int HByldvmhi6;
+
+        private bool h1ClYiKRU5;
+
+        private bool TiYlyBYSfV;
+
+        private bool nABl835rhj;
+
+        private bool jGil1mAx4w;
+
+        private string VertragspartnerID = "";
     }
 }
