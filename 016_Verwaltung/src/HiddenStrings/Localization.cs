@@ -8,5 +8,24 @@ namespace Verwaltung
         {
             return "#" + key;
         }
+
+        // Named resource texts (frmGasAbrechnungsinfo): "#" and the entry's name.
+        internal static string abbuchungstag => "#" + nameof(abbuchungstag);
+
+        internal static string all => "#" + nameof(all);
+
+        internal static string dsNoFound => "#" + nameof(dsNoFound);
+
+        internal static string gas => "#" + nameof(gas);
+
+        internal static string lanneno => "#" + nameof(lanneno);
+
+        internal static string nichtAbbuchenBis => "#" + nameof(nichtAbbuchenBis);
+
+        internal static string nichtAbbuchenBisVorVon => "#" + nameof(nichtAbbuchenBisVorVon);
+
+        internal static string nichtAbbuchenVon => "#" + nameof(nichtAbbuchenVon);
+
+        internal static string saveError => "#" + nameof(saveError);
     }
 }
