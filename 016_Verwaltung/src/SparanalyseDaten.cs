@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using lanneno;
 using lanneno.Data.Entities.SpaAnalyse.Views;
+using lanneno.Extensions;
 using lanneno.Rollen;
 using lanneno.SQL;
 
@@ -27,6 +28,14 @@ namespace Verwaltung
             }
             string contracts = onlyContracts ? " AND DATEDIFF(YEAR, TAnAn_ContractFrom, getdate()) < 20 " : "";
             return SqlAccessor.GetList<StromSparanalyseView>(string.Format("select * from lanneno_strom_view_spa_analyse_begin where tanan_peid = {1} {0} {2}", contracts, partnerID, where));
+        }
+
+        /// <summary>
+        /// The gas savings-analysis rows of the firm's delivery points.
+        /// </summary>
+        public static List<GasSparanalyseView> GetGasASDaten(string firmaId)
+        {
+            return SqlAccessor.GetList<GasSparanalyseView>(string.Format("SELECT * FROM GasSparanalyseView WHERE IDFirma = {0}", firmaId.ToLong()));
         }
     }
 }

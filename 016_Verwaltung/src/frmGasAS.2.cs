@@ -82,7 +82,7 @@ namespace Verwaltung
         // The dataset is fetched by AS ID, a second row value and the member's customer type. All
         // lookup tables used by FillComboBox and cboZahlungsart below come from this dataset, so
         // it must be loaded before them.
-        this.asDataSet = data.GetASDataSet(this.currentAbnahmestelleId, CellValue(~905709725 ^ -905817072).ToString(), false, SQLHelpers.clsConvertor.ADOInt((object)((RadDropDownList)this.firmaForm.cboKundentyp).SelectedValue));
+        this.asDataSet = data.GetASDataSet(this.currentAbnahmestelleId, CellValue(~905709725 ^ -905817072).ToString(), false, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt((object)((RadDropDownList)this.firmaForm.cboKundentyp).SelectedValue));
         // An extra row with ID 0 is appended to a lookup table. AcceptChanges marks it as
         // unchanged so that it does not count as a pending insert when the dataset is compared or
         // saved.
@@ -211,7 +211,7 @@ namespace Verwaltung
         ((RadDateTimePicker)this.dtpAbgemeldetAm).NullableValue = ObjectExtensions.ToDateTimeNullableAware(CellValue(2135622901 ^ 2135462233));
         this.chkAbgemeldet.Checked = helper.ToBool(CellValue(-941472520 ^ -941502168));
         this.chkGesperrt.Checked = helper.ToBool(CellValue(-53737618 - 572014427 ^ -625975823));
-        this.txtMarktlokationsID.Text = SQLHelpers.clsConvertor.ADOString(CellValue(-749648984 >> 3 ^ -93747753));
+        this.txtMarktlokationsID.Text = lanneno.SQL.SQLHelpers.clsConvertor.ADOString(CellValue(-749648984 >> 3 ^ -93747753));
         ClsDeliveryPointHelpers.SetMarktlokationsIDColor((Control)this.txtMarktlokationsID);
         // The cell value is cast as an int to the Bearbeitungspauschale enum. An int with no named
         // member is still accepted by the cast.

@@ -133,7 +133,7 @@ namespace Verwaltung
             {
                 // Without a gas product stamp on the customer, save and delete stay open. With a
                 // stamp, only delivery point statuses 0, 9, 10 and 11 allow them.
-                if (!new ComercialProcessor().HatProduktStempel(currentFirmaId, (int) enumProduct.Gas))
+                if (!new Verwaltung.Controller.Classes.clsFunctions().HatProduktStempel(currentFirmaId, (int) enumProduct.Gas))
                 {
                     mnu_save.Enabled = true;
                     mnu_Delete.Enabled = true;
@@ -176,7 +176,7 @@ namespace Verwaltung
             }
             else if (clsUserHandling.GetKatUserRights() == 14 || clsUserHandling.GetKatUserRights() == 15)
             {
-                if (!new ComercialProcessor().HatProduktStempel(currentFirmaId, (int) enumProduct.Gas))
+                if (!new Verwaltung.Controller.Classes.clsFunctions().HatProduktStempel(currentFirmaId, (int) enumProduct.Gas))
                 {
                     mnu_save.Enabled = true;
                     mnu_Delete.Enabled = true;
@@ -227,7 +227,7 @@ namespace Verwaltung
             // allows it, overriding any earlier lock.
             if (StringExtensions.ToInt(AsStatusLannenoRadDropDownList.SelectedValue) == 0 &&
                 StringExtensions.ToInt(firmaForm.cboStatus.SelectedValue) == 5 &&
-                new ComercialProcessor().AS_Save(currentAbnahmestelleId, (int) enumProduct.Gas))
+                new Verwaltung.Controller.Classes.clsFunctions().AS_Save(currentAbnahmestelleId, (int) enumProduct.Gas))
             {
                 mnu_save.Enabled = true;
                 mnu_Delete.Enabled = true;

@@ -422,7 +422,7 @@ namespace Verwaltung
             sql.ExecuteSQL(deleteSql);
             // Provider assignments are removed using m_lngPAD, the loaded point. This may not be
             // the grid row just deleted. The step must run before m_lngPAD is cleared below.
-            clsDienstleister.DienstleisterZuordnungAufhebenAS(currentAbnahmestelleId.ToLong(),
+            dienstleisterClient.DienstleisterZuordnungAufhebenAS(currentAbnahmestelleId.ToLong(),
                 lanneno.Konfiguration.KonfigurationService.Instance.GetValue<long>(
                     StringResources.Get(750068392 ^ 750054566), true));
             cboAS_Statut_ListenAnzeige_AM();

@@ -1,5 +1,6 @@
 using Lanneno.Company.Api.Client;
 using lanneno;
+using Verwaltung.Session;
 using lanneno.Abnahmestellen;
 using lanneno.Data.Entities.Adresse;
 using lanneno.Data.Models.Tarifzusatz;
@@ -288,7 +289,7 @@ namespace Verwaltung
             string kennzeichen = Convert.ToString(row["[Text 14]"]);
             // Single throws if no phone country code has this country key, or if more than one
             // does. The country list and laenderkennzeichen must stay in sync.
-            long landesvorwahlId = laenderkennzeichen.Single(l => l.Kennzeichen == kennzeichen).ID;
+            long landesvorwahlId = laenderkennzeichen.Single(l => l.LKZ == kennzeichen).ID;
 
             // Only empty phone fields get the country's code preset, so numbers already entered
             // keep their country code.
@@ -371,7 +372,7 @@ namespace Verwaltung
         {
             // Only user groups 1 and 9 get their date fields switched here. For every other group
             // the fields are left as they are.
-            if (Verwaltung.Classes.BenutzerSession.GetBenutzerGruppe() != 1 && Verwaltung.Classes.BenutzerSession.GetBenutzerGruppe() != 9)
+            if (UserSession.Current.GetUserGruppe() != 1 && UserSession.Current.GetUserGruppe() != 9)
             {
                 return;
             }

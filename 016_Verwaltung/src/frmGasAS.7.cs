@@ -266,7 +266,7 @@ namespace Verwaltung
             try
             {
                 InitSPAReasons();
-                firma = firmaRepository.GetFirma(currentFirmaId.ToLong()).Value;
+                firma = kundeClient.GetFirma(currentFirmaId.ToLong()).Value;
                 LoadListe();
                 ZuordnungElementeWorkflow zuordnungElementeWorkflow = new ZuordnungElementeWorkflow(Name, currentFirmaId.ToInt());
                 zuordnungElementeWorkflow.StartWorkflow(this);
