@@ -536,7 +536,7 @@ namespace Verwaltung
                 // also feeds into that choice.
                 bool flag2 = firmaForm.cboKundentyp.SelectedValue.ToInt() == 2;
                 Bearbeitungspauschale bearbeitungspauschale =
-                    clsConstants.GetBearbeitungspauschalenStandardwert(2,
+                    bearbeitungspauschalenManager.GetBearbeitungspauschalenStandardwert(2,
                         cbo_Datenherkunft.SelectedValue.ToInt(), flag2);
                 SetBearbeitungspauschale(bearbeitungspauschale, true);
                 // m_lngPAD is read here for a new point. The bonitaet read is skipped when the tab

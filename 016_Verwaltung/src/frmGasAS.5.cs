@@ -325,7 +325,7 @@ namespace Verwaltung
             int asStatus = StringExtensions.ToInt(AsStatusLannenoRadDropDownList.SelectedValue);
             // The handling fee default is applied before the null check below, so it is reset even
             // when no customer special conditions are loaded.
-            lanneno.enums.AS.Bearbeitungspauschale pauschale = aiuYZ32cbO0.GetBearbeitungspauschalenStandardwert(2, StringExtensions.ToInt(ORUYZqGwJuE.SelectedValue), istPrivatKunde);
+            lanneno.enums.AS.Bearbeitungspauschale pauschale = bearbeitungspauschalenManager.GetBearbeitungspauschalenStandardwert(2, StringExtensions.ToInt(ORUYZqGwJuE.SelectedValue), istPrivatKunde);
             SetBearbeitungspauschale(pauschale, false);
 
             // Without customer special conditions, the tariff and surcharge presets are skipped.

@@ -81,7 +81,7 @@ public class frmVergleichsrechnungGas : Form
         var clsSpa = new clsSpa();
         if (!_fromSpaAnalyse)
         {
-            lstSparanalysenViews = clsSpa.get_GasSparanalyseDetailView(_strFirma);
+            lstSparanalysenViews = SparanalyseDaten.GetGasASDaten(_strFirma);
             if (lstSparanalysenViews.IsNullOrEmpty())
             {
                 MessageBoxLanneno.ShowExclamationMessage(Resources.KeineDatenVorhanden);
