@@ -247,7 +247,7 @@ namespace Verwaltung
             if (string.IsNullOrEmpty(text))
             {
                 // When the firm combo has no text, the name is read from the firm data instead.
-                text = FirmenDaten.GetFirmenname(currentFirmaId);
+                text = kundeClient.GetFirma(currentFirmaId.ToLong()).Value?.Firmenname;
             }
 
             long num = Convert.ToInt64(currentFirmaId);
