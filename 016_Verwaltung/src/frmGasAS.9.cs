@@ -70,7 +70,7 @@ namespace Verwaltung
                 KategorieID = objMitgliedskategorie.GetIDByKategorieID(firmaForm.IDGasMitgliederkategorie);
                 SummeJahresVerbrauch = firmaForm.GasJahresverbrauchLannenoTextBox.Value.ToLong();
 
-                RDLY9KXqVvE.ReadData(currentAbnahmestelleId.ToLongNullableAware());
+                provisionsAktionControl.ReadData(currentAbnahmestelleId.ToLongNullableAware());
 
                 tgVYE6O381N.Text = "Zählpunkt " + currentAbnahmestelleId;
 
