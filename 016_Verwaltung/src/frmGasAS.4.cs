@@ -247,7 +247,7 @@ namespace Verwaltung
             if (string.IsNullOrEmpty(text))
             {
                 // When the firm combo has no text, the name is read from the firm data instead.
-                text = FirmenDaten.GetFirmenname(currentFirmaId);
+                text = kundeClient.GetFirma(currentFirmaId.ToLong()).Value?.Firmenname;
             }
 
             long num = Convert.ToInt64(currentFirmaId);
@@ -422,7 +422,7 @@ namespace Verwaltung
             sql.ExecuteSQL(deleteSql);
             // Provider assignments are removed using m_lngPAD, the loaded point. This may not be
             // the grid row just deleted. The step must run before m_lngPAD is cleared below.
-            clsDienstleister.DienstleisterZuordnungAufhebenAS(currentAbnahmestelleId.ToLong(),
+            dienstleisterClient.DienstleisterZuordnungAufhebenAS(currentAbnahmestelleId.ToLong(),
                 lanneno.Konfiguration.KonfigurationService.Instance.GetValue<long>(
                     StringResources.Get(750068392 ^ 750054566), true));
             cboAS_Statut_ListenAnzeige_AM();
@@ -536,7 +536,7 @@ namespace Verwaltung
                 // also feeds into that choice.
                 bool flag2 = firmaForm.cboKundentyp.SelectedValue.ToInt() == 2;
                 Bearbeitungspauschale bearbeitungspauschale =
-                    clsConstants.GetBearbeitungspauschalenStandardwert(2,
+                    bearbeitungspauschalenManager.GetBearbeitungspauschalenStandardwert(2,
                         cbo_Datenherkunft.SelectedValue.ToInt(), flag2);
                 SetBearbeitungspauschale(bearbeitungspauschale, true);
                 // m_lngPAD is read here for a new point. The bonitaet read is skipped when the tab
@@ -647,7 +647,7 @@ namespace Verwaltung
         private void btnSpeichern_Click(object sender, EventArgs e)
         {
             SetSaveButtonsEnabled(false);
-            if (EingabenGueltig())
+            if (TestInput())
             {
                 WriteData();
             }
