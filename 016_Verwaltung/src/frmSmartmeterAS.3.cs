@@ -10,7 +10,6 @@ using lanneno.Manager;
 using lanneno.Rollen;
 using lanneno.SQL;
 using lanneno.SQL.SQLHelpers;
-using lanneno.Tools;
 using lanneno.UI.Forms.Controls.DescriptionRadDropDownList;
 using LANNENO.UI.Winforms;
 using LANNENO.UI.Winforms.Manager;

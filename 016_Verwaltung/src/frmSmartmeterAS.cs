@@ -26,7 +26,6 @@ using Verwaltung.Clients.Adresse;
 using Verwaltung.Clients.Dienstleister;
 using Verwaltung.Clients.Geschaeftspartner;
 using Verwaltung.Formulare;
-using enumProduct = lanneno.Models.Abnahmestellen.enumProduct;
 using LannenoTextBox = Verwaltung.Classes.LannenoControls.LannenoTextBox;
 using LannenoComboBox = Verwaltung.Classes.LannenoControls.LannenoComboBox;
 using LannenoGroupBox = Verwaltung.Classes.LannenoControls.LannenoGroupBox;
@@ -88,8 +87,6 @@ namespace Verwaltung
 
         private clsFormHistory formHistory;
 
-        private SmartmeterZustand smartmeterZustand;
-
         private GridViewRowInfo aktuelleZeile;
 
         private clsVertriebsStempel.clsStempel stempel;
@@ -110,7 +107,7 @@ namespace Verwaltung
 
         private static readonly Microsoft.Extensions.Logging.ILogger logger = lanneno.Logging.Logger.GetLogger<frmSmartmeterAS>();
 
-        private readonly GeschaeftspartnerAdressManager geschaeftspartnerAdressManager;
+        private readonly GeschaeftspartnerRechnungsadresseManager geschaeftspartnerAdressManager;
 
         private FirmaChangedEventHandler firmaChangedHandler;
 
@@ -282,7 +279,6 @@ namespace Verwaltung
         private Label label57;
         private CheckBox checkBox4;
         private TabPage tabPage4;
-        private UC_Kontakte ucKontakte;
         private LannenoButton lannenoButton1;
         public CheckBox chkKeinEnergiereport;
         public LannenoTextBox txtJahresverbrachHT;
@@ -364,7 +360,7 @@ namespace Verwaltung
             this.dienstleisterClient = dienstleisterClient;
             firmensucheDropDownList.Init(HttpClientProvider.CompanyApiClient);
             GeschaeftspartnerClient geschaeftspartnerClient = new GeschaeftspartnerClient();
-            geschaeftspartnerAdressManager = new GeschaeftspartnerAdressManager(rollenManager, geschaeftspartnerClient, new RechnungsadresseClient());
+            geschaeftspartnerAdressManager = new GeschaeftspartnerRechnungsadresseManager(rollenManager, geschaeftspartnerClient, new RechnungsadresseClient());
         }
 
         /// <summary>

@@ -1,0 +1,44 @@
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using lanneno.Extensions;
+using lanneno.SQL;
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// Guards frmSmartmeterAS against overwriting a delivery point that changed in the meantime:
+    /// DoSync keeps the tblSMLieferstelle row as it is now, IsSyncronized tells whether the row is
+    /// still the same (true while no state was kept for the id).
+    /// </summary>
+    public class ClsSyncTblSMLieferstelle
+    {
+        private string _id;
+        private string _stand;
+
+        public void DoSync(string id)
+        {
+            _id = id;
+            _stand = LeseStand(id);
+        }
+
+        public bool IsSyncronized(string id)
+        {
+            if (_id != id)
+            {
+                return true;
+            }
+            return LeseStand(id) == _stand;
+        }
+
+        private static string LeseStand(string id)
+        {
+            DataTable table = SqlAccessor.GetTable(string.Format(CultureInfo.InvariantCulture, "SELECT * FROM tblSMLieferstelle WHERE ID = {0}", id.ToLong()));
+            if (table.Rows.Count == 0)
+            {
+                return string.Empty;
+            }
+            return string.Join("|", table.Rows[0].ItemArray.Select(v => System.Convert.ToString(v, CultureInfo.InvariantCulture)));
+        }
+    }
+}
