@@ -42,3 +42,18 @@ namespace Verwaltung
         }
     }
 }
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// Creates the offer for the extra effort (Mehraufwand) of a smart-meter delivery point on the
+    /// server; the parent firm form reloads its contacts afterwards.
+    /// </summary>
+    public class SmartmeterAngebot
+    {
+        public string SM_Angebot_Mehraufwand(string idFirma, string idAbnahmestelle)
+        {
+            return Verwaltung.Services.ServerConnection.MELNORIOProxy.SM_Angebot_Mehraufwand(idFirma, idAbnahmestelle);
+        }
+    }
+}
