@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes;
 using Verwaltung.Classes.Bonitaet;
@@ -78,6 +79,55 @@ namespace Verwaltung
         private clsFormHistory _formHistory => formHistory;
 
         private lanneno.Rollen.RollenManager _benutzer => rollenManager;
+
+
+        // The credit-check tab and its comments control.
+        private BonitaetsControl ucBonitaetComments => bonitaetsControl;
+
+        private TabPage tabBonitaet => tabPage6;
+
+        // The stamp editor on the stamp tab.
+        private Verwaltung.Classes.LannenoControls.Specialized.ctlVertriebsstempelEditor ucTagesstempel => vertriebsstempelEditor;
+
+        private clsVertriebsStempel.clsStempel currentStempel
+        {
+            get => stempel;
+            set => stempel = value;
+        }
+
+        /// <summary>
+        /// The stamp the stamp editor works on (Init takes it by reference).
+        /// </summary>
+        private clsVertriebsStempel.clsStempel _tagesstempel;
+
+        /// <summary>
+        /// Set once the contact data of the firm were taken over into the delivery point.
+        /// </summary>
+        private bool _kontaktUebernommen;
+
+        /// <summary>
+        /// The post code the delivery point had when it was loaded.
+        /// </summary>
+        private string DLPLZOld;
+
+        /// <summary>
+        /// Connections whose plan-data import the user chose to skip, by connection id.
+        /// </summary>
+        private readonly System.Collections.Generic.Dictionary<long, bool> _planDataImportSkipped = new System.Collections.Generic.Dictionary<long, bool>();
+
+        /// <summary>
+        /// Nested so that the name does not clash with other session aliases of namespace
+        /// Verwaltung: the signed-in user, whose group is the role type (vwusers.RoleID).
+        /// </summary>
+        private static class Benutzer
+        {
+            public static AngemeldeterBenutzer AktuellerBenutzer { get; } = new AngemeldeterBenutzer();
+        }
+
+        private sealed class AngemeldeterBenutzer
+        {
+            public int GetBenutzergruppe() => Verwaltung.Session.UserSession.Current?.GetRoleID() ?? 0;
+        }
 
         /// <summary>
         /// "Anlegen" while a new delivery point is created, "Bearbeiten" while one is edited,
