@@ -275,7 +275,7 @@ namespace Verwaltung
             QGhVDEv1X1 = new Control();
             TR7SyXPkMq = new Control();
             Ux2SfdPE9B = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
-            WrkVRhZ6FW = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
+            WrkVRhZ6FW = new MonthCalendar();
             X2Oq46wm9h = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
             YAsSLIiDZW = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             YIMSiavQPv = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
@@ -1383,7 +1383,7 @@ namespace Verwaltung
         private Control QGhVDEv1X1;
         private Control TR7SyXPkMq;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox Ux2SfdPE9B;
-        private Verwaltung.Classes.LannenoControls.LannenoTextBox WrkVRhZ6FW;
+        private MonthCalendar WrkVRhZ6FW;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox X2Oq46wm9h;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox YAsSLIiDZW;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox YIMSiavQPv;

@@ -115,6 +115,22 @@ namespace Verwaltung
         /// </summary>
         private readonly System.Collections.Generic.Dictionary<long, bool> _planDataImportSkipped = new System.Collections.Generic.Dictionary<long, bool>();
 
+
+        private lanneno.Rollen.RollenManager CNcPr9QoEc => rollenManager;
+
+        /// <summary>
+        /// What the search field searches: 1 customer, 3 market location (MaLo), 4 free term.
+        /// </summary>
+        private int SucheNach;
+
+        /// <summary>
+        /// The role type of the signed-in user (vwusers.RoleID), as the pieces read it.
+        /// </summary>
+        private static class ClsUserRight
+        {
+            public static int UserForma() => Verwaltung.Session.UserSession.Current?.GetRoleID() ?? 0;
+        }
+
         /// <summary>
         /// Nested so that the name does not clash with other session aliases of namespace
         /// Verwaltung: the signed-in user, whose group is the role type (vwusers.RoleID).
