@@ -131,6 +131,50 @@ namespace Verwaltung
             public static int UserForma() => Verwaltung.Session.UserSession.Current?.GetRoleID() ?? 0;
         }
 
+
+        private Verwaltung.Clients.Dienstleister.DienstleisterClient qAcPMrJMB4 => dienstleisterClient;
+
+        private lanneno.Rollen.RollenManager rollenTools => rollenManager;
+
+        private BonitaetReiterManager pgDPi2A5w9 => bonitaetReiterManager;
+
+        private System.ComponentModel.IContainer xhHV6P800K => components;
+
+        // The post code the delivery point had when it was loaded.
+        private string SQtPksGOqK
+        {
+            get => DLPLZOld;
+            set => DLPLZOld = value;
+        }
+
+        /// <summary>
+        /// Whether the city drop-down is to be shown for the post code (set by
+        /// AdressdatenPruefungen.GetOrt); one flag for the delivery point's and one for the
+        /// customer's address.
+        /// </summary>
+        private bool CjSPgxI0sd;
+
+        private bool _ortsauswahlObjekt;
+
+        /// <summary>
+        /// Set while the fields are being filled from a record, so that their change handlers do
+        /// not count as user changes.
+        /// </summary>
+        private bool _changing;
+
+        private void SetChanging(bool changing)
+        {
+            _changing = changing;
+        }
+
+        /// <summary>
+        /// Business partners changed elsewhere: the list is read again.
+        /// </summary>
+        private void OnGeschaeftspartnerAktualisieren(object sender, System.EventArgs e)
+        {
+            LoadListe();
+        }
+
         /// <summary>
         /// Nested so that the name does not clash with other session aliases of namespace
         /// Verwaltung: the signed-in user, whose group is the role type (vwusers.RoleID).
