@@ -1,76 +1,30 @@
 namespace Verwaltung
 {
-    using Api.Apps.Common.Logic;
-    using Api.Apps.Nebenlogik.MindestlaufzeitAufschlagProzent.Repositories;
-    using Classes.Bestellung;
-    using Classes.BestellungPreisanpassung;
-    using Classes.Bonitaet;
-    using Classes.Hoechstpreis;
-    using Classes.ListUpDropSomething;
-    using Classes.Preisaenderungen;
-    using Classes.Stromvertrag;
-    using Classes.Tarife;
     using Classes.userRights;
-    using Consts;
-    using DataViewModels;
     using lanneno;
-    using lanneno.Api;
-    using lanneno.Api.Model;
-    using lanneno.Auktionsrunden.Api;
-    using lanneno.Bonitaet.API;
-    using lanneno.CheckForErr;
     using lanneno.Data;
     using lanneno.Data.Enums;
-    using lanneno.Data.Interfaces.Repository.IHoechstpreis;
-    using lanneno.Data.Repositories.AbnahmestellenNebenkosten;
-    using lanneno.Data.Repositories.Bestellung;
     using lanneno.Data.Repositories.Bonitaet;
     using lanneno.Data.Repositories.Tarif;
     using lanneno.Data.UserAgreement;
-    using lanneno.Dxo.ConfigurationSettings;
     using lanneno.Export;
     using lanneno.Extensions;
-    using lanneno.Flexipage.Api;
-    using Lanneno.MaStR;
     using lanneno.Manager;
-    using lanneno.Nebenkosten.Api;
-    using LANNENO.Repository;
     using lanneno.Rollen;
     using lanneno.SQL.SQLHelpers;
-    using lanneno.TelefonPayment.Application.Usecases.Adapters.ObjectParameter;
     using lanneno.UI.BonitaetCenter;
-    using lanneno.UI.Extensions;
-    using lanneno.UI.Logik.Pool;
-    using Lanneno.Unterlagen.Client.Model;
     using lanneno.User;
-    using lanneno.userRights;
     using FluentValidation.Results;
-    using Manager;
-    using Nebenkosten;
     using Newtonsoft.Json;
     using Properties;
-    using lanneno.Api.Model.MigrationSepa;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Linq;
     using System.Windows.Forms;
-    using Tarife;
     using Telerik.WinControls.UI;
     using UI;
-    using UI.Extensions;
-    using UI.Logik.Pool;
-    using UI.Manager;
-    using UI.MinimizeLoadTime;
-    using lanneno.UI.Windows.LoadingTextForm;
-    using Verwaltung.Objekte.Stromvertrag;
-    using static lanneno.CheckForErr.EnergieverbraucherCanEditReturn;
-    using static lanneno.global.ApplicationConfig.ApplicationConstants;
-    using static lanneno.Mastr.Api.Model.MarktlokationenMaStr;
-    using static Helpers.Mastr;
-    using lanneno.Mastr.Api;
     using Helpers;
-    using Lanneno.User.Api.Model;
 
     public partial class frmStromAS : Form
     {
@@ -107,14 +61,14 @@ namespace Verwaltung
             clsBasicUserRights.setRigths(blaZusatzfrage, enumBasicUserRights.canSee);
             // Every role may see the two remark fields and the extra question; only role type 1
             // may edit them.
-            if (userRights.GetIDUserRoleType() == 1)
+            if (Classes.modGlobal.GetIDUserGroup() == 1)
             {
                 clsBasicUserRights.setRigths(tblAnmerkungLKW, enumBasicUserRights.canEdit);
                 clsBasicUserRights.setRigths(tblAnmerkungALLG, enumBasicUserRights.canEdit);
                 clsBasicUserRights.setRigths(blaZusatzfrage, enumBasicUserRights.canEdit);
             }
 
-            if (userRights.GetIDUserRoleType() == 1)
+            if (Classes.modGlobal.GetIDUserGroup() == 1)
             {
                 btnVorsorgeanfrage.Visible = true;
                 btnNeu.Visible = true;
@@ -163,7 +117,7 @@ namespace Verwaltung
             // Changing the customer needs a loaded customer and at least one of: the KundeWechseln
             // role, a customer status other than 5, or no delivery point status selected (0).
             // Without kundeGeladen the status combo is not evaluated at all.
-            if (kundeGeladen && (admin.HatRolle(Rolle.KundeWechseln, false) || firmaForm.cboStatus.SelectedValue.ToInt() != 5 || clsConvertor.ADOInt(AsStatusLannenoRadDropDownList.SelectedValue) == 0))
+            if (kundeGeladen && (rollenManager.HatRolle(Rolle.KundeWechseln, false) || firmaForm.cboStatus.SelectedValue.ToInt() != 5 || clsConvertor.ADOInt(AsStatusLannenoRadDropDownList.SelectedValue) == 0))
             {
                 btnKundeWechseln.Enabled = true;
             }
@@ -174,7 +128,7 @@ namespace Verwaltung
 
             // Role type 1 also falls into this branch, so it gets the same grants twice;
             // checkReady is disabled for all four role types listed here.
-            if (userRights.GetIDUserRoleType() == 1 || userRights.GetIDUserRoleType() == 9 || userRights.GetIDUserRoleType() == 13 || userRights.GetIDUserRoleType() == 25)
+            if (Classes.modGlobal.GetIDUserGroup() == 1 || Classes.modGlobal.GetIDUserGroup() == 9 || Classes.modGlobal.GetIDUserGroup() == 13 || Classes.modGlobal.GetIDUserGroup() == 25)
             {
                 btnVorsorgeanfrage.Visible = true;
                 btnNeu.Visible = true;
@@ -218,7 +172,7 @@ namespace Verwaltung
                 btnAngebotAbschliessen.Visible = true;
             }
 
-            else if (userRights.GetIDUserRoleType() == 24)
+            else if (Classes.modGlobal.GetIDUserGroup() == 24)
             {
                 btnPosMgmt.Visible = false;
                 btnSpeichernSchliessen.Visible = false;
@@ -228,7 +182,7 @@ namespace Verwaltung
                 grpBonitaetscheck.Visible = false;
             }
 
-            else if (userRights.GetIDUserRoleType() == 12 || userRights.GetIDUserRoleType() == 23)
+            else if (Classes.modGlobal.GetIDUserGroup() == 12 || Classes.modGlobal.GetIDUserGroup() == 23)
             {
                 // With customer status 5, saving stays possible only while the delivery point
                 // status is 47.
@@ -249,12 +203,12 @@ namespace Verwaltung
                 txtRechnungsnr.Visible = true;
             }
 
-            else if (userRights.GetIDUserRoleType() == 2 || userRights.GetIDUserRoleType() == 22 || userRights.GetIDUserRoleType() == 8 || userRights.GetIDUserRoleType() == 21 || userRights.GetIDUserRoleType() == 7 || userRights.GetIDUserRoleType() == 20 || userRights.GetIDUserRoleType() == 14 || userRights.GetIDUserRoleType() == 16 || userRights.GetIDUserRoleType() == 17 || userRights.GetIDUserRoleType() == 18 || userRights.GetIDUserRoleType() == 19)
+            else if (Classes.modGlobal.GetIDUserGroup() == 2 || Classes.modGlobal.GetIDUserGroup() == 22 || Classes.modGlobal.GetIDUserGroup() == 8 || Classes.modGlobal.GetIDUserGroup() == 21 || Classes.modGlobal.GetIDUserGroup() == 7 || Classes.modGlobal.GetIDUserGroup() == 20 || Classes.modGlobal.GetIDUserGroup() == 14 || Classes.modGlobal.GetIDUserGroup() == 16 || Classes.modGlobal.GetIDUserGroup() == 17 || Classes.modGlobal.GetIDUserGroup() == 18 || Classes.modGlobal.GetIDUserGroup() == 19)
             {
                 string asStatus = AsStatusLannenoRadDropDownList.SelectedValue.ToString();
 
                 // strID == "" bedeutet neue Abnahmestelle
-                if (strID == "")
+                if (strActualAnalyse == "")
                 {
                     btnSpeichern.Enabled = true;
                     btnSpeichernSchliessen.Enabled = true;
@@ -288,7 +242,7 @@ namespace Verwaltung
                 }
             }
 
-            else if (userRights.GetIDUserRoleType() == 14 || userRights.GetIDUserRoleType() == 15)
+            else if (Classes.modGlobal.GetIDUserGroup() == 14 || Classes.modGlobal.GetIDUserGroup() == 15)
             {
                 string gesStatus = AsStatusLannenoRadDropDownList.SelectedValue.ToString();
 
@@ -312,7 +266,7 @@ namespace Verwaltung
             // A new if chain, not an else-if, so role types 7 and 20 are handled again after the
             // branch above. Here status 18 also allows saving, and payment amount and date become
             // editable.
-            if (userRights.GetIDUserRoleType() == 7 || userRights.GetIDUserRoleType() == 20)
+            if (Classes.modGlobal.GetIDUserGroup() == 7 || Classes.modGlobal.GetIDUserGroup() == 20)
             {
                 if (clsConvertor.ADOString(firmaForm.cboStatus.SelectedValue) != "5" ||
                     AsStatusLannenoRadDropDownList.SelectedValue.ToString() == "47" ||
@@ -340,31 +294,31 @@ namespace Verwaltung
                 dtpAbschlagAb.Enabled = true;
             }
 
-            else if (userRights.GetIDUserRoleType() == 15)
+            else if (Classes.modGlobal.GetIDUserGroup() == 15)
             {
                 btnSpeichern.Enabled = false;
                 btnSpeichernSchliessen.Enabled = false;
             }
 
-            else if (userRights.GetIDUserRoleType() == 10)
+            else if (Classes.modGlobal.GetIDUserGroup() == 10)
             {
                 btnSpeichern.Enabled = false;
                 btnSpeichernSchliessen.Enabled = false;
             }
 
-            else if (userRights.GetIDUserRoleType() == 6 || userRights.GetIDUserRoleType() == 12 || userRights.GetIDUserRoleType() == 23 || userRights.GetIDUserRoleType() == 11 || userRights.GetIDUserRoleType() == 19)
+            else if (Classes.modGlobal.GetIDUserGroup() == 6 || Classes.modGlobal.GetIDUserGroup() == 12 || Classes.modGlobal.GetIDUserGroup() == 23 || Classes.modGlobal.GetIDUserGroup() == 11 || Classes.modGlobal.GetIDUserGroup() == 19)
             {
                 txtAbschlagPreis.Enabled = false;
             }
 
-            if (userRights.GetIDUserRoleType() == 14)
+            if (Classes.modGlobal.GetIDUserGroup() == 14)
             {
                 txtAbschlag.Enabled = true;
                 dtpAbschlagAb.Enabled = true;
             }
 
             // The EditAbschlag role opens the payment fields whatever the role type.
-            if (admin.HatRolle(Rolle.EditAbschlag, false))
+            if (rollenManager.HatRolle(Rolle.EditAbschlag, false))
             {
                 grpAbschlag.Enabled = true;
                 txtAbschlag.Enabled = true;
@@ -373,7 +327,7 @@ namespace Verwaltung
 
             // For status 47 with customer status 5, AdminManager.AS_Save can re-enable saving that
             // earlier checks turned off.
-            if (clsConvertor.ADOString(AsStatusLannenoRadDropDownList.SelectedValue) == "47" && clsConvertor.ADOString(firmaForm.cboStatus.SelectedValue) == "5" && new AdminManager().AS_Save(strID, 1))
+            if (clsConvertor.ADOString(AsStatusLannenoRadDropDownList.SelectedValue) == "47" && clsConvertor.ADOString(firmaForm.cboStatus.SelectedValue) == "5" && new AdminManager().AS_Save(strActualAnalyse, 1))
             {
                 btnSpeichern.Enabled = true;
                 btnSpeichernSchliessen.Enabled = true;
@@ -394,7 +348,7 @@ namespace Verwaltung
             // CommonManager.
             AsStatusLannenoRadDropDownList.Enabled = CommonManager.CheckAsStatusRolle(AsStatusLannenoRadDropDownList.SelectedValue.ToInt(), ReturnAktuellInaktiv);
 
-            if (admin.HatRolle(Rolle.ContractInfo, false))
+            if (rollenManager.HatRolle(Rolle.ContractInfo, false))
             {
                 btnVertragseinsicht.Enabled = true;
             }
@@ -406,14 +360,14 @@ namespace Verwaltung
                 btnSpeichernSchliessen.Enabled = false;
             }
 
-            if (admin.HatRolle(Rolle.Vorsorge, false) || userRights.GetIDUserRoleType() == 1)
+            if (rollenManager.HatRolle(Rolle.Vorsorge, false) || Classes.modGlobal.GetIDUserGroup() == 1)
             {
                 btnCopyVorsorge.Visible = true;
                 txtAnmerkungVorsorge.Visible = true;
                 txtAnmerkungVorsorge.Enabled = true;
             }
 
-            if (admin.HatRolle(Rolle.Notizen, false) || userRights.GetIDUserRoleType() == 1)
+            if (rollenManager.HatRolle(Rolle.Notizen, false) || Classes.modGlobal.GetIDUserGroup() == 1)
             {
                 btnNotizNeu.Enabled = true;
                 btnNotizNeu.Visible = true;
@@ -429,19 +383,19 @@ namespace Verwaltung
 
             SetVisiblityOfBonitaetsButtons();
 
-            if (admin.HatRolle(Rolle.KonzessionsabgabeAnzeigen, false) || admin.HatRolle(Rolle.KonzessionsabgabeBearbeiten, false))
+            if (rollenManager.HatRolle(Rolle.KonzessionsabgabeAnzeigen, false) || rollenManager.HatRolle(Rolle.KonzessionsabgabeBearbeiten, false))
             {
                 txtKonzessionsabgabe.Visible = true;
             }
 
-            if (admin.HatRolle(Rolle.KonzessionsabgabeBearbeiten, false))
+            if (rollenManager.HatRolle(Rolle.KonzessionsabgabeBearbeiten, false))
             {
                 txtKonzessionsabgabe.Enabled = true;
             }
 
             // This check runs after all grants, so it has the last word on saving and the credit
             // check group, except for the lock check below, which only affects master data.
-            if (!CommonManager.EditAbnahmestelleVPAllowed(AsStatusLannenoRadDropDownList.SelectedValue.ToIntNullableAware(), userRights.GetIDUserRoleType()))
+            if (!CommonManager.EditAbnahmestelleVPAllowed(AsStatusLannenoRadDropDownList.SelectedValue.ToIntNullableAware(), Classes.modGlobal.GetIDUserGroup()))
             {
                 btnSpeichern.Enabled = false;
                 btnSpeichernSchliessen.Enabled = false;
@@ -454,32 +408,32 @@ namespace Verwaltung
             }
 
             // Visible and Enabled are set together from one role check.
-            chkBoniSchutz.Visible = chkBoniSchutz.Enabled = admin.HatRolle(Rolle.Checkbox_Direktvertrieb, false);
+            chkBoniSchutz.Visible = chkBoniSchutz.Enabled = rollenManager.HatRolle(Rolle.Checkbox_Direktvertrieb, false);
 
             // The tab is removed only if it is still present, so running this method again does
             // not throw.
-            if (!admin.HatRolle(Rolle.MARKTLOKATION_MASTERDATEN, false) && tabControlMain.TabPages.Contains(tabMarktlokation))
+            if (!rollenManager.HatRolle(Rolle.MARKTLOKATION_MASTERDATEN, false) && tabControlMain.TabPages.Contains(tabMarktlokation))
             {
                 tabControlMain.TabPages.Remove(tabMarktlokation);
             }
 
-            if (admin.HatRolle(Rolle.BonitaetReiter, false))
+            if (rollenManager.HatRolle(Rolle.BonitaetReiter, false))
             {
-                ucBonitaet.ReadOnly = !admin.HatRolle(Rolle.BonitaetReiterBearbeiten, false);
-                ucBonitaet.CanSeeHistory = admin.HatRolle(Rolle.BonitaetReiterHistorie, false);
+                ucBonitaet.ReadOnly = !rollenManager.HatRolle(Rolle.BonitaetReiterBearbeiten, false);
+                ucBonitaet.CanSeeHistory = rollenManager.HatRolle(Rolle.BonitaetReiterHistorie, false);
                 // The manager is created only with the BonitaetReiter role; otherwise
-                // bonitaetsreiterManager stays null, which EditBonitaetsStatus allows for with ?.
-                bonitaetsreiterManager = new BonitaetReiterManager(tabControlMain, tabBonitaet, enumProduct.Strom, _kundeId.ToLong(), ucBonitaet);
+                // bonitaetReiterManager stays null, which EditBonitaetsStatus allows for with ?.
+                bonitaetReiterManager = new BonitaetReiterManager(tabControlMain, tabBonitaet, enumProduct.Strom, _kundeId.ToLong(), ucBonitaet);
             }
             else if (tabControlMain.TabPages.Contains(tabBonitaet))
             {
                 tabControlMain.TabPages.Remove(tabBonitaet);
             }
 
-            cboTarifkonfiguration.Visible = admin.HatRolle(Rolle.TariffConfiguration, false);
-            lblTarifkonfiguration.Visible = admin.HatRolle(Rolle.TariffConfiguration, false);
+            cboTarifkonfiguration.Visible = rollenManager.HatRolle(Rolle.TariffConfiguration, false);
+            lblTarifkonfiguration.Visible = rollenManager.HatRolle(Rolle.TariffConfiguration, false);
 
-            cboTarifkonfiguration.Enabled = admin.HatRolle(Rolle.EditTariffConfiguration, false);
+            cboTarifkonfiguration.Enabled = rollenManager.HatRolle(Rolle.EditTariffConfiguration, false);
 
             // A locked record keeps master data read-only whatever the role granted above.
             if (SperrManager.IstGesperrt(this))
@@ -487,32 +441,32 @@ namespace Verwaltung
                 grpStammdaten.Enabled = false;
             }
 
-            lblSammelrechnung.Visible = admin.HatRolle(Rolle.EDIT_MULTIINVOICE_SETTINGS, false);
-            chkSammelrechnung.Visible = admin.HatRolle(Rolle.EDIT_MULTIINVOICE_SETTINGS, false);
+            lblSammelrechnung.Visible = rollenManager.HatRolle(Rolle.EDIT_MULTIINVOICE_SETTINGS, false);
+            chkSammelrechnung.Visible = rollenManager.HatRolle(Rolle.EDIT_MULTIINVOICE_SETTINGS, false);
 
-            txtVerbrauchNational.Visible = admin.HatRolle(Rolle.VERBRAUCH_NATIONAL, false);
-            btnEditVerbrauchNational.Visible = admin.HatRolle(Rolle.EDIT_VERBRAUCH_NATIONAL, false);
+            txtVerbrauchNational.Visible = rollenManager.HatRolle(Rolle.VERBRAUCH_NATIONAL, false);
+            btnEditVerbrauchNational.Visible = rollenManager.HatRolle(Rolle.EDIT_VERBRAUCH_NATIONAL, false);
 
             var isPrivateCustomer = firmaForm.cboKundentyp.SelectedValue.ToInt() == clsConvertor.ADOInt(enumKundentyp.Privatkunde);
-            (cboSondervertrag as RadDropDownList).ReadOnly = isPrivateCustomer || !admin.HatRolle(Rolle.EditSondervertrag, false);
-            cboSondervertrag.Visible = admin.HatRolle(Rolle.Sondervertrag, false);
-            lblSondervertrag.Visible = admin.HatRolle(Rolle.Sondervertrag, false);
+            (cboSondervertrag as RadDropDownList).ReadOnly = isPrivateCustomer || !rollenManager.HatRolle(Rolle.EditSondervertrag, false);
+            cboSondervertrag.Visible = rollenManager.HatRolle(Rolle.Sondervertrag, false);
+            lblSondervertrag.Visible = rollenManager.HatRolle(Rolle.Sondervertrag, false);
 
-            btnZaehlerstaende.Visible = admin.HatRolle(Rolle.Zaehlerstaende, false);
+            btnZaehlerstaende.Visible = rollenManager.HatRolle(Rolle.Zaehlerstaende, false);
             // This overwrites the visibility set from the Konzessionsabgabe roles further up, so
             // only KonzessionsabgabeTNB decides it in the end.
-            txtKonzessionsabgabe.Visible = admin.HatRolle(Rolle.KonzessionsabgabeTNB, false);
+            txtKonzessionsabgabe.Visible = rollenManager.HatRolle(Rolle.KonzessionsabgabeTNB, false);
 
-            txtVerbrauch.Enabled = admin.HatRolle(Rolle.EditVerbrauch, false);
-            txtLeistung.Enabled = admin.HatRolle(Rolle.EditLeistung, false);
+            txtVerbrauch.Enabled = rollenManager.HatRolle(Rolle.EditVerbrauch, false);
+            txtLeistung.Enabled = rollenManager.HatRolle(Rolle.EditLeistung, false);
 
-            var darfAufschlagSehen = admin.HatRolle(Rolle.MINDESTLAUFZEIT_AUFSCHLAG, false);
+            var darfAufschlagSehen = rollenManager.HatRolle(Rolle.MINDESTLAUFZEIT_AUFSCHLAG, false);
             txtEoAufschlag.Visible = darfAufschlagSehen;
             lblEoAufschlag.Visible = darfAufschlagSehen;
 
             btnLeistungsentgeltHistorie.Visible = Functions.LeistungsentgeltHistorieAnzeigenErlaubt((lanneno.enums.AS.AbnahmestellenStatus)Status);
-            chkFestpreisMindestlaufzeit.Visible = admin.HatRolle(Rolle.CHANGE_AS_TO_FIXED_IN_MIND, false);
-            btnTemplateExport.Visible = admin.HatRolle(Rolle.TemplateExport, false);
+            chkFestpreisMindestlaufzeit.Visible = rollenManager.HatRolle(Rolle.CHANGE_AS_TO_FIXED_IN_MIND, false);
+            btnTemplateExport.Visible = rollenManager.HatRolle(Rolle.TemplateExport, false);
         }
 
         /// <summary>
@@ -524,11 +478,11 @@ namespace Verwaltung
         /// </summary>
         private void EditBonitaetsStatus()
         {
-            BonitaetsdatenWorkflow BonWf = new BonitaetsdatenWorkflow(UserAgreementReferenceType.Abnahmestelle, strID.ToLong(), _kundeId.ToLong(), userRights.GetIDUser(), null);
+            BonitaetsdatenWorkflow BonWf = new BonitaetsdatenWorkflow(UserAgreementReferenceType.Abnahmestelle, strActualAnalyse.ToLong(), _kundeId.ToLong(), Globals.GetIDUser(), null);
             int abschlagsfaelligkeitOld = ucBonitaet.Abschlagsfaelligkeit;
 
             BonWf.SetAbschlagfaelligkeitStromGas((AbnahmestellenStatus)Status);
-            bonitaetsreiterManager?.ReadBonitaetReiter(strID.ToLong());
+            bonitaetReiterManager?.ReadBonitaetReiter(strActualAnalyse.ToLong());
 
             int abschlagsfaelligkeitNew = ucBonitaet.Abschlagsfaelligkeit;
             if (abschlagsfaelligkeitNew != abschlagsfaelligkeitOld && abschlagsfaelligkeitNew == 0)
@@ -566,7 +520,7 @@ namespace Verwaltung
         {
             // An empty strID means the delivery point has not been saved yet, so there is no ID to
             // load billing details for.
-            if (strID == "")
+            if (strActualAnalyse == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte speichern Sie die Abnahmestelle zuerst.");
                 return;
@@ -576,7 +530,7 @@ namespace Verwaltung
             // Links the dialog's sync table to this form's so that changes made in the dialog
             // reach this form.
             abrechnungsinfo.SyncTblNiederlassung.addParentSync(SyncTblNiederlassung);
-            abrechnungsinfo.InitForm(_kundeId, strID);
+            abrechnungsinfo.InitForm(_kundeId, strActualAnalyse);
             abrechnungsinfo.ShowDialog();
             btnAbrechnungsinfo.Enabled = true;
         }

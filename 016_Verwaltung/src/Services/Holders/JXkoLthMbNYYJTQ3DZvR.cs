@@ -10,6 +10,12 @@ namespace JXkoLthMbNYYJTQ3DZvR
     {
         internal static long GetIDUser() => SessionManager.GetIDUser();
 
+        // Two session texts the delivery-point list (frmASListe load) puts into a lookup filter;
+        // which session values they were is not in the code, so they are empty.
+        internal static string jQOhMAaWstr() => "";
+
+        internal static string nhIhMQRskJd() => "";
+
         internal static string GetVDID() => UserSession.Current?.GetVDID() ?? "";
 
         /// <summary>
@@ -21,6 +27,12 @@ namespace JXkoLthMbNYYJTQ3DZvR
         /// The user's sales-partner number (Sitzung.GetKuerzel).
         /// </summary>
         internal static string EwghMSSfVwY() => UserSession.Current?.GetVPID() ?? "";
+
+        /// <summary>
+        /// Whether the delivery-point list is limited to the user's own value owner: true for users with a
+        /// sales-partner number (the list compares the value owner with it).
+        /// </summary>
+        internal static bool iKFhMxKYWFE() => EwghMSSfVwY() != "";
 
         /// <summary>
         /// The mandant number.
