@@ -43,6 +43,8 @@ namespace Verwaltung
             pnlSteuerelemente = new FlowLayoutPanel();
             pnlSteuerelemente.Dock = DockStyle.Fill;
             pnlSteuerelemente.AutoScroll = true;
+            cboOrt = new ComboBox();
+            chkIsSbZustimmung = new lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung();
             components = new System.ComponentModel.Container();
             tabControl = new TabControl();
             tabPage1 = new TabPage();
@@ -1360,6 +1362,10 @@ namespace Verwaltung
             pnlSteuerelemente.Controls.Add(lannenoRadDateTimePicker1);
             button36.Name = "button36";
             pnlSteuerelemente.Controls.Add(button36);
+            cboOrt.Name = "cboOrt";
+            pnlSteuerelemente.Controls.Add(cboOrt);
+            chkIsSbZustimmung.Name = "chkIsSbZustimmung";
+            pnlSteuerelemente.Controls.Add(chkIsSbZustimmung);
             Controls.Add(pnlSteuerelemente);
             ResumeLayout(false);
         }
@@ -1594,6 +1600,8 @@ namespace Verwaltung
         private Control xwuSapjXh1;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox y9GSKFuj9r;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox zxeqirNq8E;
+        private ComboBox cboOrt;
+        private lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung chkIsSbZustimmung;
         private FlowLayoutPanel pnlSteuerelemente;
     }
 }

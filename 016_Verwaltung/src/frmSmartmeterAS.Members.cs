@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
+using lanneno.UI.Forms.Controls.DescriptionRadDropDownList;
 using Verwaltung.Classes;
 using Verwaltung.Classes.Bonitaet;
 using Verwaltung.Formulare;
@@ -76,7 +77,11 @@ namespace Verwaltung
             set => bonitaetReiterManager = value;
         }
 
-        private clsFormHistory _formHistory => formHistory;
+        private clsFormHistory _formHistory
+        {
+            get => formHistory;
+            set => formHistory = value;
+        }
 
         private lanneno.Rollen.RollenManager _benutzer => rollenManager;
 
@@ -173,6 +178,29 @@ namespace Verwaltung
         private void OnGeschaeftspartnerAktualisieren(object sender, System.EventArgs e)
         {
             LoadListe();
+        }
+
+
+        // Set while the list grid is being filled.
+        private bool qo4P5GUtUn
+        {
+            get => ladeVorgangAktiv;
+            set => ladeVorgangAktiv = value;
+        }
+
+        // The firm search box (the account holder and contact person are read from it).
+        private SSUFirmensucheDescriptionRadDropDownList cboFirmaKontakt => firmensucheDropDownList;
+
+        /// <summary>
+        /// Which date field the calendar writes its selected day into (0 none, 9 set by the
+        /// calendar button of the new record).
+        /// </summary>
+        private int kalenderZiel;
+
+        private int hk0PzbfjhI
+        {
+            get => kalenderZiel;
+            set => kalenderZiel = value;
         }
 
         /// <summary>
