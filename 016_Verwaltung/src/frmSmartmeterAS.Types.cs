@@ -57,3 +57,32 @@ namespace Verwaltung
         }
     }
 }
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// Older name of the value converters frmSmartmeterAS uses when it opens its child forms;
+    /// hands on to lanneno.SQL.SQLHelpers.clsConvertor.
+    /// </summary>
+    public class clsSQLcon
+    {
+        public long ConvertAdoLong(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(value);
+
+        /// <summary>
+        /// The id of the salutation chosen in a combo box (0 when none).
+        /// </summary>
+        public int ConvertAnrede(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(value);
+    }
+}
+
+namespace Verwaltung.Classes
+{
+    /// <summary>
+    /// Older name for the role type of the signed-in user (vwusers.RoleID); 0 while nobody is
+    /// signed in.
+    /// </summary>
+    public static class LogInUtils
+    {
+        public static int getCurrentUserTyp() => Verwaltung.Session.UserSession.Current?.GetRoleID() ?? 0;
+    }
+}
