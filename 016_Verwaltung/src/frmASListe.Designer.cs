@@ -1489,6 +1489,8 @@ namespace Verwaltung {
             pnlSteuerelemente = new FlowLayoutPanel();
             pnlSteuerelemente.Dock = DockStyle.Fill;
             pnlSteuerelemente.AutoScroll = true;
+            // dgAS (frmASListe.cs) is the list's grid gridAdressen under its older name.
+            dgAS = gridAdressen;
             lyfBcYV98C = new Telerik.WinControls.UI.RadCheckedDropDownList();
             lyfBcYV98C.Name = "lyfBcYV98C";
             pnlSteuerelemente.Controls.Add(lyfBcYV98C);

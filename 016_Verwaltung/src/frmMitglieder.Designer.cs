@@ -1479,8 +1479,8 @@ namespace Verwaltung
             this.telFax.Name = "telFax";
             this.grpErgebnis = new global::Telerik.WinControls.UI.RadGroupBox();
             this.grpErgebnis.Name = "grpErgebnis";
-            this.dgSelect = new global::lanneno.UI.Forms.Controls.Grid.LannenoRadGridView();
-            this.dgSelect.Name = "dgSelect";
+            // dgSelect (frmMitglieder.cs) is the result grid grdResults under its older name.
+            this.dgSelect = this.grdResults;
             this.menuStrip = new global::System.Windows.Forms.MenuStrip();
             this.menuStrip.Name = "menuStrip";
             this.ToolStripDatei = new global::System.Windows.Forms.ToolStripMenuItem();
@@ -1691,7 +1691,6 @@ namespace Verwaltung
             this.pnlWeitereFelder.Controls.Add(this.telTelefon);
             this.pnlWeitereFelder.Controls.Add(this.telFax);
             this.pnlWeitereFelder.Controls.Add(this.grpErgebnis);
-            this.pnlWeitereFelder.Controls.Add(this.dgSelect);
             this.ToolStripDatei.Text = "ToolStripDatei";
             this.menuStrip.Items.Add(this.ToolStripDatei);
             this.ToolStripNeu.Text = "ToolStripNeu";
