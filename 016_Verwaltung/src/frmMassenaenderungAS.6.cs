@@ -178,7 +178,8 @@ namespace Verwaltung
             return MessageBox.Show(this, "Ohne Wiedervorlagedatum fortfahren?", Text, MessageBoxButtons.YesNo);
         }
 
-        // Designer handlers; the pieces hold no action for them.
+        // Designer handlers; where a piece holds the handler under another name it is called,
+        // the others have no action in the pieces.
         private void Button1_Click(object sender, EventArgs e)
         {
         }
@@ -225,6 +226,7 @@ namespace Verwaltung
 
         private void RadCheckedDropDownList_ItemCheckedChanged(object sender, RadCheckedListDataItemEventArgs e)
         {
+            HandleItemCheckedChanged(sender, e);
         }
 
         private void radGridView1_SelectionChanged(object sender, EventArgs e)
