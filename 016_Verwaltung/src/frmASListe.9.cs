@@ -72,11 +72,12 @@ namespace Verwaltung
         private string BaueAbfrage(bool useAnonData, string pKopf, string pAbfrage1, string pAbfrage2, string pAbfrage3, string pAbfrage4, string pWhere, string pGruppierung, bool pOhneGruppierung)
             => GetAnsichtsAbfrage(useAnonData, pKopf, pAbfrage1, pAbfrage2, pAbfrage3, pAbfrage4, pWhere, pGruppierung, pOhneGruppierung);
 
-        // The filter parts of the four sub-queries: the four view filters in the order the pieces
-        // hold them.
-        private string GetFilterTeil1(bool useAnonData) => GetGasFilter(useAnonData);
-        private string GetFilterTeil2(bool useAnonData) => GetNetzFilter(useAnonData);
-        private string GetFilterTeil3(bool useAnonData) => GetStandortFilter(useAnonData);
+        // The filter parts of the four sub-queries (Strom, Gas, Waerme, Wasser as in Suchen): the
+        // gas view's filter for the gas part; the others in the order the pieces hold them, the
+        // site view (with its basic-supplier columns) first.
+        private string GetFilterTeil1(bool useAnonData) => GetStandortFilter(useAnonData);
+        private string GetFilterTeil2(bool useAnonData) => GetGasFilter(useAnonData);
+        private string GetFilterTeil3(bool useAnonData) => GetNetzFilter(useAnonData);
         private string GetFilterTeil4(bool useAnonData) => BuildWhereClause(useAnonData);
 
         // Value of a column in the current row (lpKeyValue).
