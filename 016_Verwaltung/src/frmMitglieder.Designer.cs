@@ -1928,6 +1928,14 @@ namespace Verwaltung
             this.btnSuchen.Click += new global::System.EventHandler(this.btnSuchen_Click);
             this.ToolStripSchliessen.Click += new global::System.EventHandler(this.ToolStripSchliessen_Click);
             this.ToolStripKundenportal.Click += new global::System.EventHandler(this.ToolStripKundenportal_Click);
+            // Menu entries of the older layout, wired to the handlers of frmMitglieder.cs their
+            // names match.
+            this.ToolStripNeu.Click += new global::System.EventHandler(this.cmdAddNew_Click);
+            this.ToolStripLoeschen.Click += new global::System.EventHandler(this.lbFrmActiveDel_Click);
+            this.ToolStripExportExcel.Click += new global::System.EventHandler(this.btnExportExcel_Click);
+            this.ToolStripDrucken.Click += new global::System.EventHandler(this.cmdPrintExcel_Click);
+            this.ToolStripTelefon.Click += new global::System.EventHandler(this.commandButton1_Click);
+            this.ToolStripSpezielleSuche.Click += new global::System.EventHandler(this.BtnAmdvSuche_Click);
             this.pnlWeitereFelder.AutoScroll = true;
             this.pnlWeitereFelder.Dock = global::System.Windows.Forms.DockStyle.Bottom;
             this.pnlWeitereFelder.Height = 120;
