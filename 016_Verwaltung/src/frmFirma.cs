@@ -373,7 +373,7 @@ faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
             m_KundeClient = new KundeClient();
             // The shared, preconfigured Mapster mapper is used so mappings match those defined in
             // MapsterConfig.
-            m_Mapper = MapsterConfig.MapsterMapper;
+            m_Mapper = DataMapper.Mapper;
             m_MassenaenderungstoolRights = new Verwaltung.Classes.Massenaenderungstool.MassenaenderungstoolRights();
             Verwaltung.Clients.Geschaeftspartner.GeschaeftspartnerClient geschaeftspartnerClient = new Verwaltung.Clients.Geschaeftspartner.GeschaeftspartnerClient();
             // The business-partner button manager uses the same role manager as this form, so role
@@ -594,7 +594,7 @@ this.Focus();
         /// boxes. All nine fields are overwritten together, so a level the stamp does not carry
         /// overwrites the old value with whatever the stamp holds.
         /// </summary>
-        private void DistributionStamp_StampGeaendert(object sender, OldStamp e)
+        private void DistributionStamp_StampGeaendert(object sender, lanneno.Data.UserAgreement.AgreemnetLevel.OldStamp e)
         {
             txtVD.Text = e.VDID;
             txtRD.Text = e.RDID;

@@ -14,7 +14,6 @@ using lanneno.Data.Entities.Abrechnung;
 using lanneno.Data.Entities.Adresse;
 using lanneno.Data.Models.Tarif;
 using Verwaltung.Classes.Allgemein;
-using Verwaltung.enums;
 
 namespace Verwaltung
 {
@@ -29,14 +28,14 @@ namespace Verwaltung
         /// </summary>
         private void btnAufAnzeigen_Click(object a, System.EventArgs b)
         {
-            if (_KundenNummer == "")
+            if (_kundeId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-282746935 ^ 1886413205 ^ -1621873428));
                 return;
             }
             btnAufAnzeigen.Enabled = false;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            using (frmPreisliste<AbrechnungsaufschlagEntity> frmPreisliste = new frmPreisliste<AbrechnungsaufschlagEntity>((lanneno.enums.AS.AbnahmestellenStatus)_iAbnahmestellenStatus, enumProduct.Strom, KategorieID, SummeJahresVerbrauch, lanneno.Extensions.StringExtensions.ToLong(_KundenNummer), null))
+            using (frmPreisliste<AbrechnungsaufschlagEntity> frmPreisliste = new frmPreisliste<AbrechnungsaufschlagEntity>((lanneno.enums.AS.AbnahmestellenStatus)_iAbnahmestellenStatus, enumProduct.Strom, KategorieID, SummeJahresVerbrauch, lanneno.Extensions.StringExtensions.ToLong(_kundeId), null))
             {
                 frmStromAS oForm = this;
                 frmPreisliste.InitForm(ref oForm);
@@ -53,7 +52,7 @@ namespace Verwaltung
         /// </summary>
         private void btnKontakt_Click(object a, System.EventArgs b)
         {
-            if (_KundenNummer == "")
+            if (_kundeId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1420151141 ^ -1420041173));
                 return;
@@ -63,12 +62,12 @@ namespace Verwaltung
 
         private void btnRechText_Click(object a, System.EventArgs b)
         {
-            if (_AbnahmestellenNummer == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(867844371 - 941115020) ^ -73304783))
+            if (strActualAnalyse == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(867844371 - 941115020) ^ -73304783))
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1609907830));
                 return;
             }
-            if (_KundenNummer == "")
+            if (_kundeId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2088647615 ^ 2088757519));
                 return;
@@ -85,7 +84,7 @@ namespace Verwaltung
                 {
                     MdiParent = this.MdiParent
                 };
-                frmRechnungsnrInfo.InitForm(ref oForm, _KundenNummer, _AbnahmestellenNummer, clsConvertor.ADOString(cboRechnungsnummer.SelectedValue));
+                frmRechnungsnrInfo.InitForm(ref oForm, _kundeId, strActualAnalyse, clsConvertor.ADOString(cboRechnungsnummer.SelectedValue));
                 frmRechnungsnrInfo.Show();
             }
             else
@@ -124,7 +123,7 @@ namespace Verwaltung
         /// </summary>
         private void mnuStatusHistorie_Click(object a, System.EventArgs b)
         {
-            if (_KundenNummer == "")
+            if (_kundeId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1204585264 ^ 1204638080));
                 return;
@@ -139,7 +138,7 @@ namespace Verwaltung
                 {
                     MdiParent = this.MdiParent
                 };
-                frmStatusHistorie.InitForm(_KundenNummer, 1);
+                frmStatusHistorie.InitForm(_kundeId, 1);
                 frmStatusHistorie.Show();
             }
             else
@@ -172,7 +171,7 @@ namespace Verwaltung
         /// </summary>
         private void mnuVertragspartner_Click(object a, System.EventArgs b)
         {
-            if (_KundenNummer == "")
+            if (_kundeId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2139047181 ^ -2139002813));
                 return;
@@ -188,7 +187,7 @@ namespace Verwaltung
                 {
                     MdiParent = MdiParent
                 };
-                frmVertragspartner.InitForm(ref oForm, oSuche.GetVertragspartnerID(_KundenNummer));
+                frmVertragspartner.InitForm(ref oForm, oSuche.GetVertragspartnerID(_kundeId));
                 frmVertragspartner.Show();
             }
             else
@@ -204,7 +203,7 @@ namespace Verwaltung
         /// </summary>
         private void mnuVertrag_Click(object a, System.EventArgs b)
         {
-            if (_KundenNummer == "")
+            if (_kundeId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(246189880 + -1637383713) ^ -1391082585));
                 return;
@@ -214,7 +213,7 @@ namespace Verwaltung
             frmVertragsverwaltung frmVertragsverwaltung;
             if ((frmVertragsverwaltung = (frmVertragsverwaltung)LANNENO.UI.Winforms.Manager.MdiManager.IsFormAlreadyOpen(typeof(frmVertragsverwaltung))) == null)
             {
-                frmVertragsverwaltung = new frmVertragsverwaltung(lanneno.Extensions.StringExtensions.ToLong(_AbnahmestellenNummer), lanneno.Extensions.StringExtensions.ToLong(_KundenNummer), enumProduct.Strom)
+                frmVertragsverwaltung = new frmVertragsverwaltung(lanneno.Extensions.StringExtensions.ToLong(strActualAnalyse), lanneno.Extensions.StringExtensions.ToLong(_kundeId), enumProduct.Strom)
                 {
                     MdiParent = this.MdiParent
                 };
@@ -233,7 +232,7 @@ namespace Verwaltung
         /// </summary>
         private void mnuZaehlerHistorie_Click(object a, System.EventArgs b)
         {
-            if (_KundenNummer == "")
+            if (_kundeId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(243779243 - -1557094154) ^ 1800861445));
                 return;
@@ -247,7 +246,7 @@ namespace Verwaltung
                 {
                     MdiParent = MdiParent
                 };
-                frmZaehlerHistorie.InitForm(_KundenNummer, 1);
+                frmZaehlerHistorie.InitForm(_kundeId, 1);
                 frmZaehlerHistorie.Show();
                 // The return skips the Select call below when a new window was opened.
                 return;
@@ -345,11 +344,11 @@ namespace Verwaltung
                 DatumsfelderSetzen(1, bVerbrauch, DateTime.Now);
             }
 
-            // From _Stichtag on, status 1 forces the delivery start, and status 5 the delivery
+            // From stichtag on, status 1 forces the delivery start, and status 5 the delivery
             // end, to no earlier than two days ahead. For example, if today is the 10th, both
             // MinDate and the value become the 12th. This step runs after DatumsfelderSetzen, so
             // it overrides whatever date that method set.
-            if (DateTime.Today >= _Stichtag)
+            if (DateTime.Today >= stichtag)
             {
                 DateTime dtFruehestesDatum = DateTime.Today.AddDays(2d);
                 if (clsConvertor.ADOInt(cboStatus.SelectedValue) == 1)
@@ -453,14 +452,14 @@ namespace Verwaltung
                 }
                 else
                 {
-                    cboBearbeitungspauschale.SetSelectedValue((int)_BearbeitungspauschaleService.GetBearbeitungspauschalenStandardwert(1, (int)cboRechnungsturnus.SelectedValue, _Gewerblich));
+                    cboBearbeitungspauschale.SetSelectedValue((int)bearbeitungspauschaleService.GetBearbeitungspauschalenStandardwert(1, (int)cboRechnungsturnus.SelectedValue, _Gewerblich));
                 }
 
                 SpotTarifPruefen();
             }
             catch (Exception exception3)
             {
-                Microsoft.Extensions.Logging.LoggerExtensions.LogError(_Logger, exception3, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93672781), new object[]
+                Microsoft.Extensions.Logging.LoggerExtensions.LogError(logger, exception3, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93672781), new object[]
                 {
                     liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072421133),
                     exception3.Message
@@ -606,7 +605,7 @@ namespace Verwaltung
             }
             var oZeile = (System.Data.DataRowView)cboLand.SelectedItem;
             oFilter.Kennzeichen = System.Convert.ToString(oZeile[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1243378169 ^ -1243604451)]);
-            long laenderkennzeichenID = _Laenderkennzeichen.Single<Laenderkennzeichen>(oFilter.Passt).ID;
+            long laenderkennzeichenID = laenderkennzeichen.Single<Laenderkennzeichen>(oFilter.Passt).ID;
             if (string.IsNullOrEmpty(telTelefon.Number))
             {
                 telTelefon.LandesvorwahlID = laenderkennzeichenID;
