@@ -340,7 +340,9 @@ namespace Verwaltung
     /// </summary>
     internal class ViewRepository
     {
-        internal DataTable GetAbnahmestellenMitMeldungen(string sql) => SqlAccessor.GetDataTable(sql);
+        // Without SQL (the list's SQL text is not in the pieces) there are no rows.
+        internal DataTable GetAbnahmestellenMitMeldungen(string sql)
+            => string.IsNullOrWhiteSpace(sql) ? new DataTable() : SqlAccessor.GetDataTable(sql);
 
         internal void ExecuteSQL(string sql) => SqlAccessor.ExecuteSQL(sql);
 
