@@ -59,7 +59,7 @@ namespace Verwaltung
 
         private void AktualisiereSchaltflaechen()
         {
-            m_GeschaeftspartnerButtonManager.AktualisiereButton(btnGeschaeftspartner, true, mstrFirma.ToLong());
+            m_GeschaeftspartnerButtonManager.ZuordnungKennzeichnen(btnGeschaeftspartner, true, mstrFirma.ToLong());
         }
 
         private void LadeZusatzdaten()
@@ -69,7 +69,7 @@ namespace Verwaltung
 
         private void InitAdresseControl()
         {
-            AdresseControl.Adresse.AdressZusatz = strAdresszusatz;
+            FillAddressfromdatabase();
         }
 
         #endregion
@@ -330,9 +330,9 @@ namespace Verwaltung
         {
         }
 
+        // What is handed over here is not known.
         private void VK_abgeben()
         {
-            btnSpeichern.Enabled = HasEditPermission() && btnSpeichern.Enabled;
         }
 
         private void DynamischeSongbyDistrributor()
@@ -347,24 +347,21 @@ namespace Verwaltung
         {
         }
 
+        // How the number range of the start number is shown is not known.
         private void ZeigeNummernbereichKlein(string startNummer, int modus)
         {
-            txtKdnr.Text = startNummer;
         }
 
         private void ZeigeNummernbereichMittel(string startNummer, int modus)
         {
-            txtKdnr.Text = startNummer;
         }
 
         private void ZeigeNummernbereichGross(string startNummer, int modus)
         {
-            txtKdnr.Text = startNummer;
         }
 
         private void ZeigeNummernbereichSonder(string startNummer, int modus)
         {
-            txtKdnr.Text = startNummer;
         }
 
         private void RegexApplyScript()
