@@ -8,6 +8,7 @@ using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.Rollen;
 using lanneno.SQL.SQLHelpers;
+using Rolle = lanneno.Rollen.Rolle;
 using lanneno.UI.Forms.Controls.EMail;
 using System;
 using System.Collections.Generic;
@@ -33,7 +34,7 @@ namespace Verwaltung
             var retval = "";
             if (string.IsNullOrEmpty(strOld) && !string.IsNullOrEmpty(text.Text))
             {
-                if (text.Text.IsDatumGueltig())
+                if (clsConvertor.IsDatumGueltig(text.Text))
                 {
                     // The past-date check is skipped when the status combo's selected value equals
                     // i, so that status may carry a date before today.
@@ -261,7 +262,7 @@ namespace Verwaltung
                 (int) UserKontaktTypEnum.E_MAIL, (int) UserKontaktPriorityEnum.MITTEL, cltContact, dtm, 0,
                 (int) UserKontaktKonatctTypeEnum.AUSGANG);
             // The contact list is reloaded so the new outgoing e-mail entry shows at once.
-            LoadKontakte(_userKontaktClient.GetUserKontakte(User.ToLong(), CurrentUserID.GetIDUserLong()));
+            LoadKontakte(_userKontaktClient.GetUserKontakte(User.ToLong(), (int)CurrentUserID.GetIDUserLong()));
 
             MessageBoxLanneno.ShowInfoMessage("Der Zugang wurde erfolgreich versendet!");
         }

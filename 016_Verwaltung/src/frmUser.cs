@@ -44,7 +44,7 @@ namespace Verwaltung
 		private bool _isLoading;
 		private readonly RollenManager _rollenManager;
 		private string _user;
-		private readonly Verwaltung.Clients.Bank.BankClient _bankClient = new Verwaltung.Clients.Bank.BankClient();
+		private readonly Verwaltung.Clients.Bank.BankdatenClient _bankClient = new Verwaltung.Clients.Bank.BankdatenClient();
 		private bool m_bLoading;
 		private string m_sProvision1;
 		private string m_sProvision2;
@@ -92,7 +92,7 @@ namespace Verwaltung
 		private LannenoTextBox txtVorname;
 		private LannenoTextBox txtNachname;
 		private LannenoTextBox txtStrasse;
-		private LannenoTextBox txtPLZ;
+		private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl txtPLZ;
 		private LannenoTextBox txtOrt;
 		private LannenoTextBox txtTitel;
 		private LannenoTextBox txtFirma;
@@ -588,7 +588,7 @@ namespace Verwaltung
 			this.txtVorname = new LannenoTextBox();
 			this.txtNachname = new LannenoTextBox();
 			this.txtStrasse = new LannenoTextBox();
-			this.txtPLZ = new LannenoTextBox();
+			this.txtPLZ = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
 			this.txtOrt = new LannenoTextBox();
 			this.txtTitel = new LannenoTextBox();
 			this.txtFirma = new LannenoTextBox();

@@ -812,5 +812,12 @@ namespace lanneno.Rollen
         smsNeu = 795,
         verwaltungsrecht = 796,
         ÄndernKooperationsverträge = 797,
+        // added: used by Verwaltung frmUser, value not known
+        PartnerVermittler = 798,
+        PartnerManager = 799,
+        LeserDetails = 800,
+        SchreiberDetails = 801,
+        EDITIERE_USER = 802,
+        __ADMIN = 803,
     }
 }

@@ -23,6 +23,7 @@ using lanneno.Data.Repositories.User;
 using lanneno.Rollen;
 using lanneno.SQL;
 using lanneno.SQL.SQLHelpers;
+using Verwaltung.Classes;
 using Telerik.WinControls.UI;
 
 namespace Verwaltung;

@@ -114,6 +114,11 @@ namespace lanneno.UI.Forms.Controls.Provision
         /// <summary>
         /// gibt Rechte ins alles
         /// </summary>
+        // added: used by Verwaltung frmUser, value not known
+        HasError = 0x10000000,
+        ProvisionEdit = 0x20000000,
+        ConfigEdit = 0x40000000,
+
         FULL_RIGTS = 4294967295
 
     }
