@@ -4,7 +4,6 @@ using System;
 using System.Timers;
 using System.Windows.Forms;
 using lanneno.Extensions;
-using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
 using Verwaltung.Helpers;
@@ -31,7 +30,7 @@ namespace Verwaltung
             // constant, so the text lists previous values and not the new ones.
             string checkChanges = "";
             ClassSticheleien sticheln = new ClassSticheleien();
-            EOPSQL eopsql = new EOPSQL();
+            Verwaltung.Controller.Classes.clsFunctions eopsql = new Verwaltung.Controller.Classes.clsFunctions();
 
             // Each block below compares one stored baseline field with the current control value,
             // appends the old value to the change text and, only when bInsert is true, copies the
@@ -355,12 +354,12 @@ namespace Verwaltung
                 }
             }
 
-            if (fyHdpQf2eK != ((GeneralTextBox)TelefaxEmailGeneralTextBox).Text)
+            if (fyHdpQf2eK != TelefaxEmailGeneralTextBox.Text)
             {
                 checkChanges += Constants.enumm.Format21_1 + fyHdpQf2eK + Constants.enumm.Format4_2;
                 if (bInsert)
                 {
-                    fyHdpQf2eK = ((GeneralTextBox)TelefaxEmailGeneralTextBox).Text;
+                    fyHdpQf2eK = TelefaxEmailGeneralTextBox.Text;
                 }
             }
 

@@ -18,7 +18,6 @@ using Verwaltung.Classes;
 using Verwaltung.Classes.Abnahmestellen;
 using Verwaltung.Formulare;
 using Verwaltung.Formulare.Anschreiben.Aussteuern;
-using Verwaltung.Formulare.PreisManager;
 
 namespace Verwaltung
 {
@@ -60,7 +59,7 @@ namespace Verwaltung
                 // Users with role 89 are asked whether to run the object-level analysis. If they
                 // answer Yes, that path replaces the comparison form entirely. Answering No falls
                 // through to the normal calculation.
-                if (m_Session.HatRolle((Rolle)89, false) && MessageBoxLanneno.ShowQuestionMessage(
+                if (rollenManager.HatRolle((Rolle)89, false) && MessageBoxLanneno.ShowQuestionMessage(
                         StringResources.Get(1204585264 ^ 1204334666)) ==
                     DialogResult.Yes)
                 {
@@ -93,7 +92,7 @@ namespace Verwaltung
                     frmVergleichsrechnungGas = new frmVergleichsrechnungGas();
                     // The new form's sync table is linked to this form's sync table before
                     // InitForm runs.
-                    frmVergleichsrechnungGas.SyncTblGasAs.addParentSync(m_SyncTbl);
+                    frmVergleichsrechnungGas.SyncTblGasAs.addParentSync(syncTblGasAs);
                     frmVergleichsrechnungGas.MdiParent = MdiParent;
                     // tab_Abnahmestelle_Gas is passed by ref, so InitForm can replace the tab
                     // reference held by this form.
@@ -198,7 +197,7 @@ namespace Verwaltung
             {
                 // The firm combo text is preferred as the display name. When it is empty, the two
                 // name fields are joined with a separator.
-                string text = this.cboFirma.GetText();
+                string text = this.firmensucheDropDownList.GetText();
                 if (text == "")
                 {
                     text = txtName1.Text + StringResources.Get(-1865452101 ^ -1865418885) +
@@ -244,7 +243,7 @@ namespace Verwaltung
                 return;
             }
 
-            string text = this.cboFirma.GetText();
+            string text = this.firmensucheDropDownList.GetText();
             if (string.IsNullOrEmpty(text))
             {
                 // When the firm combo has no text, the name is read from the firm data instead.
@@ -254,29 +253,29 @@ namespace Verwaltung
             long num = Convert.ToInt64(currentFirmaId);
             long as_id = Convert.ToInt64(currentAbnahmestelleId);
             // Unlike the other child forms, the e-mail client gets no MdiParent here.
-            if ((frmEmailClient = (frmEmailClient) MdiManager.IsFormAlreadyOpen(typeof(frmEmailClient))) == null)
+            if ((emailClient = (frmEmailClient) MdiManager.IsFormAlreadyOpen(typeof(frmEmailClient))) == null)
             {
-                frmEmailClient = new frmEmailClient();
-                frmEmailClient.InitForm(num, as_id, text, StringResources.Get(unchecked(-2143233985 + 1679735500) ^
+                emailClient = new frmEmailClient();
+                emailClient.InitForm(num, as_id, text, StringResources.Get(unchecked(-2143233985 + 1679735500) ^
                     -463624325), StringResources.Get(unchecked(-1537909838 + -181464569) ^ -1719248447));
-                frmEmailClient.FormClosed += frmEmailClient_FormClosed;
-                frmEmailClient.Show();
+                emailClient.FormClosed += frmEmailClient_FormClosed;
+                emailClient.Show();
                 return;
             }
 
             // An open client is reused only if its contact type, status and point all match this
             // request. Otherwise the user is warned and the open client is left unchanged. It is
             // not re-initialised for the new point.
-            if (frmEmailClient.Kontaktart != StringResources.Get(~-326355389 ^ 326237644) ||
-                frmEmailClient.StatusID != StringResources.Get(-441814047 ^ -441956455) ||
-                frmEmailClient.ASID != as_id)
+            if (emailClient.Kontaktart != StringResources.Get(~-326355389 ^ 326237644) ||
+                emailClient.StatusID != StringResources.Get(-441814047 ^ -441956455) ||
+                emailClient.ASID != as_id)
             {
                 MessageBoxLanneno.ShowExclamationMessage(
                     StringResources.Get(31808419 ^ 31944481));
                 return;
             }
 
-            frmEmailClient.Select();
+            emailClient.Select();
         }
 
         private void btnConfigFragebogen_Click(object a, EventArgs b)
@@ -507,7 +506,7 @@ namespace Verwaltung
                 // during setup so edits are not possible before the defaults are in.
                 isHilfsabnehmer = true;
                 m_asStatus = 0;
-                cMultiPage1.Enabled = false;
+                tabMain.Enabled = false;
                 SetEditMode(true);
                 btnBack.Enabled = true;
                 btnWeiter.Enabled = false;
@@ -520,11 +519,11 @@ namespace Verwaltung
                 GasOSDateien();
                 // A new stamp of type 2 is created for the firm as soon as add mode starts, before
                 // any save.
-                m_StempelID =
+                stempel =
                     Verwaltung.Classes.clsVertriebsStempel.CreateNewStempelVonFirma(long.Parse(currentFirmaId), 0L,
                         (enumStempelTyp)2);
                 LoadUserData();
-                cMultiPage1.Enabled = true;
+                tabMain.Enabled = true;
                 Berechtigungen();
                 MengenListen_ReadData();
                 btnWeiter.Enabled = true;
@@ -539,10 +538,10 @@ namespace Verwaltung
                 Bearbeitungspauschale bearbeitungspauschale =
                     clsConstants.GetBearbeitungspauschalenStandardwert(2,
                         cbo_Datenherkunft.SelectedValue.ToInt(), flag2);
-                SetzeBearbeitungspauschale(bearbeitungspauschale, true);
+                SetBearbeitungspauschale(bearbeitungspauschale, true);
                 // m_lngPAD is read here for a new point. The bonitaet read is skipped when the tab
                 // is null.
-                tabX_Bilanz_and_Ws?.ReadBonitaetReiter(currentAbnahmestelleId.ToLong());
+                bonitaetReiterManager?.ReadBonitaetReiter(currentAbnahmestelleId.ToLong());
                 tabX_Datenstrom.ReadData(currentAbnahmestelleId.ToLongNullableAware());
                 uC_Bonitaet.FirmenbonitaetseinstufungMitKundentypAbrufen(cmb_Bonstufe_AS, false, null,
                     null, enumProduct.Gas, Color.White);

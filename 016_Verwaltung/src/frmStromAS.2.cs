@@ -7,63 +7,28 @@ using Verwaltung.Classes.Abnahmestellen;
 using Verwaltung.Classes.Allgemein;
 using Verwaltung.Classes.DSGVO;
 using Verwaltung.Classes.LannenoControls;
-using Verwaltung.Classes.Provision;
 using Verwaltung.Clients.Dienstleister;
-using Verwaltung.Common.Dezispezi.Extensions;
-using Verwaltung.Common.Provision;
-using Verwaltung.Datenbank.SQL;
-using Verwaltung.Events;
-using Verwaltung.Events.EventArgs;
-using Verwaltung.Events.GlobalEvents;
-using Verwaltung.Extensions;
-using Verwaltung.Forms.Buergerliche_Klicktivitaet;
 using Verwaltung.Formulare;
-using Verwaltung.Konfiguration;
-using Verwaltung.Preisbildung.Strombeschaffung;
 using Verwaltung.Properties;
-using Verwaltung.Rolle;
-using Verwaltung.Functions.Provision.Strom;
-using Verwaltung.Repositories;
-using Verwaltung.Repositories.Abnahmestellen;
-using Verwaltung.Services.Dienstleister;
-using Verwaltung.Services.Provisionen;
-using Verwaltung.UI_Komponenten;
 using LANNENO.UI.Winforms.Manager;
-using LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadMiddleButtons;
 using LANNENO.UI.Winforms.UI.Forms.Controls.Grid;
 using LANNENO.UI.Winforms.UI.Forms.Controls.Provision.ProvisionsAktion;
 using lanneno.Data.Entities;
-using lanneno.Data.Entities.Abnahmestellen;
 using lanneno.Data.Entities.Dienstleister;
-using lanneno.Data.Entities.Firma;
-using lanneno.Data.Entities.Marktanalyse;
 using lanneno.Data.Entities.SonderkonditionKunde;
 using lanneno.Data.Entities.SpaAnalyse.Views;
-using lanneno.Data.Repositories.Abnahmestellen;
 using lanneno.Data.Repositories.SonderkonditionKunde;
 using lanneno.Data.Services.Abnahmestellen;
-using lanneno.Data.Services.ArtikelEigenschaft;
 using lanneno.Data.Services.Dienstleister;
-using lanneno.Data.Services.Firma;
-using lanneno.Data.Services.Invalidierung.Strom;
 using lanneno.Extensions;
-using lanneno.HEA.AnweisungAusserBetrieb;
-using lanneno.HEA.Model.FullProspekt.Request;
-using lanneno.HEA.Request;
 using lanneno.Konfiguration;
-using lanneno.Marktanalyse;
 using lanneno.Rollen;
 using lanneno.SQL;
-using lanneno.SQL.Definitions;
-using lanneno.SQL.Definitions.Table;
 using lanneno.SQL.SQLHelpers;
 using lanneno.UI;
-using lanneno.UI.Extensions;
 using lanneno.UI.Forms.Controls.Grid;
-using lanneno.UI.Marktanalyse.Provision;
 using lanneno.UI.Winforms.UI.Forms.Controls;
 using Microsoft.Extensions.DependencyInjection;
-using Telerik.WinControls.GridView;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
 using System;
@@ -73,10 +38,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using lanneno.Data.Services;
-using lanneno.Log;
-using Verwaltung.Classes.Provision.Messages;
-using Verwaltung.Datenbank.SQL.Define.Strom;
-using Verwaltung.Datenbank.SQL.GMView;
 using lanneno.Manager;
 using lanneno.Events;
 
@@ -92,8 +53,8 @@ namespace Verwaltung
         /// </summary>
         public frmStromAS(bool vertragsstrafeVerstanden, List<long> gesperrteAbnahmestellen, DienstleisterClient dienstleisterClient) : this(dienstleisterClient)
         {
-            jYBsk5MPMC = vertragsstrafeVerstanden;
-            NFZsgs9SGp = gesperrteAbnahmestellen;
+            this.vertragsstrafeVerstanden = vertragsstrafeVerstanden;
+            this.gesperrteAbnahmestellen = gesperrteAbnahmestellen;
 
         }
 
@@ -170,7 +131,7 @@ namespace Verwaltung
             // The limit applies only to customer type 2, and only to users without the
             // Max_Verbrauch_Ueberschreiten role. The limit comes from configuration, while the
             // message text is fixed.
-            if (clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue) == 2 && txtVerbrauch.Value > maxVerbrauch && !umplVKHHZu.HatRolle(lanneno.Rollen.Rolle.Max_Verbrauch_Ueberschreiten, false))
+            if (clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue) == 2 && txtVerbrauch.Value > maxVerbrauch && !rollenManager.HatRolle(lanneno.Rollen.Rolle.Max_Verbrauch_Ueberschreiten, false))
             {
                 return new List<string> { "Ihre Rolle erlaubt die Anlage von Abnahmestellen mit einem Verbrauch über 25.000 kWh nicht." };
             }
@@ -178,24 +139,24 @@ namespace Verwaltung
             // Yearly cost divided by yearly consumption, times 100, rounded to 2 places, e.g. 3000
             // / 10000 * 100 = 30. The checks below parse this text back, so they compare the
             // rounded value.
-            txtAbschlagPreis.Text = Math.Round(SjssUrfxUs.ToDouble(txtStromkostenJahr.Value) / SjssUrfxUs.ToDouble(txtVerbrauch.Value) * 100, 2).ToString();
+            txtAbschlagPreis.Text = Math.Round(sqlHelper.ToDouble(txtStromkostenJahr.Value) / sqlHelper.ToDouble(txtVerbrauch.Value) * 100, 2).ToString();
             var hinweise = new List<string>();
 
             // Price hints are only collected. They never stop the calculation.
             var maxAbschlagspreis = KonfigurationService.Instance.GetValue<int>(LannenoKonfiguration.MaxAbschlagspreis, true);
-            if(SjssUrfxUs.ToDouble(txtAbschlagPreis.Text) > maxAbschlagspreis)
+            if(sqlHelper.ToDouble(txtAbschlagPreis.Text) > maxAbschlagspreis)
             {
                 hinweise.Add("Beachten Sie, dass der durchschnittliche Abschlagpreis für Strom normalerweise nicht höher als 50 Cent ist.");
             }
 
             var minAbschlagspreis = KonfigurationService.Instance.GetValue<int>(LannenoKonfiguration.MinAbschlagspreisGewerbe, true);
-            if(SjssUrfxUs.ToInt(Mm2FdTYiGk.SelectedValue) == 2 && SjssUrfxUs.ToDouble(txtAbschlagPreis.Text) < minAbschlagspreis)
+            if(sqlHelper.ToInt(Mm2FdTYiGk.SelectedValue) == 2 && sqlHelper.ToDouble(txtAbschlagPreis.Text) < minAbschlagspreis)
             {
                 hinweise.Add("Beachten Sie, dass der durchschnittliche Abschlagpreis für Gewerbestrom normalerweise nicht unter 15 Cent ist.");
             }
 
             var maxAbschlagspreisPV = KonfigurationService.Instance.GetValue<int>(LannenoKonfiguration.MaxAbschlagspreisPVGewerbe, true);
-            if(SjssUrfxUs.ToInt(firmaForm.cboSpaTyp.SelectedValue) == 2 && SjssUrfxUs.ToInt(Mm2FdTYiGk.SelectedValue) == 1 && SjssUrfxUs.ToDouble(txtAbschlagPreis.Text) > maxAbschlagspreisPV)
+            if(sqlHelper.ToInt(firmaForm.cboSpaTyp.SelectedValue) == 2 && sqlHelper.ToInt(Mm2FdTYiGk.SelectedValue) == 1 && sqlHelper.ToDouble(txtAbschlagPreis.Text) > maxAbschlagspreisPV)
             {
                 hinweise.Add("Beachten Sie, dass der durchschnittliche Abschlagpreis für PV-Speicher-Strom normalerweise nicht höher als 80 Cent ist.");
             }
@@ -210,7 +171,7 @@ namespace Verwaltung
         /// 12.
         /// </summary>
         private long BerechneTagesverbrauch(object wert, int tage){
-            return Math.Round(SjssUrfxUs.ToDouble(wert) * 365d / SjssUrfxUs.ToDouble(tage), 0).ToLong(); 
+            return Math.Round(sqlHelper.ToDouble(wert) * 365d / sqlHelper.ToDouble(tage), 0).ToLong(); 
         }
 
         #region "Forms: InitForm, LoadListe"
@@ -227,7 +188,7 @@ namespace Verwaltung
             vKFnoYuK4q.FillComboBox();
             a6XngJrPr6.SetToNullValue();
             nABl835rhj = FirmaFunktionen.IstPrivateKunde(_kundeId);
-            V18lqV1D07 = SonderkonditionKundeRepository.Current.GetGueltigeSonderkondition(_kundeId.ToLong(), DateTime.Now);
+            sonderkonditionKunde = SonderkonditionKundeRepository.Current.GetGueltigeSonderkondition(_kundeId.ToLong(), DateTime.Now);
         }
 
         /// <summary>
@@ -258,15 +219,15 @@ namespace Verwaltung
                 }
 
                 var transferstorno = "";
-                if (umplVKHHZu.HatRolle(lanneno.Rollen.Rolle.INTERN_AS_SPERRE_TRANSFERSTORNO, false))
+                if (rollenManager.HatRolle(lanneno.Rollen.Rolle.INTERN_AS_SPERRE_TRANSFERSTORNO, false))
                 {
                     transferstorno = "";
                 }
 
                 string bonitätswidersprüche = "";
-                if (!jYBsk5MPMC)
+                if (!vertragsstrafeVerstanden)
                 {
-                    bonitätswidersprüche = " AND NOT Abnahmestelle.IDAbnahmestelle in (" + string.Join(",", NFZsgs9SGp) + ")";
+                    bonitätswidersprüche = " AND NOT Abnahmestelle.IDAbnahmestelle in (" + string.Join(",", gesperrteAbnahmestellen) + ")";
                 }
 
                 strSQL = "";
@@ -325,7 +286,7 @@ namespace Verwaltung
                 KategorieID = oSql.ToInt(firmaForm.IDMitgliederkategorie);
                 SummeJahresVerbrauch = firmaForm.StromJahresverbrauchLannenoTextBox.Value.ToLong();
 
-                IHsW9x0qsR.ReadData(strActualAnalyse.ToLongNullableAware());
+                provisionsAktionControl.ReadData(strActualAnalyse.ToLongNullableAware());
                 
 
                 LAWorCI4sO.Text = "Abnahmestelle ID " + strActualAnalyse;
@@ -438,7 +399,7 @@ namespace Verwaltung
             // An unpermitted status is reverted to the value remembered when the drop-down opened.
             // Processing then continues with that old value, so the unchanged-status exit below
             // ends the handler.
-            if (!C4SlKGIjY7.CheckAsStatusRolle(newAsstatus, Y7XlB4ZOJn))
+            if (!CommonManager.CheckAsStatusRolle(newAsstatus, ReturnAktuellInaktiv))
             {
                 MessageBoxLanneno.ShowExclamationMessage(MessageKeineBerechtigung);
                 jGil1mAx4w = true;
@@ -507,7 +468,7 @@ namespace Verwaltung
             }
             #endregion
 
-            if (umplVKHHZu.HatRolle(lanneno.Rollen.Rolle.Schnellanlage, false) && MessageBoxLanneno.ShowQuestionMessage(MessageWollenSieStattdesVergleichsedie) == DialogResult.Yes)
+            if (rollenManager.HatRolle(lanneno.Rollen.Rolle.Schnellanlage, false) && MessageBoxLanneno.ShowQuestionMessage(MessageWollenSieStattdesVergleichsedie) == DialogResult.Yes)
             {
                 CreateAngebotZusatzangebot(aktiveAbnahmestellen);
                 return;

@@ -2,40 +2,33 @@ using System;
 using System.IO;
 using lanneno.Files;
 using Verwaltung.Classes;
+using Verwaltung;
 using Verwaltung.Helper;
 
 namespace MfNs7OhcK2bcARRYef8W
 {
     /// <summary>
     /// Obfuscated name of the document file helper: puts chosen files into a document folder
-    /// (through lanneno.Files.FileHandler) and fetches a stored document to a local folder
+    /// (through lanneno.Files.FileProvider) and fetches a stored document to a local folder
     /// (through the SOAP proxy's DownloadFile and Verwaltung.Helper.DokumentHelper, as
     /// DokumenteClient does). Each member's job is read from its call sites.
     /// </summary>
     internal class T0vaTFhcuMWctY6RgvYJ
     {
         /// <summary>
-        /// Copies the file into the target folder under a safe, free name. Success and
-        /// NewFileName tell the caller what was stored; errors go into ExceptionList.
+        /// Copies the file into the target folder (lanneno.Files.FileProvider).
         /// </summary>
-        internal FileTransferInfo MQMhcXdSCgb(string targetFolder, string fileName)
-        {
-            FileTransferInfo info = new FileTransferInfo(fileName, targetFolder, new byte[0], Destination.Netdrive);
-            try
-            {
-                info.FileContent = File.ReadAllBytes(fileName);
-                FileHandler handler = new FileHandler(info.FileContent, Path.GetFileName(fileName));
-                handler.SaveFile(targetFolder);
-                info.NewFileName = handler.FileName;
-                info.Success = true;
-            }
-            catch (Exception e)
-            {
-                info.ExceptionList.Add(e);
-                info.Success = false;
-            }
+        internal FileTransferInfo MQMhcXdSCgb(string targetFolder, string fileName) =>
+            new FileProvider().GetFileTransferInfo(targetFolder, fileName, Destination.Netdrive);
 
-            return info;
+        /// <summary>
+        /// The files in the documents folder's subfolder (Settings.Dokumente) that match the pattern; none when the
+        /// folder is missing.
+        /// </summary>
+        internal string[] X1RhcxuY1Xy(string folder, string pattern)
+        {
+            string path = Path.Combine(Verwaltung.Properties.Settings.Default.Dokumente, folder);
+            return Directory.Exists(path) ? Directory.GetFiles(path, pattern) : new string[0];
         }
 
         /// <summary>
@@ -60,10 +53,15 @@ namespace MfNs7OhcK2bcARRYef8W
     }
 
     /// <summary>
-    /// Obfuscated name of a document helper that its callers only create.
+    /// Obfuscated name of the document helper Verwaltung.DokumentErstellen (templates, PDF).
     /// </summary>
-    internal class TEboAyhrKB2FVMGVkKn2
+    internal class TEboAyhrKB2FVMGVkKn2 : DokumentErstellen
     {
+        /// <summary>
+        /// DokumentErstellen.PdfErstellen.
+        /// </summary>
+        internal void GtqhrSPm7bF(string strDoc, bool bEntfernen, bool bDokumentLoeschen, bool bOeffnen)
+            => PdfErstellen(strDoc, bEntfernen, bDokumentLoeschen, bOeffnen);
     }
 
     /// <summary>
