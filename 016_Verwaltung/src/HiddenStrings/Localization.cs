@@ -2,7 +2,7 @@
 // so each call gives back "#" and the key's number as text.
 namespace Verwaltung
 {
-    internal static class Localization
+    internal static partial class Localization
     {
         internal static string Lang(int key)
         {
