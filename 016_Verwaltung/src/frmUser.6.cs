@@ -34,7 +34,7 @@ namespace Verwaltung
             var retval = "";
             if (string.IsNullOrEmpty(strOld) && !string.IsNullOrEmpty(text.Text))
             {
-                if (clsConvertor.IsDatumGueltig(text.Text))
+                if (lanneno.SQL.SQLHelpers.clsConvertor.IsDatumGueltig(text.Text))
                 {
                     // The past-date check is skipped when the status combo's selected value equals
                     // i, so that status may carry a date before today.

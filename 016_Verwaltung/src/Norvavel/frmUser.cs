@@ -24,6 +24,9 @@ using lanneno.Rollen;
 using lanneno.SQL;
 using lanneno.SQL.SQLHelpers;
 using Verwaltung.Classes;
+using Verwaltung.Formulare;
+using Verwaltung.Formulare.Benutzer;
+using Verwaltung.Formulare.Benutzer.UserStufe;
 using Telerik.WinControls.UI;
 
 namespace Verwaltung;
