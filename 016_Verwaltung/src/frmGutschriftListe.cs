@@ -12,6 +12,7 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes;
 using Verwaltung.Classes.LannenoControls;
+using Verwaltung.Daten;
 using Verwaltung.Formulare;
 
 namespace Verwaltung

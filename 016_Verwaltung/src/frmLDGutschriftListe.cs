@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using LANNENO.UI.Winforms.Manager;
+using N6vTZ1hrPDDGRRhpZ4c4 = MfNs7OhcK2bcARRYef8W;
 using Microsoft.Extensions.Logging;
 using Telerik.WinControls.UI;
 

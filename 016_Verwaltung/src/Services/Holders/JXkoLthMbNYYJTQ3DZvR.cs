@@ -19,6 +19,11 @@ namespace JXkoLthMbNYYJTQ3DZvR
         internal static string GetVDID() => UserSession.Current?.GetVDID() ?? "";
 
         /// <summary>
+        /// The documents subfolder (modOption.DokumentenordnerSchutz): added for frmLDGutschriftListe.
+        /// </summary>
+        internal static string uMahMPLasbJ() => Verwaltung.modOption.DokumentenordnerSchutz();
+
+        /// <summary>
         /// The role type (Sitzung.GetRolle).
         /// </summary>
         internal static int TVDhMv2fsgq() => UserSession.Current?.GetRoleID() ?? 0;
