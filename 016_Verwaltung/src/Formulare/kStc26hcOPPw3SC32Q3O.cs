@@ -1,0 +1,29 @@
+using Verwaltung.Services;
+
+namespace kStc26hcOPPw3SC32Q3O
+{
+    /// <summary>
+    /// Obfuscated name of the forgotten-password steps frmPasswortVergessen runs; each step is one
+    /// call of the server's PasswortVergessen operation (REST api/Authentication/PasswortVergessen),
+    /// told apart by typ in the order of the dialog: 1 checks user and address (answer: the user
+    /// number, 0 or less when they do not match), 2 sends the code to the address (answer: empty
+    /// text when sent, else the reason), 3 checks the code (answer as for 1).
+    /// </summary>
+    internal static class T0vaTFhcuMWctY6RgvYJ
+    {
+        internal static string CheckUser(string emailAdresse, string userID)
+        {
+            return ServerConnection.MelnorioClient.Authentication_PasswortVergessen(emailAdresse, userID, null, null, 1);
+        }
+
+        internal static string xL7hc3QyhTY(string emailAdresse, int idUser)
+        {
+            return ServerConnection.MelnorioClient.Authentication_PasswortVergessen(emailAdresse, null, idUser, null, 2);
+        }
+
+        internal static string CheckUser(string emailAdresse, string userID, string code)
+        {
+            return ServerConnection.MelnorioClient.Authentication_PasswortVergessen(emailAdresse, userID, null, code, 3);
+        }
+    }
+}
