@@ -75,6 +75,10 @@ namespace Verwaltung
             public const string Format9_1 = "#" + nameof(Format9_1);
             public const string VermerkTrennzeichen = "#" + nameof(VermerkTrennzeichen);
         }
+
+        // added: the separator between paragraphs, used by Formulare/Gehaelter/GehaltsstufeUebersichtForm to join messages;
+        // a blank line between them, as the name says.
+        public static readonly string ParagraphBreakString = System.Environment.NewLine + System.Environment.NewLine;
     }
 }
 

@@ -54,6 +54,8 @@ namespace lanneno.Data.Textbausteine
             {
                 this.TableName = "tblTextbausteinKategorien";
                 this.Columns.Add(new DataColumn("Bezeichnung", typeof(string)));
+                // added: the key, used by 016 frmTextbausteine as the category drop-down's value and lookup key.
+                this.Columns.Add(new DataColumn("ID", typeof(int)));
             }
 
             public tblTextbausteinKategorienRow this[int index] => (tblTextbausteinKategorienRow)this.Rows[index];
@@ -74,6 +76,8 @@ namespace lanneno.Data.Textbausteine
             }
 
             public string Bezeichnung { get => this["Bezeichnung"] as string; set => this["Bezeichnung"] = value; }
+
+            public int ID { get => (int)this["ID"]; set => this["ID"] = value; }
         }
     }
 }

@@ -31,8 +31,10 @@ namespace lanneno.Data.Textbausteine
                 this.Columns.Add(new DataColumn("Name", typeof(string)));
                 DataColumn columnID = new DataColumn("ID", typeof(int)) { AutoIncrement = true, AutoIncrementSeed = -1, AutoIncrementStep = -1 };
                 this.Columns.Add(columnID);
-                this.Columns.Add(new DataColumn("TextbausteinKategorieFK", typeof(string)));
-                this.Columns.Add(new DataColumn("Quelle", typeof(string)));
+                this.Columns.Add(new DataColumn("TextbausteinKategorieFK", typeof(int)));
+                // The source (Quelle) is the snippet's department, FachbereichID as in TextbausteinEntity; the column is not
+                // named "Quelle", because 016 frmTextbausteine adds a lookup text column of that name beside it.
+                this.Columns.Add(new DataColumn("FachbereichID", typeof(int)));
                 this.Columns.Add(new DataColumn("Betreff", typeof(string)));
                 this.Columns.Add(new DataColumn("Beschreibung", typeof(string)));
                 this.PrimaryKey = new[] { columnID };
@@ -40,7 +42,7 @@ namespace lanneno.Data.Textbausteine
 
             public DataColumn IDColumn => this.Columns["ID"];
             public DataColumn TextbausteinKategorieFKColumn => this.Columns["TextbausteinKategorieFK"];
-            public DataColumn QuelleColumn => this.Columns["Quelle"];
+            public DataColumn QuelleColumn => this.Columns["FachbereichID"];
 
             public tblTextbausteinRow this[int index] => (tblTextbausteinRow)this.Rows[index];
 
@@ -66,9 +68,17 @@ namespace lanneno.Data.Textbausteine
 
             public int ID { get => (int)this["ID"]; set => this["ID"] = value; }
 
-            public string TextbausteinKategorieFK { get => this["TextbausteinKategorieFK"] as string; set => this["TextbausteinKategorieFK"] = value; }
+            public int TextbausteinKategorieFK { get => (int)this["TextbausteinKategorieFK"]; set => this["TextbausteinKategorieFK"] = value; }
 
-            public string Quelle { get => this["Quelle"] as string; set => this["Quelle"] = value; }
+            public bool IsTextbausteinKategorieFKNull() => this.IsNull("TextbausteinKategorieFK");
+
+            public void SetTextbausteinKategorieFKNull() => this["TextbausteinKategorieFK"] = Convert.DBNull;
+
+            public int Quelle { get => (int)this["FachbereichID"]; set => this["FachbereichID"] = value; }
+
+            public bool IsQuelleNull() => this.IsNull("FachbereichID");
+
+            public void SetQuelleNull() => this["FachbereichID"] = Convert.DBNull;
 
             public string Betreff { get => this["Betreff"] as string; set => this["Betreff"] = value; }
 

@@ -333,13 +333,13 @@ namespace Verwaltung.Formulare.Textbausteine
 
 
       var tblTextbausteinKategorien = new TextbausteinKategorienDataHandler().LoadDataSet().tblTextbausteinKategorien;
-      _textbausteineDataSet.tblTextbaustein.FillLookupTextColumn(columnName: "Kategorie", fkColumnName: _textbausteineDataSet.tblTextbaustein.TextbausteinKategorieFKColumn.ColumnName, // Text Column in NEW DataSet.
-                                                                                         lookupDataTable: tblTextbausteinKategorien, lookupDataTableFkColumnName: "ID", lookupDataTableLookupColumnName: "Bezeichnung"); // Lookup infos in LOOKUP DataTable.
+      _textbausteineDataSet.tblTextbaustein.FillLookupTextColumn(lookupColumnName: "Kategorie", dataPropertyName: _textbausteineDataSet.tblTextbaustein.TextbausteinKategorieFKColumn.ColumnName, // Text Column in NEW DataSet.
+                                                                                         lookupTable: tblTextbausteinKategorien, valueMember: "ID", displayMember: "Bezeichnung"); // Lookup infos in LOOKUP DataTable.
 
 
       var tblQuellen = FachbereichRepository.Current.Get().ToDataTable();
-      _textbausteineDataSet.tblTextbaustein.FillLookupTextColumn(columnName: "Quelle", fkColumnName: _textbausteineDataSet.tblTextbaustein.QuelleColumn.ColumnName, // Text Column in NEW DataSet.
-                                                                                         lookupDataTable: tblQuellen, lookupDataTableFkColumnName: "ID", lookupDataTableLookupColumnName: "Abteilung"); // Lookup infos in LOOKUP DataTable.
+      _textbausteineDataSet.tblTextbaustein.FillLookupTextColumn(lookupColumnName: "Quelle", dataPropertyName: _textbausteineDataSet.tblTextbaustein.QuelleColumn.ColumnName, // Text Column in NEW DataSet.
+                                                                                         lookupTable: tblQuellen, valueMember: "ID", displayMember: "Abteilung"); // Lookup infos in LOOKUP DataTable.
     }
 
     //-------------------------------------------
@@ -510,7 +510,7 @@ namespace Verwaltung.Formulare.Textbausteine
       //
       // btnResetFilter
       //
-      btnResetFilter.Image = Verwaltung.Resources.IconResources.undo_duotone_16;
+      btnResetFilter.Image = Properties.Resources.undo_duotone_16;
       btnResetFilter.Location = new Point(754, 36);
       btnResetFilter.Name = "btnResetFilter";
       btnResetFilter.Padding = new Padding(3, 0, 3, 0);

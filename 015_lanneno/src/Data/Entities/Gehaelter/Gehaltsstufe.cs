@@ -52,5 +52,31 @@ namespace lanneno.Data.Entities.Gehaelter
 
 		[DisplayOnly]
 		public string BearbeitetBenutzer { get; set; }
+
+		// added: columns shown by 016 GehaltsstufeUebersichtForm (grid bound to this entity); types not known,
+		// taken from the names (hours and percentages as decimal, grade and classification as text).
+		public decimal sitProzentZeitInThusKorr2023 { get; set; }
+
+		public decimal sitJahreszeit { get; set; }
+
+		public decimal sitJahreszeitPro100Arbeitsszeit { get; set; }
+
+		public string Enstufe { get; set; }
+
+		public string Klassifikation { get; set; }
+
+		public decimal sitWochenstundenpensum { get; set; }
+
+		public decimal sitWochenstundenpensumInProzent100EinSpeziellerWert { get; set; }
+
+		// added: grid column names, used by 016 GehaltsstufeUebersichtForm.
+		public const string propName_sitProzentZeitInThusKorr2023 = nameof(sitProzentZeitInThusKorr2023);
+		public const string propName_sitJahreszeit = nameof(sitJahreszeit);
+		public const string propName_sitJahreszeitPro100Arbeitsszeit = nameof(sitJahreszeitPro100Arbeitsszeit);
+		public const string propName_Enstufe = nameof(Enstufe);
+		public const string propName_Beschreibung = nameof(Beschreibung);
+		public const string propName_Klassifikation = nameof(Klassifikation);
+		public const string propName_sitWochenstundenpensum = nameof(sitWochenstundenpensum);
+		public const string propName_sitWochenstundenpensumInProzent100EinSpeziellerWert = nameof(sitWochenstundenpensumInProzent100EinSpeziellerWert);
 	}
 }
