@@ -15,6 +15,7 @@ using lanneno.UI.Forms.Controls.Grid;
 using lanneno.UI.Forms.Controls.Provision;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
+using Verwaltung.Properties;
 
 namespace Verwaltung.Formulare;
 
@@ -81,27 +82,29 @@ public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged
 
     private void DataObject()
     {
+        // The text column comes before the key column, as DataTableExtensions.FillLookupTextColumn takes them
+        // (lookupColumnName, dataPropertyName); the two were the other way round here.
         DataTableExtensions.FillLookupTextColumn(b3FNpOv6LSn.tblUserAgreementLevel,
-            b3FNpOv6LSn.tblUserAgreementLevel.FK_Level2LevelType_IDColumn.ColumnName,
             b3FNpOv6LSn.tblUserAgreementLevel.Text_LevelColumn.ColumnName,
+            b3FNpOv6LSn.tblUserAgreementLevel.FK_Level2LevelType_IDColumn.ColumnName,
             b3FNpOv6LSn.tblUserAgreementLevelType,
             b3FNpOv6LSn.tblUserAgreementLevelType.IDColumn.ColumnName,
             b3FNpOv6LSn.tblUserAgreementLevelType.Text_LevelTypeColumn.ColumnName);
         DataTableExtensions.FillLookupTextColumn(b3FNpOv6LSn.tblUserAgreementAgency,
-            b3FNpOv6LSn.tblUserAgreementAgency.FK_State2Agency_IDColumn.ColumnName,
             b3FNpOv6LSn.tblUserAgreementAgency.SVA_Gen_NOColumn.ColumnName,
+            b3FNpOv6LSn.tblUserAgreementAgency.FK_State2Agency_IDColumn.ColumnName,
             b3FNpOv6LSn.tblUserAgreementState,
             b3FNpOv6LSn.tblUserAgreementState.IDColumn.ColumnName,
             b3FNpOv6LSn.tblUserAgreementState.Value_StateColumn.ColumnName);
         DataTableExtensions.FillLookupTextColumn(b3FNpOv6LSn.tblUserAgreementAgency,
-            b3FNpOv6LSn.tblUserAgreementAgency.IDColumn.ColumnName,
             b3FNpOv6LSn.tblUserAgreementAgency.SVA_Gen_NOColumn.ColumnName,
+            b3FNpOv6LSn.tblUserAgreementAgency.IDColumn.ColumnName,
             b3FNpOv6LSn.tblUserAgreementVersion,
             b3FNpOv6LSn.tblUserAgreementVersion.FK_Agency2Version_IDColumn.ColumnName,
             b3FNpOv6LSn.tblUserAgreementVersion.Name_VersionColumn.ColumnName);
         DataTableExtensions.FillLookupTextColumn(b3FNpOv6LSn.tblUserAgreementAgency,
-            b3FNpOv6LSn.tblUserAgreementAgency.FK_AgencyType2Agency_IDColumn.ColumnName,
             b3FNpOv6LSn.tblUserAgreementAgency.SVA_Gen_NOColumn.ColumnName,
+            b3FNpOv6LSn.tblUserAgreementAgency.FK_AgencyType2Agency_IDColumn.ColumnName,
             b3FNpOv6LSn.tblUserAgreementAgencyType,
             b3FNpOv6LSn.tblUserAgreementAgencyType.IDColumn.ColumnName,
             b3FNpOv6LSn.tblUserAgreementAgencyType.DescriptionColumn.ColumnName);
@@ -281,10 +284,10 @@ public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged
     {
         if (e.tableName == b3FNpOv6LSn.tblUserAgreementGroup.TableName)
         {
-            foreach (var row in s0sN7jTPSky.tblUserAgreementProduct.Where(row => row.IDLevelAgreement == e.oldPkId))
+            foreach (var row in s0sN7jTPSky.tblUserAgreementProduct.Where(row => row.IDLevelAgreement == e.oldPkID))
                 row.IDLevelAgreement = e.newPkID;
 
-            foreach (var row in s0sN7jTPSky.tblUserAgreementProvisionStepPercentage.Where(row => row.IDLevelAgreement == e.oldPkId))
+            foreach (var row in s0sN7jTPSky.tblUserAgreementProvisionStepPercentage.Where(row => row.IDLevelAgreement == e.oldPkID))
                 row.IDLevelAgreement = e.newPkID;
         }
     }

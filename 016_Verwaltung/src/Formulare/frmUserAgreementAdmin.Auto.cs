@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using lanneno.Rollen;
 using System;
 using liRqPX7vgBY0o3jXJHlM;
+using JXkoLthMbNYYJTQ3DZvR;
 
 
 namespace Verwaltung.Formulare {

@@ -8,6 +8,7 @@ using lanneno.SQL;
 using static lanneno.Data.UserAgreement.UserAgreementDs;
 using static lanneno.Data.UserAgreement.UserAgreementProductDs;
 using Telerik.WinControls.UI;
+using Verwaltung.Session;
 
 namespace Verwaltung.Formulare
 {

@@ -20,6 +20,10 @@ namespace lanneno.Data.UserAgreement
             this.Tables.Add(new viewUserDataTable());
             this.Tables.Add(new tblUserAgreementReferenceDataTable());
             this.Tables.Add(new tblUserAgreementLevelTypeDataTable());
+            this.Tables.Add(new tblUserAgreementVersionDataTable());
+            this.Tables.Add(new tblUserAgreementAgencyTypeDataTable());
+            this.Tables.Add(new tblUserAgreementStateDataTable());
+            this.Tables.Add(new tblUserAgreementGroupDataTable());
         }
 
         public tblUserAgreementLevelDataTable tblUserAgreementLevel => (tblUserAgreementLevelDataTable)this.Tables["tblUserAgreementLevel"];
@@ -31,6 +35,16 @@ namespace lanneno.Data.UserAgreement
         public tblUserAgreementReferenceDataTable tblUserAgreementReference => (tblUserAgreementReferenceDataTable)this.Tables["tblUserAgreementReference"];
 
         public tblUserAgreementLevelTypeDataTable tblUserAgreementLevelType => (tblUserAgreementLevelTypeDataTable)this.Tables["tblUserAgreementLevelType"];
+
+        // added: lookup tables of 016 frmUserAgreementAdmin (version, agency type and state texts) and the group table whose
+        // key updates it follows; columns from that form's use, types from their names.
+        public tblUserAgreementVersionDataTable tblUserAgreementVersion => (tblUserAgreementVersionDataTable)this.Tables["tblUserAgreementVersion"];
+
+        public tblUserAgreementAgencyTypeDataTable tblUserAgreementAgencyType => (tblUserAgreementAgencyTypeDataTable)this.Tables["tblUserAgreementAgencyType"];
+
+        public tblUserAgreementStateDataTable tblUserAgreementState => (tblUserAgreementStateDataTable)this.Tables["tblUserAgreementState"];
+
+        public tblUserAgreementGroupDataTable tblUserAgreementGroup => (tblUserAgreementGroupDataTable)this.Tables["tblUserAgreementGroup"];
 
         public partial class tblUserAgreementLevelDataTable : DataTable, IEnumerable<tblUserAgreementLevelRow>
         {
@@ -48,8 +62,15 @@ namespace lanneno.Data.UserAgreement
                 this.Columns.Add(new DataColumn("IDUserChanged", typeof(long)));
                 this.Columns.Add(new DataColumn("IDUserCreated", typeof(long)));
                 this.Columns.Add(new DataColumn("IDStateAgreement", typeof(long)));
+                // added: level type key and its lookup text, used by 016 frmUserAgreementAdmin.
+                this.Columns.Add(new DataColumn("FK_Level2LevelType_ID", typeof(long)));
+                this.Columns.Add(new DataColumn("Text_Level", typeof(string)));
                 this.PrimaryKey = new[] { columnID };
             }
+
+            public DataColumn FK_Level2LevelType_IDColumn => this.Columns["FK_Level2LevelType_ID"];
+
+            public DataColumn Text_LevelColumn => this.Columns["Text_Level"];
 
             public tblUserAgreementLevelRow this[int index] => (tblUserAgreementLevelRow)this.Rows[index];
 
@@ -115,7 +136,19 @@ namespace lanneno.Data.UserAgreement
                 this.Columns.Add(new DataColumn("EffectiveTill", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("DateSubscribed", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("DateTerminated", typeof(DateTime)));
+                // added: state and agency type keys and the lookup text column, used by 016 frmUserAgreementAdmin.
+                this.Columns.Add(new DataColumn("FK_State2Agency_ID", typeof(long)));
+                this.Columns.Add(new DataColumn("FK_AgencyType2Agency_ID", typeof(long)));
+                this.Columns.Add(new DataColumn("SVA_Gen_NO", typeof(string)));
             }
+
+            public DataColumn IDColumn => this.Columns["ID"];
+
+            public DataColumn FK_State2Agency_IDColumn => this.Columns["FK_State2Agency_ID"];
+
+            public DataColumn FK_AgencyType2Agency_IDColumn => this.Columns["FK_AgencyType2Agency_ID"];
+
+            public DataColumn SVA_Gen_NOColumn => this.Columns["SVA_Gen_NO"];
 
             public tblUserAgreementAgencyRow this[int index] => (tblUserAgreementAgencyRow)this.Rows[index];
 
@@ -341,7 +374,14 @@ namespace lanneno.Data.UserAgreement
             public tblUserAgreementLevelTypeDataTable()
             {
                 this.TableName = "tblUserAgreementLevelType";
+                // added: key and text, used by 016 frmUserAgreementAdmin as a lookup.
+                this.Columns.Add(new DataColumn("ID", typeof(int)));
+                this.Columns.Add(new DataColumn("Text_LevelType", typeof(string)));
             }
+
+            public DataColumn IDColumn => this.Columns["ID"];
+
+            public DataColumn Text_LevelTypeColumn => this.Columns["Text_LevelType"];
 
             public tblUserAgreementLevelTypeRow this[int index] => (tblUserAgreementLevelTypeRow)this.Rows[index];
 
@@ -361,6 +401,56 @@ namespace lanneno.Data.UserAgreement
             }
 
             public int ID { get => (int)this["ID"]; set => this["ID"] = value; }
+        }
+
+        public partial class tblUserAgreementVersionDataTable : DataTable
+        {
+            public tblUserAgreementVersionDataTable()
+            {
+                this.TableName = "tblUserAgreementVersion";
+                this.Columns.Add(new DataColumn("FK_Agency2Version_ID", typeof(long)));
+                this.Columns.Add(new DataColumn("Name_Version", typeof(string)));
+            }
+
+            public DataColumn FK_Agency2Version_IDColumn => this.Columns["FK_Agency2Version_ID"];
+
+            public DataColumn Name_VersionColumn => this.Columns["Name_Version"];
+        }
+
+        public partial class tblUserAgreementAgencyTypeDataTable : DataTable
+        {
+            public tblUserAgreementAgencyTypeDataTable()
+            {
+                this.TableName = "tblUserAgreementAgencyType";
+                this.Columns.Add(new DataColumn("ID", typeof(long)));
+                this.Columns.Add(new DataColumn("Description", typeof(string)));
+            }
+
+            public DataColumn IDColumn => this.Columns["ID"];
+
+            public DataColumn DescriptionColumn => this.Columns["Description"];
+        }
+
+        public partial class tblUserAgreementStateDataTable : DataTable
+        {
+            public tblUserAgreementStateDataTable()
+            {
+                this.TableName = "tblUserAgreementState";
+                this.Columns.Add(new DataColumn("ID", typeof(long)));
+                this.Columns.Add(new DataColumn("Value_State", typeof(string)));
+            }
+
+            public DataColumn IDColumn => this.Columns["ID"];
+
+            public DataColumn Value_StateColumn => this.Columns["Value_State"];
+        }
+
+        public partial class tblUserAgreementGroupDataTable : DataTable
+        {
+            public tblUserAgreementGroupDataTable()
+            {
+                this.TableName = "tblUserAgreementGroup";
+            }
         }
     }
 }

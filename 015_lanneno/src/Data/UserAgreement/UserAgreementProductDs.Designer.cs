@@ -147,6 +147,11 @@ namespace lanneno.Data.UserAgreement {
                 base.Columns.Add(this.columnSelectionValueD);
                 this.columnSelectionValueM = new DataColumn("SelectionValueM", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnSelectionValueM);
+                // added: audit columns the product rows get in 016 frmUserAgreementAdmin (as in tblUserAgreementProvisionStepPercentage).
+                base.Columns.Add(new DataColumn("DateCreated", typeof(System.DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("DateChanged", typeof(System.DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("UserCreated", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("UserChanged", typeof(int), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(1808504643 ^ 1808437251), new DataColumn[] {
                                 this.NmYjiWhSwE}, true));
                 this.NmYjiWhSwE.AutoIncrement = true;

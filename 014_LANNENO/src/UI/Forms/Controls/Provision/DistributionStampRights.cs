@@ -111,6 +111,12 @@ namespace lanneno.UI.Forms.Controls.Provision
         /// </summary>
         AllowPhoneTAPI = 0x8000000, //134217728
 
+        // added: used by 016 frmUserAgreementAdmin (stamp search modes); values not known, the next free bits.
+        SearchByWill = 0x10000000,
+        SearchByProductCategory = 0x20000000,
+        SearchByPICompany = 0x40000000,
+        FullProductPortfolioSearch = 0x80000000,
+
         /// <summary>
         /// gibt Rechte ins alles
         /// </summary>
