@@ -42,9 +42,10 @@ namespace lanneno.Data.Rechnungen
                 this.Columns.Add(new DataColumn("UserCreated", typeof(int)));
                 this.Columns.Add(new DataColumn("DateChanged", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("UserChanged", typeof(int)));
-                this.Columns.Add(new DataColumn("NetRevenue", typeof(decimal)));
+                // A new row (InvoiceDelivery.CreateRow) sets neither value, and frmRechnungEdit reads both: no amount, not cancelled.
+                this.Columns.Add(new DataColumn("NetRevenue", typeof(decimal)) { DefaultValue = 0m });
                 this.Columns.Add(new DataColumn("StornierGrund", typeof(string)));
-                this.Columns.Add(new DataColumn("Storniert", typeof(bool)));
+                this.Columns.Add(new DataColumn("Storniert", typeof(bool)) { DefaultValue = false });
                 this.Columns.Add(new DataColumn("InvoiceDate", typeof(DateTime)));
             }
 
