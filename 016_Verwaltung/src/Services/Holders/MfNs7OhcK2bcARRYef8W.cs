@@ -55,6 +55,13 @@ namespace MfNs7OhcK2bcARRYef8W
         internal string yKLhrYBSb9p(object value) => clsConvertor.ADOString(value ?? "").Replace("'", "''");
 
         /// <summary>
+        /// Value of the sales partner for the member search's supervisor filter, given the
+        /// user's id; what it looked up is not in the code, so the value goes into the SQL text
+        /// as given, quoted like yKLhrYBSb9p.
+        /// </summary>
+        internal string GetVPPLZ(string idUser) => yKLhrYBSb9p(idUser);
+
+        /// <summary>
         /// The number as an SQL literal with a decimal point and two places.
         /// </summary>
         internal string JCihci08rFw(object value) => clsConvertor.SqlDecimal(value);
@@ -69,6 +76,13 @@ namespace MfNs7OhcK2bcARRYef8W
         /// </summary>
         internal void M6Zhce2menL(int aktivitaetID, string firma, string bemerkung, string herkunft, string objectID)
             => new Verwaltung.Classes.HistoryClient().CreateEntry(aktivitaetID, firma, bemerkung, herkunft, objectID);
+
+        /// <summary>
+        /// The name of a previous supplier (tblMandanten, the table its drop-down list is filled
+        /// from) by its id; the id goes in as a number. The division does not change the lookup.
+        /// </summary>
+        internal string GetVorversorger(string vorversorgerId, int sparte)
+            => SqlAccessor.GetValue<string>("SELECT WaermeGasLieferant FROM tblMandanten WHERE ID = {0}", clsConvertor.ADOLong(vorversorgerId)) ?? "";
 
         /// <summary>
         /// Fills a combo box from a table (twin: Verwaltung.Classes.HistoryClient.FillComboBox).
