@@ -23,6 +23,7 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes.DSGVO;
 using Verwaltung.Formulare.Kontakte;
+using Verwaltung.Properties;
 
 namespace Verwaltung.Formulare.Vertriebscenter
 {

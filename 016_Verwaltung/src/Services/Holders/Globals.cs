@@ -15,6 +15,11 @@ namespace Verwaltung
 
         public static long GetIDUser() => SessionManager.GetIDUser();
 
+        /// <summary>
+        /// The user's group (Benutzergruppe), as the sales centre filters contacts by it.
+        /// </summary>
+        public static int UserGroupID => SessionManager.GetIDUserright();
+
         // Customer checks (clsFunctions), as the mass change (frmMassenaenderungAS) calls them.
         internal static GlobalJobs Jobs { get; } = new GlobalJobs();
 
