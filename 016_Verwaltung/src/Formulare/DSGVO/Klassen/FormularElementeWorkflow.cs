@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using lanneno.Data.Entities.DSGVO;
 using lanneno.Data.Repositories.DSGVO;
 using lanneno.SQL;
+using lanneno.SQL.SQLHelpers;
 using Verwaltung.Classes.DSGVO;
 
 namespace Verwaltung.Formulare.DSGVO.Klassen
@@ -48,13 +49,11 @@ namespace Verwaltung.Formulare.DSGVO.Klassen
                 FormularElement gespeichert = FormularElementeRepository.Current.Get(element.ElementName, idFormular, parentId);
                 if (gespeichert == null)
                 {
-                    SqlAccessor.Insert(new FormularElement
-                    {
-                        ElementName = element.ElementName,
-                        ElementText = element.ElementText,
-                        IDFormular = idFormular,
-                        ParentID = parentId
-                    });
+                    // Written to the table and columns FormularElementeRepository reads; texts quoted with SqlStr as there.
+                    SqlAccessor.Execute(
+                        "INSERT INTO DSGVO_FormularElement (ElementName, ElementText, Formular_ID, ParentElementId) VALUES ("
+                        + element.ElementName.SqlStr() + ", " + (element.ElementText ?? string.Empty).SqlStr() + ", "
+                        + idFormular + ", " + (parentId.HasValue ? parentId.Value.ToString() : "NULL") + ")");
                     gespeichert = FormularElementeRepository.Current.Get(element.ElementName, idFormular, parentId);
                 }
 
