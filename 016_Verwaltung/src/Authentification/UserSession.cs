@@ -91,12 +91,12 @@ namespace Verwaltung.Session
         /// </summary>
         public int GetFachbereichID() => lanneno.Data.Repositories.User.UserRepository.Current.GetUser(_idUser)?.FachbereichID ?? 0;
 
-        // Names the member search (frmMitglieder) uses: rights = the user's group, user group =
-        // the department (as SessionManager hands them to FormHelper.GetButtonsInfo), area = the
-        // department, company = the tenant.
-        public int GetRights() => (int)GetUserGruppe();
+        // Names the member search (frmMitglieder) uses: rights = the role type (it tests the
+        // values 1, 9, 10, 12 and 23 as the other lists test Sitzung.GetRolle), user group = the
+        // group (as Security.GetUserGroup), area = the department, company = the tenant.
+        public int GetRights() => GetRoleID();
 
-        public int GetUserGroup() => GetFachbereichID();
+        public int GetUserGroup() => (int)GetUserGruppe();
 
         public int GetIDBereich() => GetFachbereichID();
 
