@@ -5,5 +5,9 @@ namespace Lanneno.Api.Model.Models.Abnahmestelle
     /// </summary>
     public class GasAbnahmestelle : lanneno.Data.Entities.AS.GasAS
     {
+        /// <summary>
+        /// The kind of service fee set for the delivery point (mass change of delivery points).
+        /// </summary>
+        public int? LeistungsentgeltArtID { get; set; }
     }
 }

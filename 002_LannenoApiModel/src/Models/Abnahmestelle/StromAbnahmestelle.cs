@@ -5,5 +5,9 @@ namespace Lanneno.Api.Model.Models.Abnahmestelle
     /// </summary>
     public class StromAbnahmestelle : lanneno.Data.Entities.AS.StromAS
     {
+        /// <summary>
+        /// The kind of service fee set for the delivery point (mass change of delivery points).
+        /// </summary>
+        public int? LeistungsentgeltArtID { get; set; }
     }
 }
