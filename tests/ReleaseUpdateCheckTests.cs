@@ -66,5 +66,19 @@ namespace Lanneno.Tests
             Assert.False(same.Success);
             Assert.Empty(_executed);
         }
+
+        [Fact]
+        public void TheClientsUpdateCheckReportsTheNewestReleaseAndWhetherItIsRequired()
+        {
+            ServeReleases((3, "2.3.0", true));
+            var handler = new ReleaseHandler();
+
+            var info = handler.CheckSoftwareUpdate("2.1.0");
+
+            Assert.Equal("2.3.0", info.LastReleasedVersion);
+            Assert.True(info.IsUpdateAvailable);
+            Assert.True(info.UpdateRequired);
+            Assert.False(handler.CheckSoftwareUpdate("2.3.0").IsUpdateAvailable);
+        }
     }
 }
