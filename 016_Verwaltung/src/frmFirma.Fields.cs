@@ -1,4 +1,12 @@
 using lanneno.Data.Entities.Kunden;
+using System;
+using System.Data;
+using System.Drawing;
+using System.Net.Mail;
+using System.Windows.Forms;
+using lanneno.Events.EventArgs.Kunden;
+using lanneno.Extensions;
+using Verwaltung.Classes;
 
 namespace Verwaltung
 {
@@ -27,5 +35,589 @@ namespace Verwaltung
         private Verwaltung.Clients.Meldung.MeldungClient NUWdHET0ac => m_MeldungClient;
         private lanneno.UI.Forms.Controls.Provision.LannenoDistributionStamp ctlDistributionStamp => XUf4mKDdRp;
         private System.ComponentModel.IContainer lC1xh89QNa => components;
+    }
+}
+
+namespace Verwaltung
+{
+    // Fields the pieces use but no piece declared; each type is the one its use implies.
+    public partial class frmFirma
+    {
+        // Values as last compared by CheckChanges (bInsert true takes the controls' values over);
+        // the change text lists these old values.
+        private string p1PbSYcly9, Uglbw6O1h1, E49bKD9lgk, xhRbV5BMrC, jfxbPpRlZg, zvVbqLXvQk, fUrbLVri9Q, DxabITKMVZ, R5BbsG3qDb, r7wblWSq7d, DKNbFisVoq, aiabo84mo0, FgPbn6wI3G, WY0bWk73Kr, pjFbD2k4Qs, X4Ob0iAmGm, SvGbRNu35q, ijKbMc38mD, w5AdBpXC5W, BKQd2ShJLj, NtndZVLfyR, AwFdawIVVB, Sw4dEQgOqt, Coad983q1g, I1kd6OVsZV, tyQd3rdm4M, RYRdJCaWQE, HUQbiHtxnE, ea0dY7yp8I, fyHdpQf2eK, apybvKSZpS, W2hd7IJcGG, UcsdN5Qdbg, TS7dh7Hk8r, xEjdtNg0FK, cNDduRvyca, H8LbTuGECL, ElibcESDm9, MUfbmNd43v, frqb5s0N5w, GNEbeHcme2, R8FbgQrbig, rTvbU9taZs, oMFd8qHyUe, yO2dCvij4U, YPxbk63JZd;
+        private long jnWbz3kNaR, Irtd1F6mBG;
+        private DateTime? rBMdWXCiw8, mN3dD123T8, TUjd02Pynw, NLhdR2VFyI, gxDdMr6qBL;
+        private bool E9gdvgm89R, Vd5dIuHk5N, RRadq9ncnv, xbZdLU5KUa, vRWdVFFmPd, ydMdPFulbC, hGkdK24gbt;
+
+        // Ids of the sales hierarchy compared with the user's VP id in the edit-permission checks.
+        private string fPLbrAK03g, vpZbj19PnC;
+
+        // Set by InitForm: the contact and the delivery point the form was opened for, and the
+        // member list that opened it.
+        private long BTxbXypt5c;
+        private long SosbQT6kIh;
+        private frmMitglieder A3pbd4bfWi;
+
+        // Text copied by the context menu of the hierarchy boxes.
+        private string Ixuddni32j;
+        private string UucdTMGmL2;
+        private string hg7dxGyQD1 = "";
+        private object ohJb4458Ag;
+        private long lYNbAdYJwC;
+        private int iLZd4gujjj;
+        private string Le0dbkB9n4 = "";
+        // Set when the customer type is changed to company; the save then resets the service
+        // provider assignment once.
+        private bool LaxdF1oDrq;
+        private bool sKfdwjFwBj;
+
+        // Values as loaded by LoadFirma.
+        private string strFirma, strInternet, strSuchwort, strInternetVergleich, strTelefax, strAdresszusatz,
+            strStrasse, strPostfach, strPLZ, strOrt, strTelefon, strTelefon2, strTelefon3, strGeschGrs,
+            strUnternehmensleitbild, strArbeitsweise, strFax, strKdnr, strBonität, strSondervereinbarung,
+            strFirmenstatus, strVIP, strVersandart, strIDFirmentyp, strStatus, strIDFirmenart,
+            strStromLieferstellenummer, strGaskundennummer, strVPNr, strUVP, strVD, strRD, strURA, strRA,
+            strTG, strRL_S, strTG_S, strEnergielieferantGas, strKDNrModus, strStandardSPAModusStrom,
+            strStandardSPAModusGas, strStandardSpaTyp, strIDKundentyp, strHauptfirma, strOptinTelefon,
+            strIDFestnetznummer, EnergielieferantStrom, Stromanbietertarif;
+        private bool strLookupMitarbeiterKuerzel;
+        private int strFirmenart_old;
+        private DateTime? dtmGruendungsdatum, dtmAngebotAm, dtmVerlautbarung, dtmVertrag,
+            dtmBestaetigungsschreibenAm, dtmAuftragAm, dtmStornoAm;
+        private long lngStromJahresverbrauch, lngGasJahresverbrauch;
+        private bool bStarkeErinnerungVorlegen, bKundendatenloslÜsche, blnLookup, blnStromPreisgarantie,
+            blnLadetechnikPreisgarantie, blnLadetechnikIsLeasingLoeschen, blnAutoladeLeasingLoeschen, blnLastgang;
+        private long firmaTimeStamp;
+        private long lngStartNummer;
+        private long lngIDFirma => ivRbGF6fNc;
+
+        private string mstrServiceDesk = "";
+        private string mstrAuswahl = "";
+        private string mstrKundentyp = "";
+        private string strmFirma => mstrFirma ?? "";
+        private string ursprungsStatus;
+        private string bearbeitungsModus;
+        private object mOptinWert;
+        private string mVerknuepfung1, mVerknuepfung2, mVerknuepfung3;
+        private bool mblnNeu;
+        private bool mblnMitgliedsdatenBearbeitbar;
+        private long mlngVorlageFirmaID;
+        private frmHistorie historieForm;
+        private Verwaltung.Formulare.frmEmailClient mfrmEmailClient;
+
+        // Copy sources of the context menu: the hierarchy text boxes themselves.
+        private System.Windows.Forms.Control YbXxV9PrpT => txtUVP;
+        private System.Windows.Forms.Control BxIxSfw6hj => txtVPNr;
+        private System.Windows.Forms.Control lnB4hMMi5A => txtRD;
+        private System.Windows.Forms.Control GAy4N0i3H4 => txtVD;
+        private System.Windows.Forms.Control XZE4pwRdnK => txtTG;
+        private System.Windows.Forms.Control AWw4aN2MPs => txtURA;
+        private System.Windows.Forms.Control fQ14HuPttU => txtTG_S;
+        private System.Windows.Forms.Control uk942S0SrZ => txtRA;
+        private System.Windows.Forms.Control Qcw4QxK0GM => txtRL_S;
+
+        private lanneno.Data.Services.Adresse.LaenderkennzeichenService TSobfPuk5t => m_LaenderkennzeichenService;
+        private Verwaltung.Classes.Abnahmestellen.VertragsverwaltungsManager CuFdebaeu8 => m_VertragsverwaltungsManager;
+        private lanneno.Rollen.RollenManager rollenService => m_RollenManager;
+        private Verwaltung.Classes.Massenaenderungstool.MassenaenderungstoolRights firmaBerechtigungen => m_MassenaenderungstoolRights;
+        private lanneno.Data.Entities.Kunden.KundeEntity mFirma => Agad52PPW2;
+        private LANNENO.UI.Winforms.Manager.MdiManager mFormOpener => m_MdiManager;
+        private LANNENO.UI.Winforms.Manager.MdiManager eSmartSelectForm => m_MdiManager;
+        private Verwaltung.Clients.VertragsDokumente.VertragsDokumentClient dokumentManager => m_VertragsDokumentClient;
+        // Values whose companies need no credit check; none are known.
+        private int[] arrOhneBonitaet = new int[0];
+        private Verwaltung.Classes.GeschaeftspartnerZuordnung.GeschaeftspartnerZuordnungHelper mDuplikatssuche => m_GeschaeftspartnerButtonManager;
+    }
+}
+
+namespace Verwaltung
+{
+    // Methods the pieces call but no piece holds. Where the callers make the work clear it is done
+    // here (reloading, handing on to the piece that does it); otherwise the body is the smallest one
+    // that fits the callers.
+    public partial class frmFirma
+    {
+        #region Laden und Aktualisieren
+
+        private void Aktualisieren()
+        {
+            LoadFirma();
+        }
+
+        private void NeuLaden()
+        {
+            LoadFirma();
+        }
+
+        private void FormularAktualisieren()
+        {
+            LoadFirma();
+        }
+
+        private void AktualisiereAnzeige()
+        {
+            ChangeVertragsdokumentColor();
+            SonderkonditionenFarbgebung();
+        }
+
+        private void DokumenteAktualisieren()
+        {
+            ReadVertragsunterlagen();
+        }
+
+        private void ReadVertragsunterlagen()
+        {
+            ChangeVertragsdokumentColor();
+        }
+
+        private void FillSonderkonditionen()
+        {
+            SonderkonditionenFarbgebung();
+        }
+
+        private void InitialisiereAnzeige()
+        {
+            AktualisiereAnzeige();
+        }
+
+        private void AktualisiereSchaltflaechen()
+        {
+            m_GeschaeftspartnerButtonManager.ZuordnungKennzeichnen(btnGeschaeftspartner, true, mstrFirma.ToLong());
+        }
+
+        private void LadeZusatzdaten()
+        {
+            ReadDataKontakte();
+        }
+
+        private void InitAdresseControl()
+        {
+            FillAddressfromdatabase();
+        }
+
+        #endregion
+
+        #region Ereignisse
+
+        private void Firma_FirmaGeaendert(object sender, FirmaEventArgs e)
+        {
+            // Only the company shown here is read again.
+            if (e.IDFirma.ToString() != mstrFirma)
+            {
+                return;
+            }
+            LoadFirma();
+        }
+
+        private void FirmaExtra_FirmaChanged(object sender, EventArgsFirmaChanged e)
+        {
+            FirmaChanged(sender, e);
+        }
+
+        private void Kooperation_FirmaChanged(object sender, EventArgsFirmaChanged e)
+        {
+            FirmaChanged(sender, e);
+        }
+
+        private void ctrlFirma_RequestUpdate(object sender, EventArgsFirmaChanged e)
+        {
+            FirmaChanged(sender, e);
+        }
+
+        private void Kooperation_Changed(object sender, EventArgs e)
+        {
+            LoadFirma();
+        }
+
+        private void FrmFirmenBemerkung_BemerkungChanged(object sender, EventArgs e)
+        {
+            LoadFirma();
+        }
+
+        private void frmKontakt_ChangesSavedAndWindowClosed(object sender, EventArgs e)
+        {
+            ReadDataKontakte();
+        }
+
+        private void frmEmailClient_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            mfrmEmailClient = null;
+            ReadDataKontakte();
+        }
+
+        private void frmInsolvenzen_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            LoadFirma();
+        }
+
+        private void ctrKontakte_PinStateChanged(object sender, bool e)
+        {
+            // A pinned contact list stays in front of this window.
+            if (e)
+            {
+                YmhbODSw4w.BringToFront();
+            }
+        }
+
+        /// <summary>
+        /// The only item of the context menu copies the value of the hierarchy box clicked.
+        /// </summary>
+        private void ctxMenu_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            if (!string.IsNullOrWhiteSpace(Ixuddni32j))
+            {
+                Clipboard.SetText(Ixuddni32j);
+            }
+        }
+
+        private void cboFirmentyp_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            strIDFirmentyp = Convert.ToString(cboFirmentyp.SelectedValue);
+        }
+
+        // Raised while the edit state is set up; no window listens for it.
+        private void OnObjektChanged(object sender, EventArgs e)
+        {
+        }
+
+        #endregion
+
+        #region Bearbeiten
+
+        private void EnableBearbeitung()
+        {
+            enableCombos(true);
+            btnSpeichern.Enabled = true;
+        }
+
+        private void EnableMitgliedsdaten()
+        {
+            txtKdnr.Enabled = true;
+            cboStatus.Enabled = true;
+        }
+
+        private void SetFocusBearbeitung()
+        {
+            FirmennameRadDropDownList.Focus();
+        }
+
+        private void InitNeueFirma()
+        {
+            mstrFirma = "";
+            ivRbGF6fNc = 0;
+        }
+
+        private void LadeVorlage(string vorlageFirmaID)
+        {
+            string firma = mstrFirma;
+            mstrFirma = vorlageFirmaID;
+            LoadFirma();
+            mstrFirma = firma;
+        }
+
+        private void FormularSchliessen()
+        {
+            CloseForms();
+        }
+
+        private void ReleaseResources()
+        {
+            m_FotoKontakte?.Dispose();
+            m_frmEmailClient?.Dispose();
+            m_frmHistorie?.Dispose();
+        }
+
+        /// <summary>
+        /// Asked before closing with unsaved changes: true when the changes may be dropped.
+        /// </summary>
+        private bool CheckFormIO()
+        {
+            return FirmaSpeichern();
+        }
+
+        private bool EingabenPruefen()
+        {
+            return PruefePflichtfelder() && PruefeEingaben(0) == "";
+        }
+
+        private bool PruefePflichtfelder()
+        {
+            return HasName();
+        }
+
+        /// <summary>
+        /// The error text of the input check; empty when the input is complete.
+        /// </summary>
+        private string PruefeEingaben(int modus)
+        {
+            string result = "";
+            ValidateInput(ref result);
+            return result;
+        }
+
+        private bool gWFbEcXoeE()
+        {
+            return HasName();
+        }
+
+        private string JJ134afyOe(ref string hinweis)
+        {
+            hinweis = "";
+            return "";
+        }
+
+        private bool FfT3x0cL26()
+        {
+            return HasEditPermission();
+        }
+
+        private bool hOt3Qmfr9S()
+        {
+            return false;
+        }
+
+        private string hHn3Dblss9(int modus)
+        {
+            return "";
+        }
+
+        /// <summary>
+        /// Writes the company: true creates it, false updates it. The result is the company's id,
+        /// empty when nothing was written.
+        /// </summary>
+        private string OPk3FwbWVt(bool neu)
+        {
+            return writeData(neu);
+        }
+
+        private void Msb3lErRc4()
+        {
+            lngGeandertAmSchonDB();
+        }
+
+        private void vwL3jyNQwT()
+        {
+            NachKundennummerVergabe();
+        }
+
+        private void writeDataAfterCheck()
+        {
+            lngGeandertAmSchonDB();
+        }
+
+        private void NachKundennummerVergabe()
+        {
+            strKdnr = txtKdnr.Text;
+        }
+
+        private void hFh3kmUkME()
+        {
+            Berechtigungen();
+        }
+
+        #endregion
+
+        #region Anzeige
+
+        private void unsetcolor()
+        {
+            grpKennzeichen.BackColor = SystemColors.Control;
+        }
+
+        private Color GetKennzeichenFarbe()
+        {
+            return GetKundenColor();
+        }
+
+        private Color GetSecurityAbschlagFarbe()
+        {
+            return SystemColors.Control;
+        }
+
+        private Color BerechneFarbewert()
+        {
+            return GetKundenColor();
+        }
+
+        private void PreisgarantieAnzeigen()
+        {
+            StromPreisgarantie.Checked = blnStromPreisgarantie;
+        }
+
+        private void setcontrolsbyenku(bool privatkunde)
+        {
+            cboRechtsform.Enabled = !privatkunde;
+        }
+
+        private void SetATBasedOnVtrbs()
+        {
+        }
+
+        // What is handed over here is not known.
+        private void VK_abgeben()
+        {
+        }
+
+        private void DynamischeSongbyDistrributor()
+        {
+        }
+
+        private void ErstelleBnners()
+        {
+        }
+
+        private void LadeGruppen(DataTable gruppen)
+        {
+        }
+
+        // How the number range of the start number is shown is not known.
+        private void ZeigeNummernbereichKlein(string startNummer, int modus)
+        {
+        }
+
+        private void ZeigeNummernbereichMittel(string startNummer, int modus)
+        {
+        }
+
+        private void ZeigeNummernbereichGross(string startNummer, int modus)
+        {
+        }
+
+        private void ZeigeNummernbereichSonder(string startNummer, int modus)
+        {
+        }
+
+        private void RegexApplyScript()
+        {
+        }
+
+        private void ResizeForm()
+        {
+            PerformLayout();
+        }
+
+        #endregion
+
+        #region Fenster und Verknüpfungen
+
+        private void OeffneVerknuepfung(string verknuepfung)
+        {
+            if (string.IsNullOrWhiteSpace(verknuepfung))
+            {
+                return;
+            }
+            System.Diagnostics.Process.Start(verknuepfung);
+        }
+
+        private void VertragAnzeigen(string vpID)
+        {
+            if (string.IsNullOrWhiteSpace(vpID))
+            {
+                return;
+            }
+            frmUser frmUser = new frmUser();
+            frmUser.MdiParent = MdiParent;
+            frmUser.User = vpID;
+            frmUser.Show();
+        }
+
+        private void DokumenteAnzeigen(string filter, int modus)
+        {
+            VorgangAnzeigen();
+        }
+
+        private void SchreibenAnzeigen(string filter, int modus)
+        {
+            VorgangAnzeigen();
+        }
+
+        private void SchreibeMethodetemplate(string filter, int modus)
+        {
+            VorgangAnzeigen();
+        }
+
+        private void frmKontoHistorie(string filter, int modus)
+        {
+            historieForm = new frmHistorie() { MdiParent = MdiParent };
+            historieForm.InitForm(mstrFirma);
+            historieForm.Show();
+        }
+
+        private void EMailErstellen()
+        {
+            btnEmail_Click(this, EventArgs.Empty);
+        }
+
+        private void NeuenAnsprechpartnerAnlegen()
+        {
+            openKontaktdatenFenster();
+        }
+
+        private void FillAddressfromdatabase()
+        {
+            AdresseControl.Init(Agad52PPW2, m_LaenderkennzeichenService,
+                new lanneno.Data.Services.Adresse.DienstleisterIdentAdresseService(lanneno.Data.Repositories.Adresse.DienstleisterIdentAdresseRepository.Current),
+                new lanneno.Data.Services.Adresse.DHLOrteService(lanneno.Data.Repositories.DHL.DHLOrteRepository.Current),
+                new lanneno.Data.Services.Adresse.DHLStrasseService(lanneno.Data.Repositories.DHL.DHLStrasseRepository.Current),
+                false);
+        }
+
+        #endregion
+
+        #region E-Mail an die Vertriebsleitung
+
+        /// <summary>
+        /// The row of the user with the given VP number (the Name column ends with it in brackets);
+        /// null when the table holds none.
+        /// </summary>
+        private DataRow GetString(DataTable benutzer, string bezeichnung, string vpID, int modus)
+        {
+            if (benutzer == null || string.IsNullOrWhiteSpace(vpID))
+            {
+                return null;
+            }
+            foreach (DataRow row in benutzer.Rows)
+            {
+                if (Convert.ToString(row["Name"]).EndsWith("(" + vpID + ")"))
+                {
+                    return row;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Adds the user's mail address as a recipient; returns a line for the message to the user
+        /// when the user or the address is missing.
+        /// </summary>
+        private string PruefeEmpfaenger(DataRow benutzer, string serviceDesk, string vpID, string funktion, MailMessage mail)
+        {
+            if (benutzer == null)
+            {
+                return funktion + " " + vpID + "\r\n";
+            }
+            string adresse = Convert.ToString(benutzer["EMailAdresse"]);
+            if (string.IsNullOrWhiteSpace(adresse))
+            {
+                return funktion + " " + vpID + "\r\n";
+            }
+            mail.To.Add(adresse);
+            return "";
+        }
+
+        #endregion
+
+        private string ziNg21spAXLsTT641ibh(string key)
+        {
+            // The hidden text is not decoded.
+            return "#" + key;
+        }
+
+        private string ziNg21spAXLsTT641ibh(long key)
+        {
+            // The hidden text is not decoded.
+            return "#" + key;
+        }
     }
 }
