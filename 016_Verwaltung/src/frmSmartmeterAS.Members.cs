@@ -1,0 +1,232 @@
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using lanneno.UI.Forms.Controls.DescriptionRadDropDownList;
+using Verwaltung.Classes;
+using Verwaltung.Classes.Bonitaet;
+using Verwaltung.Formulare;
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// Members the frmSmartmeterAS pieces use but no piece declares. The pieces reach the same
+    /// state under older and obfuscated names; those names hand on to the fields declared in
+    /// frmSmartmeterAS.cs.
+    /// </summary>
+    public partial class frmSmartmeterAS
+    {
+        // The delivery point's id as text (InitForm, or the new id after the first save).
+        private string ix6V2dnt78
+        {
+            get => abnahmestelleId;
+            set => abnahmestelleId = value;
+        }
+
+        private string _asId => abnahmestelleId;
+
+        // The firm's id as text (InitForm).
+        private string l4pVYkZLtk => firma;
+
+        private string _kundenId => firma;
+
+        // The firm form this one was opened from (its customer fields and contacts).
+        private frmFirma ucKunde => firmaForm;
+
+        private frmFirma N92V1kstPn => firmaForm;
+
+        // Set while a new delivery point is being created.
+        private bool W0KPU6wbP4
+        {
+            get => neuerDatensatz;
+            set => neuerDatensatz = value;
+        }
+
+        private bool _istNeu => neuerDatensatz;
+
+        // Set while the form is loading or saving.
+        private bool GSXPmbw219
+        {
+            get => geladen;
+            set => geladen = value;
+        }
+
+        // The grid row the record was loaded from; the change checks compare against it.
+        private GridViewRowInfo ijfV7kOCDs
+        {
+            get => aktuelleZeile;
+            set => aktuelleZeile = value;
+        }
+
+        private GridViewRowInfo _aktuelleZeile => aktuelleZeile;
+
+        // The sales stamp of the delivery point.
+        private clsVertriebsStempel.clsStempel YKeVpaUIy0
+        {
+            get => stempel;
+            set => stempel = value;
+        }
+
+        private frmEmailClient _frmEmailCLient
+        {
+            get => emailClient;
+            set => emailClient = value;
+        }
+
+        private BonitaetReiterManager _bonitaetReiterManager
+        {
+            get => bonitaetReiterManager;
+            set => bonitaetReiterManager = value;
+        }
+
+        private clsFormHistory _formHistory
+        {
+            get => formHistory;
+            set => formHistory = value;
+        }
+
+        private lanneno.Rollen.RollenManager _benutzer => rollenManager;
+
+
+        // The credit-check tab and its comments control.
+        private BonitaetsControl ucBonitaetComments => bonitaetsControl;
+
+        private TabPage tabBonitaet => tabPage6;
+
+        // The stamp editor on the stamp tab.
+        private Verwaltung.Classes.LannenoControls.Specialized.ctlVertriebsstempelEditor ucTagesstempel => vertriebsstempelEditor;
+
+        private clsVertriebsStempel.clsStempel currentStempel
+        {
+            get => stempel;
+            set => stempel = value;
+        }
+
+        /// <summary>
+        /// The stamp the stamp editor works on (Init takes it by reference).
+        /// </summary>
+        private clsVertriebsStempel.clsStempel _tagesstempel;
+
+        /// <summary>
+        /// Set once the contact data of the firm were taken over into the delivery point.
+        /// </summary>
+        private bool _kontaktUebernommen;
+
+        /// <summary>
+        /// The post code the delivery point had when it was loaded.
+        /// </summary>
+        private string DLPLZOld;
+
+        /// <summary>
+        /// Connections whose plan-data import the user chose to skip, by connection id.
+        /// </summary>
+        private readonly System.Collections.Generic.Dictionary<long, bool> _planDataImportSkipped = new System.Collections.Generic.Dictionary<long, bool>();
+
+
+        private lanneno.Rollen.RollenManager CNcPr9QoEc => rollenManager;
+
+        /// <summary>
+        /// What the search field searches: 1 customer, 3 market location (MaLo), 4 free term.
+        /// </summary>
+        private int SucheNach;
+
+        /// <summary>
+        /// The role type of the signed-in user (vwusers.RoleID), as the pieces read it.
+        /// </summary>
+        private static class ClsUserRight
+        {
+            public static int UserForma() => Verwaltung.Session.UserSession.Current?.GetRoleID() ?? 0;
+        }
+
+
+        private Verwaltung.Clients.Dienstleister.DienstleisterClient qAcPMrJMB4 => dienstleisterClient;
+
+        private lanneno.Rollen.RollenManager rollenTools => rollenManager;
+
+        private BonitaetReiterManager pgDPi2A5w9 => bonitaetReiterManager;
+
+        private System.ComponentModel.IContainer xhHV6P800K => components;
+
+        // The post code the delivery point had when it was loaded.
+        private string SQtPksGOqK
+        {
+            get => DLPLZOld;
+            set => DLPLZOld = value;
+        }
+
+        /// <summary>
+        /// Whether the city drop-down is to be shown for the post code (set by
+        /// AdressdatenPruefungen.GetOrt); one flag for the delivery point's and one for the
+        /// customer's address.
+        /// </summary>
+        private bool CjSPgxI0sd;
+
+        private bool _ortsauswahlObjekt;
+
+        /// <summary>
+        /// Set while the fields are being filled from a record, so that their change handlers do
+        /// not count as user changes.
+        /// </summary>
+        private bool _changing;
+
+        private void SetChanging(bool changing)
+        {
+            _changing = changing;
+        }
+
+        /// <summary>
+        /// Business partners changed elsewhere: the list is read again.
+        /// </summary>
+        private void OnGeschaeftspartnerAktualisieren(object sender, System.EventArgs e)
+        {
+            LoadListe();
+        }
+
+
+        // Set while the list grid is being filled.
+        private bool qo4P5GUtUn
+        {
+            get => ladeVorgangAktiv;
+            set => ladeVorgangAktiv = value;
+        }
+
+        // The firm search box (the account holder and contact person are read from it).
+        private SSUFirmensucheDescriptionRadDropDownList cboFirmaKontakt => firmensucheDropDownList;
+
+        /// <summary>
+        /// Which date field the calendar writes its selected day into (0 none, 9 set by the
+        /// calendar button of the new record).
+        /// </summary>
+        private int kalenderZiel;
+
+        private int hk0PzbfjhI
+        {
+            get => kalenderZiel;
+            set => kalenderZiel = value;
+        }
+
+        /// <summary>
+        /// Nested so that the name does not clash with other session aliases of namespace
+        /// Verwaltung: the signed-in user, whose group is the role type (vwusers.RoleID).
+        /// </summary>
+        private static class Benutzer
+        {
+            public static AngemeldeterBenutzer AktuellerBenutzer { get; } = new AngemeldeterBenutzer();
+        }
+
+        private sealed class AngemeldeterBenutzer
+        {
+            public int GetBenutzergruppe() => Verwaltung.Session.UserSession.Current?.GetRoleID() ?? 0;
+        }
+
+        /// <summary>
+        /// "Anlegen" while a new delivery point is created, "Bearbeiten" while one is edited,
+        /// "" when neither.
+        /// </summary>
+        private string bearbeitungsModus = "";
+
+        private string dwoVBBJGKC
+        {
+            get => bearbeitungsModus;
+            set => bearbeitungsModus = value;
+        }
+    }
+}

@@ -1,0 +1,88 @@
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using lanneno.Extensions;
+using lanneno.SQL;
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// Guards frmSmartmeterAS against overwriting a delivery point that changed in the meantime:
+    /// DoSync keeps the tblSMLieferstelle row as it is now, IsSyncronized tells whether the row is
+    /// still the same (true while no state was kept for the id).
+    /// </summary>
+    public class ClsSyncTblSMLieferstelle
+    {
+        private string _id;
+        private string _stand;
+
+        public void DoSync(string id)
+        {
+            _id = id;
+            _stand = LeseStand(id);
+        }
+
+        public bool IsSyncronized(string id)
+        {
+            if (_id != id)
+            {
+                return true;
+            }
+            return LeseStand(id) == _stand;
+        }
+
+        private static string LeseStand(string id)
+        {
+            DataTable table = SqlAccessor.GetTable(string.Format(CultureInfo.InvariantCulture, "SELECT * FROM tblSMLieferstelle WHERE ID = {0}", id.ToLong()));
+            if (table.Rows.Count == 0)
+            {
+                return string.Empty;
+            }
+            return string.Join("|", table.Rows[0].ItemArray.Select(v => System.Convert.ToString(v, CultureInfo.InvariantCulture)));
+        }
+    }
+}
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// Creates the offer for the extra effort (Mehraufwand) of a smart-meter delivery point on the
+    /// server; the parent firm form reloads its contacts afterwards.
+    /// </summary>
+    public class SmartmeterAngebot
+    {
+        public string SM_Angebot_Mehraufwand(string idFirma, string idAbnahmestelle)
+        {
+            return Verwaltung.Services.ServerConnection.MELNORIOProxy.SM_Angebot_Mehraufwand(idFirma, idAbnahmestelle);
+        }
+    }
+}
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// Older name of the value converters frmSmartmeterAS uses when it opens its child forms;
+    /// hands on to lanneno.SQL.SQLHelpers.clsConvertor.
+    /// </summary>
+    public class clsSQLcon
+    {
+        public long ConvertAdoLong(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(value);
+
+        /// <summary>
+        /// The id of the salutation chosen in a combo box (0 when none).
+        /// </summary>
+        public int ConvertAnrede(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(value);
+    }
+}
+
+namespace Verwaltung.Classes
+{
+    /// <summary>
+    /// Older name for the role type of the signed-in user (vwusers.RoleID); 0 while nobody is
+    /// signed in.
+    /// </summary>
+    public static class LogInUtils
+    {
+        public static int getCurrentUserTyp() => Verwaltung.Session.UserSession.Current?.GetRoleID() ?? 0;
+    }
+}
