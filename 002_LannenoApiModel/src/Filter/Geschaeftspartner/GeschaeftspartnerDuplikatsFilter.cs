@@ -12,5 +12,10 @@ namespace Lanneno.Api.Model.Filter.Geschaeftspartner
         public GewerbekundeStammdaten GewerbekundeStammdaten { get; set; }
         public PrivatkundeStammdaten PrivatkundeStammdaten { get; set; }
         public IAdresse Adresse { get; set; }
+
+        // added: used by 016 GeschaeftspartnerZuordnungHelper. The ID of the record the search starts from: a delivery
+        // point ID when Produkt is set, otherwise a company ID.
+        public long PrimaryID { get; set; }
+        public enumProduct? Produkt { get; set; }
     }
 }

@@ -81,8 +81,8 @@ namespace Verwaltung.Classes.GeschaeftspartnerZuordnung
 
             // The filter is mapped to the model the duplicate search form expects and passed as
             // its only argument.
-            var duplikatModel = AppServices.Mapper.Map<DuplikatssucheGeschaeftspartnerModel>(filter);
-            AppServices.FormManager.OpenOrSelectForm<DuplikatssucheGeschaeftspartnerForm>(mdiParent, aufrufer, new object[] { duplikatModel });
+            var duplikatModel = DataMapper.Mapper.Map<DuplikatssucheGeschaeftspartnerModel>(filter);
+            Program.MdiManagerInstance.OpenOrSelectForm<DuplikatssucheGeschaeftspartnerForm>(mdiParent, aufrufer, new object[] { duplikatModel });
         }
 
         /// <summary>
