@@ -263,7 +263,7 @@ namespace Verwaltung
 
 		private readonly TarifService tarifService;
 
-		private readonly WWvKHbh5mJPc3lsBbWal.PsaktLh5jIFsxTxGHdwx geschaeftspartnerManager;
+		private readonly GeschaeftspartnerManager geschaeftspartnerManager;
 
 		private IContainer components;
 
@@ -579,7 +579,8 @@ namespace Verwaltung
 
 		private LannenoComboBox cboAuswahl10;
 
-		private mDw8uwhmmUkLV8GSq1JI.sNs1tHhmjJfU5P3Zoobs statusAnzeige;
+		// The status display (its obfuscated type is in no file; nothing reads or sets the field).
+		private Label statusAnzeige;
 
 		private LannenoLabel lblInfo1;
 
@@ -829,7 +830,7 @@ namespace Verwaltung
 			Clients.Geschaeftspartner.GeschaeftspartnerClient geschaeftspartnerClient = new Clients.Geschaeftspartner.GeschaeftspartnerClient();
 			// This reuses the rollenManager built above, so partner handling checks the same roles
 			// as the rest of the form.
-			geschaeftspartnerManager = new WWvKHbh5mJPc3lsBbWal.PsaktLh5jIFsxTxGHdwx(rollenManager, geschaeftspartnerClient, new Clients.Adresse.RechnungsadresseClient());
+			geschaeftspartnerManager = new GeschaeftspartnerManager(rollenManager, geschaeftspartnerClient);
 			// stichtag is read once from configuration as a DateTime and held readonly for the
 			// form's lifetime. A later configuration change does not affect an open form.
 			stichtag = KonfigurationService.Instance.GetValue<DateTime>(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14722079 ^ 283824933 ^ 269063128));
