@@ -420,11 +420,11 @@ namespace Verwaltung
 
             if (rollenManager.HatRolle(Rolle.BonitaetReiter, false))
             {
-                ucBonitaet.ReadOnly = !rollenManager.HatRolle(Rolle.BonitaetReiterBearbeiten, false);
-                ucBonitaet.CanSeeHistory = rollenManager.HatRolle(Rolle.BonitaetReiterHistorie, false);
+                bonitaetsControl.ReadOnly = !rollenManager.HatRolle(Rolle.BonitaetReiterBearbeiten, false);
+                bonitaetsControl.CanSeeHistory = rollenManager.HatRolle(Rolle.BonitaetReiterHistorie, false);
                 // The manager is created only with the BonitaetReiter role; otherwise
                 // bonitaetReiterManager stays null, which EditBonitaetsStatus allows for with ?.
-                bonitaetReiterManager = new BonitaetReiterManager(tabControlMain, tabBonitaet, enumProduct.Strom, _kundeId.ToLong(), ucBonitaet);
+                bonitaetReiterManager = new BonitaetReiterManager(tabControlMain, tabBonitaet, enumProduct.Strom, _kundeId.ToLong(), bonitaetsControl);
             }
             else if (tabControlMain.TabPages.Contains(tabBonitaet))
             {
@@ -472,7 +472,7 @@ namespace Verwaltung
 
         /// <summary>
         /// Recomputes the payment due setting through the credit workflow, then reloads the credit
-        /// tab so ucBonitaet shows the new value. The reload has to come before reading the new
+        /// tab so bonitaetsControl shows the new value. The reload has to come before reading the new
         /// value, or the old and new values would be the same. The user is warned only when the
         /// value changed and is now 0, e.g. from 14 to 0. If the tab manager was never created, the
         /// value read is the stale one and no warning appears.
@@ -480,12 +480,12 @@ namespace Verwaltung
         private void EditBonitaetsStatus()
         {
             BonitaetsdatenWorkflow BonWf = new BonitaetsdatenWorkflow(UserAgreementReferenceType.Abnahmestelle, strActualAnalyse.ToLong(), _kundeId.ToLong(), Globals.GetIDUser(), null);
-            int abschlagsfaelligkeitOld = ucBonitaet.Abschlagsfaelligkeit;
+            int abschlagsfaelligkeitOld = bonitaetsControl.Abschlagsfaelligkeit;
 
             BonWf.SetAbschlagfaelligkeitStromGas((AbnahmestellenStatus)asStatusID);
             bonitaetReiterManager?.ReadBonitaetReiter(strActualAnalyse.ToLong());
 
-            int abschlagsfaelligkeitNew = ucBonitaet.Abschlagsfaelligkeit;
+            int abschlagsfaelligkeitNew = bonitaetsControl.Abschlagsfaelligkeit;
             if (abschlagsfaelligkeitNew != abschlagsfaelligkeitOld && abschlagsfaelligkeitNew == 0)
             {
                 MessageBoxLanneno.ShowExclamationMessage("Abschlagsfälligkeit auf 0 gesetzt.");

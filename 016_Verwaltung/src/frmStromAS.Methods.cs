@@ -121,6 +121,21 @@ namespace Verwaltung
         }
 
         /// <summary>
+        /// The tab control is owner-drawn (set by the constructor): its tab headers are painted
+        /// here, each with its page's text.
+        /// </summary>
+        private void InitTabControl()
+        {
+            tabControl.DrawItem += tabControl_DrawItem;
+        }
+
+        private void tabControl_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            System.Windows.Forms.TextRenderer.DrawText(e.Graphics, tabControl.TabPages[e.Index].Text, e.Font, e.Bounds, e.ForeColor);
+        }
+
+        /// <summary>
         /// Menu "Beenden": closes the form.
         /// </summary>
         private void Beenden()
