@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using Telerik.WinControls.UI;
+
 namespace Verwaltung.Classes.Allgemein
 {
     /// <summary>
