@@ -575,7 +575,7 @@ Where ID  = {lnASID}";
 
             try
             {
-                FelderZuruecksetzen();
+                ClearForm();
                 blSpeichernErforderlich = true;
                 nAenderungen = 0;
                 cmdASAnlegen.Enabled = false;

@@ -136,6 +136,18 @@ namespace Verwaltung
         }
 
         /// <summary>
+        /// Menu "Aktualisieren": reads the list and the open record again.
+        /// </summary>
+        private void DatenNeuLaden()
+        {
+            LoadListe();
+            if (!string.IsNullOrEmpty(strActualAnalyse))
+            {
+                Bearbeiten();
+            }
+        }
+
+        /// <summary>
         /// Menu "Beenden": closes the form.
         /// </summary>
         private void Beenden()
