@@ -203,6 +203,21 @@ namespace Verwaltung
             set => kalenderZiel = value;
         }
 
+
+        /// <summary>
+        /// The columns of the plan-data dialog: 0 tick, 1 field key, 2 label, 3 value.
+        /// </summary>
+        private GridViewDataColumn[] GetPlanDataColumns()
+        {
+            return new GridViewDataColumn[]
+            {
+                new GridViewCheckBoxColumn("Auswahl", ""),
+                new GridViewTextBoxColumn("Feld", "Feld") { IsVisible = false },
+                new GridViewTextBoxColumn("Bezeichnung", "Bezeichnung") { ReadOnly = true },
+                new GridViewTextBoxColumn("Wert", "Wert") { ReadOnly = true }
+            };
+        }
+
         /// <summary>
         /// Nested so that the name does not clash with other session aliases of namespace
         /// Verwaltung: the signed-in user, whose group is the role type (vwusers.RoleID).
