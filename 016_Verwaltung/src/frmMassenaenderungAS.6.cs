@@ -178,7 +178,8 @@ namespace Verwaltung
             return MessageBox.Show(this, "Ohne Wiedervorlagedatum fortfahren?", Text, MessageBoxButtons.YesNo);
         }
 
-        // Designer handlers; the pieces hold no action for them.
+        // Designer handlers; where a piece holds the handler under another name it is called,
+        // the others have no action in the pieces.
         private void Button1_Click(object sender, EventArgs e)
         {
         }
@@ -225,6 +226,7 @@ namespace Verwaltung
 
         private void RadCheckedDropDownList_ItemCheckedChanged(object sender, RadCheckedListDataItemEventArgs e)
         {
+            HandleItemCheckedChanged(sender, e);
         }
 
         private void radGridView1_SelectionChanged(object sender, EventArgs e)
@@ -338,7 +340,9 @@ namespace Verwaltung
     /// </summary>
     internal class ViewRepository
     {
-        internal DataTable GetAbnahmestellenMitMeldungen(string sql) => SqlAccessor.GetDataTable(sql);
+        // Without SQL (the list's SQL text is not in the pieces) there are no rows.
+        internal DataTable GetAbnahmestellenMitMeldungen(string sql)
+            => string.IsNullOrWhiteSpace(sql) ? new DataTable() : SqlAccessor.GetDataTable(sql);
 
         internal void ExecuteSQL(string sql) => SqlAccessor.ExecuteSQL(sql);
 

@@ -16,7 +16,7 @@ namespace Verwaltung
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboRechnungsturnus;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboSchlussrechnung;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboNetznutzung;
-        private System.Windows.Forms.TextBox txtePlz;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox txtePlz;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboStatus;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboEmail;
         private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl txtMobile;
@@ -27,7 +27,7 @@ namespace Verwaltung
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboLand;
         private System.Windows.Forms.TextBox txtBelieferungVon;
         private System.Windows.Forms.TextBox txtBelieferungBis;
-        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboSondervertrag;
+        private lanneno.UI.Forms.Controls.LannenoRadDropDownList cboSondervertrag;
         private System.Windows.Forms.GroupBox grpBonitaetscheck;
         private System.Windows.Forms.TextBox tblAnmerkungLKW;
         private System.Windows.Forms.TextBox tblAnmerkungALLG;
@@ -118,7 +118,9 @@ namespace Verwaltung
         private System.Windows.Forms.TextBox txtAdresszusatz;
         private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl FaxNrControl;
         private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView grdAS;
-        private Telerik.WinControls.UI.RadDateTimePicker dtpVertragOhneAnschreiben;
+        // A date value (compared with dtmStandard, read with .Date), not a control.
+        private System.DateTime dtpVertragOhneAnschreiben;
+        private System.DateTime dtmStandard;
         private Telerik.WinControls.UI.RadDateTimePicker dtpAbweichendenEnergiebeginn;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboNetzbetreiberID;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboGrundversorgerID;
@@ -268,7 +270,7 @@ namespace Verwaltung
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboVersorgungsart;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboWohneinheit;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboMitglied;
-        private Telerik.WinControls.UI.RadSpinEditor txtDatum_Zugang;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker txtDatum_Zugang;
         private System.Windows.Forms.Label lblStatus;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboSteuer;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboKP;
@@ -407,9 +409,44 @@ namespace Verwaltung
         private System.Windows.Forms.TabPage g54nKp7Om2;
         private lanneno.UI.BonitaetCenter.ZahlngsmoalitätenControl vKFnoYuK4q;
 
+        private lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList FirmennameRadDropDownList;
+        private System.Windows.Forms.TextBox editorzaehlpunkt;
+        private Verwaltung.Formulare.BonitaetsControl ucBonitaet;
+
+        private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl telTelefon1;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl telTelefon2;
+        private lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung emailVertraglicheUmsetzung;
+
+        private System.Windows.Forms.Button cmdkopieren;
+        private System.Windows.Forms.CheckBox checkReady;
+        private System.Windows.Forms.CheckBox droppedLANNENOApperance;
+        private System.Windows.Forms.TextBox semail;
+        private System.Windows.Forms.Label includeReferenzText;
+        private System.Windows.Forms.Label TabInfo;
+        private System.Windows.Forms.Label blaZusatzfrage;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox VSQComboBox;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker LIoWaydnsk;
+        private Telerik.WinControls.UI.RadGridView JObnmWqmhg;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.cmdkopieren = new System.Windows.Forms.Button();
+            this.checkReady = new System.Windows.Forms.CheckBox();
+            this.droppedLANNENOApperance = new System.Windows.Forms.CheckBox();
+            this.semail = new System.Windows.Forms.TextBox();
+            this.includeReferenzText = new System.Windows.Forms.Label();
+            this.TabInfo = new System.Windows.Forms.Label();
+            this.blaZusatzfrage = new System.Windows.Forms.Label();
+            this.VSQComboBox = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.LIoWaydnsk = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            this.JObnmWqmhg = new Telerik.WinControls.UI.RadGridView();
+            this.telTelefon1 = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.telTelefon2 = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.emailVertraglicheUmsetzung = new lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung();
+            this.FirmennameRadDropDownList = new lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList();
+            this.editorzaehlpunkt = new System.Windows.Forms.TextBox();
+            this.ucBonitaet = new Verwaltung.Formulare.BonitaetsControl();
             this.A5KFh5HVXO = new System.Windows.Forms.Button();
             this.fTgFyEET0U = new System.Windows.Forms.Button();
             this.sSVo2Ft8en = new System.Windows.Forms.Button();
@@ -535,7 +572,7 @@ namespace Verwaltung
             this.cboRechnungsturnus = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboSchlussrechnung = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboNetznutzung = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
-            this.txtePlz = new System.Windows.Forms.TextBox();
+            this.txtePlz = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboStatus = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboEmail = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.txtMobile = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
@@ -546,7 +583,7 @@ namespace Verwaltung
             this.cboLand = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.txtBelieferungVon = new System.Windows.Forms.TextBox();
             this.txtBelieferungBis = new System.Windows.Forms.TextBox();
-            this.cboSondervertrag = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboSondervertrag = new lanneno.UI.Forms.Controls.LannenoRadDropDownList();
             this.grpBonitaetscheck = new System.Windows.Forms.GroupBox();
             this.tblAnmerkungLKW = new System.Windows.Forms.TextBox();
             this.tblAnmerkungALLG = new System.Windows.Forms.TextBox();
@@ -637,7 +674,6 @@ namespace Verwaltung
             this.txtAdresszusatz = new System.Windows.Forms.TextBox();
             this.FaxNrControl = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
             this.grdAS = new lanneno.UI.Forms.Controls.Grid.LannenoRadGridView();
-            this.dtpVertragOhneAnschreiben = new Telerik.WinControls.UI.RadDateTimePicker();
             this.dtpAbweichendenEnergiebeginn = new Telerik.WinControls.UI.RadDateTimePicker();
             this.cboNetzbetreiberID = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboGrundversorgerID = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
@@ -784,7 +820,7 @@ namespace Verwaltung
             this.cboVersorgungsart = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboWohneinheit = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboMitglied = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
-            this.txtDatum_Zugang = new Telerik.WinControls.UI.RadSpinEditor();
+            this.txtDatum_Zugang = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
             this.lblStatus = new System.Windows.Forms.Label();
             this.cboSteuer = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboKP = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
@@ -1283,8 +1319,6 @@ namespace Verwaltung
             this.flowLayoutPanelAS.Controls.Add(this.FaxNrControl);
             this.grdAS.Name = "grdAS";
             this.flowLayoutPanelAS.Controls.Add(this.grdAS);
-            this.dtpVertragOhneAnschreiben.Name = "dtpVertragOhneAnschreiben";
-            this.flowLayoutPanelAS.Controls.Add(this.dtpVertragOhneAnschreiben);
             this.dtpAbweichendenEnergiebeginn.Name = "dtpAbweichendenEnergiebeginn";
             this.flowLayoutPanelAS.Controls.Add(this.dtpAbweichendenEnergiebeginn);
             this.cboNetzbetreiberID.Name = "cboNetzbetreiberID";
@@ -2513,6 +2547,41 @@ namespace Verwaltung
             this.b26oZDg4AD.TabPages.Add(this.g54nKp7Om2);
             this.vKFnoYuK4q.Name = "vKFnoYuK4q";
             this.flowLayoutPanelAS.Controls.Add(this.vKFnoYuK4q);
+            this.FirmennameRadDropDownList.Name = "FirmennameRadDropDownList";
+            this.flowLayoutPanelAS.Controls.Add(this.FirmennameRadDropDownList);
+            this.editorzaehlpunkt.Name = "editorzaehlpunkt";
+            this.flowLayoutPanelAS.Controls.Add(this.editorzaehlpunkt);
+            this.ucBonitaet.Name = "ucBonitaet";
+            this.flowLayoutPanelAS.Controls.Add(this.ucBonitaet);
+            this.telTelefon1.Name = "telTelefon1";
+            this.flowLayoutPanelAS.Controls.Add(this.telTelefon1);
+            this.telTelefon2.Name = "telTelefon2";
+            this.flowLayoutPanelAS.Controls.Add(this.telTelefon2);
+            this.emailVertraglicheUmsetzung.Name = "emailVertraglicheUmsetzung";
+            this.flowLayoutPanelAS.Controls.Add(this.emailVertraglicheUmsetzung);
+            this.cmdkopieren.Name = "cmdkopieren";
+            this.cmdkopieren.Text = "cmdkopieren";
+            this.flowLayoutPanelAS.Controls.Add(this.cmdkopieren);
+            this.checkReady.Name = "checkReady";
+            this.checkReady.Text = "checkReady";
+            this.flowLayoutPanelAS.Controls.Add(this.checkReady);
+            this.droppedLANNENOApperance.Name = "droppedLANNENOApperance";
+            this.droppedLANNENOApperance.Text = "droppedLANNENOApperance";
+            this.flowLayoutPanelAS.Controls.Add(this.droppedLANNENOApperance);
+            this.semail.Name = "semail";
+            this.flowLayoutPanelAS.Controls.Add(this.semail);
+            this.includeReferenzText.Name = "includeReferenzText";
+            this.flowLayoutPanelAS.Controls.Add(this.includeReferenzText);
+            this.TabInfo.Name = "TabInfo";
+            this.flowLayoutPanelAS.Controls.Add(this.TabInfo);
+            this.blaZusatzfrage.Name = "blaZusatzfrage";
+            this.flowLayoutPanelAS.Controls.Add(this.blaZusatzfrage);
+            this.VSQComboBox.Name = "VSQComboBox";
+            this.flowLayoutPanelAS.Controls.Add(this.VSQComboBox);
+            this.LIoWaydnsk.Name = "LIoWaydnsk";
+            this.flowLayoutPanelAS.Controls.Add(this.LIoWaydnsk);
+            this.JObnmWqmhg.Name = "JObnmWqmhg";
+            this.flowLayoutPanelAS.Controls.Add(this.JObnmWqmhg);
             this.menuStripAS.Name = "menuStripAS";
             this.menuStripAS.Dock = System.Windows.Forms.DockStyle.Top;
             this.flowLayoutPanelAS.Name = "flowLayoutPanelAS";
