@@ -7,6 +7,7 @@ using LANNENO.UI.Winforms.Manager;
 using Lanneno.Api.Model.Enums;
 using Lanneno.Api.Model.Models.Authentication;
 using JXkoLthMbNYYJTQ3DZvR;
+using kkvtHbh0sdGp3TjZvMgg;
 using MfNs7OhcK2bcARRYef8W;
 using Microsoft.Extensions.Logging;
 using Verwaltung.Classes;

@@ -61,7 +61,7 @@ namespace Verwaltung
         /// </summary>
         private void LoadActiveAgreement()
         {
-            var agreements = lanneno.Data.UserAgreement.clsUserAgreement.GetActiveAgreements(User.ToLong());
+            var agreements = GetActiveAgreements(User.ToLong());
             if (agreements.Count == 1)
             {
                 long idAgreement = agreements[0];
