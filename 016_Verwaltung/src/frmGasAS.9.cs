@@ -70,7 +70,7 @@ namespace Verwaltung
                 KategorieID = objMitgliedskategorie.GetIDByKategorieID(firmaForm.IDGasMitgliederkategorie);
                 SummeJahresVerbrauch = firmaForm.GasJahresverbrauchLannenoTextBox.Value.ToLong();
 
-                RDLY9KXqVvE.ReadData(currentAbnahmestelleId.ToLongNullableAware());
+                provisionsAktionControl.ReadData(currentAbnahmestelleId.ToLongNullableAware());
 
                 tgVYE6O381N.Text = "Zählpunkt " + currentAbnahmestelleId;
 
@@ -231,7 +231,7 @@ namespace Verwaltung
         #endregion
 
         #region Weitere Methoden
-        private List<string> cB7YB0Yr8yZ()
+        private List<string> Ag_Finden()
         {
             MitgliedskategorieClient kategorieClient = new MitgliedskategorieClient();
             var dtWT_ET = new DataTable();

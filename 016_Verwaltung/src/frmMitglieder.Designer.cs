@@ -1479,8 +1479,8 @@ namespace Verwaltung
             this.telFax.Name = "telFax";
             this.grpErgebnis = new global::Telerik.WinControls.UI.RadGroupBox();
             this.grpErgebnis.Name = "grpErgebnis";
-            this.dgSelect = new global::lanneno.UI.Forms.Controls.Grid.LannenoRadGridView();
-            this.dgSelect.Name = "dgSelect";
+            // dgSelect (frmMitglieder.cs) is the result grid grdResults under its older name.
+            this.dgSelect = this.grdResults;
             this.menuStrip = new global::System.Windows.Forms.MenuStrip();
             this.menuStrip.Name = "menuStrip";
             this.ToolStripDatei = new global::System.Windows.Forms.ToolStripMenuItem();
@@ -1691,7 +1691,6 @@ namespace Verwaltung
             this.pnlWeitereFelder.Controls.Add(this.telTelefon);
             this.pnlWeitereFelder.Controls.Add(this.telFax);
             this.pnlWeitereFelder.Controls.Add(this.grpErgebnis);
-            this.pnlWeitereFelder.Controls.Add(this.dgSelect);
             this.ToolStripDatei.Text = "ToolStripDatei";
             this.menuStrip.Items.Add(this.ToolStripDatei);
             this.ToolStripNeu.Text = "ToolStripNeu";
@@ -1929,6 +1928,14 @@ namespace Verwaltung
             this.btnSuchen.Click += new global::System.EventHandler(this.btnSuchen_Click);
             this.ToolStripSchliessen.Click += new global::System.EventHandler(this.ToolStripSchliessen_Click);
             this.ToolStripKundenportal.Click += new global::System.EventHandler(this.ToolStripKundenportal_Click);
+            // Menu entries of the older layout, wired to the handlers of frmMitglieder.cs their
+            // names match.
+            this.ToolStripNeu.Click += new global::System.EventHandler(this.cmdAddNew_Click);
+            this.ToolStripLoeschen.Click += new global::System.EventHandler(this.lbFrmActiveDel_Click);
+            this.ToolStripExportExcel.Click += new global::System.EventHandler(this.btnExportExcel_Click);
+            this.ToolStripDrucken.Click += new global::System.EventHandler(this.cmdPrintExcel_Click);
+            this.ToolStripTelefon.Click += new global::System.EventHandler(this.commandButton1_Click);
+            this.ToolStripSpezielleSuche.Click += new global::System.EventHandler(this.BtnAmdvSuche_Click);
             this.pnlWeitereFelder.AutoScroll = true;
             this.pnlWeitereFelder.Dock = global::System.Windows.Forms.DockStyle.Bottom;
             this.pnlWeitereFelder.Height = 120;

@@ -101,8 +101,8 @@ namespace Verwaltung
                 btnKundeWechselSapCrm.Enabled = true;
                 TabInfo.Text = "Anlagenzähler-ID: " + strActualAnalyse;
 
-                KategorieID = helper.ToInt(mitgliedControl.IDMitgliederkategorie);
-                SummeJahresVerbrauch = mitgliedControl.StromJahresverbrauchLannenoTextBox.Value.ToLong();
+                KategorieID = helper.ToInt(firmaForm.IDMitgliederkategorie);
+                SummeJahresVerbrauch = firmaForm.StromJahresverbrauchLannenoTextBox.Value.ToLong();
                 SyncTblNiederlassung.DoSync(strActualAnalyse);
 
                 cboAuftragsart.SelectedIndex = -1;
@@ -123,7 +123,7 @@ namespace Verwaltung
                 // oldPLZ has to be set before GetOrt, which uses it together with the city text to
                 // choose the entry in cboOrt.
                 oldPLZ = txtPlz.Text;
-                Classes.Allgemein.AdressdatenPruefungen.GetOrt(helper.ToCleanString(lastSelectedRow.Cells["cboOrt"].Value.ToString()), cboOrt, oldPLZ, ref oldValue);
+                Classes.Allgemein.AdressdatenPruefungen.GetOrt(helper.ToCleanString(lastSelectedRow.Cells["cboOrt"].Value.ToString()), cboOrt, oldPLZ, ref showOrtDropDown);
 
                 helper.FillComboBox(lastSelectedRow.Cells["strasse"].Value.ToString(),
                         "tblMarktlokationen", "ID", "Bezeichnung", "",
@@ -169,7 +169,7 @@ namespace Verwaltung
                 chkTarif.Checked = helper.ToInt(lastSelectedRow.Cells["Tarif"].Value) == 1;
                 chkTarif1.Checked = helper.ToBool(lastSelectedRow.Cells["Tarif1"].Value);
                 chkTarif2.Checked = helper.ToBool(lastSelectedRow.Cells["Tarif2"].Value);
-                aktivierungControl.Activated = helper.ToBool(lastSelectedRow.Cells["Aktiviert"].Value);
+                emailVertraglicheUmsetzung.Activated = helper.ToBool(lastSelectedRow.Cells["Aktiviert"].Value);
 
                 var listAbnahmestellenView = new List<AbnahmestellenView>()
                     {
@@ -182,7 +182,7 @@ namespace Verwaltung
                         }
                     };
 
-                aktivierungControl.AbnahmestellenView = listAbnahmestellenView;
+                emailVertraglicheUmsetzung.AbnahmestellenView = listAbnahmestellenView;
 
                 chkServicevereinbarung.Checked = helper.ToBool(lastSelectedRow.Cells["oemServicevereinbarung"].Value);
                 chkGasOption.Checked = helper.ToBool(lastSelectedRow.Cells["GasOption"].Value);
@@ -309,10 +309,10 @@ namespace Verwaltung
                 // Groups 1, 13, 9 and 25 are exempt. Every other group cannot use the automatic
                 // and position-change buttons while the selected status is 1. This has to come
                 // after the status combo is filled.
-                if (BenutzerInfo.GetGruppenID() != 1 &&
-                    BenutzerInfo.GetGruppenID() != 13 &&
-                    BenutzerInfo.GetGruppenID() != 9 &&
-                    BenutzerInfo.GetGruppenID() != 25 &&
+                if (Classes.modGlobal.GetIDUserGroup() != 1 &&
+                    Classes.modGlobal.GetIDUserGroup() != 13 &&
+                    Classes.modGlobal.GetIDUserGroup() != 9 &&
+                    Classes.modGlobal.GetIDUserGroup() != 25 &&
                     AsStatusLannenoRadDropDownList.SelectedValue != null &&
                     AsStatusLannenoRadDropDownList.SelectedValue.ToInt() == 1)
                 {
@@ -356,7 +356,7 @@ namespace Verwaltung
                 //Bildschirm
                 RefreshLayout();
 
-                bonitaetControl?.ReadBonitaetReiter(strActualAnalyse.ToLong());
+                bonitaetReiterManager?.ReadBonitaetReiter(strActualAnalyse.ToLong());
                 txtVersandungID.Text = helper.ToCleanString(lastSelectedRow.Cells["cbo_VersandungID"].Value);
                 txtObjekteWohneinheitenID.Text = helper.ToCleanString(lastSelectedRow.Cells["ObjekteWohneinheitenID"].Value);
                 RefreshAnsicht();

@@ -15,6 +15,11 @@ namespace Verwaltung
 
         public static long GetIDUser() => SessionManager.GetIDUser();
 
+        /// <summary>
+        /// The user's group (Benutzergruppe), as the sales centre filters contacts by it.
+        /// </summary>
+        public static int UserGroupID => SessionManager.GetIDUserright();
+
         // Customer checks (clsFunctions), as the mass change (frmMassenaenderungAS) calls them.
         internal static GlobalJobs Jobs { get; } = new GlobalJobs();
 
@@ -24,5 +29,16 @@ namespace Verwaltung
         /// The module the user works in: the user's branch (Anmeldung.GetBranchID).
         /// </summary>
         public static int GetSelectedModuleIndex() => Anmeldung.GetBranchID();
+
+        /// <summary>
+        /// Settings of automatic processing, as the duplicate check of frmFirma reads them.
+        /// </summary>
+        public static class AUTO
+        {
+            /// <summary>
+            /// The scan workflow mode (1 = on). Where it is set is not known, so it is off.
+            /// </summary>
+            public static int ScanWFModus() => 0;
+        }
     }
 }
