@@ -39,7 +39,7 @@ namespace Verwaltung.Formulare
             int num = clsMsbDL.DelRecord(this.mstrID, this.mstrIDAbnahmestelle);
             if (num == 1)
             {
-                this.mobjHistory.SaveHistoryAllValues(this.mstrID, this.mstrIDFirma, false, "39 ибАц Ёй фЖ" + this.mstrIDAbnahmestelle + "0 пгєск ц" + this.mstrID + "1 ", (IDbTransaction) null, "");
+                this.mobjHistory.SaveHistoryAllValues(this.mstrID, this.mstrIDFirma, false, "39 ибАц Ёй фЖ" + this.mstrIDAbnahmestelle + "0 пгєск ц" + this.mstrID + "1 ", "");
                 return 1;
             }
             if (num == 0)
@@ -128,7 +128,7 @@ namespace Verwaltung.Formulare
             {
                 database.ExecuteSQL(clsSQLGen.GenerateInsertQuery(StringDecryptor.Decrypt(unchecked(-2143233985 + 1679735500) ^ -464070057), list, false));
 
-                this.mobjHistory.SaveHistoryAllValues(this.mstrID, this.mstrIDFirma, true, "39 ибАц Ёй фЖ" + this.mstrIDAbnahmestelle + "0 пгєск ц" + this.mstrID + "1 ", (IDbTransaction) null, (string) null);
+                this.mobjHistory.SaveHistoryAllValues(this.mstrID, this.mstrIDFirma, true, "39 ибАц Ёй фЖ" + this.mstrIDAbnahmestelle + "0 пгєск ц" + this.mstrID + "1 ", (string) null);
                 // Clearing the flag makes a second save on this instance an update rather than a
                 // second insert.
                 this.mblnNew = false;
