@@ -56,7 +56,7 @@ namespace lanneno.Data.Textbausteine
             public tblTextbausteinAnhängeDataTable()
             {
                 this.TableName = "tblTextbausteinAnhänge";
-                this.Columns.Add(new DataColumn("FileBytes", typeof(string)));
+                this.Columns.Add(new DataColumn("FileBytes", typeof(byte[]))); // the file content, as 016 frmEmailClient hands it to LannenoMailAttachment
                 this.Columns.Add(new DataColumn("FileName", typeof(string)));
             }
 
@@ -77,7 +77,7 @@ namespace lanneno.Data.Textbausteine
             {
             }
 
-            public string FileBytes { get => this["FileBytes"] as string; set => this["FileBytes"] = value; }
+            public byte[] FileBytes { get => this["FileBytes"] as byte[]; set => this["FileBytes"] = value; }
 
             public string FileName { get => this["FileName"] as string; set => this["FileName"] = value; }
         }
