@@ -19,6 +19,11 @@ namespace JXkoLthMbNYYJTQ3DZvR
         internal static string GetVDID() => UserSession.Current?.GetVDID() ?? "";
 
         /// <summary>
+        /// The documents subfolder (modOption.DokumentenordnerSchutz): added for frmLDGutschriftListe.
+        /// </summary>
+        internal static string uMahMPLasbJ() => Verwaltung.modOption.DokumentenordnerSchutz();
+
+        /// <summary>
         /// The role type (Sitzung.GetRolle).
         /// </summary>
         internal static int TVDhMv2fsgq() => UserSession.Current?.GetRoleID() ?? 0;
@@ -27,6 +32,12 @@ namespace JXkoLthMbNYYJTQ3DZvR
         /// The user's sales-partner number (Sitzung.GetKuerzel).
         /// </summary>
         internal static string EwghMSSfVwY() => UserSession.Current?.GetVPID() ?? "";
+
+        /// <summary>
+        /// Whether the delivery-point list is limited to the user's own value owner: true for users with a
+        /// sales-partner number (the list compares the value owner with it).
+        /// </summary>
+        internal static bool iKFhMxKYWFE() => EwghMSSfVwY() != "";
 
         /// <summary>
         /// The mandant number.

@@ -111,11 +111,25 @@ namespace lanneno.UI.Forms.Controls.Provision
         /// </summary>
         AllowPhoneTAPI = 0x8000000, //134217728
 
+        // added: used by frmFirma (016), values not known; the next free bits.
+        EnabledInKonzern = 0x10000000,
+        EnabledInDistributorauswahl = 0x20000000,
+        VisibleInDistributorauswahl = 0x40000000,
+        EnabledInBuero = 0x80000000,
+        EnabledInPrivatkunden = 0x100000000,
+        EnabledInDaten = 0x200000000,
+        EnabledInAllenKategorien = 0x400000000,
+
         // added: used by 016 frmUserAgreementAdmin (stamp search modes); values not known, the next free bits.
-        SearchByWill = 0x10000000,
-        SearchByProductCategory = 0x20000000,
-        SearchByPICompany = 0x40000000,
-        FullProductPortfolioSearch = 0x80000000,
+        SearchByWill = 0x800000000,
+        SearchByProductCategory = 0x1000000000,
+        SearchByPICompany = 0x2000000000,
+        FullProductPortfolioSearch = 0x4000000000,
+
+        // added: used by Verwaltung frmUser, value not known
+        HasError = 0x8000000000,
+        ProvisionEdit = 0x10000000000,
+        ConfigEdit = 0x20000000000,
 
         /// <summary>
         /// gibt Rechte ins alles
