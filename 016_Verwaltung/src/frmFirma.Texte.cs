@@ -78,10 +78,6 @@ namespace Verwaltung
                 public const string VermerkTrennzeichen = "#" + nameof(VermerkTrennzeichen);
             }
         }
-
-        // added: the separator between paragraphs, used by Formulare/Gehaelter/GehaltsstufeUebersichtForm to join messages;
-        // a blank line between them, as the name says.
-        public static readonly string ParagraphBreakString = System.Environment.NewLine + System.Environment.NewLine;
     }
 }
 
