@@ -19,6 +19,7 @@ using lanneno.Data.Repositories.User;
 using lanneno.Data.Services.Kunde;
 using lanneno.Data.Textbausteine;
 using lanneno.Extensions;
+using lanneno.Qualifizierung;
 using lanneno.Manager;
 using lanneno.Mail;
 using lanneno.Rollen;
