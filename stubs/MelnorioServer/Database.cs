@@ -1,0 +1,108 @@
+using System.Data;
+using Npgsql;
+
+namespace MelnorioServer;
+
+/// <summary>
+/// The one database door of the server: runs the client's SQL (rewritten for PostgreSQL) and the
+/// server's own parameterised queries.
+/// </summary>
+public sealed class Database
+{
+    private readonly NpgsqlDataSource _dataSource;
+    private readonly ILogger<Database> _logger;
+
+    public Database(NpgsqlDataSource dataSource, ILogger<Database> logger)
+    {
+        _dataSource = dataSource;
+        _logger = logger;
+    }
+
+    /// <summary>
+    /// Runs the client's SQL and returns its first result as a DataSet ("NewDataSet", table
+    /// "Table", as SqlDataAdapter.Fill names them).
+    /// </summary>
+    public DataSet QueryClientSql(string sql)
+    {
+        string pgSql = TSqlRewriter.Rewrite(sql);
+        _logger.LogInformation("SQL {Sql}", pgSql);
+        using NpgsqlConnection connection = _dataSource.OpenConnection();
+        using var command = new NpgsqlCommand(pgSql, connection);
+        using NpgsqlDataReader reader = command.ExecuteReader();
+        var dataSet = new DataSet("NewDataSet");
+        dataSet.Tables.Add(ReadTable(reader));
+        return dataSet;
+    }
+
+    /// <summary>
+    /// Runs the client's SQL for its effect and returns the number of rows it touched.
+    /// </summary>
+    public int ExecuteClientSql(string sql)
+    {
+        string pgSql = TSqlRewriter.Rewrite(sql);
+        _logger.LogInformation("SQL {Sql}", pgSql);
+        using NpgsqlConnection connection = _dataSource.OpenConnection();
+        using var command = new NpgsqlCommand(pgSql, connection);
+        return command.ExecuteNonQuery();
+    }
+
+    /// <summary>
+    /// Runs the server's own query with its values as parameters ($1, $2, …) and returns its
+    /// rows.
+    /// </summary>
+    public DataTable Query(string sql, params object[] values)
+    {
+        using NpgsqlConnection connection = _dataSource.OpenConnection();
+        using var command = new NpgsqlCommand(sql, connection);
+        foreach (object value in values)
+        {
+            command.Parameters.Add(new NpgsqlParameter { Value = value ?? DBNull.Value });
+        }
+        using NpgsqlDataReader reader = command.ExecuteReader();
+        return ReadTable(reader);
+    }
+
+    /// <summary>
+    /// Columns keep the reader's names (a repeated name gets 1, 2, … appended, as in
+    /// SqlDataAdapter); values a DataSet cannot write as XML are given as text.
+    /// </summary>
+    private static DataTable ReadTable(NpgsqlDataReader reader)
+    {
+        var table = new DataTable("Table");
+        var asText = new bool[reader.FieldCount];
+        for (int i = 0; i < reader.FieldCount; i++)
+        {
+            string name = reader.GetName(i);
+            string unique = name;
+            for (int n = 1; table.Columns.Contains(unique); n++)
+            {
+                unique = name + n;
+            }
+            Type type = reader.GetFieldType(i);
+            asText[i] = !IsXmlType(type);
+            table.Columns.Add(unique, asText[i] ? typeof(string) : type);
+        }
+        var values = new object[reader.FieldCount];
+        while (reader.Read())
+        {
+            reader.GetValues(values);
+            for (int i = 0; i < values.Length; i++)
+            {
+                if (asText[i] && values[i] != DBNull.Value)
+                {
+                    values[i] = Convert.ToString(values[i], System.Globalization.CultureInfo.InvariantCulture);
+                }
+            }
+            table.Rows.Add(values);
+        }
+        return table;
+    }
+
+    private static bool IsXmlType(Type type)
+    {
+        return type == typeof(string) || type == typeof(bool) || type == typeof(short) || type == typeof(int)
+            || type == typeof(long) || type == typeof(decimal) || type == typeof(double) || type == typeof(float)
+            || type == typeof(DateTime) || type == typeof(Guid) || type == typeof(byte[]) || type == typeof(TimeSpan)
+            || type == typeof(byte);
+    }
+}

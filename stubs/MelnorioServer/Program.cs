@@ -1,0 +1,71 @@
+// Stands in for the company's application server (the "MELNORIO" server) that the Verwaltung
+// client (016) talks to: the SOAP MelnorioService at /MELNORIOServer.asmx and the REST API of
+// 003 MelnorioClient under api/ (routes: ROUTES.md). It owns the database connection
+// (PostgreSQL in place of SQL Server) and rewrites the client's T-SQL for it. Only the operations
+// the covered jobs call are served.
+using System.Data;
+using System.Text.Json;
+using MelnorioServer;
+using Npgsql;
+using SoapCore;
+
+var builder = WebApplication.CreateBuilder(args);
+
+builder.Services.AddHttpContextAccessor();
+builder.Services.AddSoapCore();
+builder.Services.AddSingleton(NpgsqlDataSource.Create(builder.Configuration.GetConnectionString("Melnorio")));
+builder.Services.AddSingleton<Database>();
+builder.Services.AddSingleton<JwtIssuer>();
+builder.Services.AddScoped<Logins>();
+builder.Services.AddScoped<MelnorioSoapService>();
+builder.Services.ConfigureHttpJsonOptions(options => options.SerializerOptions.PropertyNamingPolicy = null);
+
+var app = builder.Build();
+var jwtIssuer = app.Services.GetRequiredService<JwtIssuer>();
+
+app.Use(async (context, next) =>
+{
+    context.Response.OnStarting(() => jwtIssuer.AddRenewedToken(context));
+    await next();
+});
+
+// A failing REST operation answers 500 with the message as a JSON string (ApiException<string>).
+app.Use(async (context, next) =>
+{
+    try
+    {
+        await next();
+    }
+    catch (Exception ex) when (context.Request.Path.StartsWithSegments("/api") && !context.Response.HasStarted)
+    {
+        app.Logger.LogError(ex, "REST {Path}", context.Request.Path);
+        context.Response.StatusCode = StatusCodes.Status500InternalServerError;
+        await context.Response.WriteAsJsonAsync(ex.Message);
+    }
+});
+
+((IApplicationBuilder)app).UseSoapEndpoint<MelnorioSoapService>("/MELNORIOServer.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+
+app.MapGet("/api/Authentication/Login", (string userName, string password, Logins logins) => logins.Login(userName, password));
+
+// The value valid today of an active variable, as text (the Wert of its WertJson); null for a
+// name that has none, so the client falls back to its app.config.
+app.MapGet("/api/VariableWert/GetVariableWert", (string name, Database database) =>
+{
+    DataTable table = database.Query(
+        "SELECT w.WertJson FROM tblVariablenWert w JOIN tblVariable v ON v.VariableID = w.VariableID "
+        + "WHERE v.Name = $1 AND NOT v.Inaktiv AND LOCALTIMESTAMP BETWEEN w.GueltigAb AND w.GueltigBis "
+        + "ORDER BY w.GueltigAb DESC LIMIT 1", name ?? "");
+    string wert = null;
+    if (table.Rows.Count > 0 && table.Rows[0][0] is string json && json.Length > 0)
+    {
+        using JsonDocument document = JsonDocument.Parse(json);
+        if (document.RootElement.TryGetProperty("Wert", out JsonElement element) && element.ValueKind != JsonValueKind.Null)
+        {
+            wert = element.ValueKind == JsonValueKind.String ? element.GetString() : element.GetRawText();
+        }
+    }
+    return new { Wert = wert };
+});
+
+app.Run();

@@ -1,0 +1,98 @@
+using System.Text;
+using System.Text.RegularExpressions;
+
+namespace MelnorioServer;
+
+/// <summary>
+/// Rewrites the T-SQL the client sends into PostgreSQL, only as far as the covered jobs need:
+/// [brackets] (to lower-case quoted names), db..t / db.dbo.t / dbo.t (to t), WITH (NOLOCK) and
+/// (NOLOCK) (dropped), SELECT TOP n (to LIMIT n), GETDATE() (to LOCALTIMESTAMP), ISNULL( (to
+/// COALESCE(). Text inside string literals is left alone.
+/// </summary>
+public static class TSqlRewriter
+{
+    private static readonly Regex NoLock = new(@"(\bWITH\s*)?\(\s*NOLOCK\s*\)", RegexOptions.IgnoreCase);
+    private static readonly Regex DoubleDot = new(@"(\[[^\]]*\]|[A-Za-z_]\w*)\s*\.\s*\.\s*", RegexOptions.IgnoreCase);
+    private static readonly Regex DbDbo = new(@"(\[[^\]]*\]|[A-Za-z_]\w*)\.(\[dbo\]|dbo)\.", RegexOptions.IgnoreCase);
+    private static readonly Regex Dbo = new(@"(?<![\w\].""])(\[dbo\]|dbo)\.", RegexOptions.IgnoreCase);
+    private static readonly Regex Bracket = new(@"\[([^\]]*)\]");
+    private static readonly Regex IsNull = new(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
+    private static readonly Regex GetDate = new(@"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
+    private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
+
+    public static string Rewrite(string sql)
+    {
+        if (string.IsNullOrEmpty(sql))
+        {
+            return sql;
+        }
+
+        var result = new StringBuilder(sql.Length + 16);
+        string limit = null;
+        bool first = true;
+        int i = 0;
+        while (i < sql.Length)
+        {
+            int quote = sql.IndexOf('\'', i);
+            string code = quote < 0 ? sql.Substring(i) : sql.Substring(i, quote - i);
+            if (first)
+            {
+                Match top = Top.Match(code);
+                if (top.Success)
+                {
+                    limit = top.Groups[2].Value;
+                    code = top.Groups[1].Value + code.Substring(top.Length);
+                }
+                first = false;
+            }
+            result.Append(RewriteCode(code));
+            if (quote < 0)
+            {
+                break;
+            }
+            // A literal runs to the next single quote that is not doubled.
+            int end = quote + 1;
+            while (end < sql.Length)
+            {
+                if (sql[end] == '\'')
+                {
+                    if (end + 1 < sql.Length && sql[end + 1] == '\'')
+                    {
+                        end += 2;
+                        continue;
+                    }
+                    break;
+                }
+                end++;
+            }
+            end = Math.Min(end + 1, sql.Length);
+            result.Append(sql, quote, end - quote);
+            i = end;
+        }
+
+        string text = result.ToString();
+        if (limit != null)
+        {
+            string trimmed = text.TrimEnd();
+            bool semicolon = trimmed.EndsWith(';');
+            if (semicolon)
+            {
+                trimmed = trimmed.Substring(0, trimmed.Length - 1);
+            }
+            text = trimmed + " LIMIT " + limit + (semicolon ? ";" : "");
+        }
+        return text;
+    }
+
+    private static string RewriteCode(string code)
+    {
+        code = NoLock.Replace(code, "");
+        code = DoubleDot.Replace(code, "");
+        code = DbDbo.Replace(code, "");
+        code = Dbo.Replace(code, "");
+        code = Bracket.Replace(code, m => "\"" + m.Groups[1].Value.ToLowerInvariant() + "\"");
+        code = IsNull.Replace(code, "COALESCE(");
+        code = GetDate.Replace(code, "LOCALTIMESTAMP");
+        return code;
+    }
+}
