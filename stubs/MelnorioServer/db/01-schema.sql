@@ -1,0 +1,50 @@
+-- Stand-in database of the application server (PostgreSQL in place of SQL Server): the tables of
+-- the log-in and start path, with the columns the client and the server read. Names unquoted
+-- (folded to lower case), so the client's [Name] (rewritten to "name") and Name both find them.
+CREATE EXTENSION IF NOT EXISTS pgcrypto;
+
+-- Users: ID is the number, UserID the log-in name (015 UserDs.tblUser); the columns after
+-- INTRANET_USER are the ones 016 clsFunctions.CheckUser reads through vwusers.
+CREATE TABLE tblUser (
+    ID bigint PRIMARY KEY,
+    UserID text NOT NULL UNIQUE,
+    PasswordHash text,
+    Aktiv integer,
+    LoginSperren boolean NOT NULL DEFAULT false,
+    INTRANET_USER integer NOT NULL DEFAULT 0,
+    keyuser text, roleid integer, passworddate integer, live integer, employeeno text, mandantid integer,
+    hvid integer, userzw integer, email text, ALTUSERID integer, DEFAULTLIEFERANT integer, Telefon text,
+    Telefax text, Anrede text, Titel text, Vorname text, Nachname text, Abteilung text, Standort text,
+    Etage text, Focus text, Birthday timestamp, EmployeeGroupID integer, Benutzerrechte text,
+    PartnerID integer, Leadseite text, Bemerkung text, Briefanrede text, BriefTitel text, Werber integer,
+    InaktivAb timestamp, UserTitel text, InaktivGrund text, Ausscheiden timestamp, HVNetz integer,
+    Improved integer, MitgliederSoll integer, MarktforscherID integer, PIN text, changesql integer,
+    sqlupdate integer, providerno text, providerpass text, SAPID text, FutureActive integer,
+    FutureActiveDate timestamp, Druck integer, KueID integer, MSAD_ID text, LiveZGW integer, Domain text,
+    kasse integer, inaktv integer, sapinaktiv integer
+);
+
+CREATE VIEW vwusers AS
+SELECT ID AS userid, UserID AS username, keyuser, roleid, passworddate, live, employeeno, mandantid, hvid,
+       userzw, email, ALTUSERID, DEFAULTLIEFERANT, Telefon, Telefax, Anrede, Titel, Vorname, Nachname,
+       Abteilung, Standort, Etage, Focus, Birthday, EmployeeGroupID, Benutzerrechte, PartnerID, Leadseite,
+       Bemerkung, Briefanrede, BriefTitel, Werber, InaktivAb, UserTitel, InaktivGrund, Ausscheiden, HVNetz,
+       Improved, MitgliederSoll, MarktforscherID, PIN, changesql, sqlupdate, providerno, providerpass, SAPID,
+       FutureActive, FutureActiveDate, Druck, KueID, MSAD_ID, LiveZGW, Domain, kasse, inaktv, sapinaktiv
+FROM tblUser;
+
+-- Roles as clsFunctions.CheckUser reads them (Role, RoleGruppe, UserRoleGruppe).
+CREATE TABLE Role (Roleid integer PRIMARY KEY, Rollebezeichnung text NOT NULL);
+CREATE TABLE RoleGruppe (Rollegruppeid integer NOT NULL, Roleid integer NOT NULL REFERENCES Role);
+CREATE TABLE UserRoleGruppe (Userid bigint NOT NULL REFERENCES tblUser, RollegruppeID integer NOT NULL);
+CREATE TABLE tblBranchAssigment (UserId bigint NOT NULL, BranchId integer);
+CREATE TABLE UserLKZ (UserId bigint NOT NULL, LKZ text);
+
+-- Rights (015 RollenRepository): tbl_Rollen.ID is the lanneno.Rollen.Rolle value.
+CREATE TABLE tbl_Rollen (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+CREATE TABLE tbl_UserRollen (IDUser bigint NOT NULL REFERENCES tblUser, IDRolle integer NOT NULL REFERENCES tbl_Rollen);
+
+-- System variables (015 Variable, VariablenWert): WertJson holds {"Typ":…,"Wert":…}.
+CREATE TABLE tblVariable (VariableID serial PRIMARY KEY, Name text NOT NULL, Beschreibung text, Inaktiv boolean NOT NULL DEFAULT false);
+CREATE TABLE tblVariablenWert (VariablenWertID serial PRIMARY KEY, VariableID integer NOT NULL REFERENCES tblVariable,
+    GueltigAb timestamp NOT NULL, GueltigBis timestamp NOT NULL, WertJson text);

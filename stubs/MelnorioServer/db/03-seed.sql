@@ -1,0 +1,17 @@
+-- Seed rows: a user with password "Sommer2024!" (mmuster, Windows user too) and one allowed to
+-- sign in as another user (admin, password "Admin2024!"); an inactive account (alt).
+INSERT INTO tblUser (ID, UserID, PasswordHash, Aktiv, INTRANET_USER, roleid, passworddate, live, mandantid, Vorname, Nachname, email, employeeno)
+VALUES (7, 'mmuster', crypt('Sommer2024!', gen_salt('bf')), 1, 1, 1, 90, 1, 1, 'Max', 'Muster', 'm.muster@example.org', 'E007'),
+       (1, 'admin', crypt('Admin2024!', gen_salt('bf')), 1, 0, 1, 90, 1, 1, 'Ada', 'Admin', 'admin@example.org', 'E001'),
+       (9, 'alt', crypt('Alt2020!', gen_salt('bf')), 0, 1, 1, 90, 0, 1, 'Otto', 'Alt', NULL, 'E009');
+
+INSERT INTO Role VALUES (1, 'Vertrieb'), (2, 'Administrator');
+INSERT INTO RoleGruppe VALUES (10, 1), (20, 1), (20, 2);
+INSERT INTO UserRoleGruppe VALUES (7, 10), (1, 20);
+
+INSERT INTO tbl_Rollen VALUES (110, 'Anmeldung als anderer Benutzer');
+INSERT INTO tbl_UserRollen VALUES (1, 110);
+
+INSERT INTO tblVariable (Name, Beschreibung) VALUES ('MaxDocFileNameLength', 'Höchste Länge eines Dokument-Dateinamens');
+INSERT INTO tblVariablenWert (VariableID, GueltigAb, GueltigBis, WertJson)
+SELECT VariableID, '2020-01-01', '2099-12-31', '{"Typ":1,"Wert":"120"}' FROM tblVariable WHERE Name = 'MaxDocFileNameLength';

@@ -1,0 +1,115 @@
+using System;
+using System.Data;
+using System.IdentityModel.Tokens.Jwt;
+using System.Linq;
+using System.Net.Http;
+using lanneno.Data.User;
+using lanneno.SQL;
+using LANNENO.UI.Winforms.Authentication;
+using Lanneno.Api.Rest.Client;
+using Newtonsoft.Json;
+using Verwaltung.Services;
+using Xunit;
+
+namespace Lanneno.Tests
+{
+    /// <summary>
+    /// The client's own SOAP proxy, REST client and SqlAccessor against the running stand-in
+    /// application server (stubs/MelnorioServer, started by .ci/run) and its seeded database.
+    /// </summary>
+    [Collection("Verwaltung.ServerConnection")]
+    public class MelnorioServerTests
+    {
+        // The URL of 016_Verwaltung/App.config (MELNORIO2WebRefURL); the SOAP URL is the Settings default.
+        private const string RestUrl = "http://127.0.0.1:5080/";
+
+        private readonly AuthenticationService _authService = new AuthenticationService();
+
+        public MelnorioServerTests()
+        {
+            lanneno.ServiceFactory.LoggerFactory ??= new Microsoft.Extensions.Logging.LoggerFactory();
+        }
+
+        private MelnorioClient RestClient()
+        {
+            var client = new MelnorioClient(new HttpClient { BaseAddress = new Uri(RestUrl) });
+            client.NewJwtReceived += (sender, token) => _authService.UpdateToken(token, null);
+            return client;
+        }
+
+        private static string UserNameIn(string jwt)
+        {
+            return new JwtSecurityTokenHandler().ReadJwtToken(jwt).Claims.First(claim => claim.Type == "Username").Value;
+        }
+
+        [Fact]
+        public void AuthenticationLogin_AcceptsTheRightPassword_AndHandsOverAJwtForTheUser()
+        {
+            LoginResult result = RestClient().Authentication_Login("mmuster", "Sommer2024!");
+
+            Assert.True(result.LoginSuccess);
+            Assert.Equal(7, result.IdUser);
+            Assert.Equal("mmuster", UserNameIn(_authService.GetCurrentUserJwt()));
+            Assert.True(new JwtSecurityToken(_authService.GetCurrentUserJwt()).ValidTo > DateTime.UtcNow);
+        }
+
+        [Fact]
+        public void AuthenticationLogin_RefusesAWrongPassword_WithoutAToken()
+        {
+            LoginResult result = RestClient().Authentication_Login("mmuster", "sommer2024!");
+
+            Assert.False(result.LoginSuccess);
+            Assert.Equal("", _authService.GetCurrentUserJwt());
+        }
+
+        [Fact]
+        public void LoginActiveDirectory_SignsInAnIntranetUser_AndTheProxyKeepsTheToken()
+        {
+            ServerConnection.Init(_authService);
+
+            var result = JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("mmuster", "{}"));
+            var unknown = JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("admin", "{}"));
+
+            Assert.True(result.LoginSuccess);
+            Assert.Equal(7, result.IdUser);
+            Assert.False(unknown.LoginSuccess);
+            Assert.Equal("mmuster", UserNameIn(_authService.GetCurrentUserJwt()));
+        }
+
+        [Fact]
+        public void LoginAsOtherUser_NeedsThePasswordAndTheRight()
+        {
+            ServerConnection.Init(_authService);
+
+            var allowed = JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginAsOtherUser("admin", "Admin2024!", "mmuster"));
+            var withoutRight = JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginAsOtherUser("mmuster", "Sommer2024!", "admin"));
+
+            Assert.True(allowed.LoginSuccess);
+            Assert.Equal(7, allowed.IdImpersonatedUser);
+            Assert.False(withoutRight.LoginSuccess);
+        }
+
+        [Fact]
+        public void SqlAccessor_SendsTSqlThroughTheServer_AndGetsTheRowsBackAsATable()
+        {
+            ServerConnection.Init(_authService);
+
+            SqlAccessor.ExecuteSQL("UPDATE [dbo].[tblUser] SET Telefon = 'O''Neil 0421' WHERE ID = 1");
+            DataTable table = SqlAccessor.GetDataTable(
+                "SELECT TOP 1 [Vorname], Nachname, Telefon FROM dbo.vwusers WITH (NOLOCK) WHERE ISNULL(live, 0) = 1 AND Telefon <> '[x]' ORDER BY userid");
+
+            Assert.Equal(1, table.Rows.Count);
+            Assert.Equal("Ada", table.Rows[0]["Vorname"]);
+            Assert.Equal("O'Neil 0421", table.Rows[0]["Telefon"]);
+        }
+
+        [Fact]
+        public void VariableWert_GivesTheValueOfAKnownName_AndNullForAnUnknownOne()
+        {
+            MelnorioClient client = RestClient();
+
+            Assert.Equal("120", client.VariableWert_GetVariableWert("MaxDocFileNameLength").Wert);
+            Assert.Null(client.VariableWert_GetVariableWert("GibtEsNicht").Wert);
+        }
+    }
+}
