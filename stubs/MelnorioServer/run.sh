@@ -33,6 +33,9 @@ stop() {
 
 start() {
   stop
+  if [ "$(id -u)" = 0 ] && ! id postgres >/dev/null 2>&1; then
+    useradd --system --no-create-home --shell /usr/sbin/nologin postgres
+  fi
   dir="$(mktemp -d /tmp/melnorio-server.XXXXXX)"
   chmod 755 "$dir"
   [ "$(id -u)" = 0 ] && chown postgres "$dir"
