@@ -29,6 +29,9 @@ public interface IMelnorioService
 
     [OperationContract(Action = "http://tempuri.org/LoginAsOtherUser")]
     string LoginAsOtherUser(string authUser, string authUserPassword, string targetUser);
+
+    [OperationContract(Action = "http://tempuri.org/GetIDFirma")]
+    long? GetIDFirma(string telNr);
 }
 
 public sealed class MelnorioSoapService : IMelnorioService
@@ -37,11 +40,13 @@ public sealed class MelnorioSoapService : IMelnorioService
 
     private readonly Database _database;
     private readonly Logins _logins;
+    private readonly Firmen _firmen;
 
-    public MelnorioSoapService(Database database, Logins logins)
+    public MelnorioSoapService(Database database, Logins logins, Firmen firmen)
     {
         _database = database;
         _logins = logins;
+        _firmen = firmen;
     }
 
     /// <summary>
@@ -68,4 +73,6 @@ public sealed class MelnorioSoapService : IMelnorioService
 
     public string LoginAsOtherUser(string authUser, string authUserPassword, string targetUser)
         => JsonSerializer.Serialize(_logins.LoginAsOtherUser(authUser, authUserPassword, targetUser), PascalCase);
+
+    public long? GetIDFirma(string telNr) => _firmen.GetIDFirma(telNr);
 }

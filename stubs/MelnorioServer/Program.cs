@@ -17,6 +17,7 @@ builder.Services.AddSingleton(NpgsqlDataSource.Create(builder.Configuration.GetC
 builder.Services.AddSingleton<Database>();
 builder.Services.AddSingleton<JwtIssuer>();
 builder.Services.AddScoped<Logins>();
+builder.Services.AddSingleton<Firmen>();
 builder.Services.AddScoped<MelnorioSoapService>();
 builder.Services.ConfigureHttpJsonOptions(options => options.SerializerOptions.PropertyNamingPolicy = null);
 
@@ -66,6 +67,21 @@ app.MapGet("/api/VariableWert/GetVariableWert", (string name, Database database)
         }
     }
     return new { Wert = wert };
+});
+
+// The entity a lanneno:// launch link names by its GUID (tblOpenEntity); EntityFound false for an
+// unknown GUID.
+app.MapGet("/api/OpenEntity/GetEntityForGuid", (Guid? entityGuid, Database database) =>
+{
+    DataTable table = database.Query("SELECT TableName, EntityID FROM tblOpenEntity WHERE EntityGuid = $1", entityGuid ?? Guid.Empty);
+    bool found = table.Rows.Count > 0;
+    return new
+    {
+        EntityGuid = entityGuid ?? Guid.Empty,
+        Table = found ? table.Rows[0]["tablename"] as string : null,
+        EntityID = found && table.Rows[0]["entityid"] != DBNull.Value ? Convert.ToInt64(table.Rows[0]["entityid"]) : (long?)null,
+        EntityFound = found
+    };
 });
 
 app.Run();

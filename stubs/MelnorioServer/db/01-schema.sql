@@ -48,3 +48,12 @@ CREATE TABLE tbl_UserRollen (IDUser bigint NOT NULL REFERENCES tblUser, IDRolle 
 CREATE TABLE tblVariable (VariableID serial PRIMARY KEY, Name text NOT NULL, Beschreibung text, Inaktiv boolean NOT NULL DEFAULT false);
 CREATE TABLE tblVariablenWert (VariablenWertID serial PRIMARY KEY, VariableID integer NOT NULL REFERENCES tblVariable,
     GueltigAb timestamp NOT NULL, GueltigBis timestamp NOT NULL, WertJson text);
+
+-- Companies and country codes as far as the phone-number lookup (SOAP GetIDFirma) reads them
+-- (015 KundenRepository.GetFirmaID, Laenderkennzeichen).
+CREATE TABLE tblLaenderkennzeichen (ID bigint PRIMARY KEY, Land text, Landesvorwahl text, LKZ text, LKZ2 text, UstidLaenge integer, EU boolean);
+CREATE TABLE Firmen (ID bigint PRIMARY KEY, Firma text, Telefon text, Telefax text, MobilTelefon text,
+    LaenderkennzeichenID bigint REFERENCES tblLaenderkennzeichen);
+
+-- Launch links: the entity a lanneno:// GUID stands for (REST OpenEntity_GetEntityForGuid).
+CREATE TABLE tblOpenEntity (EntityGuid uuid PRIMARY KEY, TableName text NOT NULL, EntityID bigint);

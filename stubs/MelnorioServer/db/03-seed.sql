@@ -15,3 +15,8 @@ INSERT INTO tbl_UserRollen VALUES (1, 110);
 INSERT INTO tblVariable (Name, Beschreibung) VALUES ('MaxDocFileNameLength', 'Höchste Länge eines Dokument-Dateinamens');
 INSERT INTO tblVariablenWert (VariableID, GueltigAb, GueltigBis, WertJson)
 SELECT VariableID, '2020-01-01', '2099-12-31', '{"Typ":1,"Wert":"120"}' FROM tblVariable WHERE Name = 'MaxDocFileNameLength';
+
+INSERT INTO tblLaenderkennzeichen VALUES (1, 'Deutschland', '49', 'D', 'DE', 11, true), (2, 'Österreich', '43', 'A', 'AT', 11, true);
+INSERT INTO Firmen VALUES (4711, 'Stadtwerke Muster GmbH', '421123456', '421123457', NULL, 1),
+                          (4712, 'Wiener Muster AG', '421123456', NULL, NULL, 2);
+INSERT INTO tblOpenEntity VALUES ('6f1c2a52-8d3e-4b7a-9c11-2f0e5d4b8a01', 'Firmen', 4711);
