@@ -8,6 +8,8 @@ using lanneno.SQL;
 using LANNENO.UI.Winforms.Authentication;
 using Lanneno.Api.Rest.Client;
 using Newtonsoft.Json;
+using Lanneno.Api.Model.Requests.Launch;
+using Verwaltung.Clients.OpenEntity;
 using Verwaltung.Services;
 using Xunit;
 
@@ -110,6 +112,24 @@ namespace Lanneno.Tests
 
             Assert.Equal("120", client.VariableWert_GetVariableWert("MaxDocFileNameLength").Wert);
             Assert.Null(client.VariableWert_GetVariableWert("GibtEsNicht").Wert);
+        }
+
+        [Fact]
+        public void OpenEntityClient_FindsTheEntityOfALaunchGuid_AndTheCompanyOfACallingNumber()
+        {
+            ServerConnection.Init(_authService);
+            ServerConnection.UseRestClient(RestClient());
+            var client = new OpenEntityClient();
+
+            OpenEntityRequest launch = client.GetEntityForGuid(new Guid("6f1c2a52-8d3e-4b7a-9c11-2f0e5d4b8a01"));
+            OpenEntityRequest unknown = client.GetEntityForGuid(Guid.NewGuid());
+
+            Assert.True(launch.EntityFound);
+            Assert.Equal("Firmen", launch.Table);
+            Assert.Equal(4711, launch.EntityID);
+            Assert.False(unknown.EntityFound);
+            Assert.Equal(4712, client.GetEntityForPhoneNumber("43421123456"));
+            Assert.Null(client.GetEntityForPhoneNumber("+49 421 999"));
         }
     }
 }
