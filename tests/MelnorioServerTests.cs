@@ -34,9 +34,23 @@ namespace Lanneno.Tests
 
         private MelnorioClient RestClient()
         {
-            var client = new MelnorioClient(new HttpClient { BaseAddress = new Uri(RestUrl) });
+            var httpClient = new HttpClient { BaseAddress = new Uri(RestUrl) };
+            httpClient.DefaultRequestHeaders.TryAddWithoutValidation("Authorization", _authService.GetCurrentUserJwt());
+            var client = new MelnorioClient(httpClient);
             client.NewJwtReceived += (sender, token) => _authService.UpdateToken(token, null);
             return client;
+        }
+
+        /// <summary>
+        /// Signs in through the SOAP proxy as the Windows user mmuster; the REST client then sends
+        /// the token the proxy keeps (the test host has no MELNORIO2WebRefURL for InitRestClient).
+        /// </summary>
+        private void SignIn()
+        {
+            ServerConnection.Init(_authService);
+            Assert.True(JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("mmuster", "{}")).LoginSuccess);
+            MelnorioClient client = RestClient();
+            ServerConnection.UseRestClient(client);
         }
 
         private static string UserNameIn(string jwt)
@@ -68,6 +82,7 @@ namespace Lanneno.Tests
         public void LoginActiveDirectory_SignsInAnIntranetUser_AndTheProxyKeepsTheToken()
         {
             ServerConnection.Init(_authService);
+            Assert.ThrowsAny<System.Net.WebException>(() => SqlAccessor.GetDataTable("SELECT 1"));
 
             var result = JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("mmuster", "{}"));
             var unknown = JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("admin", "{}"));
@@ -94,7 +109,7 @@ namespace Lanneno.Tests
         [Fact]
         public void SqlAccessor_SendsTSqlThroughTheServer_AndGetsTheRowsBackAsATable()
         {
-            ServerConnection.Init(_authService);
+            SignIn();
 
             SqlAccessor.ExecuteSQL("UPDATE [dbo].[tblUser] SET Telefon = 'O''Neil 0421' WHERE ID = 1");
             DataTable table = SqlAccessor.GetDataTable(
@@ -117,8 +132,7 @@ namespace Lanneno.Tests
         [Fact]
         public void OpenEntityClient_FindsTheEntityOfALaunchGuid_AndTheCompanyOfACallingNumber()
         {
-            ServerConnection.Init(_authService);
-            ServerConnection.UseRestClient(RestClient());
+            SignIn();
             var client = new OpenEntityClient();
 
             OpenEntityRequest launch = client.GetEntityForGuid(new Guid("6f1c2a52-8d3e-4b7a-9c11-2f0e5d4b8a01"));

@@ -70,6 +70,19 @@ public sealed class JwtIssuer
     }
 
     /// <summary>
+    /// The user of the valid token the request came with, or null.
+    /// </summary>
+    public string RequestUser(HttpContext context)
+    {
+        string user = null;
+        foreach (string header in RequestJwtHeaders)
+        {
+            user ??= UserOf(context.Request.Headers[header].ToString());
+        }
+        return user;
+    }
+
+    /// <summary>
     /// Every answer except 401 carries a JWT: a fresh one for the user a login operation signed
     /// in, else a renewed one for the valid token the request came with, else none.
     /// </summary>
@@ -79,14 +92,7 @@ public sealed class JwtIssuer
         {
             return Task.CompletedTask;
         }
-        string user = context.Items[SignedInUserKey] as string;
-        if (user == null)
-        {
-            foreach (string header in RequestJwtHeaders)
-            {
-                user ??= UserOf(context.Request.Headers[header].ToString());
-            }
-        }
+        string user = context.Items[SignedInUserKey] as string ?? RequestUser(context);
         if (user != null)
         {
             string token = Issue(user);

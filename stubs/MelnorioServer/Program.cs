@@ -45,6 +45,34 @@ app.Use(async (context, next) =>
     }
 });
 
+// Everything but the sign-in operations and the configuration values (read before sign-in) needs
+// a valid JWT of this server: without one the answer is 401, on which the clients drop their token.
+string[] openSoapOperations = { "LoginActiveDirectory", "LoginActiveDirectoryWithAuthKey", "LoginAsOtherUser" };
+app.Use(async (context, next) =>
+{
+    bool open;
+    if (context.Request.Path.StartsWithSegments("/api", StringComparison.OrdinalIgnoreCase))
+    {
+        open = context.Request.Path.StartsWithSegments("/api/Authentication", StringComparison.OrdinalIgnoreCase)
+            || context.Request.Path.StartsWithSegments("/api/VariableWert", StringComparison.OrdinalIgnoreCase);
+    }
+    else
+    {
+        string action = context.Request.Headers["SOAPAction"].ToString().Trim('"');
+        open = !HttpMethods.IsPost(context.Request.Method) || openSoapOperations.Contains(action.Substring(action.LastIndexOf('/') + 1));
+    }
+    if (!open && jwtIssuer.RequestUser(context) == null)
+    {
+        context.Response.StatusCode = StatusCodes.Status401Unauthorized;
+        if (context.Request.Path.StartsWithSegments("/api", StringComparison.OrdinalIgnoreCase))
+        {
+            await context.Response.WriteAsJsonAsync(new { UserMessage = "Nicht angemeldet.", ExceptionMessage = "Kein gültiges JWT." });
+        }
+        return;
+    }
+    await next();
+});
+
 ((IApplicationBuilder)app).UseSoapEndpoint<MelnorioSoapService>("/MELNORIOServer.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 
 app.MapGet("/api/Authentication/Login", (string userName, string password, Logins logins) => logins.Login(userName, password));
