@@ -48,12 +48,18 @@ start() {
     as_pg psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -p "$pgport" -U melnorio -d melnorio -f "$f" >/dev/null
   done
 
+  if curl -s -o /dev/null "$url/"; then
+    echo "Port of $url is in use by another process" >&2
+    exit 1
+  fi
   dotnet build "$here/MelnorioServer.csproj" -c Release -o "$dir/server" -v q -nologo >"$dir/build.log" 2>&1 \
     || { cat "$dir/build.log"; exit 1; }
   (cd "$dir/server" && exec env ConnectionStrings__Melnorio="Host=127.0.0.1;Port=$pgport;Username=melnorio;Database=melnorio" \
       dotnet MelnorioServer.dll >"$dir/server.log" 2>&1) &
-  echo "server_pid=$!" >> "$state"
+  server_pid=$!
+  echo "server_pid=$server_pid" >> "$state"
   for _ in $(seq 1 120); do
+    kill -0 "$server_pid" 2>/dev/null || break
     if curl -s -o /dev/null "$url/api/VariableWert/GetVariableWert?name=x"; then
       echo "MelnorioServer on $url (database 127.0.0.1:$pgport, logs in $dir)"
       return 0
