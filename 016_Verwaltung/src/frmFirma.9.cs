@@ -30,7 +30,7 @@ namespace Verwaltung
             DataTable tblTemp;
             DataSet dsBIK = new DataSet();
             DataSet ds = new DataSet();
-            clsStammdaten fEOPKFZ = new clsStammdaten();
+            Verwaltung.Stammdaten.clsStammdaten fEOPKFZ = new Verwaltung.Stammdaten.clsStammdaten();
             // The upper limits are raised before any values are assigned, so large annual
             // consumption figures loaded below are not rejected by the default maximum.
             StromJahresverbrauchLannenoTextBox.Maximum = long.MaxValue;
