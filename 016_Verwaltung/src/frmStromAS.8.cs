@@ -391,13 +391,13 @@ namespace Verwaltung
                 }
 
                 // The additional tariffs are compared as whole sets by the control; the log lists
-                // the new names, skipping entries without a TarifzusatzId, so an emptied list logs
+                // the new names, skipping entries without a TarifzusatzID (0), so an emptied list logs
                 // an arrow followed by nothing.
-                if (ucTarifzusaetze.TarifzusaetzeGeaendert(tarifzusatzZuordnungenOriginal, tarifzusatzZuordnungen))
+                if (tarifzusatzService.TarifzusaetzeGeaendert(tarifzusatzZuordnungenOriginal, tarifzusatzZuordnungen))
                 {
                     strLog += "Fall " + Fall_Nr + " Tarifzusätze → " + string.Join(", ", tarifzusatzZuordnungen
-                        .Where(x => x.TarifzusatzId != null)
-                        .Select(x => x.TarifzusatzName)) + Environment.NewLine;
+                        .Where(x => x.TarifzusatzID != 0)
+                        .Select(x => x.TarifzusatzBezeichnung)) + Environment.NewLine;
                 }
 
                 if (data.ToLong(dataGridView.Cells["Netzbetreiber"].Value) != data.ToLong(cboNetzbetreiber.SelectedValue))
