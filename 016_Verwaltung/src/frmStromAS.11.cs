@@ -294,7 +294,7 @@ private void cboVersandart_SelectedIndexChanged(object sender, System.EventArgs 
 Cursor.Current = Cursors.WaitCursor; 
 // The grid-operator-dependent defaults are reset before the null check, so they apply even without
 // a payment plan.
-var TurnusNetznutzungAbrechnungsturnus = BearbeitungspauschalenHelpers.GetBearbeitungspauschalenStandardwert((int)enumProduct.Strom, cboRechnungsturnus.SelectedValue.ToInt(), _grpRep); 
+var TurnusNetznutzungAbrechnungsturnus = bearbeitungspauschalenManager.GetBearbeitungspauschalenStandardwert((int)enumProduct.Strom, cboRechnungsturnus.SelectedValue.ToInt(), _grpRep); 
 fSetNetzbetreiberDependentControls(TurnusNetznutzungAbrechnungsturnus, false); 
 
 if (abschlagsplan == null) 

@@ -34,7 +34,7 @@ namespace Verwaltung
                 // unsaved changes, and an empty or null result means there are none.
                 var isChecked = CheckChanges();
 
-                firma = _parent.GetFirma(_kundeId.ToLong()).Value;
+                firma = kundeClient.GetFirma(_kundeId.ToLong()).Value;
                 //Sichern
                 if (lastSelectedRow != null && lastSelectedRow != CoreGridView_Uebersicht.CurrentRow)
                 {
@@ -286,7 +286,7 @@ namespace Verwaltung
                 txtRechnungsBis.NullableValue = lastSelectedRow.Cells["Rechnungsbis"].Value.ToDateTimeNullableAware();
                 // The day count is taken from the two invoice date fields set just above, so it
                 // has to come after them.
-                txtTage.Text = clsCalendarHelper.GetDateDifference(txtRechnungsVon.NullableValue, txtRechnungsBis.NullableValue).ToString();
+                txtTage.Text = rechnungsdatumManager.GetDateDifference(txtRechnungsVon.NullableValue, txtRechnungsBis.NullableValue).ToString();
                 SetNavigationOptions("Abrechnungsauftrag", navgpAbrechnungsauftrag);
                 SetNavigationOptions("Abrechnungsablesedatum", navgpAbrechnungsablesedatum);
                 SetNavigationOptions("Abrechnungsgrund", navgpAbrechnungsgrund);

@@ -452,7 +452,8 @@ namespace Verwaltung
                 }
                 else
                 {
-                    cboBearbeitungspauschale.SetSelectedValue((int)bearbeitungspauschaleService.GetBearbeitungspauschalenStandardwert(1, (int)cboRechnungsturnus.SelectedValue, _Gewerblich));
+                    // The manager takes "is private customer", so the commercial flag is negated.
+                    cboBearbeitungspauschale.SetSelectedValue((int)bearbeitungspauschalenManager.GetBearbeitungspauschalenStandardwert(1, (int)cboRechnungsturnus.SelectedValue, !_Gewerblich));
                 }
 
                 SpotTarifPruefen();

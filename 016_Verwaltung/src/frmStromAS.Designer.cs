@@ -44,8 +44,8 @@ public partial class frmStromAS : System.Windows.Forms.Form
 		txtPlz.Text = "";
 		lblLieferant.Text = "";
 		cboVertrieb.SelectedIndex = -1;
-		dtpEigentumsuebergang.Reset();
-		dtpStart.Reset();
+		dtpEigentumsuebergang.SetToNullValue();
+		dtpStart.SetToNullValue();
 		FaxNummerControl.Reset();
 		txtFberater.Text = "";
 		txtKNKPFEvent.Text = "";
@@ -86,8 +86,8 @@ public partial class frmStromAS : System.Windows.Forms.Form
 		LfbeginnWaitFormForm(cbtnLFSchlussrechnung, this);
 		cboGZFR_Jahreszeitabhaengigkeit.Text = "";
 
-		cboSchlusssbestaetigung.SetToNullValue();
-		txtEoAufschlag.Text = _voltFacade.GetStandardAufschlagPrivatkunde(Lanneno.Api.Model.Models.Tariffe.enumProduct.StromStandard, StringExtensions.ToInt(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(-896037957 ^ -454412407 ^ 780128308)]), _web2LANNENOInsCont).ToString();
+		cboSchlusssbestaetigung.SelectedIndex = -1;
+		txtEoAufschlag.Text = aufschlagManager.GetStandardAufschlagPrivatkunde(enumProduct.Strom, StringExtensions.ToInt(Dtb.Rows[0][global::Verwaltung.ApplicationMain.BulkNoCaller(-896037957 ^ -454412407 ^ 780128308)]), _grpRep).ToString();
 		strselect2 = "";
 		chkGekündigt.Checked = false;
 		chkNEAbschlagserhoehungVereinbart.Checked = false;

@@ -464,6 +464,14 @@ namespace Verwaltung
         private System.Windows.Forms.Label TabInfo;
         private System.Windows.Forms.Label blaZusatzfrage;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox VSQComboBox;
+        // The kind of cover letter for the contract; its captions come in German or English.
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox AuswahlTypAnschreiben;
+        private Verwaltung.ASReferenceControl asReferenceControl;
+        private Verwaltung.ASReferenceControl asReferenceControl_WP;
+        private Verwaltung.ASArchivControl archivControl;
+        private Verwaltung.ASHistorieControl historieControl;
+        private Verwaltung.ASFirmaControl firmaControl;
+        private Verwaltung.EnergiecheckControl energiecheckControl;
         private LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker LIoWaydnsk;
         private Telerik.WinControls.UI.RadGridView JObnmWqmhg;
 
@@ -500,6 +508,13 @@ namespace Verwaltung
             this.dtpDatum8 = new LannenoRadDateTimePicker();
             this.dtpDatum9 = new LannenoRadDateTimePicker();
             this.dtpDatum10 = new LannenoRadDateTimePicker();
+            this.AuswahlTypAnschreiben = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.asReferenceControl = new Verwaltung.ASReferenceControl();
+            this.asReferenceControl_WP = new Verwaltung.ASReferenceControl();
+            this.archivControl = new Verwaltung.ASArchivControl();
+            this.historieControl = new Verwaltung.ASHistorieControl();
+            this.firmaControl = new Verwaltung.ASFirmaControl();
+            this.energiecheckControl = new Verwaltung.EnergiecheckControl();
             this.cmdkopieren = new System.Windows.Forms.Button();
             this.checkReady = new System.Windows.Forms.CheckBox();
             this.droppedLANNENOApperance = new System.Windows.Forms.CheckBox();
@@ -2708,6 +2723,21 @@ namespace Verwaltung
             this.flowLayoutPanelAS.Controls.Add(this.dtpDatum9);
             this.dtpDatum10.Name = "dtpDatum10";
             this.flowLayoutPanelAS.Controls.Add(this.dtpDatum10);
+            this.AuswahlTypAnschreiben.Name = "AuswahlTypAnschreiben";
+            this.AuswahlTypAnschreiben.SelectedIndexChanged += new System.EventHandler(this.AuswahlTypAnschreiben_SelectedIndexChanged);
+            this.flowLayoutPanelAS.Controls.Add(this.AuswahlTypAnschreiben);
+            this.asReferenceControl.Name = "asReferenceControl";
+            this.flowLayoutPanelAS.Controls.Add(this.asReferenceControl);
+            this.asReferenceControl_WP.Name = "asReferenceControl_WP";
+            this.flowLayoutPanelAS.Controls.Add(this.asReferenceControl_WP);
+            this.archivControl.Name = "archivControl";
+            this.flowLayoutPanelAS.Controls.Add(this.archivControl);
+            this.historieControl.Name = "historieControl";
+            this.flowLayoutPanelAS.Controls.Add(this.historieControl);
+            this.firmaControl.Name = "firmaControl";
+            this.flowLayoutPanelAS.Controls.Add(this.firmaControl);
+            this.energiecheckControl.Name = "energiecheckControl";
+            this.flowLayoutPanelAS.Controls.Add(this.energiecheckControl);
             this.menuStripAS.Name = "menuStripAS";
             this.menuStripAS.Dock = System.Windows.Forms.DockStyle.Top;
             this.flowLayoutPanelAS.Name = "flowLayoutPanelAS";

@@ -1,7 +1,8 @@
 namespace Verwaltung
 {
     /// <summary>
-    /// Menu points of the main window that open the power delivery point form in a special mode.
+    /// Menu points (compared with frmMDI.MenuPoint) under which the power delivery point form
+    /// runs the new-entry checks.
     /// </summary>
     public enum enumMenuPoint
     {
@@ -19,9 +20,9 @@ namespace Verwaltung
     public static class frmMDI
     {
         /// <summary>
-        /// The menu point the current form was opened from (an enumMenuPoint value or a plain
-        /// menu number). Nothing in the code sets it, so it stays 0 (no special mode).
+        /// Callers compare it with the user group numbers the other forms check (12, 23) and pass it
+        /// to TarifzusatzManager as the user group, so it is the logged-in user's group.
         /// </summary>
-        public static int MenuPoint { get; set; }
+        public static int MenuPoint => Classes.modGlobal.GetIDUserGroup();
     }
 }
