@@ -140,14 +140,5 @@ namespace Verwaltung
         private static readonly string MessageWandlertypIstNochNichtAngepasst = "#" + nameof(MessageWandlertypIstNochNichtAngepasst);
 
         private static readonly string MessageWollenSieStattdesVergleichsedie = "#" + nameof(MessageWollenSieStattdesVergleichsedie);
-
-        // Commercial delivery point: the commercial-status selection holds 1 for commercial
-        // ("Gewerblich = 1" in the monthly-invoice button).
-        private bool _Gewerblich => lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboGewerblichkeit.SelectedValue) == 1;
-
-        // Passed where the fee and tariff-supplement managers take "is private customer".
-        private bool _grpRep => !_Gewerblich;
-
-        private bool nBearbeitungspauschaleVorgabe => !_Gewerblich;
     }
 }

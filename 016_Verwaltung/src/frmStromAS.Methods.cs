@@ -7,6 +7,15 @@ namespace Verwaltung
     // Helpers the pieces call and no piece declared, written from what the calls do with them.
     public partial class frmStromAS
     {
+        // Commercial delivery point: the commercial-status selection holds 1 for commercial
+        // ("Gewerblich = 1" in the monthly-invoice button).
+        private bool _Gewerblich => lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboGewerblichkeit.SelectedValue) == 1;
+
+        // Passed where the fee and tariff-supplement managers take "is private customer".
+        private bool _grpRep => !_Gewerblich;
+
+        private bool nBearbeitungspauschaleVorgabe => !_Gewerblich;
+
         /// <summary>
         /// Fills the combo box with the lookup table and selects the value. A table of that name
         /// in the given DataSet (the form's lookup data) is used as it is; otherwise the table is
