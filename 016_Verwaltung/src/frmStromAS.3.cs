@@ -70,7 +70,7 @@ namespace Verwaltung
                 var helper = new AbnahmestelleFormHelper();
                 // BeginUpdate must be matched by the EndUpdate further down. An exception between
                 // the two skips EndUpdate, because that call is not in the finally block.
-                FormUpdateHelper.BeginUpdate(this);
+                Classes.clsRedraw.SuspendDrawing(this);
 
                 setRedDot();
 
@@ -343,7 +343,7 @@ namespace Verwaltung
                 // dataLoaded is set before EndUpdate, so handlers that fire once painting resumes
                 // already see the data as loaded.
                 dataLoaded = true;
-                FormUpdateHelper.EndUpdate(this);
+                Classes.clsRedraw.ResumeDrawing(this);
 
                 // Only users with this role get the contact filter. The filter is applied only
                 // while the contacts tab is selected, and is cleared otherwise.

@@ -16,6 +16,110 @@ namespace Verwaltung
 
         private bool nBearbeitungspauschaleVorgabe => !_Gewerblich;
 
+        // The delivery point's contacts (tblKontakt) the contacts tab shows and filters.
+        private readonly lanneno.Data.Kontakt.KontaktDs dsKontakt = new lanneno.Data.Kontakt.KontaktDs();
+
+        /// <summary>
+        /// Filters the contacts while the contacts tab is selected (the other branch clears the
+        /// filter). Which contacts the filter keeps is not in the code, so nothing is filtered
+        /// (as frmGasAS.FilterKontakte).
+        /// </summary>
+        private void FilterKontakte()
+        {
+        }
+
+        /// <summary>
+        /// While a delivery point is being entered (edit mode) the list is locked; otherwise it
+        /// can be used (as frmGasAS.SetEditMode does with its list).
+        /// </summary>
+        private void SetEditMode(bool editMode)
+        {
+            u74njyDtu4.Enabled = !editMode;
+        }
+
+        /// <summary>
+        /// Called with true when a new delivery point is started and with false after the list
+        /// is reloaded: true locks the list while the new point is entered.
+        /// </summary>
+        private void GridAktivierung(bool neuanlageAktiv)
+        {
+            SetEditMode(neuanlageAktiv);
+        }
+
+        /// <summary>
+        /// The save button: saves the delivery point. The flag the button passes is not used by
+        /// the save the pieces hold.
+        /// </summary>
+        private void Speichern(bool ausButton)
+        {
+            WriteData();
+        }
+
+        /// <summary>
+        /// Redraws the detail area after a row is loaded.
+        /// </summary>
+        private void RefreshDetails()
+        {
+            flowLayoutPanelAS.Refresh();
+        }
+
+        /// <summary>
+        /// Lays the form out again after a row is loaded.
+        /// </summary>
+        private void RefreshLayout()
+        {
+            PerformLayout();
+        }
+
+        /// <summary>
+        /// Redraws the form after a row is loaded.
+        /// </summary>
+        private void RefreshAnsicht()
+        {
+            Refresh();
+        }
+
+        /// <summary>
+        /// Runs before the form closes after saving; nothing that needs releasing is in the code.
+        /// </summary>
+        private void CleanUp()
+        {
+        }
+
+        /// <summary>
+        /// Runs before the form closes from the save-and-close menu; nothing that needs releasing
+        /// is in the code.
+        /// </summary>
+        private void FormSchliessen()
+        {
+        }
+
+        /// <summary>
+        /// Enables every text box of the form again after a row was loaded.
+        /// </summary>
+        private void enableAllTextboxes()
+        {
+            foreach (System.Windows.Forms.TextBox textBox in AlleTextboxen(this))
+            {
+                textBox.Enabled = true;
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<System.Windows.Forms.TextBox> AlleTextboxen(System.Windows.Forms.Control parent)
+        {
+            foreach (System.Windows.Forms.Control control in parent.Controls)
+            {
+                if (control is System.Windows.Forms.TextBox textBox)
+                {
+                    yield return textBox;
+                }
+                foreach (System.Windows.Forms.TextBox inner in AlleTextboxen(control))
+                {
+                    yield return inner;
+                }
+            }
+        }
+
         /// <summary>
         /// Fills the combo box with the lookup table and selects the value. A table of that name
         /// in the given DataSet (the form's lookup data) is used as it is; otherwise the table is
