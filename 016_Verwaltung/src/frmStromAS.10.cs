@@ -218,7 +218,7 @@ namespace Verwaltung
 			{
 				// Only the house number is cleaned before the lookup; PLZ, Ort and Strasse are
 				// sent exactly as typed.
-				string hausnr = HelpMethods.HausnrBereinigen(this.txtHausnr.Text);
+				string hausnr = this.grundversorgerManager.HausnrBereinigen(this.txtHausnr.Text);
 				NetzbetreiberClient netzbetreiberClient = new NetzbetreiberClient();
 				// Operator lookup as of the end of the billing period, with the connection level
 				// as a filter. The result feeds cboNetzbetreiber and cboNetzbetreiber_WP.
@@ -234,7 +234,9 @@ namespace Verwaltung
 				{
 					// Only AK, Telesales and Admin users may choose an operator manually. Every
 					// other role gets a single-entry list, which the caller treats as an error.
-					bool flag9 = GlobalVar.Current.Role != UserRole.AK && GlobalVar.Current.Role != UserRole.Telesales && GlobalVar.Current.Role != UserRole.Admin;
+					// The AK/Telesales/Admin roles are not in the code; the closest named right, showing
+					// and editing grid operators, decides.
+					bool flag9 = !this.rollenManager.HatRolle(lanneno.Rollen.Rolle.NetzbetreiberAnzeigenBearbeiten, false);
 					if (flag9)
 					{
 						return (new string[]

@@ -465,7 +465,7 @@ namespace Verwaltung
             txtEoAufschlag.Visible = darfAufschlagSehen;
             lblEoAufschlag.Visible = darfAufschlagSehen;
 
-            btnLeistungsentgeltHistorie.Visible = Functions.LeistungsentgeltHistorieAnzeigenErlaubt((lanneno.enums.AS.AbnahmestellenStatus)asStatusID);
+            btnLeistungsentgeltHistorie.Visible = aufschlagManager.LeistungsentgeltHistorieAnzeigenErlaubt((lanneno.enums.AS.AbnahmestellenStatus)asStatusID);
             chkFestpreisMindestlaufzeit.Visible = rollenManager.HatRolle(Rolle.CHANGE_AS_TO_FIXED_IN_MIND, false);
             btnTemplateExport.Visible = rollenManager.HatRolle(Rolle.TemplateExport, false);
         }

@@ -434,7 +434,7 @@ namespace Verwaltung
                 // Staff outside user group 1 get a warning for these tariffs and _TarifErlaubt is
                 // set to false. The selection is not reverted, and the checks below still run.
                 var _Tarife = new List<int> { 10, 13, 15, 16, 17, 18, 19 };
-                if (Sitzung.Benutzer.GetBenutzergruppe() != 1)
+                if (Sitzung.GetGruppenID() != 1)
                 {
                     if (_Tarife.Contains(lanneno.Extensions.StringExtensions.ToInt(cboLannenoTarif.SelectedValue)))
                     {
@@ -511,7 +511,7 @@ namespace Verwaltung
 
         private SpotTarifResult PruefeSpotTarif(int a, enumKundentyp b, enumRechnungsturnus c, Zaehlertyp d)
         {
-            return _SpotTarifEntityService.IsSpotTarifValid(a, b, c, d);
+            return tarifService.IsSpotTarifValid(a, b, c, d);
         }
 
         private void SpotTarifPruefen()

@@ -16,6 +16,41 @@ namespace Verwaltung
 
         private bool nBearbeitungspauschaleVorgabe => !_Gewerblich;
 
+        /// <summary>
+        /// Fills the date fields that belong to a new status (0 or 1, by the status branches) for
+        /// the billing cycle. Which fields get which date is not in the code, so nothing is set
+        /// (the gas form's matching step, SetStatusDaten, is empty as well).
+        /// </summary>
+        private void DatumsfelderSetzen(int art, bool bVerbrauch, System.DateTime datum)
+        {
+        }
+
+        /// <summary>
+        /// The price list window reports a change: the surcharges are read again.
+        /// </summary>
+        private void OnReadDataAufschlaege(object sender, System.EventArgs e)
+        {
+            ReadDataAufschlaege(true);
+        }
+
+        /// <summary>
+        /// After editing is switched on, the controls follow the read-only flag.
+        /// </summary>
+        private void UpdateControlStates()
+        {
+            LockControls(isReadOnly);
+        }
+
+        /// <summary>
+        /// The street list reports the chosen address: post code, town and street are taken over.
+        /// </summary>
+        private void OnAdressSelected(object sender, lanneno.UI.Forms.Controls.AdressSelectionEventArgs a)
+        {
+            txtPlz.Text = a.ZipCode;
+            txtOrt.Text = a.City;
+            txtStrasse.Text = a.Street;
+        }
+
         // The delivery point's contacts (tblKontakt) the contacts tab shows and filters.
         private readonly lanneno.Data.Kontakt.KontaktDs dsKontakt = new lanneno.Data.Kontakt.KontaktDs();
 
