@@ -69,5 +69,32 @@ namespace Verwaltung
             dropDown.ValueMember = valueMember;
             dropDown.DataSource = lanneno.SQL.SqlAccessor.GetDataTable(sql);
         }
+
+        /// <summary>
+        /// Fills a drop-down list from a table and selects the given value (hands on to
+        /// FqkbithcwKrTysVE3dYG.YEehcgeHPaf, same arguments).
+        /// </summary>
+        public void FillDropDown(long selectedValue, string table, string displayMember, string valueMember, string filter, string orderBy, Telerik.WinControls.UI.RadDropDownList dropDown, string reserve1, string reserve2)
+            => new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG().YEehcgeHPaf(selectedValue, table, displayMember, valueMember, filter, orderBy, dropDown, reserve1, reserve2);
+
+        /// <summary>
+        /// Fills the combo box with the lookup table and selects the value: a table of that name in
+        /// the given lookup DataSet is used as it is, otherwise the table is read as
+        /// HistoryClient.FillComboBox does (as frmStromAS.SetComboValue).
+        /// </summary>
+        public void BindComboBox(string selectedValue, string table, string displayMember, string valueMember, string filter, ref Verwaltung.Classes.LannenoControls.LannenoComboBox combo, string orderBy, System.Data.DataSet lookupData, string reserve1, string reserve2)
+        {
+            if (lookupData != null && lookupData.Tables.Contains(table))
+            {
+                combo.DataSource = null;
+                combo.DisplayMember = displayMember;
+                combo.ValueMember = valueMember;
+                combo.DataSource = lookupData.Tables[table];
+                combo.SelectedValue = selectedValue;
+                return;
+            }
+
+            new Verwaltung.Classes.HistoryClient().FillComboBox(selectedValue, table, displayMember, valueMember, filter, ref combo, orderBy, reserve1, reserve2);
+        }
     }
 }

@@ -148,7 +148,7 @@ namespace Verwaltung
             // programmatically.
             if (!AsStatusLannenoRadDropDownList.Enabled) return;
 
-            if (!yoEYZZddfns.CheckAsStatusRolle(newStatus, UpdateMode))
+            if (!DatenPruefung.CheckAsStatusRolle(newStatus, UpdateMode))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Die Schwelle zum Aktiv Status erfordert einen Datenbankeintrag." +
                                                      " Die INI-Datei zählt hierfür nicht.");

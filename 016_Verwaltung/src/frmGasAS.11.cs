@@ -287,7 +287,7 @@ namespace Verwaltung
         {
             // An empty selection and an empty peak load are passed on as nullable values, so the
             // checker sees them as missing.
-            string errorMessage = yoEYZZddfns.ProfilLeistungsspitzeKombinationPruefen(ORUYZqGwJuE.SelectedValue.ToIntNullableAware(), clsConvertor.ADODbl(txtLeistungsspitzeInkW.NullableValue));
+            string errorMessage = DatenPruefung.ProfilLeistungsspitzeKombinationPruefen(ORUYZqGwJuE.SelectedValue.ToIntNullableAware(), clsConvertor.ADODbl(txtLeistungsspitzeInkW.NullableValue));
             if (!string.IsNullOrEmpty(errorMessage))
             {
                 // When the combination is rejected, the peak load field is focused and cleared
@@ -327,7 +327,7 @@ namespace Verwaltung
             // The base data comes from the current grid row. The fields below are then overwritten
             // with the values in the form's controls, so unsaved edits are also checked.
             GridViewRowInfo currentRow = dgv_AS_Auflistung.CurrentRow;
-            (GeschaeftspartnerZuAbnahmestelleView abnahmestelle, Rechnungsadresse kundenadresse) = aiwYZHtlRAQ.r6Ph5iu5c6P(currentRow, firmaForm, enumProduct.Gas);
+            (GeschaeftspartnerZuAbnahmestelleView abnahmestelle, Rechnungsadresse kundenadresse) = rechnungsadresseManager.ErstelleZuordnungAusZeile(currentRow, firmaForm, enumProduct.Gas);
             // The grid column is looked up by the property's name, so the column name must match
             // JahresverbrauchInKwh.
             abnahmestelle.JahresverbrauchInKwh = currentRow.Cells[nameof(abnahmestelle.JahresverbrauchInKwh)].Value.ToLongNullableAware();
@@ -337,7 +337,7 @@ namespace Verwaltung
             abnahmestelle.Zaehlpunkt = txtMesslokation.Text;
             abnahmestelle.AbnahmestellenStatus = AsStatusLannenoRadDropDownList.SelectedText;
             GeschaeftspartnerDuplikatsFilter duplikatsCheckFilter = 
-                aiwYZHtlRAQ.YH1h5gKakJU(
+                rechnungsadresseManager.ErstelleDuplikatsFilterFuerAbnahmestelle(
                     abnahmestelle, 
                     enumProduct.Gas, 
                     kundenadresse, 
@@ -345,7 +345,7 @@ namespace Verwaltung
                     txtEmail.Text
                 );
             // Opens the duplicate search with this form as owner under the MDI parent.
-            aiwYZHtlRAQ.fuTh5eknDKH(MdiParent, this, duplikatsCheckFilter);
+            rechnungsadresseManager.DuplikatssucheOeffnen(MdiParent, this, duplikatsCheckFilter);
         }
 
         private void MehrereAbnahmestellen_Click(object sender, EventArgs e)
@@ -353,7 +353,7 @@ namespace Verwaltung
             Cursor.Current = Cursors.WaitCursor;
             // The delivery point id is converted with ToLong. It is not checked for emptiness
             // here, unlike in the duplicate search.
-            aiwYZHtlRAQ.HQZh55kB7To(ALEY9lnnF92, false, null, currentAbnahmestelleId.ToLong(), enumProduct.Gas, Color.White);
+            rechnungsadresseManager.ZuordnungKennzeichnen(ALEY9lnnF92, false, null, currentAbnahmestelleId.ToLong(), enumProduct.Gas, Color.White);
         }
 
         protected override void Dispose(bool disposing)

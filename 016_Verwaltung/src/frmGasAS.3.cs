@@ -241,7 +241,7 @@ namespace Verwaltung
 
             // Whether the status itself may be changed depends on the current value and the status
             // held in urspruenglicherAsStatus.
-            AsStatusLannenoRadDropDownList.Enabled = (asController.CheckAsStatusRolle(StringExtensions.ToInt(AsStatusLannenoRadDropDownList.SelectedValue),
+            AsStatusLannenoRadDropDownList.Enabled = (DatenPruefung.CheckAsStatusRolle(StringExtensions.ToInt(AsStatusLannenoRadDropDownList.SelectedValue),
                 urspruenglicherAsStatus));
 
             if (rollenManager.HatRolle(Rolle.MA_Vertrieb))
@@ -286,7 +286,7 @@ namespace Verwaltung
 
             // Final veto: when editing is not allowed for this status and category, save, delete
             // and the whole action menu are disabled, overriding everything set above.
-            if (!asController.EditAbnahmestelleVPAllowed(AsStatusLannenoRadDropDownList.SelectedValue.ToIntNullableAware(),
+            if (!DatenPruefung.EditAbnahmestelleVPAllowed(AsStatusLannenoRadDropDownList.SelectedValue.ToIntNullableAware(),
                 clsUserHandling.GetKatUserRights()))
             {
                 mnu_save.Enabled = false;

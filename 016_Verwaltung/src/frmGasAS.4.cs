@@ -488,7 +488,7 @@ namespace Verwaltung
         private void btnSuchen_Click(object a, EventArgs b)
         {
             Cursor.Current = Cursors.WaitCursor;
-            if (!m_ASRechte.DarfAbnahmestelleAnlegen(currentFirmaId.ToLong()))
+            if (!DatenPruefung.DarfAbnahmestelleAnlegen(currentFirmaId.ToLong()))
             {
                 MessageBoxLanneno.ShowExclamationMessage(
                     StringResources.Get(-100767714 ^ -100808654));
@@ -543,7 +543,7 @@ namespace Verwaltung
                 // is null.
                 bonitaetReiterManager?.ReadBonitaetReiter(currentAbnahmestelleId.ToLong());
                 tabX_Datenstrom.ReadData(currentAbnahmestelleId.ToLongNullableAware());
-                uC_Bonitaet.FirmenbonitaetseinstufungMitKundentypAbrufen(cmb_Bonstufe_AS, false, null,
+                rechnungsadresseManager.ZuordnungKennzeichnen(ALEY9lnnF92, false, null,
                     null, enumProduct.Gas, Color.White);
             }
             finally

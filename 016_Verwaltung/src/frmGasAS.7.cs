@@ -29,7 +29,7 @@ namespace Verwaltung
         /// </summary>
         private bool TestInput()
         {
-            if (!DeliveryPointService.EditAbnahmestelleVPAllowed(AsStatusLannenoRadDropDownList.SelectedValue.ToIntNullableAware(), UserSession.Current.GetUserID()))
+            if (!DatenPruefung.EditAbnahmestelleVPAllowed(AsStatusLannenoRadDropDownList.SelectedValue.ToIntNullableAware(), UserSession.Current.GetUserID()))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Eine Änderung der Prod/Test-Abnahmestelle im laufendem Vertrag ist nur in Ausnahmenfällen zulässig!");
                 return false;

@@ -157,7 +157,7 @@ namespace Verwaltung
 
 		private readonly AufschlagManager aufschlagManager;
 
-		private readonly GeschaeftspartnerRechnungsadresseManager rechnungsadresseManager;
+		private readonly Verwaltung.Classes.GeschaeftspartnerZuordnung.GeschaeftspartnerZuordnungHelper rechnungsadresseManager;
 
 		private IContainer components;
 
@@ -324,6 +324,8 @@ namespace Verwaltung
 		private Button button14;
 
 		public Button btnRechText;
+
+		private Button ALEY9lnnF92;
 
 		public LannenoTextBox txtRechnungsnr;
 
@@ -679,7 +681,7 @@ namespace Verwaltung
 			GeschaeftspartnerClient gpclient = new GeschaeftspartnerClient();
 			// One GeschaeftspartnerClient instance is handed to the billing-address manager. It is
 			// not kept in a field of the form.
-			rechnungsadresseManager = new GeschaeftspartnerRechnungsadresseManager(rollenManager, gpclient, new RechnungsadresseClient());
+			rechnungsadresseManager = new Verwaltung.Classes.GeschaeftspartnerZuordnung.GeschaeftspartnerZuordnungHelper(rollenManager, gpclient, new RechnungsadresseClient());
 		}
 
 		/// <summary>

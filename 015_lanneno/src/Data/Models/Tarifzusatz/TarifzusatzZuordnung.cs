@@ -43,6 +43,14 @@ namespace lanneno.Data.Models.Tarifzusatz
             get { return this.entAktiv; }
             set { if (this.entAktiv == value) return; this.entAktiv = value; OnPropertyChanged(); }
         }
+
+        // added: the value entered for the tariff extra (frmGasAS lists the entered values in its change note)
+        private string entEingabewert;
+        public string Eingabewert
+        {
+            get { return this.entEingabewert; }
+            set { if (string.Equals(this.entEingabewert, value, System.StringComparison.Ordinal)) return; this.entEingabewert = value; OnPropertyChanged(); }
+        }
         #endregion
 
         /// <summary>
