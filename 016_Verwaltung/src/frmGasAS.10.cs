@@ -439,7 +439,7 @@ namespace Verwaltung
                     FoundOnce = DienstleisterInfo.DlFound;
                     WarAusgeblendet = DienstleisterInfo.DlGefunden;
 
-                    rechnungsadresseManager.ZuordnungKennzeichnen(ALEY9lnnF92, false, null, currentAbnahmestelleId.ToLong(), enumProduct.Gas, Color.White);
+                    rechnungsadresseManager.ZuordnungKennzeichnen(btnVerknuepfung, false, null, currentAbnahmestelleId.ToLong(), enumProduct.Gas, Color.White);
                     MessageBoxLanneno.ShowInfoMessage("Abnahmestelle wurde gespeichert!");
                 }
                 catch (Exception er)

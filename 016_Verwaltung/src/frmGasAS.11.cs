@@ -353,7 +353,7 @@ namespace Verwaltung
             Cursor.Current = Cursors.WaitCursor;
             // The delivery point id is converted with ToLong. It is not checked for emptiness
             // here, unlike in the duplicate search.
-            rechnungsadresseManager.ZuordnungKennzeichnen(ALEY9lnnF92, false, null, currentAbnahmestelleId.ToLong(), enumProduct.Gas, Color.White);
+            rechnungsadresseManager.ZuordnungKennzeichnen(btnVerknuepfung, false, null, currentAbnahmestelleId.ToLong(), enumProduct.Gas, Color.White);
         }
 
         protected override void Dispose(bool disposing)

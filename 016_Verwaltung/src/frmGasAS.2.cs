@@ -259,7 +259,7 @@ namespace Verwaltung
         this.txtErstelltVon.Text = helper.ToSafeString(CellValue(-1762705775 ^ -1762877227));
         this.txtGeaendertVon.Text = helper.ToSafeString(CellValue(336098835 ^ 336244395));
         this.ucVertraege.ReadData(ObjectExtensions.ToLongNullableAware((object)this.currentAbnahmestelleId));
-        this._verknuepfungHelper.Initialize(this.btnVerknuepfung, false, new long?(), asid, new enumProduct?(enumProduct.Gas), new Color?(Color.White));
+        this.rechnungsadresseManager.ZuordnungKennzeichnen(this.btnVerknuepfung, false, new long?(), asid, new enumProduct?(enumProduct.Gas), new Color?(Color.White));
       }
       finally
       {

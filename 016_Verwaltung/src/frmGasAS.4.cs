@@ -543,7 +543,7 @@ namespace Verwaltung
                 // is null.
                 bonitaetReiterManager?.ReadBonitaetReiter(currentAbnahmestelleId.ToLong());
                 tabX_Datenstrom.ReadData(currentAbnahmestelleId.ToLongNullableAware());
-                rechnungsadresseManager.ZuordnungKennzeichnen(ALEY9lnnF92, false, null,
+                rechnungsadresseManager.ZuordnungKennzeichnen(btnVerknuepfung, false, null,
                     null, enumProduct.Gas, Color.White);
             }
             finally

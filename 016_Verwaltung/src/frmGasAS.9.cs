@@ -32,7 +32,7 @@ namespace Verwaltung
 
                 var objMitgliedskategorie = new MitgliedskategorieClient();
                 
-                DataTable dt = LANNENO.DataClasses.Abnahmestellen.clsAbnahmestelle.GetDataTable(currentFirmaId, Name, ((Control)dgv_AS_Auflistung).Name, d5cY2LQavvY, jZsY2SEpTfh);
+                DataTable dt = new Verwaltung.clsConvertor().LoadListe(currentFirmaId, Name, ((Control)dgv_AS_Auflistung).Name, vertragsstrafeVerstanden, gesperrteAbnahmestellen);
 
                 //DataSource zuweisen
                 ((RadGridView)dgv_AS_Auflistung).DataSource = dt;

@@ -650,7 +650,6 @@ namespace Verwaltung
             this.lbl28 = new Label();
             this.button14 = new Button();
             this.btnRechText = new Button();
-            this.ALEY9lnnF92 = new Button();
             this.txtRechnungsnr = new LannenoTextBox();
             this.lbl29 = new Label();
             this.button15 = new Button();
@@ -777,6 +776,11 @@ namespace Verwaltung
             this.btnKuendigungText = new System.Windows.Forms.Button();
             this.btnMahnText = new System.Windows.Forms.Button();
             this.btnVerknuepfung = new System.Windows.Forms.Button();
+            this.ucDokumente = new AbnahmestelleDokumenteControl();
+            this.ucNotizen = new AbnahmestelleNotizenControl();
+            this.ucKontakte = new AbnahmestelleKontakteControl();
+            this.ucVertraege = new AbnahmestelleDatenControl();
+            this.tabX_Datenstrom = new AbnahmestelleDatenControl();
             this.btnVertragText = new System.Windows.Forms.Button();
             this.C4AYabPodLQ = new System.Windows.Forms.CheckBox();
             this.Id9YE0aMiH3 = new System.Windows.Forms.CheckBox();
@@ -1622,9 +1626,6 @@ namespace Verwaltung
             this.btnRechText.Name = "btnRechText";
             this.btnRechText.Text = "btnRechText";
             this.flowLayoutPanelAS.Controls.Add(this.btnRechText);
-            this.ALEY9lnnF92.Name = "ALEY9lnnF92";
-            this.ALEY9lnnF92.Text = "ALEY9lnnF92";
-            this.flowLayoutPanelAS.Controls.Add(this.ALEY9lnnF92);
             this.txtRechnungsnr.Name = "txtRechnungsnr";
             this.flowLayoutPanelAS.Controls.Add(this.txtRechnungsnr);
             this.lbl29.Name = "lbl29";
@@ -1969,6 +1970,16 @@ namespace Verwaltung
             this.btnVerknuepfung.Name = "btnVerknuepfung";
             this.btnVerknuepfung.Text = "btnVerknuepfung";
             this.flowLayoutPanelAS.Controls.Add(this.btnVerknuepfung);
+            this.ucDokumente.Name = "ucDokumente";
+            this.flowLayoutPanelAS.Controls.Add(this.ucDokumente);
+            this.ucNotizen.Name = "ucNotizen";
+            this.flowLayoutPanelAS.Controls.Add(this.ucNotizen);
+            this.ucKontakte.Name = "ucKontakte";
+            this.flowLayoutPanelAS.Controls.Add(this.ucKontakte);
+            this.ucVertraege.Name = "ucVertraege";
+            this.flowLayoutPanelAS.Controls.Add(this.ucVertraege);
+            this.tabX_Datenstrom.Name = "tabX_Datenstrom";
+            this.flowLayoutPanelAS.Controls.Add(this.tabX_Datenstrom);
             this.btnVertragText.Name = "btnVertragText";
             this.btnVertragText.Text = "btnVertragText";
             this.flowLayoutPanelAS.Controls.Add(this.btnVertragText);
@@ -2256,10 +2267,6 @@ namespace Verwaltung
 
         private string rhbYZNKq07b;
 
-        private string d5cY2LQavvY;
-
-        private string jZsY2SEpTfh;
-
         private DateTime YyXY2qrIUQ2;
 
         private System.Threading.Timer timer_inputchanged;
@@ -2494,6 +2501,46 @@ namespace Verwaltung
         /// </summary>
         private void cboAS_Statut_ListenAnzeige_AM()
         {
+        }
+
+        /// <summary>
+        /// The additional data of a new delivery point that LoadData fills after the lists are bound.
+        /// No piece says where it comes from, so it stays empty.
+        /// </summary>
+        private DataTable AdditionalData;
+
+        /// <summary>
+        /// Fills the additional-data fields of a new delivery point.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void FillAdditionalData(DataTable additionalData, FormHelper helper)
+        {
+        }
+
+        /// <summary>
+        /// Loads the additional data of the delivery point from the grid row.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void LoadZusatzdaten(GridViewRowInfo row, AsFormHelper helper)
+        {
+        }
+
+        /// <summary>
+        /// The condition (starting with AND) that limits the offered tariffs. No piece holds the
+        /// rule, so no condition: every tariff of the table is offered.
+        /// </summary>
+        private string GetTarifFilter(AsFormHelper helper, bool neueAbnahmestelle)
+        {
+            return "";
+        }
+
+        /// <summary>
+        /// The condition (starting with AND) that limits the offered products. No piece holds the
+        /// rule, so no condition: every product of the table is offered.
+        /// </summary>
+        private string GetProductFilter(FormHelper helper, bool neueAbnahmestelle)
+        {
+            return "";
         }
 
         /// <summary>

@@ -325,7 +325,15 @@ namespace Verwaltung
 
 		public Button btnRechText;
 
-		private Button ALEY9lnnF92;
+		private AbnahmestelleDokumenteControl ucDokumente;
+
+		private AbnahmestelleNotizenControl ucNotizen;
+
+		private AbnahmestelleKontakteControl ucKontakte;
+
+		private AbnahmestelleDatenControl ucVertraege;
+
+		private AbnahmestelleDatenControl tabX_Datenstrom;
 
 		public LannenoTextBox txtRechnungsnr;
 
