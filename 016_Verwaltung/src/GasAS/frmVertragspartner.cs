@@ -1,0 +1,23 @@
+using System.Windows.Forms;
+using lanneno.Data.Entities.Zusatzadressen;
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// The contract partner window the gas delivery point form opens as an MDI child. The form
+    /// passes itself and the delivery point's contract partner; what the window shows of them is
+    /// in no file of the project, so it keeps both.
+    /// </summary>
+    public class frmVertragspartner : Form
+    {
+        private frmGasAS aufrufer;
+
+        private Vertragspartner vertragspartner;
+
+        public void InitForm(ref frmGasAS form, Vertragspartner partner)
+        {
+            aufrufer = form;
+            vertragspartner = partner;
+        }
+    }
+}
