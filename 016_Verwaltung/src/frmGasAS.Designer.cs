@@ -21,7 +21,7 @@ namespace Verwaltung
         private Telerik.WinControls.UI.RadGridView radGridSparAnalyse;
         private LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker radDateTimePickerLieferbeginnVon;
         private LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker rdtpWasserbezug;
-        private System.Windows.Forms.ComboBox cboMarktgebiet;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboMarktgebiet;
         private System.Windows.Forms.TextBox txtGrundversorger;
         private System.Windows.Forms.TextBox txtVertriebsvorgaenger;
         private System.Windows.Forms.TextBox txtNetzbetreiber;
@@ -120,13 +120,13 @@ namespace Verwaltung
         private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl txtTelefon3;
         private System.Windows.Forms.TextBox txtPostfach;
         private System.Windows.Forms.TextBox txtHausnummer;
-        private System.Windows.Forms.ComboBox cboLandM;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboLandM;
         private System.Windows.Forms.ComboBox cboOrteM;
         private System.Windows.Forms.TextBox textBoxAdressZusatz;
         private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl txtFax;
         private System.Windows.Forms.TextBox txtEmail;
         private System.Windows.Forms.TabPage tsKontakte_Marktlokation;
-        private System.Windows.Forms.ComboBox cboAsArt;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboAsArt;
         private System.Windows.Forms.TextBox txtWpPlz;
         private System.Windows.Forms.TextBox txtWpOrt;
         private System.Windows.Forms.TextBox txtWpStrasse;
@@ -152,20 +152,20 @@ namespace Verwaltung
         private System.Windows.Forms.TextBox txtGeboren;
         private System.Windows.Forms.TextBox txtMarktlokationsID;
         private lanneno.UI.Forms.Controls.LannenoComboBoxSearchable cboGasnetzbetreiber;
-        private System.Windows.Forms.ComboBox cboMappen_Disable;
-        private System.Windows.Forms.ComboBox cboProdukt;
-        private System.Windows.Forms.ComboBox cboEmpfaenger;
-        private System.Windows.Forms.ComboBox cboKWK;
-        private System.Windows.Forms.ComboBox cboNeuVertrag;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboMappen_Disable;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboProdukt;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboEmpfaenger;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboKWK;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboNeuVertrag;
         private Telerik.WinControls.UI.RadDateTimePicker dtpAbgemeldetAm;
         private System.Windows.Forms.CheckBox chkAbgemeldet;
-        private System.Windows.Forms.ComboBox cboTarif;
-        private System.Windows.Forms.ComboBox cboHERMESAnon;
-        private System.Windows.Forms.ComboBox cboHERMES;
-        private System.Windows.Forms.ComboBox cboGesetzlBasis;
-        private System.Windows.Forms.ComboBox cboAnalytischBilanziert;
-        private System.Windows.Forms.ComboBox cboGasMitgliederkategorie;
-        private System.Windows.Forms.ComboBox cboLannenoProdukt;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboTarif;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboHERMESAnon;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboHERMES;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboGesetzlBasis;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboAnalytischBilanziert;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboGasMitgliederkategorie;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboLannenoProdukt;
         private System.Windows.Forms.Button btnStandard;
         private System.Windows.Forms.Button btnSpeichern;
         private System.Windows.Forms.TextBox txtInfoZeile1;
@@ -192,7 +192,6 @@ namespace Verwaltung
         private System.Windows.Forms.ToolStripMenuItem tslEmail;
         private System.Windows.Forms.Button btnLoeschen;
         private System.Windows.Forms.ComboBox cbo_Datenherkunft;
-        private System.Windows.Forms.ComboBox cmb_Bonstufe_AS;
         private System.Windows.Forms.Button btnAufschlaege;
         private System.Windows.Forms.ComboBox cboRechnungsversand;
         private System.Windows.Forms.Button btnStatusHistorie;
@@ -308,17 +307,17 @@ namespace Verwaltung
         private System.Windows.Forms.ComboBox Uh0YEExmE3J;
         private System.Windows.Forms.ComboBox ORUYZqGwJuE;
         private System.Windows.Forms.ComboBox sidDokuRecent;
-        private System.Windows.Forms.ComboBox BlaYae6udnd;
-        private System.Windows.Forms.ComboBox S87Yaj7cPPA;
-        private System.Windows.Forms.ComboBox cboAbrechnungsart;
-        private System.Windows.Forms.ComboBox cboBilanzkreis;
-        private System.Windows.Forms.ComboBox cboKuendigungsgrund;
-        private System.Windows.Forms.ComboBox cboLieferant;
-        private System.Windows.Forms.ComboBox cboMahnverfahren;
-        private System.Windows.Forms.ComboBox cboMesstyp;
-        private System.Windows.Forms.ComboBox cboProfil;
-        private System.Windows.Forms.ComboBox cboRechnungsart;
-        private System.Windows.Forms.ComboBox cboZahlweise;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox BlaYae6udnd;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox S87Yaj7cPPA;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboAbrechnungsart;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboBilanzkreis;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboKuendigungsgrund;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboLieferant;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboMahnverfahren;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboMesstyp;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboProfil;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboRechnungsart;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboZahlweise;
         private lanneno.UI.Forms.Controls.LannenoRadDropDownList vU7Y9xE1pS9;
         private lanneno.UI.Forms.Controls.LannenoComboBoxSearchable cboZahlungsart;
         private lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList cboRechungsempfaenger;
@@ -349,7 +348,7 @@ namespace Verwaltung
             this.radGridSparAnalyse = new Telerik.WinControls.UI.RadGridView();
             this.radDateTimePickerLieferbeginnVon = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
             this.rdtpWasserbezug = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
-            this.cboMarktgebiet = new System.Windows.Forms.ComboBox();
+            this.cboMarktgebiet = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.txtGrundversorger = new System.Windows.Forms.TextBox();
             this.txtVertriebsvorgaenger = new System.Windows.Forms.TextBox();
             this.txtNetzbetreiber = new System.Windows.Forms.TextBox();
@@ -447,13 +446,13 @@ namespace Verwaltung
             this.txtTelefon3 = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
             this.txtPostfach = new System.Windows.Forms.TextBox();
             this.txtHausnummer = new System.Windows.Forms.TextBox();
-            this.cboLandM = new System.Windows.Forms.ComboBox();
+            this.cboLandM = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.cboOrteM = new System.Windows.Forms.ComboBox();
             this.textBoxAdressZusatz = new System.Windows.Forms.TextBox();
             this.txtFax = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
             this.txtEmail = new System.Windows.Forms.TextBox();
             this.tsKontakte_Marktlokation = new System.Windows.Forms.TabPage();
-            this.cboAsArt = new System.Windows.Forms.ComboBox();
+            this.cboAsArt = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.txtWpPlz = new System.Windows.Forms.TextBox();
             this.txtWpOrt = new System.Windows.Forms.TextBox();
             this.txtWpStrasse = new System.Windows.Forms.TextBox();
@@ -479,20 +478,20 @@ namespace Verwaltung
             this.txtGeboren = new System.Windows.Forms.TextBox();
             this.txtMarktlokationsID = new System.Windows.Forms.TextBox();
             this.cboGasnetzbetreiber = new lanneno.UI.Forms.Controls.LannenoComboBoxSearchable();
-            this.cboMappen_Disable = new System.Windows.Forms.ComboBox();
-            this.cboProdukt = new System.Windows.Forms.ComboBox();
-            this.cboEmpfaenger = new System.Windows.Forms.ComboBox();
-            this.cboKWK = new System.Windows.Forms.ComboBox();
-            this.cboNeuVertrag = new System.Windows.Forms.ComboBox();
+            this.cboMappen_Disable = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboProdukt = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboEmpfaenger = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboKWK = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboNeuVertrag = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.dtpAbgemeldetAm = new Telerik.WinControls.UI.RadDateTimePicker();
             this.chkAbgemeldet = new System.Windows.Forms.CheckBox();
-            this.cboTarif = new System.Windows.Forms.ComboBox();
-            this.cboHERMESAnon = new System.Windows.Forms.ComboBox();
-            this.cboHERMES = new System.Windows.Forms.ComboBox();
-            this.cboGesetzlBasis = new System.Windows.Forms.ComboBox();
-            this.cboAnalytischBilanziert = new System.Windows.Forms.ComboBox();
-            this.cboGasMitgliederkategorie = new System.Windows.Forms.ComboBox();
-            this.cboLannenoProdukt = new System.Windows.Forms.ComboBox();
+            this.cboTarif = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboHERMESAnon = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboHERMES = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboGesetzlBasis = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboAnalytischBilanziert = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboGasMitgliederkategorie = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboLannenoProdukt = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.btnStandard = new System.Windows.Forms.Button();
             this.btnSpeichern = new System.Windows.Forms.Button();
             this.txtInfoZeile1 = new System.Windows.Forms.TextBox();
@@ -518,7 +517,6 @@ namespace Verwaltung
             this.tslEmail = new System.Windows.Forms.ToolStripMenuItem();
             this.btnLoeschen = new System.Windows.Forms.Button();
             this.cbo_Datenherkunft = new System.Windows.Forms.ComboBox();
-            this.cmb_Bonstufe_AS = new System.Windows.Forms.ComboBox();
             this.btnAufschlaege = new System.Windows.Forms.Button();
             this.cboRechnungsversand = new System.Windows.Forms.ComboBox();
             this.btnStatusHistorie = new System.Windows.Forms.Button();
@@ -778,6 +776,11 @@ namespace Verwaltung
             this.btnKuendigungText = new System.Windows.Forms.Button();
             this.btnMahnText = new System.Windows.Forms.Button();
             this.btnVerknuepfung = new System.Windows.Forms.Button();
+            this.ucDokumente = new AbnahmestelleDokumenteControl();
+            this.ucNotizen = new AbnahmestelleNotizenControl();
+            this.ucKontakte = new AbnahmestelleKontakteControl();
+            this.ucVertraege = new AbnahmestelleDatenControl();
+            this.tabX_Datenstrom = new AbnahmestelleDatenControl();
             this.btnVertragText = new System.Windows.Forms.Button();
             this.C4AYabPodLQ = new System.Windows.Forms.CheckBox();
             this.Id9YE0aMiH3 = new System.Windows.Forms.CheckBox();
@@ -824,17 +827,17 @@ namespace Verwaltung
             this.Uh0YEExmE3J = new System.Windows.Forms.ComboBox();
             this.ORUYZqGwJuE = new System.Windows.Forms.ComboBox();
             this.sidDokuRecent = new System.Windows.Forms.ComboBox();
-            this.BlaYae6udnd = new System.Windows.Forms.ComboBox();
-            this.S87Yaj7cPPA = new System.Windows.Forms.ComboBox();
-            this.cboAbrechnungsart = new System.Windows.Forms.ComboBox();
-            this.cboBilanzkreis = new System.Windows.Forms.ComboBox();
-            this.cboKuendigungsgrund = new System.Windows.Forms.ComboBox();
-            this.cboLieferant = new System.Windows.Forms.ComboBox();
-            this.cboMahnverfahren = new System.Windows.Forms.ComboBox();
-            this.cboMesstyp = new System.Windows.Forms.ComboBox();
-            this.cboProfil = new System.Windows.Forms.ComboBox();
-            this.cboRechnungsart = new System.Windows.Forms.ComboBox();
-            this.cboZahlweise = new System.Windows.Forms.ComboBox();
+            this.BlaYae6udnd = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.S87Yaj7cPPA = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboAbrechnungsart = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboBilanzkreis = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboKuendigungsgrund = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboLieferant = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboMahnverfahren = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboMesstyp = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboProfil = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboRechnungsart = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            this.cboZahlweise = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.vU7Y9xE1pS9 = new lanneno.UI.Forms.Controls.LannenoRadDropDownList();
             this.cboZahlungsart = new lanneno.UI.Forms.Controls.LannenoComboBoxSearchable();
             this.cboRechungsempfaenger = new lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList();
@@ -1289,8 +1292,6 @@ namespace Verwaltung
             this.flowLayoutPanelAS.Controls.Add(this.btnLoeschen);
             this.cbo_Datenherkunft.Name = "cbo_Datenherkunft";
             this.flowLayoutPanelAS.Controls.Add(this.cbo_Datenherkunft);
-            this.cmb_Bonstufe_AS.Name = "cmb_Bonstufe_AS";
-            this.flowLayoutPanelAS.Controls.Add(this.cmb_Bonstufe_AS);
             this.btnAufschlaege.Name = "btnAufschlaege";
             this.btnAufschlaege.Text = "btnAufschlaege";
             this.flowLayoutPanelAS.Controls.Add(this.btnAufschlaege);
@@ -1969,6 +1970,16 @@ namespace Verwaltung
             this.btnVerknuepfung.Name = "btnVerknuepfung";
             this.btnVerknuepfung.Text = "btnVerknuepfung";
             this.flowLayoutPanelAS.Controls.Add(this.btnVerknuepfung);
+            this.ucDokumente.Name = "ucDokumente";
+            this.flowLayoutPanelAS.Controls.Add(this.ucDokumente);
+            this.ucNotizen.Name = "ucNotizen";
+            this.flowLayoutPanelAS.Controls.Add(this.ucNotizen);
+            this.ucKontakte.Name = "ucKontakte";
+            this.flowLayoutPanelAS.Controls.Add(this.ucKontakte);
+            this.ucVertraege.Name = "ucVertraege";
+            this.flowLayoutPanelAS.Controls.Add(this.ucVertraege);
+            this.tabX_Datenstrom.Name = "tabX_Datenstrom";
+            this.flowLayoutPanelAS.Controls.Add(this.tabX_Datenstrom);
             this.btnVertragText.Name = "btnVertragText";
             this.btnVertragText.Text = "btnVertragText";
             this.flowLayoutPanelAS.Controls.Add(this.btnVertragText);
@@ -2256,10 +2267,6 @@ namespace Verwaltung
 
         private string rhbYZNKq07b;
 
-        private string d5cY2LQavvY;
-
-        private string jZsY2SEpTfh;
-
         private DateTime YyXY2qrIUQ2;
 
         private System.Threading.Timer timer_inputchanged;
@@ -2494,6 +2501,46 @@ namespace Verwaltung
         /// </summary>
         private void cboAS_Statut_ListenAnzeige_AM()
         {
+        }
+
+        /// <summary>
+        /// The additional data of a new delivery point that LoadData fills after the lists are bound.
+        /// No piece says where it comes from, so it stays empty.
+        /// </summary>
+        private DataTable AdditionalData;
+
+        /// <summary>
+        /// Fills the additional-data fields of a new delivery point.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void FillAdditionalData(DataTable additionalData, FormHelper helper)
+        {
+        }
+
+        /// <summary>
+        /// Loads the additional data of the delivery point from the grid row.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void LoadZusatzdaten(GridViewRowInfo row, AsFormHelper helper)
+        {
+        }
+
+        /// <summary>
+        /// The condition (starting with AND) that limits the offered tariffs. No piece holds the
+        /// rule, so no condition: every tariff of the table is offered.
+        /// </summary>
+        private string GetTarifFilter(AsFormHelper helper, bool neueAbnahmestelle)
+        {
+            return "";
+        }
+
+        /// <summary>
+        /// The condition (starting with AND) that limits the offered products. No piece holds the
+        /// rule, so no condition: every product of the table is offered.
+        /// </summary>
+        private string GetProductFilter(FormHelper helper, bool neueAbnahmestelle)
+        {
+            return "";
         }
 
         /// <summary>
