@@ -82,6 +82,95 @@ public partial class frmLadeAs
 
     private System.ComponentModel.IContainer Sllyq9Br3f => components;
 
+    // The partner-assignment helper (GeschaeftspartnerManager) under the names the pieces use.
+    private GeschaeftspartnerManager buttonStateHelper => _geschaeftspartnerManager;
+    private GeschaeftspartnerManager dokumenteControl => _geschaeftspartnerManager;
+    private GeschaeftspartnerManager UDAyPLi1Qq => _geschaeftspartnerManager;
+
+    /// <summary>
+    /// The button the partner helper colours for the current station (as after the assignment is
+    /// saved).
+    /// </summary>
+    private Button QXkCOPsgIr => btn_anlegen;
+
+    /// <summary>
+    /// The customer look-up of the offer check.
+    /// </summary>
+    private LadeAsKundeClient Api { get; } = new LadeAsKundeClient();
+
+    /// <summary>
+    /// Seeing the stations of all users needs the role to see all customers; the rule behind the
+    /// original check is not known, so the closest named role is asked.
+    /// </summary>
+    private bool checkIfAdminHasRightsToSeeAllAddresses => _rollenManager.HatRolle(Rolle.Alle_Kunden_Sehen, false);
+
+    /// <summary>
+    /// One line of the station list: the station with its address.
+    /// </summary>
+    private sealed class AddressGridRow
+    {
+        public long ID { get; set; }
+        public string Firma { get; set; }
+        public string Vorname { get; set; }
+        public string Nachname { get; set; }
+        public string Strasse { get; set; }
+        public string Hausnummer { get; set; }
+        public int PLZ { get; set; }
+        public string Ort { get; set; }
+        public string Land { get; set; }
+
+        /// <summary>
+        /// The user the station belongs to. Neither tblLadeAS nor tblAddress holds one, so it
+        /// stays 0 and users without the role to see all stations see none.
+        /// </summary>
+        public long item2 { get; set; }
+    }
+
+    private AddressGridRow CreateAddressGridRow(ChargingStationDs.tblLadeASRow ladeAs, AddressDs.tblAddressRow address, List<lanneno.Data.Entities.Adresse.Laenderkennzeichen> laenderkennzeichen)
+    {
+        return new AddressGridRow
+        {
+            ID = ladeAs.ID,
+            Firma = address.Firma,
+            Vorname = address.Vorname,
+            Nachname = address.Nachname,
+            Strasse = address.Strasse,
+            Hausnummer = address.Hausnummer,
+            PLZ = address.IsNull("PLZ") ? 0 : address.PLZ,
+            Ort = address.Ort,
+            Land = laenderkennzeichen.FirstOrDefault(l => l.LKZ == address.LKZ)?.Land
+        };
+    }
+
+    /// <summary>
+    /// The documents of the chosen station: marks the documents grid as the edit view does.
+    /// </summary>
+    private void updateDokumenteLadeASControl()
+    {
+        dokumenteControl.Fill(gridDokumente, false, null, dataControler().aktuelleLoadASid(), enumProduct.LadeAS, System.Drawing.Color.White);
+    }
+
+    /// <summary>
+    /// The installation of the chosen station.
+    /// </summary>
+    private LadeAsEntry GetInstallation() => GetSelectedEntry();
+
+    /// <summary>
+    /// Loads the Plug&amp;Charge list. Its source is not known in this code, so the list keeps what
+    /// it shows.
+    /// </summary>
+    private void LadePlusNStart()
+    {
+    }
+
+    /// <summary>
+    /// Called after an offer was created, before the order state is set. What it writes is not
+    /// known in this code, so it does nothing.
+    /// </summary>
+    private void SetCustomerData()
+    {
+    }
+
     // The order grid: the one bound to tblLadeOrder in the constructor.
     private LannenoRadGridView XfZJrCJdsA => grdLadestationen;
 
@@ -369,6 +458,31 @@ public partial class frmLadeAs
         public const string Id = "ID";
 
         public static long GetIDUser() => BenutzerInfo.GetIDUser();
+
+        /// <summary>
+        /// Name of the invoice-number column of the order grid. No column of tblLadeOrder is
+        /// known to hold it; the name is taken from this member's.
+        /// </summary>
+        public const string RechnungsNummer = "RechnungsNummer";
+
+        /// <summary>
+        /// Second column argument of FillLookupTextColumn for the contact grid. Its value is not
+        /// known; the name is taken from this member's.
+        /// </summary>
+        public const string FillColumnText = "FillColumnText";
+    }
+
+    /// <summary>
+    /// The signed-in user as the station list filters by it.
+    /// </summary>
+    private static class UserSession
+    {
+        public static SignedInUser CurrentUser => new SignedInUser();
+    }
+
+    private sealed class SignedInUser
+    {
+        public long ID => BenutzerInfo.GetIDUser();
     }
 
     /// <summary>

@@ -23,31 +23,34 @@ namespace lanneno.Data.Address
 
         public tblLaenderkennzeichenDataTable tblLaenderkennzeichen => (tblLaenderkennzeichenDataTable)this.Tables["tblLaenderkennzeichen"];
 
-        public partial class tblAddressDataTable : DataTable, IEnumerable<tblAddressRow>
+        public partial class tblAddressDataTable : TypedTableBase<tblAddressRow>
         {
             public tblAddressDataTable()
             {
                 this.TableName = "tblAddress";
-                this.Columns.Add(new DataColumn("ID", typeof(long)));
+                DataColumn columnID = new DataColumn("ID", typeof(long)) { AutoIncrement = true, AutoIncrementSeed = -1, AutoIncrementStep = -1 };
+                this.Columns.Add(columnID);
                 this.Columns.Add(new DataColumn("Firma", typeof(string)));
                 this.Columns.Add(new DataColumn("Vorname", typeof(string)));
                 this.Columns.Add(new DataColumn("Nachname", typeof(string)));
                 this.Columns.Add(new DataColumn("Strasse", typeof(string)));
                 this.Columns.Add(new DataColumn("Hausnummer", typeof(string)));
-                this.Columns.Add(new DataColumn("PLZ", typeof(string)));
+                this.Columns.Add(new DataColumn("PLZ", typeof(int)));
                 this.Columns.Add(new DataColumn("Ort", typeof(string)));
                 this.Columns.Add(new DataColumn("IDAnrede", typeof(int)));
                 this.Columns.Add(new DataColumn("Postfach", typeof(int)));
                 this.Columns.Add(new DataColumn("AdressZusatz", typeof(string)));
                 this.Columns.Add(new DataColumn("Hausnummer2", typeof(string)));
                 this.Columns.Add(new DataColumn("IDFirma", typeof(long)));
+                this.Columns.Add(new DataColumn("LKZ", typeof(string)));
+                this.Columns.Add(new DataColumn("Titel", typeof(string)));
+                this.PrimaryKey = new[] { columnID };
             }
 
             public tblAddressRow this[int index] => (tblAddressRow)this.Rows[index];
 
-            public IEnumerator<tblAddressRow> GetEnumerator() => this.Rows.Cast<tblAddressRow>().GetEnumerator();
-
-            IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+            public tblAddressRow FindByID(long ID)
+                => (tblAddressRow)this.Rows.Find(new object[] { ID });
 
             public tblAddressRow NewtblAddressRow() => (tblAddressRow)this.NewRow();
 
@@ -76,7 +79,7 @@ namespace lanneno.Data.Address
 
             public string Hausnummer { get => this["Hausnummer"] as string; set => this["Hausnummer"] = value; }
 
-            public string PLZ { get => this["PLZ"] as string; set => this["PLZ"] = value; }
+            public int PLZ { get => (int)this["PLZ"]; set => this["PLZ"] = value; }
 
             public string Ort { get => this["Ort"] as string; set => this["Ort"] = value; }
 
@@ -89,6 +92,10 @@ namespace lanneno.Data.Address
             public string Hausnummer2 { get => this["Hausnummer2"] as string; set => this["Hausnummer2"] = value; }
 
             public long IDFirma { get => (long)this["IDFirma"]; set => this["IDFirma"] = value; }
+
+            public string LKZ { get => this["LKZ"] as string; set => this["LKZ"] = value; }
+
+            public string Titel { get => this["Titel"] as string; set => this["Titel"] = value; }
         }
 
         public partial class tblLaenderkennzeichenDataTable : DataTable, IEnumerable<tblLaenderkennzeichenRow>

@@ -1,21 +1,52 @@
+using System.Drawing;
+using System.Windows.Forms;
+using lanneno.Data.Entities.Adresse;
+using lanneno.Data.Services.Geschaeftspartner.Views;
 using lanneno.Rollen;
+using Lanneno.Api.Model.Filter.Geschaeftspartner;
+using Verwaltung.Classes.GeschaeftspartnerZuordnung;
 using Verwaltung.Clients.Geschaeftspartner;
 
 namespace Verwaltung
 {
     /// <summary>
-    /// Business-partner access of frmLadeAs: the user's roles and the partner client it was made
-    /// with. frmLadeAs only creates it.
+    /// Business-partner access of frmLadeAs: made with the same roles and partner client as
+    /// GeschaeftspartnerZuordnungHelper, whose work it is. The pieces of frmLadeAs call that
+    /// helper's methods under other names; each hands on to the helper.
     /// </summary>
     public class GeschaeftspartnerManager
     {
-        private readonly RollenManager _rollenManager;
-        private readonly GeschaeftspartnerClient _geschaeftspartnerClient;
+        private readonly GeschaeftspartnerZuordnungHelper _zuordnungHelper;
 
         public GeschaeftspartnerManager(RollenManager rollenManager, GeschaeftspartnerClient geschaeftspartnerClient)
         {
-            _rollenManager = rollenManager;
-            _geschaeftspartnerClient = geschaeftspartnerClient;
+            _zuordnungHelper = new GeschaeftspartnerZuordnungHelper(rollenManager, geschaeftspartnerClient);
         }
+
+        /// <summary>
+        /// Colours the control green when partners are assigned (ZuordnungKennzeichnen).
+        /// </summary>
+        public void SetButtonState(Control control, bool istRadButton, long? firmaId, long? asid, enumProduct? produkt, Color? standardFarbe)
+            => _zuordnungHelper.ZuordnungKennzeichnen(control, istRadButton, firmaId, asid, produkt, standardFarbe);
+
+        /// <inheritdoc cref="SetButtonState"/>
+        public void Fill(Control control, bool istRadButton, long? firmaId, long? asid, enumProduct? produkt, Color? standardFarbe)
+            => _zuordnungHelper.ZuordnungKennzeichnen(control, istRadButton, firmaId, asid, produkt, standardFarbe);
+
+        /// <inheritdoc cref="SetButtonState"/>
+        public void OpenVertragForm(Control control, bool istRadButton, long? firmaId, long? asid, enumProduct? produkt, Color? standardFarbe)
+            => _zuordnungHelper.ZuordnungKennzeichnen(control, istRadButton, firmaId, asid, produkt, standardFarbe);
+
+        /// <summary>
+        /// The duplicate-search filter for a delivery point (ErstelleDuplikatsFilterFuerAbnahmestelle).
+        /// </summary>
+        public GeschaeftspartnerDuplikatsFilter CreateFilter(GeschaeftspartnerZuAbnahmestelleView zuAbnahmestelleView, enumProduct produkt, IAdresse adresse, int? anredeId, string emails)
+            => _zuordnungHelper.ErstelleDuplikatsFilterFuerAbnahmestelle(zuAbnahmestelleView, produkt, adresse, anredeId, emails);
+
+        /// <summary>
+        /// Opens the duplicate search unless partners are assigned already (DuplikatssucheOeffnen).
+        /// </summary>
+        public void OpenChildDuplicatDialog(Form mdiParent, Form aufrufer, GeschaeftspartnerDuplikatsFilter filter)
+            => _zuordnungHelper.DuplikatssucheOeffnen(mdiParent, aufrufer, filter);
     }
 }

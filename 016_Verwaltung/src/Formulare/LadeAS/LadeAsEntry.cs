@@ -43,5 +43,19 @@ namespace Verwaltung
         }
 
         public ChargingStationDs.tblLadeASRow ladeAs => LadeAs;
+
+        /// <summary>
+        /// The installation of the station: tblLadeAS holds its number in Anlage.
+        /// </summary>
+        public long GetIdAnlage() => LadeAs.Anlage;
+
+        /// <summary>
+        /// The rows of the installation. No separate device table is known for charging stations,
+        /// so the station row stands for both.
+        /// </summary>
+        public ChargingStationDs.tblLadeASRow InstRow => LadeAs;
+
+        /// <inheritdoc cref="InstRow"/>
+        public ChargingStationDs.tblLadeASRow InstDeviceRow => LadeAs;
     }
 }

@@ -447,6 +447,9 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             private global::System.Data.DataColumn columnDel_Datum;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private global::System.Data.DataColumn columnStatusGeaendertAm;
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event tblLadeOrderRowChangeEventHandler tblLadeOrderRowChanging;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -621,6 +624,14 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn StatusGeaendertAmColumn {
+                get {
+                    return this.columnStatusGeaendertAm;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -682,6 +693,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
                 this.columnVPID = base.Columns["VPID"];
                 this.columnVPIDonBehalfOf = base.Columns["VPIDonBehalfOf"];
                 this.columnDel_Datum = base.Columns["Del_Datum"];
+                this.columnStatusGeaendertAm = base.Columns["StatusGeaendertAm"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -719,6 +731,8 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
                 base.Columns.Add(this.columnVPIDonBehalfOf);
                 this.columnDel_Datum = new global::System.Data.DataColumn("Del_Datum", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDel_Datum);
+                this.columnStatusGeaendertAm = new global::System.Data.DataColumn("StatusGeaendertAm", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatusGeaendertAm);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AutoIncrement = true;
@@ -1251,6 +1265,34 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             public void SetDel_DatumNull() {
                 this[this.tabletblLadeOrder.Del_DatumColumn] = global::System.Convert.DBNull;
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.DateTime StatusGeaendertAm {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tabletblLadeOrder.StatusGeaendertAmColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StatusGeaendertAm\' in table \'tblLadeOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblLadeOrder.StatusGeaendertAmColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsStatusGeaendertAmNull() {
+                return this.IsNull(this.tabletblLadeOrder.StatusGeaendertAmColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetStatusGeaendertAmNull() {
+                this[this.tabletblLadeOrder.StatusGeaendertAmColumn] = global::System.Convert.DBNull;
+            }
         }
 
         /// <summary>
@@ -1326,6 +1368,15 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private global::System.Data.DataColumn columnProduktNr;
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private global::System.Data.DataColumn columnIDAbnahmestelle;
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private global::System.Data.DataColumn columnMpNrZaehler;
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private global::System.Data.DataColumn columnHerkunft;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event tblLadeOrderPositionRowChangeEventHandler tblLadeOrderPositionRowChanging;
@@ -1462,6 +1513,30 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDAbnahmestelleColumn {
+                get {
+                    return this.columnIDAbnahmestelle;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn MpNrZaehlerColumn {
+                get {
+                    return this.columnMpNrZaehler;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn HerkunftColumn {
+                get {
+                    return this.columnHerkunft;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1518,6 +1593,9 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
                 this.columnMenge = base.Columns["Menge"];
                 this.columnProduktName = base.Columns["ProduktName"];
                 this.columnProduktNr = base.Columns["ProduktNr"];
+                this.columnIDAbnahmestelle = base.Columns["IDAbnahmestelle"];
+                this.columnMpNrZaehler = base.Columns["MpNrZaehler"];
+                this.columnHerkunft = base.Columns["Herkunft"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1545,6 +1623,12 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
                 base.Columns.Add(this.columnProduktName);
                 this.columnProduktNr = new global::System.Data.DataColumn("ProduktNr", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProduktNr);
+                this.columnIDAbnahmestelle = new global::System.Data.DataColumn("IDAbnahmestelle", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIDAbnahmestelle);
+                this.columnMpNrZaehler = new global::System.Data.DataColumn("MpNrZaehler", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMpNrZaehler);
+                this.columnHerkunft = new global::System.Data.DataColumn("Herkunft", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHerkunft);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AutoIncrement = true;
@@ -1936,6 +2020,90 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void SetProduktNrNull() {
                 this[this.tabletblLadeOrderPosition.ProduktNrColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public long IDAbnahmestelle {
+                get {
+                    try {
+                        return ((long)(this[this.tabletblLadeOrderPosition.IDAbnahmestelleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IDAbnahmestelle\' in table \'tblLadeOrderPosition\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblLadeOrderPosition.IDAbnahmestelleColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsIDAbnahmestelleNull() {
+                return this.IsNull(this.tabletblLadeOrderPosition.IDAbnahmestelleColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetIDAbnahmestelleNull() {
+                this[this.tabletblLadeOrderPosition.IDAbnahmestelleColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string MpNrZaehler {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblLadeOrderPosition.MpNrZaehlerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MpNrZaehler\' in table \'tblLadeOrderPosition\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblLadeOrderPosition.MpNrZaehlerColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsMpNrZaehlerNull() {
+                return this.IsNull(this.tabletblLadeOrderPosition.MpNrZaehlerColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetMpNrZaehlerNull() {
+                this[this.tabletblLadeOrderPosition.MpNrZaehlerColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string Herkunft {
+                get {
+                    try {
+                        return ((string)(this[this.tabletblLadeOrderPosition.HerkunftColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Herkunft\' in table \'tblLadeOrderPosition\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblLadeOrderPosition.HerkunftColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsHerkunftNull() {
+                return this.IsNull(this.tabletblLadeOrderPosition.HerkunftColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetHerkunftNull() {
+                this[this.tabletblLadeOrderPosition.HerkunftColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -3825,17 +3993,17 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
                 base.Columns.Add(this.columnAnlage);
                 this.columnEMail = new global::System.Data.DataColumn("EMail", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEMail);
-                this.columnEMailVertraglicheUmsetzung = new global::System.Data.DataColumn("EMailVertraglicheUmsetzung", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnEMailVertraglicheUmsetzung = new global::System.Data.DataColumn("EMailVertraglicheUmsetzung", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEMailVertraglicheUmsetzung);
-                this.columnTelefon1Vorwahl = new global::System.Data.DataColumn("Telefon1Vorwahl", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnTelefon1Vorwahl = new global::System.Data.DataColumn("Telefon1Vorwahl", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTelefon1Vorwahl);
                 this.columnTelefon1 = new global::System.Data.DataColumn("Telefon1", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTelefon1);
-                this.columnTelefon2Vorwahl = new global::System.Data.DataColumn("Telefon2Vorwahl", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnTelefon2Vorwahl = new global::System.Data.DataColumn("Telefon2Vorwahl", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTelefon2Vorwahl);
                 this.columnTelefon2 = new global::System.Data.DataColumn("Telefon2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTelefon2);
-                this.columnFaxVorwahl = new global::System.Data.DataColumn("FaxVorwahl", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnFaxVorwahl = new global::System.Data.DataColumn("FaxVorwahl", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFaxVorwahl);
                 this.columnFax = new global::System.Data.DataColumn("Fax", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFax);
@@ -4068,10 +4236,10 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string EMailVertraglicheUmsetzung {
+            public bool EMailVertraglicheUmsetzung {
                 get {
                     try {
-                        return ((string)(this[this.tabletblLadeAS.EMailVertraglicheUmsetzungColumn]));
+                        return ((bool)(this[this.tabletblLadeAS.EMailVertraglicheUmsetzungColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'EMailVertraglicheUmsetzung\' in table \'tblLadeAS\' is DBNull.", e);
@@ -4096,10 +4264,10 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string Telefon1Vorwahl {
+            public long Telefon1Vorwahl {
                 get {
                     try {
-                        return ((string)(this[this.tabletblLadeAS.Telefon1VorwahlColumn]));
+                        return ((long)(this[this.tabletblLadeAS.Telefon1VorwahlColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Telefon1Vorwahl\' in table \'tblLadeAS\' is DBNull.", e);
@@ -4152,10 +4320,10 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string Telefon2Vorwahl {
+            public long Telefon2Vorwahl {
                 get {
                     try {
-                        return ((string)(this[this.tabletblLadeAS.Telefon2VorwahlColumn]));
+                        return ((long)(this[this.tabletblLadeAS.Telefon2VorwahlColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Telefon2Vorwahl\' in table \'tblLadeAS\' is DBNull.", e);
@@ -4208,10 +4376,10 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string FaxVorwahl {
+            public long FaxVorwahl {
                 get {
                     try {
-                        return ((string)(this[this.tabletblLadeAS.FaxVorwahlColumn]));
+                        return ((long)(this[this.tabletblLadeAS.FaxVorwahlColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'FaxVorwahl\' in table \'tblLadeAS\' is DBNull.", e);
@@ -5009,6 +5177,9 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             private global::System.Data.DataColumn columnText;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private global::System.Data.DataColumn columnIDDoc;
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event tblOrderNumberRowChangeEventHandler tblOrderNumberRowChanging;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -5103,6 +5274,14 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDDocColumn {
+                get {
+                    return this.columnIDDoc;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5154,6 +5333,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
                 this.columnNummer = base.Columns["Nummer"];
                 this.columnOrderNumberLong = base.Columns["OrderNumberLong"];
                 this.columnText = base.Columns["Text"];
+                this.columnIDDoc = base.Columns["IDDoc"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5171,6 +5351,8 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
                 base.Columns.Add(this.columnOrderNumberLong);
                 this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText);
+                this.columnIDDoc = new global::System.Data.DataColumn("IDDoc", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIDDoc);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AutoIncrement = true;
@@ -5422,6 +5604,34 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void SetTextNull() {
                 this[this.tabletblOrderNumber.TextColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public long IDDoc {
+                get {
+                    try {
+                        return ((long)(this[this.tabletblOrderNumber.IDDocColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IDDoc\' in table \'tblOrderNumber\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletblOrderNumber.IDDocColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsIDDocNull() {
+                return this.IsNull(this.tabletblOrderNumber.IDDocColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetIDDocNull() {
+                this[this.tabletblOrderNumber.IDDocColumn] = global::System.Convert.DBNull;
             }
         }
 
