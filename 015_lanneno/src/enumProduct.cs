@@ -160,4 +160,7 @@ public enum enumProduct
     DienstleistungStrom = 80,
     [Description("DienstleistungGas")]
     DienstleistungGas = 81,
+    // added: used by 016 frmSmartmeterAS (partner assignment of extra delivery points), value not known
+    [Description("AddEntnahmestellen")]
+    AddEntnahmestellen = 82,
 }

@@ -1366,6 +1366,9 @@ namespace Verwaltung
             pnlSteuerelemente.Controls.Add(cboOrt);
             chkIsSbZustimmung.Name = "chkIsSbZustimmung";
             pnlSteuerelemente.Controls.Add(chkIsSbZustimmung);
+            WOdLCPjahQ = new Button();
+            WOdLCPjahQ.Name = "WOdLCPjahQ";
+            pnlSteuerelemente.Controls.Add(WOdLCPjahQ);
             Controls.Add(pnlSteuerelemente);
             ResumeLayout(false);
         }
@@ -1602,6 +1605,7 @@ namespace Verwaltung
         private Verwaltung.Classes.LannenoControls.LannenoTextBox zxeqirNq8E;
         private ComboBox cboOrt;
         private lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung chkIsSbZustimmung;
+        private Button WOdLCPjahQ;
         private FlowLayoutPanel pnlSteuerelemente;
     }
 }

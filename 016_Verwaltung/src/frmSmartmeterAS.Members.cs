@@ -118,7 +118,50 @@ namespace Verwaltung
         /// <summary>
         /// Connections whose plan-data import the user chose to skip, by connection id.
         /// </summary>
-        private readonly System.Collections.Generic.Dictionary<long, bool> _planDataImportSkipped = new System.Collections.Generic.Dictionary<long, bool>();
+        private System.Collections.Generic.Dictionary<long, bool> _planDataImportSkipped => IBoPDDtXDu;
+
+        // Made in the static constructor: the connections whose plan-data offer was declined, kept
+        // for all instances of the form.
+        private static System.Collections.Generic.Dictionary<long, bool> IBoPDDtXDu;
+
+        // Made in the static constructor.
+        private static Microsoft.Extensions.Logging.ILogger<frmSmartmeterAS> lqBVJQGfEX;
+
+        // The e-mail client opened from this form; disposed when it is closed.
+        private frmEmailClient DC1Pet9nqp => emailClient;
+
+        private void Child_Close(object sender, FormClosedEventArgs e) => EmailClient_FormClosed(sender, e);
+
+        // The partner-assignment helper (GeschaeftspartnerZuordnungHelper through
+        // GeschaeftspartnerManager), made on first use.
+        private GeschaeftspartnerManager _geschaeftspartnerManager;
+        private GeschaeftspartnerManager rGnVCJQM5j => _geschaeftspartnerManager ??= new GeschaeftspartnerManager(rollenManager, new Verwaltung.Clients.Geschaeftspartner.GeschaeftspartnerClient(), new Verwaltung.Clients.Adresse.RechnungsadresseClient());
+
+        // The delivery-point list helper (LoadListe, ZP_Exists).
+        private clsAdressen kvqVhK8rcs;
+
+        // The permission checks of the delivery point (create, edit by status, bank details).
+        private AbnahmestelleBerechtigungenService EoeVZKqNGd => berechtigungenService;
+        private AbnahmestelleBerechtigungenService _statusRechte => berechtigungenService;
+
+        // The flags DienstleisterAnlegenAbnahmestelle takes and gives back: partner data taken
+        // over from the firm, and a new delivery point being created (set by btnNeu_Click).
+        private bool PQGV94v6fK;
+        private bool YFkVynkknW;
+
+        // The handler subscribed to GlobalEvents.AbnahmestellenDatenGeaendert in the constructor,
+        // removed again when the form closes.
+        private System.EventHandler<long> lTuK96UeJE => OnAbnahmestellenDatenGeaendert;
+
+        /// <summary>
+        /// Closes the dependent forms (before a new record, a reload, and closing).
+        /// </summary>
+        private void r7mPLdsPAE() => UnterformulareSchliessen();
+
+        /// <summary>
+        /// Resets the fields and fills the lists for a new record.
+        /// </summary>
+        private void eiqPZx52Ri() => ClearFields();
 
 
         private lanneno.Rollen.RollenManager CNcPr9QoEc => rollenManager;

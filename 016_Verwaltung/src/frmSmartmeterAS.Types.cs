@@ -72,6 +72,21 @@ namespace Verwaltung
         /// The id of the salutation chosen in a combo box (0 when none).
         /// </summary>
         public int ConvertAnrede(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(value);
+
+        public void ExecuteSQL(string sql) => lanneno.SQL.SqlAccessor.ExecuteSQL(sql);
+
+        /// <summary>
+        /// Runs SQL that returns rows (an INSERT with its new key) and gives them as a table.
+        /// </summary>
+        public System.Data.DataTable ExecuteReadSQL(string sql) => lanneno.SQL.SqlAccessor.GetDataTable(sql);
+    }
+
+    /// <summary>
+    /// Older name of the delivery-point list helper frmSmartmeterAS uses (LoadListe, ZP_Exists):
+    /// those members are clsConvertor's.
+    /// </summary>
+    internal class clsAdressen : clsConvertor
+    {
     }
 }
 
@@ -84,5 +99,17 @@ namespace Verwaltung.Classes
     public static class LogInUtils
     {
         public static int getCurrentUserTyp() => Verwaltung.Session.UserSession.Current?.GetRoleID() ?? 0;
+    }
+}
+
+namespace lanneno.Logging
+{
+    /// <summary>
+    /// Loggers by type, as frmSmartmeterAS asks for one: handed on to lanneno.ServiceFactory's
+    /// logger factory.
+    /// </summary>
+    public static class Logger
+    {
+        public static Microsoft.Extensions.Logging.ILogger<T> GetLogger<T>() => Microsoft.Extensions.Logging.LoggerFactoryExtensions.CreateLogger<T>(lanneno.ServiceFactory.LoggerFactory);
     }
 }

@@ -1,18 +1,22 @@
 using System.Drawing;
 using System.Windows.Forms;
 using lanneno.Data.Entities.Adresse;
+using lanneno.Data.Entities.Zusatzadressen;
 using lanneno.Data.Services.Geschaeftspartner.Views;
 using lanneno.Rollen;
 using Lanneno.Api.Model.Filter.Geschaeftspartner;
+using Telerik.WinControls.UI;
 using Verwaltung.Classes.GeschaeftspartnerZuordnung;
+using Verwaltung.Clients.Adresse;
 using Verwaltung.Clients.Geschaeftspartner;
 
 namespace Verwaltung
 {
     /// <summary>
-    /// Business-partner access of frmLadeAs: made with the same roles and partner client as
-    /// GeschaeftspartnerZuordnungHelper, whose work it is. The pieces of frmLadeAs call that
-    /// helper's methods under other names; each hands on to the helper.
+    /// Business-partner access of frmLadeAs and frmSmartmeterAS: made with the same roles and
+    /// partner client as GeschaeftspartnerZuordnungHelper, whose work it is. The pieces of the two
+    /// forms call that helper's methods under other (some obfuscated) names; each hands on to the
+    /// helper.
     /// </summary>
     public class GeschaeftspartnerManager
     {
@@ -21,6 +25,14 @@ namespace Verwaltung
         public GeschaeftspartnerManager(RollenManager rollenManager, GeschaeftspartnerClient geschaeftspartnerClient)
         {
             _zuordnungHelper = new GeschaeftspartnerZuordnungHelper(rollenManager, geschaeftspartnerClient);
+        }
+
+        /// <summary>
+        /// With the billing-address client, which building an assignment from a row needs.
+        /// </summary>
+        public GeschaeftspartnerManager(RollenManager rollenManager, GeschaeftspartnerClient geschaeftspartnerClient, RechnungsadresseClient rechnungsadresseClient)
+        {
+            _zuordnungHelper = new GeschaeftspartnerZuordnungHelper(rollenManager, geschaeftspartnerClient, rechnungsadresseClient);
         }
 
         /// <summary>
@@ -48,5 +60,28 @@ namespace Verwaltung
         /// </summary>
         public void OpenChildDuplicatDialog(Form mdiParent, Form aufrufer, GeschaeftspartnerDuplikatsFilter filter)
             => _zuordnungHelper.DuplikatssucheOeffnen(mdiParent, aufrufer, filter);
+
+        /// <inheritdoc cref="SetButtonState"/>
+        public void AktualisiereButton(Control control, bool istRadButton, long? firmaId, long? asid, enumProduct? produkt, Color? standardFarbe)
+            => _zuordnungHelper.ZuordnungKennzeichnen(control, istRadButton, firmaId, asid, produkt, standardFarbe);
+
+        /// <inheritdoc cref="SetButtonState"/>
+        public void HQZh55kB7To(Control control, bool istRadButton, long? firmaId, long? asid, enumProduct? produkt, Color? standardFarbe)
+            => _zuordnungHelper.ZuordnungKennzeichnen(control, istRadButton, firmaId, asid, produkt, standardFarbe);
+
+        /// <inheritdoc cref="CreateFilter"/>
+        public GeschaeftspartnerDuplikatsFilter YH1h5gKakJU(GeschaeftspartnerZuAbnahmestelleView zuAbnahmestelleView, enumProduct produkt, IAdresse adresse, int? anredeId, string emails)
+            => _zuordnungHelper.ErstelleDuplikatsFilterFuerAbnahmestelle(zuAbnahmestelleView, produkt, adresse, anredeId, emails);
+
+        /// <inheritdoc cref="OpenChildDuplicatDialog"/>
+        public void fuTh5eknDKH(Form mdiParent, Form aufrufer, GeschaeftspartnerDuplikatsFilter filter)
+            => _zuordnungHelper.DuplikatssucheOeffnen(mdiParent, aufrufer, filter);
+
+        /// <summary>
+        /// The assignment with its billing address built from a row of the delivery points
+        /// (ErstelleZuordnungAusZeile).
+        /// </summary>
+        public (GeschaeftspartnerZuAbnahmestelleView, Rechnungsadresse) r6Ph5iu5c6P(GridViewRowInfo zeile, frmFirma firmaForm, enumProduct produkt)
+            => _zuordnungHelper.ErstelleZuordnungAusZeile(zeile, firmaForm, produkt);
     }
 }
