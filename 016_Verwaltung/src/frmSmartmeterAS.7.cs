@@ -90,9 +90,9 @@ namespace Verwaltung
             // a bare comma. Only that exact sequence is removed before the value is stored as a
             // string; a plain comma in the entry, for example 12,500, passes through unchanged as
             // "12,500". The HT and NT fields below apply the same replacement.
-            clsSQLGen.AddToColumnList(columns, Strings.ChrW(34) + "EAW_JAHRESVERBRAUCH" + Strings.ChrW(34), clsConvertor.SqlStr(txtJahresverbrach.Text.Replace(Strings.ChrW(34) + Strings.ChrW(44) + Strings.ChrW(34), "")));
-            clsSQLGen.AddToColumnList(columns, Strings.ChrW(34) + "EAW_JAHRESVERBRAUCHHT" + Strings.ChrW(34), clsConvertor.SqlStr(txtJahresverbrachHT.Text.Replace(Strings.ChrW(34) + Strings.ChrW(44) + Strings.ChrW(34), "")));
-            clsSQLGen.AddToColumnList(columns, Strings.ChrW(34) + "EAW_JAHRESVERBRAUCHNT" + Strings.ChrW(34), clsConvertor.SqlStr(txtJahresverbrachNT.Text.Replace(Strings.ChrW(34) + Strings.ChrW(44) + Strings.ChrW(34), "")));
+            clsSQLGen.AddToColumnList(columns, Strings.ChrW(34) + "EAW_JAHRESVERBRAUCH" + Strings.ChrW(34), clsConvertor.SqlStr(txtJahresverbrach.Text.Replace("" + Strings.ChrW(34) + Strings.ChrW(44) + Strings.ChrW(34), "")));
+            clsSQLGen.AddToColumnList(columns, Strings.ChrW(34) + "EAW_JAHRESVERBRAUCHHT" + Strings.ChrW(34), clsConvertor.SqlStr(txtJahresverbrachHT.Text.Replace("" + Strings.ChrW(34) + Strings.ChrW(44) + Strings.ChrW(34), "")));
+            clsSQLGen.AddToColumnList(columns, Strings.ChrW(34) + "EAW_JAHRESVERBRAUCHNT" + Strings.ChrW(34), clsConvertor.SqlStr(txtJahresverbrachNT.Text.Replace("" + Strings.ChrW(34) + Strings.ChrW(44) + Strings.ChrW(34), "")));
             clsSQLGen.AddToColumnList(columns, Strings.ChrW(34) + "EAW_DIREKTMESSUNG" + Strings.ChrW(34), (chkDirektmessung.Checked ? 1 : 0));
             clsSQLGen.AddToColumnList(columns, Strings.ChrW(34) + "EAW_MMSCHGEPLANT" + Strings.ChrW(34), (chkMMSCH.Checked ? 1 : 0));
             clsSQLGen.AddToColumnList(columns, Strings.ChrW(34) + "EAW_KEINENERGIEREPORT" + Strings.ChrW(34), (chkKeinEnergiereport.Checked ? 1 : 0));

@@ -284,7 +284,7 @@ namespace Verwaltung
                 {
                     // Errors in the write block are logged and the controls are unlocked again.
                     // The user gets no success message in this case.
-                    this.lqBVJQGfEX.LogError(ex, "Die Abnahmestelle kann nicht bearbeitet werden , Fehler: {message}", ex.Message);
+                    lqBVJQGfEX.LogError(ex, "Die Abnahmestelle kann nicht bearbeitet werden , Fehler: {message}", ex.Message);
                     this.HpRPOtdH33(true);
                 }
             }

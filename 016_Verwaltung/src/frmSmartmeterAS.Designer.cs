@@ -260,7 +260,7 @@ namespace Verwaltung
             button36 = new Button();
             ADgSIvObag = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
             DewS0tBRuf = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
-            EAQL7PyRMc = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
+            EAQL7PyRMc = new lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox();
             F1ESTRW6Yo = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
             HexL2BG67p = new Control();
             IOELyfyJaS = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
@@ -372,8 +372,8 @@ namespace Verwaltung
             jNaLBYLK8p = new lanneno.UI.Forms.Controls.Grid.LannenoRadGridView();
             jU6Vs5691X = new Control();
             kXxSgi37UK = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
-            kaqqmjYGac = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
-            kryqz8Ro8B = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
+            kaqqmjYGac = new lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox();
+            kryqz8Ro8B = new lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox();
             l2rqYOlpji = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             l5qSQlg8TC = new ToolTip();
             lPgSlBHu9a = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
@@ -481,7 +481,7 @@ namespace Verwaltung
             txtZwei_Links = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
             txtaktuelleKWHPA = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
             u4kquZTU1Q = new CheckBox();
-            uQDLaMaadD = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
+            uQDLaMaadD = new lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList();
             uYnq82utL9 = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
             x10L9N4Qje = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
             xqxq9YxmIl = new Control();
@@ -1369,13 +1369,43 @@ namespace Verwaltung
             WOdLCPjahQ = new Button();
             WOdLCPjahQ.Name = "WOdLCPjahQ";
             pnlSteuerelemente.Controls.Add(WOdLCPjahQ);
+            cboKunden = new lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList();
+            cboKunden.Name = "cboKunden";
+            pnlSteuerelemente.Controls.Add(cboKunden);
+            cboRechnungsempfaenger = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            cboRechnungsempfaenger.Name = "cboRechnungsempfaenger";
+            pnlSteuerelemente.Controls.Add(cboRechnungsempfaenger);
+            dtpUmbaudatum = new RadDateTimePicker();
+            dtpUmbaudatum.Name = "dtpUmbaudatum";
+            pnlSteuerelemente.Controls.Add(dtpUmbaudatum);
+            txtEMAILFirma = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
+            txtEMAILFirma.Name = "txtEMAILFirma";
+            pnlSteuerelemente.Controls.Add(txtEMAILFirma);
+            txtEMailPerson = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
+            txtEMailPerson.Name = "txtEMailPerson";
+            pnlSteuerelemente.Controls.Add(txtEMailPerson);
+            txtMPANNummer = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
+            txtMPANNummer.Name = "txtMPANNummer";
+            pnlSteuerelemente.Controls.Add(txtMPANNummer);
+            btnEmail = new Button();
+            btnEmail.Name = "btnEmail";
+            pnlSteuerelemente.Controls.Add(btnEmail);
+            cboLieferant = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            cboLieferant.Name = "cboLieferant";
+            pnlSteuerelemente.Controls.Add(cboLieferant);
+            cboTarif = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
+            cboTarif.Name = "cboTarif";
+            pnlSteuerelemente.Controls.Add(cboTarif);
+            zQ7qcilFrq = new lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung();
+            zQ7qcilFrq.Name = "zQ7qcilFrq";
+            pnlSteuerelemente.Controls.Add(zQ7qcilFrq);
             Controls.Add(pnlSteuerelemente);
             ResumeLayout(false);
         }
 
         private Verwaltung.Classes.LannenoControls.LannenoTextBox ADgSIvObag;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox DewS0tBRuf;
-        private Verwaltung.Classes.LannenoControls.LannenoTextBox EAQL7PyRMc;
+        private lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox EAQL7PyRMc;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox F1ESTRW6Yo;
         private Control HexL2BG67p;
         private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl IOELyfyJaS;
@@ -1487,8 +1517,8 @@ namespace Verwaltung
         private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView jNaLBYLK8p;
         private Control jU6Vs5691X;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox kXxSgi37UK;
-        private Verwaltung.Classes.LannenoControls.LannenoTextBox kaqqmjYGac;
-        private Verwaltung.Classes.LannenoControls.LannenoTextBox kryqz8Ro8B;
+        private lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox kaqqmjYGac;
+        private lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox kryqz8Ro8B;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox l2rqYOlpji;
         private ToolTip l5qSQlg8TC;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox lPgSlBHu9a;
@@ -1596,7 +1626,7 @@ namespace Verwaltung
         private Verwaltung.Classes.LannenoControls.LannenoTextBox txtZwei_Links;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox txtaktuelleKWHPA;
         private CheckBox u4kquZTU1Q;
-        private Verwaltung.Classes.LannenoControls.LannenoTextBox uQDLaMaadD;
+        private lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList uQDLaMaadD;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox uYnq82utL9;
         private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl x10L9N4Qje;
         private Control xqxq9YxmIl;
@@ -1606,6 +1636,16 @@ namespace Verwaltung
         private ComboBox cboOrt;
         private lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung chkIsSbZustimmung;
         private Button WOdLCPjahQ;
+        private lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList cboKunden;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboRechnungsempfaenger;
+        private RadDateTimePicker dtpUmbaudatum;
+        private Verwaltung.Classes.LannenoControls.LannenoTextBox txtEMAILFirma;
+        private Verwaltung.Classes.LannenoControls.LannenoTextBox txtEMailPerson;
+        private Verwaltung.Classes.LannenoControls.LannenoTextBox txtMPANNummer;
+        private Button btnEmail;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboLieferant;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboTarif;
+        private lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung zQ7qcilFrq;
         private FlowLayoutPanel pnlSteuerelemente;
     }
 }

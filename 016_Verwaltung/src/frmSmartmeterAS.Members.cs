@@ -31,7 +31,7 @@ namespace Verwaltung
         // The firm form this one was opened from (its customer fields and contacts).
         private frmFirma ucKunde => firmaForm;
 
-        private frmFirma N92V1kstPn => firmaForm;
+        private ref frmFirma N92V1kstPn => ref firmaForm;
 
         // Set while a new delivery point is being created.
         private bool W0KPU6wbP4
@@ -162,6 +162,32 @@ namespace Verwaltung
         /// Resets the fields and fills the lists for a new record.
         /// </summary>
         private void eiqPZx52Ri() => ClearFields();
+
+        // The contract penalty was acknowledged, and the delivery points locked for this firm
+        // (constructor arguments), as the list loader takes them.
+        private bool PFLPcDOyP3 => vertragsstrafeVerstanden;
+        private System.Collections.Generic.List<long> N0gPRSMKGg => gesperrteAbnahmestellen;
+
+        // The lookup data of a delivery point created in this form, read once after the first save.
+        private System.Data.DataSet JkFPj2dGUA;
+
+        /// <summary>
+        /// Writes the delivery point and gives its contract id.
+        /// </summary>
+        private long X2gKe16px3(bool isNewEntity) => DoSave(isNewEntity);
+
+        /// <summary>
+        /// The number in a text box (a message and 0 when it is not one).
+        /// </summary>
+        private long I5sPqvV5Ra(Verwaltung.Classes.LannenoControls.LannenoTextBox textBox) => TextAlsLong(textBox);
+
+        // The form's change history (SaveHistory after a save).
+        private clsFormHistory hl4VNNYGDW => formHistory;
+
+        /// <summary>
+        /// The columns of the smart-meter row and its key condition, for the write in DoSave.
+        /// </summary>
+        private void xWcPEWKyMt(System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> columns, System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> conditions) => AddSmartmeterColumns(columns, conditions);
 
 
         private lanneno.Rollen.RollenManager CNcPr9QoEc => rollenManager;
