@@ -88,7 +88,7 @@ namespace Verwaltung
             Cursor.Current = Cursors.WaitCursor;
             lanneno.enums.AS.AbnahmestellenStatus status = (lanneno.enums.AS.AbnahmestellenStatus)lanneno.Extensions.MyExtensions.GetSelectedValue<int>(this.cboDLStatus);
             
-            this.H4r6IpYvq5LPkhkQ8VMa.goQ6gyYvS12GiDlw704h.cwBYvgn9GKZ.OpenOrSelectForm<frmRechnungsadresse>(this.MdiParent, this, l4pVYkZLtk.ToLong(), ix6V2dnt78.ToLong(), enumProduct.SmartMeter, status);
+            H4r6IpYvq5LPkhkQ8VMa.goQ6gyYvS12GiDlw704h.cwBYvgn9GKZ.OpenOrSelectForm<frmRechnungsadresse>(this.MdiParent, this, l4pVYkZLtk.ToLong(), ix6V2dnt78.ToLong(), enumProduct.SmartMeter, status);
         }
         /// <summary>
         /// A postcode is required because the street list is opened filtered by it.

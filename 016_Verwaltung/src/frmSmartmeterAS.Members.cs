@@ -185,6 +185,29 @@ namespace Verwaltung
         private clsFormHistory hl4VNNYGDW => formHistory;
 
         /// <summary>
+        /// Checks the required fields before the network operator is looked up.
+        /// </summary>
+        private bool DatenPruefen() => PflichtfelderPruefen();
+
+        /// <summary>
+        /// The grid row of the current delivery point.
+        /// </summary>
+        private bool SnVPnotDyV(GridViewRowInfo row) => IsMatchingRow(row);
+
+        // A key to select instead of the current one when the list is reloaded. No piece sets
+        // them, so the list keeps the current key.
+        private bool Bn9P09EIgJ;
+        private string bHEPT27rCS;
+
+        // The key of the smart-meter row (EAW_ID), the id DoSave updates.
+        private string iEAW_ID => ix6V2dnt78;
+
+        /// <summary>
+        /// A street chosen in the street list fills the address fields.
+        /// </summary>
+        private void Aj8PWJfVAS(object sender, lanneno.UI.Forms.Controls.AdressSelectionEventArgs e) => Adresse_Selected(sender, e);
+
+        /// <summary>
         /// The columns of the smart-meter row and its key condition, for the write in DoSave.
         /// </summary>
         private void xWcPEWKyMt(System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> columns, System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> conditions) => AddSmartmeterColumns(columns, conditions);

@@ -90,6 +90,21 @@ namespace Verwaltung
     }
 
     /// <summary>
+    /// The data access of the smart-meter form under the name it uses (DbFactory.SmartmeterasService):
+    /// hands on to clsConvertor.
+    /// </summary>
+    internal static class DbFactory
+    {
+        public static SmartmeterasService SmartmeterasService { get; } = new SmartmeterasService();
+    }
+
+    /// <inheritdoc cref="DbFactory"/>
+    internal class SmartmeterasService
+    {
+        public System.Data.DataTable LoadUmbauzeit(string id) => clsConvertor.LoadUmbauzeit(id);
+    }
+
+    /// <summary>
     /// Older name of the list fillers frmSmartmeterAS uses when it loads a connection: combo
     /// boxes from the lookup DataSet (the SQL holder's f9PhcDoSBKc), drop-down lists by value
     /// (BasisHandler.SetDropDownValue).
@@ -125,5 +140,16 @@ namespace lanneno.Logging
     public static class Logger
     {
         public static Microsoft.Extensions.Logging.ILogger<T> GetLogger<T>() => Microsoft.Extensions.Logging.LoggerFactoryExtensions.CreateLogger<T>(lanneno.ServiceFactory.LoggerFactory);
+    }
+}
+
+namespace Verwaltung.Kundenpruefung
+{
+    /// <summary>
+    /// The customer-type check under the name frmSmartmeterAS uses; hands on to clsFunctions.
+    /// </summary>
+    internal static class KundenTypHelper
+    {
+        public static bool IstPrivateKunde(string firmaId) => Verwaltung.Controller.Classes.clsFunctions.IstPrivateKunde(firmaId);
     }
 }
