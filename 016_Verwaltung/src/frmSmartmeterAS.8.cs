@@ -88,7 +88,7 @@ namespace Verwaltung
             Cursor.Current = Cursors.WaitCursor;
             lanneno.enums.AS.AbnahmestellenStatus status = (lanneno.enums.AS.AbnahmestellenStatus)lanneno.Extensions.MyExtensions.GetSelectedValue<int>(this.cboDLStatus);
             
-            this.H4r6IpYvq5LPkhkQ8VMa.goQ6gyYvS12GiDlw704h.cwBYvgn9GKZ.OpenOrSelectForm<frmRechnungsadresse>(this.MdiParent, this, l4pVYkZLtk.ToLong(), ix6V2dnt78.ToLong(), enumProduct.SmartMeter, status);
+            H4r6IpYvq5LPkhkQ8VMa.goQ6gyYvS12GiDlw704h.cwBYvgn9GKZ.OpenOrSelectForm<frmRechnungsadresse>(this.MdiParent, this, l4pVYkZLtk.ToLong(), ix6V2dnt78.ToLong(), enumProduct.SmartMeter, status);
         }
         /// <summary>
         /// A postcode is required because the street list is opened filtered by it.
@@ -284,7 +284,7 @@ namespace Verwaltung
                 {
                     // Errors in the write block are logged and the controls are unlocked again.
                     // The user gets no success message in this case.
-                    this.lqBVJQGfEX.LogError(ex, "Die Abnahmestelle kann nicht bearbeitet werden , Fehler: {message}", ex.Message);
+                    lqBVJQGfEX.LogError(ex, "Die Abnahmestelle kann nicht bearbeitet werden , Fehler: {message}", ex.Message);
                     this.HpRPOtdH33(true);
                 }
             }

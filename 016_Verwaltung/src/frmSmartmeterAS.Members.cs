@@ -31,7 +31,7 @@ namespace Verwaltung
         // The firm form this one was opened from (its customer fields and contacts).
         private frmFirma ucKunde => firmaForm;
 
-        private frmFirma N92V1kstPn => firmaForm;
+        private ref frmFirma N92V1kstPn => ref firmaForm;
 
         // Set while a new delivery point is being created.
         private bool W0KPU6wbP4
@@ -118,7 +118,99 @@ namespace Verwaltung
         /// <summary>
         /// Connections whose plan-data import the user chose to skip, by connection id.
         /// </summary>
-        private readonly System.Collections.Generic.Dictionary<long, bool> _planDataImportSkipped = new System.Collections.Generic.Dictionary<long, bool>();
+        private System.Collections.Generic.Dictionary<long, bool> _planDataImportSkipped => IBoPDDtXDu;
+
+        // Made in the static constructor: the connections whose plan-data offer was declined, kept
+        // for all instances of the form.
+        private static System.Collections.Generic.Dictionary<long, bool> IBoPDDtXDu;
+
+        // Made in the static constructor.
+        private static Microsoft.Extensions.Logging.ILogger<frmSmartmeterAS> lqBVJQGfEX;
+
+        // The e-mail client opened from this form; disposed when it is closed.
+        private frmEmailClient DC1Pet9nqp => emailClient;
+
+        private void Child_Close(object sender, FormClosedEventArgs e) => EmailClient_FormClosed(sender, e);
+
+        // The partner-assignment helper (GeschaeftspartnerZuordnungHelper through
+        // GeschaeftspartnerManager), made on first use.
+        private GeschaeftspartnerManager _geschaeftspartnerManager;
+        private GeschaeftspartnerManager rGnVCJQM5j => _geschaeftspartnerManager ??= new GeschaeftspartnerManager(rollenManager, new Verwaltung.Clients.Geschaeftspartner.GeschaeftspartnerClient(), new Verwaltung.Clients.Adresse.RechnungsadresseClient());
+
+        // The delivery-point list helper (LoadListe, ZP_Exists).
+        private clsAdressen kvqVhK8rcs;
+
+        // The permission checks of the delivery point (create, edit by status, bank details).
+        private AbnahmestelleBerechtigungenService EoeVZKqNGd => berechtigungenService;
+        private AbnahmestelleBerechtigungenService _statusRechte => berechtigungenService;
+
+        // The flags DienstleisterAnlegenAbnahmestelle takes and gives back: partner data taken
+        // over from the firm, and a new delivery point being created (set by btnNeu_Click).
+        private bool PQGV94v6fK;
+        private bool YFkVynkknW;
+
+        // The handler subscribed to GlobalEvents.AbnahmestellenDatenGeaendert in the constructor,
+        // removed again when the form closes.
+        private System.EventHandler<long> lTuK96UeJE => OnAbnahmestellenDatenGeaendert;
+
+        /// <summary>
+        /// Closes the dependent forms (before a new record, a reload, and closing).
+        /// </summary>
+        private void r7mPLdsPAE() => UnterformulareSchliessen();
+
+        /// <summary>
+        /// Resets the fields and fills the lists for a new record.
+        /// </summary>
+        private void eiqPZx52Ri() => ClearFields();
+
+        // The contract penalty was acknowledged, and the delivery points locked for this firm
+        // (constructor arguments), as the list loader takes them.
+        private bool PFLPcDOyP3 => vertragsstrafeVerstanden;
+        private System.Collections.Generic.List<long> N0gPRSMKGg => gesperrteAbnahmestellen;
+
+        // The lookup data of a delivery point created in this form, read once after the first save.
+        private System.Data.DataSet JkFPj2dGUA;
+
+        /// <summary>
+        /// Writes the delivery point and gives its contract id.
+        /// </summary>
+        private long X2gKe16px3(bool isNewEntity) => DoSave(isNewEntity);
+
+        /// <summary>
+        /// The number in a text box (a message and 0 when it is not one).
+        /// </summary>
+        private long I5sPqvV5Ra(Verwaltung.Classes.LannenoControls.LannenoTextBox textBox) => TextAlsLong(textBox);
+
+        // The form's change history (SaveHistory after a save).
+        private clsFormHistory hl4VNNYGDW => formHistory;
+
+        /// <summary>
+        /// Checks the required fields before the network operator is looked up.
+        /// </summary>
+        private bool DatenPruefen() => PflichtfelderPruefen();
+
+        /// <summary>
+        /// The grid row of the current delivery point.
+        /// </summary>
+        private bool SnVPnotDyV(GridViewRowInfo row) => IsMatchingRow(row);
+
+        // A key to select instead of the current one when the list is reloaded. No piece sets
+        // them, so the list keeps the current key.
+        private bool Bn9P09EIgJ;
+        private string bHEPT27rCS;
+
+        // The key of the smart-meter row (EAW_ID), the id DoSave updates.
+        private string iEAW_ID => ix6V2dnt78;
+
+        /// <summary>
+        /// A street chosen in the street list fills the address fields.
+        /// </summary>
+        private void Aj8PWJfVAS(object sender, lanneno.UI.Forms.Controls.AdressSelectionEventArgs e) => Adresse_Selected(sender, e);
+
+        /// <summary>
+        /// The columns of the smart-meter row and its key condition, for the write in DoSave.
+        /// </summary>
+        private void xWcPEWKyMt(System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> columns, System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> conditions) => AddSmartmeterColumns(columns, conditions);
 
 
         private lanneno.Rollen.RollenManager CNcPr9QoEc => rollenManager;

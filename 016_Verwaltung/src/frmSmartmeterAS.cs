@@ -351,7 +351,7 @@ namespace Verwaltung
             // The country code list is read once per form instance and not refreshed while the
             // form is open.
             laenderkennzeichen = laenderkennzeichenService.AlleLaenderkennzeichenErmitteln();
-            berechtigungenService = new AbnahmestelleBerechtigungenService(enumProduct.Smartmeter, TarifzusatzClientProvider.TarifzusatzClient, logger);
+            berechtigungenService = new AbnahmestelleBerechtigungenService(enumProduct.SmartMeter, TarifzusatzClientProvider.TarifzusatzClient, logger);
             // Only forms built with a DienstleisterClient reload when site data changes. The
             // parameterless constructor does not subscribe this handler.
             GlobalEvents.AbnahmestellenDatenGeaendert += new EventHandler<long>(OnAbnahmestellenDatenGeaendert);
