@@ -1,0 +1,19 @@
+using Verwaltung.Session;
+
+namespace lanneno.Classes
+{
+    /// <summary>
+    /// The signed-in user as GetKooperationenHandler reads it: hands on to Verwaltung.Session (0 while nobody is
+    /// signed in).
+    /// </summary>
+    public static class CurrentUser
+    {
+        /// <summary>
+        /// The role type (vwusers.RoleID): the twin eAFb1Ghr7uJ56WPGm6hU.J0phrBFOZ3g tests the same values 1 and 9
+        /// on JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq.
+        /// </summary>
+        public static int GetCurrentCompanyKindId() => UserSession.Current?.GetRoleID() ?? 0;
+
+        public static long GetIDUser() => SessionManager.GetIDUser();
+    }
+}
