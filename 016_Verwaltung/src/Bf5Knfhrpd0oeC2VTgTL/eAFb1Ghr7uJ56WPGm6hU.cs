@@ -48,7 +48,7 @@ namespace Bf5Knfhrpd0oeC2VTgTL
       string where = "";
       if (!new RollenManager().HatRolle(Rolle.Power_Set_Geschaeftsarten, false) & OnlyPastValues)
       {
-        where = " AND DeliveryFrom < " + clsConvertor.SqlDateTime2(new DateTime?(DateTimeExtensions.FirstDayOfMonth(DateTime.Now).Date), 3) + " ";
+        where = " AND DeliveryFrom < " + lanneno.SQL.SQLHelpers.clsConvertor.SqlDateTime2(new DateTime?(DateTimeExtensions.FirstDayOfMonth(DateTime.Now).Date), 3) + " ";
       }
       string str2 = OnlyContracts ? " AND DATEDIFF(YEAR, TAnAn_ContractFrom, getdate()) < 20 " : "";
       return SqlAccessor.GetList<StromSparanalyseView>(string.Format("select * from lanneno_strom_view_spa_analyse_begin where tanan_peid = {1} {0} {2}", str2, PartnerID, where));
