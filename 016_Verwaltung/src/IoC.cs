@@ -15,6 +15,7 @@ namespace Verwaltung
                 .AddSingleton(lanneno.ServiceFactory.LoggerFactory)
                 .AddLogging()
                 .AddSingleton<lanneno.Data.Repositories.Display.DisplayRepository>()
+                .AddSingleton<IRollenManager, RollenManagerService>()
                 .BuildServiceProvider();
     }
 

@@ -9,6 +9,7 @@ using lanneno.Data.Services.Kunde;
 using lanneno.Events;
 using lanneno.Extensions;
 using lanneno.Manager;
+using lanneno.Qualifizierung;
 using lanneno.Rollen;
 using LANNENO.UI.Winforms.Manager;
 using ErrorOr;
@@ -58,11 +59,17 @@ namespace Verwaltung.Formulare.Kontakte
 
         private IContainer components = null;
 
+        // Texts of the status tooltip, the locked e-mail button and the missing edit right. Their texts were not
+        // shipped, so each is "#" and its own name.
+        private readonly string vorhandenText = "#" + nameof(vorhandenText);
+        private readonly string keinePosteingangsbestaetigungMessage = "#" + nameof(keinePosteingangsbestaetigungMessage);
+        private readonly string keineBerechtigungText = "#" + nameof(keineBerechtigungText);
+
         public FirmaKontaktControl()
         {
             // The returned manager is discarded here. The call only makes a missing registration
             // fail at construction.
-            ServiceLocator.Instance.GetRequiredService<IRollenManager>();
+            IoC.Container.GetRequiredService<IRollenManager>();
             InitializeComponent();
         }
 
