@@ -122,7 +122,13 @@ namespace lanneno.Data.Entities.Vertriebscenter
     public class Wahrscheinlichkeit
     {
         public string WahrscheinlichkeitBezeichnung { get; set; }
+        // added: used by ScoringWahrscheinlichkeitEditForm as the display column of the probability dropdown,
+        // which is bound to the enum's table (EnumExtensions.ToDataTable: ID, Name, Description).
+        [lanneno.Data.DisplayOnly]
+        [System.ComponentModel.DisplayName("Description")]
+        public string Beschreibung { get; set; }
         [PrimaryKeyAutoIncrement]
+        [System.ComponentModel.DataAnnotations.Schema.Column("ID")]
         public int WahrscheinlichkeitID { get; set; }
         public int WahrscheinlichkeitWert { get; set; }
     }
