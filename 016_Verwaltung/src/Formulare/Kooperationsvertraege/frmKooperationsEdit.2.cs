@@ -34,7 +34,7 @@ public partial class frmKooperationsEdit : Form
         // edited. A new record has ID 0, so any match counts as a duplicate.
         if (lanneno.Data.Repositories.Kooperationen.SonderkonditionenRepository.Current.ReturnPrimaryKey(
                 LLfNqTWXJQA.Text, GLHNqriX3x6.SelectedValue.ToInt()) is var num and not 0 &&
-            num != y4gNSissJun.SonderkonditionID)
+            num != _sonderkondition.SonderkonditionID)
         {
             MessageBoxLanneno.ShowExclamationMessage($"{LLfNqTWXJQA.Text} mit gleicher Kategorie {GLHNqriX3x6.SelectedItem} ist bereits vorhanden. Bitte ändern!");
             LLfNqTWXJQA.Focus();
@@ -96,12 +96,12 @@ public partial class frmKooperationsEdit : Form
 
         // Takes the bank details from the bank control now, so the IBAN checks below see what is
         // currently entered.
-        j08NSk0Sftq = (Bankverbindungen)QMDNLTvFQlO.Bankverbindungen;
+        _bankverbindung = (Bankverbindungen)QMDNLTvFQlO.Bankverbindungen;
         // An IBAN is required only when a refund is set, that is, when either the cent or the
         // percent commission is not zero.
         if (TfkNLM7G5sP.Value != 0 || swNNLRVMokF.Value != 0)
         {
-            if (string.IsNullOrWhiteSpace(j08NSk0Sftq.IBAN))
+            if (string.IsNullOrWhiteSpace(_bankverbindung.IBAN))
             {
                 MessageBoxLanneno.ShowExclamationMessage(
                     "Bitte IBAN eingeben, da Werterstattung vorgesehen ist!");
@@ -111,7 +111,7 @@ public partial class frmKooperationsEdit : Form
         }
 
         // The IBAN is checked even when it is optional. An empty result means no error.
-        var text = QMDNLTvFQlO.ValidateIBAN(j08NSk0Sftq.IBAN);
+        var text = QMDNLTvFQlO.ValidateIBAN(_bankverbindung.IBAN);
         if (!string.IsNullOrEmpty(text))
         {
             MessageBoxLanneno.ShowExclamationMessage(text);
@@ -164,18 +164,18 @@ public partial class frmKooperationsEdit : Form
                 return false;
             }
 
-            if (string.IsNullOrWhiteSpace(trxNq5WSeRV.Text))
+            if (string.IsNullOrWhiteSpace(txtVertriebspartner.Text))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + zOcNqlOhisd.Text);
-                trxNq5WSeRV.Focus();
+                txtVertriebspartner.Focus();
                 return false;
             }
 
             // A result of 0 means the entered text does not match any user.
-            if (BearbeiterWorkflow.GetUserId(trxNq5WSeRV.Text) == 0L)
+            if (BearbeiterWorkflow.GetUserId(txtVertriebspartner.Text) == 0L)
             {
                 MessageBoxLanneno.ShowExclamationMessage("Vertriebspartner bitte prüfen");
-                trxNq5WSeRV.Focus();
+                txtVertriebspartner.Focus();
                 return false;
             }
         }
@@ -192,17 +192,17 @@ public partial class frmKooperationsEdit : Form
 
         // Either client may return null. The fields are replaced with empty objects below, so
         // later code can read their properties without null checks.
-        j08NSk0Sftq = bankverbindungClient.GetBankverbindung(y4gNSissJun.SonderkonditionID);
-        yt3Nq1SpsqG = bankverbindungClient.GetSonderkonditionenBank(y4gNSissJun.SonderkonditionID);
+        _bankverbindung = bankverbindungClient.GetBankverbindung(_sonderkondition.SonderkonditionID);
+        _sonderkonditionBank = bankverbindungClient.GetSonderkonditionenBank(_sonderkondition.SonderkonditionID);
 
-        QMDNLTvFQlO.SetDependencies(j08NSk0Sftq, new BankdatenClient(), BankdatenRepository.Current, false);
+        QMDNLTvFQlO.SetDependencies(_bankverbindung, new BankdatenClient(), BankdatenRepository.Current, false);
 
         // This subscribes on every call, so calling this method twice would run the handler twice
         // for each change.
         QMDNLTvFQlO.ControlTextChanged += fh1NSJtNYOo;
 
-        j08NSk0Sftq ??= new Bankverbindungen();
-        yt3Nq1SpsqG ??= new SonderkonditionenBank();
+        _bankverbindung ??= new Bankverbindungen();
+        _sonderkonditionBank ??= new SonderkonditionenBank();
     }
 
     /// <summary>
@@ -211,10 +211,10 @@ public partial class frmKooperationsEdit : Form
     private void LoadProvisionData()
     {
         var sonderkonditionenProvisionClient = new SonderkonditionenProvisionClient();
-        QUTNSz5P83q = sonderkonditionenProvisionClient.GetInformationProvisionSonderkondition(y4gNSissJun.SonderkonditionID);
+        _provision = sonderkonditionenProvisionClient.GetInformationProvisionSonderkondition(_sonderkondition.SonderkonditionID);
 
         // LoadControls reads this object's properties directly, so it must not stay null.
-        QUTNSz5P83q ??= new SonderkonditionenProvision();
+        _provision ??= new SonderkonditionenProvision();
     }
 
     /// <summary>
@@ -223,7 +223,7 @@ public partial class frmKooperationsEdit : Form
     /// </summary>
     private bool ConfirmSaveChanges(bool skipReload, bool allowCancel)
     {
-        if (wRLNSeDqJMP)
+        if (_datenGeaendert)
         {
             var buttons = MessageBoxButtons.YesNo;
             if (allowCancel)
@@ -242,9 +242,9 @@ public partial class frmKooperationsEdit : Form
                         SetChanged(false);
                         // A record that was never saved has ID 0 and cannot be reloaded, so it is
                         // reset to an empty one.
-                        y4gNSissJun = y4gNSissJun.SonderkonditionID == 0
+                        _sonderkondition = _sonderkondition.SonderkonditionID == 0
                             ? new Sonderkondition()
-                            : lanneno.Data.Repositories.Kooperationen.SonderkonditionenRepository.Current.Get(y4gNSissJun.SonderkonditionID);
+                            : lanneno.Data.Repositories.Kooperationen.SonderkonditionenRepository.Current.Get(_sonderkondition.SonderkonditionID);
 
                         LoadControls();
                     }
@@ -268,74 +268,74 @@ public partial class frmKooperationsEdit : Form
         // While the flag is set, SetChanged does nothing, so filling the controls does not mark
         // the form as changed. The previous value is restored so that an outer caller's
         // suppression stays in force.
-        var previousSuppress = gH5NSgxVgH6;
-        gH5NSgxVgH6 = true;
+        var previousSuppress = _ladenAktiv;
+        _ladenAktiv = true;
         try
         {
-            LLfNqTWXJQA.Text = y4gNSissJun.Vertragsname;
-            GLHNqriX3x6.SelectedValue = y4gNSissJun.SonderkonditionTypID;
+            LLfNqTWXJQA.Text = _sonderkondition.Vertragsname;
+            GLHNqriX3x6.SelectedValue = _sonderkondition.SonderkonditionTypID;
 
-            qMxNqym3d5h.Text = y4gNSissJun.NameKooperationspartner;
-            TVENqVhl5rH.Text = y4gNSissJun.StrasseKooperationspartner;
-            VyWNqKkT4jN.Text = y4gNSissJun.HausnummerKooperationspartner;
-            MVRNqkKjBXc.Text = y4gNSissJun.PlzKooperationspartner;
-            bpUNqAi71wW.Text = y4gNSissJun.OrtKooperationspartner;
+            qMxNqym3d5h.Text = _sonderkondition.NameKooperationspartner;
+            TVENqVhl5rH.Text = _sonderkondition.StrasseKooperationspartner;
+            VyWNqKkT4jN.Text = _sonderkondition.HausnummerKooperationspartner;
+            MVRNqkKjBXc.Text = _sonderkondition.PlzKooperationspartner;
+            bpUNqAi71wW.Text = _sonderkondition.OrtKooperationspartner;
 
-            DGnNLNsXaWf.SelectedValue = y4gNSissJun.AnredeID;
-            p2nNqfwprRY.Text = y4gNSissJun.VornameAnsprechpartner;
-            rNqNqQLT9sU.Text = y4gNSissJun.NachnameAnsprechpartner;
-            xBcNL62GPYc.LandesvorwahlID = y4gNSissJun.TelNrAnsprechpartnerVorwahl;
-            xBcNL62GPYc.Number = y4gNSissJun.TelNrAnsprechpartner;
+            DGnNLNsXaWf.SelectedValue = _sonderkondition.AnredeID;
+            p2nNqfwprRY.Text = _sonderkondition.VornameAnsprechpartner;
+            rNqNqQLT9sU.Text = _sonderkondition.NachnameAnsprechpartner;
+            xBcNL62GPYc.LandesvorwahlID = _sonderkondition.TelNrAnsprechpartnerVorwahl;
+            xBcNL62GPYc.Number = _sonderkondition.TelNrAnsprechpartner;
 
-            Xe4NL8gHbcW.LandesvorwahlID = y4gNSissJun.MobilAnsprechpartnerVorwahl;
-            Xe4NL8gHbcW.Number = y4gNSissJun.MobilAnsprechpartner;
-            BHdNLt8v5Hq.Text = y4gNSissJun.EmailAnsprechpartner;
+            Xe4NL8gHbcW.LandesvorwahlID = _sonderkondition.MobilAnsprechpartnerVorwahl;
+            Xe4NL8gHbcW.Number = _sonderkondition.MobilAnsprechpartner;
+            BHdNLt8v5Hq.Text = _sonderkondition.EmailAnsprechpartner;
 
-            Fa2NqRDQmgE.NullableValue = y4gNSissJun.Vertragsbeginn;
-            xNBNqDSNp4M.NullableValue = y4gNSissJun.Vertragsende;
+            Fa2NqRDQmgE.NullableValue = _sonderkondition.Vertragsbeginn;
+            xNBNqDSNp4M.NullableValue = _sonderkondition.Vertragsende;
 
-            VP0Nqu1JWI1.SelectedValue = y4gNSissJun.KuendigungsfristMonatID;
-            UgpNqFsggLO.SelectedValue = y4gNSissJun.KuendigungsfristZumID;
-            cTSNqzNJUdK.Text = y4gNSissJun.Kommentar;
+            VP0Nqu1JWI1.SelectedValue = _sonderkondition.KuendigungsfristMonatID;
+            UgpNqFsggLO.SelectedValue = _sonderkondition.KuendigungsfristZumID;
+            cTSNqzNJUdK.Text = _sonderkondition.Kommentar;
 
-            GSFNqLBu66K.SelectedValue = y4gNSissJun.BrancheID;
-            zHINqI3Hx2T.Value = y4gNSissJun.Mitgliederpotential;
-            blnNLrXYQpg.SetSelectedValue(y4gNSissJun.KooperationenKategorieID);
+            GSFNqLBu66K.SelectedValue = _sonderkondition.BrancheID;
+            zHINqI3Hx2T.Value = _sonderkondition.Mitgliederpotential;
+            blnNLrXYQpg.SetSelectedValue(_sonderkondition.KooperationenKategorieID);
 
 
-            nELNLlL6OQB.Text = QUTNSz5P83q.UStID;
-            bpXNLoUex0I.Text = QUTNSz5P83q.StNummer;
-            EH8NLmDBWeH.Text = QUTNSz5P83q.Email;
+            nELNLlL6OQB.Text = _provision.UStID;
+            bpXNLoUex0I.Text = _provision.StNummer;
+            EH8NLmDBWeH.Text = _provision.Email;
 
             // A missing commission is shown as 0. With 0 in both fields, ValidateInput does not
             // ask for an IBAN.
-            TfkNLM7G5sP.NullableValue = QUTNSz5P83q.ProvisionCent.GetValueOrDefault();
-            swNNLRVMokF.NullableValue = QUTNSz5P83q.ProvisionProzent.GetValueOrDefault();
-            wRKNLnBDVhP.Checked = QUTNSz5P83q.Kleinunternehmer.ToBool();
+            TfkNLM7G5sP.NullableValue = _provision.ProvisionCent.GetValueOrDefault();
+            swNNLRVMokF.NullableValue = _provision.ProvisionProzent.GetValueOrDefault();
+            wRKNLnBDVhP.Checked = _provision.Kleinunternehmer.ToBool();
 
-            if (!y4gNSissJun.VermittlerBenutzer.HasValue)
+            if (!_sonderkondition.VermittlerBenutzer.HasValue)
             {
-                trxNq5WSeRV.Text = "";
+                txtVertriebspartner.Text = "";
             }
             else
             {
-                var userEntity = UserRepository.Current.Get(((long?)y4gNSissJun.VermittlerBenutzer).ToLong());
+                var userEntity = UserRepository.Current.Get(((long?)_sonderkondition.VermittlerBenutzer).ToLong());
 
                 // If no user is found, the field stays empty.
-                trxNq5WSeRV.Text = userEntity?.VPID;
+                txtVertriebspartner.Text = userEntity?.VPID;
             }
 
             // Adds this right and keeps the rights already set.
             qvJNqSmJTbg.Rights |= DistributionStampRights.SelectAsCustomerLevel;
 
-            var bearbeiter = SonderkonditionBearbeiterRepository.Current.Get(y4gNSissJun.SonderkonditionID);
+            var bearbeiter = SonderkonditionBearbeiterRepository.Current.Get(_sonderkondition.SonderkonditionID);
 
-            K24NLE3q0gD.DataSource = bearbeiter;
-            aoTNqhGU1Qe = bearbeiter;
+            gridViewBearbeiter.DataSource = bearbeiter;
+            _bearbeiter = bearbeiter;
             var mitglieder = ReportingRepository.Current.GetMitglieder(new List<int>
             {
                 5, 1, 3
-            }, y4gNSissJun);
+            }, _sonderkondition);
             // With no members, the button only shows an info icon and is disabled.
             if (mitglieder == null || mitglieder.Rows.Count == 0)
             {
@@ -347,7 +347,7 @@ public partial class frmKooperationsEdit : Form
         }
         finally
         {
-            gH5NSgxVgH6 = previousSuppress;
+            _ladenAktiv = previousSuppress;
         }
 
         // This runs after the flag is restored, so it clears the changed state only when no outer
@@ -362,13 +362,13 @@ public partial class frmKooperationsEdit : Form
     /// </summary>
     private void UpdateVermittler()
     {
-        if (string.IsNullOrEmpty(trxNq5WSeRV.Text))
+        if (string.IsNullOrEmpty(txtVertriebspartner.Text))
         {
             SetStampVisibility(false, false);
             return;
         }
 
-        qHuNqYfTxNj = BearbeiterWorkflow.GetUserId(trxNq5WSeRV.Text);
+        qHuNqYfTxNj = BearbeiterWorkflow.GetUserId(txtVertriebspartner.Text);
         if (qHuNqYfTxNj > 0)
         {
             var activeAgreements = lanneno.Data.UserAgreement.clsUserAgreement.GetActiveAgreements(qHuNqYfTxNj);
@@ -381,7 +381,7 @@ public partial class frmKooperationsEdit : Form
             }
             else
             {
-                var userEntity = UserRepository.Current.Get(trxNq5WSeRV.Text);
+                var userEntity = UserRepository.Current.Get(txtVertriebspartner.Text);
                 bQcNL2kjORh.Text = userEntity.Nachname + @", " + userEntity.Vorname + @" - " + userEntity.VPID;
 
                 SetStampVisibility(false, true);
@@ -399,12 +399,12 @@ public partial class frmKooperationsEdit : Form
     /// </summary>
     private void SetChanged(bool changed)
     {
-        if (gH5NSgxVgH6)
+        if (_ladenAktiv)
         {
             return;
         }
 
-        wRLNSeDqJMP = changed;
+        _datenGeaendert = changed;
     }
 
     private void InitializeDataSources()
@@ -433,7 +433,7 @@ public partial class frmKooperationsEdit : Form
         GSFNqLBu66K.ValueMember = "BrancheID";
         GSFNqLBu66K.DisplayMember = "Bezeichnung";
 
-        blnNLrXYQpg.DataSource = r4uNqZ2oYqj.GetKooperationenKategorien();
+        blnNLrXYQpg.DataSource = _kategorieClient.GetKooperationenKategorien();
     }
 
     /// <summary>
@@ -466,7 +466,7 @@ public partial class frmKooperationsEdit : Form
         zHINqI3Hx2T.Maximum = int.MaxValue;
 
 
-        trxNq5WSeRV.MaxLength = int.MaxValue;
+        txtVertriebspartner.MaxLength = int.MaxValue;
 
         schema = tableSchemaClient.GetSchema(lanneno.SQL.EntityManager.GetTableName(typeof(SonderkonditionenProvision)));
 

@@ -30,131 +30,131 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
     {
         private bool WriteData()
         {
-            if (!PruefeEingabe()) return false;
+            if (!ValidateInput()) return false;
             // On the assignment tab only the user and group assignments for the selected product
             // are saved, and the method returns early. Contract, provision and bank data are not
             // written on this path.
-            if (VRmNqCUmfvt.SelectedPage == DT7NLuFuLI5)
+            if (radPageView1.SelectedPage == pageProdukte)
             {
                 // If the grid has no data source, the ?. passes null instead of a list of IDs.
-                HP8NqB7obdD
-                    .SonderkonditionsvertragUserZuordnen(p7iNLHkhmwM.GetDataSourceAsEntitiesOfType<UserEntityView>()?.Select(x => x.ID).ToList(), y4gNSissJun.SonderkonditionID, YywNLbX5u9C.GetSelectedValue<int>());
-                HP8NqB7obdD
-                    .SonderkonditionsvertragGroupZuordnen(eCQNLVUENOu.GetDataSourceAsEntitiesOfType<UserGroupsEntity>()?.Select(x => x.ID).ToList(), y4gNSissJun.SonderkonditionID, YywNLbX5u9C.GetSelectedValue<int>());
+                _groupZuordnungClient
+                    .SonderkonditionsvertragUserZuordnen(p7iNLHkhmwM.GetDataSourceAsEntitiesOfType<UserEntityView>()?.Select(x => x.ID).ToList(), _sonderkondition.SonderkonditionID, ddlProdukte.GetSelectedValue<int>());
+                _groupZuordnungClient
+                    .SonderkonditionsvertragGroupZuordnen(eCQNLVUENOu.GetDataSourceAsEntitiesOfType<UserGroupsEntity>()?.Select(x => x.ID).ToList(), _sonderkondition.SonderkonditionID, ddlProdukte.GetSelectedValue<int>());
 
                 // Clears the unsaved-changes flag only after both assignment calls have run.
-                IsDirty(false);
+                SetChanged(false);
                 ZuordnungsTabAktualisieren();
                 return true;
             }
-            y4gNSissJun.Vertragsname = LLfNqTWXJQA.Text;
-            y4gNSissJun.SonderkonditionTypID = GLHNqriX3x6.SelectedValue.ToInt();
-            y4gNSissJun.NameKooperationspartner = qMxNqym3d5h.Text;
-            y4gNSissJun.StrasseKooperationspartner = TVENqVhl5rH.Text;
-            y4gNSissJun.HausnummerKooperationspartner = VyWNqKkT4jN.Text;
-            y4gNSissJun.PlzKooperationspartner = MVRNqkKjBXc.Text;
-            y4gNSissJun.OrtKooperationspartner = bpUNqAi71wW.Text;
-            y4gNSissJun.AnredeID = DGnNLNsXaWf.SelectedValue.ToLong();
-            y4gNSissJun.VornameAnsprechpartner = p2nNqfwprRY.Text;
-            y4gNSissJun.NachnameAnsprechpartner = rNqNqQLT9sU.Text;
-            y4gNSissJun.TelNrAnsprechpartnerVorwahl = xBcNL62GPYc.LandesvorwahlID;
-            y4gNSissJun.TelNrAnsprechpartner = xBcNL62GPYc.Number;
-            y4gNSissJun.MobilAnsprechpartnerVorwahl = Xe4NL8gHbcW.LandesvorwahlID;
-            y4gNSissJun.MobilAnsprechpartner = Xe4NL8gHbcW.Number;
-            y4gNSissJun.EmailAnsprechpartner = BHdNLt8v5Hq.Text;
-            y4gNSissJun.Vertragsbeginn = Fa2NqRDQmgE.NullableValue;
-            y4gNSissJun.Vertragsende = xNBNqDSNp4M.NullableValue;
-            y4gNSissJun.KuendigungsfristMonatID = VP0Nqu1JWI1.SelectedValue.ToInt();
-            y4gNSissJun.KuendigungsfristZumID = UgpNqFsggLO.SelectedValue.ToInt();
-            y4gNSissJun.Kommentar = cTSNqzNJUdK.Text;
-            y4gNSissJun.BrancheID = GSFNqLBu66K.SelectedValue.ToLong();
-            y4gNSissJun.Mitgliederpotential = zHINqI3Hx2T.Value.ToInt();
-            y4gNSissJun.BrancheID = GSFNqLBu66K.SelectedValue.ToLong();
-            y4gNSissJun.Mitgliederpotential = zHINqI3Hx2T.Value.ToInt();
-            y4gNSissJun.KooperationenKategorieID = blnNLrXYQpg.GetSelectedValue<int?>();
+            _sonderkondition.Vertragsname = LLfNqTWXJQA.Text;
+            _sonderkondition.SonderkonditionTypID = GLHNqriX3x6.SelectedValue.ToInt();
+            _sonderkondition.NameKooperationspartner = qMxNqym3d5h.Text;
+            _sonderkondition.StrasseKooperationspartner = TVENqVhl5rH.Text;
+            _sonderkondition.HausnummerKooperationspartner = VyWNqKkT4jN.Text;
+            _sonderkondition.PlzKooperationspartner = MVRNqkKjBXc.Text;
+            _sonderkondition.OrtKooperationspartner = bpUNqAi71wW.Text;
+            _sonderkondition.AnredeID = DGnNLNsXaWf.SelectedValue.ToLong();
+            _sonderkondition.VornameAnsprechpartner = p2nNqfwprRY.Text;
+            _sonderkondition.NachnameAnsprechpartner = rNqNqQLT9sU.Text;
+            _sonderkondition.TelNrAnsprechpartnerVorwahl = xBcNL62GPYc.LandesvorwahlID;
+            _sonderkondition.TelNrAnsprechpartner = xBcNL62GPYc.Number;
+            _sonderkondition.MobilAnsprechpartnerVorwahl = Xe4NL8gHbcW.LandesvorwahlID;
+            _sonderkondition.MobilAnsprechpartner = Xe4NL8gHbcW.Number;
+            _sonderkondition.EmailAnsprechpartner = BHdNLt8v5Hq.Text;
+            _sonderkondition.Vertragsbeginn = Fa2NqRDQmgE.NullableValue;
+            _sonderkondition.Vertragsende = xNBNqDSNp4M.NullableValue;
+            _sonderkondition.KuendigungsfristMonatID = VP0Nqu1JWI1.SelectedValue.ToInt();
+            _sonderkondition.KuendigungsfristZumID = UgpNqFsggLO.SelectedValue.ToInt();
+            _sonderkondition.Kommentar = cTSNqzNJUdK.Text;
+            _sonderkondition.BrancheID = GSFNqLBu66K.SelectedValue.ToLong();
+            _sonderkondition.Mitgliederpotential = zHINqI3Hx2T.Value.ToInt();
+            _sonderkondition.BrancheID = GSFNqLBu66K.SelectedValue.ToLong();
+            _sonderkondition.Mitgliederpotential = zHINqI3Hx2T.Value.ToInt();
+            _sonderkondition.KooperationenKategorieID = blnNLrXYQpg.GetSelectedValue<int?>();
 
             //Provision
-            QUTNSz5P83q.UStID = nELNLlL6OQB.Text;
-            QUTNSz5P83q.StNummer = bpXNLoUex0I.Text;
-            QUTNSz5P83q.Email = EH8NLmDBWeH.Text;
-            QUTNSz5P83q.ProvisionCent = TfkNLM7G5sP.NullableValue.ToDecimalNullableAware();
-            QUTNSz5P83q.ProvisionProzent = swNNLRVMokF.NullableValue.ToDecimalNullableAware();
-            QUTNSz5P83q.Kleinunternehmer = wRKNLnBDVhP.Checked;
+            _provision.UStID = nELNLlL6OQB.Text;
+            _provision.StNummer = bpXNLoUex0I.Text;
+            _provision.Email = EH8NLmDBWeH.Text;
+            _provision.ProvisionCent = TfkNLM7G5sP.NullableValue.ToDecimalNullableAware();
+            _provision.ProvisionProzent = swNNLRVMokF.NullableValue.ToDecimalNullableAware();
+            _provision.Kleinunternehmer = wRKNLnBDVhP.Checked;
 
             BankverbindungClient bc;
             SonderkonditionenClient spc;
 
             //Vermittler
-            if (string.IsNullOrWhiteSpace(trxNq5WSeRV.Text))
+            if (string.IsNullOrWhiteSpace(txtVertriebspartner.Text))
             {
-                y4gNSissJun.VermittlerBenutzer = null;
+                _sonderkondition.VermittlerBenutzer = null;
             }
             else
             {
                 // If no user matches the text, the ?. leaves VermittlerBenutzer null, the same as
                 // an empty field.
-                UserEntity user = UserRepository.Current.Get(trxNq5WSeRV.Text);
-                y4gNSissJun.VermittlerBenutzer = user?.ID;
+                UserEntity user = UserRepository.Current.Get(txtVertriebspartner.Text);
+                _sonderkondition.VermittlerBenutzer = user?.ID;
             }
             if (IsNewRow)
             {
-                SqlAccessor.Insert(y4gNSissJun);
+                SqlAccessor.Insert(_sonderkondition);
                 // The insert does not return the generated key, so the contract is reloaded by
                 // name and type. This assumes that pair identifies exactly one row.
-                y4gNSissJun = SonderkonditionenRepository.Current.Get(SonderkonditionenRepository.Current.ReturnPrimaryKey(y4gNSissJun.Vertragsname, y4gNSissJun.SonderkonditionTypID));
+                _sonderkondition = SonderkonditionenRepository.Current.Get(SonderkonditionenRepository.Current.ReturnPrimaryKey(_sonderkondition.Vertragsname, _sonderkondition.SonderkonditionTypID));
             }
             else
             {
-                SqlAccessor.Update(y4gNSissJun);
+                SqlAccessor.Update(_sonderkondition);
             }
             // The provision row needs the contract's ID, so the contract must be stored before the
             // provision and bank steps.
-            QUTNSz5P83q.SonderkonditionID = y4gNSissJun.SonderkonditionID;
+            _provision.SonderkonditionID = _sonderkondition.SonderkonditionID;
             bc = new BankverbindungClient();
             spc = new SonderkonditionenClient();
 
 
             // A BankverbindungenID of 0 means the account is not stored yet. It is inserted first
             // so its new ID can be linked to the contract.
-            if (j08NSk0Sftq.BankverbindungenID == 0)
+            if (_bankverbindung.BankverbindungenID == 0)
             {
-                j08NSk0Sftq = bc.Insert(j08NSk0Sftq);
-                QMDNLTvFQlO.Bankverbindungen.BankverbindungenID = j08NSk0Sftq.BankverbindungenID;
+                _bankverbindung = bc.Insert(_bankverbindung);
+                QMDNLTvFQlO.Bankverbindungen.BankverbindungenID = _bankverbindung.BankverbindungenID;
 
-                yt3Nq1SpsqG.BankverbindungenID = j08NSk0Sftq.BankverbindungenID;
-                yt3Nq1SpsqG.SonderkonditionenID = y4gNSissJun.SonderkonditionID;
+                _sonderkonditionBank.BankverbindungenID = _bankverbindung.BankverbindungenID;
+                _sonderkonditionBank.SonderkonditionenID = _sonderkondition.SonderkonditionID;
 
-                yt3Nq1SpsqG = spc.Insert(yt3Nq1SpsqG);
+                _sonderkonditionBank = spc.Insert(_sonderkonditionBank);
             }
             else
             {
                 // No bank and an empty account holder count as a cleared account. The link row is
                 // deleted before the account it points to.
-                if (j08NSk0Sftq.BankID == 0 && string.IsNullOrEmpty(j08NSk0Sftq.Kontoinhaber))
+                if (_bankverbindung.BankID == 0 && string.IsNullOrEmpty(_bankverbindung.Kontoinhaber))
                 {
-                    spc.Delete(yt3Nq1SpsqG);
-                    bc.Delete(j08NSk0Sftq);
+                    spc.Delete(_sonderkonditionBank);
+                    bc.Delete(_bankverbindung);
                 }
                 else
                 {
-                    bc.Update(j08NSk0Sftq);
+                    bc.Update(_bankverbindung);
                 }
             }
             // A SonderkonditionenProvisionID of 0 means no provision row exists yet for this
             // contract, so one is inserted.
-            if (QUTNSz5P83q.SonderkonditionenProvisionID == 0)
+            if (_provision.SonderkonditionenProvisionID == 0)
             {
-                QUTNSz5P83q.SonderkonditionID = y4gNSissJun.SonderkonditionID;
-                QUTNSz5P83q = spc.Insert(QUTNSz5P83q);
+                _provision.SonderkonditionID = _sonderkondition.SonderkonditionID;
+                _provision = spc.Insert(_provision);
             }
             else
             {
-                spc.Update(QUTNSz5P83q);
+                spc.Update(_provision);
             }
             // Staff are saved last, once the contract's ID is known for new contracts as well.
-            BearbeiterWorkflow.SaveBearbeiter(y4gNSissJun.SonderkonditionID, aoTNqhGU1Qe);
+            BearbeiterWorkflow.SaveBearbeiter(_sonderkondition.SonderkonditionID, _bearbeiter);
 
-            IsDirty(false);
+            SetChanged(false);
             ZuordnungsTabAktualisieren();
             return true;
         }
@@ -163,7 +163,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         {
             // Users with the editing role keep the form fully editable. Everyone else gets every
             // input and both save buttons disabled.
-            if (Gf0NqpgcFB4.HatRolle(Rolle.ÄndernKooperationsverträge, false))
+            if (_rollenManager.HatRolle(Rolle.ÄndernKooperationsverträge, false))
             {
                 return;
             }
@@ -204,24 +204,24 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
 
         private void PflichtfelderFaerben()
         {
-            hwSNq7emVLb.ColorSetzen(GLHNqriX3x6, true);
-            hwSNq7emVLb.ColorSetzen(LLfNqTWXJQA, true);
-            hwSNq7emVLb.ColorSetzen(qMxNqym3d5h, true);
-            hwSNq7emVLb.ColorSetzen(rNqNqQLT9sU, true);
+            _felderColorManager.ColorSetzen(GLHNqriX3x6, true);
+            _felderColorManager.ColorSetzen(LLfNqTWXJQA, true);
+            _felderColorManager.ColorSetzen(qMxNqym3d5h, true);
+            _felderColorManager.ColorSetzen(rNqNqQLT9sU, true);
         }
 
         private void AdressfelderFaerben(bool pflicht)
         {
-            hwSNq7emVLb.ColorSetzen(TVENqVhl5rH, pflicht);
-            hwSNq7emVLb.ColorSetzen(VyWNqKkT4jN, pflicht);
-            hwSNq7emVLb.ColorSetzen(MVRNqkKjBXc, pflicht);
-            hwSNq7emVLb.ColorSetzen(bpUNqAi71wW, pflicht);
-            hwSNq7emVLb.ColorSetzen(trxNq5WSeRV, pflicht);
+            _felderColorManager.ColorSetzen(TVENqVhl5rH, pflicht);
+            _felderColorManager.ColorSetzen(VyWNqKkT4jN, pflicht);
+            _felderColorManager.ColorSetzen(MVRNqkKjBXc, pflicht);
+            _felderColorManager.ColorSetzen(bpUNqAi71wW, pflicht);
+            _felderColorManager.ColorSetzen(txtVertriebspartner, pflicht);
         }
 
         private void BearbeiterBearbeiten(SonderkonditionBearbeiter bearbeiter)
         {
-            using (KooperationsBearbeiterEdit k = new KooperationsBearbeiterEdit(bearbeiter, aoTNqhGU1Qe))
+            using (KooperationsBearbeiterEdit k = new KooperationsBearbeiterEdit(bearbeiter, _bearbeiter))
             {
                 k.ShowDialog(this);
                 Cursor.Current = Cursors.WaitCursor;
@@ -229,8 +229,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
                 {
                     // Setting the same list again would not rebind the grid, so the source is
                     // cleared first to show the edited staff entries.
-                    K24NLE3q0gD.DataSource = null;
-                    K24NLE3q0gD.DataSource = aoTNqhGU1Qe;
+                    gridViewBearbeiter.DataSource = null;
+                    gridViewBearbeiter.DataSource = _bearbeiter;
                 }
                 BearbeiterMenueAktualisieren();
             }
@@ -240,7 +240,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         {
             // Both menu entries act on a selected staff row, so they are enabled only while at
             // least one row is selected.
-            bool au = K24NLE3q0gD.SelectedRows.Count > 0;
+            bool au = gridViewBearbeiter.SelectedRows.Count > 0;
             fHVNLJkRJFy.Enabled = au;
             PASNLCovLsB.Enabled = au;
         }
@@ -248,7 +248,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         private SonderkonditionBearbeiter GetSelectedBearbeiter()
         {
             // Returns null when the grid has no current row.
-            return (SonderkonditionBearbeiter)K24NLE3q0gD.CurrentRow?.DataBoundItem;
+            return (SonderkonditionBearbeiter)gridViewBearbeiter.CurrentRow?.DataBoundItem;
         }
 
         /// <summary>
@@ -269,23 +269,23 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         {
             // With no product chosen, the first product in the list is selected so the queries
             // below have a product ID.
-            if (YywNLbX5u9C.SelectedValue == null)
+            if (ddlProdukte.SelectedValue == null)
             {
-                YywNLbX5u9C.SetSelectedValue(YywNLbX5u9C.Items.First.Value);
+                ddlProdukte.SetSelectedValue(ddlProdukte.Items.First.Value);
             }
 
-            List<long> l3 = HP8NqB7obdD.GetSonderkonditionenZugewieseneUsern(y4gNSissJun.SonderkonditionID, YywNLbX5u9C.GetSelectedValue<int>());
+            List<long> l3 = _groupZuordnungClient.GetSonderkonditionenZugewieseneUsern(_sonderkondition.SonderkonditionID, ddlProdukte.GetSelectedValue<int>());
             // An empty ID list is replaced by one holding 0, so the lists passed below always have
             // at least one element.
             this.AddDefaultIfEmpty(l3, 0.ToLong());
 
-            KoVNLv8iGrA.DataSource = HphNq2KhiC4.GetUsersExcept(l3);
-            p7iNLHkhmwM.DataSource = HphNq2KhiC4.GetUsers(l3);
+            KoVNLv8iGrA.DataSource = _userClient.GetUsersExcept(l3);
+            p7iNLHkhmwM.DataSource = _userClient.GetUsers(l3);
 
-            List<long> l4 = HP8NqB7obdD.GetSonderkonditionenGroupZuordnung(y4gNSissJun.SonderkonditionID, YywNLbX5u9C.GetSelectedValue<int>());
+            List<long> l4 = _groupZuordnungClient.GetSonderkonditionenGroupZuordnung(_sonderkondition.SonderkonditionID, ddlProdukte.GetSelectedValue<int>());
             this.AddDefaultIfEmpty(l4, 0.ToLong());
-            U1BNLqS3ofg.DataSource = HphNq2KhiC4.GetAktiveVpUserGroupsExcept(l4);
-            eCQNLVUENOu.DataSource = HphNq2KhiC4.GetAktiveVpUserGroups(l4);
+            U1BNLqS3ofg.DataSource = _userClient.GetAktiveVpUserGroupsExcept(l4);
+            eCQNLVUENOu.DataSource = _userClient.GetAktiveVpUserGroups(l4);
         }
 
         private void ZuordnungEntfernen()
@@ -301,7 +301,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
 
             // Moving rows between the grids changes nothing in the database until the next save,
             // so the form is marked as changed.
-            IsDirty(true);
+            SetChanged(true);
         }
 
         private void ZuordnungHinzufuegen()
@@ -314,7 +314,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             {
                 GridManagement.HinzufuegenEntfernenGrid<UserGroupsEntity>(U1BNLqS3ofg, eCQNLVUENOu);
             }
-            IsDirty(true);
+            SetChanged(true);
         }
 
         /// <summary>
@@ -331,18 +331,18 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
 
         private void ZuordnungsTabAktualisieren()
         {
-            var produkts = HP8NqB7obdD.GetSonderkonditionProdukte(y4gNSissJun.SonderkonditionID);
+            var produkts = _groupZuordnungClient.GetSonderkonditionProdukte(_sonderkondition.SonderkonditionID);
             // The assignment tab is enabled only for a stored contract that has at least one
             // product.
-            DT7NLuFuLI5.Enabled = !IsNewRow && produkts.Any();
+            pageProdukte.Enabled = !IsNewRow && produkts.Any();
         }
 
         protected override void Dispose(bool disposing)
         {
-            // jSMNqan9EPS is disposed only on an explicit Dispose, not from the finalizer path.
-            if (disposing && jSMNqan9EPS != null)
+            // components is disposed only on an explicit Dispose, not from the finalizer path.
+            if (disposing && components != null)
             {
-                jSMNqan9EPS.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

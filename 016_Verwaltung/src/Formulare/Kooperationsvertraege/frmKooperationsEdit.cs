@@ -222,7 +222,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             // Returning false from the prompt cancels the close, so unsaved changes can keep the
             // form open. The same path runs for the OK and Cancel buttons, because setting
             // DialogResult also closes the form.
-            e.Cancel = !PromptSonderkonditionsznderungenSpeichern(true, true);
+            e.Cancel = !ConfirmSaveChanges(true, true);
         }
 
         #endregion //frmKooperationsEdit_FormClosing()
@@ -312,7 +312,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         /// <param name="e"></param>
         private void Feld_ValueChanged(object sender, EventArgs e)
         {
-            SetGeaendert(true);
+            SetChanged(true);
         }
 
         /// <summary>
@@ -409,7 +409,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
                 // Only a contract that was never saved (ID 0) can block the switch, because the
                 // other pages need an existing record. If the prompt returns false, the flag is
                 // set and SelectedPageChanged sends the user back.
-                if (_sonderkondition.SonderkonditionID == 0 && !PromptSonderkonditionsznderungenSpeichern(false, false))
+                if (_sonderkondition.SonderkonditionID == 0 && !ConfirmSaveChanges(false, false))
                 {
                     _seitenwechselAbgebrochen = true;
                     return;
@@ -533,7 +533,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             // removals. Assigning the same list instance again might not refresh the grid.
             gridViewBearbeiter.DataSource = null;
             gridViewBearbeiter.DataSource = _bearbeiter;
-            SetGeaendert(true);
+            SetChanged(true);
             // The categories depend on the assigned editors, so they are loaded again after a
             // removal.
             InitializeKategorien();
