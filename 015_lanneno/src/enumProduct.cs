@@ -160,4 +160,11 @@ public enum enumProduct
     DienstleistungStrom = 80,
     [Description("DienstleistungGas")]
     DienstleistungGas = 81,
+    // added: used by 016 frmKooperationsEdit (contract product pages), values not known
+    [Description("Statistiken")]
+    Statistiken = 82,
+    [Description("Webseite")]
+    Webseite = 83,
+    [Description("Bewertungen")]
+    Bewertungen = 84,
 }

@@ -110,6 +110,9 @@ namespace Telerik.WinControls.UI
             this.shown = shown;
         }
 
+        /// <summary>The first entry, null when the list is empty.</summary>
+        public RadListDataItem First => Count > 0 ? this[0] : null;
+
         public void AddRange(IEnumerable<RadListDataItem> items)
         {
             foreach (var item in items) Add(item);
@@ -271,6 +274,9 @@ namespace Telerik.WinControls.UI
             ListElement = new RadListElement();
             ToolTipTextNeededSupport.Attach(this, null, () => toolTipTextNeeded);
         }
+
+        /// <summary>Order of the entries; kept as set, the list shows them in the order given.</summary>
+        public Telerik.WinControls.Enumerations.SortStyle SortStyle { get; set; }
 
         public string ThemeName { get; set; }
 

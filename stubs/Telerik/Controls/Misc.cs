@@ -24,6 +24,8 @@ namespace Telerik.WinControls.Enumerations
     public enum TickStyles { TopLeft }
 
     public enum ImageScaling { None }
+
+    public enum SortStyle { None, Ascending, Descending }
 }
 
 namespace Telerik.WinControls.Primitives

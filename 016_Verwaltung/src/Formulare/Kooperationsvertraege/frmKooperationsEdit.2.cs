@@ -22,6 +22,7 @@ using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
 using Verwaltung.Clients.Bank;
 using Verwaltung.Clients.Datenbank;
+using Verwaltung.Clients.Kundenbetreuer;
 using Verwaltung.Properties;
 
 namespace Verwaltung.Formulare.Kooperationsvertraege;
@@ -78,10 +79,10 @@ public partial class frmKooperationsEdit : Form
 
         // This mask check runs for every contract type. The postcode must be non-empty only for
         // the Single type, further below.
-        if (!MVRNqkKjBXc.MaskedEditBoxElement.Provider.Validate(MVRNqkKjBXc.Text))
+        if (!txtPlz.MaskedEditBoxElement.Provider.Validate(txtPlz.Text))
         {
             MessageBoxLanneno.ShowExclamationMessage("Bitte prüfen: " + WuZNqvKPnoZ.Text);
-            MVRNqkKjBXc.Focus();
+            txtPlz.Focus();
             return false;
         }
 
@@ -136,17 +137,17 @@ public partial class frmKooperationsEdit : Form
                 return false;
             }
 
-            if (string.IsNullOrWhiteSpace(MVRNqkKjBXc.Text))
+            if (string.IsNullOrWhiteSpace(txtPlz.Text))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte ausfüllen: " + WuZNqvKPnoZ.Text);
-                MVRNqkKjBXc.Focus();
+                txtPlz.Focus();
                 return false;
             }
 
-            if (string.IsNullOrWhiteSpace(bpUNqAi71wW.Text))
+            if (string.IsNullOrWhiteSpace(txtOrt.Text))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + V5yNqHUiGPS.Text);
-                bpUNqAi71wW.Focus();
+                txtOrt.Focus();
                 return false;
             }
 
@@ -199,7 +200,7 @@ public partial class frmKooperationsEdit : Form
 
         // This subscribes on every call, so calling this method twice would run the handler twice
         // for each change.
-        QMDNLTvFQlO.ControlTextChanged += fh1NSJtNYOo;
+        QMDNLTvFQlO.ControlTextChanged += Feld_ValueChanged;
 
         _bankverbindung ??= new Bankverbindungen();
         _sonderkonditionBank ??= new SonderkonditionenBank();
@@ -211,7 +212,7 @@ public partial class frmKooperationsEdit : Form
     private void LoadProvisionData()
     {
         var sonderkonditionenProvisionClient = new SonderkonditionenProvisionClient();
-        _provision = sonderkonditionenProvisionClient.GetInformationProvisionSonderkondition(_sonderkondition.SonderkonditionID);
+        _provision = sonderkonditionenProvisionClient.GetSonderkonditionenProvision(_sonderkondition.SonderkonditionID);
 
         // LoadControls reads this object's properties directly, so it must not stay null.
         _provision ??= new SonderkonditionenProvision();
@@ -278,8 +279,8 @@ public partial class frmKooperationsEdit : Form
             qMxNqym3d5h.Text = _sonderkondition.NameKooperationspartner;
             TVENqVhl5rH.Text = _sonderkondition.StrasseKooperationspartner;
             VyWNqKkT4jN.Text = _sonderkondition.HausnummerKooperationspartner;
-            MVRNqkKjBXc.Text = _sonderkondition.PlzKooperationspartner;
-            bpUNqAi71wW.Text = _sonderkondition.OrtKooperationspartner;
+            txtPlz.Text = _sonderkondition.PlzKooperationspartner;
+            txtOrt.Text = _sonderkondition.OrtKooperationspartner;
 
             DGnNLNsXaWf.SelectedValue = _sonderkondition.AnredeID;
             p2nNqfwprRY.Text = _sonderkondition.VornameAnsprechpartner;
@@ -311,7 +312,7 @@ public partial class frmKooperationsEdit : Form
             // ask for an IBAN.
             TfkNLM7G5sP.NullableValue = _provision.ProvisionCent.GetValueOrDefault();
             swNNLRVMokF.NullableValue = _provision.ProvisionProzent.GetValueOrDefault();
-            wRKNLnBDVhP.Checked = _provision.Kleinunternehmer.ToBool();
+            radCheckBox1.Checked = _provision.Kleinunternehmer.ToBool();
 
             if (!_sonderkondition.VermittlerBenutzer.HasValue)
             {
@@ -330,7 +331,7 @@ public partial class frmKooperationsEdit : Form
 
             var bearbeiter = SonderkonditionBearbeiterRepository.Current.Get(_sonderkondition.SonderkonditionID);
 
-            gridViewBearbeiter.DataSource = bearbeiter;
+            grdFirmen.DataSource = bearbeiter;
             _bearbeiter = bearbeiter;
             var mitglieder = ReportingRepository.Current.GetMitglieder(new List<int>
             {
@@ -343,7 +344,7 @@ public partial class frmKooperationsEdit : Form
                 PRGNLh2D93d.Enabled = false;
             }
 
-            XO5NSmVTNst();
+            ZuordnungsTabAktualisieren();
         }
         finally
         {
@@ -454,7 +455,7 @@ public partial class frmKooperationsEdit : Form
             .CharacterMaxLength!.Value;
         VyWNqKkT4jN.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.HausnummerKooperationspartner))
             .CharacterMaxLength!.Value;
-        bpUNqAi71wW.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.OrtKooperationspartner))
+        txtOrt.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.OrtKooperationspartner))
             .CharacterMaxLength!.Value;
         p2nNqfwprRY.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.VornameAnsprechpartner))
             .CharacterMaxLength!.Value;

@@ -9,6 +9,7 @@ using lanneno.Data.Repositories.User;
 using lanneno.Extensions;
 using lanneno.Rollen;
 using lanneno.SQL;
+using lanneno.UI.Forms.Controls.Grid;
 using LANNENO.UI.Winforms;
 using LANNENO.UI.Winforms.Manager;
 using LANNENO.UI.Winforms.UI.Forms.Controls.Bank;
@@ -18,6 +19,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
+using Verwaltung.Clients;
 using Verwaltung.Clients.Bank;
 using Verwaltung.Clients.Kooperationen;
 using Verwaltung.Clients.Kooperationen.GroupZuordnungen;
@@ -52,8 +54,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             _sonderkondition.NameKooperationspartner = qMxNqym3d5h.Text;
             _sonderkondition.StrasseKooperationspartner = TVENqVhl5rH.Text;
             _sonderkondition.HausnummerKooperationspartner = VyWNqKkT4jN.Text;
-            _sonderkondition.PlzKooperationspartner = MVRNqkKjBXc.Text;
-            _sonderkondition.OrtKooperationspartner = bpUNqAi71wW.Text;
+            _sonderkondition.PlzKooperationspartner = txtPlz.Text;
+            _sonderkondition.OrtKooperationspartner = txtOrt.Text;
             _sonderkondition.AnredeID = DGnNLNsXaWf.SelectedValue.ToLong();
             _sonderkondition.VornameAnsprechpartner = p2nNqfwprRY.Text;
             _sonderkondition.NachnameAnsprechpartner = rNqNqQLT9sU.Text;
@@ -79,7 +81,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             _provision.Email = EH8NLmDBWeH.Text;
             _provision.ProvisionCent = TfkNLM7G5sP.NullableValue.ToDecimalNullableAware();
             _provision.ProvisionProzent = swNNLRVMokF.NullableValue.ToDecimalNullableAware();
-            _provision.Kleinunternehmer = wRKNLnBDVhP.Checked;
+            _provision.Kleinunternehmer = radCheckBox1.Checked;
 
             BankverbindungClient bc;
             SonderkonditionenClient spc;
@@ -169,8 +171,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             }
 
             Text = $@"{Text} (Nur Lesezugriff)";
-            gSsNqEcOdkv.Enabled = false; //OK Button
-            UY4NLpIcyFH.Enabled = false; //Speichern Button
+            btnOK.Enabled = false; //OK Button
+            btnSpeichern.Enabled = false; //Speichern Button
 
             LLfNqTWXJQA.ReadOnly = true; //Vertragsname
             qMxNqym3d5h.ReadOnly = true; //Kooperationspartner
@@ -178,8 +180,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
 
             TVENqVhl5rH.Enabled = false; //Strasse
             VyWNqKkT4jN.Enabled = false; //Hausnummer
-            MVRNqkKjBXc.Enabled = false; //PLZ
-            bpUNqAi71wW.Enabled = false; //Ort
+            txtPlz.Enabled = false; //PLZ
+            txtOrt.Enabled = false; //Ort
             wj4NqO8x52e.Enabled = false; //Ansprechpartner
 
             QF0Nqt1UlcK.Enabled = false; //Vertragslaufzeit
@@ -214,8 +216,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         {
             _felderColorManager.ColorSetzen(TVENqVhl5rH, pflicht);
             _felderColorManager.ColorSetzen(VyWNqKkT4jN, pflicht);
-            _felderColorManager.ColorSetzen(MVRNqkKjBXc, pflicht);
-            _felderColorManager.ColorSetzen(bpUNqAi71wW, pflicht);
+            _felderColorManager.ColorSetzen(txtPlz, pflicht);
+            _felderColorManager.ColorSetzen(txtOrt, pflicht);
             _felderColorManager.ColorSetzen(txtVertriebspartner, pflicht);
         }
 
@@ -229,8 +231,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
                 {
                     // Setting the same list again would not rebind the grid, so the source is
                     // cleared first to show the edited staff entries.
-                    gridViewBearbeiter.DataSource = null;
-                    gridViewBearbeiter.DataSource = _bearbeiter;
+                    grdFirmen.DataSource = null;
+                    grdFirmen.DataSource = _bearbeiter;
                 }
                 BearbeiterMenueAktualisieren();
             }
@@ -240,15 +242,15 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         {
             // Both menu entries act on a selected staff row, so they are enabled only while at
             // least one row is selected.
-            bool au = gridViewBearbeiter.SelectedRows.Count > 0;
-            fHVNLJkRJFy.Enabled = au;
-            PASNLCovLsB.Enabled = au;
+            bool au = grdFirmen.SelectedRows.Count > 0;
+            mnuOpen.Enabled = au;
+            mnuDelete.Enabled = au;
         }
 
         private SonderkonditionBearbeiter GetSelectedBearbeiter()
         {
             // Returns null when the grid has no current row.
-            return (SonderkonditionBearbeiter)gridViewBearbeiter.CurrentRow?.DataBoundItem;
+            return (SonderkonditionBearbeiter)grdFirmen.CurrentRow?.DataBoundItem;
         }
 
         /// <summary>

@@ -466,7 +466,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.btnApply.Size = new System.Drawing.Size(90, 32);
             this.btnApply.TabIndex = 3;
             this.btnApply.Text = global::EncodedStrings.StringTable.Get(1735509972 ^ 1735397740);
-            this.btnApply.Click += new System.EventHandler(this.btnApply_Click);
+            this.btnApply.Click += new System.EventHandler(this.btnUebernehmen_Click);
             // 
             // btnOK
             // 
@@ -476,7 +476,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.btnOK.Size = new System.Drawing.Size(147, 32);
             this.btnOK.TabIndex = 2;
             this.btnOK.Text = global::EncodedStrings.StringTable.Get(-1056074804 ^ -1055967490);
-            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            this.btnOK.Click += new System.EventHandler(this.btnSpeichern_Click);
             // 
             // btnCancel
             // 
@@ -487,7 +487,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.btnCancel.Size = new System.Drawing.Size(90, 32);
             this.btnCancel.TabIndex = 1;
             this.btnCancel.Text = global::EncodedStrings.StringTable.Get(2088647615 ^ 2088750947);
-            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            this.btnCancel.Click += new System.EventHandler(this.btnBeenden_Click);
             // 
             // txtSearch
             // 
@@ -495,8 +495,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.txtSearch.Name = global::EncodedStrings.StringTable.Get(~-1309064381 ^ 1308639078);
             this.txtSearch.Size = new System.Drawing.Size(180, 20);
             this.txtSearch.TabIndex = 5;
-            this.txtSearch.TextChanged += new System.EventHandler(this.Control_Changed);
-            this.txtSearch.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TextBox_KeyDown);
+            this.txtSearch.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
+            this.txtSearch.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ReadOnlyTextbox_KeyDown);
             // 
             // radLabel6
             // 
@@ -702,7 +702,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.txtGesZecksEinstPDl.Name = global::EncodedStrings.StringTable.Get(-1704267490 ^ -1704954356);
             this.txtGesZecksEinstPDl.Size = new System.Drawing.Size(202, 20);
             this.txtGesZecksEinstPDl.TabIndex = 5;
-            this.txtGesZecksEinstPDl.TextChanged += new System.EventHandler(this.Control_Changed);
+            this.txtGesZecksEinstPDl.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // lannenoDistributionStamp1
             // 
@@ -735,7 +735,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.dplEinstSystem.Name = global::EncodedStrings.StringTable.Get(-1704267490 ^ -1704954236);
             this.dplEinstSystem.Size = new System.Drawing.Size(202, 20);
             this.dplEinstSystem.TabIndex = 1;
-            this.dplEinstSystem.SelectedValueChanged += new System.EventHandler(this.Control_Changed);
+            this.dplEinstSystem.SelectedValueChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // spnEinstundPDlGebuehr
             // 
@@ -750,7 +750,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.spnEinstundPDlGebuehr.TabIndex = 3;
             this.spnEinstundPDlGebuehr.TextAlignment = System.Windows.Forms.HorizontalAlignment.Right;
             this.spnEinstundPDlGebuehr.ThousandsSeparator = true;
-            this.spnEinstundPDlGebuehr.ValueChanged += new System.EventHandler(this.Control_Changed);
+            this.spnEinstundPDlGebuehr.ValueChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // label2
             // 
@@ -819,7 +819,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.txtBemerkung.Name = global::EncodedStrings.StringTable.Get(-1684691351 ^ -1684023137);
             this.txtBemerkung.Size = new System.Drawing.Size(180, 123);
             this.txtBemerkung.TabIndex = 12;
-            this.txtBemerkung.TextChanged += new System.EventHandler(this.Control_Changed);
+            this.txtBemerkung.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // radLabel25
             // 
@@ -845,7 +845,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.dplKarteType.Name = global::EncodedStrings.StringTable.Get(1968994023 << 4 ^ 1439557540);
             this.dplKarteType.Size = new System.Drawing.Size(180, 20);
             this.dplKarteType.TabIndex = 10;
-            this.dplKarteType.SelectedValueChanged += new System.EventHandler(this.Control_Changed);
+            this.dplKarteType.SelectedValueChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // radLabel23
             // 
@@ -881,7 +881,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.dtbGueltigBis.TabIndex = 5;
             this.dtbGueltigBis.TabStop = false;
             this.dtbGueltigBis.Value = new System.DateTime(((long)(0)));
-            this.dtbGueltigBis.TextChanged += new System.EventHandler(this.Control_Changed);
+            this.dtbGueltigBis.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // radLabel9
             // 
@@ -901,7 +901,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.dtbGueltigAb.TabIndex = 3;
             this.dtbGueltigAb.TabStop = false;
             this.dtbGueltigAb.Value = new System.DateTime(((long)(0)));
-            this.dtbGueltigAb.TextChanged += new System.EventHandler(this.Control_Changed);
+            this.dtbGueltigAb.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // dplStatus
             // 
@@ -911,7 +911,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.dplStatus.Name = global::EncodedStrings.StringTable.Get(~-605820740 ^ 605461749);
             this.dplStatus.Size = new System.Drawing.Size(180, 20);
             this.dplStatus.TabIndex = 7;
-            this.dplStatus.SelectedValueChanged += new System.EventHandler(this.Control_Changed);
+            this.dplStatus.SelectedValueChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // radGroupBox6
             // 
@@ -945,7 +945,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.txtemail.Size = new System.Drawing.Size(202, 20);
             this.txtemail.TabIndex = 11;
             this.txtemail.TabStop = false;
-            this.txtemail.TextChanged += new System.EventHandler(this.Control_Changed);
+            this.txtemail.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // btnteldirekt
             // 
@@ -987,7 +987,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.dplLand.Name = global::EncodedStrings.StringTable.Get(unchecked(852083081 - 1621755993) ^ -770098532);
             this.dplLand.Size = new System.Drawing.Size(202, 20);
             this.dplLand.TabIndex = 1;
-            this.dplLand.SelectedValueChanged += new System.EventHandler(this.Control_Changed);
+            this.dplLand.SelectedValueChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // radLabel16
             // 
@@ -1027,7 +1027,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.txtFirma.Name = global::EncodedStrings.StringTable.Get(967810959 << 4 ^ -1694805682);
             this.txtFirma.Size = new System.Drawing.Size(202, 20);
             this.txtFirma.TabIndex = 5;
-            this.txtFirma.TextChanged += new System.EventHandler(this.Control_Changed);
+            this.txtFirma.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // radLabel11
             // 
@@ -1043,7 +1043,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.txtFax.Name = global::EncodedStrings.StringTable.Get(2135622901 ^ 2135534957);
             this.txtFax.Size = new System.Drawing.Size(202, 20);
             this.txtFax.TabIndex = 3;
-            this.txtFax.TextChanged += new System.EventHandler(this.Control_Changed);
+            this.txtFax.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // radGroupBox3
             // 
@@ -1080,8 +1080,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.mskPLZ.Size = new System.Drawing.Size(180, 20);
             this.mskPLZ.TabIndex = 11;
             this.mskPLZ.TabStop = false;
-            this.mskPLZ.TextChanged += new System.EventHandler(this.Control_Changed);
-            this.mskPLZ.Leave += new System.EventHandler(this.mskPLZ_Leave);
+            this.mskPLZ.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
+            this.mskPLZ.Leave += new System.EventHandler(this.txtPlz_TextChanged);
             // 
             // radLabel17
             // 
@@ -1099,8 +1099,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.cbParent.Name = global::EncodedStrings.StringTable.Get(unchecked(-(-600921284)) ^ 601610682);
             this.cbParent.Size = new System.Drawing.Size(180, 20);
             this.cbParent.TabIndex = 1;
-            this.cbParent.SelectedIndexChanged += new Telerik.WinControls.UI.Data.PositionChangedEventHandler(this.cbParent_SelectedIndexChanged);
-            this.cbParent.SelectedValueChanged += new System.EventHandler(this.Control_Changed);
+            this.cbParent.SelectedIndexChanged += new Telerik.WinControls.UI.Data.PositionChangedEventHandler(this.ddlProduktTyp_SelectedIndexChanged);
+            this.cbParent.SelectedValueChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // lblProvisionChildFirmas
             // 
@@ -1116,8 +1116,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.txtCity.Name = global::EncodedStrings.StringTable.Get(-1849448828 ^ -1849087130);
             this.txtCity.Size = new System.Drawing.Size(180, 20);
             this.txtCity.TabIndex = 3;
-            this.txtCity.TextChanged += new System.EventHandler(this.Control_Changed);
-            this.txtCity.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TextBox_KeyDown);
+            this.txtCity.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
+            this.txtCity.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ReadOnlyTextbox_KeyDown);
             // 
             // lblStrasse
             // 
@@ -1133,7 +1133,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.txtCompanyType.Name = global::EncodedStrings.StringTable.Get(1792243225 ^ 1792716503);
             this.txtCompanyType.Size = new System.Drawing.Size(180, 20);
             this.txtCompanyType.TabIndex = 13;
-            this.txtCompanyType.TextChanged += new System.EventHandler(this.Control_Changed);
+            this.txtCompanyType.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // lblCompanyAddressAdditional
             // 
@@ -1157,7 +1157,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.txtZipCode.Name = global::EncodedStrings.StringTable.Get(2098550782 ^ 2099239352);
             this.txtZipCode.Size = new System.Drawing.Size(180, 20);
             this.txtZipCode.TabIndex = 9;
-            this.txtZipCode.TextChanged += new System.EventHandler(this.Control_Changed);
+            this.txtZipCode.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // radLabel21
             // 
@@ -1173,7 +1173,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.txtTaxNr.Name = global::EncodedStrings.StringTable.Get(-1909248522 ^ -1908825222);
             this.txtTaxNr.Size = new System.Drawing.Size(180, 20);
             this.txtTaxNr.TabIndex = 7;
-            this.txtTaxNr.TextChanged += new System.EventHandler(this.Control_Changed);
+            this.txtTaxNr.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // pgvProdukte
             // 
@@ -1192,7 +1192,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.vpcStatistiken.Beschreibung = global::EncodedStrings.StringTable.Get(45055815 << 6 ^ -1412079912);
             this.vpcStatistiken.Location = new System.Drawing.Point(3, 178);
             this.vpcStatistiken.Name = global::EncodedStrings.StringTable.Get(2136728135 >> 6 ^ 33022179);
-            this.vpcStatistiken.Produkt = Verwaltung.Formulare.Kooperationsvertraege.Vertragsprodukte.enumProduct.Statistiken;
+            this.vpcStatistiken.Produkt = global::enumProduct.Statistiken;
             this.vpcStatistiken.Size = new System.Drawing.Size(524, 84);
             this.vpcStatistiken.TabIndex = 2;
             this.vpcStatistiken.Ueberschrift = global::EncodedStrings.StringTable.Get(750068392 ^ 749875402);
@@ -1204,7 +1204,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.vpcWebseite.Beschreibung = global::EncodedStrings.StringTable.Get(-537963154 ^ -538584356);
             this.vpcWebseite.Location = new System.Drawing.Point(3, 92);
             this.vpcWebseite.Name = global::EncodedStrings.StringTable.Get(801937942 ^ 801510884);
-            this.vpcWebseite.Produkt = Verwaltung.Formulare.Kooperationsvertraege.Vertragsprodukte.enumProduct.Webseite;
+            this.vpcWebseite.Produkt = global::enumProduct.Webseite;
             this.vpcWebseite.Size = new System.Drawing.Size(524, 80);
             this.vpcWebseite.TabIndex = 1;
             this.vpcWebseite.Ueberschrift = global::EncodedStrings.StringTable.Get(45055815 << 6 ^ -1411555426);
@@ -1215,7 +1215,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.vpcBewertungen.Beschreibung = global::EncodedStrings.StringTable.Get(1125730375 ^ 1125369845);
             this.vpcBewertungen.Location = new System.Drawing.Point(3, 3);
             this.vpcBewertungen.Name = global::EncodedStrings.StringTable.Get(-441814047 ^ -442440757);
-            this.vpcBewertungen.Produkt = Verwaltung.Formulare.Kooperationsvertraege.Vertragsprodukte.enumProduct.Bewertungen;
+            this.vpcBewertungen.Produkt = global::enumProduct.Bewertungen;
             this.vpcBewertungen.Size = new System.Drawing.Size(524, 83);
             this.vpcBewertungen.TabIndex = 0;
             this.vpcBewertungen.Ueberschrift = global::EncodedStrings.StringTable.Get(-822087818 ^ -822255348);
@@ -1292,7 +1292,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.btnRemove1.Size = new System.Drawing.Size(43, 32);
             this.btnRemove1.TabIndex = 7;
             this.btnRemove1.Text = global::EncodedStrings.StringTable.Get(-911223397 ^ -911318681);
-            this.btnRemove1.Click += new System.EventHandler(this.btnRemove_Click);
+            this.btnRemove1.Click += new System.EventHandler(this.btnZuordnungEntfernen_Click);
             // 
             // btnAdd1
             // 
@@ -1301,7 +1301,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.btnAdd1.Size = new System.Drawing.Size(43, 32);
             this.btnAdd1.TabIndex = 6;
             this.btnAdd1.Text = global::EncodedStrings.StringTable.Get(-1924676807 ^ -1924761709);
-            this.btnAdd1.Click += new System.EventHandler(this.btnAdd_Click);
+            this.btnAdd1.Click += new System.EventHandler(this.btnZuordnungHinzufuegen_Click);
             // 
             // radGroupBox9
             // 
@@ -1339,7 +1339,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.lannenoRadGridView1.Size = new System.Drawing.Size(696, 643);
             this.lannenoRadGridView1.TabIndex = 0;
             this.lannenoRadGridView1.TitleText = global::EncodedStrings.StringTable.Get(-1342469201 << 1 ^ 1610029662);
-            this.lannenoRadGridView1.CellDoubleClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.dgvAvailable_CellDoubleClick);
+            this.lannenoRadGridView1.CellDoubleClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.gridVerfuegbar_CellDoubleClick);
             // 
             // radGroupBox11
             // 
@@ -1377,7 +1377,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.lannenoRadGridView2.Size = new System.Drawing.Size(696, 643);
             this.lannenoRadGridView2.TabIndex = 0;
             this.lannenoRadGridView2.TitleText = global::EncodedStrings.StringTable.Get(-1087720601 ^ 2133770477 ^ -1073447286);
-            this.lannenoRadGridView2.CellDoubleClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.dgvAssigned_CellDoubleClick);
+            this.lannenoRadGridView2.CellDoubleClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.gridZugeordnet_CellDoubleClick);
             // 
             // radPageViewPage7
             // 
@@ -1397,7 +1397,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.btnDeleteService.Size = new System.Drawing.Size(43, 32);
             this.btnDeleteService.TabIndex = 11;
             this.btnDeleteService.Text = global::EncodedStrings.StringTable.Get(2063573671 ^ 2063472219);
-            this.btnDeleteService.Click += new System.EventHandler(this.btnRemove_Click);
+            this.btnDeleteService.Click += new System.EventHandler(this.btnZuordnungEntfernen_Click);
             // 
             // btnNewService
             // 
@@ -1406,7 +1406,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.btnNewService.Size = new System.Drawing.Size(43, 32);
             this.btnNewService.TabIndex = 10;
             this.btnNewService.Text = global::EncodedStrings.StringTable.Get(1658876317 << 5 ^ 1544521482);
-            this.btnNewService.Click += new System.EventHandler(this.btnAdd_Click);
+            this.btnNewService.Click += new System.EventHandler(this.btnZuordnungHinzufuegen_Click);
             // 
             // radGroupBox10
             // 
@@ -1444,7 +1444,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.dgvAvailableServices.Size = new System.Drawing.Size(696, 643);
             this.dgvAvailableServices.TabIndex = 0;
             this.dgvAvailableServices.TitleText = global::EncodedStrings.StringTable.Get(~1759457439 ^ -1759460768);
-            this.dgvAvailableServices.CellDoubleClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.dgvAvailable_CellDoubleClick);
+            this.dgvAvailableServices.CellDoubleClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.gridVerfuegbar_CellDoubleClick);
             // 
             // radGroupBox12
             // 
@@ -1482,7 +1482,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.dgwServices.Size = new System.Drawing.Size(696, 643);
             this.dgwServices.TabIndex = 0;
             this.dgwServices.TitleText = global::EncodedStrings.StringTable.Get(-247382583 ^ -247385911);
-            this.dgwServices.CellDoubleClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.dgvAssigned_CellDoubleClick);
+            this.dgwServices.CellDoubleClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.gridZugeordnet_CellDoubleClick);
             // 
             // radGroupBox13
             // 
@@ -1517,7 +1517,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.cboService.Size = new System.Drawing.Size(299, 20);
             this.cboService.TabIndex = 1;
             this.cboService.ValueMember = global::EncodedStrings.StringTable.Get(-282746935 ^ 1886413205 ^ -1621788886);
-            this.cboService.SelectedIndexChanged += new Telerik.WinControls.UI.Data.PositionChangedEventHandler(this.cboService_SelectedIndexChanged);
+            this.cboService.SelectedIndexChanged += new Telerik.WinControls.UI.Data.PositionChangedEventHandler(this.ddlZuordnung_SelectedIndexChanged);
             // 
             // pgvBankverbindungen
             // 
@@ -1589,7 +1589,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.spnZahlungszielUeber.Name = global::EncodedStrings.StringTable.Get(-911223397 ^ -911916073);
             this.spnZahlungszielUeber.Size = new System.Drawing.Size(63, 20);
             this.spnZahlungszielUeber.TabIndex = 3;
-            this.spnZahlungszielUeber.TextChanged += new System.EventHandler(this.Control_Changed);
+            this.spnZahlungszielUeber.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // spnZahlungszielBis
             // 
@@ -1608,7 +1608,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.spnZahlungszielBis.Name = global::EncodedStrings.StringTable.Get(unchecked(-1537909838 + -181464569) ^ -1718682687);
             this.spnZahlungszielBis.Size = new System.Drawing.Size(63, 20);
             this.spnZahlungszielBis.TabIndex = 1;
-            this.spnZahlungszielBis.TextChanged += new System.EventHandler(this.Control_Changed);
+            this.spnZahlungszielBis.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // radLabel46
             // 
@@ -1649,7 +1649,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.ckbRejectNotification.Size = new System.Drawing.Size(109, 18);
             this.ckbRejectNotification.TabIndex = 2;
             this.ckbRejectNotification.Text = global::EncodedStrings.StringTable.Get(unchecked(-(558261242)) ^ -558021326);
-            this.ckbRejectNotification.TextChanged += new System.EventHandler(this.Control_Changed);
+            this.ckbRejectNotification.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // radLabel43
             // 
@@ -1666,7 +1666,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.txtSteuerIDJuristischePerson.Name = global::EncodedStrings.StringTable.Get(-1986749407 ^ -1986130973);
             this.txtSteuerIDJuristischePerson.Size = new System.Drawing.Size(180, 20);
             this.txtSteuerIDJuristischePerson.TabIndex = 0;
-            this.txtSteuerIDJuristischePerson.TextChanged += new System.EventHandler(this.Control_Changed);
+            this.txtSteuerIDJuristischePerson.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // radLabel42
             // 
@@ -1683,7 +1683,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.txtSteuernummerGewerbe.Name = global::EncodedStrings.StringTable.Get(unchecked(-(1006452533)) ^ -1006085909);
             this.txtSteuernummerGewerbe.Size = new System.Drawing.Size(180, 20);
             this.txtSteuernummerGewerbe.TabIndex = 1;
-            this.txtSteuernummerGewerbe.TextChanged += new System.EventHandler(this.Control_Changed);
+            this.txtSteuernummerGewerbe.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
             // 
             // frmKooperationsEdit
             // 

@@ -84,7 +84,6 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         private RadPageViewPage pageReporting;
         private RadButton radButton4;
         private RadGroupBox radGroupBox5;
-        private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView gridViewBearbeiter;
         private MenuStrip menuStrip1;
         private ToolStripMenuItem toolStripMenuItem1;
         private ToolStripMenuItem toolStripMenuItem2;
@@ -124,6 +123,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             #region InitializeComponent()
 
             InitializeComponent();
+            InitializeZusatzsteuerelemente();
 
             #endregion //InitializeComponent()
             #region Initialisierungen
@@ -192,13 +192,13 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             // The load steps run in this order. Permissions come first, so that later field setup
             // can use the rights they set.
             this.Berechtigungen();
-            InitializeFields();
-            InitializeSaison();
-            Saisondaten();
-            Kuendigungsfrist();
-            Mindestlaufzeit();
-            VPDropDown();
-            InitializeFelder();
+            InitializeDataSources();
+            InitializeBankverbindung();
+            LoadProvisionData();
+            SetMaxLengths();
+            PflichtfelderFaerben();
+            LoadControls();
+            UpdateVermittler();
             InitializeKategorien();
 
             #endregion //Einlese- und Initialisierungsmethoden
@@ -296,7 +296,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
                 // text box then holds whatever that property returns.
                 txtVertriebspartner.Text = f.SelectedVPID;
                 // The partner-dependent fields are read again after the partner changes.
-                InitializeFelder();
+                UpdateVermittler();
             }
         }
 
@@ -323,7 +323,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         private void Vertriebspartner_Changed(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            InitializeFelder();
+            UpdateVermittler();
         }
 
         #endregion //Methoden-Eventhandler
@@ -387,13 +387,13 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
                 // The product list is rebuilt only when the two sets differ by ProduktID in either
                 // direction, so the current selection survives when nothing changed. The order of
                 // the items and duplicates within a list are not compared.
-                if (produkte.Any(x => aktuelleProdukte.All(y => y.ProduktID != x.ProduktID)) || aktuelleProdukte.Any(x => produkte.All(y => y.ProduktID != x.ProduktID))) //Die Liste der Produkte ist nicht mit der Liste der Produkte aus der Datenbank synchron. Notwendiges Update.
+                if (produkte.Any(x => aktuelleProdukte.All(y => y.ID != x.ID)) || aktuelleProdukte.Any(x => produkte.All(y => y.ID != x.ID))) //Die Liste der Produkte ist nicht mit der Liste der Produkte aus der Datenbank synchron. Notwendiges Update.
                 {
                     ddlProdukte.DataSource    = produkte;
                 }
             }
 
-            SeitenAktualisieren();
+            ZuordnungsTabAktualisieren();
         }
 
         #endregion //RadPageView1_SelectedPageChanged
@@ -464,7 +464,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
 
         #endregion //SwitchProduktType
 
-        #region gridViewBearbeiter
+        #region grdFirmen
 
         /// <summary>
         /// Zeigt über einer deaktivierten Seite einen Tooltip an
@@ -483,7 +483,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             }
         }
 
-        #endregion //gridViewBearbeiter
+        #endregion //grdFirmen
         #region KeinBearbeiter_Click()
 
         /// <summary>
@@ -524,15 +524,15 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         {
             Cursor.Current = Cursors.WaitCursor;
             // The selected rows are removed from _bearbeiter, the same list the grid is bound to.
-            foreach (SonderkonditionBearbeiter bearbeiter in this.GetSelectedItems<SonderkonditionBearbeiter>(gridViewBearbeiter))
+            foreach (SonderkonditionBearbeiter bearbeiter in this.GetSelectedItems<SonderkonditionBearbeiter>(grdFirmen))
             {
                 _bearbeiter.Remove(bearbeiter);
             }
 
             // The data source is cleared first, then bound again, so the grid picks up the
             // removals. Assigning the same list instance again might not refresh the grid.
-            gridViewBearbeiter.DataSource = null;
-            gridViewBearbeiter.DataSource = _bearbeiter;
+            grdFirmen.DataSource = null;
+            grdFirmen.DataSource = _bearbeiter;
             SetChanged(true);
             // The categories depend on the assigned editors, so they are loaded again after a
             // removal.

@@ -131,6 +131,9 @@ namespace lanneno.UI.Forms.Controls.Provision
         ProvisionEdit = 0x10000000000,
         ConfigEdit = 0x20000000000,
 
+        // added: used by 016 frmKooperationsEdit (stamp selects a customer level), value not known, the next free bit.
+        SelectAsCustomerLevel = 0x40000000000,
+
         /// <summary>
         /// gibt Rechte ins alles
         /// </summary>
