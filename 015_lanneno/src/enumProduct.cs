@@ -163,4 +163,11 @@ public enum enumProduct
     // added: used by 016 frmSmartmeterAS (partner assignment of extra delivery points), value not known
     [Description("AddEntnahmestellen")]
     AddEntnahmestellen = 82,
+    // added: used by 016 frmKooperationsEdit (contract product pages), values not known
+    [Description("Statistiken")]
+    Statistiken = 83,
+    [Description("Webseite")]
+    Webseite = 84,
+    [Description("Bewertungen")]
+    Bewertungen = 85,
 }
