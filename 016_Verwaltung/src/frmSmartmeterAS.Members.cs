@@ -208,6 +208,35 @@ namespace Verwaltung
         private void Aj8PWJfVAS(object sender, lanneno.UI.Forms.Controls.AdressSelectionEventArgs e) => Adresse_Selected(sender, e);
 
         /// <summary>
+        /// Loads the contacts of the delivery point (after the contact control got its keys).
+        /// </summary>
+        private void YMPPa74EDF() => LoadKontakte();
+
+        // The handler of this form's FirmaChanged event, handed to the credit tab when it is written.
+        private FirmaChangedEventHandler wsYV8GVuQS => firmaChangedHandler;
+
+        // The credit-decision control (green tab when it has data).
+        private BonitaetsControl h9EqeMx8J3 => bonitaetsControl;
+
+        // Whether the city list is to be dropped down (set by AdressdatenPruefungen.GetOrt); the
+        // same flag the address check uses.
+        private ref bool _ortId => ref CjSPgxI0sd;
+
+        /// <summary>
+        /// A value of the current row of the delivery-point list; the fallback without a row or
+        /// with an empty cell.
+        /// </summary>
+        private T u9gPpjKUER<T>(string column, T fallback)
+        {
+            var value = PqrLpQEZgB.CurrentRow?.Cells[column].Value;
+            if (value == null || value == System.DBNull.Value)
+            {
+                return fallback;
+            }
+            return (T)System.Convert.ChangeType(value, typeof(T));
+        }
+
+        /// <summary>
         /// The columns of the smart-meter row and its key condition, for the write in DoSave.
         /// </summary>
         private void xWcPEWKyMt(System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> columns, System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> conditions) => AddSmartmeterColumns(columns, conditions);
@@ -335,5 +364,16 @@ namespace Verwaltung
             get => bearbeitungsModus;
             set => bearbeitungsModus = value;
         }
+    }
+}
+
+namespace qQHu4OhTvkDQ5o318AMv
+{
+    /// <summary>
+    /// Obfuscated name of Verwaltung.Helpers.KontaktHelper: hands on to its members.
+    /// </summary>
+    internal static class pb5e2BhTAIDoZQ9ymIgg
+    {
+        internal static System.Data.DataTable Get_Kontakt_Liste(string firma, string idKontaktartGruppe) => Verwaltung.Helpers.KontaktHelper.Get_Kontakt_Liste(firma, idKontaktartGruppe);
     }
 }
