@@ -190,6 +190,14 @@ namespace Verwaltung
         private bool DatenPruefen() => PflichtfelderPruefen();
 
         /// <summary>
+        /// The required-field check, the first of the checks before a save.
+        /// </summary>
+        private bool K1mPKKFZfS() => PflichtfelderPruefen();
+
+        // The signed-in user's client (vwusers.MandantID); 0 while nobody is signed in.
+        private int _mandantId => Verwaltung.Session.UserSession.Current?.GetMandantID() ?? 0;
+
+        /// <summary>
         /// The grid row of the current delivery point.
         /// </summary>
         private bool SnVPnotDyV(GridViewRowInfo row) => IsMatchingRow(row);
@@ -221,6 +229,20 @@ namespace Verwaltung
         // Whether the city list is to be dropped down (set by AdressdatenPruefungen.GetOrt); the
         // same flag the address check uses.
         private ref bool _ortId => ref CjSPgxI0sd;
+
+        /// <summary>
+        /// Locks (false) or unlocks (true) the action buttons, as during a save.
+        /// </summary>
+        private void AktionAbbrechenButton(bool enabled) => HpRPOtdH33(enabled);
+
+        /// <summary>
+        /// Reads the list and then the open record again (as after a change of the site's data).
+        /// </summary>
+        private void DatenNeuLaden()
+        {
+            LoadListe();
+            Bearbeiten();
+        }
 
         /// <summary>
         /// A value of the current row of the delivery-point list; the fallback without a row or
