@@ -69,9 +69,9 @@ namespace Verwaltung
         public long ConvertAdoLong(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(value);
 
         /// <summary>
-        /// The id of the salutation chosen in a combo box (0 when none).
+        /// The salutation chosen in a combo box, as the text the child forms take ("" when none).
         /// </summary>
-        public int ConvertAnrede(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(value);
+        public string ConvertAnrede(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOString(value);
 
         public void ExecuteSQL(string sql) => lanneno.SQL.SqlAccessor.ExecuteSQL(sql);
 
