@@ -15,7 +15,7 @@ namespace Verwaltung
 		/// <summary>
 		/// Offers imported plan values for the current connection and copies the rows the user
 		/// keeps into the form fields. It does nothing when there is no plan data or when the user
-		/// earlier ticked the footer box for this connection id in this form instance.
+		/// earlier ticked the footer box for this connection id while the program runs (the map is shared by all instances).
 		/// </summary>
 		private void ImportPlanData()
 		{
