@@ -79,10 +79,10 @@ public partial class frmKooperationsEdit : Form
 
         // This mask check runs for every contract type. The postcode must be non-empty only for
         // the Single type, further below.
-        if (!txtPlz.MaskedEditBoxElement.Provider.Validate(txtPlz.Text))
+        if (!mskPLZ.MaskedEditBoxElement.Provider.Validate(mskPLZ.Text))
         {
             MessageBoxLanneno.ShowExclamationMessage("Bitte prüfen: " + WuZNqvKPnoZ.Text);
-            txtPlz.Focus();
+            mskPLZ.Focus();
             return false;
         }
 
@@ -97,7 +97,7 @@ public partial class frmKooperationsEdit : Form
 
         // Takes the bank details from the bank control now, so the IBAN checks below see what is
         // currently entered.
-        _bankverbindung = (Bankverbindungen)QMDNLTvFQlO.Bankverbindungen;
+        _bankverbindung = (Bankverbindungen)bankverbindungControl1.Bankverbindungen;
         // An IBAN is required only when a refund is set, that is, when either the cent or the
         // percent commission is not zero.
         if (TfkNLM7G5sP.Value != 0 || swNNLRVMokF.Value != 0)
@@ -106,17 +106,17 @@ public partial class frmKooperationsEdit : Form
             {
                 MessageBoxLanneno.ShowExclamationMessage(
                     "Bitte IBAN eingeben, da Werterstattung vorgesehen ist!");
-                QMDNLTvFQlO.Focus();
+                bankverbindungControl1.Focus();
                 return false;
             }
         }
 
         // The IBAN is checked even when it is optional. An empty result means no error.
-        var text = QMDNLTvFQlO.ValidateIBAN(_bankverbindung.IBAN);
+        var text = bankverbindungControl1.ValidateIBAN(_bankverbindung.IBAN);
         if (!string.IsNullOrEmpty(text))
         {
             MessageBoxLanneno.ShowExclamationMessage(text);
-            QMDNLTvFQlO.Focus();
+            bankverbindungControl1.Focus();
             return false;
         }
 
@@ -137,17 +137,17 @@ public partial class frmKooperationsEdit : Form
                 return false;
             }
 
-            if (string.IsNullOrWhiteSpace(txtPlz.Text))
+            if (string.IsNullOrWhiteSpace(mskPLZ.Text))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte ausfüllen: " + WuZNqvKPnoZ.Text);
-                txtPlz.Focus();
+                mskPLZ.Focus();
                 return false;
             }
 
-            if (string.IsNullOrWhiteSpace(txtOrt.Text))
+            if (string.IsNullOrWhiteSpace(txtCity.Text))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + V5yNqHUiGPS.Text);
-                txtOrt.Focus();
+                txtCity.Focus();
                 return false;
             }
 
@@ -196,11 +196,11 @@ public partial class frmKooperationsEdit : Form
         _bankverbindung = bankverbindungClient.GetBankverbindung(_sonderkondition.SonderkonditionID);
         _sonderkonditionBank = bankverbindungClient.GetSonderkonditionenBank(_sonderkondition.SonderkonditionID);
 
-        QMDNLTvFQlO.SetDependencies(_bankverbindung, new BankdatenClient(), BankdatenRepository.Current, false);
+        bankverbindungControl1.SetDependencies(_bankverbindung, new BankdatenClient(), BankdatenRepository.Current, false);
 
         // This subscribes on every call, so calling this method twice would run the handler twice
         // for each change.
-        QMDNLTvFQlO.ControlTextChanged += Feld_ValueChanged;
+        bankverbindungControl1.ControlTextChanged += Feld_ValueChanged;
 
         _bankverbindung ??= new Bankverbindungen();
         _sonderkonditionBank ??= new SonderkonditionenBank();
@@ -279,8 +279,8 @@ public partial class frmKooperationsEdit : Form
             qMxNqym3d5h.Text = _sonderkondition.NameKooperationspartner;
             TVENqVhl5rH.Text = _sonderkondition.StrasseKooperationspartner;
             VyWNqKkT4jN.Text = _sonderkondition.HausnummerKooperationspartner;
-            txtPlz.Text = _sonderkondition.PlzKooperationspartner;
-            txtOrt.Text = _sonderkondition.OrtKooperationspartner;
+            mskPLZ.Text = _sonderkondition.PlzKooperationspartner;
+            txtCity.Text = _sonderkondition.OrtKooperationspartner;
 
             DGnNLNsXaWf.SelectedValue = _sonderkondition.AnredeID;
             p2nNqfwprRY.Text = _sonderkondition.VornameAnsprechpartner;
@@ -327,7 +327,7 @@ public partial class frmKooperationsEdit : Form
             }
 
             // Adds this right and keeps the rights already set.
-            qvJNqSmJTbg.Rights |= DistributionStampRights.SelectAsCustomerLevel;
+            lannenoDistributionStamp1.Rights |= DistributionStampRights.SelectAsCustomerLevel;
 
             var bearbeiter = SonderkonditionBearbeiterRepository.Current.Get(_sonderkondition.SonderkonditionID);
 
@@ -376,7 +376,7 @@ public partial class frmKooperationsEdit : Form
             if (activeAgreements.Count == 1)
             {
                 var num = activeAgreements[0];
-                qvJNqSmJTbg.SetNewCustomerLevelId(num);
+                lannenoDistributionStamp1.SetNewCustomerLevelId(num);
 
                 SetStampVisibility(true, false);
             }
@@ -391,7 +391,7 @@ public partial class frmKooperationsEdit : Form
         else
         {
             SetStampVisibility(true, false);
-            qvJNqSmJTbg.SetNewCustomerLevelId(0L);
+            lannenoDistributionStamp1.SetNewCustomerLevelId(0L);
         }
     }
 
@@ -455,7 +455,7 @@ public partial class frmKooperationsEdit : Form
             .CharacterMaxLength!.Value;
         VyWNqKkT4jN.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.HausnummerKooperationspartner))
             .CharacterMaxLength!.Value;
-        txtOrt.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.OrtKooperationspartner))
+        txtCity.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.OrtKooperationspartner))
             .CharacterMaxLength!.Value;
         p2nNqfwprRY.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.VornameAnsprechpartner))
             .CharacterMaxLength!.Value;
@@ -484,7 +484,7 @@ public partial class frmKooperationsEdit : Form
 
     private void SetStampVisibility(bool showStamp, bool showVermittlerInfo)
     {
-        qvJNqSmJTbg.Visible = showStamp;
+        lannenoDistributionStamp1.Visible = showStamp;
         fJDNLBHWAHI.Visible = showVermittlerInfo;
     }
 }

@@ -36,13 +36,13 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             // On the assignment tab only the user and group assignments for the selected product
             // are saved, and the method returns early. Contract, provision and bank data are not
             // written on this path.
-            if (radPageView1.SelectedPage == pageProdukte)
+            if (radPageView1.SelectedPage == pgvDienstleistungen)
             {
                 // If the grid has no data source, the ?. passes null instead of a list of IDs.
                 _groupZuordnungClient
-                    .SonderkonditionsvertragUserZuordnen(p7iNLHkhmwM.GetDataSourceAsEntitiesOfType<UserEntityView>()?.Select(x => x.ID).ToList(), _sonderkondition.SonderkonditionID, ddlProdukte.GetSelectedValue<int>());
+                    .SonderkonditionsvertragUserZuordnen(lannenoRadGridView2.GetDataSourceAsEntitiesOfType<UserEntityView>()?.Select(x => x.ID).ToList(), _sonderkondition.SonderkonditionID, cboService.GetSelectedValue<int>());
                 _groupZuordnungClient
-                    .SonderkonditionsvertragGroupZuordnen(eCQNLVUENOu.GetDataSourceAsEntitiesOfType<UserGroupsEntity>()?.Select(x => x.ID).ToList(), _sonderkondition.SonderkonditionID, ddlProdukte.GetSelectedValue<int>());
+                    .SonderkonditionsvertragGroupZuordnen(dgwServices.GetDataSourceAsEntitiesOfType<UserGroupsEntity>()?.Select(x => x.ID).ToList(), _sonderkondition.SonderkonditionID, cboService.GetSelectedValue<int>());
 
                 // Clears the unsaved-changes flag only after both assignment calls have run.
                 SetChanged(false);
@@ -54,8 +54,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             _sonderkondition.NameKooperationspartner = qMxNqym3d5h.Text;
             _sonderkondition.StrasseKooperationspartner = TVENqVhl5rH.Text;
             _sonderkondition.HausnummerKooperationspartner = VyWNqKkT4jN.Text;
-            _sonderkondition.PlzKooperationspartner = txtPlz.Text;
-            _sonderkondition.OrtKooperationspartner = txtOrt.Text;
+            _sonderkondition.PlzKooperationspartner = mskPLZ.Text;
+            _sonderkondition.OrtKooperationspartner = txtCity.Text;
             _sonderkondition.AnredeID = DGnNLNsXaWf.SelectedValue.ToLong();
             _sonderkondition.VornameAnsprechpartner = p2nNqfwprRY.Text;
             _sonderkondition.NachnameAnsprechpartner = rNqNqQLT9sU.Text;
@@ -121,7 +121,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             if (_bankverbindung.BankverbindungenID == 0)
             {
                 _bankverbindung = bc.Insert(_bankverbindung);
-                QMDNLTvFQlO.Bankverbindungen.BankverbindungenID = _bankverbindung.BankverbindungenID;
+                bankverbindungControl1.Bankverbindungen.BankverbindungenID = _bankverbindung.BankverbindungenID;
 
                 _sonderkonditionBank.BankverbindungenID = _bankverbindung.BankverbindungenID;
                 _sonderkonditionBank.SonderkonditionenID = _sonderkondition.SonderkonditionID;
@@ -172,7 +172,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
 
             Text = $@"{Text} (Nur Lesezugriff)";
             btnOK.Enabled = false; //OK Button
-            btnSpeichern.Enabled = false; //Speichern Button
+            btnApply.Enabled = false; //Speichern Button
 
             LLfNqTWXJQA.ReadOnly = true; //Vertragsname
             qMxNqym3d5h.ReadOnly = true; //Kooperationspartner
@@ -180,8 +180,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
 
             TVENqVhl5rH.Enabled = false; //Strasse
             VyWNqKkT4jN.Enabled = false; //Hausnummer
-            txtPlz.Enabled = false; //PLZ
-            txtOrt.Enabled = false; //Ort
+            mskPLZ.Enabled = false; //PLZ
+            txtCity.Enabled = false; //Ort
             wj4NqO8x52e.Enabled = false; //Ansprechpartner
 
             QF0Nqt1UlcK.Enabled = false; //Vertragslaufzeit
@@ -191,16 +191,16 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
 
             wF7NLIBExKt.Enabled = false; //Rechnungsempfänger
             n3GNLWNnU9M.Enabled = false; //Provision
-            QMDNLTvFQlO.Enabled = false;
+            bankverbindungControl1.Enabled = false;
 
             S5INLQFjQx8.Enabled = false;
             FS7NLGperFM.Enabled = false;
             vJpNLKof5g1.Enabled = false;
             MsrNLwipgcv.Enabled = false;
-            p7iNLHkhmwM.Enabled = false;
-            eCQNLVUENOu.Enabled = false;
-            U1BNLqS3ofg.Enabled = false;
-            KoVNLv8iGrA.Enabled = false;
+            lannenoRadGridView2.Enabled = false;
+            dgwServices.Enabled = false;
+            dgvAvailableServices.Enabled = false;
+            lannenoRadGridView1.Enabled = false;
         }
 
 
@@ -216,8 +216,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         {
             _felderColorManager.ColorSetzen(TVENqVhl5rH, pflicht);
             _felderColorManager.ColorSetzen(VyWNqKkT4jN, pflicht);
-            _felderColorManager.ColorSetzen(txtPlz, pflicht);
-            _felderColorManager.ColorSetzen(txtOrt, pflicht);
+            _felderColorManager.ColorSetzen(mskPLZ, pflicht);
+            _felderColorManager.ColorSetzen(txtCity, pflicht);
             _felderColorManager.ColorSetzen(txtVertriebspartner, pflicht);
         }
 
@@ -271,34 +271,34 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         {
             // With no product chosen, the first product in the list is selected so the queries
             // below have a product ID.
-            if (ddlProdukte.SelectedValue == null)
+            if (cboService.SelectedValue == null)
             {
-                ddlProdukte.SetSelectedValue(ddlProdukte.Items.First.Value);
+                cboService.SetSelectedValue(cboService.Items.First.Value);
             }
 
-            List<long> l3 = _groupZuordnungClient.GetSonderkonditionenZugewieseneUsern(_sonderkondition.SonderkonditionID, ddlProdukte.GetSelectedValue<int>());
+            List<long> l3 = _groupZuordnungClient.GetSonderkonditionenZugewieseneUsern(_sonderkondition.SonderkonditionID, cboService.GetSelectedValue<int>());
             // An empty ID list is replaced by one holding 0, so the lists passed below always have
             // at least one element.
             this.AddDefaultIfEmpty(l3, 0.ToLong());
 
-            KoVNLv8iGrA.DataSource = _userClient.GetUsersExcept(l3);
-            p7iNLHkhmwM.DataSource = _userClient.GetUsers(l3);
+            lannenoRadGridView1.DataSource = _userClient.GetUsersExcept(l3);
+            lannenoRadGridView2.DataSource = _userClient.GetUsers(l3);
 
-            List<long> l4 = _groupZuordnungClient.GetSonderkonditionenGroupZuordnung(_sonderkondition.SonderkonditionID, ddlProdukte.GetSelectedValue<int>());
+            List<long> l4 = _groupZuordnungClient.GetSonderkonditionenGroupZuordnung(_sonderkondition.SonderkonditionID, cboService.GetSelectedValue<int>());
             this.AddDefaultIfEmpty(l4, 0.ToLong());
-            U1BNLqS3ofg.DataSource = _userClient.GetAktiveVpUserGroupsExcept(l4);
-            eCQNLVUENOu.DataSource = _userClient.GetAktiveVpUserGroups(l4);
+            dgvAvailableServices.DataSource = _userClient.GetAktiveVpUserGroupsExcept(l4);
+            dgwServices.DataSource = _userClient.GetAktiveVpUserGroups(l4);
         }
 
         private void ZuordnungEntfernen()
         {
-            if (cFXNLxqR95R.SelectedPage == NHwNL4pMh2J)
+            if (radPageView2.SelectedPage == radPageViewPage4)
             {
-                GridManagement.HinzufuegenEntfernenGrid<UserEntityView>(p7iNLHkhmwM, KoVNLv8iGrA);
+                GridManagement.HinzufuegenEntfernenGrid<UserEntityView>(lannenoRadGridView2, lannenoRadGridView1);
             }
-            else if (cFXNLxqR95R.SelectedPage == eRjNLX8ssNr)
+            else if (radPageView2.SelectedPage == radPageViewPage7)
             {
-                GridManagement.HinzufuegenEntfernenGrid<UserGroupsEntity>(eCQNLVUENOu, U1BNLqS3ofg);
+                GridManagement.HinzufuegenEntfernenGrid<UserGroupsEntity>(dgwServices, dgvAvailableServices);
             }
 
             // Moving rows between the grids changes nothing in the database until the next save,
@@ -308,13 +308,13 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
 
         private void ZuordnungHinzufuegen()
         {
-            if (cFXNLxqR95R.SelectedPage == NHwNL4pMh2J)
+            if (radPageView2.SelectedPage == radPageViewPage4)
             {
-                GridManagement.HinzufuegenEntfernenGrid<UserEntityView>(KoVNLv8iGrA, p7iNLHkhmwM);
+                GridManagement.HinzufuegenEntfernenGrid<UserEntityView>(lannenoRadGridView1, lannenoRadGridView2);
             }
-            else if (cFXNLxqR95R.SelectedPage == eRjNLX8ssNr)
+            else if (radPageView2.SelectedPage == radPageViewPage7)
             {
-                GridManagement.HinzufuegenEntfernenGrid<UserGroupsEntity>(U1BNLqS3ofg, eCQNLVUENOu);
+                GridManagement.HinzufuegenEntfernenGrid<UserGroupsEntity>(dgvAvailableServices, dgwServices);
             }
             SetChanged(true);
         }
@@ -336,7 +336,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             var produkts = _groupZuordnungClient.GetSonderkonditionProdukte(_sonderkondition.SonderkonditionID);
             // The assignment tab is enabled only for a stored contract that has at least one
             // product.
-            pageProdukte.Enabled = !IsNewRow && produkts.Any();
+            pgvDienstleistungen.Enabled = !IsNewRow && produkts.Any();
         }
 
         protected override void Dispose(bool disposing)

@@ -51,15 +51,6 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl Xe4NL8gHbcW;
         private lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox BHdNLt8v5Hq;
         private lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox EH8NLmDBWeH;
-        private BankverbindungControl QMDNLTvFQlO;
-        private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView p7iNLHkhmwM;
-        private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView KoVNLv8iGrA;
-        private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView eCQNLVUENOu;
-        private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView U1BNLqS3ofg;
-        private RadPageView cFXNLxqR95R;
-        private RadPageViewPage NHwNL4pMh2J;
-        private RadPageViewPage eRjNLX8ssNr;
-        private LannenoDistributionStamp qvJNqSmJTbg;
         private RadGroupBox wj4NqO8x52e;
         private RadGroupBox QF0Nqt1UlcK;
         private RadGroupBox qNmNq6Es8Hl;
@@ -78,8 +69,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         private long qHuNqYfTxNj;
 
         /// <summary>
-        /// Creates the controls above in the plainest layout: one scrolling flow panel at the bottom of the form;
-        /// the two pages go into their page view.
+        /// Creates the controls above, and the sales partner box and the small-business check box that the main
+        /// piece declares, in the plainest layout: one scrolling flow panel at the bottom of the form.
         /// </summary>
         private void InitializeZusatzsteuerelemente()
         {
@@ -121,15 +112,6 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             Xe4NL8gHbcW = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl { Name = nameof(Xe4NL8gHbcW) };
             BHdNLt8v5Hq = new lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox { Name = nameof(BHdNLt8v5Hq) };
             EH8NLmDBWeH = new lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox { Name = nameof(EH8NLmDBWeH) };
-            QMDNLTvFQlO = new BankverbindungControl { Name = nameof(QMDNLTvFQlO) };
-            p7iNLHkhmwM = new lanneno.UI.Forms.Controls.Grid.LannenoRadGridView { Name = nameof(p7iNLHkhmwM) };
-            KoVNLv8iGrA = new lanneno.UI.Forms.Controls.Grid.LannenoRadGridView { Name = nameof(KoVNLv8iGrA) };
-            eCQNLVUENOu = new lanneno.UI.Forms.Controls.Grid.LannenoRadGridView { Name = nameof(eCQNLVUENOu) };
-            U1BNLqS3ofg = new lanneno.UI.Forms.Controls.Grid.LannenoRadGridView { Name = nameof(U1BNLqS3ofg) };
-            cFXNLxqR95R = new RadPageView { Name = nameof(cFXNLxqR95R) };
-            NHwNL4pMh2J = new RadPageViewPage { Name = nameof(NHwNL4pMh2J) };
-            eRjNLX8ssNr = new RadPageViewPage { Name = nameof(eRjNLX8ssNr) };
-            qvJNqSmJTbg = new LannenoDistributionStamp { Name = nameof(qvJNqSmJTbg) };
             wj4NqO8x52e = new RadGroupBox { Name = nameof(wj4NqO8x52e) };
             QF0Nqt1UlcK = new RadGroupBox { Name = nameof(QF0Nqt1UlcK) };
             qNmNq6Es8Hl = new RadGroupBox { Name = nameof(qNmNq6Es8Hl) };
@@ -142,11 +124,12 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             MsrNLwipgcv = new RadButton { Name = nameof(MsrNLwipgcv) };
             PRGNLh2D93d = new RadButton { Name = nameof(PRGNLh2D93d) };
 
+            txtVertriebspartner = new RadTextBox { Name = nameof(txtVertriebspartner) };
+            radCheckBox1 = new RadCheckBox { Name = nameof(radCheckBox1) };
+
             var panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 200, AutoScroll = true };
-            panel.Controls.AddRange(new Control[] { LLfNqTWXJQA, qMxNqym3d5h, rNqNqQLT9sU, TVENqVhl5rH, VyWNqKkT4jN, p2nNqfwprRY, nELNLlL6OQB, bpXNLoUex0I, cTSNqzNJUdK, x4GNqMV0kFb, uKgNqcE5iB8, lMENqJtGKs6, XwfNqXqfvn9, tLZNqq8PkOS, S3GNqPsyGPE, aeONqwfMNiQ, V5yNqHUiGPS, TWKNqdiLBKp, zOcNqlOhisd, WuZNqvKPnoZ, rEHNq4daASB, bQcNL2kjORh, fJDNLBHWAHI, GLHNqriX3x6, GSFNqLBu66K, DGnNLNsXaWf, VP0Nqu1JWI1, UgpNqFsggLO, blnNLrXYQpg, TfkNLM7G5sP, swNNLRVMokF, zHINqI3Hx2T, Fa2NqRDQmgE, xNBNqDSNp4M, xBcNL62GPYc, Xe4NL8gHbcW, BHdNLt8v5Hq, EH8NLmDBWeH, QMDNLTvFQlO, p7iNLHkhmwM, KoVNLv8iGrA, eCQNLVUENOu, U1BNLqS3ofg, cFXNLxqR95R, qvJNqSmJTbg, wj4NqO8x52e, QF0Nqt1UlcK, qNmNq6Es8Hl, WCqNLaoLQR3, wF7NLIBExKt, n3GNLWNnU9M, S5INLQFjQx8, FS7NLGperFM, vJpNLKof5g1, MsrNLwipgcv, PRGNLh2D93d });
+            panel.Controls.AddRange(new Control[] { txtVertriebspartner, radCheckBox1, LLfNqTWXJQA, qMxNqym3d5h, rNqNqQLT9sU, TVENqVhl5rH, VyWNqKkT4jN, p2nNqfwprRY, nELNLlL6OQB, bpXNLoUex0I, cTSNqzNJUdK, x4GNqMV0kFb, uKgNqcE5iB8, lMENqJtGKs6, XwfNqXqfvn9, tLZNqq8PkOS, S3GNqPsyGPE, aeONqwfMNiQ, V5yNqHUiGPS, TWKNqdiLBKp, zOcNqlOhisd, WuZNqvKPnoZ, rEHNq4daASB, bQcNL2kjORh, fJDNLBHWAHI, GLHNqriX3x6, GSFNqLBu66K, DGnNLNsXaWf, VP0Nqu1JWI1, UgpNqFsggLO, blnNLrXYQpg, TfkNLM7G5sP, swNNLRVMokF, zHINqI3Hx2T, Fa2NqRDQmgE, xNBNqDSNp4M, xBcNL62GPYc, Xe4NL8gHbcW, BHdNLt8v5Hq, EH8NLmDBWeH, wj4NqO8x52e, QF0Nqt1UlcK, qNmNq6Es8Hl, WCqNLaoLQR3, wF7NLIBExKt, n3GNLWNnU9M, S5INLQFjQx8, FS7NLGperFM, vJpNLKof5g1, MsrNLwipgcv, PRGNLh2D93d });
             Controls.Add(panel);
-            cFXNLxqR95R.Pages.Add(NHwNL4pMh2J);
-            cFXNLxqR95R.Pages.Add(eRjNLX8ssNr);
         }
 
         /// <summary>

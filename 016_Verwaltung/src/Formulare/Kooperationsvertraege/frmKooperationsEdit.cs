@@ -49,9 +49,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         private RadButton radButton2;
         private RadTextBox radTextBox1;
         private RadLabel radLabel1;
-        private RadPageViewPage pageAllgemein;
         private RadDropDownList radDropDownList1;
-        private RadPageViewPage pageVertragsprodukte;
         private RadLabel radLabel2;
         private RadLabel radLabel3;
         private RadLabel radLabel4;
@@ -59,7 +57,6 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         private RadTextBox radTextBox2;
         private RadTextBox radTextBox3;
         private RadLabel radLabel7;
-        private RadTextBox txtOrt;
         private RadTextBox radTextBox4;
         private RadTextBox radTextBox5;
         private RadDropDownList radDropDownList2;
@@ -70,18 +67,12 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         private RadLabel radLabel18;
         private RadTextBox radTextBox6;
         private RadLabel radLabel19;
-        private RadDropDownList ddlProduktTyp;
         private RadButton radButton3;
         private RadTextBox txtVertriebspartner;
         private RadButton btnVPSuche;
-        private VertragsprodukteControl vertragsprodukteControl1;
-        private VertragsprodukteControl vertragsprodukteControl2;
-        private VertragsprodukteControl vertragsprodukteControl3;
-        private RadMaskedEditBox txtPlz;
         private RadTextBoxControl radTextBoxControl1;
         private RadLabel radLabel22;
         private RadDropDownList radDropDownList4;
-        private RadPageViewPage pageReporting;
         private RadButton radButton4;
         private RadGroupBox radGroupBox5;
         private MenuStrip menuStrip1;
@@ -91,12 +82,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl telefonNrControl1;
         private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl telefonNrControl2;
         private lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox lannenoEmailTextbox1;
-        private RadPageViewPage pageProdukte;
         private RadGroupBox radGroupBox7;
-        private lanneno.UI.Forms.Controls.LannenoRadDropDownList ddlProdukte;
-        private RadPageViewPage radPageViewPage1;
         private RadPageViewPage radPageViewPage2;
-        private RadButton btnSpeichern;
         private RadButton btnUebernehmen;
         private RadButton radButton5;
         private RadButton radButton6;
@@ -205,8 +192,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
 
             // The start pages are chosen last, after all data is loaded. Selecting the general
             // page can raise SelectedPageChanged, which reads the loaded controls.
-            radPageView1.SelectedPage = pageAllgemein;
-            radPageView2.SelectedPage = radPageViewPage1;
+            radPageView1.SelectedPage = pgvAllgmeines;
+            radPageView2.SelectedPage = radPageViewPage4;
         }
 
         #endregion //frmKooperationsEdit_Load()
@@ -343,7 +330,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
                 // Only a blocked switch to the contract products page is undone here, by selecting
                 // the general page again. A blocked switch to any other page only stops the
                 // initialisation below.
-                if (radPageView1.SelectedPage == pageVertragsprodukte)
+                if (radPageView1.SelectedPage == pgvProdukte)
                 {
                     // The Changing handler is detached while the general page is selected again,
                     // so the save prompt does not run a second time for this switch back. It is
@@ -352,14 +339,14 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
                     radPageView1.SelectedPageChanging -= radPageView1_SelectedPageChanging;
                     // This assignment raises SelectedPageChanged again. With
                     // _seitenwechselAbgebrochen still set, that nested call returns at once.
-                    radPageView1.SelectedPage          =  pageAllgemein;
+                    radPageView1.SelectedPage          =  pgvAllgmeines;
                     radPageView1.SelectedPageChanging += radPageView1_SelectedPageChanging;
                     radPageView1.SelectedPageChanging += radPageView1_SelectedPageChanging;
                 }
                 return;
             }
 
-            if (radPageView1.SelectedPage == pageVertragsprodukte)
+            if (radPageView1.SelectedPage == pgvProdukte)
             {
                 // Users with the accounting view role get the contract products read-only. The
                 // second argument to HatRolle is passed as false, as it is here.
@@ -367,29 +354,29 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
 
                 // All three product controls get the same contract object. Edits made in them
                 // change _sonderkondition itself, not a copy held here.
-                vertragsprodukteControl1.InitControl(_sonderkondition, hatRechteZumBearbeiten);
-                vertragsprodukteControl2.InitControl(_sonderkondition, hatRechteZumBearbeiten);
-                vertragsprodukteControl3.InitControl(_sonderkondition, hatRechteZumBearbeiten);
+                vpcStatistiken.InitControl(_sonderkondition, hatRechteZumBearbeiten);
+                vpcWebseite.InitControl(_sonderkondition, hatRechteZumBearbeiten);
+                vpcBewertungen.InitControl(_sonderkondition, hatRechteZumBearbeiten);
             }
-            else if (radPageView1.SelectedPage == pageReporting)
+            else if (radPageView1.SelectedPage == pgvReporting)
             {
                 reportingControl1.InitControl(_sonderkondition);
             }
-            else if (radPageView1.SelectedPage == pageProdukte)
+            else if (radPageView1.SelectedPage == pgvDienstleistungen)
             {
                 // The products are read from the database each time the page is opened, so group
                 // assignments saved elsewhere show up here. For a new contract the ID is 0.
                 var produkte           = _groupZuordnungClient.GetSonderkonditionProdukte(_sonderkondition.SonderkonditionID);
                 // Every item is cast to ProduktEntity, so the list must only ever be bound to
                 // ProduktEntity objects, or this cast throws.
-                var aktuelleProdukte = ddlProdukte.Items.Select(t => (ProduktEntity) t.DataBoundItem).ToList();
+                var aktuelleProdukte = cboService.Items.Select(t => (ProduktEntity) t.DataBoundItem).ToList();
 
                 // The product list is rebuilt only when the two sets differ by ProduktID in either
                 // direction, so the current selection survives when nothing changed. The order of
                 // the items and duplicates within a list are not compared.
                 if (produkte.Any(x => aktuelleProdukte.All(y => y.ID != x.ID)) || aktuelleProdukte.Any(x => produkte.All(y => y.ID != x.ID))) //Die Liste der Produkte ist nicht mit der Liste der Produkte aus der Datenbank synchron. Notwendiges Update.
                 {
-                    ddlProdukte.DataSource    = produkte;
+                    cboService.DataSource    = produkte;
                 }
             }
 
@@ -404,7 +391,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             Cursor.Current = Cursors.WaitCursor;
             // The prompt only applies when the user leaves the general page with unsaved edits.
             // Edits made on other pages never block a page switch.
-            if (_datenGeaendert && radPageView1.SelectedPage == pageAllgemein)
+            if (_datenGeaendert && radPageView1.SelectedPage == pgvAllgmeines)
             {
                 // Only a contract that was never saved (ID 0) can block the switch, because the
                 // other pages need an existing record. If the prompt returns false, the flag is
@@ -436,10 +423,10 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             // A lookup runs on every text change, including partly typed postcodes. The town is
             // only filled in when exactly one match exists. With zero or several matches, the town
             // text is left as it was.
-            List<DHLOrt> Ort = DHLOrteRepository.Current.Get(txtPlz.Text);
+            List<DHLOrt> Ort = DHLOrteRepository.Current.Get(mskPLZ.Text);
             if (Ort.Count == 1)
             {
-                txtOrt.Text = Ort[0].Ort;
+                txtCity.Text = Ort[0].Ort;
             }
         }
 
@@ -458,7 +445,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
 
             // Only product type value 2 passes true. Every other value, and an empty selection
             // converted by ToInt, passes false.
-            var isType1 = ddlProduktTyp.SelectedValue.ToInt() == 2;
+            var isType1 = cbParent.SelectedValue.ToInt() == 2;
             ProduktFelderInitialisieren(isType1);
         }
 
