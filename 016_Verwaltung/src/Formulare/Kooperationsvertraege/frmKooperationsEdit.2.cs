@@ -56,10 +56,10 @@ public partial class frmKooperationsEdit : Form
             return false;
         }
 
-        if (string.IsNullOrWhiteSpace(qMxNqym3d5h.Text))
+        if (string.IsNullOrWhiteSpace(txtFirma.Text))
         {
             MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + lMENqJtGKs6.Text);
-            qMxNqym3d5h.Focus();
+            txtFirma.Focus();
             return false;
         }
 
@@ -86,12 +86,12 @@ public partial class frmKooperationsEdit : Form
             return false;
         }
 
-        var istEmailGueltig = LannenoEmailTextbox.IstEmailGueltig(BHdNLt8v5Hq.Text);
+        var istEmailGueltig = LannenoEmailTextbox.IstEmailGueltig(txtemail.Text);
 
         if (!istEmailGueltig.Item1)
         {
             MessageBoxLanneno.ShowExclamationMessage(istEmailGueltig.Item2);
-            BHdNLt8v5Hq.Focus();
+            txtemail.Focus();
             return false;
         }
 
@@ -158,10 +158,10 @@ public partial class frmKooperationsEdit : Form
                 return false;
             }
 
-            if (string.IsNullOrWhiteSpace(BHdNLt8v5Hq.Text))
+            if (string.IsNullOrWhiteSpace(txtemail.Text))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + TWKNqdiLBKp.Text);
-                BHdNLt8v5Hq.Focus();
+                txtemail.Focus();
                 return false;
             }
 
@@ -276,7 +276,7 @@ public partial class frmKooperationsEdit : Form
             LLfNqTWXJQA.Text = _sonderkondition.Vertragsname;
             GLHNqriX3x6.SelectedValue = _sonderkondition.SonderkonditionTypID;
 
-            qMxNqym3d5h.Text = _sonderkondition.NameKooperationspartner;
+            txtFirma.Text = _sonderkondition.NameKooperationspartner;
             TVENqVhl5rH.Text = _sonderkondition.StrasseKooperationspartner;
             VyWNqKkT4jN.Text = _sonderkondition.HausnummerKooperationspartner;
             mskPLZ.Text = _sonderkondition.PlzKooperationspartner;
@@ -290,23 +290,23 @@ public partial class frmKooperationsEdit : Form
 
             Xe4NL8gHbcW.LandesvorwahlID = _sonderkondition.MobilAnsprechpartnerVorwahl;
             Xe4NL8gHbcW.Number = _sonderkondition.MobilAnsprechpartner;
-            BHdNLt8v5Hq.Text = _sonderkondition.EmailAnsprechpartner;
+            txtemail.Text = _sonderkondition.EmailAnsprechpartner;
 
-            Fa2NqRDQmgE.NullableValue = _sonderkondition.Vertragsbeginn;
-            xNBNqDSNp4M.NullableValue = _sonderkondition.Vertragsende;
+            dtbGueltigAb.NullableValue = _sonderkondition.Vertragsbeginn;
+            dtbGueltigBis.NullableValue = _sonderkondition.Vertragsende;
 
             VP0Nqu1JWI1.SelectedValue = _sonderkondition.KuendigungsfristMonatID;
             UgpNqFsggLO.SelectedValue = _sonderkondition.KuendigungsfristZumID;
-            cTSNqzNJUdK.Text = _sonderkondition.Kommentar;
+            txtBemerkung.Text = _sonderkondition.Kommentar;
 
             GSFNqLBu66K.SelectedValue = _sonderkondition.BrancheID;
             zHINqI3Hx2T.Value = _sonderkondition.Mitgliederpotential;
             blnNLrXYQpg.SetSelectedValue(_sonderkondition.KooperationenKategorieID);
 
 
-            nELNLlL6OQB.Text = _provision.UStID;
-            bpXNLoUex0I.Text = _provision.StNummer;
-            EH8NLmDBWeH.Text = _provision.Email;
+            txtSteuerIDJuristischePerson.Text = _provision.UStID;
+            txtSteuernummerGewerbe.Text = _provision.StNummer;
+            txtEmailBezahlung.Text = _provision.Email;
 
             // A missing commission is shown as 0. With 0 in both fields, ValidateInput does not
             // ask for an IBAN.
@@ -449,7 +449,7 @@ public partial class frmKooperationsEdit : Form
 
         LLfNqTWXJQA.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.Vertragsname))
             .CharacterMaxLength!.Value;
-        qMxNqym3d5h.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.NameKooperationspartner))
+        txtFirma.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.NameKooperationspartner))
             .CharacterMaxLength!.Value;
         TVENqVhl5rH.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.StrasseKooperationspartner))
             .CharacterMaxLength!.Value;
@@ -461,7 +461,7 @@ public partial class frmKooperationsEdit : Form
             .CharacterMaxLength!.Value;
         rNqNqQLT9sU.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.NachnameAnsprechpartner))
             .CharacterMaxLength!.Value;
-        cTSNqzNJUdK.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.Kommentar))
+        txtBemerkung.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.Kommentar))
             .CharacterMaxLength!.Value;
         // int.MaxValue leaves this field with no real limit.
         zHINqI3Hx2T.Maximum = int.MaxValue;
@@ -471,9 +471,9 @@ public partial class frmKooperationsEdit : Form
 
         schema = tableSchemaClient.GetSchema(lanneno.SQL.EntityManager.GetTableName(typeof(SonderkonditionenProvision)));
 
-        nELNLlL6OQB.MaxLength = schema.ColumnSchema(nameof(SonderkonditionenProvision.UStID))
+        txtSteuerIDJuristischePerson.MaxLength = schema.ColumnSchema(nameof(SonderkonditionenProvision.UStID))
             .CharacterMaxLength!.Value;
-        bpXNLoUex0I.MaxLength = schema.ColumnSchema(nameof(SonderkonditionenProvision.StNummer))
+        txtSteuernummerGewerbe.MaxLength = schema.ColumnSchema(nameof(SonderkonditionenProvision.StNummer))
             .CharacterMaxLength!.Value;
         // Scale 1 divides 25 by 10, so the cent commission ranges from 0 to 2.5.
         TfkNLM7G5sP.Maximum = new decimal(25, 0, 0, false, 1);

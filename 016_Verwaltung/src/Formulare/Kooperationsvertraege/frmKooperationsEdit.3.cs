@@ -51,7 +51,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             }
             _sonderkondition.Vertragsname = LLfNqTWXJQA.Text;
             _sonderkondition.SonderkonditionTypID = GLHNqriX3x6.SelectedValue.ToInt();
-            _sonderkondition.NameKooperationspartner = qMxNqym3d5h.Text;
+            _sonderkondition.NameKooperationspartner = txtFirma.Text;
             _sonderkondition.StrasseKooperationspartner = TVENqVhl5rH.Text;
             _sonderkondition.HausnummerKooperationspartner = VyWNqKkT4jN.Text;
             _sonderkondition.PlzKooperationspartner = mskPLZ.Text;
@@ -63,12 +63,12 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             _sonderkondition.TelNrAnsprechpartner = xBcNL62GPYc.Number;
             _sonderkondition.MobilAnsprechpartnerVorwahl = Xe4NL8gHbcW.LandesvorwahlID;
             _sonderkondition.MobilAnsprechpartner = Xe4NL8gHbcW.Number;
-            _sonderkondition.EmailAnsprechpartner = BHdNLt8v5Hq.Text;
-            _sonderkondition.Vertragsbeginn = Fa2NqRDQmgE.NullableValue;
-            _sonderkondition.Vertragsende = xNBNqDSNp4M.NullableValue;
+            _sonderkondition.EmailAnsprechpartner = txtemail.Text;
+            _sonderkondition.Vertragsbeginn = dtbGueltigAb.NullableValue;
+            _sonderkondition.Vertragsende = dtbGueltigBis.NullableValue;
             _sonderkondition.KuendigungsfristMonatID = VP0Nqu1JWI1.SelectedValue.ToInt();
             _sonderkondition.KuendigungsfristZumID = UgpNqFsggLO.SelectedValue.ToInt();
-            _sonderkondition.Kommentar = cTSNqzNJUdK.Text;
+            _sonderkondition.Kommentar = txtBemerkung.Text;
             _sonderkondition.BrancheID = GSFNqLBu66K.SelectedValue.ToLong();
             _sonderkondition.Mitgliederpotential = zHINqI3Hx2T.Value.ToInt();
             _sonderkondition.BrancheID = GSFNqLBu66K.SelectedValue.ToLong();
@@ -76,9 +76,9 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             _sonderkondition.KooperationenKategorieID = blnNLrXYQpg.GetSelectedValue<int?>();
 
             //Provision
-            _provision.UStID = nELNLlL6OQB.Text;
-            _provision.StNummer = bpXNLoUex0I.Text;
-            _provision.Email = EH8NLmDBWeH.Text;
+            _provision.UStID = txtSteuerIDJuristischePerson.Text;
+            _provision.StNummer = txtSteuernummerGewerbe.Text;
+            _provision.Email = txtEmailBezahlung.Text;
             _provision.ProvisionCent = TfkNLM7G5sP.NullableValue.ToDecimalNullableAware();
             _provision.ProvisionProzent = swNNLRVMokF.NullableValue.ToDecimalNullableAware();
             _provision.Kleinunternehmer = radCheckBox1.Checked;
@@ -175,7 +175,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             btnApply.Enabled = false; //Speichern Button
 
             LLfNqTWXJQA.ReadOnly = true; //Vertragsname
-            qMxNqym3d5h.ReadOnly = true; //Kooperationspartner
+            txtFirma.ReadOnly = true; //Kooperationspartner
             GLHNqriX3x6.Enabled = false; //Vertragstyp
 
             TVENqVhl5rH.Enabled = false; //Strasse
@@ -208,7 +208,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         {
             _felderColorManager.ColorSetzen(GLHNqriX3x6, true);
             _felderColorManager.ColorSetzen(LLfNqTWXJQA, true);
-            _felderColorManager.ColorSetzen(qMxNqym3d5h, true);
+            _felderColorManager.ColorSetzen(txtFirma, true);
             _felderColorManager.ColorSetzen(rNqNqQLT9sU, true);
         }
 

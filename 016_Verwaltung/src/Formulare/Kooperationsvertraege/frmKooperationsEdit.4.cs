@@ -14,14 +14,10 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         // Controls the code pieces use but no piece declares (their designer part is missing), each with the
         // type its use implies.
         private RadTextBox LLfNqTWXJQA;
-        private RadTextBox qMxNqym3d5h;
         private RadTextBox rNqNqQLT9sU;
         private RadTextBox TVENqVhl5rH;
         private RadTextBox VyWNqKkT4jN;
         private RadTextBox p2nNqfwprRY;
-        private RadTextBox nELNLlL6OQB;
-        private RadTextBox bpXNLoUex0I;
-        private RadTextBox cTSNqzNJUdK;
         private RadLabel x4GNqMV0kFb;
         private RadLabel uKgNqcE5iB8;
         private RadLabel lMENqJtGKs6;
@@ -45,12 +41,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         private RadSpinEditor TfkNLM7G5sP;
         private RadSpinEditor swNNLRVMokF;
         private RadSpinEditor zHINqI3Hx2T;
-        private LannenoRadDateTimePicker Fa2NqRDQmgE;
-        private LannenoRadDateTimePicker xNBNqDSNp4M;
         private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl xBcNL62GPYc;
         private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl Xe4NL8gHbcW;
-        private lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox BHdNLt8v5Hq;
-        private lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox EH8NLmDBWeH;
         private RadGroupBox wj4NqO8x52e;
         private RadGroupBox QF0Nqt1UlcK;
         private RadGroupBox qNmNq6Es8Hl;
@@ -75,14 +67,10 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         private void InitializeZusatzsteuerelemente()
         {
             LLfNqTWXJQA = new RadTextBox { Name = nameof(LLfNqTWXJQA) };
-            qMxNqym3d5h = new RadTextBox { Name = nameof(qMxNqym3d5h) };
             rNqNqQLT9sU = new RadTextBox { Name = nameof(rNqNqQLT9sU) };
             TVENqVhl5rH = new RadTextBox { Name = nameof(TVENqVhl5rH) };
             VyWNqKkT4jN = new RadTextBox { Name = nameof(VyWNqKkT4jN) };
             p2nNqfwprRY = new RadTextBox { Name = nameof(p2nNqfwprRY) };
-            nELNLlL6OQB = new RadTextBox { Name = nameof(nELNLlL6OQB) };
-            bpXNLoUex0I = new RadTextBox { Name = nameof(bpXNLoUex0I) };
-            cTSNqzNJUdK = new RadTextBox { Name = nameof(cTSNqzNJUdK) };
             x4GNqMV0kFb = new RadLabel { Name = nameof(x4GNqMV0kFb) };
             uKgNqcE5iB8 = new RadLabel { Name = nameof(uKgNqcE5iB8) };
             lMENqJtGKs6 = new RadLabel { Name = nameof(lMENqJtGKs6) };
@@ -106,12 +94,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             TfkNLM7G5sP = new RadSpinEditor { Name = nameof(TfkNLM7G5sP) };
             swNNLRVMokF = new RadSpinEditor { Name = nameof(swNNLRVMokF) };
             zHINqI3Hx2T = new RadSpinEditor { Name = nameof(zHINqI3Hx2T) };
-            Fa2NqRDQmgE = new LannenoRadDateTimePicker { Name = nameof(Fa2NqRDQmgE) };
-            xNBNqDSNp4M = new LannenoRadDateTimePicker { Name = nameof(xNBNqDSNp4M) };
             xBcNL62GPYc = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl { Name = nameof(xBcNL62GPYc) };
             Xe4NL8gHbcW = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl { Name = nameof(Xe4NL8gHbcW) };
-            BHdNLt8v5Hq = new lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox { Name = nameof(BHdNLt8v5Hq) };
-            EH8NLmDBWeH = new lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox { Name = nameof(EH8NLmDBWeH) };
             wj4NqO8x52e = new RadGroupBox { Name = nameof(wj4NqO8x52e) };
             QF0Nqt1UlcK = new RadGroupBox { Name = nameof(QF0Nqt1UlcK) };
             qNmNq6Es8Hl = new RadGroupBox { Name = nameof(qNmNq6Es8Hl) };
@@ -128,7 +112,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             radCheckBox1 = new RadCheckBox { Name = nameof(radCheckBox1) };
 
             var panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 200, AutoScroll = true };
-            panel.Controls.AddRange(new Control[] { txtVertriebspartner, radCheckBox1, LLfNqTWXJQA, qMxNqym3d5h, rNqNqQLT9sU, TVENqVhl5rH, VyWNqKkT4jN, p2nNqfwprRY, nELNLlL6OQB, bpXNLoUex0I, cTSNqzNJUdK, x4GNqMV0kFb, uKgNqcE5iB8, lMENqJtGKs6, XwfNqXqfvn9, tLZNqq8PkOS, S3GNqPsyGPE, aeONqwfMNiQ, V5yNqHUiGPS, TWKNqdiLBKp, zOcNqlOhisd, WuZNqvKPnoZ, rEHNq4daASB, bQcNL2kjORh, fJDNLBHWAHI, GLHNqriX3x6, GSFNqLBu66K, DGnNLNsXaWf, VP0Nqu1JWI1, UgpNqFsggLO, blnNLrXYQpg, TfkNLM7G5sP, swNNLRVMokF, zHINqI3Hx2T, Fa2NqRDQmgE, xNBNqDSNp4M, xBcNL62GPYc, Xe4NL8gHbcW, BHdNLt8v5Hq, EH8NLmDBWeH, wj4NqO8x52e, QF0Nqt1UlcK, qNmNq6Es8Hl, WCqNLaoLQR3, wF7NLIBExKt, n3GNLWNnU9M, S5INLQFjQx8, FS7NLGperFM, vJpNLKof5g1, MsrNLwipgcv, PRGNLh2D93d });
+            panel.Controls.AddRange(new Control[] { txtVertriebspartner, radCheckBox1, LLfNqTWXJQA, rNqNqQLT9sU, TVENqVhl5rH, VyWNqKkT4jN, p2nNqfwprRY, x4GNqMV0kFb, uKgNqcE5iB8, lMENqJtGKs6, XwfNqXqfvn9, tLZNqq8PkOS, S3GNqPsyGPE, aeONqwfMNiQ, V5yNqHUiGPS, TWKNqdiLBKp, zOcNqlOhisd, WuZNqvKPnoZ, rEHNq4daASB, bQcNL2kjORh, fJDNLBHWAHI, GLHNqriX3x6, GSFNqLBu66K, DGnNLNsXaWf, VP0Nqu1JWI1, UgpNqFsggLO, blnNLrXYQpg, TfkNLM7G5sP, swNNLRVMokF, zHINqI3Hx2T, xBcNL62GPYc, Xe4NL8gHbcW, wj4NqO8x52e, QF0Nqt1UlcK, qNmNq6Es8Hl, WCqNLaoLQR3, wF7NLIBExKt, n3GNLWNnU9M, S5INLQFjQx8, FS7NLGperFM, vJpNLKof5g1, MsrNLwipgcv, PRGNLh2D93d });
             Controls.Add(panel);
         }
 
