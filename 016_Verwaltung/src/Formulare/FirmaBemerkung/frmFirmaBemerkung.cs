@@ -14,6 +14,7 @@ using lanneno.Data.Repositories.Kunden;
 using lanneno.Data.Repositories.User;
 using lanneno.Extensions;
 using lanneno.Manager;
+using Lanneno.Api.Model.Models.Firma;
 
 namespace Verwaltung.Formulare.FirmaBemerkung
 {
