@@ -160,11 +160,14 @@ public enum enumProduct
     DienstleistungStrom = 80,
     [Description("DienstleistungGas")]
     DienstleistungGas = 81,
+    // added: used by 016 frmSmartmeterAS (partner assignment of extra delivery points), value not known
+    [Description("AddEntnahmestellen")]
+    AddEntnahmestellen = 82,
     // added: used by 016 frmKooperationsEdit (contract product pages), values not known
     [Description("Statistiken")]
-    Statistiken = 82,
+    Statistiken = 83,
     [Description("Webseite")]
-    Webseite = 83,
+    Webseite = 84,
     [Description("Bewertungen")]
-    Bewertungen = 84,
+    Bewertungen = 85,
 }

@@ -31,7 +31,7 @@ namespace Verwaltung
         // The firm form this one was opened from (its customer fields and contacts).
         private frmFirma ucKunde => firmaForm;
 
-        private frmFirma N92V1kstPn => firmaForm;
+        private ref frmFirma N92V1kstPn => ref firmaForm;
 
         // Set while a new delivery point is being created.
         private bool W0KPU6wbP4
@@ -118,7 +118,128 @@ namespace Verwaltung
         /// <summary>
         /// Connections whose plan-data import the user chose to skip, by connection id.
         /// </summary>
-        private readonly System.Collections.Generic.Dictionary<long, bool> _planDataImportSkipped = new System.Collections.Generic.Dictionary<long, bool>();
+        private System.Collections.Generic.Dictionary<long, bool> _planDataImportSkipped => IBoPDDtXDu;
+
+        // Made in the static constructor: the connections whose plan-data offer was declined, kept
+        // for all instances of the form.
+        private static System.Collections.Generic.Dictionary<long, bool> IBoPDDtXDu;
+
+        // Made in the static constructor.
+        private static Microsoft.Extensions.Logging.ILogger<frmSmartmeterAS> lqBVJQGfEX;
+
+        // The e-mail client opened from this form; disposed when it is closed.
+        private frmEmailClient DC1Pet9nqp => emailClient;
+
+        private void Child_Close(object sender, FormClosedEventArgs e) => EmailClient_FormClosed(sender, e);
+
+        // The partner-assignment helper (GeschaeftspartnerZuordnungHelper through
+        // GeschaeftspartnerManager), made on first use.
+        private GeschaeftspartnerManager _geschaeftspartnerManager;
+        private GeschaeftspartnerManager rGnVCJQM5j => _geschaeftspartnerManager ??= new GeschaeftspartnerManager(rollenManager, new Verwaltung.Clients.Geschaeftspartner.GeschaeftspartnerClient(), new Verwaltung.Clients.Adresse.RechnungsadresseClient());
+
+        // The delivery-point list helper (LoadListe, ZP_Exists).
+        private clsAdressen kvqVhK8rcs;
+
+        // The permission checks of the delivery point (create, edit by status, bank details).
+        private AbnahmestelleBerechtigungenService EoeVZKqNGd => berechtigungenService;
+        private AbnahmestelleBerechtigungenService _statusRechte => berechtigungenService;
+
+        // The flags DienstleisterAnlegenAbnahmestelle takes and gives back: partner data taken
+        // over from the firm, and a new delivery point being created (set by btnNeu_Click).
+        private bool PQGV94v6fK;
+        private bool YFkVynkknW;
+
+        // The handler subscribed to GlobalEvents.AbnahmestellenDatenGeaendert in the constructor,
+        // removed again when the form closes.
+        private System.EventHandler<long> lTuK96UeJE => OnAbnahmestellenDatenGeaendert;
+
+        /// <summary>
+        /// Closes the dependent forms (before a new record, a reload, and closing).
+        /// </summary>
+        private void r7mPLdsPAE() => UnterformulareSchliessen();
+
+        /// <summary>
+        /// Resets the fields and fills the lists for a new record.
+        /// </summary>
+        private void eiqPZx52Ri() => ClearFields();
+
+        // The contract penalty was acknowledged, and the delivery points locked for this firm
+        // (constructor arguments), as the list loader takes them.
+        private bool PFLPcDOyP3 => vertragsstrafeVerstanden;
+        private System.Collections.Generic.List<long> N0gPRSMKGg => gesperrteAbnahmestellen;
+
+        // The lookup data of a delivery point created in this form, read once after the first save.
+        private System.Data.DataSet JkFPj2dGUA;
+
+        /// <summary>
+        /// Writes the delivery point and gives its contract id.
+        /// </summary>
+        private long X2gKe16px3(bool isNewEntity) => DoSave(isNewEntity);
+
+        /// <summary>
+        /// The number in a text box (a message and 0 when it is not one).
+        /// </summary>
+        private long I5sPqvV5Ra(Verwaltung.Classes.LannenoControls.LannenoTextBox textBox) => TextAlsLong(textBox);
+
+        // The form's change history (SaveHistory after a save).
+        private clsFormHistory hl4VNNYGDW => formHistory;
+
+        /// <summary>
+        /// Checks the required fields before the network operator is looked up.
+        /// </summary>
+        private bool DatenPruefen() => PflichtfelderPruefen();
+
+        /// <summary>
+        /// The grid row of the current delivery point.
+        /// </summary>
+        private bool SnVPnotDyV(GridViewRowInfo row) => IsMatchingRow(row);
+
+        // A key to select instead of the current one when the list is reloaded. No piece sets
+        // them, so the list keeps the current key.
+        private bool Bn9P09EIgJ;
+        private string bHEPT27rCS;
+
+        // The key of the smart-meter row (EAW_ID), the id DoSave updates.
+        private string iEAW_ID => ix6V2dnt78;
+
+        /// <summary>
+        /// A street chosen in the street list fills the address fields.
+        /// </summary>
+        private void Aj8PWJfVAS(object sender, lanneno.UI.Forms.Controls.AdressSelectionEventArgs e) => Adresse_Selected(sender, e);
+
+        /// <summary>
+        /// Loads the contacts of the delivery point (after the contact control got its keys).
+        /// </summary>
+        private void YMPPa74EDF() => LoadKontakte();
+
+        // The handler of this form's FirmaChanged event, handed to the credit tab when it is written.
+        private FirmaChangedEventHandler wsYV8GVuQS => firmaChangedHandler;
+
+        // The credit-decision control (green tab when it has data).
+        private BonitaetsControl h9EqeMx8J3 => bonitaetsControl;
+
+        // Whether the city list is to be dropped down (set by AdressdatenPruefungen.GetOrt); the
+        // same flag the address check uses.
+        private ref bool _ortId => ref CjSPgxI0sd;
+
+        /// <summary>
+        /// A value of the current row of the delivery-point list; the fallback without a row or
+        /// with an empty cell.
+        /// </summary>
+        private T u9gPpjKUER<T>(string column, T fallback)
+        {
+            var value = PqrLpQEZgB.CurrentRow?.Cells[column].Value;
+            if (value == null || value == System.DBNull.Value)
+            {
+                return fallback;
+            }
+            return (T)System.Convert.ChangeType(value, typeof(T));
+        }
+
+        /// <summary>
+        /// The columns of the smart-meter row and its key condition, for the write in DoSave.
+        /// </summary>
+        private void xWcPEWKyMt(System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> columns, System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> conditions) => AddSmartmeterColumns(columns, conditions);
 
 
         private lanneno.Rollen.RollenManager CNcPr9QoEc => rollenManager;
@@ -243,5 +364,16 @@ namespace Verwaltung
             get => bearbeitungsModus;
             set => bearbeitungsModus = value;
         }
+    }
+}
+
+namespace qQHu4OhTvkDQ5o318AMv
+{
+    /// <summary>
+    /// Obfuscated name of Verwaltung.Helpers.KontaktHelper: hands on to its members.
+    /// </summary>
+    internal static class pb5e2BhTAIDoZQ9ymIgg
+    {
+        internal static System.Data.DataTable Get_Kontakt_Liste(string firma, string idKontaktartGruppe) => Verwaltung.Helpers.KontaktHelper.Get_Kontakt_Liste(firma, idKontaktartGruppe);
     }
 }

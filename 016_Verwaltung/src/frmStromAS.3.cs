@@ -34,7 +34,7 @@ namespace Verwaltung
                 // unsaved changes, and an empty or null result means there are none.
                 var isChecked = CheckChanges();
 
-                firma = _parent.GetFirma(_kundeId.ToLong()).Value;
+                firma = kundeClient.GetFirma(_kundeId.ToLong()).Value;
                 //Sichern
                 if (lastSelectedRow != null && lastSelectedRow != CoreGridView_Uebersicht.CurrentRow)
                 {
@@ -70,7 +70,7 @@ namespace Verwaltung
                 var helper = new AbnahmestelleFormHelper();
                 // BeginUpdate must be matched by the EndUpdate further down. An exception between
                 // the two skips EndUpdate, because that call is not in the finally block.
-                FormUpdateHelper.BeginUpdate(this);
+                Classes.clsRedraw.SuspendDrawing(this);
 
                 setRedDot();
 
@@ -286,7 +286,7 @@ namespace Verwaltung
                 txtRechnungsBis.NullableValue = lastSelectedRow.Cells["Rechnungsbis"].Value.ToDateTimeNullableAware();
                 // The day count is taken from the two invoice date fields set just above, so it
                 // has to come after them.
-                txtTage.Text = clsCalendarHelper.GetDateDifference(txtRechnungsVon.NullableValue, txtRechnungsBis.NullableValue).ToString();
+                txtTage.Text = rechnungsdatumManager.GetDateDifference(txtRechnungsVon.NullableValue, txtRechnungsBis.NullableValue).ToString();
                 SetNavigationOptions("Abrechnungsauftrag", navgpAbrechnungsauftrag);
                 SetNavigationOptions("Abrechnungsablesedatum", navgpAbrechnungsablesedatum);
                 SetNavigationOptions("Abrechnungsgrund", navgpAbrechnungsgrund);
@@ -343,7 +343,7 @@ namespace Verwaltung
                 // dataLoaded is set before EndUpdate, so handlers that fire once painting resumes
                 // already see the data as loaded.
                 dataLoaded = true;
-                FormUpdateHelper.EndUpdate(this);
+                Classes.clsRedraw.ResumeDrawing(this);
 
                 // Only users with this role get the contact filter. The filter is applied only
                 // while the contacts tab is selected, and is cleared otherwise.
