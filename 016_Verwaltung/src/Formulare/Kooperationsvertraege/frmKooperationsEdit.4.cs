@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using lanneno.Data.Entities.Kooperationen;
 using lanneno.Extensions;
-using LANNENO.UI.Winforms.UI.Forms.Controls.Bank;
 using LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker;
-using lanneno.UI.Forms.Controls.Provision;
 using Telerik.WinControls.UI;
 
 namespace Verwaltung.Formulare.Kooperationsvertraege
