@@ -56,10 +56,10 @@ public partial class frmKooperationsEdit : Form
             return false;
         }
 
-        if (string.IsNullOrWhiteSpace(qMxNqym3d5h.Text))
+        if (string.IsNullOrWhiteSpace(txtFirma.Text))
         {
             MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + lMENqJtGKs6.Text);
-            qMxNqym3d5h.Focus();
+            txtFirma.Focus();
             return false;
         }
 
@@ -79,25 +79,25 @@ public partial class frmKooperationsEdit : Form
 
         // This mask check runs for every contract type. The postcode must be non-empty only for
         // the Single type, further below.
-        if (!txtPlz.MaskedEditBoxElement.Provider.Validate(txtPlz.Text))
+        if (!mskPLZ.MaskedEditBoxElement.Provider.Validate(mskPLZ.Text))
         {
             MessageBoxLanneno.ShowExclamationMessage("Bitte prüfen: " + WuZNqvKPnoZ.Text);
-            txtPlz.Focus();
+            mskPLZ.Focus();
             return false;
         }
 
-        var istEmailGueltig = LannenoEmailTextbox.IstEmailGueltig(BHdNLt8v5Hq.Text);
+        var istEmailGueltig = LannenoEmailTextbox.IstEmailGueltig(txtemail.Text);
 
         if (!istEmailGueltig.Item1)
         {
             MessageBoxLanneno.ShowExclamationMessage(istEmailGueltig.Item2);
-            BHdNLt8v5Hq.Focus();
+            txtemail.Focus();
             return false;
         }
 
         // Takes the bank details from the bank control now, so the IBAN checks below see what is
         // currently entered.
-        _bankverbindung = (Bankverbindungen)QMDNLTvFQlO.Bankverbindungen;
+        _bankverbindung = (Bankverbindungen)bankverbindungControl1.Bankverbindungen;
         // An IBAN is required only when a refund is set, that is, when either the cent or the
         // percent commission is not zero.
         if (TfkNLM7G5sP.Value != 0 || swNNLRVMokF.Value != 0)
@@ -106,17 +106,17 @@ public partial class frmKooperationsEdit : Form
             {
                 MessageBoxLanneno.ShowExclamationMessage(
                     "Bitte IBAN eingeben, da Werterstattung vorgesehen ist!");
-                QMDNLTvFQlO.Focus();
+                bankverbindungControl1.Focus();
                 return false;
             }
         }
 
         // The IBAN is checked even when it is optional. An empty result means no error.
-        var text = QMDNLTvFQlO.ValidateIBAN(_bankverbindung.IBAN);
+        var text = bankverbindungControl1.ValidateIBAN(_bankverbindung.IBAN);
         if (!string.IsNullOrEmpty(text))
         {
             MessageBoxLanneno.ShowExclamationMessage(text);
-            QMDNLTvFQlO.Focus();
+            bankverbindungControl1.Focus();
             return false;
         }
 
@@ -137,17 +137,17 @@ public partial class frmKooperationsEdit : Form
                 return false;
             }
 
-            if (string.IsNullOrWhiteSpace(txtPlz.Text))
+            if (string.IsNullOrWhiteSpace(mskPLZ.Text))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte ausfüllen: " + WuZNqvKPnoZ.Text);
-                txtPlz.Focus();
+                mskPLZ.Focus();
                 return false;
             }
 
-            if (string.IsNullOrWhiteSpace(txtOrt.Text))
+            if (string.IsNullOrWhiteSpace(txtCity.Text))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + V5yNqHUiGPS.Text);
-                txtOrt.Focus();
+                txtCity.Focus();
                 return false;
             }
 
@@ -158,10 +158,10 @@ public partial class frmKooperationsEdit : Form
                 return false;
             }
 
-            if (string.IsNullOrWhiteSpace(BHdNLt8v5Hq.Text))
+            if (string.IsNullOrWhiteSpace(txtemail.Text))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + TWKNqdiLBKp.Text);
-                BHdNLt8v5Hq.Focus();
+                txtemail.Focus();
                 return false;
             }
 
@@ -196,11 +196,11 @@ public partial class frmKooperationsEdit : Form
         _bankverbindung = bankverbindungClient.GetBankverbindung(_sonderkondition.SonderkonditionID);
         _sonderkonditionBank = bankverbindungClient.GetSonderkonditionenBank(_sonderkondition.SonderkonditionID);
 
-        QMDNLTvFQlO.SetDependencies(_bankverbindung, new BankdatenClient(), BankdatenRepository.Current, false);
+        bankverbindungControl1.SetDependencies(_bankverbindung, new BankdatenClient(), BankdatenRepository.Current, false);
 
         // This subscribes on every call, so calling this method twice would run the handler twice
         // for each change.
-        QMDNLTvFQlO.ControlTextChanged += Feld_ValueChanged;
+        bankverbindungControl1.ControlTextChanged += Feld_ValueChanged;
 
         _bankverbindung ??= new Bankverbindungen();
         _sonderkonditionBank ??= new SonderkonditionenBank();
@@ -276,11 +276,11 @@ public partial class frmKooperationsEdit : Form
             LLfNqTWXJQA.Text = _sonderkondition.Vertragsname;
             GLHNqriX3x6.SelectedValue = _sonderkondition.SonderkonditionTypID;
 
-            qMxNqym3d5h.Text = _sonderkondition.NameKooperationspartner;
+            txtFirma.Text = _sonderkondition.NameKooperationspartner;
             TVENqVhl5rH.Text = _sonderkondition.StrasseKooperationspartner;
             VyWNqKkT4jN.Text = _sonderkondition.HausnummerKooperationspartner;
-            txtPlz.Text = _sonderkondition.PlzKooperationspartner;
-            txtOrt.Text = _sonderkondition.OrtKooperationspartner;
+            mskPLZ.Text = _sonderkondition.PlzKooperationspartner;
+            txtCity.Text = _sonderkondition.OrtKooperationspartner;
 
             DGnNLNsXaWf.SelectedValue = _sonderkondition.AnredeID;
             p2nNqfwprRY.Text = _sonderkondition.VornameAnsprechpartner;
@@ -290,23 +290,23 @@ public partial class frmKooperationsEdit : Form
 
             Xe4NL8gHbcW.LandesvorwahlID = _sonderkondition.MobilAnsprechpartnerVorwahl;
             Xe4NL8gHbcW.Number = _sonderkondition.MobilAnsprechpartner;
-            BHdNLt8v5Hq.Text = _sonderkondition.EmailAnsprechpartner;
+            txtemail.Text = _sonderkondition.EmailAnsprechpartner;
 
-            Fa2NqRDQmgE.NullableValue = _sonderkondition.Vertragsbeginn;
-            xNBNqDSNp4M.NullableValue = _sonderkondition.Vertragsende;
+            dtbGueltigAb.NullableValue = _sonderkondition.Vertragsbeginn;
+            dtbGueltigBis.NullableValue = _sonderkondition.Vertragsende;
 
             VP0Nqu1JWI1.SelectedValue = _sonderkondition.KuendigungsfristMonatID;
             UgpNqFsggLO.SelectedValue = _sonderkondition.KuendigungsfristZumID;
-            cTSNqzNJUdK.Text = _sonderkondition.Kommentar;
+            txtBemerkung.Text = _sonderkondition.Kommentar;
 
             GSFNqLBu66K.SelectedValue = _sonderkondition.BrancheID;
             zHINqI3Hx2T.Value = _sonderkondition.Mitgliederpotential;
             blnNLrXYQpg.SetSelectedValue(_sonderkondition.KooperationenKategorieID);
 
 
-            nELNLlL6OQB.Text = _provision.UStID;
-            bpXNLoUex0I.Text = _provision.StNummer;
-            EH8NLmDBWeH.Text = _provision.Email;
+            txtSteuerIDJuristischePerson.Text = _provision.UStID;
+            txtSteuernummerGewerbe.Text = _provision.StNummer;
+            txtEmailBezahlung.Text = _provision.Email;
 
             // A missing commission is shown as 0. With 0 in both fields, ValidateInput does not
             // ask for an IBAN.
@@ -327,7 +327,7 @@ public partial class frmKooperationsEdit : Form
             }
 
             // Adds this right and keeps the rights already set.
-            qvJNqSmJTbg.Rights |= DistributionStampRights.SelectAsCustomerLevel;
+            lannenoDistributionStamp1.Rights |= DistributionStampRights.SelectAsCustomerLevel;
 
             var bearbeiter = SonderkonditionBearbeiterRepository.Current.Get(_sonderkondition.SonderkonditionID);
 
@@ -376,7 +376,7 @@ public partial class frmKooperationsEdit : Form
             if (activeAgreements.Count == 1)
             {
                 var num = activeAgreements[0];
-                qvJNqSmJTbg.SetNewCustomerLevelId(num);
+                lannenoDistributionStamp1.SetNewCustomerLevelId(num);
 
                 SetStampVisibility(true, false);
             }
@@ -391,7 +391,7 @@ public partial class frmKooperationsEdit : Form
         else
         {
             SetStampVisibility(true, false);
-            qvJNqSmJTbg.SetNewCustomerLevelId(0L);
+            lannenoDistributionStamp1.SetNewCustomerLevelId(0L);
         }
     }
 
@@ -449,19 +449,19 @@ public partial class frmKooperationsEdit : Form
 
         LLfNqTWXJQA.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.Vertragsname))
             .CharacterMaxLength!.Value;
-        qMxNqym3d5h.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.NameKooperationspartner))
+        txtFirma.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.NameKooperationspartner))
             .CharacterMaxLength!.Value;
         TVENqVhl5rH.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.StrasseKooperationspartner))
             .CharacterMaxLength!.Value;
         VyWNqKkT4jN.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.HausnummerKooperationspartner))
             .CharacterMaxLength!.Value;
-        txtOrt.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.OrtKooperationspartner))
+        txtCity.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.OrtKooperationspartner))
             .CharacterMaxLength!.Value;
         p2nNqfwprRY.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.VornameAnsprechpartner))
             .CharacterMaxLength!.Value;
         rNqNqQLT9sU.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.NachnameAnsprechpartner))
             .CharacterMaxLength!.Value;
-        cTSNqzNJUdK.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.Kommentar))
+        txtBemerkung.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.Kommentar))
             .CharacterMaxLength!.Value;
         // int.MaxValue leaves this field with no real limit.
         zHINqI3Hx2T.Maximum = int.MaxValue;
@@ -471,9 +471,9 @@ public partial class frmKooperationsEdit : Form
 
         schema = tableSchemaClient.GetSchema(lanneno.SQL.EntityManager.GetTableName(typeof(SonderkonditionenProvision)));
 
-        nELNLlL6OQB.MaxLength = schema.ColumnSchema(nameof(SonderkonditionenProvision.UStID))
+        txtSteuerIDJuristischePerson.MaxLength = schema.ColumnSchema(nameof(SonderkonditionenProvision.UStID))
             .CharacterMaxLength!.Value;
-        bpXNLoUex0I.MaxLength = schema.ColumnSchema(nameof(SonderkonditionenProvision.StNummer))
+        txtSteuernummerGewerbe.MaxLength = schema.ColumnSchema(nameof(SonderkonditionenProvision.StNummer))
             .CharacterMaxLength!.Value;
         // Scale 1 divides 25 by 10, so the cent commission ranges from 0 to 2.5.
         TfkNLM7G5sP.Maximum = new decimal(25, 0, 0, false, 1);
@@ -484,7 +484,7 @@ public partial class frmKooperationsEdit : Form
 
     private void SetStampVisibility(bool showStamp, bool showVermittlerInfo)
     {
-        qvJNqSmJTbg.Visible = showStamp;
+        lannenoDistributionStamp1.Visible = showStamp;
         fJDNLBHWAHI.Visible = showVermittlerInfo;
     }
 }
