@@ -297,7 +297,7 @@ Cursor.Current = Cursors.WaitCursor;
 var TurnusNetznutzungAbrechnungsturnus = bearbeitungspauschalenManager.GetBearbeitungspauschalenStandardwert((int)enumProduct.Strom, cboRechnungsturnus.SelectedValue.ToInt(), _grpRep); 
 fSetNetzbetreiberDependentControls(TurnusNetznutzungAbrechnungsturnus, false); 
 
-if (abschlagsplan == null) 
+if (sonderkonditionKunde == null) 
 { 
 return; 
 } 
@@ -309,8 +309,8 @@ var status = AsStatusLannenoRadDropDownList.SelectedValue.ToInt();
 switch (rechnungsturnus) 
 { 
 case enumRechnungsturnus.Monatsrechnung: 
-grpRlm.SelectedValue = SonderkonditionKundeDataTransferService.SetSonderkonditionsTarifOrSelectedValue(abschlagsplan.TarifIDStromSLP, grpRlm.SelectedValue, (AbnahmestellenStatus)status); 
-var tarifzusaetzeKundeList = TarifzusatzClientProvider.TarifzusatzClient.GetSonderkonditionKundeZuordnungen(abschlagsplan.SonderkonditionKundeID, (int)enumProduct.Strom, (int)enumAbrechnungsmodus.MonatlichSLP); 
+grpRlm.SelectedValue = SonderkonditionKundeDataTransferService.SetSonderkonditionsTarifOrSelectedValue(sonderkonditionKunde.TarifIDStromSLP, grpRlm.SelectedValue, (AbnahmestellenStatus)status); 
+var tarifzusaetzeKundeList = TarifzusatzClientProvider.TarifzusatzClient.GetSonderkonditionKundeZuordnungen(sonderkonditionKunde.SonderkonditionKundeID, (int)enumProduct.Strom, (int)enumAbrechnungsmodus.MonatlichSLP); 
 // The add-on list is bound only when the preset call returns true. Otherwise the current list
 // stays.
 if (SonderkonditionKundeDataTransferService.SonderkonditionsTarifzusaetzeVorbelegen(tarifzusaetzeKundeList, (AbnahmestellenStatus)status)) 
@@ -319,8 +319,8 @@ txtTarifzusatz.DataSource = tarifzusaetzeKundeList;
 } 
 break; 
 case enumRechnungsturnus.Jahresrechnung: 
-grpRlm.SelectedValue = SonderkonditionKundeDataTransferService.SetSonderkonditionsTarifOrSelectedValue(abschlagsplan.TarifIDStromRLM, grpRlm.SelectedValue, (AbnahmestellenStatus)status); 
-var tarifzusaetzeKundeListjahr = TarifzusatzClientProvider.TarifzusatzClient.GetSonderkonditionKundeZuordnungen(abschlagsplan.SonderkonditionKundeID, (int)enumProduct.Strom, (int)enumAbrechnungsmodus.Jahresabrechnung); 
+grpRlm.SelectedValue = SonderkonditionKundeDataTransferService.SetSonderkonditionsTarifOrSelectedValue(sonderkonditionKunde.TarifIDStromRLM, grpRlm.SelectedValue, (AbnahmestellenStatus)status); 
+var tarifzusaetzeKundeListjahr = TarifzusatzClientProvider.TarifzusatzClient.GetSonderkonditionKundeZuordnungen(sonderkonditionKunde.SonderkonditionKundeID, (int)enumProduct.Strom, (int)enumAbrechnungsmodus.Jahresabrechnung); 
 if (SonderkonditionKundeDataTransferService.SonderkonditionsTarifzusaetzeVorbelegen(tarifzusaetzeKundeListjahr, (AbnahmestellenStatus)status)) 
 { 
 txtTarifzusatz.DataSource = tarifzusaetzeKundeListjahr; 
@@ -336,9 +336,9 @@ private void ZusatzThreeState_ItemDataBound(object sender, RadCheckedListDataIte
 { 
 // Each item is checked while it binds. If deselecting is not allowed, the message is shown and the
 // item is forced back to checked.
-var manager = new TarifzusatzManager(Zusatz, string.IsNullOrWhiteSpace(VertragspartnerID), 3, frmMDI.MenuPoint, (int)enumProduct.Strom, _grpRep); 
+var manager = new TarifzusatzManager(tarifzusatzZuordnungen, string.IsNullOrWhiteSpace(VertragspartnerID), 3, frmMDI.MenuPoint, (int)enumProduct.Strom, _grpRep); 
 
-var message = manager.TarifzusatzAbwaehlen(Zusatzliste, e.Item.DataBoundItem as TarifzusatzZuordnung); 
+var message = manager.TarifzusatzAbwaehlen(tarifzusatzZuordnungenOriginal, e.Item.DataBoundItem as TarifzusatzZuordnung); 
 if (!string.IsNullOrEmpty(message)) 
 { 
 MessageBoxLanneno.ShowExclamationMessage(message); 

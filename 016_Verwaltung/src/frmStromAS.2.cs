@@ -452,7 +452,7 @@ namespace Verwaltung
             }
 
             clsSQL clsNOS = new clsSQL();
-            StromAngebotFunktionen oFMehrfachOfferte = new StromAngebotFunktionen();
+            StromAVRKalkulation oFMehrfachOfferte = new StromAVRKalkulation();
 
             #region VetragsbedingungenPrüfung
 

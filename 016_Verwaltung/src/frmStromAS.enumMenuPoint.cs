@@ -26,3 +26,16 @@ namespace Verwaltung
         public static int MenuPoint => Classes.modGlobal.GetIDUserGroup();
     }
 }
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// Billing kinds the special-terms tariff supplements are read for; the numbers are those the
+    /// gas form passes for the same cases (monthly SLP 2, annual 1).
+    /// </summary>
+    public enum enumAbrechnungsmodus
+    {
+        Jahresabrechnung = 1,
+        MonatlichSLP = 2
+    }
+}
