@@ -478,7 +478,7 @@ Where ID  = {lnASID}";
             // cleared before this point.
             BerechnerZuordnungAufhebenFuerAs();
 
-            _nAbnahmestellenAnlegenManager.DienstleisterZuordnungAufhebenAS(
+            dienstleisterClient.DienstleisterZuordnungAufhebenAS(
                 strActualAnalyse.ToLong(),
                 KonfigurationService.Instance.GetValue<long>("BAllt6e64i", true));
 

@@ -92,7 +92,7 @@ namespace Verwaltung
 			if (!(filename == string.Empty))
 			{
 				string dir = TempFolder.CreateAndClearPdfTempFolder();
-				new AttachmentDocument().SaveToFolder(KontaktDocsRepository.Current.GetKontaktPfad(filename), filename, dir, ref Error);
+				new KontaktDocLoader().CopyToFolder(KontaktDocsRepository.Current.GetKontaktPfad(filename), filename, dir, ref Error);
 				Process.Start(Path.Combine(dir, filename));
 			}
 		}

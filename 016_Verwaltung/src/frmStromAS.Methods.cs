@@ -17,6 +17,15 @@ namespace Verwaltung
         private bool nBearbeitungspauschaleVorgabe => !_Gewerblich;
 
         /// <summary>
+        /// Selects the handling fee in its list (as frmGasAS.SetBearbeitungspauschale); the flag
+        /// marks the preset of a new point and changes nothing in the selection.
+        /// </summary>
+        private void BearbeitungspauschaleAnauswählen(lanneno.enums.AS.Bearbeitungspauschale bearbeitungspauschale, bool initial)
+        {
+            lanneno.Extensions.RadDropDownListExtensions.SetSelectedValue(cboBearbeitungspauschale, (int)bearbeitungspauschale);
+        }
+
+        /// <summary>
         /// Fills the date fields that belong to a new status (0 or 1, by the status branches) for
         /// the billing cycle. Which fields get which date is not in the code, so nothing is set
         /// (the gas form's matching step, SetStatusDaten, is empty as well).
