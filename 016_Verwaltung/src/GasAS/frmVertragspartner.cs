@@ -19,5 +19,14 @@ namespace Verwaltung
             aufrufer = form;
             vertragspartner = partner;
         }
+
+        // added by h2strom: the power delivery point form opens the same window.
+        private frmStromAS aufruferStrom;
+
+        public void InitForm(ref frmStromAS form, Vertragspartner partner)
+        {
+            aufruferStrom = form;
+            vertragspartner = partner;
+        }
     }
 }
