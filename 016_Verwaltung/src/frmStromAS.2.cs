@@ -187,7 +187,7 @@ namespace Verwaltung
             strActualAnalyse = strAbnahmestelleID;
             vKFnoYuK4q.FillComboBox();
             a6XngJrPr6.SetToNullValue();
-            nABl835rhj = FirmaFunktionen.IstPrivateKunde(_kundeId);
+            nABl835rhj = Verwaltung.Controller.Classes.clsFunctions.IstPrivateKunde(_kundeId);
             sonderkonditionKunde = SonderkonditionKundeRepository.Current.GetGueltigeSonderkondition(_kundeId.ToLong(), DateTime.Now);
         }
 
