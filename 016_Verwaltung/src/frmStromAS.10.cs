@@ -323,7 +323,7 @@ namespace Verwaltung
 			// The current status is passed along so the billing address form opens in the context
 			// of the supply point's state.
 			AbnahmestellenStatus status = (AbnahmestellenStatus)((RadDropDownList)this.AsStatusLannenoRadDropDownList).GetSelectedValue<int>();
-			FormServices.FormManager.OpenOrSelectForm<frmRechnungsadresse>(this.MdiParent, this, new object[]
+			Program.MdiManagerInstance.OpenOrSelectForm<frmRechnungsadresse>(this.MdiParent, this, new object[]
 			{
 				_kundeId.ToLong(),
 				strActualAnalyse.ToLong(),

@@ -51,3 +51,14 @@ namespace Verwaltung
         }
     }
 }
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// Created (and not used further) before the street list opens; what it would move is not in
+    /// the code, so it holds nothing.
+    /// </summary>
+    public class MoveFormController
+    {
+    }
+}
