@@ -469,7 +469,7 @@ namespace Verwaltung
                 // A result of -1 means the entered author was not found for this firm. The name is
                 // trimmed before the lookup.
                 int vintID =
-                    clsBenutzer.GetIDUserInHierarchie(mAnfrageAutor.Text.Trim(), this.mstrFirma).ToInt();
+                    Verwaltung.UI.Faktura.GetIDUserInHierarchie(mAnfrageAutor.Text.Trim(), this.mstrFirma).ToInt();
                 if (vintID == -1)
                 {
                     MessageBoxLanneno.ShowExclamationMessage("Der Anfrageautor existiert noch nicht in der Datenbank!");
