@@ -448,7 +448,7 @@ namespace Verwaltung
             }
             else
             {
-                paket = this.DTyBTEhc6LYdPT0nLl3j.BrLCa2hc87QBgj5CSTQm.GetSMPaket(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(txtJahresverbrach.Text), lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(mReSoRZKnx.SelectedValue));
+                paket = DTyBTEhc6LYdPT0nLl3j.BrLCa2hc87QBgj5CSTQm.GetSMPaket(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(txtJahresverbrach.Text), lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(mReSoRZKnx.SelectedValue));
             }
 
             // Package notices are shown only for Bilanzierungsart 2. Packages other than 1, 2 or 3

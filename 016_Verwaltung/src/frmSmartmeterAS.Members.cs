@@ -230,6 +230,17 @@ namespace Verwaltung
         // same flag the address check uses.
         private ref bool _ortId => ref CjSPgxI0sd;
 
+        // The delivery point's city list and its drop-down flag under the names Bearbeiten uses
+        // (the same pair the postcode check in piece 8 hands to GetOrt).
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox dsOrt => YAsSLIiDZW;
+        private ref bool OrtIDOld => ref CjSPgxI0sd;
+
+        // While set, Bearbeiten does nothing (the form is being set up or saved).
+        private bool lockBearbeiten;
+
+        // The mode the form was last put in ("Bearbeiten" when a record is loaded for editing).
+        private string ocean;
+
         /// <summary>
         /// Locks (false) or unlocks (true) the action buttons, as during a save.
         /// </summary>
@@ -397,5 +408,27 @@ namespace qQHu4OhTvkDQ5o318AMv
     internal static class pb5e2BhTAIDoZQ9ymIgg
     {
         internal static System.Data.DataTable Get_Kontakt_Liste(string firma, string idKontaktartGruppe) => Verwaltung.Helpers.KontaktHelper.Get_Kontakt_Liste(firma, idKontaktartGruppe);
+    }
+}
+
+namespace lUIDaYhcAvpwdKBPcfYV
+{
+    /// <summary>
+    /// Obfuscated name of Verwaltung.UI.Faktura: hands on to the member the smart-meter form calls.
+    /// </summary>
+    internal static class pcfiWShcHHBU3TfUgjsW
+    {
+        internal static bool IstSonderRegelung(long lngJahresverbrauchInKwhHT, string strPLZ) => Verwaltung.UI.Faktura.IstSonderRegelung(lngJahresverbrauchInKwhHT, strPLZ);
+    }
+}
+
+namespace DTyBTEhc6LYdPT0nLl3j
+{
+    /// <summary>
+    /// Obfuscated name of Verwaltung.Pakete.SMPakete: hands on to the member the smart-meter form calls.
+    /// </summary>
+    internal static class BrLCa2hc87QBgj5CSTQm
+    {
+        internal static int GetSMPaket(long lngJahresverbrauchInKwhHT, int iIDBranche) => Verwaltung.Pakete.SMPakete.GetSMPaket(lngJahresverbrauchInKwhHT, iIDBranche);
     }
 }
