@@ -1462,6 +1462,9 @@ namespace Verwaltung
             chkUmbau2025 = new lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung();
             chkUmbau2025.Name = "chkUmbau2025";
             pnlSteuerelemente.Controls.Add(chkUmbau2025);
+            kontakteControl = new SmartmeterKontakteControl();
+            kontakteControl.Name = "kontakteControl";
+            pnlSteuerelemente.Controls.Add(kontakteControl);
             Controls.Add(pnlSteuerelemente);
             ResumeLayout(false);
         }
@@ -1707,6 +1710,7 @@ namespace Verwaltung
         private Verwaltung.Classes.LannenoControls.LannenoTextBox txtVorvertrag;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox txtKennworrt;
         private lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung chkUmbau2025;
+        private SmartmeterKontakteControl kontakteControl;
         private Button WOdLCPjahQ;
         private lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList cboKunden;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboRechnungsempfaenger;

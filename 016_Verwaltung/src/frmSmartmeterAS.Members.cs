@@ -220,6 +220,9 @@ namespace Verwaltung
         /// </summary>
         private void YMPPa74EDF() => LoadKontakte();
 
+        // The contact list control.
+        private SmartmeterKontakteControl ERdqoQjMPc => kontakteControl;
+
         // The handler of this form's FirmaChanged event, handed to the credit tab when it is written.
         private FirmaChangedEventHandler wsYV8GVuQS => firmaChangedHandler;
 

@@ -28,5 +28,15 @@ namespace Verwaltung
             aufruferStrom = form;
             vertragspartner = partner;
         }
+
+        // added by h4smart: the smart-meter delivery point form opens the same window and passes
+        // the delivery point's id; the partner is loaded for it as the gas form does.
+        private frmSmartmeterAS aufruferSmartmeter;
+
+        public void InitForm(ref frmSmartmeterAS form, long abnahmestelleId)
+        {
+            aufruferSmartmeter = form;
+            vertragspartner = new VertragspartnerLoader().Lade(abnahmestelleId.ToString());
+        }
     }
 }
