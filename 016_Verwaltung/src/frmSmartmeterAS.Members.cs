@@ -300,6 +300,9 @@ namespace Verwaltung
 
         private BonitaetReiterManager pgDPi2A5w9 => bonitaetReiterManager;
 
+        // The credit tab under the name Bearbeiten uses (it reads the same tab for the site id).
+        private BonitaetReiterManager MaloIdUCTemplateSM_PF1 => bonitaetReiterManager;
+
         private System.ComponentModel.IContainer xhHV6P800K => components;
 
         // The post code the delivery point had when it was loaded.
