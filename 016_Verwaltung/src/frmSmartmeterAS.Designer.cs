@@ -1465,6 +1465,15 @@ namespace Verwaltung
             kontakteControl = new SmartmeterKontakteControl();
             kontakteControl.Name = "kontakteControl";
             pnlSteuerelemente.Controls.Add(kontakteControl);
+            datenquelle = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            datenquelle.Name = "datenquelle";
+            pnlSteuerelemente.Controls.Add(datenquelle);
+            FNP_von = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            FNP_von.Name = "FNP_von";
+            pnlSteuerelemente.Controls.Add(FNP_von);
+            liefervertrag_von = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            liefervertrag_von.Name = "liefervertrag_von";
+            pnlSteuerelemente.Controls.Add(liefervertrag_von);
             Controls.Add(pnlSteuerelemente);
             ResumeLayout(false);
         }
@@ -1711,6 +1720,9 @@ namespace Verwaltung
         private Verwaltung.Classes.LannenoControls.LannenoTextBox txtKennworrt;
         private lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung chkUmbau2025;
         private SmartmeterKontakteControl kontakteControl;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker datenquelle;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker FNP_von;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker liefervertrag_von;
         private Button WOdLCPjahQ;
         private lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList cboKunden;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboRechnungsempfaenger;
