@@ -84,7 +84,7 @@ namespace Verwaltung
             }
 
             int abschlagsGrenze = KonfigurationService.Instance.GetValue<int>("max_abschlagspreis_premium", true);
-            int istPremiumkunde = funktionenInstance.RyshcFjixJg(firmaForm.cboSpaTyp.SelectedValue);
+            int istPremiumkunde = clsConvertor.ADOInt(firmaForm.cboSpaTyp.SelectedValue);
             
             if (istPremiumkunde == 2 && txtAbschlagPreis.Value > abschlagsGrenze)
             {

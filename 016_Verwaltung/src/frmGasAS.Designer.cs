@@ -2579,7 +2579,7 @@ namespace Verwaltung
         /// Reads the surcharges of the delivery point.
         /// No piece holds the body of this step, so it does nothing here.
         /// </summary>
-        private void ReadDataAufschlaege(bool neuLaden)
+        public void ReadDataAufschlaege(bool neuLaden)
         {
         }
 

@@ -317,7 +317,7 @@ namespace Verwaltung.Formulare
         private void WriteDocumente()
         {
             var kautionsprozess = new Verwaltung.Classes.Kautionsprozess();
-            kautionsprozess.KautionDokumente(this._firmaId, this.anzahlProzesse, this.gesamtSumme, this.bruttosumme, this._dicVorParam, FormBase.AktuellerBenutzer.BenutzerName);
+            kautionsprozess.KautionDokumente(this._firmaId, this.anzahlProzesse, this.gesamtSumme, this.bruttosumme, this._dicVorParam, Sitzung.AktuellerBenutzer.GetUserName());
 
         }
         #endregion

@@ -48,6 +48,22 @@ public class UserEntity
         get => _fachbereich;
         set => _fachbereich = value;
     }
+
+    /// <summary>
+    /// Display-only: first and last name, as the reminder drop-downs of frmFirmaBemerkung show them.
+    /// </summary>
+    [DisplayOnly]
+    public string Anzeigename => string.Format("{0} {1}", Vorname, Nachname).Trim();
+
+    /// <summary>
+    /// Display-only: hands on to ID (value member of the reminder drop-downs in frmFirmaBemerkung).
+    /// </summary>
+    [DisplayOnly]
+    public long IdUser
+    {
+        get => ID;
+        set => ID = value;
+    }
     #endregion CustomProperties
 
     #region DBProperties
