@@ -36,7 +36,7 @@ namespace Verwaltung
         public void InitForm(ref frmSmartmeterAS form, long abnahmestelleId)
         {
             aufruferSmartmeter = form;
-            vertragspartner = new VertragspartnerLoader().Lade(abnahmestelleId.ToString());
+            vertragspartner = new Classes.VertragspartnerLoader().Lade(abnahmestelleId.ToString());
         }
     }
 }
