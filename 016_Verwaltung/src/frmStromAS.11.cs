@@ -261,7 +261,7 @@ editor.Text = Math.Floor(_modFunctions.cNDbl(editor.Text)).ToString();
 
 // Recalculation requires both cost and consumption to be non-zero, which keeps the division away
 // from zero. The user must also confirm it.
-if (VertragspartnerID != "" && GridRowPruefungen.CheckIfValueChanged(Grid, editor.Text.ToDouble(), OldValue) && txtStromkostenJahr.Value != 0 && txtVerbrauch.Value != 0) 
+if (VertragspartnerID != "" && GridRowPruefungen.CheckIfValueChanged(C2bluNeNiq, editor.Text.ToDouble(), OldValue) && txtStromkostenJahr.Value != 0 && txtVerbrauch.Value != 0) 
 { 
 if (MessageBoxLanneno.ShowQuestionMessage("Der Verbrauch hat sich geändert! soll der Abschlagspreis neu berechnet werden?") == DialogResult.No) 
 { 
@@ -367,7 +367,7 @@ typeof(StrassenlisteForm),
 typeof(frmStromSPA_Uebersicht), 
 typeof(frmRechnungsadresse) 
 }; 
-Verwaltung.Funktionen.Programmverwaltung.Programstarten.Formularmanager.CloseForms(formulare); 
+FormHelper.CloseForms(formulare); // Formularmanager of the program: FormHelper (twin, as in frmFirma) 
 } 
 private void CalcStromverbrauch() 
 { 

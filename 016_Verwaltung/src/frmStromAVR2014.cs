@@ -296,7 +296,7 @@ namespace Verwaltung
 
         private void InitGridView()
         {
-            var helper = new Helper();
+            var helper = new StromAVRHelper();
             this.raGridView.DataSource = this.TblStrAnalyse;
             foreach (GridViewDataColumn vGrd_Col in this.raGridView.Columns)
             {
@@ -424,7 +424,7 @@ namespace Verwaltung
 
         private void SaveToDatabase()
         {
-            var helper = new Helper();
+            var helper = new StromAVRHelper();
             var calc = new AVRErstellung();
             // Any return value other than 0 counts as a failed save. The in-memory list is kept
             // either way.

@@ -9,5 +9,10 @@ namespace Lanneno.Api.Model.Models.Abnahmestelle
         /// The kind of service fee set for the delivery point (mass change of delivery points).
         /// </summary>
         public int? LeistungsentgeltArtID { get; set; }
+
+        /// <summary>
+        /// The submission date under the name the power delivery point form uses; the column einreichenab of the twin.
+        /// </summary>
+        public System.DateTime? EinreichenAb { get => einreichenab; set => einreichenab = value; }
     }
 }
