@@ -32,6 +32,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+// PreChecksStatic: the pre-save checks (RechnungsnummerPruefen, BankverbindungPruefen), joined with their twin DatenPruefung.
+using PreChecksStatic = Verwaltung.DatenPruefung;
 
 namespace Verwaltung
 {
@@ -169,7 +171,7 @@ var select = "Select t.FIRMA_E,t.RECHADDR_VNAME,h2.NNAME,t.RECHADDRPDF_E,h1.POST
 // VertragspartnerID goes through ToLong before it is put into the SQL text, so only a number
 // reaches the query.
 select += "Where t.IDWT = " + VertragspartnerID.ToLong() + ""; 
-var data = clsADOHandling.LeseDatatable(select); 
+var data = lanneno.SQL.SqlAccessor.GetDataTable(select); // clsADOHandling.LeseDatatable: twin SqlAccessor.GetDataTable
 if (data.Rows.Count > 0) 
 { 
 // This condition combines the same tests as the detail checks below. The summary line is therefore
@@ -232,6 +234,14 @@ list.Add(value);
 } 
 
 return list; 
+} 
+/// <summary>
+/// Whether a monthly-invoice window is open: a new monthly-invoice delivery point can only be created
+/// once it is closed (the caller's message asks to close the forms opened before).
+/// </summary>
+private bool mMonatsrechnungOffen() 
+{ 
+return LANNENO.UI.Winforms.Manager.MdiManager.IsFormAlreadyOpen(typeof(frmRlmMonatsrechnugen)) != null; 
 } 
 /// <summary>
 /// The button is coloured LightGreen when the named dispatch table has rows and Transparent when it

@@ -40,6 +40,8 @@ using System.Windows.Forms;
 using lanneno.Data.Services;
 using lanneno.Manager;
 using lanneno.Events;
+// CommonManager: the checks of the delivery point forms, joined with their twin DatenPruefung (see there).
+using CommonManager = Verwaltung.DatenPruefung;
 
 
 namespace Verwaltung
@@ -457,7 +459,7 @@ namespace Verwaltung
             #region VetragsbedingungenPrüfung
 
             var sparanalyseManager = new SparanalyseManager<StromSparanalyseView>();
-            var aktiveAbnahmestellen = clsAktiveAbnahmestellen.GetAktiveAbnahmestellenNurStrom(_kundeId.ToLong(), true, true);
+            var aktiveAbnahmestellen = SparanalyseDaten.GetStromSparanalyseViews(_kundeId.ToLong(), true, true); // clsAktiveAbnahmestellen.GetAktiveAbnahmestellenNurStrom: twin SparanalyseDaten
 
             var fehlermeldungen = sparanalyseManager.CheckFirmaUndAbnahmestellen(_kundeId.ToLong(), enumProduct.Strom, aktiveAbnahmestellen);
 

@@ -1,3 +1,6 @@
+// CommonManager: the checks of the delivery point forms, joined with their twin DatenPruefung (see there).
+using CommonManager = Verwaltung.DatenPruefung;
+
 namespace Verwaltung
 {
     using Classes.Bonitaet;

@@ -561,7 +561,7 @@ Where ID  = {lnASID}";
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
             // New delivery points may only be created for existing customers.
-            if (!_firmenDatenTools.DarfAbnahmestelleAnlegen(_kundeId.ToLong()))
+            if (!DatenPruefung.DarfAbnahmestelleAnlegen(_kundeId.ToLong()))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Diese Abnahmestelle können sie nur für Bestandskunden anlegen!");
                 return;

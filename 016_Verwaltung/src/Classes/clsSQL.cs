@@ -40,6 +40,13 @@ namespace Verwaltung
         public string ToSqlDecimal(object value) => lanneno.SQL.SQLHelpers.clsConvertor.SqlDecimal(value);
 
         /// <summary>
+        /// The customer number under which the firm's AVR data are stored (frmStromAS passes it to
+        /// StromAVRKalkulation.SetStromAVRData): the firm's ID, as the other callers of SetStromAVRData
+        /// pass it (frmEOPreis, StromSPA_Uebersicht).
+        /// </summary>
+        public long GetFirmaDaten(string idFirma) => ToLong(idFirma);
+
+        /// <summary>
         /// The date as yyyy-MM-dd without quotes; the callers put it between quotes.
         /// </summary>
         public string ToSqlDate(DateTime value) => value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
