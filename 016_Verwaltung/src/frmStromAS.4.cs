@@ -1,5 +1,7 @@
 // CommonManager: the checks of the delivery point forms, joined with their twin DatenPruefung (see there).
 using CommonManager = Verwaltung.DatenPruefung;
+// AdminManager: AS_Save of the delivery point forms, joined with its twin clsFunctions (frmGasAS calls it there).
+using AdminManager = Verwaltung.Controller.Classes.clsFunctions;
 
 namespace Verwaltung
 {

@@ -618,7 +618,7 @@ Where ID  = {lnASID}";
                 // check instead of a parsed number.
                 bonitaetReiterManager?.ReadBonitaetReiter(strActualAnalyse.ToLong());
                 energiecheckControl.ReadData(strActualAnalyse.ToLongNullableAware());
-                _farbManager.Einfaerben(grdVertraege, false, null, null, enumProduct.Strom, Color.White);
+                geschaeftspartnerManager.SetButtonState(grdVertraege, false, null, null, enumProduct.Strom, Color.White); // _farbManager.Einfaerben: twin ZuordnungKennzeichnen (as frmGasAS marks its new delivery point)
 
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 strLetzterVorgang = "";
