@@ -432,7 +432,7 @@ return;
 } 
 Cursor.Current = Cursors.WaitCursor; 
 var row = grp.CurrentRow; 
-var (abnahmestelle, geschaeftspartner) = RowCastingHelper.GetRenderedBaseGeschaeftspartnerZuAbnahmestelle(row, renderedGeschaeftspartner, enumProduct.Strom); 
+var (abnahmestelle, geschaeftspartner) = rechnungsadresseManager.ErstelleZuordnungAusZeile(row, firmaForm, enumProduct.Strom); // RowCastingHelper.GetRenderedBaseGeschaeftspartnerZuAbnahmestelle: twin ErstelleZuordnungAusZeile (as frmGasAS) 
 var rechnungsadresse = geschaeftspartner; 
 
 // Consumption comes from the grid row. Dates, meter, metering point and status come from the form
@@ -443,8 +443,8 @@ abnahmestelle.Lieferende = txtBelieferungBis.Text.ToDateTimeNullableAware();
 abnahmestelle.Zaehlernummer = txtStromzaehlFabrikNummer.Text; 
 abnahmestelle.Zaehlpunkt = editorzaehlpunkt.Text; 
 abnahmestelle.AbnahmestellenStatus = AsStatusLannenoRadDropDownList.SelectedText; 
-var filter = GeschaeftspartnerZuAbnahmestelleWithAdressDuplicatesChecker.GeschaeftspartnerFilterFromAbnahmestelle(abnahmestelle, enumProduct.Strom, rechnungsadresse, rechnungsadresse.IDAnrede, cboEmail.Text); 
-GeschaeftspartnerFormOpener.FuehreGeschaeftspartnerZuAbnahmestelleUeberpruefungDurch(MdiParent, this, filter); 
+var filter = rechnungsadresseManager.ErstelleDuplikatsFilterFuerAbnahmestelle(abnahmestelle, enumProduct.Strom, rechnungsadresse, rechnungsadresse.IDAnrede, cboEmail.Text); 
+rechnungsadresseManager.DuplikatssucheOeffnen(MdiParent, this, filter); // GeschaeftspartnerFormOpener / ...DuplicatesChecker: twins in GeschaeftspartnerZuordnungHelper (as frmGasAS) 
 } 
 private void btnPlz_Click(object sender, System.EventArgs e) 
 { 

@@ -264,6 +264,8 @@ namespace Verwaltung
 		private readonly TarifService tarifService;
 
 		private readonly GeschaeftspartnerManager geschaeftspartnerManager;
+		// The partner assignment of the delivery point (duplicate search), as frmGasAS holds it.
+		private readonly Verwaltung.Classes.GeschaeftspartnerZuordnung.GeschaeftspartnerZuordnungHelper rechnungsadresseManager;
 
 		private IContainer components;
 
@@ -831,6 +833,7 @@ namespace Verwaltung
 			// This reuses the rollenManager built above, so partner handling checks the same roles
 			// as the rest of the form.
 			geschaeftspartnerManager = new GeschaeftspartnerManager(rollenManager, geschaeftspartnerClient);
+			rechnungsadresseManager = new Verwaltung.Classes.GeschaeftspartnerZuordnung.GeschaeftspartnerZuordnungHelper(rollenManager, geschaeftspartnerClient, new Verwaltung.Clients.Adresse.RechnungsadresseClient());
 			// stichtag is read once from configuration as a DateTime and held readonly for the
 			// form's lifetime. A later configuration change does not affect an open form.
 			stichtag = KonfigurationService.Instance.GetValue<DateTime>(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14722079 ^ 283824933 ^ 269063128));
