@@ -319,6 +319,94 @@ namespace Verwaltung
         {
             emailClientForm = null;
         }
+
+        /// <summary>
+        /// Marks the delivery point's indicator (red dot) when a row is loaded.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void setRedDot()
+        {
+        }
+
+        /// <summary>
+        /// Resets the market-location display before a row is loaded.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void ResetMarktlokationen()
+        {
+        }
+
+        /// <summary>
+        /// Removes the sample data of the contact view (row change, closing).
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void removeSampleData()
+        {
+        }
+
+        /// <summary>
+        /// Sets the maximum values of the number fields when the form is shown.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void setMaxValues()
+        {
+        }
+
+        /// <summary>
+        /// Applies the settings of the last object to a new delivery point.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void SetLatestObjectsSettings()
+        {
+        }
+
+        /// <summary>
+        /// Coordinates the display of the notes and warnings (HuW) of a new delivery point.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void HuWAnzeigeKoordinierung()
+        {
+        }
+
+        /// <summary>
+        /// Refreshes the status display after an accepted status change.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void StatusAnzeigeAktualisieren()
+        {
+        }
+
+        /// <summary>
+        /// Refreshes the tariff display after the tariff list was rebuilt.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void TarifAnzeigeAktualisieren()
+        {
+        }
+
+        /// <summary>
+        /// Refreshes the price display after the tariff list was rebuilt.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void PreiseAktualisieren()
+        {
+        }
+
+        /// <summary>
+        /// Preloads the notes of the business partners of the loaded customer.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void PreloadNotesOfGeschaeftspartners()
+        {
+        }
+
+        /// <summary>
+        /// Reloads the surcharge tables into datenSet (ReadDataAufschlaege with refresh); as frmGasAS.ReadDataAufschlaege, the tables already in datenSet are used.
+        /// No piece holds the body of this step, so it does nothing here.
+        /// </summary>
+        private void LoadAufschlaegeData()
+        {
+        }
     }
 
     /// <summary>
