@@ -32,6 +32,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+// PreChecksStatic: the pre-save checks (RechnungsnummerPruefen, BankverbindungPruefen), joined with their twin DatenPruefung.
+using PreChecksStatic = Verwaltung.DatenPruefung;
 
 namespace Verwaltung
 {
@@ -169,7 +171,7 @@ var select = "Select t.FIRMA_E,t.RECHADDR_VNAME,h2.NNAME,t.RECHADDRPDF_E,h1.POST
 // VertragspartnerID goes through ToLong before it is put into the SQL text, so only a number
 // reaches the query.
 select += "Where t.IDWT = " + VertragspartnerID.ToLong() + ""; 
-var data = clsADOHandling.LeseDatatable(select); 
+var data = lanneno.SQL.SqlAccessor.GetDataTable(select); // clsADOHandling.LeseDatatable: twin SqlAccessor.GetDataTable
 if (data.Rows.Count > 0) 
 { 
 // This condition combines the same tests as the detail checks below. The summary line is therefore
@@ -234,6 +236,14 @@ list.Add(value);
 return list; 
 } 
 /// <summary>
+/// Whether a monthly-invoice window is open: a new monthly-invoice delivery point can only be created
+/// once it is closed (the caller's message asks to close the forms opened before).
+/// </summary>
+private bool mMonatsrechnungOffen() 
+{ 
+return LANNENO.UI.Winforms.Manager.MdiManager.IsFormAlreadyOpen(typeof(frmRlmMonatsrechnugen)) != null; 
+} 
+/// <summary>
 /// The button is coloured LightGreen when the named dispatch table has rows and Transparent when it
 /// is empty. The table must exist in IDSendungen.
 /// </summary>
@@ -261,7 +271,7 @@ editor.Text = Math.Floor(_modFunctions.cNDbl(editor.Text)).ToString();
 
 // Recalculation requires both cost and consumption to be non-zero, which keeps the division away
 // from zero. The user must also confirm it.
-if (VertragspartnerID != "" && GridRowPruefungen.CheckIfValueChanged(Grid, editor.Text.ToDouble(), OldValue) && txtStromkostenJahr.Value != 0 && txtVerbrauch.Value != 0) 
+if (VertragspartnerID != "" && GridRowPruefungen.CheckIfValueChanged(C2bluNeNiq, editor.Text.ToDouble(), OldValue) && txtStromkostenJahr.Value != 0 && txtVerbrauch.Value != 0) 
 { 
 if (MessageBoxLanneno.ShowQuestionMessage("Der Verbrauch hat sich geändert! soll der Abschlagspreis neu berechnet werden?") == DialogResult.No) 
 { 
@@ -367,7 +377,7 @@ typeof(StrassenlisteForm),
 typeof(frmStromSPA_Uebersicht), 
 typeof(frmRechnungsadresse) 
 }; 
-Verwaltung.Funktionen.Programmverwaltung.Programstarten.Formularmanager.CloseForms(formulare); 
+FormHelper.CloseForms(formulare); // Formularmanager of the program: FormHelper (twin, as in frmFirma) 
 } 
 private void CalcStromverbrauch() 
 { 
@@ -422,7 +432,7 @@ return;
 } 
 Cursor.Current = Cursors.WaitCursor; 
 var row = grp.CurrentRow; 
-var (abnahmestelle, geschaeftspartner) = RowCastingHelper.GetRenderedBaseGeschaeftspartnerZuAbnahmestelle(row, renderedGeschaeftspartner, enumProduct.Strom); 
+var (abnahmestelle, geschaeftspartner) = rechnungsadresseManager.ErstelleZuordnungAusZeile(row, firmaForm, enumProduct.Strom); // RowCastingHelper.GetRenderedBaseGeschaeftspartnerZuAbnahmestelle: twin ErstelleZuordnungAusZeile (as frmGasAS) 
 var rechnungsadresse = geschaeftspartner; 
 
 // Consumption comes from the grid row. Dates, meter, metering point and status come from the form
@@ -433,8 +443,8 @@ abnahmestelle.Lieferende = txtBelieferungBis.Text.ToDateTimeNullableAware();
 abnahmestelle.Zaehlernummer = txtStromzaehlFabrikNummer.Text; 
 abnahmestelle.Zaehlpunkt = editorzaehlpunkt.Text; 
 abnahmestelle.AbnahmestellenStatus = AsStatusLannenoRadDropDownList.SelectedText; 
-var filter = GeschaeftspartnerZuAbnahmestelleWithAdressDuplicatesChecker.GeschaeftspartnerFilterFromAbnahmestelle(abnahmestelle, enumProduct.Strom, rechnungsadresse, rechnungsadresse.IDAnrede, cboEmail.Text); 
-GeschaeftspartnerFormOpener.FuehreGeschaeftspartnerZuAbnahmestelleUeberpruefungDurch(MdiParent, this, filter); 
+var filter = rechnungsadresseManager.ErstelleDuplikatsFilterFuerAbnahmestelle(abnahmestelle, enumProduct.Strom, rechnungsadresse, rechnungsadresse.IDAnrede, cboEmail.Text); 
+rechnungsadresseManager.DuplikatssucheOeffnen(MdiParent, this, filter); // GeschaeftspartnerFormOpener / ...DuplicatesChecker: twins in GeschaeftspartnerZuordnungHelper (as frmGasAS) 
 } 
 private void btnPlz_Click(object sender, System.EventArgs e) 
 { 

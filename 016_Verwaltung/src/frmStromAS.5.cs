@@ -561,7 +561,7 @@ Where ID  = {lnASID}";
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
             // New delivery points may only be created for existing customers.
-            if (!_firmenDatenTools.DarfAbnahmestelleAnlegen(_kundeId.ToLong()))
+            if (!DatenPruefung.DarfAbnahmestelleAnlegen(_kundeId.ToLong()))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Diese Abnahmestelle können sie nur für Bestandskunden anlegen!");
                 return;
@@ -618,7 +618,7 @@ Where ID  = {lnASID}";
                 // check instead of a parsed number.
                 bonitaetReiterManager?.ReadBonitaetReiter(strActualAnalyse.ToLong());
                 energiecheckControl.ReadData(strActualAnalyse.ToLongNullableAware());
-                _farbManager.Einfaerben(grdVertraege, false, null, null, enumProduct.Strom, Color.White);
+                geschaeftspartnerManager.SetButtonState(grdVertraege, false, null, null, enumProduct.Strom, Color.White); // _farbManager.Einfaerben: twin ZuordnungKennzeichnen (as frmGasAS marks its new delivery point)
 
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 strLetzterVorgang = "";
