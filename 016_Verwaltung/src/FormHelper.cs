@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using LANNENO.UI.Winforms.Manager;
 using lanneno.Data.Repositories.Rights;
+using Verwaltung.Classes.LannenoControls;
 
 namespace Verwaltung
 {
@@ -86,10 +87,7 @@ namespace Verwaltung
         {
             if (lookupData != null && lookupData.Tables.Contains(table))
             {
-                combo.DataSource = null;
-                combo.DisplayMember = displayMember;
-                combo.ValueMember = valueMember;
-                combo.DataSource = lookupData.Tables[table];
+                combo.Bind(lookupData.Tables[table], displayMember, valueMember);
                 combo.SelectedValue = selectedValue;
                 return;
             }

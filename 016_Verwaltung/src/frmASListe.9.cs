@@ -196,29 +196,11 @@ namespace Verwaltung
 
     /// <summary>
     /// The form's data helper under the name the load code uses: the legacy SQL helper
-    /// (FqkbithcwKrTysVE3dYG) with the combo fill from the cached lookup tables and the end of
-    /// the year list.
+    /// (FqkbithcwKrTysVE3dYG, whose f9PhcDoSBKc fills combos from the cached lookup tables) and the end
+    /// of the year list.
     /// </summary>
     internal class clsDataDetail : MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG
     {
-        /// <summary>
-        /// Fills a combo box from the lookup table of that name in the DataSet GetcboDaten read;
-        /// without it, from the database (wpbhc0Y1Fn2).
-        /// </summary>
-        internal void f9PhcDoSBKc(string selectedValue, string table, string displayMember, string valueMember, string filter, ref Verwaltung.Classes.LannenoControls.LannenoComboBox combo, string orderBy, DataSet daten, string reserve1, string reserve2)
-        {
-            if (daten == null || !daten.Tables.Contains(table))
-            {
-                wpbhc0Y1Fn2(selectedValue, table, displayMember, valueMember, filter, ref combo, orderBy, reserve1, reserve2);
-                return;
-            }
-            combo.DataSource = null;
-            combo.DisplayMember = displayMember;
-            combo.ValueMember = valueMember;
-            combo.DataSource = daten.Tables[table];
-            combo.SelectedValue = selectedValue;
-        }
-
         /// <summary>
         /// End of the year list: today.
         /// </summary>

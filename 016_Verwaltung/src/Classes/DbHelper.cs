@@ -2,6 +2,7 @@ using System.Data;
 using System.Windows.Forms;
 using lanneno.SQL;
 using Verwaltung.Classes;
+using Verwaltung.Classes.LannenoControls;
 
 namespace Verwaltung
 {
@@ -61,10 +62,7 @@ namespace Verwaltung
                 }
             }
 
-            combo.DataSource = null;
-            combo.DisplayMember = displayMember;
-            combo.ValueMember = valueMember;
-            combo.DataSource = table;
+            combo.Bind(table, displayMember, valueMember);
             combo.SelectedIndex = -1;
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using lanneno.SQL;
+using Verwaltung.Classes.LannenoControls;
 
 namespace Verwaltung
 {
@@ -43,10 +44,7 @@ namespace Verwaltung
                 sql += " ORDER BY " + orderBy;
             }
 
-            combo.DataSource = null;
-            combo.DisplayMember = displayMember;
-            combo.ValueMember = valueMember;
-            combo.DataSource = SqlAccessor.GetDataTable(sql);
+            combo.Bind(SqlAccessor.GetDataTable(sql), displayMember, valueMember);
             combo.SelectedValue = selectedValue;
         }
     }

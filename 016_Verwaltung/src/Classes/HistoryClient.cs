@@ -4,6 +4,7 @@ using lanneno.Data.Repositories.Historie;
 using lanneno.Data.Services.History;
 using lanneno.SQL;
 using Verwaltung.Session;
+using Verwaltung.Classes.LannenoControls;
 
 namespace Verwaltung.Classes
 {
@@ -40,10 +41,7 @@ namespace Verwaltung.Classes
             }
 
             DataTable table1 = SqlAccessor.GetDataTable(sql);
-            combo.DataSource = null;
-            combo.DisplayMember = displayMember;
-            combo.ValueMember = valueMember;
-            combo.DataSource = table1;
+            combo.Bind(table1, displayMember, valueMember);
             if (string.IsNullOrEmpty(selectedValue))
             {
                 combo.SelectedIndex = -1;

@@ -1,5 +1,6 @@
 using System.Data;
 using lanneno.SQL;
+using Verwaltung.Classes.LannenoControls;
 
 namespace MSDatabase.Database
 {
@@ -30,10 +31,7 @@ namespace MSDatabase.Database
                 sql += " ORDER BY " + orderBy;
             }
 
-            combo.DataSource = null;
-            combo.DisplayMember = displayMember;
-            combo.ValueMember = valueMember;
-            combo.DataSource = SqlAccessor.GetDataTable(sql);
+            combo.Bind(SqlAccessor.GetDataTable(sql), displayMember, valueMember);
             combo.SelectedValue = selectedValue;
         }
     }

@@ -16,10 +16,7 @@ namespace Verwaltung
         /// </summary>
         public void FillcbosOfTable_By_ds_Assign_FilledAs(string selectedValue, string table, string displayMember, string controlName, string cascade, ref LannenoComboBox combo, string valueMember, DataSet dataSet, string reserve1, string reserve2)
         {
-            combo.DataSource = null;
-            combo.DisplayMember = displayMember;
-            combo.ValueMember = valueMember;
-            combo.DataSource = dataSet.Tables[table];
+            combo.Bind(dataSet.Tables[table], displayMember, valueMember);
             combo.SelectedValue = selectedValue;
         }
 

@@ -76,10 +76,7 @@ namespace Verwaltung.Classes
                 sql += " ORDER BY " + orderBy;
             }
 
-            combo.DataSource = null;
-            combo.DisplayMember = displayMember;
-            combo.ValueMember = valueMember;
-            combo.DataSource = SqlAccessor.GetDataTable(sql);
+            combo.Bind(SqlAccessor.GetDataTable(sql), displayMember, valueMember);
             combo.SelectedValue = selectedValue;
         }
     }

@@ -31,10 +31,7 @@ namespace Verwaltung
                 sql += " ORDER BY D." + orderBy;
             }
 
-            combo.DataSource = null;
-            combo.DisplayMember = displayMember;
-            combo.ValueMember = valueMember;
-            combo.DataSource = SqlAccessor.GetDataTable(sql);
+            combo.Bind(SqlAccessor.GetDataTable(sql), displayMember, valueMember);
             combo.SelectedValue = selectedValue;
         }
     }

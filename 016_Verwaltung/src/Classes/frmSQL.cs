@@ -34,10 +34,7 @@ namespace Verwaltung
         /// </summary>
         public void GENLookupBYGruppenKennung(string sql, string gruppenKennung, string valueMember, string displayMember, string selectedValue, ref LannenoComboBox combo, string reserve1, DataSet lookups, string reserve2, string reserve3)
         {
-            combo.DataSource = null;
-            combo.DisplayMember = displayMember;
-            combo.ValueMember = valueMember;
-            combo.DataSource = SqlAccessor.GetDataTable(sql);
+            combo.Bind(SqlAccessor.GetDataTable(sql), displayMember, valueMember);
             combo.SelectedIndex = -1;
         }
 
@@ -47,11 +44,8 @@ namespace Verwaltung
         /// </summary>
         public void GetCboListRoleFreigabeGruende(string selectedCondition, string column, string valueMember, string displayMember, string filter, ref LannenoComboBox combo, string extraFilter, string reserve1, string reserve2)
         {
-            combo.DataSource = null;
-            combo.DisplayMember = displayMember;
-            combo.ValueMember = valueMember;
-            combo.DataSource = SqlAccessor.GetDataTable("SELECT DISTINCT " + valueMember + ", " + displayMember
-                + " FROM KUK_WiedervorlagenGrund WHERE 1 = 1 " + filter + " " + extraFilter);
+            combo.Bind(SqlAccessor.GetDataTable("SELECT DISTINCT " + valueMember + ", " + displayMember
+                + " FROM KUK_WiedervorlagenGrund WHERE 1 = 1 " + filter + " " + extraFilter), displayMember, valueMember);
             combo.SelectedIndex = -1;
         }
     }

@@ -96,22 +96,10 @@ namespace Verwaltung.Helfer
         }
 
         /// <summary>
-        /// Savings are the sum of ErsparnisEuro; the advantage is the savings in percent of the old
-        /// cost (consumption × base price / 100), rounded to 2 places, as in
-        /// clsFrm_MVPreiseEinlesen.BerechneErsparnis.
+        /// Savings and advantage in percent of the old cost: clsFrm_MVPreiseEinlesen.BerechneErsparnis.
         /// </summary>
         public void GetImage(List<GasSparanalyseView> ptblAnalyse, ref string pstrErsparnis, ref string pstrVorteil)
-        {
-            double dErsparnis = 0d;
-            double dKosten = 0d;
-            foreach (GasSparanalyseView dr in ptblAnalyse)
-            {
-                dKosten += clsConvertor.ADODbl(dr.Verbrauch) * clsConvertor.ADODbl(dr.BasePreis) / 100d;
-                dErsparnis += clsConvertor.ADODbl(dr.ErsparnisEuro);
-            }
-            pstrErsparnis = clsConvertor.ADOString(dErsparnis);
-            pstrVorteil = Math.Round(100d * dErsparnis / dKosten, 2).ToString();
-        }
+            => new Classes.clsFrm_MVPreiseEinlesen().BerechneErsparnis(ptblAnalyse, ref pstrErsparnis, ref pstrVorteil);
 
         /// <summary>
         /// The note of a calculated row. No rule for it is in the project, so a calculated row has

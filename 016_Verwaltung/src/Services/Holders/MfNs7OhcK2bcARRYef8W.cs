@@ -14,22 +14,11 @@ namespace MfNs7OhcK2bcARRYef8W
         internal void ExecuteSQL(string sql) => SqlAccessor.ExecuteSQL(sql);
 
         /// <summary>
-        /// Fills a combo box from the lookup table of that name in the given DataSet; without it,
-        /// from the database (wpbhc0Y1Fn2). Added for frmSmartmeterAS (the same as clsDataDetail's).
+        /// Fills a combo box from the lookup table of that name in the given DataSet, else from the database
+        /// (FormHelper.BindComboBox). Added for frmSmartmeterAS.
         /// </summary>
         internal void f9PhcDoSBKc(string selectedValue, string table, string displayMember, string valueMember, string filter, ref Verwaltung.Classes.LannenoControls.LannenoComboBox combo, string orderBy, DataSet daten, string reserve1, string reserve2)
-        {
-            if (daten == null || !daten.Tables.Contains(table))
-            {
-                wpbhc0Y1Fn2(selectedValue, table, displayMember, valueMember, filter, ref combo, orderBy, reserve1, reserve2);
-                return;
-            }
-            combo.DataSource = null;
-            combo.DisplayMember = displayMember;
-            combo.ValueMember = valueMember;
-            combo.DataSource = daten.Tables[table];
-            combo.SelectedValue = selectedValue;
-        }
+            => new Verwaltung.FormHelper().BindComboBox(selectedValue, table, displayMember, valueMember, filter, ref combo, orderBy, daten, reserve1, reserve2);
 
         /// <summary>
         /// GetDataTable.
