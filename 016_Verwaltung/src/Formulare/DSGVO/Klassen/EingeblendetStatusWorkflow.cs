@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using lanneno.Data.Entities.Status;
 using lanneno.Data.Repositories.Status;
-using lanneno.Exceptions;
 using lanneno.SQL;
 
 namespace Verwaltung.Formulare.DSGVO.Klassen
@@ -22,7 +21,7 @@ namespace Verwaltung.Formulare.DSGVO.Klassen
         {
             this.enumZuordnungen = enumZuordnungen;
             this.kontaktartID = kontaktartID;
-            zuordnungstabelle = ErstelleZuordnungsTabelle();
+            zuordnungstabelle = EingeblendeteElementeWorkflow.ErstelleZuordnungsTabelle(enumZuordnungen);
         }
 
         public List<Status> ReturnVisibleStatus()
@@ -54,32 +53,6 @@ namespace Verwaltung.Formulare.DSGVO.Klassen
                         + string.Join(",", ausgeblendet.Select(id => $"({id}, {kontaktartID}, 0)")));
                 }
             }
-        }
-
-        /// <summary>
-        /// Same assignment-to-table map as EingeblendeteElementeWorkflow.
-        /// </summary>
-        private Dictionary<ElementeZuordnung, string> ErstelleZuordnungsTabelle()
-        {
-            Dictionary<ElementeZuordnung, string> table = new Dictionary<ElementeZuordnung, string>();
-            foreach (ElementeZuordnung zuordnung in enumZuordnungen)
-            {
-                switch (zuordnung)
-                {
-                    case ElementeZuordnung.Mitarbeiter:
-                        table.Add(zuordnung, "DSGVOMitarbeiterEmails");
-                        break;
-                    case ElementeZuordnung.DsgvoAnbieter:
-                        table.Add(zuordnung, "DSGVOAnbieter");
-                        break;
-                    case ElementeZuordnung.Kunden:
-                        table.Add(zuordnung, "DSGVOAnbieterEmail");
-                        break;
-                    default:
-                        throw new UnhandledEnumValueException(zuordnung);
-                }
-            }
-            return table;
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Verwaltung.Formulare.DSGVO.Klassen
         {
             this.enumZuordnungen = enumZuordnungen;
             this.formularID = formularID;
-            zuordnungstabelle = ErstelleZuordnungsTabelle();
+            zuordnungstabelle = ErstelleZuordnungsTabelle(enumZuordnungen);
         }
         public List<FormularElement> ReturnSichtbarTable()
         {
@@ -47,10 +47,10 @@ namespace Verwaltung.Formulare.DSGVO.Klassen
         /// Maps each assignment to its table name. A duplicate in the list makes Dictionary.Add
         /// throw, and an unknown value throws, so the constructor fails in both cases.
         /// </summary>
-        private Dictionary<ElementeZuordnung, string> ErstelleZuordnungsTabelle()
+        internal static Dictionary<ElementeZuordnung, string> ErstelleZuordnungsTabelle(List<ElementeZuordnung> enumZuordnungen)
         {
             Dictionary<ElementeZuordnung, string> table = new Dictionary<ElementeZuordnung, string>();
-            foreach (ElementeZuordnung zuordnung in this.enumZuordnungen) //aus Liste Dict erstellen ElementenZuordnung - Tabelle als Values
+            foreach (ElementeZuordnung zuordnung in enumZuordnungen) //aus Liste Dict erstellen ElementenZuordnung - Tabelle als Values
             {
                 switch (zuordnung)
                 {
