@@ -22,5 +22,31 @@ namespace Verwaltung
             this.tarifzusatzClient = tarifzusatzClient;
             this.logger = logger;
         }
+
+        /// <summary>
+        /// Whether the delivery point may be edited in its status by the given user or user group
+        /// (frmSmartmeterAS turns saving off or refuses when not). Handed on to DatenPruefung.
+        /// </summary>
+        public bool EditAbnahmestelleVPAllowed(int? asStatus, long idUserOderGruppe)
+        {
+            return DatenPruefung.EditAbnahmestelleVPAllowed(asStatus, idUserOderGruppe);
+        }
+
+        /// <summary>
+        /// Whether a delivery point may be created for the given id (frmSmartmeterAS refuses the
+        /// action when not). Handed on to DatenPruefung.
+        /// </summary>
+        public bool DarfAbnahmestelleAnlegen(long id)
+        {
+            return DatenPruefung.DarfAbnahmestelleAnlegen(id);
+        }
+
+        /// <summary>
+        /// Hint about the bank account before saving (null: no hint). Handed on to DatenPruefung.
+        /// </summary>
+        public string BankverbindungPruefen(bool einzugsermaechtigung, int? asStatus, long asId)
+        {
+            return DatenPruefung.BankverbindungPruefen(einzugsermaechtigung, asStatus, asId);
+        }
     }
 }
