@@ -26,6 +26,7 @@ namespace Verwaltung
         private System.Windows.Forms.TextBox txtVertriebsvorgaenger;
         private System.Windows.Forms.TextBox txtNetzbetreiber;
         private Telerik.WinControls.UI.GridViewRowInfo _currentAsRow;
+        private Kundenkarte _kundenkarte;
         private System.Windows.Forms.ToolStripMenuItem tsxSave;
         private System.Windows.Forms.Button _cmBtnSave;
         private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView radGridKontaktDocs;

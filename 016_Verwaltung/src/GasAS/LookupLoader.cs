@@ -15,5 +15,11 @@ namespace Verwaltung
         {
             return new DataSet();
         }
+
+        /// <summary>
+        /// Whether the form is read-only (frmGasAS then disables saving).
+        /// </summary>
+        // Handed on to FormZugriff.IstSchreibgeschuetzt (the one read-only check).
+        public static bool IsReadOnly(System.Windows.Forms.Form form) => Verwaltung.Classes.FormZugriff.IstSchreibgeschuetzt(form);
     }
 }

@@ -11,6 +11,14 @@ namespace Verwaltung
         public static long GetIDUser() => SessionManager.GetIDUser();
 
         public static int GetKatUserRights() => UserSession.Current?.GetRoleID() ?? 0;
+
+        /// <summary>
+        /// Whether the signed-in user may only read (not save) customer and delivery point data.
+        /// The one read-only check: FormZugriff.IstSchreibgeschuetzt and LookupLoader.IsReadOnly
+        /// hand on to it.
+        /// </summary>
+        // The rule is in no file: handed on to the role lanneno.Rollen.Rolle.Kunden_Speichern (read-only without it).
+        public static bool IsReadOnlyUser() => !new lanneno.Rollen.RollenManager().HatRolle(lanneno.Rollen.Rolle.Kunden_Speichern);
     }
 
     /// <inheritdoc cref="clsUserHandling"/>
