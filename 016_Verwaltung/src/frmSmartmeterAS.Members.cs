@@ -403,6 +403,179 @@ namespace Verwaltung
             get => bearbeitungsModus;
             set => bearbeitungsModus = value;
         }
+
+        // The partner-assignment marker under the names Bearbeiten uses: the manager colours the
+        // business-partner button for the loaded site (as btnNeu_Click does with AktualisiereButton).
+        private GeschaeftspartnerManager MaloHeader1 => rGnVCJQM5j;
+        private Button Scollbranche1 => WOdLCPjahQ;
+
+        // The connection whose plan data are offered: the delivery point's id.
+        private string _anschlussId => abnahmestelleId;
+
+        // The country codes the country selection looks up (read in the constructor), by the
+        // country's code (LKZ, as the gas form matches it) under the name Kennung.
+        private System.Collections.Generic.IEnumerable<Landeskennung> T7kVaCPMV1 => System.Linq.Enumerable.Select(laenderkennzeichen, l => new Landeskennung { ID = l.ID, Kennung = l.LKZ });
+
+        private sealed class Landeskennung
+        {
+            public long ID { get; set; }
+            public string Kennung { get; set; }
+        }
+
+        // The signed-in session, as the sales-status loader takes it.
+        private Verwaltung.Session.UserSession AppLanneno => Verwaltung.Session.UserSession.Current;
+
+        /// <summary>
+        /// Hands the current sales stamp to the stamp editor (after a new stamp was made or the
+        /// stamp changed), as the gas form's InitGasAbschaetzung does.
+        /// </summary>
+        private void oBEKCnOeoo() => ucTagesstempel.Init(ref stempel);
+
+        /// <summary>
+        /// Enables or disables the edit areas (SetBereicheEnabled), as btnNeu_Click does before the
+        /// fields are reset.
+        /// </summary>
+        private void FuJKzlCHWY(bool enabled) => SetBereicheEnabled(enabled);
+
+        /// <summary>
+        /// The list is read again after the advertising print was recorded.
+        /// </summary>
+        private void ruwP9cEtym() => LoadListe();
+
+        /// <summary>
+        /// Bearbeiten's lock: false while the fields are being filled (their change handlers do not
+        /// count as user changes), true when filling is done; handed on to the form's changing flag.
+        /// </summary>
+        private void LockControls(bool fertig) => SetChanging(!fertig);
+
+        /// <summary>
+        /// Called before a record is loaded: the lookup data read after the first save of a new
+        /// record are dropped, so they are read again for the next one.
+        /// </summary>
+        private void loadAfterSaveSmM()
+        {
+            JkFPj2dGUA = null;
+        }
+
+        /// <summary>
+        /// The extra data of the delivery point: its contacts and conversion dates (the loaders the
+        /// other pieces use for the loaded record).
+        /// </summary>
+        private void LoadZusatzdaten()
+        {
+            YMPPa74EDF();
+            LadeUmbauzeit();
+        }
+
+        /// <summary>
+        /// Enables the form's actions once a record is loaded (the action buttons, as after a save).
+        /// </summary>
+        private void berufENFormTrue() => HpRPOtdH33(true);
+
+        /// <summary>
+        /// Takes the list's current row as the row the record is loaded from (the change checks
+        /// compare against it).
+        /// </summary>
+        private void DatensatzLaden()
+        {
+            aktuelleZeile = radGridView1.CurrentRow;
+        }
+
+        /// <summary>
+        /// Releases the record when the form closes: the record lock the form holds is its
+        /// synchronisation state (ClsSyncTblSMLieferstelle), which is started afresh.
+        /// </summary>
+        private void DatensatzFreigeben()
+        {
+            SyncTblSMLieferstelle = new ClsSyncTblSMLieferstelle();
+        }
+
+        /// <summary>
+        /// The tooltip of the e-mail button after the address was taken over (the text piece 8 sets
+        /// when it takes the address over from the same firm form).
+        /// </summary>
+        private string EmailValidationTemplate() => "Die E-Mail-Adresse wurde vom Ansprechpartner übernommen.";
+
+        /// <summary>
+        /// Whether the billing type saved for the delivery point (smvertraglieferstelle's
+        /// EAW_Bilanzierungsart, the column DoSave writes) differs from the one the form shows.
+        /// </summary>
+        private bool BilanzierungsartPruefen()
+        {
+            object gespeichert = lanneno.SQL.SqlAccessor.GetValue<object>("SELECT \"EAW_Bilanzierungsart\" FROM smvertraglieferstelle WHERE \"EAW_ID\" = {0}", lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(abnahmestelleId));
+            return lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(gespeichert) != lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboBilanzierungsart.SelectedValue);
+        }
+
+        /// <summary>
+        /// Direct marketing data of the delivery point, for users with a schedule role: the code
+        /// shows no loader for them; the header and credit tab already show the site.
+        /// </summary>
+        private void DirekteVermarktung()
+        {
+            // Behaviour not in the code: nothing is loaded beyond what Bearbeiten filled.
+        }
+
+        /// <summary>
+        /// Status of a contact as the e-mail window holds it (StatusID, text of
+        /// enumKontaktBearbeitungStatus).
+        /// </summary>
+        private static class enumKontakt
+        {
+            public static readonly string Offen = ((short)enumKontaktBearbeitungStatus.Offen).ToString();
+        }
+
+        /// <summary>
+        /// Older name of the legacy value helper (Verwaltung.clsSQL) Bearbeiten uses, with
+        /// the list fillers of the obfuscated holder (MfNs7OhcK2bcARRYef8W) under readable names.
+        /// </summary>
+        private sealed class _abstellungen : Verwaltung.clsSQL
+        {
+            public bool ToBoolean(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOBool(value);
+
+            /// <summary>
+            /// The value as text; DBNull gives "".
+            /// </summary>
+            public string EmNq(object value) => lanneno.SQL.SQLHelpers.clsConvertor.ADOString(value);
+
+            /// <summary>
+            /// The value, DBNull and null as "".
+            /// </summary>
+            public object Vmnq(object value) => value == null || value == System.DBNull.Value ? "" : value;
+
+            /// <summary>
+            /// An amount as text with a decimal comma and at least two places ("" stays "").
+            /// </summary>
+            public string MoneyToAddZeroKommaAndMaxLength(object value)
+            {
+                string text = lanneno.SQL.SQLHelpers.clsConvertor.ADOString(value);
+                decimal betrag;
+                if (!decimal.TryParse(text, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.GetCultureInfo("de-DE"), out betrag))
+                {
+                    return text;
+                }
+                return betrag.ToString("0.00##", System.Globalization.CultureInfo.GetCultureInfo("de-DE"));
+            }
+
+            /// <summary>
+            /// Puts a value into a control: combo boxes are filled from the lookup table of that name
+            /// in the DataSet (f9PhcDoSBKc), other controls take the value as text.
+            /// </summary>
+            public void WriteControllerEntriesToDb<T>(string value, string table, string displayMember, string valueMember, string filter, ref T control, string controlArt, System.Data.DataSet daten, string reserve1, string reserve2) where T : Control
+            {
+                if (control is Verwaltung.Classes.LannenoControls.LannenoComboBox combo)
+                {
+                    new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG().f9PhcDoSBKc(value, table, displayMember, valueMember, filter, ref combo, "", daten, reserve1, reserve2);
+                    return;
+                }
+                control.Text = value;
+            }
+
+            /// <summary>
+            /// Selects a value in a drop-down list (BasisHandler.SetDropDownValue).
+            /// </summary>
+            public void WriteControllerEntriesToCombo(object value, string table, string displayMember, string valueMember, string filter, string orderBy, lanneno.UI.Forms.Controls.LannenoRadDropDownList dropDown, string reserve1, string reserve2)
+                => new BasisHandler().SetDropDownValue(value, table, displayMember, valueMember, filter, orderBy, dropDown, reserve1, reserve2);
+        }
     }
 }
 

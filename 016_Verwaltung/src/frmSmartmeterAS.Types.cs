@@ -153,3 +153,118 @@ namespace Verwaltung.Kundenpruefung
         public static bool IstPrivateKunde(string firmaId) => Verwaltung.Controller.Classes.clsFunctions.IstPrivateKunde(firmaId);
     }
 }
+
+namespace Verwaltung
+{
+    /// <summary>
+    /// The connection data frmSmartmeterAS takes over for a metering point: the lookup lists
+    /// (clsConvertor.GetcboDaten), the smart-meter delivery point of the metering point
+    /// (tblSMLieferstelle, entity SMLieferstelle) and its annual consumption.
+    /// </summary>
+    internal class SmartmeterRepository : clsConvertor
+    {
+        public DataSet LoadLookupData(string a, string b, string c, bool _useLANNENODataBase) => GetcboDaten(a, b, c, _useLANNENODataBase);
+
+        /// <summary>
+        /// The plan values imported for a connection, each {field key, label, value}. The code
+        /// names no source of plan values, so there are none and the offer is not shown.
+        /// </summary>
+        public static System.Collections.Generic.List<string[]> GetPlanData(long anschlussId) => new System.Collections.Generic.List<string[]>();
+
+        /// <summary>
+        /// The smart-meter delivery points with this metering point. The client id is no column
+        /// the code shows for tblSMLieferstelle, so the search is by metering point only.
+        /// </summary>
+        public static DataTable GetConnection(string zaehlpunkt, int mandantId)
+            => SqlAccessor.GetTable("SELECT * FROM tblSMLieferstelle WHERE Zaehlpunkt = " + lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(zaehlpunkt ?? ""));
+
+        /// <summary>
+        /// The annual consumption of the metering point's delivery point, in total and split into
+        /// HT and NT; -1 where there is none.
+        /// </summary>
+        public static AnnualConsumption GetAnnualConsumption(string zaehlpunkt)
+        {
+            lanneno.Data.Entities.AS.SMLieferstelle lieferstelle = SqlAccessor.GetEntity<lanneno.Data.Entities.AS.SMLieferstelle>("SELECT * FROM tblSMLieferstelle WHERE Zaehlpunkt = " + lanneno.SQL.SQLHelpers.clsConvertor.SqlStr(zaehlpunkt ?? ""));
+            return new AnnualConsumption
+            {
+                Total = (int?)lieferstelle?.Jahresverbrauch ?? -1,
+                HighTariff = (int?)lieferstelle?.JahresverbrauchHT ?? -1,
+                LowTariff = (int?)lieferstelle?.JahresverbrauchNT ?? -1
+            };
+        }
+
+        /// <summary>
+        /// Annual consumption in kWh; -1 means no value.
+        /// </summary>
+        public class AnnualConsumption
+        {
+            public int Total { get; set; }
+            public int HighTariff { get; set; }
+            public int LowTariff { get; set; }
+        }
+    }
+
+    /// <summary>
+    /// The contract type of a firm (Kundendaten.VertragsartID of its contact), as frmSmartmeterAS
+    /// checks it before recommending an AB number; 0 when none is stored.
+    /// </summary>
+    internal class VertragService
+    {
+        public int GetVertragsart(string firmaId)
+            => SqlAccessor.GetValue<int>("SELECT TOP 1 kd.VertragsartID FROM Kundendaten kd INNER JOIN Kontakt k ON k.ID = kd.ID WHERE k.FirmaID = {0}", firmaId.ToLong());
+    }
+
+    /// <summary>
+    /// Technician functions of the smart-meter form: the name shown to the e-mail window for a
+    /// customer and the hand-over of a delivery point.
+    /// </summary>
+    internal static class ZP_Techniker_GUI
+    {
+        /// <summary>
+        /// The firm's name, as frmFirma gives it to the e-mail window when no contact is chosen.
+        /// </summary>
+        public static string GetAnsprechpartner(string kundenId) => Verwaltung.Services.ServiceFactory.CreateKundeService().GetFirma(kundenId.ToLong())?.Firma ?? "";
+
+        /// <summary>
+        /// Hands the delivery point over to a technician with a status and a reason.
+        /// </summary>
+        public static void Ueberleiten(string asId, string techniker, string status, string grund)
+        {
+            // Behaviour not in the code: no target for the hand-over is shown; nothing is written.
+        }
+    }
+}
+
+namespace Verwaltung.Classes
+{
+    /// <summary>
+    /// The sales status of a smart-meter delivery point as frmSmartmeterAS's Bearbeiten reads it.
+    /// </summary>
+    public class ClsVertriebsDLStatus
+    {
+        /// <summary>
+        /// The status data of a delivery point: table 0 the actions (keine, umsetzen), tables 1 to 6
+        /// the dated entries of the two "from", the two "to", the set-from and the set-on dates.
+        /// The code shows no source for them, so the tables come empty.
+        /// </summary>
+        public DataSet getDLStatus(string nr, string abnahmestelleId, Verwaltung.Session.UserSession sitzung, bool nurAktive)
+        {
+            DataSet dataSet = new DataSet();
+            DataTable aktionen = dataSet.Tables.Add();
+            aktionen.Columns.Add("keine", typeof(int));
+            aktionen.Columns.Add("umsetzen", typeof(string));
+            for (int i = 1; i <= 6; i++)
+            {
+                dataSet.Tables.Add();
+            }
+            return dataSet;
+        }
+
+        /// <summary>
+        /// The status of the smart-meter delivery point (SMLieferstelle.ASStatusID); 0 when there is
+        /// none.
+        /// </summary>
+        public static long GetTypeOfDLStatus(long abnahmestelleId)
+            => lanneno.Data.Repositories.AS.ASRepository.Current.Get<lanneno.Data.Entities.AS.SMLieferstelle>(abnahmestelleId)?.ASStatusID ?? 0;
+    }
+}

@@ -11,6 +11,15 @@ namespace fLM5cQh0ckwVWsalTXi5
     {
         internal static bool DelRecord(string strASID) => Verwaltung.clsConvertor.DelRecord(strASID);
 
+        /// <summary>
+        /// Records the advertising print of a delivery point for the chosen port, meter and channel
+        /// (frmSmartmeterAS's print button). Added for frmSmartmeterAS.
+        /// </summary>
+        internal static void cxCh059c5YD(string asId, string port, string zaehler, string channel)
+        {
+            // Behaviour not in the code: no table or operation for it is shown; nothing is written.
+        }
+
         internal static List<string> NBFinden(string strPLZ, string strOrt, string strStrasse, string strHausnr, string strVerbrauch, string strTarifID, string aSStatusID, string strRechungsvon, string strRechungsbis, ref lanneno.UI.Forms.Controls.LannenoRadDropDownList cboWP_Netzbetreiber, ref lanneno.UI.Forms.Controls.LannenoRadDropDownList cboAktMessstellenbetreiber)
             => Verwaltung.clsConvertor.NBFinden(strPLZ, strOrt, strStrasse, strHausnr, strVerbrauch, strTarifID, aSStatusID, strRechungsvon, strRechungsbis, ref cboWP_Netzbetreiber, ref cboAktMessstellenbetreiber);
 

@@ -66,6 +66,10 @@ namespace Verwaltung
             => _zuordnungHelper.ZuordnungKennzeichnen(control, istRadButton, firmaId, asid, produkt, standardFarbe);
 
         /// <inheritdoc cref="SetButtonState"/>
+        public void LoadHeader(Control control, bool istRadButton, long? firmaId, long? asid, enumProduct? produkt, Color? standardFarbe)
+            => _zuordnungHelper.ZuordnungKennzeichnen(control, istRadButton, firmaId, asid, produkt, standardFarbe);
+
+        /// <inheritdoc cref="SetButtonState"/>
         public void HQZh55kB7To(Control control, bool istRadButton, long? firmaId, long? asid, enumProduct? produkt, Color? standardFarbe)
             => _zuordnungHelper.ZuordnungKennzeichnen(control, istRadButton, firmaId, asid, produkt, standardFarbe);
 
