@@ -305,7 +305,7 @@ Cursor.Current = Cursors.WaitCursor;
 // The grid-operator-dependent defaults are reset before the null check, so they apply even without
 // a payment plan.
 var TurnusNetznutzungAbrechnungsturnus = bearbeitungspauschalenManager.GetBearbeitungspauschalenStandardwert((int)enumProduct.Strom, cboRechnungsturnus.SelectedValue.ToInt(), _grpRep); 
-fSetNetzbetreiberDependentControls(TurnusNetznutzungAbrechnungsturnus, false); 
+BearbeitungspauschaleAnauswählen(TurnusNetznutzungAbrechnungsturnus, false); // fSetNetzbetreiberDependentControls: twin of the default-fee selection (as cmdASAnlegen) 
 
 if (sonderkonditionKunde == null) 
 { 
@@ -449,7 +449,7 @@ rechnungsadresseManager.DuplikatssucheOeffnen(MdiParent, this, filter); // Gesch
 private void btnPlz_Click(object sender, System.EventArgs e) 
 { 
 Cursor.Current = Cursors.WaitCursor; 
-modHelpFunctions.Start_PostleitzahlAbfrage(PostleitzahlenText, false, null, VertragspartnerID.ToLong(), enumProduct.Strom, Color.White); 
+geschaeftspartnerManager.SetButtonState(PostleitzahlenText, false, null, VertragspartnerID.ToLong(), enumProduct.Strom, Color.White); // modHelpFunctions.Start_PostleitzahlAbfrage: twin ZuordnungKennzeichnen (same arguments) 
 } 
 protected override void Dispose(bool disposing) 
 { 

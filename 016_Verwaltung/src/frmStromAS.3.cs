@@ -362,7 +362,7 @@ namespace Verwaltung
                 RefreshAnsicht();
                 ObjektAP.ReadData(strActualAnalyse.ToLongNullableAware());
 
-                dokumentButtonHelper.Initialize(
+                geschaeftspartnerManager.SetButtonState( // dokumentButtonHelper.Initialize: twin ZuordnungKennzeichnen (same arguments)
                             btnUebuewi,
                             false,
                             null,

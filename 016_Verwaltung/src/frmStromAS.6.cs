@@ -684,7 +684,8 @@ namespace Verwaltung
 
             // The tariff list is rebuilt with a filter that depends on the billing cycle. The
             // tariff and price displays are then refreshed to match the new list.
-            _TarifDaten.ComboBoxFuellen(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1176897525 ^ 1176930455),
+            // ComboBoxFuellen: HistoryClient.FillComboBox (same nine arguments).
+            _TarifDaten.FillComboBox(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1176897525 ^ 1176930455),
                 liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2042886799 ^ 2042852251), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1773337807 + 187918662) ^ -1585388287),
                 liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93675195),
                 sText, ref cboLannenoTarif, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2064226405 ^ 2064191763), "", "");
