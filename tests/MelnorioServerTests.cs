@@ -9,6 +9,8 @@ using LANNENO.UI.Winforms.Authentication;
 using Lanneno.Api.Rest.Client;
 using Newtonsoft.Json;
 using Lanneno.Api.Model.Requests.Launch;
+using Verwaltung;
+using Verwaltung.Session;
 using Verwaltung.Clients.OpenEntity;
 using Verwaltung.Services;
 using Xunit;
@@ -104,6 +106,17 @@ namespace Lanneno.Tests
             Assert.True(allowed.LoginSuccess);
             Assert.Equal(7, allowed.IdImpersonatedUser);
             Assert.False(withoutRight.LoginSuccess);
+        }
+
+        [Fact]
+        public void UserLogin_CompletesTheSignIn_WithTheSessionOfTheUser()
+        {
+            SignIn();
+            lanneno.User.UserProviderService.Instance = new lanneno.User.UserProviderService(_authService, new Verwaltung.Authentification.CrmContextUserProviderRepository());
+
+            Assert.Equal(7, new UserLogin().CheckUser(7, 0, false, true));
+            Assert.Equal("mmuster", UserSession.Current.GetUserName());
+            Assert.Equal(0, new UserLogin().CheckUser(404, 0, false, true));
         }
 
         [Fact]

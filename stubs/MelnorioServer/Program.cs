@@ -112,4 +112,24 @@ app.MapGet("/api/OpenEntity/GetEntityForGuid", (Guid? entityGuid, Database datab
     };
 });
 
+// The special-condition contracts assigned to the given users for one product (1 power: tblUserMitgliederkategorie,
+// 2 gas: tblGasUserMitgliederkategorie); none for another product.
+app.MapPost("/api/Kooperationsvertraege/GetZugewieseneSonderkonditionsvertraege", (ZuordnungsRequest request, Database database) =>
+{
+    string zuordnungen = request.ProduktID switch { 1 => "tblUserMitgliederkategorie", 2 => "tblGasUserMitgliederkategorie", _ => null };
+    var vertraege = new List<Dictionary<string, object>>();
+    if (zuordnungen != null)
+    {
+        DataTable table = database.Query("SELECT SonderkonditionID, Vertragsname FROM tblSonderkonditionen WHERE SonderkonditionID IN "
+            + $"(SELECT SonderkonditionenID FROM {zuordnungen} WHERE ad_user_id = ANY($1)) ORDER BY SonderkonditionID", (request.ZuweisendeIDs ?? new long[0]).ToArray());
+        foreach (DataRow row in table.Rows)
+        {
+            vertraege.Add(new Dictionary<string, object> { ["SonderkonditionID"] = row["sonderkonditionid"], ["Vertragsname"] = row["vertragsname"] as string });
+        }
+    }
+    return new { Sonderkondition = vertraege };
+});
+
 app.Run();
+
+record ZuordnungsRequest(IEnumerable<long> ZuweisendeIDs, int SonderkonditionID, int ProduktID);

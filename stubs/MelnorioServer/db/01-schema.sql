@@ -43,6 +43,11 @@ CREATE TABLE UserLKZ (UserId bigint NOT NULL, LKZ text);
 -- Rights (015 RollenRepository): tbl_Rollen.ID is the lanneno.Rollen.Rolle value.
 CREATE TABLE tbl_Rollen (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
 CREATE TABLE tbl_UserRollen (IDUser bigint NOT NULL REFERENCES tblUser, IDRolle integer NOT NULL REFERENCES tbl_Rollen);
+-- Rights given through user groups and departments (the other two sources of RollenRepository.GetRollen).
+CREATE TABLE tbl_UserGroupUsers (IDUserGroup integer NOT NULL, IDUser bigint NOT NULL);
+CREATE TABLE tbl_UserGroupRollen (IDUserGroup integer NOT NULL, IDRolle integer NOT NULL REFERENCES tbl_Rollen);
+CREATE TABLE User_Fachbereiche (IDUser bigint NOT NULL, IDFachbereich integer NOT NULL);
+CREATE TABLE tbl_FachbereichRollen (IDFachbereich integer NOT NULL, IDRolle integer NOT NULL REFERENCES tbl_Rollen);
 
 -- System variables (015 Variable, VariablenWert): WertJson holds {"Typ":…,"Wert":…}.
 CREATE TABLE tblVariable (VariableID serial PRIMARY KEY, Name text NOT NULL, Beschreibung text, Inaktiv boolean NOT NULL DEFAULT false);
@@ -57,3 +62,14 @@ CREATE TABLE Firmen (ID bigint PRIMARY KEY, Firma text, Telefon text, Telefax te
 
 -- Launch links: the entity a lanneno:// GUID stands for (REST OpenEntity_GetEntityForGuid).
 CREATE TABLE tblOpenEntity (EntityGuid uuid PRIMARY KEY, TableName text NOT NULL, EntityID bigint);
+
+-- Special-condition contracts and their assignment to users per product (015 Sonderkondition,
+-- UserMitgliederkategorie, GasUserMitgliederkategorie, LadetechnikUserMitgliederkategorie), read at
+-- sign-in (016 clsFunctions.CheckUser); REL_COMPANIES holds the company master numbers.
+CREATE TABLE tblSonderkonditionen (SonderkonditionID integer PRIMARY KEY, Vertragsname text, Firma text, Firmengruppennummer bigint);
+CREATE TABLE tblUserMitgliederkategorie (ad_user_mitgliederkategorie_id serial PRIMARY KEY, ad_user_id bigint NOT NULL, SonderkonditionenID integer NOT NULL);
+CREATE TABLE tblGasUserMitgliederkategorie (ad_user_mitgliederkategorie_id serial PRIMARY KEY, ad_user_id bigint NOT NULL, SonderkonditionenID integer NOT NULL);
+CREATE TABLE tblLadetechnikUserMitgliederkategorie (ad_user_mitgliederkategorie_id serial PRIMARY KEY, ad_user_id bigint NOT NULL,
+    SonderkonditionenID integer NOT NULL, SonderkonditionID integer, Firma text, Firmengruppennummer bigint, ARTNR integer);
+CREATE SCHEMA lanneno;
+CREATE TABLE lanneno.REL_COMPANIES (CompanyID bigint PRIMARY KEY, Firmenstammnummer text);

@@ -20,3 +20,7 @@ INSERT INTO tblLaenderkennzeichen VALUES (1, 'Deutschland', '49', 'D', 'DE', 11,
 INSERT INTO Firmen VALUES (4711, 'Stadtwerke Muster GmbH', '421123456', '421123457', NULL, 1),
                           (4712, 'Wiener Muster AG', '421123456', NULL, NULL, 2);
 INSERT INTO tblOpenEntity VALUES ('6f1c2a52-8d3e-4b7a-9c11-2f0e5d4b8a01', 'Firmen', 4711);
+
+INSERT INTO tblSonderkonditionen VALUES (301, 'Handwerkskammer Muster', 'Handwerkskammer Muster', NULL), (302, 'Gasverbund Muster', 'Gasverbund Muster', NULL);
+INSERT INTO tblUserMitgliederkategorie (ad_user_id, SonderkonditionenID) VALUES (7, 301);
+INSERT INTO tblGasUserMitgliederkategorie (ad_user_id, SonderkonditionenID) VALUES (7, 302);

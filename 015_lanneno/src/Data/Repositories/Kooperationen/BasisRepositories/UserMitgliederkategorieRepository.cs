@@ -79,7 +79,7 @@ namespace lanneno.Data.Repositories.Kooperationen.BasisRepositories
                         lanneno.REL_COMPANIES c
                     ON 
                         so.Firmengruppennummer = c.CompanyID
-                WHERE SonderkonditionenID IN (SELECT SonderkonditionenID FROM {TableName} WHERE ad_user_id = {userID}) AND rr.ARTNR ={(int)Produkt}
+                WHERE SonderkonditionenID IN (SELECT SonderkonditionenID FROM {TableName} WHERE ad_user_id = {userID}) AND so.ARTNR ={(int)Produkt}
 
                 ORDER BY so.Firma ");
         }
