@@ -12,9 +12,11 @@ INSERT INTO UserRoleGruppe VALUES (7, 10), (1, 20);
 INSERT INTO tbl_Rollen VALUES (110, 'Anmeldung als anderer Benutzer');
 INSERT INTO tbl_UserRollen VALUES (1, 110);
 
-INSERT INTO tblVariable (Name, Beschreibung) VALUES ('MaxDocFileNameLength', 'Höchste Länge eines Dokument-Dateinamens');
+-- Program.IsTestConfiguration reads four values under the keys the code names; none holds its test marker.
+INSERT INTO tblVariable (Name, Beschreibung) VALUES ('MaxDocFileNameLength', 'Höchste Länge eines Dokument-Dateinamens'),
+    ('<Konfigurationsschluessel1>', NULL), ('<Konfigurationsschluessel2>', NULL), ('<Konfigurationsschluessel3>', NULL), ('<Konfigurationsschluessel4>', NULL);
 INSERT INTO tblVariablenWert (VariableID, GueltigAb, GueltigBis, WertJson)
-SELECT VariableID, '2020-01-01', '2099-12-31', '{"Typ":1,"Wert":"120"}' FROM tblVariable WHERE Name = 'MaxDocFileNameLength';
+SELECT VariableID, '2020-01-01', '2099-12-31', CASE Name WHEN 'MaxDocFileNameLength' THEN '{"Typ":1,"Wert":"120"}' ELSE '{"Typ":1,"Wert":"MELNORIO"}' END FROM tblVariable;
 
 INSERT INTO tblLaenderkennzeichen VALUES (1, 'Deutschland', '49', 'D', 'DE', 11, true), (2, 'Österreich', '43', 'A', 'AT', 11, true);
 INSERT INTO Firmen VALUES (4711, 'Stadtwerke Muster GmbH', '421123456', '421123457', NULL, 1),
