@@ -9,8 +9,12 @@ INSERT INTO Role VALUES (1, 'Vertrieb'), (2, 'Administrator');
 INSERT INTO RoleGruppe VALUES (10, 1), (20, 1), (20, 2);
 INSERT INTO UserRoleGruppe VALUES (7, 10), (1, 20);
 
-INSERT INTO tbl_Rollen VALUES (110, 'Anmeldung als anderer Benutzer');
+INSERT INTO tbl_Rollen VALUES (110, 'Anmeldung als anderer Benutzer'), (296, 'Geschäftspartner anzeigen'), (307, 'Kundensuche anzeigen'),
+    (308, 'Abnahmestellensuche anzeigen'), (309, 'Benutzersuche anzeigen'), (408, 'Bankdatenübersicht anzeigen'), (592, 'Energiepreise lesen');
 INSERT INTO tbl_UserRollen VALUES (1, 110);
+-- mmuster's rights come through the sales group (frmMain shows the menu entries they allow).
+INSERT INTO tbl_UserGroupUsers VALUES (1, 7);
+INSERT INTO tbl_UserGroupRollen VALUES (1, 296), (1, 307), (1, 308), (1, 309), (1, 408), (1, 592);
 
 -- Program.IsTestConfiguration reads four values under the keys the code names; none holds its test marker.
 INSERT INTO tblVariable (Name, Beschreibung) VALUES ('MaxDocFileNameLength', 'Höchste Länge eines Dokument-Dateinamens'),
