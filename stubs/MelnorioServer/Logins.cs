@@ -56,7 +56,8 @@ public sealed class Logins
     }
 
     /// <summary>
-    /// Windows sign-in: the Windows user name is the UserID of an active intranet user.
+    /// Windows sign-in: the Windows user name is the UserID or the Windows account (MSAD_ID) of an
+    /// active intranet user; the token names the UserID.
     /// </summary>
     public LoginResult LoginActiveDirectory(string userName)
     {
@@ -66,7 +67,7 @@ public sealed class Logins
         {
             result.LoginSuccess = true;
             result.IdUser = Convert.ToInt64(row["id"]);
-            SignIn(userName);
+            SignIn((string)row["userid"]);
         }
         else
         {
@@ -118,8 +119,9 @@ public sealed class Logins
     private DataRow UserRow(string userName, bool intranetOnly)
     {
         DataTable table = _database.Query(
-            "SELECT ID, UserID, PasswordHash, Aktiv, LoginSperren FROM tblUser WHERE lower(UserID) = lower($1)"
-            + (intranetOnly ? " AND INTRANET_USER = 1" : ""), userName ?? "");
+            "SELECT ID, UserID, PasswordHash, Aktiv, LoginSperren FROM tblUser WHERE "
+            + (intranetOnly ? "(lower(UserID) = lower($1) OR lower(MSAD_ID) = lower($1)) AND INTRANET_USER = 1 ORDER BY ID LIMIT 1" : "lower(UserID) = lower($1)"),
+            userName ?? "");
         return table.Rows.Count > 0 ? table.Rows[0] : null;
     }
 

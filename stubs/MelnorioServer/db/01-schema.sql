@@ -73,3 +73,8 @@ CREATE TABLE tblLadetechnikUserMitgliederkategorie (ad_user_mitgliederkategorie_
     SonderkonditionenID integer NOT NULL, SonderkonditionID integer, Firma text, Firmengruppennummer bigint, ARTNR integer);
 CREATE SCHEMA lanneno;
 CREATE TABLE lanneno.REL_COMPANIES (CompanyID bigint PRIMARY KEY, Firmenstammnummer text);
+
+-- What frmMain_Load checks for the signed-in user: pending return debits and assessments.
+CREATE TABLE tabRuecklastschrift (RL_ID serial PRIMARY KEY, RL_IGNORIEREN integer NOT NULL DEFAULT 0, RL_BEARBEITER bigint);
+CREATE TABLE tabAssessment (ASS_ID serial PRIMARY KEY, ASS_Bearbeiter bigint, ASS_Status integer NOT NULL DEFAULT 0);
+CREATE TABLE tabAssmentMerge (AMT_ID serial PRIMARY KEY, AMT_AID integer REFERENCES tabAssessment, AMT_BearbeiterT2 text);
