@@ -828,7 +828,7 @@ namespace Verwaltung
 		private void tsmFirstSaleAnschreibenÜbersicht_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			using (var frmFirstSaleAnschreibenÜbersicht = new FirstSaleAnschreibenÜbersicht()) frmFirstSaleAnschreibenÜbersicht.ShowDialog(this);
+			using (var frmFirstSaleAnschreibenÜbersicht = new Verwaltung.Formulare.Anschreiben.LorvaVoAnschreibenÜbersicht()) frmFirstSaleAnschreibenÜbersicht.ShowDialog(this);
 		}
 
 		private void tsmAdressenquellenÜbersicht_Click(object sender, EventArgs e)

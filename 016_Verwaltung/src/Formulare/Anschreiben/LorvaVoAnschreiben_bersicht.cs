@@ -10,6 +10,8 @@ namespace Verwaltung.Formulare.Anschreiben
     using lanneno.Rollen;
     using lanneno.UI.Forms.Controls.Grid;
     using Telerik.WinControls.UI;
+    using LorvaVoAnschreiben = lanneno.Data.Entities.Anschreiben.FirstSaleAnschreiben;
+    using LorvaVoAnschreibenClient = Verwaltung.Clients.FirstSale.Anschreiben.FirstSaleAnschreibenClient;
 
     public class LorvaVoAnschreibenÜbersicht : Form
     {
@@ -78,7 +80,7 @@ namespace Verwaltung.Formulare.Anschreiben
             if (MessageBoxLanneno.ShowQuestionMessage($"Möchten Sie {anzahl} Anschreiben{(anzahl == 1 ? string.Empty : string.Empty)} löschen?", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 Cursor.Current = Cursors.WaitCursor;
-                this.apiClient.DeleteLorvaVoAnschreiben(ids);
+                this.apiClient.DeleteFirstSaleAnschreiben(ids);
                 this.LorvaVoAnschreibenGrid();
             }
         }
@@ -141,7 +143,7 @@ namespace Verwaltung.Formulare.Anschreiben
                 selectedId = this.GetSelectedAnschreiben().ID;
             }
 
-            ((RadGridView)this.gridLorvaVo).DataSource = this.apiClient.GetLorvaVoAnschreiben();
+            ((RadGridView)this.gridLorvaVo).DataSource = this.apiClient.GetFirstSaleAnschreiben();
 
             if (selectedId.HasValue)
             {
