@@ -954,7 +954,7 @@ namespace Verwaltung
 		private void tsmRisikomanagementKonfiguration_Click(object sender, EventArgs e)
 		{
 			System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-			MdiManagerInstance.OpenOrSelectForm<RisikomanagementUebersichtForm>(this);
+			MdiManagerInstance.OpenOrSelectForm<Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration.RisikoKonfigurationUebersichtForm>(this);
 		}
 
 		private void tsmErweiterte_Prov_Abschlag_Click_Click(object sender, EventArgs e)
