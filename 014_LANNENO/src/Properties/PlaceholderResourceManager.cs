@@ -16,6 +16,11 @@ namespace lanneno.Properties
             _shipped = assembly.GetManifestResourceInfo(baseName + ".resources") != null;
         }
 
+        // ResourceManager.GetObject(name) and GetString(name) don't go through the virtual overloads below.
+        public new object GetObject(string name) => GetObject(name, null);
+
+        public new string GetString(string name) => GetString(name, null);
+
         public override object GetObject(string name, CultureInfo culture)
         {
             object obj = _shipped ? base.GetObject(name, culture) : null;

@@ -56,7 +56,10 @@ CREATE TABLE tblVariablenWert (VariablenWertID serial PRIMARY KEY, VariableID in
 
 -- Companies and country codes as far as the phone-number lookup (SOAP GetIDFirma) reads them
 -- (015 KundenRepository.GetFirmaID, Laenderkennzeichen).
-CREATE TABLE tblLaenderkennzeichen (ID bigint PRIMARY KEY, Land text, Landesvorwahl text, LKZ text, LKZ2 text, UstidLaenge integer, EU boolean);
+CREATE TABLE tblLaenderkennzeichen (ID bigint PRIMARY KEY, Land text, Landesvorwahl text, LKZ text, LKZ2 text, UstidLaenge integer, EU boolean,
+    Ausgewaehlt integer NOT NULL DEFAULT 1);
+-- The country codes offered in the forms (015 LaenderkennzeichenDataHandler).
+CREATE VIEW Laenderkennzeichen AS SELECT * FROM tblLaenderkennzeichen;
 CREATE TABLE Firmen (ID bigint PRIMARY KEY, Firma text, Telefon text, Telefax text, MobilTelefon text,
     LaenderkennzeichenID bigint REFERENCES tblLaenderkennzeichen);
 
