@@ -21,7 +21,9 @@ CREATE TABLE tblUser (
     Improved integer, MitgliederSoll integer, MarktforscherID integer, PIN text, changesql integer,
     sqlupdate integer, providerno text, providerpass text, SAPID text, FutureActive integer,
     FutureActiveDate timestamp, Druck integer, KueID integer, MSAD_ID text, LiveZGW integer, Domain text,
-    kasse integer, inaktv integer, sapinaktiv integer
+    kasse integer, inaktv integer, sapinaktiv integer,
+    -- read by 015 UserRepository.GetUser (UserEntity)
+    VPID text, AdresseOK boolean NOT NULL DEFAULT true, IDBearbeiter bigint, IDBetriebsstaette bigint
 );
 
 CREATE VIEW vwusers AS
@@ -81,3 +83,14 @@ CREATE TABLE lanneno.REL_COMPANIES (CompanyID bigint PRIMARY KEY, Firmenstammnum
 CREATE TABLE tabRuecklastschrift (RL_ID serial PRIMARY KEY, RL_IGNORIEREN integer NOT NULL DEFAULT 0, RL_BEARBEITER bigint);
 CREATE TABLE tabAssessment (ASS_ID serial PRIMARY KEY, ASS_Bearbeiter bigint, ASS_Status integer NOT NULL DEFAULT 0);
 CREATE TABLE tabAssmentMerge (AMT_ID serial PRIMARY KEY, AMT_AID integer REFERENCES tabAssessment, AMT_BearbeiterT2 text);
+
+-- Messages shown in the forms (015 Meldung: tblMeldung; MeldungRepository reads it as Meldung by ID).
+CREATE TABLE tblMeldung (MeldungID integer PRIMARY KEY, Titel text, Beschreibung text);
+CREATE VIEW Meldung AS SELECT MeldungID AS ID, * FROM tblMeldung;
+
+-- What 015 UserRepository.GetUser joins to the user row.
+CREATE TABLE tblUserHierarchie (IDUser bigint NOT NULL, Ist_VP boolean, IDHierarchie integer, Schnittstelle text, IDZuschnitt integer,
+    AbsenderEmail text, CC_Empfaenger text, BCC_Empfaenger text, Wiedervorlage_Freigabe boolean, GewaehlteHierarchie integer,
+    GewaehltesZuschnittSFKMitarbeiter integer, GewaehltesZuschnittSFKVertriebler integer, IDFachbereich integer);
+CREATE TABLE tblRahmenvertragTippgeber (ID bigint PRIMARY KEY, ERP_Name text);
+CREATE TABLE SmartHybridClientInformation (VPID text, LetzterLogin timestamp, letzteAenderung timestamp);

@@ -12,9 +12,11 @@ INSERT INTO UserRoleGruppe VALUES (7, 10), (1, 20);
 INSERT INTO tbl_Rollen VALUES (110, 'Anmeldung als anderer Benutzer'), (296, 'Geschäftspartner anzeigen'), (307, 'Kundensuche anzeigen'),
     (308, 'Abnahmestellensuche anzeigen'), (309, 'Benutzersuche anzeigen'), (408, 'Bankdatenübersicht anzeigen'), (592, 'Energiepreise lesen');
 INSERT INTO tbl_UserRollen VALUES (1, 110);
--- mmuster's rights come through the sales group (frmMain shows the menu entries they allow).
+-- mmuster's rights come through the sales group (frmMain shows the menu entries they allow). The customer
+-- search (307, opened at start when given) is not among them: frmMitglieder_Load reads its lists with SQL
+-- hidden behind TextStore, which no server here can run.
 INSERT INTO tbl_UserGroupUsers VALUES (1, 7);
-INSERT INTO tbl_UserGroupRollen VALUES (1, 296), (1, 307), (1, 308), (1, 309), (1, 408), (1, 592);
+INSERT INTO tbl_UserGroupRollen VALUES (1, 296), (1, 308), (1, 309), (1, 408), (1, 592);
 
 -- Program.IsTestConfiguration reads four values under the keys the code names; none holds its test marker.
 INSERT INTO tblVariable (Name, Beschreibung) VALUES ('MaxDocFileNameLength', 'Höchste Länge eines Dokument-Dateinamens'),
