@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using lanneno.Export;
 using lanneno.Extensions;
@@ -183,6 +184,54 @@ namespace Verwaltung
         private void FormMitglieder_ResizeEnd(object sender, EventArgs e)
         {
         }
+
+        // The launch service piece 6 calls _externerAnwendungsAbrufer is the one the constructor
+        // creates and the form disposes when it closes.
+        private global::Verwaltung.Services.ExternalApplicationLaunch.ExternApplicationService _externerAnwendungsAbrufer => _externApplicationService;
+
+        // The member-number box of the search (AvKwifI2GE, shown with Ta6wzrJGWW) under the name
+        // piece 6 reads it by.
+        private global::Verwaltung.Classes.LannenoControls.LannenoTextBox autoCompleteTextBoxMitgliedsNr => AvKwifI2GE;
+
+        /// <summary>
+        /// The entry chosen in an autocomplete text box, converted to T. An empty or non-numeric
+        /// text throws, as the caller checks nothing.
+        /// </summary>
+        private static T GetAutocompleteSelectedItem<T>(TextBox textBox)
+        {
+            return (T)Convert.ChangeType(textBox.Text.Trim(), typeof(T));
+        }
+
+        /// <summary>
+        /// The member number of the company in the current grid row, looked up as frmASListe's
+        /// IsMs does. With no row or id 0 the message for key is shown and null returned.
+        /// </summary>
+        private int? GetSelectedFirmaId(lanneno.enums.Meldung.Meldung key)
+        {
+            long firmaId = TMQwlRklQT.CurrentRow?.Cells[nameof(Mitglied.MitgliedId)].Value.ToLong() ?? 0;
+            if (firmaId == 0)
+            {
+                var msg = lanneno.Data.Repositories.Meldung.MeldungRepository.Current.Get((int)key);
+                MessageBoxLanneno.ShowExclamationMessage(msg.Beschreibung);
+                return null;
+            }
+            return _kundeClient.GetFirma(firmaId).Value?.Mitgliedsnr;
+        }
+
+        /// <summary>
+        /// Deleting with archiving is the form's delete action (lbFrmActiveDel_Click): after the
+        /// question the company gets the deleted status and its record stays stored.
+        /// </summary>
+        private Task _firmaLoeschenUndArchivieren()
+        {
+            lbFrmActiveDel_Click(this, EventArgs.Empty);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Removing the IHK id: no piece, model or client holds an IHK id, so nothing is done.
+        /// </summary>
+        private Task _ihkIdLoeschen() => Task.CompletedTask;
     }
 
     /// <summary>
@@ -210,5 +259,17 @@ namespace Verwaltung
     {
         // added: used by frmMitglieder, value not known
         Aktive = 1
+    }
+
+    /// <summary>
+    /// The BoniCenter link with no action given, as frmMitglieder's BonScoring opener asks for it;
+    /// the action stays empty.
+    /// </summary>
+    internal static class BoniCenterUrlGeneratorExtensions
+    {
+        internal static System.Uri GenerateBoniCenterUrl(this lanneno.LaunchExternalApplication.BoniCenterUrlGenerator generator, long id)
+        {
+            return generator.GenerateBoniCenterUrl(id, string.Empty);
+        }
     }
 }
