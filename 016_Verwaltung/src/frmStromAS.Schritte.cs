@@ -282,16 +282,8 @@ namespace Verwaltung
             // Handed on to the user's branch assignment read at sign-in (UserSession.HasBranch).
             internal static bool IstKompetenzZentrumAktiv() => UserSession.Current?.HasBranch() ?? false;
 
-            // The branch of the user's first entry in tblBranchAssigment (as clsFunctions.HasBranch reads it).
-            internal static long GetKompetenzZentrumId()
-            {
-                DataTable zuordnung = lanneno.SQL.SqlAccessor.GetDataTable("Select * From tblBranchAssigment Where UserId = " + SessionManager.GetIDUser().ToString());
-                if (zuordnung.Rows.Count == 0 || !zuordnung.Columns.Contains("IDNiederlassung"))
-                {
-                    return 0;
-                }
-                return zuordnung.Rows[0]["IDNiederlassung"].ToLong();
-            }
+            // The user's branch, as the session gives it (Anmeldung.GetBranchID).
+            internal static long GetKompetenzZentrumId() => Anmeldung.GetBranchID();
         }
 
         /// <summary>
