@@ -23,6 +23,15 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void Action_APhoneCallLinkOpensTheCallersEntity()
+        {
+            var launcher = new LaunchManager(new[] { "lanneno://open/?action=/PhoneCallOpenEntity&AuthKey=k1&rufnummer=%2B49421123456" });
+
+            Assert.Equal(LaunchAction.PhoneCallOpenEntity, launcher.Action);
+            Assert.Equal("+49421123456", launcher.GetParameter("rufnummer"));
+        }
+
+        [Fact]
         public void Action_WithoutALinkOpensTheCustomerSearch()
         {
             var launcher = new LaunchManager(new[] { "/login" });

@@ -104,7 +104,7 @@ namespace Lanneno.Tests
             var withoutRight = JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginAsOtherUser("mmuster", "Sommer2024!", "admin"));
 
             Assert.True(allowed.LoginSuccess);
-            Assert.Equal(7, allowed.IdImpersonatedUser);
+            Assert.Equal(7, allowed.IdUser);
             Assert.False(withoutRight.LoginSuccess);
         }
 

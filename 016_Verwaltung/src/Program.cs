@@ -232,8 +232,8 @@ namespace Verwaltung
                     // ThreadException handler, because no message loop is running yet.
                     uiSichtbar = OpenEntity();
 
-                    string guid = Launcher.GetParameter("tguid");
-                    // An invalid or missing "tguid" ends the start after a message, even though
+                    string guid = Launcher.GetParameter("guid");
+                    // An invalid or missing "guid" ends the start after a message, even though
                     // the user is already signed in.
                     if (!Guid.TryParse(guid, out _))
                     {

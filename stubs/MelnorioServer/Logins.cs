@@ -92,8 +92,8 @@ public sealed class Logins
 
     /// <summary>
     /// The signing-in user's password is checked; success needs the right to sign in as
-    /// another user; IdUser stays the signing-in user's (the session's token is his) and the
-    /// target's ID comes back as IdImpersonatedUser.
+    /// another user and an existing target; the session is then the target's (IdUser, IdImpersonatedUser and the
+    /// token), as Program.UserSwitchAnmeldung starts it with IdUser and keeps the signing-in user's name.
     /// </summary>
     public LoginResult LoginAsOtherUser(string authUser, string authUserPassword, string targetUser)
     {
@@ -103,12 +103,17 @@ public sealed class Logins
             return result;
         }
         DataRow auth = UserRow(authUser, false);
-        result.LoginSuccess = _database.Query(
+        DataRow target = UserRow(targetUser, false);
+        result.LoginSuccess = target != null && _database.Query(
             "SELECT 1 FROM tbl_UserRollen WHERE IDUser = $1 AND IDRolle = $2",
             Convert.ToInt64(auth["id"]), RolleAnmeldungAlsAndererBenutzer).Rows.Count > 0;
-        DataRow target = UserRow(targetUser, false);
-        result.IdImpersonatedUser = target == null ? 0 : Convert.ToInt64(target["id"]);
-        if (!result.LoginSuccess)
+        if (result.LoginSuccess)
+        {
+            result.IdUser = Convert.ToInt64(target["id"]);
+            result.IdImpersonatedUser = result.IdUser;
+            SignIn((string)target["userid"]);
+        }
+        else
         {
             _httpContextAccessor.HttpContext?.Items.Remove(JwtIssuer.SignedInUserKey);
             result.Message = "Keine Berechtigung zur Anmeldung als anderer Benutzer.";

@@ -22,7 +22,8 @@ namespace lanneno.Launch
 		private readonly LaunchUrlParameterMapping[] urlParameterMapping = new[]
 			{
 				new LaunchUrlParameterMapping("/KundeOeffnen", LaunchAction.KundeOeffnen, new string[] { "customerkey", "guid" }),
-				new LaunchUrlParameterMapping("/EntityOeffnen", LaunchAction.EntityMitGuidOeffnen, new string[] { "guid", "typ" })
+				new LaunchUrlParameterMapping("/EntityOeffnen", LaunchAction.EntityMitGuidOeffnen, new string[] { "guid", "typ" }),
+				new LaunchUrlParameterMapping("/PhoneCallOpenEntity", LaunchAction.PhoneCallOpenEntity, new string[] { "AuthKey", "rufnummer" })
 			};
 
 		public LaunchManager(string[] args)
