@@ -255,7 +255,10 @@ namespace Telerik.WinControls.UI
                 new XAttribute("PinPosition", c.PinPosition), new XAttribute("HeaderText", c.HeaderText ?? ""),
                 new XAttribute("FormatString", c.FormatString ?? ""))));
             var doc = new XDocument(new XElement("RadGridView", new XElement("MasterTemplate", cols, new XElement("Templates"))));
-            doc.Save(stream);
+            // Without a byte-order mark: LannenoRadGridViewLayoutManager turns the bytes into a string
+            // (Encoding.UTF8.GetString) and parses it, which a leading BOM character would break.
+            using (var writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { Encoding = new System.Text.UTF8Encoding(false), Indent = true }))
+                doc.Save(writer);
         }
 
         public void LoadLayout(Stream stream)
