@@ -15,5 +15,15 @@ namespace lanneno.Classes
         public static int GetCurrentCompanyKindId() => UserSession.Current?.GetRoleID() ?? 0;
 
         public static long GetIDUser() => SessionManager.GetIDUser();
+
+        /// <summary>
+        /// The user's company kind is a municipal utility (cstAnbieterTypen.iStadtwerk).
+        /// </summary>
+        public static bool IsStadtwerk() => GetCurrentCompanyKindId() == (int)lanneno.cstAnbieterTypen.iStadtwerk;
+
+        /// <summary>
+        /// The user's company (vwusers.MandantID, as UserSession.GetIDFirma gives it).
+        /// </summary>
+        public static long GetCustomerId() => UserSession.Current?.GetIDFirma() ?? 0;
     }
 }
