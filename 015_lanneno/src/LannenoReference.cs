@@ -148,6 +148,14 @@ public class LannenoReference : INotifyPropertyChanged
 
 
     /// <summary>
+    /// The export templates of the delivery-point list (016 frmASListe: table, product, two dates). Their SQL is in
+    /// no file; empty, which the list reads as "no export".
+    /// </summary>
+    public static string ExportSQL => string.Empty;
+
+    public static string ExportControlSQL => string.Empty;
+
+    /// <summary>
     /// Hilfsfunktion, gibt den Tabellennamen der Referenzen zurück.
     /// </summary>
     /// <param name="produkt"></param>
