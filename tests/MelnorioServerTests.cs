@@ -1,4 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using lanneno.Graphics;
+using lanneno.Konfiguration;
+using LANNENO.UI.Winforms.Services.Variablen;
 using System.Data;
 using System.IdentityModel.Tokens.Jwt;
 using System.Linq;
@@ -117,6 +123,31 @@ namespace Lanneno.Tests
             Assert.Equal(7, new UserLogin().CheckUser(7, 0, false, true));
             Assert.Equal("mmuster", UserSession.Current.GetUserName());
             Assert.Equal(0, new UserLogin().CheckUser(404, 0, false, true));
+        }
+
+        [Fact]
+        public void FrmLogin_SignsInTheSeededUser_WithUserPasswordAndPictureCode()
+        {
+            SignIn();
+            KonfigurationService.Instance = new KonfigurationService(new List<IKonfigurationService> { new ApiVariablenService(() => ServerConnection.MelnorioClient) });
+            lanneno.User.UserProviderService.Instance = new lanneno.User.UserProviderService(_authService, new Verwaltung.Authentification.CrmContextUserProviderRepository());
+
+            using (var login = new frmLogin())
+            {
+                login.Show();
+                Field<Control>(login, "BenutzerTextBox").Text = "mmuster";
+                login.PasswortTextBox.Text = "Sommer2024!";
+                Field<Control>(login, "CaptchaTextBox").Text = Field<LoginCaptchaData>(login, "_captchaData").CaptchaCode;
+                typeof(frmLogin).GetMethod("AnmeldenButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+                Assert.Equal("mmuster", UserSession.Current.GetUserName());
+            }
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         [Fact]
