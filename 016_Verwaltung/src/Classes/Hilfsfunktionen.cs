@@ -34,17 +34,7 @@ namespace Verwaltung
         /// </summary>
         public void FillComboBox(string selectedValue, string table, string displayMember, string valueMember, string filter, ref Verwaltung.Classes.LannenoControls.LannenoComboBox combo, string orderBy, string reserve1, string reserve2)
         {
-            string sql = "SELECT * FROM " + table;
-            if (!string.IsNullOrEmpty(filter))
-            {
-                sql += " WHERE " + filter;
-            }
-            if (!string.IsNullOrEmpty(orderBy))
-            {
-                sql += " ORDER BY " + orderBy;
-            }
-
-            combo.Bind(SqlAccessor.GetDataTable(sql), displayMember, valueMember);
+            clsSQL.BindTable(combo, table, displayMember, valueMember, filter, orderBy);
             combo.SelectedValue = selectedValue;
         }
     }

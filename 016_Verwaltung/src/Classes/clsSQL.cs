@@ -110,6 +110,15 @@ namespace Verwaltung
         /// </summary>
         public void CreateCBO(string table, string valueMember, string displayMember, string columns, string filter, ref Verwaltung.Classes.LannenoControls.LannenoComboBox combo, string orderBy, string reserve1, string reserve2)
         {
+            BindTable(combo, table, displayMember, valueMember, filter, orderBy);
+            combo.SelectedIndex = -1;
+        }
+
+        /// <summary>
+        /// Binds the combo box to the rows of the table that the filter selects, sorted by orderBy.
+        /// </summary>
+        internal static void BindTable(LannenoComboBox combo, string table, string displayMember, string valueMember, string filter, string orderBy)
+        {
             string sql = "SELECT * FROM " + table;
             if (!string.IsNullOrEmpty(filter))
             {
@@ -121,7 +130,6 @@ namespace Verwaltung
             }
 
             combo.Bind(SqlAccessor.GetDataTable(sql), displayMember, valueMember);
-            combo.SelectedIndex = -1;
         }
 
         /// <summary>
