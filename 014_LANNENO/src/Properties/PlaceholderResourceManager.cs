@@ -16,10 +16,8 @@ namespace lanneno.Properties
             _shipped = assembly.GetManifestResourceInfo(baseName + ".resources") != null;
         }
 
-        // ResourceManager.GetObject(name) and GetString(name) don't go through the virtual overloads below.
-        public new object GetObject(string name) => GetObject(name, null);
-
-        public new string GetString(string name) => GetString(name, null);
+        // ResourceManager.GetObject(name) doesn't go through the overload below (GetString(name) does).
+        public override object GetObject(string name) => GetObject(name, null);
 
         public override object GetObject(string name, CultureInfo culture)
         {
