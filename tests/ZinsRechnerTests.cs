@@ -15,6 +15,13 @@ namespace Lanneno.Tests
     /// </summary>
     public class ZinsRechnerTests
     {
+        // The form's helpers log through lanneno.ServiceFactory; without a factory their type initializer fails,
+        // and the form shows that error modally (the run stalls when this class runs first).
+        public ZinsRechnerTests()
+        {
+            lanneno.ServiceFactory.LoggerFactory ??= new Microsoft.Extensions.Logging.LoggerFactory();
+        }
+
         private static T Feld<T>(Form form, string name) =>
             (T)typeof(frmZinsRechner).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
