@@ -7,10 +7,11 @@ namespace MelnorioServer;
 /// <summary>
 /// The SOAP operations of MelnorioService (016 Verwaltung.MELNORIOWebReference) this server
 /// serves: asmx shape, document/literal wrapped, namespace and SOAPAction http://tempuri.org/.
-/// Login* answer LoginResult as JSON text.
+/// Login* answer LoginResult as JSON text. The operations of each job group stand in a file of their own
+/// (partial interface and class).
 /// </summary>
 [ServiceContract(Namespace = "http://tempuri.org/")]
-public interface IMelnorioService
+public partial interface IMelnorioService
 {
     [OperationContract(Action = "http://tempuri.org/GetDataSetAsByteArray")]
     byte[] GetDataSetAsByteArray(string sql);
@@ -34,7 +35,7 @@ public interface IMelnorioService
     long? GetIDFirma(string telNr);
 }
 
-public sealed class MelnorioSoapService : IMelnorioService
+public sealed partial class MelnorioSoapService : IMelnorioService
 {
     private static readonly JsonSerializerOptions PascalCase = new() { PropertyNamingPolicy = null };
 

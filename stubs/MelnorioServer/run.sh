@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts (or stops) the stand-in application server with its database, on 127.0.0.1:
 #   run.sh start   makes a PostgreSQL cluster in a temporary folder (port 55432), loads db/*.sql,
-#                  maps the machine's user name to the seeded user mmuster (Windows sign-in),
+#                  maps the machine's user name to the seeded user $MELNORIO_WINUSER (default mmuster; Windows sign-in),
 #                  builds and starts the server (port 5080, the URLs of 016_Verwaltung/App.config)
 #   run.sh stop    stops both and removes the temporary folder
 # The state (folder, server PID) is kept in $MELNORIO_STATE (default /tmp/melnorio-server.state).
@@ -48,9 +48,10 @@ start() {
   for f in "$here"/db/*.sql; do
     as_pg psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -p "$pgport" -U melnorio -d melnorio -f "$f" >/dev/null
   done
-  # The machine's user signs in through Windows sign-in (LoginActiveDirectory) as the seeded user mmuster.
-  echo "UPDATE tblUser SET MSAD_ID = :'winuser' WHERE UserID = 'mmuster';" \
-    | as_pg psql -q -v ON_ERROR_STOP=1 -v winuser="$(id -un)" -h 127.0.0.1 -p "$pgport" -U melnorio -d melnorio >/dev/null
+  # The machine's user signs in through Windows sign-in (LoginActiveDirectory) as the seeded user
+  # $MELNORIO_WINUSER (default mmuster; admin holds every right).
+  echo "UPDATE tblUser SET MSAD_ID = :'winuser' WHERE UserID = :'seeduser';" \
+    | as_pg psql -q -v ON_ERROR_STOP=1 -v winuser="$(id -un)" -v seeduser="${MELNORIO_WINUSER:-mmuster}" -h 127.0.0.1 -p "$pgport" -U melnorio -d melnorio >/dev/null
 
   if curl -s -o /dev/null "$url/"; then
     echo "Port of $url is in use by another process" >&2
