@@ -85,7 +85,8 @@ CREATE TABLE tabAssessment (ASS_ID serial PRIMARY KEY, ASS_Bearbeiter bigint, AS
 CREATE TABLE tabAssmentMerge (AMT_ID serial PRIMARY KEY, AMT_AID integer REFERENCES tabAssessment, AMT_BearbeiterT2 text);
 
 -- Messages shown in the forms (015 Meldung: tblMeldung; MeldungRepository reads it as Meldung by ID).
-CREATE TABLE tblMeldung (MeldungID integer PRIMARY KEY, Titel text, Beschreibung text);
+CREATE TABLE tblMeldung (MeldungID integer PRIMARY KEY, Titel text, Beschreibung text, Aktuell integer NOT NULL DEFAULT 1,
+    DatumVon timestamp, DatumBis timestamp);
 CREATE VIEW Meldung AS SELECT MeldungID AS ID, * FROM tblMeldung;
 
 -- What 015 UserRepository.GetUser joins to the user row.
@@ -94,3 +95,8 @@ CREATE TABLE tblUserHierarchie (IDUser bigint NOT NULL, Ist_VP boolean, IDHierar
     GewaehltesZuschnittSFKMitarbeiter integer, GewaehltesZuschnittSFKVertriebler integer, IDFachbereich integer);
 CREATE TABLE tblRahmenvertragTippgeber (ID bigint PRIMARY KEY, ERP_Name text);
 CREATE TABLE SmartHybridClientInformation (VPID text, LetzterLogin timestamp, letzteAenderung timestamp);
+
+-- Buttons a user may use on a form (015 ButtonRightsRepository): a null UserID, UserGroupID or FachbereichID matches
+-- everyone.
+CREATE TABLE tblButtonRights (ID serial PRIMARY KEY, FormName text NOT NULL, ButtonName text NOT NULL, UserID bigint,
+    UserGroupID integer, FachbereichID integer);

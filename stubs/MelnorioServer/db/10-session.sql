@@ -769,3 +769,61 @@ INSERT INTO tbl_UserGroupUsers VALUES (2, 1);
 INSERT INTO tbl_UserGroupRollen SELECT 2, ID FROM tbl_Rollen;
 -- admin may sign in through Windows too (MELNORIO_WINUSER=admin in run.sh), for trying every job.
 UPDATE tblUser SET INTRANET_USER = 1 WHERE UserID = 'admin';
+
+-- Notices (lanneno.enums.Meldung.Meldung): one row per member, the windows read them by number (MeldungRepository,
+-- SOAP GetMeldung). Titel and Beschreibung are the member's Description; the configured texts are not in the code.
+INSERT INTO tblMeldung (MeldungID, Titel, Beschreibung) VALUES
+    (1, 'Vertragsstrafe vorhanden - Mitglied', 'Vertragsstrafe vorhanden - Mitglied'),
+    (2, 'Vertragsstrafe vorhanden - Abnahmestellen', 'Vertragsstrafe vorhanden - Abnahmestellen'),
+    (3, 'Vertriebsstopp', 'Vertriebsstopp'),
+    (4, 'RLM Security-Abschlag', 'RLM Security-Abschlag'),
+    (5, 'E-Mail Signatur', 'E-Mail Signatur'),
+    (7, 'Mitgliedersuche - Zählerstand - Mitglied ohne MNR', 'Mitgliedersuche - Zählerstand - Mitglied ohne MNR'),
+    (8, 'Externe Applikation - Initialisierung fehlgeschlagen', 'Externe Applikation - Initialisierung fehlgeschlagen'),
+    (9, 'AS-Liste - Zählerstand - AS ohne IDFirma', 'AS-Liste - Zählerstand - AS ohne IDFirma'),
+    (10, 'Rechnungsübersicht - Datensatz ohne MNR', 'Rechnungsübersicht - Datensatz ohne MNR'),
+    (11, 'Bankdatenübersicht - Beschreibung der Spalte ''Merkmal''', 'Bankdatenübersicht - Beschreibung der Spalte ''Merkmal'''),
+    (12, 'Bankdatenübersicht - Beschreibung der Spalte ''PAN''', 'Bankdatenübersicht - Beschreibung der Spalte ''PAN'''),
+    (13, 'Bankdatenübersicht - Beschreibung der Spalte ''Aenderungskennzeichen''', 'Bankdatenübersicht - Beschreibung der Spalte ''Aenderungskennzeichen'''),
+    (14, 'Bankdatenübersicht - Beschreibung der Spalte ''Bankleitzahlloeschung''', 'Bankdatenübersicht - Beschreibung der Spalte ''Bankleitzahlloeschung'''),
+    (15, 'Rechnungsadresse Hinweis FirstSale', 'Rechnungsadresse Hinweis FirstSale'),
+    (16, 'Rechnungsadresse Hinweis Berechtigung', 'Rechnungsadresse Hinweis Berechtigung'),
+    (17, 'Bankverbindung Hinweis FirstSale', 'Bankverbindung Hinweis FirstSale'),
+    (18, 'Keine verfügbaren Provisions-Aktionen', 'Keine verfügbaren Provisions-Aktionen'),
+    (19, 'Provisions-Aktionen bearbeiten nicht erlaubt', 'Provisions-Aktionen bearbeiten nicht erlaubt'),
+    (20, 'Für diesen Kunden besteht aktuell kein Portalzugang', 'Für diesen Kunden besteht aktuell kein Portalzugang'),
+    (21, 'Die Abnahmestelle befindet sich in einem Beistellungsgebiet.', 'Die Abnahmestelle befindet sich in einem Beistellungsgebiet.'),
+    (22, 'Betreuung durch Key Account Managment', 'Betreuung durch Key Account Managment'),
+    (23, 'Zugangsdaten E-Mail', 'Zugangsdaten E-Mail'),
+    (24, 'Darf Tarif e.dynamic Strom nicht auswählen.', 'Darf Tarif e.dynamic Strom nicht auswählen.'),
+    (25, 'Darf Tarif e.individual Strom nicht auswählen.', 'Darf Tarif e.individual Strom nicht auswählen.'),
+    (26, 'Die Standardsignatur fuer VP-Infos.', 'Die Standardsignatur fuer VP-Infos.'),
+    (27, 'Bankdaten_Bank_leer', 'Bankdaten_Bank_leer'),
+    (28, 'Bankdaten_Blz_leer', 'Bankdaten_Blz_leer'),
+    (29, 'Bankdaten_Knr_leer', 'Bankdaten_Knr_leer'),
+    (30, 'Bankdaten_Kontostand_leer', 'Bankdaten_Kontostand_leer'),
+    (31, 'CheckSieBitteAdresseUndDieInhaberdaten', 'CheckSieBitteAdresseUndDieInhaberdaten'),
+    (32, 'DSGVODokBearbeitungDurchFirmaSonderregel', 'DSGVODokBearbeitungDurchFirmaSonderregel'),
+    (33, 'DSGVOVertragsstrafeDokBearbeitungDurchFirma', 'DSGVOVertragsstrafeDokBearbeitungDurchFirma'),
+    (34, 'FolgendeAbnahmestellenSindMitVertragsstrafeBelegt', 'FolgendeAbnahmestellenSindMitVertragsstrafeBelegt'),
+    (35, 'KeinInkassoBoniausdruck', 'KeinInkassoBoniausdruck'),
+    (36, 'KeineBearbeitungNachTeilkuende', 'KeineBearbeitungNachTeilkuende'),
+    (37, 'KeineDatenUmsatzsteuerID', 'KeineDatenUmsatzsteuerID'),
+    (38, 'Rechnungsuebersicht', 'Rechnungsuebersicht'),
+    (39, 'Vorgang_bei_Firma_beachten', 'Vorgang_bei_Firma_beachten'),
+    (40, 'VzNichtsZugeordnetBFirma', 'VzNichtsZugeordnetBFirma'),
+    (41, 'Zaehlerstandserfassung', 'Zaehlerstandserfassung');
+
+-- Links the start and the menus read by name (KonfigurationService.GetLink through REST VariableWert): the stand-in's
+-- REST base for the economy API, the web applications at 127.0.0.1 (they need a browser that does not run here).
+INSERT INTO tblVariable (Name, Beschreibung) VALUES ('LannenoApiWirtschaft', 'REST-Basis'), ('ADMIN_BACKEND', 'Web-Anwendung'),
+    ('VERMIETERWEB_BACKEND', 'Web-Anwendung'), ('ExternalApplication_DataCore_LeadManagement', 'Web-Anwendung'),
+    ('BoniCenter', 'Web-Anwendung'), ('LinkIndex', 'Web-Anwendung'), ('Service_Platzhalter', 'Web-Anwendung');
+INSERT INTO tblVariablenWert (VariableID, GueltigAb, GueltigBis, WertJson)
+SELECT VariableID, '2020-01-01', '2099-12-31', '{"Typ":5,"Wert":"' || CASE Name WHEN 'LannenoApiWirtschaft' THEN 'http://127.0.0.1:5080/'
+    ELSE 'http://127.0.0.1/' || lower(Name) || '/' END || '"}'
+FROM tblVariable WHERE Beschreibung IN ('REST-Basis', 'Web-Anwendung');
+
+-- The customer file's buttons (frmFirma, form FIRMA): admin may use all, mmuster may save.
+INSERT INTO tblButtonRights (FormName, ButtonName, UserID) VALUES ('FIRMA', 'btnSpeichern', 1), ('FIRMA', 'bt_nachuebertragungsenden', 1),
+    ('FIRMA', 'btnKopieren', 1), ('FIRMA', 'btnLoeschen', 1), ('FIRMA', 'btn_eopka', 1), ('FIRMA', 'btnSpeichern', 7);
