@@ -113,8 +113,17 @@ namespace Telerik.WinControls.UI
             set
             {
                 if (value == null) { Grid.DataSource = null; return; }
-                Grid.DataSource = value;
+                // DataBindingComplete is raised once the inner grid has finished binding: a handler that throws must not
+                // leave the inner grid half bound (it would show no rows on the next binding).
+                settingDataSource = true;
+                try { Grid.DataSource = value; }
+                finally { settingDataSource = false; }
                 AdoptColumns();
+                if (bindingCompletePending)
+                {
+                    bindingCompletePending = false;
+                    DataBindingComplete?.Invoke(this, new GridViewBindingCompleteEventArgs());
+                }
             }
         }
 
@@ -302,13 +311,16 @@ namespace Telerik.WinControls.UI
         private GridViewRowInfo RowAt(int rowIndex) => rowIndex >= 0 && rowIndex < Grid.Rows.Count && !Grid.Rows[rowIndex].IsNewRow ? GridViewRowInfo.Wrap(MasterTemplate, Grid.Rows[rowIndex]) : null;
         private GridViewColumn ColumnAt(int columnIndex) => columnIndex >= 0 && columnIndex < Grid.Columns.Count ? Grid.Columns[columnIndex].Tag as GridViewColumn : null;
 
+        private bool settingDataSource, bindingCompletePending;
+
         private void Wire()
         {
             Grid.DataBindingComplete += (s, e) =>
             {
                 AdoptColumns();
                 if (e.ListChangedType == ListChangedType.Reset) ApplySort();
-                DataBindingComplete?.Invoke(this, new GridViewBindingCompleteEventArgs());
+                if (settingDataSource) bindingCompletePending = true;
+                else DataBindingComplete?.Invoke(this, new GridViewBindingCompleteEventArgs());
             };
             Grid.ColumnRemoved += (s, e) => { if (e.Column.Tag is GridViewDataColumn c && Columns.Contains(c)) { Columns.quiet = true; Columns.Remove(c); Columns.quiet = false; } };
             Grid.CellClick += (s, e) => { var r = RowAt(e.RowIndex); if (r != null) CellClick?.Invoke(this, new GridViewCellEventArgs(r, ColumnAt(e.ColumnIndex))); };

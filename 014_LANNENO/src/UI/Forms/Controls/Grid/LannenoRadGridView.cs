@@ -296,12 +296,21 @@ namespace lanneno.UI.Forms.Controls.Grid
 				}
 			}
 
-			// A plain list does not tell the grid about removed items, so it is bound again.
+			// A plain list does not tell the grid about removed items, so it is bound again; the grid keeps the
+			// layout it shows (no new layout is applied for the same rows).
 			if (!(dataSource is IBindingList) && !(dataSource is DataTable) && !(dataSource is DataView))
 			{
 				var source = DataSource;
-				DataSource = null;
-				DataSource = source;
+				_applyingLayout = true;
+				try
+				{
+					DataSource = null;
+					DataSource = source;
+				}
+				finally
+				{
+					_applyingLayout = false;
+				}
 			}
 		}
 

@@ -68,6 +68,10 @@ public class FormButton : IAssignmentItem
 
     public string Button { get; set; }
 
+    // added: FormButtonRepository reads the button's name from FormButtonView as ButtonName; it is the Button column.
+    [DisplayOnly]
+    public string ButtonName { get => Button; set => Button = value; }
+
     public string FormName { get; set; }
 
     /// <summary>

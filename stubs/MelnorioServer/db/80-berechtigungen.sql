@@ -1,0 +1,126 @@
+-- Permissions, roles, user groups, buttons, saved searches, notices overview, departments, country codes and contact
+-- types per user (issue 26: jobs J26–J34). Seed rows use the IDs 80000–89999 (groups 1 and 2 are the groups of
+-- 03-seed and 10-session).
+
+-- T-SQL's bit columns take 1/0 and compare with them (the client writes SqlBool as 1/0, its SQL reads "Aktiv = 1").
+DO $$ BEGIN
+    IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '=' AND oprleft = 'boolean'::regtype AND oprright = 'integer'::regtype) THEN
+        CREATE FUNCTION bool_eq_int(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = ($2 <> 0)';
+        CREATE OPERATOR = (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bool_eq_int, NEGATOR = <>);
+        CREATE FUNCTION bool_ne_int(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 <> ($2 <> 0)';
+        CREATE OPERATOR <> (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bool_ne_int, NEGATOR = =);
+    END IF;
+END $$;
+UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
+
+-- The column list the edit forms read for their text lengths (SqlAccessor.GetSchema: information_schema.columns,
+-- which the server reads here): table names match in any case, a column answers under the spelling its comment
+-- gives (SQL Server keeps the case the client asks for), text has no length limit (-1, nvarchar(max)).
+CREATE EXTENSION IF NOT EXISTS citext;
+CREATE OR REPLACE VIEW information_schema_columns AS
+SELECT c.table_catalog::text AS table_catalog, c.table_schema::text AS table_schema, c.table_name::citext AS table_name,
+    COALESCE(col_description(format('%I.%I', c.table_schema, c.table_name)::regclass, c.ordinal_position::integer), c.column_name)::text
+        AS column_name,
+    c.ordinal_position::integer AS ordinal_position, c.is_nullable::text AS is_nullable, c.data_type::text AS data_type,
+    CASE WHEN c.data_type = 'text' THEN -1 ELSE c.character_maximum_length::integer END AS character_maximum_length,
+    c.numeric_precision::integer AS numeric_precision, c.numeric_scale::integer AS numeric_scale
+FROM information_schema.columns c WHERE c.table_schema NOT IN ('pg_catalog', 'information_schema');
+
+-- Roles: 015 Rolle (Berechtigungen.Rollen) is read from tbl_Rollen and written through its table name tblRollen.
+ALTER TABLE tbl_Rollen RENAME COLUMN Bezeichnung TO Beschreibung;
+ALTER TABLE tbl_Rollen ADD COLUMN IF NOT EXISTS LangBeschreibung text, ADD COLUMN IF NOT EXISTS Inaktiv boolean NOT NULL DEFAULT false,
+    ADD COLUMN IF NOT EXISTS AngelegtAm timestamp, ADD COLUMN IF NOT EXISTS AngelegtVon bigint,
+    ADD COLUMN IF NOT EXISTS BearbeitetAm timestamp, ADD COLUMN IF NOT EXISTS BearbeitetVon bigint;
+CREATE VIEW tblRollen AS SELECT * FROM tbl_Rollen;
+COMMENT ON COLUMN tblRollen.Beschreibung IS 'Beschreibung';
+COMMENT ON COLUMN tblRollen.LangBeschreibung IS 'LangBeschreibung';
+
+-- User groups (015 UserGroupsEntity: written as tblUserGroups, read as UserGroups) and the group of each account
+-- (Accounts.UserGruppe; AppDomain 4500 marks the sales-partner groups, 1300 the groups of the group overview).
+CREATE TABLE IF NOT EXISTS tblUserGroups (ID bigint PRIMARY KEY, Beschreibung text, GruppenName text, Aktiv boolean NOT NULL DEFAULT true,
+    VP boolean NOT NULL DEFAULT false, AppDomain integer NOT NULL DEFAULT 1300, IsFunctionGroup boolean NOT NULL DEFAULT false,
+    DateStamp timestamp DEFAULT LOCALTIMESTAMP, Hierarchiebezeichnung text);
+CREATE OR REPLACE VIEW UserGroups AS SELECT * FROM tblUserGroups;
+CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
+ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
+
+INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName, Aktiv, VP, AppDomain) VALUES
+    (1, 'Vertrieb', 'Vertrieb', 1, 0, 1300),
+    (2, 'Administration', 'Administration', 1, 0, 1300),
+    (80001, 'Innendienst', 'Innendienst', 1, 0, 1300),
+    (80002, 'Vertriebspartner', 'Vertriebspartner', 1, 1, 4500),
+    (80003, 'Archiv', 'Archiv', 0, 0, 1300)
+    ON CONFLICT (ID) DO NOTHING;
+INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1), (9, 80003) ON CONFLICT (UserID) DO UPDATE SET UserGruppe = EXCLUDED.UserGruppe;
+
+-- Role assignments (015 UserRolle, UserGroupRolle, FachbereichRolle): the entities write their table names with
+-- their own key and IDRollen, the repositories' SQL reads IDRolle; both stand over the rights tables of 01-schema,
+-- so an assignment changes what the user may do.
+ALTER TABLE tbl_UserRollen ADD COLUMN IF NOT EXISTS UserRollenID serial;
+ALTER TABLE tbl_UserGroupRollen ADD COLUMN IF NOT EXISTS UserGroupRollenID serial;
+ALTER TABLE tbl_FachbereichRollen ADD COLUMN IF NOT EXISTS FachbereichRolleID serial;
+CREATE VIEW tblUserRollen AS SELECT UserRollenID, IDUser, IDRolle, IDRolle AS IDRollen FROM tbl_UserRollen;
+CREATE VIEW tblUserGroupRollen AS SELECT UserGroupRollenID, IDUserGroup, IDUserGroup AS IDUserGruppe, IDRolle, IDRolle AS IDRollen
+    FROM tbl_UserGroupRollen;
+CREATE VIEW tblFachbereichRolle AS SELECT FachbereichRolleID, IDFachbereich, IDFachbereich AS FachbereichID, IDRolle, IDRolle AS IDRollen
+    FROM tbl_FachbereichRollen;
+
+-- Departments (015 Fachbereich: written as tblFachbereich, read as Fachbereich with its key as ID); a deleted
+-- department is set inactive.
+CREATE TABLE tblFachbereich (FachbereichID serial PRIMARY KEY, Bezeichnung text, KurzBezeichnung text, Aktiv boolean NOT NULL DEFAULT true);
+CREATE VIEW Fachbereich AS SELECT FachbereichID AS ID, * FROM tblFachbereich;
+COMMENT ON COLUMN tblFachbereich.Bezeichnung IS 'Bezeichnung';
+INSERT INTO tblFachbereich (FachbereichID, Bezeichnung, KurzBezeichnung) VALUES (80001, 'Vertrieb Innendienst', 'VID'),
+    (80002, 'Abrechnung', 'ABR'), (80003, 'Kundenservice', 'KS');
+SELECT setval(pg_get_serial_sequence('tblFachbereich', 'fachbereichid'), 80010);
+INSERT INTO User_Fachbereiche VALUES (7, 80003);
+-- The user's department (UserRepository.IstFachbereichZugewiesen asks before a department is deleted).
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS IDFachbereich integer;
+UPDATE tblUser SET IDFachbereich = 80003 WHERE ID = 7;
+
+-- Buttons whose use is granted per user, group or department (015 FormButton and its assignments): the button list
+-- FormButtonView over tblFormButton; the assignment tables under both the entities' and the SQL's names.
+CREATE TABLE tblFormButton (FormButtonID serial PRIMARY KEY, FormName text, Button text, Sort integer);
+COMMENT ON COLUMN tblFormButton.Button IS 'Button';
+COMMENT ON COLUMN tblFormButton.FormName IS 'FormName';
+CREATE VIEW FormButtonView AS SELECT FormButtonID, FormName, Button AS ButtonName, Button, Sort FROM tblFormButton;
+CREATE TABLE tblUserButton (UserButtonID serial PRIMARY KEY, IDUser bigint, FormButtonID integer);
+CREATE VIEW UserButton AS SELECT UserButtonID, IDUser AS UserID, FormButtonID FROM tblUserButton;
+CREATE TABLE tblUserGroupButton (UserGroupButtonID serial PRIMARY KEY, IDUserGroup bigint, FormButtonID integer);
+CREATE VIEW UserGroupButton AS SELECT UserGroupButtonID, IDUserGroup AS UserGroupID, FormButtonID FROM tblUserGroupButton;
+CREATE VIEW UserGruppeButton AS SELECT * FROM UserGroupButton;
+CREATE TABLE tblFachbereichButton (FachbereichButtonID serial PRIMARY KEY, FachbereichID integer, FormButtonID integer);
+CREATE VIEW FachbereichButton AS SELECT * FROM tblFachbereichButton;
+INSERT INTO tblFormButton (FormButtonID, FormName, Button, Sort) VALUES (80001, 'frmFirma', 'btnSpeichern', 1),
+    (80002, 'frmFirma', 'btnLoeschen', 2), (80003, 'frmStromAS', 'btnSpeichern', 1);
+SELECT setval(pg_get_serial_sequence('tblFormButton', 'formbuttonid'), 80010);
+INSERT INTO tblUserGroupButton (IDUserGroup, FormButtonID) VALUES (1, 80001), (2, 80001), (2, 80002), (2, 80003);
+
+-- Saved (extended) searches (015 AbfrageSpeziell: written as tblAbfrageSpeziell, read as tbl_ErweiterteSuche) and
+-- their assignment to users, groups and departments (the entities' names and key columns beside the SQL's IDErwSu).
+CREATE TABLE tbl_ErweiterteSuche (ID bigserial PRIMARY KEY, Name text, Abfrage text, ParameterDefinition text, ANZEIGENAME text);
+CREATE VIEW tblAbfrageSpeziell AS SELECT * FROM tbl_ErweiterteSuche;
+CREATE TABLE tbl_ErweiterteSucheAbfrage (ID bigserial PRIMARY KEY, DatenquelleID bigint REFERENCES tbl_ErweiterteSuche ON DELETE CASCADE,
+    TABELLE text, GROUPSTATEMENT text, ORDERSTATEMENT text);
+CREATE TABLE tbl_ErweiterteSucheBenutzer (ErweiterteSucheBenutzerID serial PRIMARY KEY, IDErwSu bigint, IDUser bigint);
+CREATE VIEW tblErweiterteSucheBenutzer AS SELECT ErweiterteSucheBenutzerID, IDErwSu, IDErwSu AS AbfrageID, IDUser, IDUser AS UserID
+    FROM tbl_ErweiterteSucheBenutzer;
+CREATE TABLE tbl_ErweiterteSucheGruppe (ErweiterteSucheGruppeID serial PRIMARY KEY, IDErwSu bigint, IDUserGroup bigint);
+CREATE VIEW tblErweiterteSucheGruppen AS SELECT ErweiterteSucheGruppeID, IDErwSu, IDErwSu AS AbfrageID, IDUserGroup, IDUserGroup AS UserGroupID
+    FROM tbl_ErweiterteSucheGruppe;
+CREATE TABLE tbl_ErweiterteSucheFachbereich (ErweiterteSucheFachbereichID serial PRIMARY KEY, IDErwSu bigint, IDFachbereich integer);
+CREATE VIEW tblErweiterteSucheFachbereich AS SELECT ErweiterteSucheFachbereichID, IDErwSu, IDErwSu AS AbfrageID, IDFachbereich,
+    IDFachbereich AS FachbereichID FROM tbl_ErweiterteSucheFachbereich;
+INSERT INTO tbl_ErweiterteSuche (ID, Name, Abfrage, ParameterDefinition, ANZEIGENAME) VALUES
+    (80001, 'Kunden nach Ort', 'SELECT ID, Firma FROM Firmen WHERE Ort = @Ort', '@Ort text', 'Kunden nach Ort'),
+    (80002, 'Kunden ohne Telefon', 'SELECT ID, Firma FROM Firmen WHERE Telefon IS NULL', NULL, 'Kunden ohne Telefon');
+SELECT setval(pg_get_serial_sequence('tbl_ErweiterteSuche', 'id'), 80010);
+INSERT INTO tbl_ErweiterteSucheAbfrage (DatenquelleID, TABELLE) VALUES (80001, 'Firmen'), (80002, 'Firmen');
+INSERT INTO tbl_ErweiterteSucheGruppe (IDErwSu, IDUserGroup) VALUES (80001, 1), (80001, 2), (80002, 2);
+
+-- Export rights on grids and the columns shown per user, group or department (015 DataGridExportRight,
+-- GridColumnAssignment); a deleted department or group loses its rows.
+CREATE TABLE DataGridExportRights (DataGridExportRightID serial PRIMARY KEY, DataGridID integer NOT NULL, UserGroupID bigint, UserID bigint,
+    FachbereichID integer);
+CREATE TABLE GridColumnAssignments (GridColumnAssignmentID serial PRIMARY KEY, GridColumnID integer NOT NULL, UserGroupID bigint, UserID bigint,
+    FachbereichID integer);
