@@ -124,3 +124,12 @@ CREATE TABLE DataGridExportRights (DataGridExportRightID serial PRIMARY KEY, Dat
     FachbereichID integer);
 CREATE TABLE GridColumnAssignments (GridColumnAssignmentID serial PRIMARY KEY, GridColumnID integer NOT NULL, UserGroupID bigint, UserID bigint,
     FachbereichID integer);
+
+-- Country codes (J33): the edit form reads the lengths of Land, LKZ and LKZ2 under the names BESCHREIBUNG, MESSAGE,
+-- MESSAGENEW and LANDESVORWAHL (SOAP LaenderkennzeichenTableSchemaErmitteln answers with these spellings).
+COMMENT ON COLUMN tblLaenderkennzeichen.Land IS 'BESCHREIBUNG';
+COMMENT ON COLUMN tblLaenderkennzeichen.LKZ IS 'MESSAGE';
+COMMENT ON COLUMN tblLaenderkennzeichen.LKZ2 IS 'MESSAGENEW';
+COMMENT ON COLUMN tblLaenderkennzeichen.Landesvorwahl IS 'LANDESVORWAHL';
+INSERT INTO tblLaenderkennzeichen (ID, Land, Landesvorwahl, LKZ, LKZ2, UstidLaenge, EU) VALUES (80001, 'Schweiz', '41', 'CH', 'CH', 12, false),
+    (80002, 'Niederlande', '31', 'NL', 'NL', 14, true);

@@ -116,6 +116,9 @@ namespace Telerik.WinControls.UI
                 // DataBindingComplete is raised once the inner grid has finished binding: a handler that throws must not
                 // leave the inner grid half bound (it would show no rows on the next binding).
                 settingDataSource = true;
+                // A list bound again after items were removed keeps its old position in the binding context; it is brought
+                // within the list first (the inner grid would otherwise move to a row that is gone).
+                if (Grid.BindingContext != null && value is System.Collections.IList) (Grid.BindingContext[value] as CurrencyManager)?.Refresh();
                 try { Grid.DataSource = value; }
                 finally { settingDataSource = false; }
                 AdoptColumns();
