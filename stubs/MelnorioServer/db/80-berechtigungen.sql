@@ -41,6 +41,7 @@ CREATE TABLE IF NOT EXISTS tblUserGroups (ID bigint PRIMARY KEY, Beschreibung te
     VP boolean NOT NULL DEFAULT false, AppDomain integer NOT NULL DEFAULT 1300, IsFunctionGroup boolean NOT NULL DEFAULT false,
     DateStamp timestamp DEFAULT LOCALTIMESTAMP, Hierarchiebezeichnung text);
 CREATE OR REPLACE VIEW UserGroups AS SELECT * FROM tblUserGroups;
+COMMENT ON COLUMN tblUserGroups.Beschreibung IS 'Beschreibung';
 CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
 ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
 
