@@ -134,3 +134,17 @@ COMMENT ON COLUMN tblLaenderkennzeichen.LKZ2 IS 'MESSAGENEW';
 COMMENT ON COLUMN tblLaenderkennzeichen.Landesvorwahl IS 'LANDESVORWAHL';
 INSERT INTO tblLaenderkennzeichen (ID, Land, Landesvorwahl, LKZ, LKZ2, UstidLaenge, EU) VALUES (80001, 'Schweiz', '41', 'CH', 'CH', 12, false),
     (80002, 'Niederlande', '31', 'NL', 'NL', 14, true);
+
+-- Contact types per user (J34, 016 frmKontaktartUsers): the editors, their value groups, the profile values and the
+-- values given to an editor, in the schema eopdb the form names.
+CREATE SCHEMA IF NOT EXISTS eopdb;
+CREATE TABLE eopdb.tblbearbeiter (ID bigint PRIMARY KEY, strName text, strVorName text, EMail text);
+CREATE TABLE eopdb.tblWert (WertID bigint PRIMARY KEY, SammelID bigint);
+CREATE TABLE eopdb.tblbearbeiterpersprofilwert (ID bigint PRIMARY KEY, Bezeichnung text, intWert integer, PersProfilSammelID bigint, BearbeiterID bigint);
+CREATE TABLE eopdb.tblbearbeiterpersprofil (BearbeiterID bigint NOT NULL, PersProfilWertID bigint NOT NULL);
+CREATE TABLE Existings (ExistingID bigint PRIMARY KEY, ExistingName text, ExistingVorName text, ExistingEmail text, ExistingCompanyID bigint);
+INSERT INTO eopdb.tblbearbeiter VALUES (80001, 'Kaiser', 'Anna', 'a.kaiser@example.org'), (80002, 'Lorenz', 'Ben', 'b.lorenz@example.org');
+INSERT INTO eopdb.tblWert VALUES (80011, 80001), (80012, 80002);
+INSERT INTO eopdb.tblbearbeiterpersprofilwert VALUES (80101, 'Telefon', 1, 80001, 80011), (80102, 'E-Mail', 2, 80001, 80011),
+    (80103, 'Besuch', 3, 80002, 80012);
+INSERT INTO eopdb.tblbearbeiterpersprofil VALUES (80011, 80101), (80012, 80103);
