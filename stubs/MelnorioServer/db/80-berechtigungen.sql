@@ -148,3 +148,10 @@ INSERT INTO eopdb.tblWert VALUES (80011, 80001), (80012, 80002);
 INSERT INTO eopdb.tblbearbeiterpersprofilwert VALUES (80101, 'Telefon', 1, 80001, 80011), (80102, 'E-Mail', 2, 80001, 80011),
     (80103, 'Besuch', 3, 80002, 80012);
 INSERT INTO eopdb.tblbearbeiterpersprofil VALUES (80011, 80101), (80012, 80103);
+
+-- The users as the permission window lists them (015 UserEntityView): group from the account, department from the user.
+CREATE VIEW vw_UserEntities AS
+SELECT u.ID, u.UserID, u.Vorname, u.Nachname, COALESCE(u.IDFachbereich, 0) AS FachbereichID, u.VPID, g.Beschreibung AS Gruppe,
+    f.Bezeichnung AS Fachbereich
+FROM tblUser u LEFT JOIN Accounts a ON a.UserID = u.ID LEFT JOIN tblUserGroups g ON g.ID = a.UserGruppe
+    LEFT JOIN tblFachbereich f ON f.FachbereichID = u.IDFachbereich;

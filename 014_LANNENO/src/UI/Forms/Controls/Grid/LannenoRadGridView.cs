@@ -27,6 +27,7 @@ namespace lanneno.UI.Forms.Controls.Grid
 		private List<Data.Entities.Rights.GridColumn> _assignedColumns;
 		private bool _showAssignedColumnsOnly;
 		private bool _customMenuItemsAdded;
+		private bool _layoutLoaded;
 		private bool _applyingLayout;
 
 		public LannenoRadGridView()
@@ -296,21 +297,12 @@ namespace lanneno.UI.Forms.Controls.Grid
 				}
 			}
 
-			// A plain list does not tell the grid about removed items, so it is bound again; the grid keeps the
-			// layout it shows (no new layout is applied for the same rows).
+			// A plain list does not tell the grid about removed items, so it is bound again.
 			if (!(dataSource is IBindingList) && !(dataSource is DataTable) && !(dataSource is DataView))
 			{
 				var source = DataSource;
-				_applyingLayout = true;
-				try
-				{
-					DataSource = null;
-					DataSource = source;
-				}
-				finally
-				{
-					_applyingLayout = false;
-				}
+				DataSource = null;
+				DataSource = source;
 			}
 		}
 
@@ -362,6 +354,14 @@ namespace lanneno.UI.Forms.Controls.Grid
 				return;
 			}
 
+			// The stored layout of the form's grid is loaded with the first rows; later bindings (rows added, moved or
+			// reloaded) keep it.
+			if (_layoutLoaded)
+			{
+				return;
+			}
+
+			_layoutLoaded = true;
 			ApplyLayout(false);
 		}
 
