@@ -11,6 +11,10 @@ DO $$ BEGIN
         CREATE OPERATOR <> (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bool_ne_int, NEGATOR = =);
     END IF;
 END $$;
+-- DATETIME2FROMPARTS(year, month, day, hour, minute, seconds, fractions, precision), as the client writes dates
+-- (clsConvertor.SqlDateTime2).
+CREATE OR REPLACE FUNCTION datetime2fromparts(integer, integer, integer, integer, integer, integer, integer, integer) RETURNS timestamp
+    LANGUAGE sql IMMUTABLE AS 'SELECT make_timestamp($1, $2, $3, $4, $5, $6 + $7 / power(10, $8))';
 UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
 
 -- The column list the edit forms read for their text lengths (SqlAccessor.GetSchema: information_schema.columns,

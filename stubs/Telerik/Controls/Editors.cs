@@ -298,7 +298,9 @@ namespace Telerik.WinControls.UI
 
                 isNull = false;
                 ApplyFormat();
-                base.Text = value;
+                // A text the inner picker cannot read under its custom format (e.g. a time of day) is read as a date.
+                try { base.Text = value; }
+                catch (FormatException) when (DateTime.TryParse(value, out DateTime date)) { base.Value = date; }
             }
         }
 

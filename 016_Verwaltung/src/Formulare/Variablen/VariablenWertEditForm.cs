@@ -251,8 +251,9 @@ namespace Verwaltung.Formulare.Variablen
          try
          {
             cmb_Typ.DataSource = VariablenTyp.String.ToDataTable();
-            cmb_Typ.DisplayMember = nameof(Einheit.Bezeichnung);
-            cmb_Typ.ValueMember = nameof(Einheit.Einheit_ID);
+            // The table of ToDataTable has the columns ID, Name and Description.
+            cmb_Typ.DisplayMember = "Description";
+            cmb_Typ.ValueMember = "ID";
          }
          finally
          {
@@ -274,7 +275,7 @@ namespace Verwaltung.Formulare.Variablen
          }
          else if (cmb_Typ.SelectedValue.ToInt() == (int) VariablenTyp.String)
          {
-            var viewSchema = SqlAccessor.GetSchema("[V_VariablenWertViews]");
+            var viewSchema = SqlAccessor.GetSchema("V_VariablenWertViews");
             // The text limit is the column length minus the JSON wrapper of an empty view. With a
             // column of 500 characters and a wrapper of 30, up to 470 characters can be entered.
             var realJsonLenght =
