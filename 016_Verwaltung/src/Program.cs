@@ -203,9 +203,8 @@ namespace Verwaltung
 
             bool neueAnmeldung = false;
 
-            // MainForm keeps the empty request passed here. For EntityLaunch, the later
-            // reassignment of instance does not reach the form. For PhoneCallOpenEntity, EntityID
-            // is set on this same object.
+            // MainForm keeps the request passed here: the launch paths below fill this same object
+            // (the entity found for a GUID, the EntityID of a phone number).
             OpenEntityRequest instance = new OpenEntityRequest();
             MainForm = new frmMain(instance);
             AutoLogOut = new AutoLogOutManager(typeof(frmLogin), MainForm);
@@ -243,7 +242,7 @@ namespace Verwaltung
 
                     Guid containerGuid = Guid.Parse(guid);
 
-                    instance = _client.GetEntityForGuid(containerGuid);
+                    _client.GetEntityForGuid(containerGuid).Adapt(instance);
                     if (!instance.EntityFound)
                     {
                         MessageBoxLanneno.ShowExclamationMessage(@"Das verknüpfte Objekt konnte nicht gefunden werden.");

@@ -1060,8 +1060,9 @@ namespace Verwaltung
 			switch (Program.LaunchOptions.Action)
 			{
 				case LaunchAction.KundeOeffnen:
-					// A customer is only opened when an id was supplied; the two zero values are
-					// passed as further arguments of the form.
+				case LaunchAction.PhoneCallOpenEntity:
+					// A customer (also the one a phone number found) is only opened when an id was
+					// supplied; the two zero values are passed as further arguments of the form.
 					if (_openEntity.EntityID.HasValue)
 					{
 						frmFirma firma = new frmFirma { MdiParent = this };

@@ -827,3 +827,15 @@ FROM tblVariable WHERE Beschreibung IN ('REST-Basis', 'Web-Anwendung');
 -- The customer file's buttons (frmFirma, form FIRMA): admin may use all, mmuster may save.
 INSERT INTO tblButtonRights (FormName, ButtonName, UserID) VALUES ('FIRMA', 'btnSpeichern', 1), ('FIRMA', 'bt_nachuebertragungsenden', 1),
     ('FIRMA', 'btnKopieren', 1), ('FIRMA', 'btnLoeschen', 1), ('FIRMA', 'btn_eopka', 1), ('FIRMA', 'btnSpeichern', 7);
+
+-- frmMain.LaunchOpenEntity opens frmFirma for an entity whose table compares equal to the literal the source keeps
+-- there, which is blank (""); this link stands for such an entity (firm 4711). The 'Firmen' link of 03-seed finds its
+-- entity and opens nothing.
+INSERT INTO tblOpenEntity VALUES ('6f1c2a52-8d3e-4b7a-9c11-2f0e5d4b8a02', '', 4711);
+
+-- The base addresses of the company, first-sale and contact APIs (015 HttpClientProvider, read when frmFirma and the
+-- contact windows are made): the stand-in serves their routes too (ROUTES.md).
+INSERT INTO tblVariable (Name, Beschreibung) VALUES ('Services.CompanyApi.BasePath', 'API-Basis'),
+    ('Services.FirstSaleApi.BasePath', 'API-Basis'), ('Services.KontaktApi.BasePath', 'API-Basis');
+INSERT INTO tblVariablenWert (VariableID, GueltigAb, GueltigBis, WertJson)
+SELECT VariableID, '2020-01-01', '2099-12-31', '{"Typ":5,"Wert":"http://127.0.0.1:5080/"}' FROM tblVariable WHERE Beschreibung = 'API-Basis';
