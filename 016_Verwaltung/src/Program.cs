@@ -60,6 +60,7 @@ namespace Verwaltung
         private static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
         {
             _logger.LogError(e.Exception, "Application_ThreadException: {Message}", e.Exception.Message);
+            Classes.Events.RaiseErrorOccured(sender, e.Exception.ToString());
 
             Screenshot screenShot = null;
             string version = null;
