@@ -58,6 +58,9 @@ public class LoginCaptcha
         g.Dispose();
 
         pPictureBox.BackgroundImage = image;
+        // Mono's PictureBox does not repaint when only its background image changes: a new picture
+        // would otherwise still show the old code.
+        pPictureBox.Refresh();
 
         loginCaptchaData.CaptchaCode = captchaCode;
 
