@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using lanneno.Data.Entities.User;
+using lanneno.Data.Repositories.Meldung;
+using lanneno.Data.User;
+using lanneno.Graphics;
+using lanneno.Konfiguration;
+using LANNENO.UI.Winforms.Authentication;
+using LANNENO.UI.Winforms.Services.Variablen;
+using Lanneno.Api.Rest.Client;
+using Newtonsoft.Json;
+using Verwaltung;
+using Verwaltung.Clients.Meldung;
+using Verwaltung.Formulare.Benutzer;
+using Verwaltung.Services;
+using Xunit;
+
+namespace Lanneno.Tests
+{
+    /// <summary>
+    /// The session jobs against the running stand-in server and its seed rows: signing in with frmLogin, choosing the
+    /// user to sign in as, and the notices every window reads by number.
+    /// </summary>
+    [Collection("Verwaltung.ServerConnection")]
+    public class SessionJobTests
+    {
+        private readonly AuthenticationService _authService = new AuthenticationService();
+
+        public SessionJobTests()
+        {
+            lanneno.ServiceFactory.LoggerFactory ??= new Microsoft.Extensions.Logging.LoggerFactory();
+        }
+
+        /// <summary>
+        /// The program's start as the Windows user mmuster: the proxy signs in, the REST client sends its token, the
+        /// session is loaded.
+        /// </summary>
+        private void SignIn()
+        {
+            ServerConnection.Init(_authService);
+            Assert.True(JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("mmuster", "{}")).LoginSuccess);
+            var httpClient = new System.Net.Http.HttpClient { BaseAddress = new Uri("http://127.0.0.1:5080/") };
+            httpClient.DefaultRequestHeaders.TryAddWithoutValidation("Authorization", _authService.GetCurrentUserJwt());
+            ServerConnection.UseRestClient(new MelnorioClient(httpClient));
+            KonfigurationService.Instance = new KonfigurationService(new List<IKonfigurationService> { new ApiVariablenService(() => ServerConnection.MelnorioClient) });
+            lanneno.User.UserProviderService.Instance = new lanneno.User.UserProviderService(_authService, new Verwaltung.Authentification.CrmContextUserProviderRepository());
+            Assert.Equal(7, new UserLogin().CheckUser(7, 0, false, true));
+        }
+
+        /// <summary>
+        /// Closes each message box the window opens (they are modal) and keeps its text.
+        /// </summary>
+        private static List<string> ClosingMessageBoxes(Action action)
+        {
+            var texts = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        texts.Add(string.Join(" ", box.Controls.Cast<Control>().Select(control => control.Text)) + box.Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        [Fact]
+        public void FrmLogin_RefusesAWrongPasswordAWrongPictureCodeAndAnInactiveUser()
+        {
+            SignIn();
+            using (var login = new frmLogin())
+            {
+                login.Show();
+                void Anmelden(string benutzer, string passwort, bool codeRichtig)
+                {
+                    Field<Control>(login, "BenutzerTextBox").Text = benutzer;
+                    login.PasswortTextBox.Text = passwort;
+                    string code = Field<LoginCaptchaData>(login, "_captchaData").CaptchaCode;
+                    Field<Control>(login, "CaptchaTextBox").Text = codeRichtig ? code : new string(code.Reverse().ToArray()) + "9";
+                    Assert.Single(ClosingMessageBoxes(() => typeof(frmLogin).GetMethod("AnmeldenButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty })));
+                    Assert.NotEqual(DialogResult.OK, login.DialogResult);
+                }
+
+                Anmelden("mmuster", "sommer2024!", true);
+                Anmelden("mmuster", "Sommer2024!", false);
+                Anmelden("alt", "Alt2020!", true);
+            }
+        }
+
+        [Fact]
+        public void AnmeldenAlsForm_OffersTheOtherActiveUsers()
+        {
+            SignIn();
+            using (var form = new AnmeldenAlsForm())
+            {
+                var benutzer = (List<UserEntity>)Field<ListBox>(form, "lstBenutzer").DataSource;
+
+                Assert.Equal(new[] { "admin" }, benutzer.Select(user => user.UserID).ToArray());
+            }
+        }
+
+        [Fact]
+        public void Notices_AreReadByTheirNumber_FromTheRepositoryAndTheServer()
+        {
+            SignIn();
+
+            Assert.Equal("Für diesen Kunden besteht aktuell kein Portalzugang",
+                MeldungRepository.Current.Get((int)lanneno.enums.Meldung.Meldung.PortalzugangNurFuerAktiveInakiveKundenErlaubt).Titel);
+            Assert.Equal("Bankdaten_Blz_leer", new MeldungClient().GetMeldung(lanneno.enums.Meldung.Meldung.Bankdaten_Blz_leer));
+        }
+    }
+}
