@@ -93,7 +93,7 @@ namespace Lanneno.Tests
             Assert.ThrowsAny<System.Net.WebException>(() => SqlAccessor.GetDataTable("SELECT 1"));
 
             var result = JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("mmuster", "{}"));
-            var unknown = JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("admin", "{}"));
+            var unknown = JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("alt", "{}"));
 
             Assert.True(result.LoginSuccess);
             Assert.Equal(7, result.IdUser);
