@@ -51,7 +51,7 @@ namespace Lanneno.Tests
         }
 
         /// <summary>
-        /// Closes each message box the window opens (they are modal) and keeps its text.
+        /// Closes each message box and error report the window opens (they are modal) and keeps its text.
         /// </summary>
         private static List<string> ClosingMessageBoxes(Action action)
         {
@@ -60,7 +60,7 @@ namespace Lanneno.Tests
             {
                 timer.Tick += (sender, e) =>
                 {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm").ToList())
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm" || form.GetType().Name == "ExceptionDialog").ToList())
                     {
                         texts.Add(string.Join(" ", box.Controls.Cast<Control>().Select(control => control.Text)) + box.Text);
                         box.Close();
@@ -120,6 +120,25 @@ namespace Lanneno.Tests
             Assert.Equal("Für diesen Kunden besteht aktuell kein Portalzugang",
                 MeldungRepository.Current.Get((int)lanneno.enums.Meldung.Meldung.PortalzugangNurFuerAktiveInakiveKundenErlaubt).Titel);
             Assert.Equal("Bankdaten_Blz_leer", new MeldungClient().GetMeldung(lanneno.enums.Meldung.Meldung.Bankdaten_Blz_leer));
+        }
+    
+
+        [Fact]
+        public void AnUnhandledError_IsReportedAndShowsTheMainWindowsErrorEntry()
+        {
+            SignIn();
+            using (var main = new frmMain(new Lanneno.Api.Model.Requests.Launch.OpenEntityRequest()))
+            {
+                var fehler = new InvalidOperationException("Testfehler");
+                Type program = typeof(frmMain).Assembly.GetType("Verwaltung.Program");
+                // Main sets the handler's logger before it registers the handler.
+                program.GetField("_logger", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, Microsoft.Extensions.Logging.LoggerFactoryExtensions.CreateLogger(lanneno.ServiceFactory.LoggerFactory, program));
+                Assert.Single(ClosingMessageBoxes(() => program.GetMethod("Application_ThreadException", BindingFlags.NonPublic | BindingFlags.Static)
+                    .Invoke(null, new object[] { this, new System.Threading.ThreadExceptionEventArgs(fehler) })));
+
+                Assert.True(Field<ToolStripMenuItem>(main, "tsmError").Available);
+                Assert.Contains("Testfehler", Field<string>(main, "_sErrorMsg"));
+            }
         }
     }
 }
