@@ -113,6 +113,11 @@ namespace Telerik.WinControls.UI
             set
             {
                 if (value == null) { Grid.DataSource = null; return; }
+                // Telerik binds any IEnumerable (e.g. a LINQ ordering); DataGridView needs a list, so
+                // the sequence is copied into a list of its element type.
+                Type item = value is System.Collections.IList || value is System.ComponentModel.IListSource ? null : value.GetType().GetInterfaces()
+                    .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IEnumerable<>))?.GetGenericArguments()[0];
+                if (item != null) value = Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(item), value);
                 Grid.DataSource = value;
                 AdoptColumns();
             }

@@ -363,6 +363,12 @@ namespace lanneno.UI.Forms.Controls.Grid
 			{
 				LannenoLayoutManager.SetDisplayLayout(resetGrid);
 			}
+			catch (System.Web.Services.Protocols.SoapException ex)
+			{
+				// The stored layouts are read with GridLayoutRepository's hidden SQL, which the server
+				// refuses: the grid then keeps the columns of its data.
+				System.Diagnostics.Trace.TraceWarning("Grid layout not loaded: " + ex.Message);
+			}
 			finally
 			{
 				_applyingLayout = false;
