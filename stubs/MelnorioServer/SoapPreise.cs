@@ -191,6 +191,18 @@ public partial interface IMelnorioService
     [OperationContract(Action = "http://tempuri.org/DeleteBearbeitungspauschalenStandardwert")]
     void DeleteBearbeitungspauschalenStandardwert(string bearbeitungspauschalenStandardwertJson, long userID);
 
+    [OperationContract(Action = "http://tempuri.org/GetSpaAnalyseAbrechnungsGebuehren")]
+    string GetSpaAnalyseAbrechnungsGebuehren();
+
+    [OperationContract(Action = "http://tempuri.org/SaveSpaAnalyseAbrechnungsGebuehr")]
+    string SaveSpaAnalyseAbrechnungsGebuehr(string spaAnalyseAbrechnungsGebJson, long userID);
+
+    [OperationContract(Action = "http://tempuri.org/CheckSpaAnalyseAbrechnungsGebuehr")]
+    string CheckSpaAnalyseAbrechnungsGebuehr(string spaAnalyseAbrechnungsGebJson, bool istZuLoeschen);
+
+    [OperationContract(Action = "http://tempuri.org/DeleteSpaAnalyseAbrechnungsGebuehr")]
+    void DeleteSpaAnalyseAbrechnungsGebuehr(string spaAnalyseAbrechnungsGebJson, long userID);
+
     [OperationContract(Action = "http://tempuri.org/GetBankdaten")]
     string GetBankdaten();
 
@@ -502,6 +514,20 @@ public sealed partial class MelnorioSoapService
 
     public void DeleteBearbeitungspauschalenStandardwert(string bearbeitungspauschalenStandardwertJson, long userID)
         => InaktivSetzen("tblBearbeitungspauschalenStandardwerte", "BearbeitungspauschaleStandardwertID", "[" + bearbeitungspauschalenStandardwertJson + "]", userID);
+
+    // Savings-analysis billing fees per product, profile and consumption limit (tblSPA_AbrechnungsGeb, shown
+    // through vwSPA_AbrechnungsGeb).
+    public string GetSpaAnalyseAbrechnungsGebuehren() => EntityRows.Json(_database.Query("SELECT * FROM vwSPA_AbrechnungsGeb ORDER BY IDProdukt, IDProfil, Verbrauch_Bis, GueltigVon"));
+
+    public string SaveSpaAnalyseAbrechnungsGebuehr(string spaAnalyseAbrechnungsGebJson, long userID)
+        => KonfigurationSpeichern("tblSPA_AbrechnungsGeb", "ID", "vwSPA_AbrechnungsGeb", spaAnalyseAbrechnungsGebJson, userID);
+
+    public string CheckSpaAnalyseAbrechnungsGebuehr(string spaAnalyseAbrechnungsGebJson, bool istZuLoeschen)
+        => Zeitraumpruefung("tblSPA_AbrechnungsGeb", "ID", "IDProdukt = $1::int AND IDProfil = $2::int AND Verbrauch_Bis = $3::int",
+            Parse(spaAnalyseAbrechnungsGebJson), istZuLoeschen, "IDProdukt", "IDProfil", "Verbrauch_Bis");
+
+    public void DeleteSpaAnalyseAbrechnungsGebuehr(string spaAnalyseAbrechnungsGebJson, long userID)
+        => InaktivSetzen("tblSPA_AbrechnungsGeb", "ID", "[" + spaAnalyseAbrechnungsGebJson + "]", userID);
 
     // Bank data (tblBankdaten: the Bundesbank's bank code file).
     public string GetBankdaten() => EntityRows.Json(_database.Query("SELECT * FROM tblBankdaten ORDER BY Bankleitzahl, Merkmal, BankdatenID"));

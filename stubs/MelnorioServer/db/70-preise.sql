@@ -210,3 +210,17 @@ INSERT INTO tblBankdaten (BankdatenID, Bankleitzahl, Merkmal, Bezeichnung, PLZ, 
     (70002, 10010010, 1, 'Postbank Ndl der Deutsche Bank', 10559, 'Berlin', 'Postbank Ndl der DB Berlin', 24205, 'PBNKDEFFXXX', '24', 70002, 'U'),
     (70003, 29050101, 1, 'Sparkasse Bremen', 28195, 'Bremen', 'Sparkasse Bremen', 52911, 'SBREDE22XXX', '00', 70003, 'U');
 SELECT setval('tblbankdaten_bankdatenid_seq', 70100);
+
+-- Savings-analysis billing fees (015 SpaAnalyseAbrechnungsGeb), the third list of the handling-fee window.
+CREATE TABLE tblSPA_AbrechnungsGeb (ID serial PRIMARY KEY, IDProdukt integer NOT NULL, IDProfil integer NOT NULL, Verbrauch_Bis integer NOT NULL,
+    AbrechnungsGeb integer NOT NULL, BearbeitungspauschaleID integer NOT NULL REFERENCES tblBearbeitungspauschale, GueltigVon timestamp NOT NULL,
+    GueltigBis timestamp NOT NULL, Inaktiv boolean NOT NULL DEFAULT false, AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP,
+    AngelegtVon bigint NOT NULL DEFAULT 1, BearbeitetAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, BearbeitetVon bigint NOT NULL DEFAULT 1);
+CREATE VIEW vwSPA_AbrechnungsGeb AS
+SELECT g.*, risiko_produkt(g.IDProdukt) AS Produkt,
+       CASE g.IDProfil WHEN 1 THEN 'Monatsrechnung (RLM / SVK)' WHEN 2 THEN 'Jahresrechnung (SLP / TK)' ELSE g.IDProfil::text END AS Profil,
+       b.Beschreibung AS Bearbeitungspauschale
+FROM tblSPA_AbrechnungsGeb g JOIN tblBearbeitungspauschale b ON b.BearbeitungspauschaleID = g.BearbeitungspauschaleID;
+INSERT INTO tblSPA_AbrechnungsGeb (ID, IDProdukt, IDProfil, Verbrauch_Bis, AbrechnungsGeb, BearbeitungspauschaleID, GueltigVon, GueltigBis) VALUES
+    (70001, 1, 2, 10000, 49, 70001, '2026-01-01', '2099-12-31'), (70002, 1, 2, 100000, 99, 70002, '2026-01-01', '2099-12-31');
+SELECT setval('tblspa_abrechnungsgeb_id_seq', 70100);

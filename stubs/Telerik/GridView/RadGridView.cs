@@ -187,6 +187,9 @@ namespace Telerik.WinControls.UI
 
         internal void MakeCurrent(DataGridViewRow row)
         {
+            // Telerik raises no selection change for the row that is current already (Mono's
+            // DataGridView would, on setting the same current cell again).
+            if (Grid.CurrentRow == row && row.Selected) return;
             var col = Grid.CurrentCell?.ColumnIndex ?? -1;
             var cell = col >= 0 && row.Cells[col].Visible ? row.Cells[col] : row.Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
             if (cell != null) Grid.CurrentCell = cell;
