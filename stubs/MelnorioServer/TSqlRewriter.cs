@@ -6,12 +6,12 @@ namespace MelnorioServer;
 /// <summary>
 /// Rewrites the T-SQL the client sends into PostgreSQL, only as far as the covered jobs need:
 /// [brackets] (to lower-case quoted names), db..t / db.dbo.t / dbo.t (to t), WITH (NOLOCK) and
-/// (NOLOCK) (dropped), SELECT TOP n (to LIMIT n), GETDATE() (to LOCALTIMESTAMP), ISNULL( (to
+/// (NOLOCK) (dropped; READUNCOMMITTED likewise), SELECT TOP n (to LIMIT n), GETDATE() (to LOCALTIMESTAMP), ISNULL( (to
 /// COALESCE(). Text inside string literals is left alone.
 /// </summary>
 public static class TSqlRewriter
 {
-    private static readonly Regex NoLock = new(@"(\bWITH\s*)?\(\s*NOLOCK\s*\)", RegexOptions.IgnoreCase);
+    private static readonly Regex NoLock = new(@"(\bWITH\s*)?\(\s*(NOLOCK|READUNCOMMITTED)\s*\)", RegexOptions.IgnoreCase);
     private static readonly Regex DoubleDot = new(@"(\[[^\]]*\]|[A-Za-z_]\w*)\s*\.\s*\.\s*", RegexOptions.IgnoreCase);
     private static readonly Regex DbDbo = new(@"(\[[^\]]*\]|[A-Za-z_]\w*)\.(\[dbo\]|dbo)\.", RegexOptions.IgnoreCase);
     private static readonly Regex Dbo = new(@"(?<![\w\].""])(\[dbo\]|dbo)\.", RegexOptions.IgnoreCase);

@@ -224,3 +224,30 @@ FROM tblSPA_AbrechnungsGeb g JOIN tblBearbeitungspauschale b ON b.Bearbeitungspa
 INSERT INTO tblSPA_AbrechnungsGeb (ID, IDProdukt, IDProfil, Verbrauch_Bis, AbrechnungsGeb, BearbeitungspauschaleID, GueltigVon, GueltigBis) VALUES
     (70001, 1, 2, 10000, 49, 70001, '2026-01-01', '2099-12-31'), (70002, 1, 2, 100000, 99, 70002, '2026-01-01', '2099-12-31');
 SELECT setval('tblspa_abrechnungsgeb_id_seq', 70100);
+
+-- J53 MSB industry matrix (016 BranchenmatrixForm; 015 SMBranche written as tblSMBranche, read as SMBranche with the
+-- industry's and the package type's names; IstVorhanden, which GetVorhandeneNachBranche filters on, is the row's
+-- industry). The industries (Branche) and package types (SMPakettyp) are the customers' and smart meters' lists,
+-- here IF NOT EXISTS.
+CREATE TABLE IF NOT EXISTS Branche (ID bigint PRIMARY KEY);
+ALTER TABLE Branche ADD COLUMN IF NOT EXISTS Beschreibung text, ADD COLUMN IF NOT EXISTS Mindestaufschlag_Plus numeric(18,4);
+CREATE TABLE IF NOT EXISTS SMPakettyp (ID integer PRIMARY KEY);
+ALTER TABLE SMPakettyp ADD COLUMN IF NOT EXISTS Beschreibung text, ADD COLUMN IF NOT EXISTS Preis numeric(18,2), ADD COLUMN IF NOT EXISTS SortID integer;
+CREATE TABLE tblSMBranche (SMBrancheID serial PRIMARY KEY, IDBranche integer, SMPaketID integer, Verbrauch_Von integer, Verbrauch_Bis integer);
+CREATE VIEW SMBranche AS
+SELECT s.*, b.Beschreibung AS Branchenbezeichnung, p.Beschreibung AS Paketbezeichnung, COALESCE(s.IDBranche, 0) AS IstVorhanden,
+       b.Beschreibung AS Bezeichnung
+FROM tblSMBranche s LEFT JOIN Branche b ON b.ID = s.IDBranche LEFT JOIN SMPakettyp p ON p.ID = s.SMPaketID;
+INSERT INTO Branche (ID, Beschreibung) VALUES (70001, 'Bäckerei'), (70002, 'Metallverarbeitung'), (70003, 'Hotel und Gaststätte') ON CONFLICT DO NOTHING;
+INSERT INTO SMPakettyp (ID, Beschreibung, Preis, SortID) VALUES (70001, 'Smart Meter Basis', 60.00, 1), (70002, 'Smart Meter Plus', 100.00, 2) ON CONFLICT DO NOTHING;
+INSERT INTO tblSMBranche (SMBrancheID, IDBranche, SMPaketID, Verbrauch_Von, Verbrauch_Bis) VALUES
+    (70001, 70001, 70001, 6000, 20000), (70002, 70002, 70002, 20000, 100000);
+SELECT setval('tblsmbranche_smbrancheid_seq', 70100);
+-- The consumption limits of the edit form (AdoConstants, read through KonfigurationService.GetValue).
+INSERT INTO tblVariable (Name, Beschreibung) VALUES ('SMBranche_Verbrauch_Von_Min', 'Kleinster Verbrauch der Branchenmatrix'),
+    ('SMBranche_Verbrauch_Bis_Max', 'Größter Verbrauch der Branchenmatrix');
+INSERT INTO tblVariablenWert (VariableID, GueltigAb, GueltigBis, WertJson)
+SELECT VariableID, '2020-01-01', '2099-12-31', CASE Name WHEN 'SMBranche_Verbrauch_Von_Min' THEN '{"Typ":2,"Wert":0}' ELSE '{"Typ":2,"Wert":1000000}' END
+FROM tblVariable WHERE Name IN ('SMBranche_Verbrauch_Von_Min', 'SMBranche_Verbrauch_Bis_Max');
+-- The banks as 015 BankdatenRepository reads them (the IBAN calculator's bank code check), the main office first.
+CREATE VIEW Banken AS SELECT * FROM tblBankdaten ORDER BY Bankleitzahl, Merkmal, BankdatenID;

@@ -3,17 +3,18 @@ namespace Verwaltung.Formulare.MSB.Branchen
     /// <summary>
     /// Names used by BranchenmatrixEditForm: the member names its two drop-downs are bound by,
     /// and the configuration keys of the allowed consumption range. The original values were
-    /// not shipped; each constant holds its own name.
+    /// not shipped: the member names are those of the bound entities (015 Branche, SMPakettyp),
+    /// each key holds its own name.
     /// </summary>
     internal static class AdoConstants
     {
-        internal const string Idbranche = nameof(Idbranche);
+        internal const string Idbranche = nameof(lanneno.Data.Entities.Branche.Branche.ID);
 
-        internal const string Kurzbezeichnung = nameof(Kurzbezeichnung);
+        internal const string Kurzbezeichnung = nameof(lanneno.Data.Entities.Branche.Branche.Beschreibung);
 
-        internal const string SMPaketID = nameof(SMPaketID);
+        internal const string SMPaketID = nameof(lanneno.Data.Entities.AS.SMPakettyp.ID);
 
-        internal const string SM_Paketbezeichnung = nameof(SM_Paketbezeichnung);
+        internal const string SM_Paketbezeichnung = nameof(lanneno.Data.Entities.AS.SMPakettyp.Beschreibung);
 
         internal const string SMBranche_Verbrauch_Von_Min = nameof(SMBranche_Verbrauch_Von_Min);
 
