@@ -232,14 +232,17 @@ SELECT setval('tblspa_abrechnungsgeb_id_seq', 70100);
 CREATE TABLE IF NOT EXISTS Branche (ID bigint PRIMARY KEY);
 ALTER TABLE Branche ADD COLUMN IF NOT EXISTS Beschreibung text, ADD COLUMN IF NOT EXISTS Mindestaufschlag_Plus numeric(18,4);
 CREATE TABLE IF NOT EXISTS SMPakettyp (ID integer PRIMARY KEY);
-ALTER TABLE SMPakettyp ADD COLUMN IF NOT EXISTS Beschreibung text, ADD COLUMN IF NOT EXISTS Preis numeric(18,2), ADD COLUMN IF NOT EXISTS SortID integer;
+-- SMPakettypRepository orders the package types by Bezeichnung, the entity reads Beschreibung.
+ALTER TABLE SMPakettyp ADD COLUMN IF NOT EXISTS Beschreibung text, ADD COLUMN IF NOT EXISTS Bezeichnung text, ADD COLUMN IF NOT EXISTS Preis numeric(18,2),
+    ADD COLUMN IF NOT EXISTS SortID integer;
 CREATE TABLE tblSMBranche (SMBrancheID serial PRIMARY KEY, IDBranche integer, SMPaketID integer, Verbrauch_Von integer, Verbrauch_Bis integer);
 CREATE VIEW SMBranche AS
 SELECT s.*, b.Beschreibung AS Branchenbezeichnung, p.Beschreibung AS Paketbezeichnung, COALESCE(s.IDBranche, 0) AS IstVorhanden,
        b.Beschreibung AS Bezeichnung
 FROM tblSMBranche s LEFT JOIN Branche b ON b.ID = s.IDBranche LEFT JOIN SMPakettyp p ON p.ID = s.SMPaketID;
 INSERT INTO Branche (ID, Beschreibung) VALUES (70001, 'Bäckerei'), (70002, 'Metallverarbeitung'), (70003, 'Hotel und Gaststätte') ON CONFLICT DO NOTHING;
-INSERT INTO SMPakettyp (ID, Beschreibung, Preis, SortID) VALUES (70001, 'Smart Meter Basis', 60.00, 1), (70002, 'Smart Meter Plus', 100.00, 2) ON CONFLICT DO NOTHING;
+INSERT INTO SMPakettyp (ID, Beschreibung, Bezeichnung, Preis, SortID) VALUES (70001, 'Smart Meter Basis', 'Smart Meter Basis', 60.00, 1),
+    (70002, 'Smart Meter Plus', 'Smart Meter Plus', 100.00, 2) ON CONFLICT DO NOTHING;
 INSERT INTO tblSMBranche (SMBrancheID, IDBranche, SMPaketID, Verbrauch_Von, Verbrauch_Bis) VALUES
     (70001, 70001, 70001, 6000, 20000), (70002, 70002, 70002, 20000, 100000);
 SELECT setval('tblsmbranche_smbrancheid_seq', 70100);

@@ -137,7 +137,7 @@ namespace Verwaltung.Formulare.MSB.Branchen
             var verbrauchVon = Convert.ToInt32(numVerbrauchVon.Value);
             var verbrauchBis = Convert.ToInt32(numVerbrauchBis.Value);
 
-            var tarife = SMBrancheRepository.Current.GetVorhandeneNachBranche(cmbBranchen.GetSelectedValue<int>());
+            var tarife = SMBrancheRepository.Current.GetVorhandeneNachBranche(Convert.ToInt32(cmbBranchen.GetSelectedValue<long>()));
 
             // The row being edited is skipped by SMBrancheID so it does not collide with its own
             // stored range. Existing rows must have both bounds set, or .Value throws.
@@ -229,8 +229,8 @@ namespace Verwaltung.Formulare.MSB.Branchen
 
         private void SetCombos()
         {
-            cmbBranchen.SetDataSourceAndResetSelectedValue(BrancheRepository.Current.Get(), AdoConstants.Idbranche, AdoConstants.Kurzbezeichnung);
-            cmbPakettyp.SetDataSourceAndResetSelectedValue(SMPakettypRepository.Current.Get(), AdoConstants.SMPaketID, AdoConstants.SM_Paketbezeichnung);
+            cmbBranchen.SetDataSourceAndResetSelectedValue(BrancheRepository.Current.Get(), ValueMember: AdoConstants.Idbranche, DisplayMember: AdoConstants.Kurzbezeichnung);
+            cmbPakettyp.SetDataSourceAndResetSelectedValue(SMPakettypRepository.Current.Get(), ValueMember: AdoConstants.SMPaketID, DisplayMember: AdoConstants.SM_Paketbezeichnung);
         }
 
         private void SetwerteRange()
