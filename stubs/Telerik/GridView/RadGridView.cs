@@ -113,6 +113,11 @@ namespace Telerik.WinControls.UI
             set
             {
                 if (value == null) { Grid.DataSource = null; return; }
+                // Telerik binds any IEnumerable (e.g. a LINQ ordering); DataGridView needs a list, so
+                // the sequence is copied into a list of its element type.
+                Type item = value is System.Collections.IList || value is System.ComponentModel.IListSource ? null : value.GetType().GetInterfaces()
+                    .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IEnumerable<>))?.GetGenericArguments()[0];
+                if (item != null) value = Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(item), value);
                 Grid.DataSource = value;
                 AdoptColumns();
             }
@@ -182,6 +187,9 @@ namespace Telerik.WinControls.UI
 
         internal void MakeCurrent(DataGridViewRow row)
         {
+            // Telerik raises no selection change for the row that is current already (Mono's
+            // DataGridView would, on setting the same current cell again).
+            if (Grid.CurrentRow == row && row.Selected) return;
             var col = Grid.CurrentCell?.ColumnIndex ?? -1;
             var cell = col >= 0 && row.Cells[col].Visible ? row.Cells[col] : row.Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
             if (cell != null) Grid.CurrentCell = cell;
