@@ -70,3 +70,53 @@ INSERT INTO Rahmenvertraege VALUES (60101, 'B-60101', 'Bäckerei Beispiel, Breme
     (60102, 'B-60102', 'Clever GmbH, Hamburg', NULL, 'GS-2026-01', '1', 'AKTIV', 'L-60102'),
     (60103, 'B-60103', 'Datei KG, Kiel', NULL, NULL, '0', 'ANGELEGT', 'L-60103');
 INSERT INTO dokumente (RAHMENVERTRAG, AUSLOESERID, Dateiname) VALUES (true, 60101, 'Rahmenvertrag_60101.pdf'), (true, 60102, 'Rahmenvertrag_60102.pdf');
+
+-- J23 users (016 frmUserListe): the list reads Users, a view over tblUser (Benutzer_ID is tblUser.ID, which
+-- UserRepository.Delete removes), with the list's flags and address columns added to tblUser; UserCodes the UDF codes
+-- a user may carry (94 contact-free, 63 customer), WI_FVP the sales partners (Benutzer_fvpnr), CodeFiliale the
+-- branches, CodeState the process states (listed by name; the list filters on the index of the chosen entry),
+-- CodeFvp the partner status filter, CodePp the market partners per department. FormType and Order_UFID name the
+-- credit-note list a row opens (frmGutschriftListe for GS, GSLD, BP, …, frmLDGutschriftListe for LDGS).
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Strasse text, ADD COLUMN IF NOT EXISTS PLZ text, ADD COLUMN IF NOT EXISTS Ort text,
+    ADD COLUMN IF NOT EXISTS Suchbegriff text, ADD COLUMN IF NOT EXISTS UDF_CodeId_Id integer, ADD COLUMN IF NOT EXISTS Benutzer_filiale text,
+    ADD COLUMN IF NOT EXISTS Benutzer_status integer, ADD COLUMN IF NOT EXISTS Benutzer_fvpnr integer, ADD COLUMN IF NOT EXISTS Benutzer_PP text,
+    ADD COLUMN IF NOT EXISTS Benutzer_Favoriten integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS Benutzer_Leitung integer NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Benutzer_freie_Mitarbeiter integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS Benutzer_Matchcode text,
+    ADD COLUMN IF NOT EXISTS Benutzer_matchcode_alt text, ADD COLUMN IF NOT EXISTS "Nutzer_für" text, ADD COLUMN IF NOT EXISTS FVP text,
+    ADD COLUMN IF NOT EXISTS Erstkontakt integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS Verstorben integer NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Account integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS Blacklist integer NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Kunde integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS LeadKunde integer NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Lieferant integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS Prospect integer NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Interested integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS FormType text, ADD COLUMN IF NOT EXISTS Order_UFID text;
+CREATE TABLE IF NOT EXISTS UserCodes (UDF_CodeId integer PRIMARY KEY, Bezeichnung text);
+CREATE TABLE IF NOT EXISTS WI_FVP (ID integer PRIMARY KEY, Name text);
+CREATE TABLE IF NOT EXISTS CodeFiliale (Filiale text PRIMARY KEY, Name text NOT NULL);
+CREATE TABLE IF NOT EXISTS CodeState (v integer PRIMARY KEY, Name text NOT NULL, Aktiv integer NOT NULL DEFAULT 1);
+CREATE TABLE IF NOT EXISTS CodeFvp (ID integer PRIMARY KEY, Name text NOT NULL, SinceDate timestamp, Deleted integer, CFVPFreelancer integer,
+    CFVPSalesman integer);
+CREATE TABLE IF NOT EXISTS CodePp (PpCode text PRIMARY KEY, Name text NOT NULL, Abteilungsnummer integer);
+CREATE VIEW Users AS
+SELECT u.ID AS Benutzer_ID, u.UserID AS Benutzername, u.Nachname, u.Vorname, u.email, u.Strasse, u.PLZ, u.Ort, u.Suchbegriff,
+       CASE WHEN u.Aktiv = 1 THEN 1 ELSE 0 END AS rowstatus, u.UDF_CodeId_Id, u.Benutzer_filiale, u.Benutzer_status, u.Benutzer_fvpnr,
+       u.Benutzer_PP, u.Benutzer_Favoriten, u.Benutzer_Leitung, u.Benutzer_freie_Mitarbeiter, u.Benutzer_Matchcode,
+       u.Benutzer_matchcode_alt, u."Nutzer_für", u.FVP, u.Erstkontakt, u.Verstorben, u.Account, u.Blacklist, u.Kunde, u.LeadKunde,
+       u.Lieferant, u.Prospect, u.Interested, u.FormType, u.Order_UFID
+FROM tblUser u;
+-- T-SQL compares numbers with text patterns (Benutzer_ID LIKE '6%').
+CREATE FUNCTION bigint_like(bigint, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1::text LIKE $2';
+CREATE OPERATOR ~~ (LEFTARG = bigint, RIGHTARG = text, FUNCTION = bigint_like);
+INSERT INTO UserCodes VALUES (63, 'Kunde'), (94, 'Kontaktfrei');
+INSERT INTO WI_FVP VALUES (60001, 'Vertriebspartner Nord'), (60002, 'Vertriebspartner Süd');
+INSERT INTO CodeFiliale VALUES ('HB', 'Bremen'), ('HH', 'Hamburg'), ('L', 'Leipzig');
+INSERT INTO CodeState VALUES (0, '<All>', 1), (1, 'Aktiv', 1), (2, 'Gesperrt', 1), (3, 'Ruhend', 0);
+INSERT INTO CodeFvp VALUES (60001, 'Freier Vertriebspartner', '2020-01-01', 0, 1, 0), (60002, 'Angestellter Vertrieb', '2020-01-01', 0, 0, 1);
+INSERT INTO CodePp VALUES ('PP1', 'Marktpartner Nord', 7), ('PP2', 'Marktpartner Süd', 20);
+INSERT INTO tblUser (ID, UserID, Aktiv, INTRANET_USER, roleid, live, mandantid, Vorname, Nachname, email, Strasse, PLZ, Ort, Suchbegriff,
+    Benutzer_filiale, Benutzer_status, Benutzer_fvpnr, Benutzer_Favoriten, Benutzer_freie_Mitarbeiter, Benutzer_Matchcode, FVP, FormType, Order_UFID)
+VALUES (60001, 'bbeispiel', 1, 1, 1, 1, 1, 'Berta', 'Beispiel', 'b.beispiel@example.org', 'Hafenstraße 1', '28195', 'Bremen', 'BEISPIEL',
+        'HB', 1, 60001, 1, 1, 'BEIB', 'FVP1', 'GS', 'GS-60001'),
+       (60002, 'cclever', 1, 1, 1, 1, 1, 'Carl', 'Clever', 'c.clever@example.org', 'Elbchaussee 7', '22763', 'Hamburg', 'CLEVER',
+        'HH', 1, 60002, 0, 0, 'CLEC', 'FVP2', 'LDGS', 'LD-60002'),
+       (60003, 'ddatei', 1, 1, 1, 1, 1, 'Dora', 'Datei', NULL, 'Holstenstraße 3', '24103', 'Kiel', 'DATEI',
+        'HH', 2, NULL, 0, 0, 'DATD', NULL, NULL, NULL);
+UPDATE tblUser SET Benutzer_filiale = 'HB', Benutzer_status = 1, Strasse = 'Am Wall 1', PLZ = '28195', Ort = 'Bremen' WHERE ID IN (1, 7);
