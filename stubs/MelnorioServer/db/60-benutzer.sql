@@ -24,12 +24,11 @@ INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName, Aktiv, VP, AppDomain) 
     (1, 'Vertrieb', 'Vertrieb', 1, 0, 1300), (2, 'Administration', 'Administration', 1, 0, 1300) ON CONFLICT (ID) DO NOTHING;
 INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1) ON CONFLICT (UserID) DO NOTHING;
 
--- The buttons a form shows per user, group or department (015 ButtonRightsRepository), the lead's table, here IF NOT
--- EXISTS with the rows of these jobs' forms for the administration group 2.
-CREATE TABLE IF NOT EXISTS tblButtonRights (ID serial PRIMARY KEY, UserID bigint, UserGroupID integer, FachbereichID integer,
-    FormName text NOT NULL, ButtonName text NOT NULL);
-INSERT INTO tblButtonRights (UserGroupID, FormName, ButtonName) VALUES
-    (2, 'ID_ModulRahmen', 'btnNeu'), (2, 'ID_ModulRahmen', 'btnBearbeiten'), (2, 'ID_ModulRahmen', 'btnGutschriften');
+-- The buttons of these jobs' forms (tblButtonRights, 01-schema) for admin.
+INSERT INTO tblButtonRights (UserID, FormName, ButtonName) VALUES
+    (1, 'ID_ModulRahmen', 'btnNeu'), (1, 'ID_ModulRahmen', 'btnBearbeiten'), (1, 'ID_ModulRahmen', 'btnGutschriften'),
+    (1, 'Mehr', 'btnShowhistory'), (1, 'BenutzerVerwaltungFVPSuchen', 'SecurityButton1'), (1, 'UploadServices', 'btnvFVP'),
+    (1, 'Sonstiges', 'btDelete'), (1, 'Edit66', 'btnNeu'), (1, 'Write66', 'btnLöschen');
 
 -- J55 campaigns (015 Aktion, AktionTyp): the rows in tblAktion, listed through XLS_Aktion with the type's text;
 -- Aktionen holds the campaigns assigned to customers (KundenRepository.CheckAktionId).
@@ -120,3 +119,65 @@ VALUES (60001, 'bbeispiel', 1, 1, 1, 1, 1, 'Berta', 'Beispiel', 'b.beispiel@exam
        (60003, 'ddatei', 1, 1, 1, 1, 1, 'Dora', 'Datei', NULL, 'Holstenstraße 3', '24103', 'Kiel', 'DATEI',
         'HH', 2, NULL, 0, 0, 'DATD', NULL, NULL, NULL);
 UPDATE tblUser SET Benutzer_filiale = 'HB', Benutzer_status = 1, Strasse = 'Am Wall 1', PLZ = '28195', Ort = 'Bremen' WHERE ID IN (1, 7);
+
+-- J24 credit notes, opened from the user list (frmUserListe: a row's FormType and Order_UFID).
+-- frmGutschriftListe: the procedures Gutschriften_* over Gutschriften (one row a credit note; Typ is the FormType the
+-- list is opened with, GS, GSLD, BP, …; Status 1 open, 9 cancelled), its positions (Gutschriftpositionen) and the
+-- note kept per user (tblGutschriftNotiz). Gutschriften_LoadListe lists the notes of a type (or of a VPID given as
+-- a number) in a status (-1 every status).
+CREATE TABLE IF NOT EXISTS Gutschriften (ID bigint PRIMARY KEY, GutschriftsNr bigint NOT NULL UNIQUE, Typ text NOT NULL, VPID integer,
+    BenutzerID bigint, Anrede text, Vorname text, Name1 text, Strasse text, Gutschriftsdatum date, Gebühr numeric(12,2),
+    Notiz text, Notiz2 text, Status integer NOT NULL DEFAULT 1, StatusTxt text NOT NULL DEFAULT 'offen');
+CREATE TABLE IF NOT EXISTS Gutschriftpositionen (ID bigserial PRIMARY KEY, GutschriftID bigint NOT NULL REFERENCES Gutschriften,
+    Text text, Menge numeric(12,2), Betrag numeric(12,2));
+CREATE TABLE IF NOT EXISTS tblGutschriftNotiz (Benutzer text PRIMARY KEY, Notiz text);
+CREATE FUNCTION Gutschriften_LoadListe(p_vpid text, p_status integer)
+RETURNS TABLE (ID bigint, GutschriftsNr bigint, Typ text, VPID integer, BenutzerID bigint, Vorname text, Name1 text,
+    Gutschriftsdatum date, Monat integer, Jahr integer, Betrag numeric, StatusTxt text)
+LANGUAGE sql STABLE AS $$
+    SELECT g.ID, g.GutschriftsNr, g.Typ, g.VPID, g.BenutzerID, g.Vorname, g.Name1, g.Gutschriftsdatum,
+           extract(month FROM g.Gutschriftsdatum)::integer, extract(year FROM g.Gutschriftsdatum)::integer,
+           (SELECT sum(p.Menge * p.Betrag) FROM Gutschriftpositionen p WHERE p.GutschriftID = g.ID), g.StatusTxt
+    FROM Gutschriften g
+    WHERE (g.Typ = p_vpid OR g.VPID::text = p_vpid) AND (p_status = -1 OR g.Status = p_status)
+    ORDER BY g.Gutschriftsdatum DESC, g.GutschriftsNr DESC
+$$;
+CREATE FUNCTION Gutschriften_Load(p_id bigint, p_monat integer, p_jahr integer)
+RETURNS TABLE (Pos bigint, Text text, Menge numeric, Betrag numeric, Summe numeric)
+LANGUAGE sql STABLE AS $$
+    SELECT p.ID, p.Text, p.Menge, p.Betrag, p.Menge * p.Betrag FROM Gutschriftpositionen p
+    JOIN Gutschriften g ON g.ID = p.GutschriftID
+    WHERE g.ID = p_id AND (p_monat = -1 OR extract(month FROM g.Gutschriftsdatum) = p_monat)
+      AND (p_jahr = -1 OR extract(year FROM g.Gutschriftsdatum) = p_jahr)
+    ORDER BY p.ID
+$$;
+CREATE FUNCTION Gutschriften_Storno(p_gutschriftsnr bigint) RETURNS integer LANGUAGE sql AS $$
+    UPDATE Gutschriften SET Status = 9, StatusTxt = 'storniert' WHERE GutschriftsNr = p_gutschriftsnr AND Status <> 9 RETURNING 1
+$$;
+CREATE FUNCTION Gutschriften_GetNote(p_benutzer text) RETURNS TABLE (Notiz text) LANGUAGE sql STABLE AS $$
+    SELECT n.Notiz FROM tblGutschriftNotiz n WHERE n.Benutzer = p_benutzer
+$$;
+CREATE FUNCTION Gutschriften_SaveNote(p_notiz text, p_benutzer text) RETURNS integer LANGUAGE sql AS $$
+    INSERT INTO tblGutschriftNotiz VALUES (p_benutzer, p_notiz) ON CONFLICT (Benutzer) DO UPDATE SET Notiz = EXCLUDED.Notiz RETURNING 1
+$$;
+INSERT INTO Gutschriften VALUES
+    (60001, 6000101, 'GS', 60001, 60001, 'Frau', 'Berta', 'Beispiel', 'Hafenstraße 1', '2026-10-31', 0, NULL, NULL, 1, 'offen'),
+    (60002, 6000102, 'GS', 60001, 60001, 'Frau', 'Berta', 'Beispiel', 'Hafenstraße 1', '2026-11-30', 0, NULL, NULL, 1, 'offen'),
+    (60003, 6000103, 'BP', 60002, 60002, 'Herr', 'Carl', 'Clever', 'Elbchaussee 7', '2026-11-30', 0, NULL, NULL, 1, 'offen');
+INSERT INTO Gutschriftpositionen (GutschriftID, Text, Menge, Betrag) VALUES (60001, 'Provision Strom', 3, 45.00), (60001, 'Provision Gas', 1, 30.00),
+    (60002, 'Provision Strom', 2, 45.00), (60003, 'Bonus', 1, 100.00);
+INSERT INTO tblGutschriftNotiz VALUES ('GS-60001', 'Auszahlung monatlich');
+
+-- frmLDGutschriftListe (FormType LDGS): the quarters of a refund partner (tblLDQuartal, RVND_ID is the row's
+-- Order_UFID), the credit notes per employee in each quarter (tblLDGutschrift) and the partner's text
+-- (tbl_RVND_LDGAText).
+CREATE TABLE IF NOT EXISTS tblLDQuartal (ID bigint PRIMARY KEY, Title text NOT NULL, RVND_ID text NOT NULL);
+CREATE TABLE IF NOT EXISTS tblLDGutschrift (ID bigint PRIMARY KEY, LDQuartalID bigint REFERENCES tblLDQuartal, LDID bigint, LD_ID bigint,
+    Sender_ID text, LDMA_Name text, LDMA_Vorname text, LDCount integer, Nachweise_ID bigint, Mitarbeiter_ID bigint, LDG_GAText text,
+    GeaendertVon text);
+CREATE TABLE IF NOT EXISTS tbl_RVND_LDGAText (RVND_ID text PRIMARY KEY, Text text);
+INSERT INTO tblLDQuartal VALUES (60001, 'Q3 2026', 'LD-60002'), (60002, 'Q4 2026', 'LD-60002'), (60003, 'Q4 2026', 'LD-69999');
+INSERT INTO tblLDGutschrift VALUES (60001, 60002, 60002, 60002, 'S-01', 'Nord', 'Nina', 4, NULL, 60011, NULL, NULL),
+    (60002, 60002, 60002, 60002, 'S-02', 'Ost', 'Olaf', 2, NULL, 60012, NULL, NULL),
+    (60003, 60001, 60001, 60001, 'S-01', 'Nord', 'Nina', 5, NULL, 60011, NULL, NULL);
+INSERT INTO tbl_RVND_LDGAText VALUES ('LD-60002', 'Gutschrift für die Lohndienstleistung im Quartal');
