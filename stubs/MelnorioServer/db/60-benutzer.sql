@@ -181,3 +181,15 @@ INSERT INTO tblLDGutschrift VALUES (60001, 60002, 60002, 60002, 'S-01', 'Nord', 
     (60002, 60002, 60002, 60002, 'S-02', 'Ost', 'Olaf', 2, NULL, 60012, NULL, NULL),
     (60003, 60001, 60001, 60001, 'S-01', 'Nord', 'Nina', 5, NULL, 60011, NULL, NULL);
 INSERT INTO tbl_RVND_LDGAText VALUES ('LD-60002', 'Gutschrift für die Lohndienstleistung im Quartal');
+
+-- Stored column designs of plain grids per form (014 DataGridViewDesignDataHandler, LannenoCheckedDataGrid), shared by
+-- every form that loads one; here IF NOT EXISTS for the FirstSale upload (J51).
+CREATE TABLE IF NOT EXISTS tblDataGridDesign (ID serial PRIMARY KEY, FormName text NOT NULL, DataGridViewName text, DesignData text);
+
+-- J54 address sources (015 Adressenquelle: written as tblAdressenquelle, read as Adressenquelle; source 1 is not
+-- listed). The edit form reads the text's length from information_schema under the name as written
+-- ('Adressenquelle', column 'Bezeichnung'), which the view "Adressenquelle" gives.
+CREATE TABLE IF NOT EXISTS tblAdressenquelle (ID serial PRIMARY KEY, Bezeichnung varchar(100) NOT NULL);
+CREATE VIEW Adressenquelle AS SELECT * FROM tblAdressenquelle;
+CREATE VIEW "Adressenquelle" AS SELECT ID AS "ID", Bezeichnung AS "Bezeichnung" FROM tblAdressenquelle;
+INSERT INTO tblAdressenquelle (Bezeichnung) VALUES ('Import'), ('Messe'), ('Empfehlung'), ('Internet');

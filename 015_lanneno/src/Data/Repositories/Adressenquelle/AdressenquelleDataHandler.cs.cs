@@ -41,9 +41,8 @@ namespace lanneno.Data.Repositories.Adressenquelle
     /// <returns>The address sources.</returns>
     public List<Entities.Adressenquelle.Adressenquelle> GetExcept(IEnumerable<int> excludedIds)
     {
-      // Returns every row whose ID is not in excludedIds; the ids are joined into the IN list by
-      // clsSQLGen.CreateSplittedInList with 1000 as split size.
-      return SqlAccessor.GetList<Entities.Adressenquelle.Adressenquelle>("SELECT * FROM Adressenquelle WHERE ID NOT IN (" + clsSQLGen.CreateSplittedInList<int>(excludedIds, ",", 1000, false, true) + ")");
+      // Returns every row whose ID is not in excludedIds, joined into the NOT IN list.
+      return SqlAccessor.GetList<Entities.Adressenquelle.Adressenquelle>("SELECT * FROM Adressenquelle WHERE ID NOT IN (" + string.Join(",", excludedIds) + ")");
     }
 
     /// <summary>
