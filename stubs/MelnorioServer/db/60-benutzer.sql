@@ -193,3 +193,17 @@ CREATE TABLE IF NOT EXISTS tblAdressenquelle (ID serial PRIMARY KEY, Bezeichnung
 CREATE VIEW Adressenquelle AS SELECT * FROM tblAdressenquelle;
 CREATE VIEW "Adressenquelle" AS SELECT ID AS "ID", Bezeichnung AS "Bezeichnung" FROM tblAdressenquelle;
 INSERT INTO tblAdressenquelle (Bezeichnung) VALUES ('Import'), ('Messe'), ('Empfehlung'), ('Internet');
+
+-- J54 hierarchy change (016 frmHierarchieAenderung): fb_Firmen lists the customers (FirmenNr is Firmen.ID, FBT 0 a
+-- customer that is no branch) with their sales hierarchy (UVPID, VPID, RDID, VDID; columns w18 adds to Firmen as
+-- well, here IF NOT EXISTS). The move itself goes through REST Mitglied (w18's KundeClient routes).
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS UVPID text, ADD COLUMN IF NOT EXISTS VPID text, ADD COLUMN IF NOT EXISTS RDID text,
+    ADD COLUMN IF NOT EXISTS VDID text, ADD COLUMN IF NOT EXISTS PLZ text, ADD COLUMN IF NOT EXISTS Ort text,
+    ADD COLUMN IF NOT EXISTS Strasse text, ADD COLUMN IF NOT EXISTS Mitgliedsnr text;
+CREATE VIEW fb_Firmen AS
+SELECT f.ID AS FirmenNr, f.Firma, f.Strasse, f.PLZ, f.Ort, f.UVPID, f.VPID, f.Mitgliedsnr, f.RDID, f.VDID, f.Telefon, f.Telefax, 0 AS FBT
+FROM Firmen f;
+INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, PLZ, Ort, UVPID, VPID, RDID, VDID) VALUES
+    (60001, 'Bäckerei Beispiel', '4215550101', 1, '28195', 'Bremen', 'U60', 'VP600', 'RD60', 'VD6'),
+    (60002, 'Clever Metallbau', '4215550102', 1, '28199', 'Bremen', 'U60', 'VP600', 'RD60', 'VD6'),
+    (60003, 'Datei Druck', '4315550103', 1, '24103', 'Kiel', 'U61', 'VP610', 'RD61', 'VD6');
