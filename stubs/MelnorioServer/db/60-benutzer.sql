@@ -22,6 +22,10 @@ CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
 ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
 INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName, Aktiv, VP, AppDomain) VALUES
     (1, 'Vertrieb', 'Vertrieb', 1, 0, 1300), (2, 'Administration', 'Administration', 1, 0, 1300) ON CONFLICT (ID) DO NOTHING;
+-- The groups the contacts report (frmUserBericht) offers: 2, 7, 8, 14, 17, 18.
+INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName, Aktiv, VP, AppDomain) VALUES
+    (7, 'Vertriebsdirektion', 'Vertriebsdirektion', 1, 0, 1300), (8, 'Gebietsleiter', 'Gebietsleiter', 1, 0, 1300), (14, 'Regionaldirektion', 'Regionaldirektion', 1, 0, 1300),
+    (17, 'RA', 'RA', 1, 0, 1300), (18, 'URA', 'URA', 1, 0, 1300) ON CONFLICT (ID) DO NOTHING;
 INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1) ON CONFLICT (UserID) DO NOTHING;
 
 -- The buttons of these jobs' forms (tblButtonRights, 01-schema) for admin.
