@@ -1532,7 +1532,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             // 
             // bankverbindungControl1
             // 
-            this.bankverbindungControl1.IBANBehaviour = lanneno.enums.ControlMasks.DEACTIVATED;
+            this.bankverbindungControl1.IBANBehaviour = lanneno.enums.ControlMasks.Masked;
             this.bankverbindungControl1.Location = new System.Drawing.Point(0, 0);
             this.bankverbindungControl1.Name = global::EncodedStrings.StringTable.Get(unchecked(-1537909838 + -181464569) ^ -1718683623);
             this.bankverbindungControl1.Size = new System.Drawing.Size(329, 154);

@@ -21,7 +21,9 @@ namespace LANNENO.UI.Winforms.Manager
         {
             switch (feldTyp)
             {
+                // The cooperation editor marks its required fields as Kundendienst.
                 case FelderTyp.Pflichtfeld:
+                case FelderTyp.Kundendienst:
                     this.FeldColor = this.pflichtfelderColor;
                     break;
                 case FelderTyp.Fehlerfeld:
