@@ -8,7 +8,8 @@ namespace MelnorioServer;
 /// [brackets] (to lower-case quoted names), db..t / db.dbo.t / dbo.t (to t), WITH (NOLOCK) and
 /// (NOLOCK) (dropped; READUNCOMMITTED likewise), SELECT TOP n (to LIMIT n), GETDATE() (to LOCALTIMESTAMP), ISNULL( (to
 /// COALESCE(), information_schema.columns (to the view information_schema_columns, which answers with SQL
-/// Server's spelling of names and lengths). Text inside string literals is left alone.
+/// Server's spelling of names and lengths), EXEC[UTE] proc a, b (to SELECT * FROM proc(a, b), a bare word argument
+/// taken as text as T-SQL does). Text inside string literals is left alone.
 /// </summary>
 public static class TSqlRewriter
 {
@@ -20,6 +21,9 @@ public static class TSqlRewriter
     private static readonly Regex IsNull = new(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
     private static readonly Regex GetDate = new(@"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
     private static readonly Regex InformationSchemaColumns = new(@"\binformation_schema\.columns\b", RegexOptions.IgnoreCase);
+    private static readonly Regex Exec = new(@"^\s*EXEC(?:UTE)?\s+([\w.\[\]]+)\s*(.*?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+    private static readonly Regex ExecArgument = new(@"(?:'(?:[^']|'')*'|[^,'])+");
+    private static readonly Regex BareWord = new(@"^[A-Za-z_]\w*$");
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
@@ -27,6 +31,14 @@ public static class TSqlRewriter
         if (string.IsNullOrEmpty(sql))
         {
             return sql;
+        }
+
+        Match exec = Exec.Match(sql);
+        if (exec.Success)
+        {
+            string arguments = ExecArgument.Replace(exec.Groups[2].Value,
+                m => BareWord.IsMatch(m.Value.Trim()) && !m.Value.Trim().Equals("NULL", StringComparison.OrdinalIgnoreCase) ? "'" + m.Value.Trim() + "'" : m.Value);
+            sql = "SELECT * FROM " + exec.Groups[1].Value + "(" + arguments + ")";
         }
 
         var result = new StringBuilder(sql.Length + 16);

@@ -3,6 +3,7 @@ using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.SQL;
 using lanneno.User;
+using Microsoft.Extensions.Logging;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -372,11 +373,11 @@ namespace lanneno.UI.Forms.Controls.Grid
 			{
 				LannenoLayoutManager.SetDisplayLayout(resetGrid);
 			}
-			catch (System.Web.Services.Protocols.SoapException ex)
+			catch (Exception ex)
 			{
-				// The stored layouts are read with GridLayoutRepository's hidden SQL, which the server
-				// refuses: the grid then keeps the columns of its data.
-				System.Diagnostics.Trace.TraceWarning("Grid layout not loaded: " + ex.Message);
+				// The stored layouts are read with SQL the code hides (GridLayoutRepository); when they
+				// cannot be read the grid keeps the columns of its data.
+				ServiceFactory.LoggerFactory.CreateLogger<LannenoRadGridView>().LogWarning(ex, "Grid layout not applied: {Message}", ex.Message);
 			}
 			finally
 			{
