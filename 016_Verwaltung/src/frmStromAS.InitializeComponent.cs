@@ -2742,6 +2742,17 @@ namespace Verwaltung
             this.flowLayoutPanelAS.Controls.Add(this.dtpDatum10);
             this.AuswahlTypAnschreiben.Name = "AuswahlTypAnschreiben";
             this.AuswahlTypAnschreiben.SelectedIndexChanged += new System.EventHandler(this.AuswahlTypAnschreiben_SelectedIndexChanged);
+            // The form's and its buttons' handlers, joined as the designer joins them.
+            this.Shown += new System.EventHandler(this.frmStromAS_Shown);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmStromAS_FormClosed);
+            this.u74njyDtu4.CurrentRowChanged += new Telerik.WinControls.UI.CurrentRowChangedEventHandler(this.gvwKontakte_CurrentRowChanged);
+            this.btnSpeichern.Click += new System.EventHandler(this.btnSpeichern_Click);
+            this.cmdSpeichern.Click += new System.EventHandler(this.cmdSpeichern_Click);
+            this.cmdEditieren.Click += new System.EventHandler(this.cmdEditieren_Click);
+            this.cmdBank.Click += new System.EventHandler(this.cmdBank_Click);
+            this.cmdEOPreis.Click += new System.EventHandler(this.cmdEOPreis_Click);
+            this.cmdkopieren.Click += new System.EventHandler(this.cmdkopieren_Click);
+            this.btnAbrechnungsinfo.Click += new System.EventHandler(this.btnAbrechnungsinfo_Click);
             this.flowLayoutPanelAS.Controls.Add(this.AuswahlTypAnschreiben);
             this.asReferenceControl.Name = "asReferenceControl";
             this.flowLayoutPanelAS.Controls.Add(this.asReferenceControl);

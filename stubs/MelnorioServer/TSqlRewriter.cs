@@ -7,7 +7,7 @@ namespace MelnorioServer;
 /// Rewrites the T-SQL the client sends into PostgreSQL, only as far as the covered jobs need:
 /// [brackets] (to lower-case quoted names), db..t / db.dbo.t / dbo.t (to t), WITH (NOLOCK) and
 /// (NOLOCK) (dropped), SELECT TOP n (to LIMIT n), GETDATE() (to LOCALTIMESTAMP), ISNULL( (to
-/// COALESCE(). Text inside string literals is left alone.
+/// COALESCE(), f(x, DEFAULT) after FROM (to f(x)). Text inside string literals is left alone.
 /// </summary>
 public static class TSqlRewriter
 {
@@ -18,6 +18,8 @@ public static class TSqlRewriter
     private static readonly Regex Bracket = new(@"\[([^\]]*)\]");
     private static readonly Regex IsNull = new(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
     private static readonly Regex GetDate = new(@"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
+    // A table-valued function called with DEFAULT for a trailing argument (PostgreSQL takes the default when it is left out).
+    private static readonly Regex DefaultArgument = new(@"(\bFROM\s+[\w.""]+\s*\([^()']*?)\s*,\s*DEFAULT\s*\)", RegexOptions.IgnoreCase);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
@@ -93,6 +95,7 @@ public static class TSqlRewriter
         code = Bracket.Replace(code, m => "\"" + m.Groups[1].Value.ToLowerInvariant() + "\"");
         code = IsNull.Replace(code, "COALESCE(");
         code = GetDate.Replace(code, "LOCALTIMESTAMP");
+        code = DefaultArgument.Replace(code, "$1)");
         return code;
     }
 }

@@ -1,0 +1,72 @@
+// Stands for the application server's electricity and gas delivery-point API (003 StromAbnahmestelle_*,
+// GasAbnahmestelle_*): a delivery point is a row of Abnahmestelle with its product row (AbnahmestelleStrom,
+// AbnahmestelleGas); the columns the client's SQL reads are kept as columns, the rest of the record as JSON (Daten).
+using System.Data;
+using System.Text.Json.Nodes;
+
+namespace MelnorioServer;
+
+public static class AbnahmestellenRoutes
+{
+    public static void MapAbnahmestellen(this WebApplication app)
+    {
+        app.MapGet("/api/StromAbnahmestelle/Get", (long? aSID, Database database) => Get(database, "AbnahmestelleStrom", "Zaehlpunk", aSID));
+        app.MapPost("/api/StromAbnahmestelle/Update", (JsonObject request, Database database) => Save(database, "AbnahmestelleStrom", "Zaehlpunk", request["Strom"] as JsonObject, false));
+        app.MapPost("/api/StromAbnahmestelle/Create", (JsonObject request, Database database) => Save(database, "AbnahmestelleStrom", "Zaehlpunk", request["Strom"] as JsonObject, true));
+        app.MapGet("/api/GasAbnahmestelle/Get", (long? aSID, Database database) => Get(database, "AbnahmestelleGas", "Zaehlpunkt", aSID));
+        app.MapPost("/api/GasAbnahmestelle/Update", (JsonObject request, Database database) => Save(database, "AbnahmestelleGas", "Zaehlpunkt", request["Gas"] as JsonObject, false));
+        app.MapPost("/api/GasAbnahmestelle/Create", (JsonObject request, Database database) => Save(database, "AbnahmestelleGas", "Zaehlpunkt", request["Gas"] as JsonObject, true));
+    }
+
+    // The record: its JSON with the column values laid over it; 404 for an unknown delivery point.
+    private static IResult Get(Database database, string table, string zaehlpunktName, long? asid)
+    {
+        DataTable rows = database.Query($"SELECT a.IDAbnahmestelle, a.IDFirma, a.IDAsstatus, a.MarktId, a.Bemerkung, p.Anlagennummer, p.Daten::text AS Daten "
+            + $"FROM Abnahmestelle a JOIN {table} p ON p.IDAbnahmestelle = a.IDAbnahmestelle WHERE a.IDAbnahmestelle = $1", asid ?? 0);
+        if (rows.Rows.Count == 0)
+        {
+            return Results.NotFound(new { UserMessage = "Abnahmestelle " + asid + " nicht gefunden.", ExceptionMessage = "Keine Abnahmestelle " + asid });
+        }
+        DataRow row = rows.Rows[0];
+        JsonObject record = JsonNode.Parse(row["daten"] as string ?? "{}") as JsonObject ?? new JsonObject();
+        record["ID"] = Convert.ToInt64(row["idabnahmestelle"]);
+        record["IDFirma"] = row["idfirma"] == DBNull.Value ? null : Convert.ToInt64(row["idfirma"]);
+        record["ASStatusID"] = row["idasstatus"] == DBNull.Value ? 0 : Convert.ToInt32(row["idasstatus"]);
+        record["MarktlokationsID"] = row["marktid"] as string;
+        record[zaehlpunktName] = row["anlagennummer"] as string;
+        return Results.Json(record);
+    }
+
+    // Writes the record: the key columns from its members, the whole record as JSON. A new record gets the next key
+    // of the seed range and is answered with that key.
+    private static IResult Save(Database database, string table, string zaehlpunktName, JsonObject record, bool neu)
+    {
+        if (record == null)
+        {
+            return Results.BadRequest(new { UserMessage = "Keine Abnahmestelle übergeben.", ExceptionMessage = "Leere Anfrage" });
+        }
+        long? idFirma = (long?)record["IDFirma"];
+        int status = (int?)record["ASStatusID"] ?? 0;
+        string marktId = (string)record["MarktlokationsID"];
+        string zaehlpunkt = (string)record[zaehlpunktName];
+        long id;
+        if (neu)
+        {
+            id = Convert.ToInt64(database.Query("INSERT INTO Abnahmestelle (IDAbnahmestelle, IDFirma, IDAsstatus, MarktId, ASTyp) "
+                + "SELECT COALESCE(MAX(IDAbnahmestelle), 20000) + 1, $1, $2, $3, $4 FROM Abnahmestelle WHERE IDAbnahmestelle BETWEEN 20000 AND 29999 "
+                + "RETURNING IDAbnahmestelle", idFirma, status, marktId, table == "AbnahmestelleStrom" ? "S" : "G").Rows[0][0]);
+            record["ID"] = id;
+            database.Query($"INSERT INTO {table} (IDAbnahmestelle, Anlagennummer, Daten) VALUES ($1, $2, $3::jsonb)", id, zaehlpunkt, record.ToJsonString());
+            return Results.Json(record);
+        }
+        id = (long?)record["ID"] ?? 0;
+        DataTable updated = database.Query("UPDATE Abnahmestelle SET IDFirma = $2, IDAsstatus = $3, MarktId = $4 WHERE IDAbnahmestelle = $1 RETURNING IDAbnahmestelle",
+            id, idFirma, status, marktId);
+        if (updated.Rows.Count == 0)
+        {
+            return Results.NotFound(new { UserMessage = "Abnahmestelle " + id + " nicht gefunden.", ExceptionMessage = "Keine Abnahmestelle " + id });
+        }
+        database.Query($"UPDATE {table} SET Anlagennummer = $2, Daten = $3::jsonb WHERE IDAbnahmestelle = $1", id, zaehlpunkt, record.ToJsonString());
+        return Results.Ok();
+    }
+}
