@@ -61,12 +61,14 @@ INSERT INTO tblZahlungsziel VALUES (20001, '14 Tage'), (20002, '30 Tage') ON CON
 -- list, tblFirma.FirmaID/MitgliedstypID in clsFunctions.IstPrivateKunde): views over Firmen, made only where no
 -- other file made them.
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS LfdNr integer, ADD COLUMN IF NOT EXISTS IDNiederlassung integer,
-    ADD COLUMN IF NOT EXISTS MitgliedstypID integer;
+    ADD COLUMN IF NOT EXISTS MitgliedstypID integer, ADD COLUMN IF NOT EXISTS IDMitgliederkategorie integer,
+    ADD COLUMN IF NOT EXISTS IDGasMitgliederkategorie integer;
 DO $$ BEGIN
     IF to_regclass('firma') IS NULL THEN CREATE VIEW Firma AS SELECT f.*, f.ID AS IDFirma, f.Firma AS Name FROM Firmen f; END IF;
     IF to_regclass('tblfirma') IS NULL THEN CREATE VIEW tblFirma AS SELECT f.*, f.ID AS FirmaID FROM Firmen f; END IF;
 END $$;
 UPDATE Firmen SET LfdNr = 1, IDNiederlassung = 20001, MitgliedstypID = 1 WHERE ID IN (20001, 20002);
+UPDATE Firmen SET IDMitgliederkategorie = 301, IDGasMitgliederkategorie = 302 WHERE ID = 20001;
 
 -- Branches, delivery-point states and electricity states (the look-ups of the delivery-point list).
 CREATE TABLE IF NOT EXISTS Niederlassung (IDNiederlassung integer PRIMARY KEY);
@@ -117,3 +119,12 @@ ALTER TABLE tblSonderkonditionKunde ADD COLUMN IF NOT EXISTS IDFirma bigint, ADD
 DO $$ BEGIN IF to_regclass('sonderkonditionkunde') IS NULL THEN CREATE VIEW SonderkonditionKunde AS SELECT * FROM tblSonderkonditionKunde; END IF; END $$;
 INSERT INTO tblSonderkonditionKunde (SonderkonditionKundeID, IDFirma, AufschlagStrom, AufschlagGas, GueltigVon, GueltigBis, AngelegtAm, AngelegtVon)
 VALUES (20001, 20001, 0.50, 0.30, '2026-01-01', '2027-12-31', '2026-01-02', 1) ON CONFLICT DO NOTHING;
+
+-- Temporary data-protection releases of a customer to a user (015 DatenschutzFreigabeFirmaRepository, read by the
+-- editors' list through BasisWorkflow).
+CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Freigabe_Firma (DatenschutzFreigabeFirmaID serial PRIMARY KEY);
+ALTER TABLE DSGVO_Datenschutz_Freigabe_Firma ADD COLUMN IF NOT EXISTS User_ID bigint, ADD COLUMN IF NOT EXISTS UserName text,
+    ADD COLUMN IF NOT EXISTS Firma_ID bigint, ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true,
+    ADD COLUMN IF NOT EXISTS FreigabeFirmaBis timestamp, ADD COLUMN IF NOT EXISTS Neuerung_Gueltig_Ab timestamp;
+-- admin shares customer 20001's power cooperation (Handwerkskammer Muster), so its delivery points list for admin.
+INSERT INTO tblUserMitgliederkategorie (ad_user_id, SonderkonditionenID) VALUES (1, 301);
