@@ -858,6 +858,38 @@ namespace Verwaltung
             this.eRSY9yDaCRB = new Telerik.WinControls.UI.RadGridView();
             this.zahlungsmodalitaetenControl = new lanneno.UI.BonitaetCenter.ZahlngsmoalitätenControl();
             this.tabKontakte = new System.Windows.Forms.TabPage();
+            // Fields the form's code uses that were not created yet, in the plainest layout.
+            this.vertriebsstempelEditor = new Verwaltung.Classes.LannenoControls.Specialized.ctlVertriebsstempelEditor();
+            this.zusatzControl = new Verwaltung.AbnahmestelleZusatzControl();
+            this.emailBenachrichtigungControl = new lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung();
+            this.bonitaetsControl = new Verwaltung.Formulare.BonitaetsControl();
+            this.checkedDropDownList1 = new Telerik.WinControls.UI.RadCheckedDropDownList();
+            this.dateTimePicker1 = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            this.radGridView1 = new lanneno.UI.Forms.Controls.Grid.LannenoRadGridView();
+            this.radGridView2 = new lanneno.UI.Forms.Controls.Grid.LannenoRadGridView();
+            this.radGridView3 = new lanneno.UI.Forms.Controls.Grid.LannenoRadGridView();
+            this.cboNetzbetreiber = new lanneno.UI.Forms.Controls.LannenoRadDropDownList();
+            this.cboAkt_Netzbetreiber = new lanneno.UI.Forms.Controls.LannenoRadDropDownList();
+            this.cboWP_Netzbetreiber = new lanneno.UI.Forms.Controls.LannenoRadDropDownList();
+            this.preisblattControl = new LANNENO.UI.Winforms.UI.AS.PreisblattControl();
+            this.radDropDownList1 = new lanneno.UI.Forms.Controls.LannenoRadDropDownList();
+            this.AsStatusLannenoRadDropDownList = new lanneno.UI.Forms.Controls.LannenoRadDropDownList();
+            this.firmensucheDropDownList = new lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList();
+            this.txtRechnungsBis = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            this.txtRechnungsVon = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            this.telefonNrControl1 = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.telefonNrControl2 = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.telefonNrControl3 = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.dateTimePicker2 = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            this.provisionsAktionControl = new LANNENO.UI.Winforms.UI.Forms.Controls.Provision.ProvisionsAktion.ProvisionsAktionControl();
+            this.txtKuendigungseingang = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            this.dateTimePicker3 = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            this.dateTimePicker4 = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            this.dateTimePicker5 = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            this.dateTimePicker6 = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            this.dateTimePicker7 = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            this.dateTimePicker8 = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
+            this.flowLayoutPanelAS.Controls.AddRange(new System.Windows.Forms.Control[] { this.vertriebsstempelEditor, this.zusatzControl, this.emailBenachrichtigungControl, this.bonitaetsControl, this.checkedDropDownList1, this.dateTimePicker1, this.radGridView1, this.radGridView2, this.radGridView3, this.cboNetzbetreiber, this.cboAkt_Netzbetreiber, this.cboWP_Netzbetreiber, this.preisblattControl, this.radDropDownList1, this.AsStatusLannenoRadDropDownList, this.firmensucheDropDownList, this.txtRechnungsBis, this.txtRechnungsVon, this.telefonNrControl1, this.telefonNrControl2, this.telefonNrControl3, this.dateTimePicker2, this.provisionsAktionControl, this.txtKuendigungseingang, this.dateTimePicker3, this.dateTimePicker4, this.dateTimePicker5, this.dateTimePicker6, this.dateTimePicker7, this.dateTimePicker8 });
             this.SuspendLayout();
             this.txtMaloID.Name = "txtMaloID";
             this.flowLayoutPanelAS.Controls.Add(this.txtMaloID);
@@ -2162,6 +2194,11 @@ namespace Verwaltung
             this.Controls.Add(this.menuStripAS);
             this.MainMenuStrip = this.menuStripAS;
             this.Name = "frmGasAS";
+            // The form's and its buttons' handlers, joined as the designer joins them.
+            this.Load += new System.EventHandler(this.frmGasAS_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmGasAS_FormClosed);
+            this.btnSpeichern.Click += new System.EventHandler(this.btnSpeichern_Click);
+            this.btnBankdaten.Click += new System.EventHandler(this.btnBankdaten_Click);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
