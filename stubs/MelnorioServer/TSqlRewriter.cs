@@ -7,7 +7,8 @@ namespace MelnorioServer;
 /// Rewrites the T-SQL the client sends into PostgreSQL, only as far as the covered jobs need:
 /// [brackets] (to lower-case quoted names), db..t / db.dbo.t / dbo.t (to t), WITH (NOLOCK) and
 /// (NOLOCK) (dropped), SELECT TOP n (to LIMIT n), GETDATE() (to LOCALTIMESTAMP), ISNULL( (to
-/// COALESCE(), f(x, DEFAULT) after FROM (to f(x)). Text inside string literals is left alone.
+/// COALESCE(), EXEC[UTE] proc a, b (to SELECT * FROM proc(a, b), a bare word argument taken as text as T-SQL
+/// does), f(x, DEFAULT) after FROM (to f(x)). Text inside string literals is left alone.
 /// </summary>
 public static class TSqlRewriter
 {
@@ -18,6 +19,9 @@ public static class TSqlRewriter
     private static readonly Regex Bracket = new(@"\[([^\]]*)\]");
     private static readonly Regex IsNull = new(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
     private static readonly Regex GetDate = new(@"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
+    private static readonly Regex Exec = new(@"^\s*EXEC(?:UTE)?\s+([\w.\[\]]+)\s*(.*?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+    private static readonly Regex ExecArgument = new(@"(?:'(?:[^']|'')*'|[^,'])+");
+    private static readonly Regex BareWord = new(@"^[A-Za-z_]\w*$");
     // A table-valued function called with DEFAULT for a trailing argument (PostgreSQL takes the default when it is left out).
     private static readonly Regex DefaultArgument = new(@"(\bFROM\s+[\w.""]+\s*\([^()']*?)\s*,\s*DEFAULT\s*\)", RegexOptions.IgnoreCase);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
@@ -27,6 +31,14 @@ public static class TSqlRewriter
         if (string.IsNullOrEmpty(sql))
         {
             return sql;
+        }
+
+        Match exec = Exec.Match(sql);
+        if (exec.Success)
+        {
+            string arguments = ExecArgument.Replace(exec.Groups[2].Value,
+                m => BareWord.IsMatch(m.Value.Trim()) && !m.Value.Trim().Equals("NULL", StringComparison.OrdinalIgnoreCase) ? "'" + m.Value.Trim() + "'" : m.Value);
+            sql = "SELECT * FROM " + exec.Groups[1].Value + "(" + arguments + ")";
         }
 
         var result = new StringBuilder(sql.Length + 16);

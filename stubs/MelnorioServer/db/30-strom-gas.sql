@@ -128,3 +128,37 @@ ALTER TABLE DSGVO_Datenschutz_Freigabe_Firma ADD COLUMN IF NOT EXISTS User_ID bi
     ADD COLUMN IF NOT EXISTS FreigabeFirmaBis timestamp, ADD COLUMN IF NOT EXISTS Neuerung_Gueltig_Ab timestamp;
 -- admin shares customer 20001's power cooperation (Handwerkskammer Muster), so its delivery points list for admin.
 INSERT INTO tblUserMitgliederkategorie (ad_user_id, SonderkonditionenID) VALUES (1, 301);
+
+-- Saved grid layouts per form (015 DataGridViewDesignDataHandler; read by the editors' LoadDgvLayout).
+CREATE TABLE IF NOT EXISTS tblDataGridDesign (ID serial PRIMARY KEY);
+ALTER TABLE tblDataGridDesign ADD COLUMN IF NOT EXISTS FormName text, ADD COLUMN IF NOT EXISTS DataGridViewName text,
+    ADD COLUMN IF NOT EXISTS DesignData text;
+
+-- Forms under data-protection control (015 FormulareRepository; ZuordnungElementeWorkflow looks the editors up by name).
+CREATE TABLE IF NOT EXISTS DSGVO_Formular (ID serial PRIMARY KEY);
+ALTER TABLE DSGVO_Formular ADD COLUMN IF NOT EXISTS Name text;
+INSERT INTO DSGVO_Formular (ID, Name) VALUES (20001, 'frmStromAS'), (20002, 'frmGasAS') ON CONFLICT DO NOTHING;
+
+-- The gas delivery points of a customer (016 clsConvertor.LoadListe: EXECUTE sp_GetAbnahmestellenListe firma,
+-- order, value-owner filter, locked points). The three SQL fragments name a view and a table no code gives
+-- (V_ZSHSM, tblAbnehmer) and are not applied; the list is ordered by place and street.
+CREATE OR REPLACE FUNCTION sp_getabnahmestellenliste(idfirma bigint, praesentation text, smexklusiv text, ausblenden text)
+RETURNS TABLE (ID bigint, IDFirma bigint, Status text, IDAsstatus integer, Zaehlernummer text, MarktlokationsID text, Name text,
+    Strasse text, Hausnr text, PLZ text, Ort text, Verbrauch bigint, Bemerkung text)
+LANGUAGE sql STABLE AS $$
+    SELECT a.IDAbnahmestelle, a.IDFirma, s.Asstatus, a.IDAsstatus, g.Anlagennummer, a.MarktId, g.Daten->>'Name', g.Daten->>'Strasse',
+           g.Daten->>'Hausnr', g.Daten->>'PLZ', g.Daten->>'Ort', (g.Daten->>'JahresverbrauchInKwh')::bigint, a.Bemerkung
+    FROM Abnahmestelle a JOIN AbnahmestelleGas g ON g.IDAbnahmestelle = a.IDAbnahmestelle LEFT JOIN Asstatus s ON s.IDAsstatus = a.IDAsstatus
+    WHERE a.IDFirma = idfirma ORDER BY g.Daten->>'Ort', g.Daten->>'Strasse', a.IDAbnahmestelle $$;
+
+-- User groups and each account's group (015 UserGroupsRepository.GetUserGroup, read by the grids' layout manager);
+-- the same definition as the permissions group's file, which fills them.
+CREATE TABLE IF NOT EXISTS tblUserGroups (ID bigint PRIMARY KEY, Beschreibung text, GruppenName text, Aktiv boolean NOT NULL DEFAULT true,
+    VP boolean NOT NULL DEFAULT false, AppDomain integer NOT NULL DEFAULT 1300, IsFunctionGroup boolean NOT NULL DEFAULT false,
+    DateStamp timestamp DEFAULT LOCALTIMESTAMP, Hierarchiebezeichnung text);
+CREATE OR REPLACE VIEW UserGroups AS SELECT * FROM tblUserGroups;
+CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
+ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
+
+INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName) VALUES (1, 'Vertrieb', 'Vertrieb'), (2, 'Administration', 'Administration') ON CONFLICT (ID) DO NOTHING;
+INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1) ON CONFLICT (UserID) DO NOTHING;
