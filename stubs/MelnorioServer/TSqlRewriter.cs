@@ -9,7 +9,8 @@ namespace MelnorioServer;
 /// (NOLOCK) (dropped; READUNCOMMITTED likewise), SELECT TOP n (to LIMIT n), GETDATE() (to LOCALTIMESTAMP), ISNULL( (to
 /// COALESCE(), information_schema.columns (to the view information_schema_columns, which answers with SQL
 /// Server's spelling of names and lengths), EXEC[UTE] proc a, b (to SELECT * FROM proc(a, b), a bare word argument
-/// taken as text as T-SQL does). Text inside string literals is left alone.
+/// taken as text as T-SQL does), f(x, DEFAULT) after FROM (to f(x)); the further rules stand at their patterns below.
+/// Text inside string literals is left alone.
 /// </summary>
 public static class TSqlRewriter
 {
@@ -24,6 +25,8 @@ public static class TSqlRewriter
     private static readonly Regex Exec = new(@"^\s*EXEC(?:UTE)?\s+([\w.\[\]]+)\s*(.*?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
     private static readonly Regex ExecArgument = new(@"(?:'(?:[^']|'')*'|[^,'])+");
     private static readonly Regex BareWord = new(@"^[A-Za-z_]\w*$");
+    // A table-valued function called with DEFAULT for a trailing argument (PostgreSQL takes the default when it is left out).
+    private static readonly Regex DefaultArgument = new(@"(\bFROM\s+[\w.""]+\s*\([^()']*?)\s*,\s*DEFAULT\s*\)", RegexOptions.IgnoreCase);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
@@ -108,6 +111,7 @@ public static class TSqlRewriter
         code = IsNull.Replace(code, "COALESCE(");
         code = GetDate.Replace(code, "LOCALTIMESTAMP");
         code = InformationSchemaColumns.Replace(code, "information_schema_columns");
+        code = DefaultArgument.Replace(code, "$1)");
         return code;
     }
 }
