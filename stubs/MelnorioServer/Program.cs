@@ -130,6 +130,7 @@ app.MapPost("/api/Kooperationsvertraege/GetZugewieseneSonderkonditionsvertraege"
     return new { Sonderkondition = vertraege };
 });
 
+app.MapAsListe();
 app.Run();
 
 record ZuordnungsRequest(IEnumerable<long> ZuweisendeIDs, int SonderkonditionID, int ProduktID);

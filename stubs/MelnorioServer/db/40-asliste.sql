@@ -1,0 +1,98 @@
+-- Delivery-point list, mass change and reassignment of delivery points (issue 21: J17 frmASListe, J18
+-- frmMassenaenderungAS, J67 frmASZuordnung). Seed IDs 40000–49999 (gas delivery points need an ID of 500000 or more,
+-- LannenoReference.GetASRefType: 540001–549999 here). Tables other groups use too are written CREATE TABLE IF NOT
+-- EXISTS with ADD COLUMN IF NOT EXISTS.
+
+-- The customer as the reassignment's target check reads it (REST Mitglied_Get: Deleted, IDStatus).
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS IDStatus integer;
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Deleted integer;
+INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, IDStatus, Deleted) VALUES
+    (40001, 'Tischlerei Holzmann GmbH', '42140001', 1, 1, 0),
+    (40002, 'Holzmann Verwaltungs GmbH', '42140002', 1, 1, 0),
+    (40003, 'Altbau Holzmann KG (gelöscht)', '42140003', 1, 1, 1),
+    (40004, 'Holzmann Insolvenz GmbH', '42140004', 1, 3, 0);
+
+-- User groups and each account's group (w26's; the same definitions as its file, IF NOT EXISTS): the grids' layout
+-- manager reads the user's group (015 UserGroupsEntity, bit columns as boolean) when a list is bound.
+DO $$ BEGIN
+    IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '=' AND oprleft = 'boolean'::regtype AND oprright = 'integer'::regtype) THEN
+        CREATE FUNCTION bool_eq_int(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = ($2 <> 0)';
+        CREATE OPERATOR = (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bool_eq_int, NEGATOR = <>);
+        CREATE FUNCTION bool_ne_int(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 <> ($2 <> 0)';
+        CREATE OPERATOR <> (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bool_ne_int, NEGATOR = =);
+    END IF;
+END $$;
+UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
+CREATE TABLE IF NOT EXISTS tblUserGroups (ID bigint PRIMARY KEY, Beschreibung text, GruppenName text, Aktiv boolean NOT NULL DEFAULT true,
+    VP boolean NOT NULL DEFAULT false, AppDomain integer NOT NULL DEFAULT 1300, IsFunctionGroup boolean NOT NULL DEFAULT false,
+    DateStamp timestamp DEFAULT LOCALTIMESTAMP, Hierarchiebezeichnung text);
+CREATE OR REPLACE VIEW UserGroups AS SELECT * FROM tblUserGroups;
+CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
+ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
+INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName, Aktiv, VP, AppDomain) VALUES
+    (1, 'Vertrieb', 'Vertrieb', 1, 0, 1300), (2, 'Administration', 'Administration', 1, 0, 1300) ON CONFLICT (ID) DO NOTHING;
+INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1) ON CONFLICT (UserID) DO NOTHING;
+
+-- Delivery points of the billing schema as ASUmschreibenService (015) reads them: the point, its address, and the
+-- delivery-point table of its product (electricity STROMDIREKTLIEFERSTELLE, gas LIEFERSTELLE, smart meter
+-- LIEFERSTELLE_INTELLIGENTER_MESSSYSTEM) holding the company. GELOESCHT is the deleted flag that REST
+-- Abnahmestelle_AbnahmestelleExistiert's isDeleted asks for (a name chosen here).
+CREATE TABLE IF NOT EXISTS ABNAHMESTELLE (ID_ABNAHMESTELLEN bigint PRIMARY KEY);
+ALTER TABLE ABNAHMESTELLE ADD COLUMN IF NOT EXISTS AbnahmestellenNummer text;
+ALTER TABLE ABNAHMESTELLE ADD COLUMN IF NOT EXISTS ID_ADRESSE bigint;
+ALTER TABLE ABNAHMESTELLE ADD COLUMN IF NOT EXISTS ID_LIEFERSTELLE bigint;
+ALTER TABLE ABNAHMESTELLE ADD COLUMN IF NOT EXISTS GELOESCHT integer NOT NULL DEFAULT 0;
+CREATE TABLE IF NOT EXISTS ADRESSE (ID_ADRESSE bigint PRIMARY KEY);
+ALTER TABLE ADRESSE ADD COLUMN IF NOT EXISTS Strasse text;
+ALTER TABLE ADRESSE ADD COLUMN IF NOT EXISTS Hausnummer text;
+ALTER TABLE ADRESSE ADD COLUMN IF NOT EXISTS Zusatz text;
+ALTER TABLE ADRESSE ADD COLUMN IF NOT EXISTS Ort text;
+CREATE TABLE IF NOT EXISTS STROMDIREKTLIEFERSTELLE (ID_LIEFERSTELLE bigint PRIMARY KEY);
+ALTER TABLE STROMDIREKTLIEFERSTELLE ADD COLUMN IF NOT EXISTS ID_FIRMA bigint;
+-- LIEFERSTELLE is also the mass change's delivery address of an order (IDAuftragdatenAB, Anrede, …): one table
+-- with both sets of columns, the key a serial so that the mass change's INSERT may leave it out.
+CREATE TABLE IF NOT EXISTS LIEFERSTELLE (ID_LIEFERSTELLE bigserial PRIMARY KEY);
+ALTER TABLE LIEFERSTELLE ADD COLUMN IF NOT EXISTS ID_FIRMA bigint;
+CREATE TABLE IF NOT EXISTS LIEFERSTELLE_INTELLIGENTER_MESSSYSTEM (ID_LIEFERSTELLE bigint PRIMARY KEY);
+ALTER TABLE LIEFERSTELLE_INTELLIGENTER_MESSSYSTEM ADD COLUMN IF NOT EXISTS ID_FIRMA bigint;
+ALTER TABLE LIEFERSTELLE_INTELLIGENTER_MESSSYSTEM ADD COLUMN IF NOT EXISTS ID_ABNAHMESTELLEN bigint;
+
+-- Contracts of a delivery point and their customer (ASUmschreibenService.GetKontaktListe).
+CREATE TABLE IF NOT EXISTS LIEFERVERTRAG (ID_VERTRAG bigint PRIMARY KEY);
+ALTER TABLE LIEFERVERTRAG ADD COLUMN IF NOT EXISTS ID_ABNAHMESTELLE bigint;
+ALTER TABLE LIEFERVERTRAG ADD COLUMN IF NOT EXISTS ID_KUNDE bigint;
+CREATE TABLE IF NOT EXISTS STROMVERTRAG (ID_VERTRAG bigint PRIMARY KEY);
+ALTER TABLE STROMVERTRAG ADD COLUMN IF NOT EXISTS ID_ABNAHMESTELLE bigint;
+ALTER TABLE STROMVERTRAG ADD COLUMN IF NOT EXISTS ID_KUNDE bigint;
+CREATE TABLE IF NOT EXISTS STROMDIREKTVERTRAG (ID_VERTRAG bigint PRIMARY KEY);
+ALTER TABLE STROMDIREKTVERTRAG ADD COLUMN IF NOT EXISTS ID_ABNAHMESTELLE bigint;
+ALTER TABLE STROMDIREKTVERTRAG ADD COLUMN IF NOT EXISTS ID_KUNDE bigint;
+
+-- Suppliers a company trusts (copied to the new company on reassignment), and the customer history
+-- (015 Historie, tblHistorie) the reassignment writes.
+CREATE TABLE IF NOT EXISTS LIEFERANT_MITVERTRAUENSSTELLUNG (ID_LIEFERANT bigint NOT NULL, ID_FIRMA bigint NOT NULL);
+ALTER TABLE LIEFERANT_MITVERTRAUENSSTELLUNG ADD COLUMN IF NOT EXISTS ID_USER_NEU bigint;
+ALTER TABLE LIEFERANT_MITVERTRAUENSSTELLUNG ADD COLUMN IF NOT EXISTS DATUM_NEU timestamp;
+CREATE TABLE IF NOT EXISTS tblHistorie (ID bigserial PRIMARY KEY);
+ALTER TABLE tblHistorie ADD COLUMN IF NOT EXISTS IDAktivität bigint;
+ALTER TABLE tblHistorie ADD COLUMN IF NOT EXISTS IDUser bigint;
+ALTER TABLE tblHistorie ADD COLUMN IF NOT EXISTS Zeit timestamp;
+ALTER TABLE tblHistorie ADD COLUMN IF NOT EXISTS Bemerkung text;
+ALTER TABLE tblHistorie ADD COLUMN IF NOT EXISTS IDFirma bigint;
+ALTER TABLE tblHistorie ADD COLUMN IF NOT EXISTS Herkunft text;
+ALTER TABLE tblHistorie ADD COLUMN IF NOT EXISTS ObjectID text;
+
+INSERT INTO ADRESSE (ID_ADRESSE, Strasse, Hausnummer, Zusatz, Ort) VALUES
+    (40001, 'Sägewerkstraße', '12', NULL, 'Bremen'),
+    (40002, 'Am Holzhafen', '3', 'Halle 2', 'Bremen'),
+    (40003, 'Leimweg', '7', NULL, 'Verden');
+INSERT INTO STROMDIREKTLIEFERSTELLE (ID_LIEFERSTELLE, ID_FIRMA) VALUES (40001, 40001), (40002, 40001);
+INSERT INTO LIEFERSTELLE (ID_LIEFERSTELLE, ID_FIRMA) VALUES (40003, 40001);
+INSERT INTO ABNAHMESTELLE (ID_ABNAHMESTELLEN, AbnahmestellenNummer, ID_ADRESSE, ID_LIEFERSTELLE, GELOESCHT) VALUES
+    (40001, 'AS-40001', 40001, 40001, 0),
+    (40002, 'AS-40002', 40002, 40002, 0),
+    (540001, 'AS-540001', 40003, 40003, 0);
+INSERT INTO STROMVERTRAG (ID_VERTRAG, ID_ABNAHMESTELLE, ID_KUNDE) VALUES (40001, 40001, 40001);
+INSERT INTO STROMDIREKTVERTRAG (ID_VERTRAG, ID_ABNAHMESTELLE, ID_KUNDE) VALUES (40002, 40001, 40001), (40003, 40002, 40001);
+INSERT INTO LIEFERVERTRAG (ID_VERTRAG, ID_ABNAHMESTELLE, ID_KUNDE) VALUES (40004, 540001, 40001);
+INSERT INTO LIEFERANT_MITVERTRAUENSSTELLUNG (ID_LIEFERANT, ID_FIRMA, ID_USER_NEU, DATUM_NEU) VALUES (40001, 40001, 1, '2024-03-01');
