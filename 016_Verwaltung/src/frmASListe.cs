@@ -145,6 +145,8 @@ namespace Verwaltung
         public frmASListe()
         {
             InitializeComponent();
+            // The designer's search button is the filter button the search disables while it runs.
+            btnFilter = SucheRadButton;
         }
 
         private void btnZuruecksetzen_Click(object sender, EventArgs e)

@@ -96,3 +96,36 @@ INSERT INTO STROMVERTRAG (ID_VERTRAG, ID_ABNAHMESTELLE, ID_KUNDE) VALUES (40001,
 INSERT INTO STROMDIREKTVERTRAG (ID_VERTRAG, ID_ABNAHMESTELLE, ID_KUNDE) VALUES (40002, 40001, 40001), (40003, 40002, 40001);
 INSERT INTO LIEFERVERTRAG (ID_VERTRAG, ID_ABNAHMESTELLE, ID_KUNDE) VALUES (40004, 540001, 40001);
 INSERT INTO LIEFERANT_MITVERTRAUENSSTELLUNG (ID_LIEFERANT, ID_FIRMA, ID_USER_NEU, DATUM_NEU) VALUES (40001, 40001, 1, '2024-03-01');
+
+-- Delivery-point stati (015 ASRepository.GetStati reads ID, SQLEnum, Name, Beschreibung, Sortierung,
+-- IstFirstSaleAutoWorkflowStatus; SOAP AlleAbnahmestellenStatusErmitteln also Aktiv, CubewareID) and the stati each
+-- product may take (AbnahmestellenStatusProdukt).
+CREATE TABLE IF NOT EXISTS AbnahmestellenStatus (ID integer PRIMARY KEY);
+ALTER TABLE AbnahmestellenStatus ADD COLUMN IF NOT EXISTS SQLEnum text;
+ALTER TABLE AbnahmestellenStatus ADD COLUMN IF NOT EXISTS Name text;
+ALTER TABLE AbnahmestellenStatus ADD COLUMN IF NOT EXISTS Beschreibung text;
+ALTER TABLE AbnahmestellenStatus ADD COLUMN IF NOT EXISTS Sortierung integer;
+ALTER TABLE AbnahmestellenStatus ADD COLUMN IF NOT EXISTS IstFirstSaleAutoWorkflowStatus boolean NOT NULL DEFAULT false;
+ALTER TABLE AbnahmestellenStatus ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true;
+ALTER TABLE AbnahmestellenStatus ADD COLUMN IF NOT EXISTS CubewareID integer;
+INSERT INTO AbnahmestellenStatus (ID, SQLEnum, Name, Beschreibung, Sortierung) VALUES
+    (1, 'Angebot', 'Angebot', 'Angebot erstellt', 1), (2, 'Beliefert', 'Beliefert', 'In Belieferung', 2),
+    (3, 'Gekuendigt', 'Gekündigt', 'Vertrag gekündigt', 3), (8, 'Abgerechnet', 'Abgerechnet', 'Schlussrechnung gestellt', 8)
+    ON CONFLICT (ID) DO NOTHING;
+
+-- How a gas contract is handed over (015 VertragsUebergabeGas; the list's gas filter).
+CREATE TABLE IF NOT EXISTS VertragsUebergabeGas (VertragsUebergabeGasID integer PRIMARY KEY);
+ALTER TABLE VertragsUebergabeGas ADD COLUMN IF NOT EXISTS Bezeichnung text;
+INSERT INTO VertragsUebergabeGas (VertragsUebergabeGasID, Bezeichnung) VALUES (1, 'Lieferantenwechsel'), (2, 'Neueinzug')
+    ON CONFLICT (VertragsUebergabeGasID) DO NOTHING;
+
+-- The data-protection agreement the list's search asks for (GemischteAnsichtWorkflow; the customer group's columns).
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Vereinbarung_Timestamp timestamp;
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS VereinbarungAbgeschlossen timestamp;
+UPDATE tblUser SET Vereinbarung_Timestamp = '2024-01-15', VereinbarungAbgeschlossen = '2024-01-15' WHERE ID = 1 AND Vereinbarung_Timestamp IS NULL;
+
+-- The grid columns shown per form and grid (015 RightsRepository; the customer group's definitions): the list adds a
+-- filter for each listed column. None is listed here.
+CREATE TABLE IF NOT EXISTS tblGridColumn (GridColumnID serial PRIMARY KEY, Form text, FormName text, Grids text, GridName text, ColumnName text);
+CREATE TABLE IF NOT EXISTS tblDataGrid_ (Grid text PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS tblGridColumnAssignment (GridColumnID integer NOT NULL, IDUser bigint, IDUserGroup integer);
