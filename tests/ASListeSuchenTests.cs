@@ -26,6 +26,7 @@ namespace Lanneno.Tests
         private readonly UserProviderService _benutzerVorher = UserProviderService.Instance;
         private readonly IKonfigurationService _konfigurationVorher = KonfigurationService.Instance;
         private readonly List<string> _abfragen = new List<string>();
+        private bool _perSuchknopf;
 
         private class Auth : IAuthenticationService
         {
@@ -99,7 +100,10 @@ namespace Lanneno.Tests
             {
                 ((Control)typeof(frmASListe).GetField("txtAnzahl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text = anzahl;
                 _abfragen.Clear();
-                form.Suchen();
+                if (_perSuchknopf)
+                    typeof(frmASListe).GetMethod("SucheRadButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                else
+                    form.Suchen();
             }
             return Assert.Single(_abfragen, sql => sql.Contains(" UNION "));
         }
@@ -110,6 +114,13 @@ namespace Lanneno.Tests
             Assert.DoesNotContain("TOP", Suche(9101, "", Rolle.KundenUndASSucheDarfDatenAllerVPsSehen));
             Assert.StartsWith("SELECT TOP 50 ", Suche(9101, "50", Rolle.KundenUndASSucheDarfDatenAllerVPsSehen));
             Assert.StartsWith("SELECT TOP 2000 ", Suche(9101, "abc", Rolle.KundenUndASSucheDarfDatenAllerVPsSehen));
+        }
+
+        [Fact]
+        public void TheSearchButtonRunsTheSearch()
+        {
+            _perSuchknopf = true;
+            Assert.StartsWith("SELECT TOP 50 ", Suche(9104, "50", Rolle.KundenUndASSucheDarfDatenAllerVPsSehen));
         }
 
         [Fact]

@@ -129,3 +129,20 @@ UPDATE tblUser SET Vereinbarung_Timestamp = '2024-01-15', VereinbarungAbgeschlos
 CREATE TABLE IF NOT EXISTS tblGridColumn (GridColumnID serial PRIMARY KEY, Form text, FormName text, Grids text, GridName text, ColumnName text);
 CREATE TABLE IF NOT EXISTS tblDataGrid_ (Grid text PRIMARY KEY);
 CREATE TABLE IF NOT EXISTS tblGridColumnAssignment (GridColumnID integer NOT NULL, IDUser bigint, IDUserGroup integer);
+
+-- The first-sale letters the mass change offers to switch off (015 FirstSaleAnschreibenRepository
+-- .GetAnschreibenMitKonfigZiel: letters with an attachment; the letters group's tables, IF NOT EXISTS).
+CREATE TABLE IF NOT EXISTS FirstSaleAnschreiben (ID serial PRIMARY KEY);
+ALTER TABLE FirstSaleAnschreiben ADD COLUMN IF NOT EXISTS Name text;
+ALTER TABLE FirstSaleAnschreiben ADD COLUMN IF NOT EXISTS BenutzerID bigint;
+ALTER TABLE FirstSaleAnschreiben ADD COLUMN IF NOT EXISTS Created timestamp;
+ALTER TABLE FirstSaleAnschreiben ADD COLUMN IF NOT EXISTS LastChange timestamp;
+ALTER TABLE FirstSaleAnschreiben ADD COLUMN IF NOT EXISTS Rechtsfolge text;
+ALTER TABLE FirstSaleAnschreiben ADD COLUMN IF NOT EXISTS Koppelung text;
+ALTER TABLE FirstSaleAnschreiben ADD COLUMN IF NOT EXISTS Nachversand boolean;
+ALTER TABLE FirstSaleAnschreiben ADD COLUMN IF NOT EXISTS AnzahlAussteuernAnschreiben integer;
+ALTER TABLE FirstSaleAnschreiben ADD COLUMN IF NOT EXISTS AnzahlAnschreiben integer;
+ALTER TABLE FirstSaleAnschreiben ADD COLUMN IF NOT EXISTS Stopper boolean;
+ALTER TABLE FirstSaleAnschreiben ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true;
+CREATE TABLE IF NOT EXISTS FirstSaleAnschreibenAnhang (ID serial PRIMARY KEY);
+ALTER TABLE FirstSaleAnschreibenAnhang ADD COLUMN IF NOT EXISTS FirstSaleAnschreibenId integer;
