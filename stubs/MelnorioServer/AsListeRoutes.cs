@@ -1,5 +1,5 @@
 // Stands in for the application server's REST operations of the delivery-point list, the mass change and the
-// reassignment of delivery points (003 MelnorioClient Abnahmestelle_*, and the smallest Mitglied_Get the
+// reassignment of delivery points (003 MelnorioClient Abnahmestelle_*, Leistungsentgelt_Leistungsentgelte, and the smallest Mitglied_Get the
 // reassignment's target check reads), over the billing tables of db/40-asliste.sql.
 using System.Data;
 
@@ -62,6 +62,11 @@ public static class AsListeRoutes
                 text + $"Firma (ID:{request.NeueFirmaID}) übernimmt von Firma (ID:{request.AktuelleFirmaID}); " + verträge, request.NeueFirmaID);
             return Results.Ok();
         });
+
+        // The kinds of service fee (Leistungsentgelt) the mass change offers, in their order.
+        app.MapGet("/api/Leistungsentgelt/Leistungsentgelte", (Database database) =>
+            database.Query("SELECT LeistungsentgeltArtID, Bezeichnung FROM LeistungsentgeltArt ORDER BY LeistungsentgeltArtID").Rows.Cast<DataRow>()
+                .Select(row => new { LeistungsentgeltArtID = Convert.ToInt32(row["leistungsentgeltartid"]), Bezeichnung = row["bezeichnung"] as string }));
 
         // The customer as far as the reassignment reads it (the customer group serves the whole model).
         app.MapPost("/api/Mitglied/Get", (GetMitgliedRequest request, Database database) =>

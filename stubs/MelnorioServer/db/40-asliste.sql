@@ -146,3 +146,21 @@ ALTER TABLE FirstSaleAnschreiben ADD COLUMN IF NOT EXISTS Stopper boolean;
 ALTER TABLE FirstSaleAnschreiben ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true;
 CREATE TABLE IF NOT EXISTS FirstSaleAnschreibenAnhang (ID serial PRIMARY KEY);
 ALTER TABLE FirstSaleAnschreibenAnhang ADD COLUMN IF NOT EXISTS FirstSaleAnschreibenId integer;
+
+-- Kinds of service fee (REST Leistungsentgelt_Leistungsentgelte; the table name is chosen here).
+CREATE TABLE IF NOT EXISTS LeistungsentgeltArt (LeistungsentgeltArtID integer PRIMARY KEY);
+ALTER TABLE LeistungsentgeltArt ADD COLUMN IF NOT EXISTS Bezeichnung text;
+INSERT INTO LeistungsentgeltArt (LeistungsentgeltArtID, Bezeichnung) VALUES (1, 'Grundpreis'), (2, 'Messstellenbetrieb'), (3, 'Abrechnung')
+    ON CONFLICT (LeistungsentgeltArtID) DO NOTHING;
+
+-- Look-up lists of the credit check and payment terms the mass change fills (015 DropDownsRepository, DropDown: ID,
+-- Beschreibung; the delivery-point group's definitions, which also seeds them).
+DO $$
+DECLARE t text;
+BEGIN
+    FOREACH t IN ARRAY ARRAY['tblAbschlagsfaelligkeit', 'tblAmpelauskunft', 'tblBoniCheck', 'tblBonitaetFmKennzeichen', 'tblKreditanfrage',
+        'tblKurzauskunft', 'tblPrivatauskunft', 'tblZahlungsziel'] LOOP
+        EXECUTE format('CREATE TABLE IF NOT EXISTS %s (ID integer PRIMARY KEY)', t);
+        EXECUTE format('ALTER TABLE %s ADD COLUMN IF NOT EXISTS Beschreibung text', t);
+    END LOOP;
+END $$;

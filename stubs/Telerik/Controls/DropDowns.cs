@@ -326,6 +326,13 @@ namespace Telerik.WinControls.UI
             {
                 if (DataSource != null)
                 {
+                    // A value member the items lack matches no item (Telerik selects none; Mono's list throws).
+                    object first = base.Items.Count > 0 ? base.Items[0] : null;
+                    if (first != null && !string.IsNullOrEmpty(ValueMember) && TypeDescriptor.GetProperties(first).Find(ValueMember, true) == null)
+                    {
+                        SelectedIndex = -1;
+                        return;
+                    }
                     base.SelectedValue = value;
                 }
                 else
