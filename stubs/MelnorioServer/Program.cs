@@ -131,6 +131,7 @@ app.MapPost("/api/Kooperationsvertraege/GetZugewieseneSonderkonditionsvertraege"
 });
 
 app.MapAbnahmestellen();
+app.MapAsListe();
 app.Run();
 
 record ZuordnungsRequest(IEnumerable<long> ZuweisendeIDs, int SonderkonditionID, int ProduktID);

@@ -284,7 +284,8 @@ namespace Telerik.WinControls.UI
             }
         }
 
-        /// <summary>An empty text empties the picker; other text is read as a date.</summary>
+        /// <summary>An empty text empties the picker; other text is read as a date, and text that is no date (the
+        /// designer writes the control's name) is ignored as Telerik's picker does.</summary>
         public override string Text
         {
             get => isNull ? "" : base.Text;
@@ -302,10 +303,6 @@ namespace Telerik.WinControls.UI
                     SetDate(date);
                     return;
                 }
-
-                isNull = false;
-                ApplyFormat();
-                base.Text = value;
             }
         }
 
