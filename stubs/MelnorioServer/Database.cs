@@ -20,7 +20,8 @@ public sealed class Database
 
     /// <summary>
     /// Runs the client's SQL and returns its first result as a DataSet ("NewDataSet", table
-    /// "Table", as SqlDataAdapter.Fill names them).
+    /// "Table", as SqlDataAdapter.Fill names them); the rows of further results of the same shape (one
+    /// key a saved row) follow.
     /// </summary>
     public DataSet QueryClientSql(string sql)
     {
@@ -30,7 +31,16 @@ public sealed class Database
         using var command = new NpgsqlCommand(pgSql, connection);
         using NpgsqlDataReader reader = command.ExecuteReader();
         var dataSet = new DataSet("NewDataSet");
-        dataSet.Tables.Add(ReadTable(reader));
+        DataTable table = null;
+        do
+        {
+            if (reader.FieldCount > 0 && (table == null || table.Columns.Count == reader.FieldCount))
+            {
+                DataTable next = ReadTable(reader);
+                if (table == null) table = next; else table.Merge(next);
+            }
+        } while (reader.NextResult());
+        dataSet.Tables.Add(table ?? new DataTable("Table"));
         return dataSet;
     }
 

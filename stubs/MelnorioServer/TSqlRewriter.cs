@@ -7,7 +7,9 @@ namespace MelnorioServer;
 /// Rewrites the T-SQL the client sends into PostgreSQL, only as far as the covered jobs need:
 /// [brackets] (to lower-case quoted names), db..t / db.dbo.t / dbo.t (to t), WITH (NOLOCK) and
 /// (NOLOCK) (dropped), SELECT TOP n (to LIMIT n), GETDATE() (to LOCALTIMESTAMP), ISNULL( (to
-/// COALESCE(). Text inside string literals is left alone.
+/// COALESCE(). Text inside string literals is left alone. The saves 015 clsDataTableSaver generates: the
+/// [t].[column] qualifier of INSERT INTO [t]/UPDATE [t] (dropped), the key-type marker line, "@lastid" (to
+/// lastval()) and GO (dropped).
 /// </summary>
 public static class TSqlRewriter
 {
@@ -18,6 +20,8 @@ public static class TSqlRewriter
     private static readonly Regex Bracket = new(@"\[([^\]]*)\]");
     private static readonly Regex IsNull = new(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
     private static readonly Regex GetDate = new(@"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
+    private static readonly Regex SavedTable = new(@"\b(?:INSERT\s+INTO|UPDATE)\s+\[([^\]]+)\]", RegexOptions.IgnoreCase);
+    private static readonly Regex SaverMarker = new(@"</\w+/><\w+>|@lastid\b|^\s*GO\s*$", RegexOptions.IgnoreCase | RegexOptions.Multiline);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
@@ -27,6 +31,7 @@ public static class TSqlRewriter
             return sql;
         }
 
+        var savedTables = SavedTable.Matches(sql).Select(m => m.Groups[1].Value).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
         var result = new StringBuilder(sql.Length + 16);
         string limit = null;
         bool first = true;
@@ -45,6 +50,11 @@ public static class TSqlRewriter
                 }
                 first = false;
             }
+            foreach (string table in savedTables)
+            {
+                code = Regex.Replace(code, @"\[" + Regex.Escape(table) + @"\]\.(?=\[)", "", RegexOptions.IgnoreCase);
+            }
+            code = SaverMarker.Replace(code, m => m.Value.StartsWith('@') ? "lastval()" : "");
             result.Append(RewriteCode(code));
             if (quote < 0)
             {

@@ -37,6 +37,9 @@ namespace lanneno.Data.Textbausteine
                 this.Columns.Add(new DataColumn("FachbereichID", typeof(int)));
                 this.Columns.Add(new DataColumn("Betreff", typeof(string)));
                 this.Columns.Add(new DataColumn("Beschreibung", typeof(string)));
+                // The key and owner the loader's SQL filters on (view Textbausteine); read only, so not saved.
+                this.Columns.Add(new DataColumn("textbaustein_id", typeof(int)) { ExtendedProperties = { ["CalculatedField"] = true } });
+                this.Columns.Add(new DataColumn("user_id", typeof(long)) { ExtendedProperties = { ["CalculatedField"] = true } });
                 this.PrimaryKey = new[] { columnID };
             }
 

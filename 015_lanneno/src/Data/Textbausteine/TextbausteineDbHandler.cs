@@ -80,8 +80,8 @@ public class TextbausteineDbHandler : DbHandlerBase<TextbausteineDataSet>
 
         // the data table
         var dataTable = SqlAccessor.GetDataTable(sqlCommand);
-        // Named to match the dataset's "textbausteine" table before merging.
-        dataTable.TableName = "textbausteine";
+        // Named to match the dataset's table the forms show (tblTextbaustein) before merging.
+        dataTable.TableName = dataSet.tblTextbaustein.TableName;
 
         // merge the dataTable with dataSet
         this.MergeTable(dataSet, dataTable);

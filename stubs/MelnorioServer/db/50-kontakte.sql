@@ -1,0 +1,41 @@
+-- Stand-in tables of the contacts, letters, e-mail, signatures, resubmissions, blacklists and text
+-- modules (jobs J19-J21, J39, J41, J43, J44); seed keys 50000-59999.
+
+-- Departments (015 FachbereichRepository; the "Quelle" of a text module). Shared with the
+-- permission group: created only where missing.
+CREATE TABLE IF NOT EXISTS Fachbereich (ID integer PRIMARY KEY);
+ALTER TABLE Fachbereich ADD COLUMN IF NOT EXISTS KurzBezeichnung text;
+ALTER TABLE Fachbereich ADD COLUMN IF NOT EXISTS Bezeichnung text;
+ALTER TABLE Fachbereich ADD COLUMN IF NOT EXISTS Aktiv integer NOT NULL DEFAULT 1;
+INSERT INTO Fachbereich (ID, KurzBezeichnung, Bezeichnung, Aktiv) VALUES
+    (50001, 'VT', 'Vertrieb', 1), (50002, 'KS', 'Kundenservice', 1), (50003, 'ALT', 'Altbereich', 0);
+INSERT INTO User_Fachbereiche VALUES (1, 50001), (1, 50002), (7, 50001);
+
+-- J44 text modules (015 TextbausteineDataSet / TextbausteinKategorienDataSet, saved by clsDataTableSaver
+-- under the DataSet's table names). The view Textbausteine gives each user (user_id) the modules of
+-- their departments and those without one.
+CREATE TABLE tblTextbausteinKategorien (ID serial PRIMARY KEY, Bezeichnung text NOT NULL);
+CREATE VIEW Textbausteinkategorien AS SELECT * FROM tblTextbausteinKategorien;
+CREATE TABLE tblTextbaustein (ID serial PRIMARY KEY, Name text NOT NULL, TextbausteinKategorieFK integer REFERENCES tblTextbausteinKategorien,
+    FachbereichID integer, Betreff text, Beschreibung text);
+CREATE VIEW Textbausteine AS
+SELECT t.*, t.ID AS textbaustein_id, u.ID AS user_id FROM tblTextbaustein t CROSS JOIN tblUser u
+WHERE t.FachbereichID IS NULL OR t.FachbereichID IN (SELECT IDFachbereich FROM User_Fachbereiche WHERE IDUser = u.ID);
+INSERT INTO tblTextbausteinKategorien VALUES (50001, 'Begrüßung'), (50002, 'Abschluss'), (50003, 'Vertrag');
+INSERT INTO tblTextbaustein VALUES
+    (50001, 'Anrede förmlich', 50001, NULL, NULL, 'Sehr geehrte Damen und Herren,'),
+    (50002, 'Gruß Vertrieb', 50002, 50001, NULL, 'Mit freundlichen Grüßen, Ihr Vertriebsteam'),
+    (50003, 'Vertragsbestätigung', 50003, 50002, 'Ihr Vertrag', 'hiermit bestätigen wir Ihren Vertrag.');
+SELECT setval('tbltextbausteinkategorien_id_seq', 50100), setval('tbltextbaustein_id_seq', 50100);
+
+-- The user's group, read by the grids' layout manager (015 UserGroupsRepository.GetUserGroup). Shared with
+-- the user and permission groups: created only where missing.
+CREATE TABLE IF NOT EXISTS UserGroups (ID bigint PRIMARY KEY);
+ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS Hierarchiebezeichnung text;
+ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true;
+ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS Beschreibung text;
+ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS VP boolean NOT NULL DEFAULT false;
+CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
+ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
+INSERT INTO UserGroups (ID, Hierarchiebezeichnung, Beschreibung) VALUES (50001, 'Innendienst', 'Interne Mitarbeiter') ON CONFLICT DO NOTHING;
+INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 50001), (7, 50001) ON CONFLICT DO NOTHING;
