@@ -27,9 +27,9 @@ namespace Verwaltung
                 }
 
                 string escapedPart = EscapeLikeValue(SearchPart);
-                // A word may match in any of the listed columns, and every word must match
-                // somewhere. For example, "a b" gives "(...a...) AND (...b...)".
-                sFilter = sFilter + "(EMail like '%" + escapedPart + "%' OR eMail like '%" + escapedPart + "%' OR ergaenzung1 like '%" + escapedPart + "%' OR längeGültig like '%" + escapedPart + "%' OR aktiv like '%" + escapedPart + "%')";
+                // A word may match in any of the listed columns (under the names LoadListe gives
+                // them), and every word must match somewhere. For example, "a b" gives "(...a...) AND (...b...)".
+                sFilter = sFilter + "([eMail adresse] like '%" + escapedPart + "%' OR [Begründung intern] like '%" + escapedPart + "%' OR [Blockierung bis] like '%" + escapedPart + "%' OR Aktiv like '%" + escapedPart + "%')";
             }
 
             blacklistTable.DefaultView.RowFilter = sFilter;

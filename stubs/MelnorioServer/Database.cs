@@ -1,4 +1,5 @@
 using System.Data;
+using System.Text.RegularExpressions;
 using Npgsql;
 
 namespace MelnorioServer;
@@ -40,7 +41,18 @@ public sealed class Database
                 if (table == null) table = next; else table.Merge(next);
             }
         } while (reader.NextResult());
-        dataSet.Tables.Add(table ?? new DataTable("Table"));
+        table ??= new DataTable("Table");
+        // A column PostgreSQL folded to lower case gets the spelling of the client's SQL, as SQL Server
+        // keeps it (typed DataSets merge the loaded columns by their exact names).
+        foreach (DataColumn column in table.Columns)
+        {
+            Match written = Regex.Match(sql, @"(?<![\w""@#$])" + Regex.Escape(column.ColumnName) + @"(?![\w""])", RegexOptions.IgnoreCase);
+            if (column.ColumnName == column.ColumnName.ToLowerInvariant() && written.Success)
+            {
+                column.ColumnName = written.Value;
+            }
+        }
+        dataSet.Tables.Add(table);
         return dataSet;
     }
 

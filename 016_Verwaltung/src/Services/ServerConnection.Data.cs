@@ -80,6 +80,9 @@ namespace Verwaltung.Services
                 return new DataTable();
             }
             DataSet dataSet = dataSetXml.ToDataSet();
+            // The rows as a data adapter's Fill gives them: unchanged (ReadXml marks them added, and a
+            // DataSet saved later would insert them again).
+            dataSet.AcceptChanges();
             return dataSet.Tables.Count > 0 ? dataSet.Tables[0] : new DataTable();
         }
 

@@ -13,13 +13,16 @@ INSERT INTO User_Fachbereiche VALUES (1, 50001), (1, 50002), (7, 50001);
 
 -- J44 text modules (015 TextbausteineDataSet / TextbausteinKategorienDataSet, saved by clsDataTableSaver
 -- under the DataSet's table names). The view Textbausteine gives each user (user_id) the modules of
--- their departments and those without one.
+-- their departments and those without one. Views read with SELECT * name their columns as the
+-- DataSets do (SQL Server keeps the case, PostgreSQL folds unquoted names).
 CREATE TABLE tblTextbausteinKategorien (ID serial PRIMARY KEY, Bezeichnung text NOT NULL);
-CREATE VIEW Textbausteinkategorien AS SELECT * FROM tblTextbausteinKategorien;
+CREATE VIEW Textbausteinkategorien AS SELECT ID AS "ID", Bezeichnung AS "Bezeichnung" FROM tblTextbausteinKategorien;
 CREATE TABLE tblTextbaustein (ID serial PRIMARY KEY, Name text NOT NULL, TextbausteinKategorieFK integer REFERENCES tblTextbausteinKategorien,
     FachbereichID integer, Betreff text, Beschreibung text);
 CREATE VIEW Textbausteine AS
-SELECT t.*, t.ID AS textbaustein_id, u.ID AS user_id FROM tblTextbaustein t CROSS JOIN tblUser u
+SELECT t.Name AS "Name", t.ID AS "ID", t.TextbausteinKategorieFK AS "TextbausteinKategorieFK", t.FachbereichID AS "FachbereichID",
+       t.Betreff AS "Betreff", t.Beschreibung AS "Beschreibung", t.ID AS textbaustein_id, u.ID AS user_id
+FROM tblTextbaustein t CROSS JOIN tblUser u
 WHERE t.FachbereichID IS NULL OR t.FachbereichID IN (SELECT IDFachbereich FROM User_Fachbereiche WHERE IDUser = u.ID);
 INSERT INTO tblTextbausteinKategorien VALUES (50001, 'Begrüßung'), (50002, 'Abschluss'), (50003, 'Vertrag');
 INSERT INTO tblTextbaustein VALUES
@@ -39,3 +42,31 @@ CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
 ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
 INSERT INTO UserGroups (ID, Hierarchiebezeichnung, Beschreibung) VALUES (50001, 'Innendienst', 'Interne Mitarbeiter') ON CONFLICT DO NOTHING;
 INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 50001), (7, 50001) ON CONFLICT DO NOTHING;
+
+-- J43 blacklists. Phone numbers whose calls were cancelled, added by 016 frmBlackliste through
+-- sp_add_cancelled_call (country code ID, number); a number already listed is not added twice.
+CREATE TABLE tblCancelledCalls (ID serial PRIMARY KEY, LaenderkennzeichenID bigint, Rufnummer text NOT NULL,
+    Datum timestamp NOT NULL DEFAULT LOCALTIMESTAMP);
+CREATE PROCEDURE sp_add_cancelled_call(p_laenderkennzeichenid bigint, p_rufnummer text) LANGUAGE sql AS $$
+    INSERT INTO tblCancelledCalls (LaenderkennzeichenID, Rufnummer)
+    SELECT p_laenderkennzeichenid, p_rufnummer
+    WHERE NOT EXISTS (SELECT 1 FROM tblCancelledCalls WHERE Rufnummer = p_rufnummer
+                      AND LaenderkennzeichenID IS NOT DISTINCT FROM p_laenderkennzeichenid);
+$$;
+INSERT INTO tblCancelledCalls VALUES (50001, 1, '4219876543', '2026-11-02 10:15');
+-- E-mail addresses not to be written to (016 frmBlacklist); its filter compares the block date and
+-- the active flag as text, so both are kept as text.
+CREATE TABLE tblBlacklist (ID serial PRIMARY KEY, EMail text NOT NULL, längeGültig text, ergaenzung1 text,
+    datum timestamp NOT NULL DEFAULT LOCALTIMESTAMP, aktiv text NOT NULL DEFAULT 'ja');
+INSERT INTO tblBlacklist VALUES
+    (50001, 'werbung-nein@example.org', '31.12.2027', 'Widerspruch per Brief', '2026-03-01 09:00', 'ja'),
+    (50002, 'info@muster-gmbh.example', '30.06.2026', 'Unzustellbar', '2026-01-15 14:30', 'nein'),
+    (50003, 'einkauf@muster-gmbh.example', '31.12.2099', 'Wunsch des Kunden', '2026-05-20 11:00', 'ja');
+SELECT setval('tblcancelledcalls_id_seq', 50100), setval('tblblacklist_id_seq', 50100);
+
+-- Stored grid designs per form (014 DataGridViewDesignDataHandler, read by the lists' LoadDgvLayout).
+-- Shared by every list: created only where missing; no design is seeded (the grids keep their own).
+CREATE TABLE IF NOT EXISTS tblDataGridDesign (ID serial PRIMARY KEY);
+ALTER TABLE tblDataGridDesign ADD COLUMN IF NOT EXISTS FormName text;
+ALTER TABLE tblDataGridDesign ADD COLUMN IF NOT EXISTS DataGridViewName text;
+ALTER TABLE tblDataGridDesign ADD COLUMN IF NOT EXISTS DesignData text;
