@@ -10,6 +10,8 @@ namespace MelnorioServer;
 /// </summary>
 public sealed class Database
 {
+    private static readonly Regex SingleInsert = new(@"^\s*INSERT\s+INTO\b(?![^;]*\bRETURNING\b)[^;]*;?\s*$", RegexOptions.IgnoreCase);
+
     private readonly NpgsqlDataSource _dataSource;
     private readonly ILogger<Database> _logger;
 
@@ -27,6 +29,12 @@ public sealed class Database
     public DataSet QueryClientSql(string sql)
     {
         string pgSql = TSqlRewriter.Rewrite(sql);
+        // A lone INSERT read for its result answers the new row (SqlAccessor.Insert reads the key
+        // from its first column).
+        if (SingleInsert.IsMatch(pgSql))
+        {
+            pgSql = pgSql.TrimEnd().TrimEnd(';') + " RETURNING *";
+        }
         _logger.LogInformation("SQL {Sql}", pgSql);
         using NpgsqlConnection connection = _dataSource.OpenConnection();
         using var command = new NpgsqlCommand(pgSql, connection);

@@ -1,6 +1,16 @@
 -- Stand-in tables of the contacts, letters, e-mail, signatures, resubmissions, blacklists and text
 -- modules (jobs J19-J21, J39, J41, J43, J44); seed keys 50000-59999.
 
+-- SQL Server's bit as the client writes it: the numbers 0/1 are assigned to and compared with boolean
+-- columns (a compatibility piece other groups may need too: made only where missing).
+UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
+DO $do$ BEGIN
+    IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '=' AND oprleft = 'boolean'::regtype AND oprright = 'integer'::regtype) THEN
+        CREATE FUNCTION bit_eq(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = ($2 <> 0)';
+        CREATE OPERATOR = (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bit_eq);
+    END IF;
+END $do$;
+
 -- Departments (015 FachbereichRepository; the "Quelle" of a text module). Shared with the
 -- permission group: created only where missing.
 CREATE TABLE IF NOT EXISTS Fachbereich (ID integer PRIMARY KEY);
@@ -70,3 +80,44 @@ CREATE TABLE IF NOT EXISTS tblDataGridDesign (ID serial PRIMARY KEY);
 ALTER TABLE tblDataGridDesign ADD COLUMN IF NOT EXISTS FormName text;
 ALTER TABLE tblDataGridDesign ADD COLUMN IF NOT EXISTS DataGridViewName text;
 ALTER TABLE tblDataGridDesign ADD COLUMN IF NOT EXISTS DesignData text;
+
+-- J39 signatures (015 Signatur, UserSignatur, GroupSignatur, SignaturPlatzhalter and their repositories).
+-- Entities save into tbl…, the repositories read the views of the plain names. A signature may belong to
+-- one user or one group (UserID, GroupID); users and groups are assigned signatures through
+-- tblUserSignatur / tblGroupSignatur, groups may sign through Signierberechtigte.
+CREATE TABLE tblSignatur (SignaturID bigserial PRIMARY KEY, Name varchar(100) NOT NULL, Beschreibung varchar(4000),
+    Aenderbar boolean NOT NULL DEFAULT true, UserID bigint, GroupID bigint);
+CREATE VIEW Signatur AS SELECT *, Name AS Bezeichnung FROM tblSignatur;
+CREATE TABLE tblUserSignatur (UserSignaturID bigserial PRIMARY KEY, SignaturID bigint NOT NULL REFERENCES tblSignatur ON DELETE CASCADE,
+    UserID bigint NOT NULL, StandardSignatur boolean NOT NULL DEFAULT false);
+CREATE VIEW UserSignatur AS SELECT *, StandardSignatur AS IstStandard FROM tblUserSignatur;
+CREATE TABLE tblGroupSignatur (GroupSignaturID bigserial PRIMARY KEY, SignaturID bigint NOT NULL REFERENCES tblSignatur ON DELETE CASCADE,
+    GroupID bigint NOT NULL, StandardSignatur boolean NOT NULL DEFAULT false);
+CREATE VIEW GroupSignatur AS SELECT *, StandardSignatur AS IstStandard FROM tblGroupSignatur;
+CREATE TABLE Signierberechtigte (UserGroupsID bigint NOT NULL, SignaturID bigint NOT NULL REFERENCES tblSignatur ON DELETE CASCADE);
+CREATE TABLE tblSignaturPlatzhalter (SignaturPlatzhalterID serial PRIMARY KEY, Name text NOT NULL, SpalteName text);
+CREATE VIEW SignaturPlatzhalter AS SELECT * FROM tblSignaturPlatzhalter;
+-- What a signature is used by (SignaturRepository.IstZugewiesen): sent communications and drafts.
+CREATE TABLE Kommunikation (ID bigserial PRIMARY KEY, SignaturID bigint, UserID bigint, Betreff text);
+CREATE TABLE Entwurf (ID bigserial PRIMARY KEY, SignaturID bigint, UserID bigint, Betreff text);
+-- The user and group columns the assignment window reads (shared with the user group: only where missing).
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Deleted integer NOT NULL DEFAULT 0;
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS LetzterLogin timestamp;
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS LetzteAenderung timestamp;
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Sperre integer NOT NULL DEFAULT 0;
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Signatur bigint;
+ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS AppDomain integer;
+INSERT INTO UserGroups (ID, Hierarchiebezeichnung, Beschreibung, AppDomain) VALUES (50002, 'Vertrieb Nord', 'Vertriebsgruppe Nord', 4100)
+    ON CONFLICT DO NOTHING;
+INSERT INTO tblSignatur VALUES
+    (50001, 'Standard Vertrieb', 'Mit freundlichen Grüßen
+{Vorname} {Nachname}
+Vertrieb', true, NULL, NULL),
+    (50002, 'Kundenservice', 'Ihr Kundenservice-Team', false, NULL, 50002),
+    (50003, 'Persönlich Admin', 'Ada Admin, Geschäftsführung', true, 1, NULL);
+INSERT INTO tblUserSignatur (SignaturID, UserID, StandardSignatur) VALUES (50001, 7, true), (50003, 1, true);
+INSERT INTO tblGroupSignatur (SignaturID, GroupID, StandardSignatur) VALUES (50002, 50002, true);
+INSERT INTO Signierberechtigte VALUES (50002, 50002);
+INSERT INTO tblSignaturPlatzhalter (Name, SpalteName) VALUES ('Vorname', 'Vorname'), ('Nachname', 'Nachname'), ('E-Mail', 'email');
+INSERT INTO Kommunikation (SignaturID, UserID, Betreff) VALUES (50001, 7, 'Angebot Strom');
+SELECT setval('tblsignatur_signaturid_seq', 50100);

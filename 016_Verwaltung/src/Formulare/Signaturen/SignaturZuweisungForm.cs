@@ -307,7 +307,7 @@ namespace Verwaltung.Formulare.Signaturen
 			((RadDropDownList)radsSuchenIn).Items.Clear();
 			foreach (DataRow row in dataTableExcept.Rows)
 			{
-				RadListDataItem val = new RadListDataItem(row["Name"].ToString(), row["Key"]);
+				RadListDataItem val = new RadListDataItem(row["Name"].ToString(), row["ID"]);
 				((RadDropDownList)radsSuchenIn).Items.Add(val);
 			}
 			FillDropDownBerechtigungSignaturen();
@@ -320,7 +320,7 @@ namespace Verwaltung.Formulare.Signaturen
 			{
 				return;
 			}
-			// The item value comes from the "Key" column and must cast to Suchbegriff. Only User
+			// The item value comes from the "ID" column and must cast to Suchbegriff. Only User
 			// and Gruppe are handled, and the others throw.
 			switch ((Suchbegriff)((RadDropDownList)radsSuchenIn).SelectedValue)
 			{
