@@ -465,7 +465,7 @@ namespace Verwaltung
                     // Only the date part of the text is kept; hour and minute come from the
                     // combos. Example: "05.03.2024" with 14 and 30 gives 05.03.2024 14:30:00.
                     dt = new DateTime(dt.Year, dt.Month, dt.Day, Stunde, Minute, 0);
-                    dgvStructur = dgvStructur + " and KUK_Wiedervorlagedatum >= '" + DateTimeExtensions.ToDateTimeFromPartsSqlString(dt) + "'";
+                    dgvStructur = dgvStructur + " and KUK_Wiedervorlagedatum >= " + DateTimeExtensions.ToDateTimeFromPartsSqlString(dt);
                 }
 
                 if (edtFaellUs.Text != "")
@@ -485,7 +485,7 @@ namespace Verwaltung
                     DateTime dt2 = Convert.ToDateTime(edtFaellUs.Text);
                     dt2 = new DateTime(dt2.Year, dt2.Month, dt2.Day, iStunde, iMinute, 0);
 
-                    dgvStructur = dgvStructur + " and KUK_Wiedervorlagedatum <= '" + DateTimeExtensions.ToDateTimeFromPartsSqlString(dt2) + "'";
+                    dgvStructur = dgvStructur + " and KUK_Wiedervorlagedatum <= " + DateTimeExtensions.ToDateTimeFromPartsSqlString(dt2);
                 }
 
                 // Only reachable if both fields are empty after the default above, which then

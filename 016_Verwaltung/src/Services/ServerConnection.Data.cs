@@ -80,10 +80,16 @@ namespace Verwaltung.Services
                 return new DataTable();
             }
             DataSet dataSet = dataSetXml.ToDataSet();
-            // The rows as a data adapter's Fill gives them: unchanged (ReadXml marks them added, and a
-            // DataSet saved later would insert them again).
+            // The table as a data adapter's Fill gives it: rows unchanged (ReadXml marks them added, and
+            // a DataSet saved later would insert them again), in no DataSet (callers add it to theirs).
             dataSet.AcceptChanges();
-            return dataSet.Tables.Count > 0 ? dataSet.Tables[0] : new DataTable();
+            if (dataSet.Tables.Count == 0)
+            {
+                return new DataTable();
+            }
+            DataTable table = dataSet.Tables[0];
+            dataSet.Tables.Remove(table);
+            return table;
         }
 
     }

@@ -23,10 +23,10 @@ INSERT INTO User_Fachbereiche VALUES (1, 50001), (1, 50002), (7, 50001);
 
 -- J44 text modules (015 TextbausteineDataSet / TextbausteinKategorienDataSet, saved by clsDataTableSaver
 -- under the DataSet's table names). The view Textbausteine gives each user (user_id) the modules of
--- their departments and those without one. Views read with SELECT * name their columns as the
--- DataSets do (SQL Server keeps the case, PostgreSQL folds unquoted names).
+-- their departments and those without one. It names the columns its SQL does not name as the DataSet
+-- does (SQL Server keeps their case, PostgreSQL folds unquoted names).
 CREATE TABLE tblTextbausteinKategorien (ID serial PRIMARY KEY, Bezeichnung text NOT NULL);
-CREATE VIEW Textbausteinkategorien AS SELECT ID AS "ID", Bezeichnung AS "Bezeichnung" FROM tblTextbausteinKategorien;
+CREATE VIEW Textbausteinkategorien AS SELECT * FROM tblTextbausteinKategorien;
 CREATE TABLE tblTextbaustein (ID serial PRIMARY KEY, Name text NOT NULL, TextbausteinKategorieFK integer REFERENCES tblTextbausteinKategorien,
     FachbereichID integer, Betreff text, Beschreibung text);
 CREATE VIEW Textbausteine AS
@@ -121,3 +121,75 @@ INSERT INTO Signierberechtigte VALUES (50002, 50002);
 INSERT INTO tblSignaturPlatzhalter (Name, SpalteName) VALUES ('Vorname', 'Vorname'), ('Nachname', 'Nachname'), ('E-Mail', 'email');
 INSERT INTO Kommunikation (SignaturID, UserID, Betreff) VALUES (50001, 7, 'Angebot Strom');
 SELECT setval('tblsignatur_signaturid_seq', 50100);
+
+-- J41 resubmissions (016 frmWiederVorlage). Customers: Firmen (shared with the customer group: columns
+-- only where missing) with the responsible user IDUser; KU_Kunde and KUK_V_FIRMA read them.
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS IDUser bigint;
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS VPID bigint;
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS FilialID bigint;
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Ort text;
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS EMail text;
+INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, IDUser, Ort, EMail) VALUES
+    (50001, 'Bäckerei Sonnenschein KG', '4215550101', 1, 1, 'Bremen', 'info@baeckerei-sonnenschein.example'),
+    (50002, 'Autohaus Weserblick GmbH', '4215550202', 1, 1, 'Bremen', 'service@weserblick.example'),
+    (50003, 'Hotel Alpenrose', '5125550303', 2, 7, 'Innsbruck', 'rezeption@alpenrose.example');
+-- The customer number (frmSQL.CountKunden counts tblFirma.Mitgliedsnr): only where the customer group
+-- made none.
+DO $do$ BEGIN
+    IF to_regclass('tblfirma') IS NULL THEN
+        CREATE VIEW tblFirma AS SELECT ID, ID AS Mitgliedsnr, Firma FROM Firmen;
+    END IF;
+    IF to_regclass('ku_kunde') IS NULL THEN
+        CREATE VIEW KU_Kunde AS SELECT ID, Firma AS Name, Ort FROM Firmen;
+    END IF;
+END $do$;
+CREATE VIEW KUK_V_FIRMA AS SELECT ID AS IDFirma, IDUser, IDUser AS FirmaID_User, VPID, FilialID FROM Firmen;
+-- A user's name as the lists show it: 1 "Vorname Nachname", 2 "Nachname, Vorname".
+CREATE FUNCTION LANNENO_FORMATTED_NAME(bigint, integer) RETURNS text LANGUAGE sql STABLE AS
+$$ SELECT CASE WHEN $2 = 2 THEN Nachname || ', ' || Vorname ELSE Vorname || ' ' || Nachname END FROM tblUser WHERE ID = $1 $$;
+-- Categories (GEN_Kategorie by group KZID: 3 contact, 4 origin, 7 result) and reasons.
+CREATE TABLE GEN_Kategorie (KID integer PRIMARY KEY, KZID integer NOT NULL, KBezeichnung text NOT NULL);
+INSERT INTO GEN_Kategorie VALUES (50001, 3, 'Telefonat'), (50002, 3, 'E-Mail'), (50003, 4, 'Rücklastschrift'), (50004, 4, 'Vertragsende'),
+    (50005, 7, 'Erreicht'), (50006, 7, 'Nicht erreicht');
+CREATE TABLE KUK_Faelligkeitsgrund (ID integer PRIMARY KEY, Bezeichnung text NOT NULL, BranchID integer, FilialID bigint, VPID bigint);
+CREATE TABLE KUK_RLFreigabeKontaktGrund (ID integer PRIMARY KEY, Bezeichnung text NOT NULL, BranchID integer, FilialID bigint, VPID bigint);
+CREATE TABLE KUK_RLFreigabeUrsprungGrund (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO KUK_Faelligkeitsgrund VALUES (50001, 'Rückruf vereinbart', 0, 1, NULL), (50002, 'Angebot nachfassen', 0, 1, 7);
+INSERT INTO KUK_RLFreigabeKontaktGrund VALUES (50001, 'Kunde hat angerufen', 0, 1, NULL);
+INSERT INTO KUK_RLFreigabeUrsprungGrund VALUES (50001, 'Rücklastschrift');
+-- frmWiederVorlage hands its combo lookups to the SQL holder's GetcboDaten ({combo, condition, table,
+-- filter}); the holder reads them as {table, condition, name, sort} (its other callers' layout), so
+-- the combos' names stand for their tables here.
+CREATE VIEW cboFaelligkeitsgrund AS SELECT * FROM KUK_Faelligkeitsgrund;
+CREATE VIEW cboRFAKFRCID AS SELECT * FROM KUK_RLFreigabeKontaktGrund;
+CREATE VIEW cboRFAUFRCID AS SELECT * FROM KUK_RLFreigabeUrsprungGrund;
+CREATE VIEW gwusKU_LUser AS SELECT ID, LANNENO_FORMATTED_NAME(ID, 1) AS Bezeichnung FROM tblUser;
+-- The resubmissions: due date, responsible user (ID_User), reasons; the view puts the phone number
+-- third and its country code ninth (frmWiederVorlage.FirmenNoFormat reads them by position).
+CREATE TABLE KUK_Wiedervorlage (ID_KUK serial PRIMARY KEY, ID_Kunde bigint NOT NULL, ID_User bigint NOT NULL,
+    KUK_Wiedervorlagedatum timestamp NOT NULL, Bemerkung text, Faelligkeitsgrund integer, RFAUFRCID integer, RFAKFRCID integer,
+    RFWURFRCID integer);
+CREATE VIEW KUK_V_WIEDERVORLAGE AS
+SELECT w.ID_KUK AS ID_KUK, f.Firma AS Firma, f.Telefon AS Telefon, w.KUK_Wiedervorlagedatum AS KUK_Wiedervorlagedatum,
+       w.Bemerkung AS Bemerkung, f.ID AS IDFirma, f.ID AS KundenNr, w.ID_User AS ID_User, f.LaenderkennzeichenID AS LaenderkennzeichenID,
+       f.IDUser AS IDUser, w.ID_Kunde AS ID_Kunde, w.Faelligkeitsgrund AS Faelligkeitsgrund, w.RFAUFRCID AS RFAUFRCID,
+       w.RFAKFRCID AS RFAKFRCID, w.RFWURFRCID AS RFWURFRCID
+FROM KUK_Wiedervorlage w JOIN Firmen f ON f.ID = w.ID_Kunde;
+INSERT INTO KUK_Wiedervorlage VALUES
+    (50001, 50001, 1, '2026-12-10 09:00', 'Rückruf wegen Stromvertrag', 50001, NULL, 50001, NULL),
+    (50002, 50002, 1, '2026-12-12 14:30', 'Angebot Gas nachfassen', 50002, 50003, NULL, NULL),
+    (50003, 50003, 7, '2026-12-11 10:00', 'Vertragsende besprechen', 50002, 50004, NULL, NULL),
+    (50004, 50001, 1, '2027-01-15 08:00', 'Jahresgespräch', NULL, NULL, NULL, NULL);
+-- What frmWiederVorlage logs when a customer gets a new responsible user.
+CREATE TABLE KUK_KundenkontaktHistorie (ID serial PRIMARY KEY, ID_User bigint, ID_Kunde bigint, Kommentar text, Datum timestamp NOT NULL DEFAULT LOCALTIMESTAMP);
+-- T-SQL's DATETIMEFROMPARTS (015 DateTimeExtensions.ToDateTimeFromPartsSqlString).
+CREATE OR REPLACE FUNCTION datetimefromparts(integer, integer, integer, integer, integer, integer, integer) RETURNS timestamp
+    LANGUAGE sql IMMUTABLE AS 'SELECT make_timestamp($1, $2, $3, $4, $5, $6 + $7 / 1000.0)';
+-- Data-protection penalties checked before a customer opens from the list (015
+-- DatenschutzVertragsstrafeRepository; the customer group's DSGVO table: only where missing).
+CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Vertragsstrafe (ID serial PRIMARY KEY);
+ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Firma_ID bigint;
+ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Jahr integer;
+ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Monat integer;
+ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Tag integer;
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Vereinbarung_Timestamp timestamp;
