@@ -1,4 +1,5 @@
 using System.Data;
+using System.Text.RegularExpressions;
 using Npgsql;
 
 namespace MelnorioServer;
@@ -9,6 +10,8 @@ namespace MelnorioServer;
 /// </summary>
 public sealed class Database
 {
+    private static readonly Regex SingleInsert = new(@"^\s*INSERT\s+INTO\b(?![^;]*\bRETURNING\b)[^;]*;?\s*$", RegexOptions.IgnoreCase);
+
     private readonly NpgsqlDataSource _dataSource;
     private readonly ILogger<Database> _logger;
 
@@ -20,17 +23,44 @@ public sealed class Database
 
     /// <summary>
     /// Runs the client's SQL and returns its first result as a DataSet ("NewDataSet", table
-    /// "Table", as SqlDataAdapter.Fill names them).
+    /// "Table", as SqlDataAdapter.Fill names them); the rows of further results of the same shape (one
+    /// key a saved row) follow.
     /// </summary>
     public DataSet QueryClientSql(string sql)
     {
         string pgSql = TSqlRewriter.Rewrite(sql);
+        // A lone INSERT read for its result answers the new row (SqlAccessor.Insert reads the key
+        // from its first column).
+        if (SingleInsert.IsMatch(pgSql))
+        {
+            pgSql = pgSql.TrimEnd().TrimEnd(';') + " RETURNING *";
+        }
         _logger.LogInformation("SQL {Sql}", pgSql);
         using NpgsqlConnection connection = _dataSource.OpenConnection();
         using var command = new NpgsqlCommand(pgSql, connection);
         using NpgsqlDataReader reader = command.ExecuteReader();
         var dataSet = new DataSet("NewDataSet");
-        dataSet.Tables.Add(ReadTable(reader));
+        DataTable table = null;
+        do
+        {
+            if (reader.FieldCount > 0 && (table == null || table.Columns.Count == reader.FieldCount))
+            {
+                DataTable next = ReadTable(reader);
+                if (table == null) table = next; else table.Merge(next);
+            }
+        } while (reader.NextResult());
+        table ??= new DataTable("Table");
+        // A column PostgreSQL folded to lower case gets the spelling of the client's SQL, as SQL Server
+        // keeps it (typed DataSets merge the loaded columns by their exact names).
+        foreach (DataColumn column in table.Columns)
+        {
+            Match written = Regex.Match(sql, @"(?<![\w""@#$])" + Regex.Escape(column.ColumnName) + @"(?![\w""])", RegexOptions.IgnoreCase);
+            if (column.ColumnName == column.ColumnName.ToLowerInvariant() && written.Success)
+            {
+                column.ColumnName = written.Value;
+            }
+        }
+        dataSet.Tables.Add(table);
         return dataSet;
     }
 

@@ -10,7 +10,9 @@ namespace MelnorioServer;
 /// COALESCE(), information_schema.columns (to the view information_schema_columns, which answers with SQL
 /// Server's spelling of names and lengths), EXEC[UTE] proc a, b (to SELECT * FROM proc(a, b), a bare word argument
 /// taken as text as T-SQL does), f(x, DEFAULT) after FROM (to f(x)); the further rules stand at their patterns below.
-/// Text inside string literals is left alone.
+/// Text inside string literals is left alone. The saves 015 clsDataTableSaver generates: the
+/// [t].[column] qualifier of INSERT INTO [t]/UPDATE [t] (dropped), the key-type marker line, "@lastid" (to
+/// lastval()) and GO (dropped).
 /// </summary>
 public static class TSqlRewriter
 {
@@ -27,6 +29,8 @@ public static class TSqlRewriter
     private static readonly Regex BareWord = new(@"^[A-Za-z_]\w*$");
     // A table-valued function called with DEFAULT for a trailing argument (PostgreSQL takes the default when it is left out).
     private static readonly Regex DefaultArgument = new(@"(\bFROM\s+[\w.""]+\s*\([^()']*?)\s*,\s*DEFAULT\s*\)", RegexOptions.IgnoreCase);
+    private static readonly Regex SavedTable = new(@"\b(?:INSERT\s+INTO|UPDATE)\s+\[([^\]]+)\]", RegexOptions.IgnoreCase);
+    private static readonly Regex SaverMarker = new(@"</\w+/><\w+>|@lastid\b|^\s*GO\s*$", RegexOptions.IgnoreCase | RegexOptions.Multiline);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
@@ -44,6 +48,7 @@ public static class TSqlRewriter
             sql = "SELECT * FROM " + exec.Groups[1].Value + "(" + arguments + ")";
         }
 
+        var savedTables = SavedTable.Matches(sql).Select(m => m.Groups[1].Value).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
         var result = new StringBuilder(sql.Length + 16);
         string limit = null;
         bool first = true;
@@ -62,6 +67,11 @@ public static class TSqlRewriter
                 }
                 first = false;
             }
+            foreach (string table in savedTables)
+            {
+                code = Regex.Replace(code, @"\[" + Regex.Escape(table) + @"\]\.(?=\[)", "", RegexOptions.IgnoreCase);
+            }
+            code = SaverMarker.Replace(code, m => m.Value.StartsWith('@') ? "lastval()" : "");
             result.Append(RewriteCode(code));
             if (quote < 0)
             {
