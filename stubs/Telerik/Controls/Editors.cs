@@ -284,7 +284,8 @@ namespace Telerik.WinControls.UI
             }
         }
 
-        /// <summary>An empty text empties the picker; other text is read as a date.</summary>
+        /// <summary>An empty text empties the picker; other text is read as a date, and text that is no date (the
+        /// designer writes the control's name) is ignored as Telerik's picker does.</summary>
         public override string Text
         {
             get => isNull ? "" : base.Text;
@@ -295,6 +296,7 @@ namespace Telerik.WinControls.UI
                     SetToNullValue();
                     return;
                 }
+                if (!DateTime.TryParse(value, out _)) return;
 
                 isNull = false;
                 ApplyFormat();

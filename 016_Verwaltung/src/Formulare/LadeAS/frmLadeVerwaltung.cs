@@ -276,7 +276,7 @@ namespace Verwaltung.Formulare.LadeAS
             gridLade.MasterTemplate.AllowEditRow = false;
             gridLade.MasterTemplate.AllowRowResize = false;
             colName.EnableExpressionEditor = false;
-            colName.FieldName = "Name";
+            colName.FieldName = "Bezeichnung";
             colName.HeaderText = "Name";
             colName.Name = "column1";
             colName.Width = 150;
@@ -291,7 +291,7 @@ namespace Verwaltung.Formulare.LadeAS
             colProduktNr.Name = "column3";
             colProduktNr.Width = 350;
             colGeaendert.EnableExpressionEditor = false;
-            colGeaendert.FieldName = "ZuletztGeaendertTs";
+            colGeaendert.FieldName = "changeDate";
             colGeaendert.FormatString = "{0:d}";
             colGeaendert.HeaderText = "Geändert";
             colGeaendert.Name = "column4";

@@ -3,6 +3,7 @@ using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.SQL;
 using lanneno.User;
+using Microsoft.Extensions.Logging;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -362,6 +363,12 @@ namespace lanneno.UI.Forms.Controls.Grid
 			try
 			{
 				LannenoLayoutManager.SetDisplayLayout(resetGrid);
+			}
+			catch (Exception ex)
+			{
+				// The stored layouts are read with SQL the code hides (GridLayoutRepository); when they
+				// cannot be read the grid keeps the columns of its data.
+				ServiceFactory.LoggerFactory.CreateLogger<LannenoRadGridView>().LogWarning(ex, "Grid layout not applied: {Message}", ex.Message);
 			}
 			finally
 			{
