@@ -1731,6 +1731,16 @@ namespace Verwaltung
             this.flowLayoutPanelAS.AutoScroll = true;
             this.flowLayoutPanelAS.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ClientSize = new System.Drawing.Size(1200, 800);
+            // Fields the delivery-point editors read from this form, created in the plainest layout.
+            this.FirmennameRadDropDownList = new lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList();
+            this.cboKundentyp = new lanneno.UI.Forms.Controls.LannenoRadDropDownList();
+            this.AdresseControl = new LANNENO.UI.Winforms.UI.Forms.Controls.Adresse.AdresseControl();
+            this.TelefonNr1Control = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.TelefonNr2Control = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.TelefonNr3Control = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.FaxNrControl = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.flowLayoutPanelAS.Controls.AddRange(new System.Windows.Forms.Control[] { this.FirmennameRadDropDownList, this.cboKundentyp,
+                this.AdresseControl, this.TelefonNr1Control, this.TelefonNr2Control, this.TelefonNr3Control, this.FaxNrControl });
             this.Controls.Add(this.flowLayoutPanelAS);
             this.Controls.Add(this.menuStripAS);
             this.MainMenuStrip = this.menuStripAS;

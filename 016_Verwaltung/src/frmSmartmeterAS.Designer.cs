@@ -1475,6 +1475,7 @@ namespace Verwaltung
             liefervertrag_von.Name = "liefervertrag_von";
             pnlSteuerelemente.Controls.Add(liefervertrag_von);
             Controls.Add(pnlSteuerelemente);
+            Load += frmSmartmeterAS_Load;
             ResumeLayout(false);
         }
 

@@ -54,3 +54,37 @@ VALUES (30001, 'Wallbe', 'WB-11', 'Wallbox 11 kW', 'Wandladestation mit Typ-2-Ka
 INSERT INTO tblLadeProduktPreis (ID, IDLadeProdukt, Preis, EkPreis, Steuersatz, IDSteuersatz, IDZahlungTurnus, GueltigAb)
 VALUES (30001, 30001, 899.00, 640.00, 0.19, 2, 1, '2024-01-01'), (30002, 30001, 949.00, 660.00, 0.19, 2, 1, '2026-01-01'),
        (30003, 30002, 3490.00, 2500.00, 0.19, 2, 1, '2024-03-01');
+
+-- Customers whose delivery points J14/J15 edit (frmFirma opens the editors; w18 owns Firmen and adds its columns), with
+-- launch GUIDs (frmMain opens frmFirma for the entity of the blank table literal).
+INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID) VALUES (30001, 'Autohaus Lademann GmbH', '4213000100', 1),
+    (30002, 'Bäckerei Zählerstand KG', '4213000200', 1) ON CONFLICT (ID) DO NOTHING;
+INSERT INTO tblOpenEntity VALUES ('3a1f0c20-0000-4000-8000-000000030001', '', 30001),
+    ('3a1f0c20-0000-4000-8000-000000030002', '', 30002) ON CONFLICT DO NOTHING;
+
+-- J14 smart-meter delivery points (016 frmSmartmeterAS, opened from frmFirma).
+-- What the opening workflow reads of the user (w18 writes the same columns): the data-protection agreement.
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Vereinbarung_Timestamp timestamp;
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS VereinbarungAbgeschlossen timestamp;
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS IDVpTyp integer NOT NULL DEFAULT 0;
+-- Data-protection penalty agreements of a customer (015 DatenschutzVertragsstrafeRepository; read by
+-- VertragsstrafenZuordnungWorkflow when an editor opens), as w19 writes them.
+CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Vertragsstrafe (DSGVO_Datenschutz_Vertragsstrafe_ID serial PRIMARY KEY);
+ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Firma_ID bigint,
+    ADD COLUMN IF NOT EXISTS VertragsstrafeName text, ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Jahr integer,
+    ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Monat integer, ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Tag integer;
+-- The user table under the name 015's UserRepository reads ([User]); made only where no other file made it.
+DO $$ BEGIN IF to_regclass('"user"') IS NULL THEN CREATE VIEW "user" AS SELECT * FROM tblUser; END IF; END $$;
+-- Look-up lists of the credit check and payment terms (015 DropDownsRepository, entity DropDown: ID, Beschreibung),
+-- shown in the editors' BonitaetsControl and ZahlngsmoalitätenControl, as w19 writes them.
+DO $$
+DECLARE t text;
+BEGIN
+    FOREACH t IN ARRAY ARRAY['tblAbschlagsfaelligkeit', 'tblAmpelauskunft', 'tblBoniCheck', 'tblBonitaetFmKennzeichen', 'tblKreditanfrage',
+        'tblKurzauskunft', 'tblPrivatauskunft', 'tblZahlungsziel'] LOOP
+        EXECUTE format('CREATE TABLE IF NOT EXISTS %s (ID integer PRIMARY KEY)', t);
+        EXECUTE format('ALTER TABLE %s ADD COLUMN IF NOT EXISTS Beschreibung text', t);
+    END LOOP;
+END $$;
+INSERT INTO tblAmpelauskunft VALUES (30001, 'Grün'), (30002, 'Rot') ON CONFLICT DO NOTHING;
+INSERT INTO tblBoniCheck VALUES (30001, 'Ohne Befund') ON CONFLICT DO NOTHING;
