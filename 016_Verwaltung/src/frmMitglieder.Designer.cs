@@ -1753,13 +1753,10 @@ namespace Verwaltung
             this.pnlWeitereFelder.Controls.Add(this.chkNoDataAnalysisAllowed);
             this.ckbELGCosts.Text = "ckbELGCosts";
             this.pnlWeitereFelder.Controls.Add(this.ckbELGCosts);
-            this.ckbElGKK.Text = "ckbElGKK";
             this.pnlWeitereFelder.Controls.Add(this.ckbElGKK);
-            this.ckbIdExtern.Text = "ckbIdExtern";
             this.pnlWeitereFelder.Controls.Add(this.ckbIdExtern);
             this.ckbInBG.Text = "ckbInBG";
             this.pnlWeitereFelder.Controls.Add(this.ckbInBG);
-            this.ckbQualifizierungsnummer.Text = "ckbQualifizierungsnummer";
             this.pnlWeitereFelder.Controls.Add(this.ckbQualifizierungsnummer);
             this.pnlWeitereFelder.Controls.Add(this.mtbMaDatum);
             this.pnlWeitereFelder.Controls.Add(this.phoneMobil);

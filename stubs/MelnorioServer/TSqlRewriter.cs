@@ -7,7 +7,7 @@ namespace MelnorioServer;
 /// Rewrites the T-SQL the client sends into PostgreSQL, only as far as the covered jobs need:
 /// [brackets] (to lower-case quoted names), db..t / db.dbo.t / dbo.t (to t), WITH (NOLOCK) and
 /// (NOLOCK) (dropped), SELECT TOP n (to LIMIT n), GETDATE() (to LOCALTIMESTAMP), ISNULL( (to
-/// COALESCE(). Text inside string literals is left alone.
+/// COALESCE(), ODBC date escapes (to casts). Text inside string literals is left alone.
 /// </summary>
 public static class TSqlRewriter
 {
@@ -18,6 +18,7 @@ public static class TSqlRewriter
     private static readonly Regex Bracket = new(@"\[([^\]]*)\]");
     private static readonly Regex IsNull = new(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
     private static readonly Regex GetDate = new(@"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
+    private static readonly Regex OdbcDate = new(@"\{\s*(d|ts)\s*('[^']*')\s*\}", RegexOptions.IgnoreCase);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
@@ -26,6 +27,8 @@ public static class TSqlRewriter
         {
             return sql;
         }
+        // ODBC date escapes ({d '1950-01-01'}, {ts '…'}) become casts.
+        sql = OdbcDate.Replace(sql, m => "CAST(" + m.Groups[2].Value + (m.Groups[1].Value.Length == 1 ? " AS date)" : " AS timestamp)"));
 
         var result = new StringBuilder(sql.Length + 16);
         string limit = null;

@@ -107,14 +107,22 @@ namespace Telerik.WinControls.UI
         public ComponentElementTree ElementTree { get; }
         public ComponentXmlSerializationInfo XmlSerializationInfo { get; }
 
+        private bool settingDataSource;
+        private Exception bindingError;
+
         public object DataSource
         {
             get => Grid.DataSource;
             set
             {
                 if (value == null) { Grid.DataSource = null; return; }
-                Grid.DataSource = value;
+                settingDataSource = true;
+                try { Grid.DataSource = value; }
+                finally { settingDataSource = false; }
                 AdoptColumns();
+                // An error of a DataBindingComplete handler reaches the caller after the binding has finished:
+                // thrown inside Mono's DataGridView it leaves the grid without columns for every later binding.
+                if (bindingError != null) { var error = bindingError; bindingError = null; System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw(); }
             }
         }
 
@@ -308,7 +316,8 @@ namespace Telerik.WinControls.UI
             {
                 AdoptColumns();
                 if (e.ListChangedType == ListChangedType.Reset) ApplySort();
-                DataBindingComplete?.Invoke(this, new GridViewBindingCompleteEventArgs());
+                try { DataBindingComplete?.Invoke(this, new GridViewBindingCompleteEventArgs()); }
+                catch (Exception error) when (settingDataSource) { bindingError = error; }
             };
             Grid.ColumnRemoved += (s, e) => { if (e.Column.Tag is GridViewDataColumn c && Columns.Contains(c)) { Columns.quiet = true; Columns.Remove(c); Columns.quiet = false; } };
             Grid.CellClick += (s, e) => { var r = RowAt(e.RowIndex); if (r != null) CellClick?.Invoke(this, new GridViewCellEventArgs(r, ColumnAt(e.ColumnIndex))); };
