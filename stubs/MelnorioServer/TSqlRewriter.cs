@@ -12,7 +12,7 @@ namespace MelnorioServer;
 /// taken as text as T-SQL does), f(x, DEFAULT) after FROM (to f(x)); the further rules stand at their patterns below.
 /// Text inside string literals is left alone. The saves 015 clsDataTableSaver generates: the
 /// [t].[column] qualifier of INSERT INTO [t]/UPDATE [t] (dropped), the key-type marker line, "@lastid" (to
-/// lastval()) and GO (dropped).
+/// lastval()) and GO (dropped), ODBC date escapes (to casts).
 /// </summary>
 public static class TSqlRewriter
 {
@@ -31,6 +31,7 @@ public static class TSqlRewriter
     private static readonly Regex DefaultArgument = new(@"(\bFROM\s+[\w.""]+\s*\([^()']*?)\s*,\s*DEFAULT\s*\)", RegexOptions.IgnoreCase);
     private static readonly Regex SavedTable = new(@"\b(?:INSERT\s+INTO|UPDATE)\s+\[([^\]]+)\]", RegexOptions.IgnoreCase);
     private static readonly Regex SaverMarker = new(@"</\w+/><\w+>|@lastid\b|^\s*GO\s*$", RegexOptions.IgnoreCase | RegexOptions.Multiline);
+    private static readonly Regex OdbcDate = new(@"\{\s*(d|ts)\s*('[^']*')\s*\}", RegexOptions.IgnoreCase);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
@@ -39,6 +40,8 @@ public static class TSqlRewriter
         {
             return sql;
         }
+        // ODBC date escapes ({d '1950-01-01'}, {ts '…'}) become casts.
+        sql = OdbcDate.Replace(sql, m => "CAST(" + m.Groups[2].Value + (m.Groups[1].Value.Length == 1 ? " AS date)" : " AS timestamp)"));
 
         Match exec = Exec.Match(sql);
         if (exec.Success)
