@@ -6,13 +6,17 @@ namespace MelnorioServer;
 /// <summary>
 /// Rewrites the T-SQL the client sends into PostgreSQL, only as far as the covered jobs need:
 /// [brackets] (to lower-case quoted names), db..t / db.dbo.t / dbo.t (to t), WITH (NOLOCK) and
-/// (NOLOCK) (dropped), SELECT TOP n (to LIMIT n), GETDATE() (to LOCALTIMESTAMP), ISNULL( (to
+/// (NOLOCK) (dropped; READUNCOMMITTED likewise), SELECT TOP n (to LIMIT n), GETDATE() (to LOCALTIMESTAMP), ISNULL( (to
 /// COALESCE(), information_schema.columns (to the view information_schema_columns, which answers with SQL
-/// Server's spelling of names and lengths). Text inside string literals is left alone.
+/// Server's spelling of names and lengths), EXEC[UTE] proc a, b (to SELECT * FROM proc(a, b), a bare word argument
+/// taken as text as T-SQL does), f(x, DEFAULT) after FROM (to f(x)); the further rules stand at their patterns below.
+/// Text inside string literals is left alone. The saves 015 clsDataTableSaver generates: the
+/// [t].[column] qualifier of INSERT INTO [t]/UPDATE [t] (dropped), the key-type marker line, "@lastid" (to
+/// lastval()) and GO (dropped), ODBC date escapes (to casts).
 /// </summary>
 public static class TSqlRewriter
 {
-    private static readonly Regex NoLock = new(@"(\bWITH\s*)?\(\s*NOLOCK\s*\)", RegexOptions.IgnoreCase);
+    private static readonly Regex NoLock = new(@"(\bWITH\s*)?\(\s*(NOLOCK|READUNCOMMITTED)\s*\)", RegexOptions.IgnoreCase);
     private static readonly Regex DoubleDot = new(@"(\[[^\]]*\]|[A-Za-z_]\w*)\s*\.\s*\.\s*", RegexOptions.IgnoreCase);
     private static readonly Regex DbDbo = new(@"(\[[^\]]*\]|[A-Za-z_]\w*)\.(\[dbo\]|dbo)\.", RegexOptions.IgnoreCase);
     private static readonly Regex Dbo = new(@"(?<![\w\].""])(\[dbo\]|dbo)\.", RegexOptions.IgnoreCase);
@@ -20,6 +24,14 @@ public static class TSqlRewriter
     private static readonly Regex IsNull = new(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
     private static readonly Regex GetDate = new(@"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
     private static readonly Regex InformationSchemaColumns = new(@"\binformation_schema\.columns\b", RegexOptions.IgnoreCase);
+    private static readonly Regex Exec = new(@"^\s*EXEC(?:UTE)?\s+([\w.\[\]]+)\s*(.*?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+    private static readonly Regex ExecArgument = new(@"(?:'(?:[^']|'')*'|[^,'])+");
+    private static readonly Regex BareWord = new(@"^[A-Za-z_]\w*$");
+    // A table-valued function called with DEFAULT for a trailing argument (PostgreSQL takes the default when it is left out).
+    private static readonly Regex DefaultArgument = new(@"(\bFROM\s+[\w.""]+\s*\([^()']*?)\s*,\s*DEFAULT\s*\)", RegexOptions.IgnoreCase);
+    private static readonly Regex SavedTable = new(@"\b(?:INSERT\s+INTO|UPDATE)\s+\[([^\]]+)\]", RegexOptions.IgnoreCase);
+    private static readonly Regex SaverMarker = new(@"</\w+/><\w+>|@lastid\b|^\s*GO\s*$", RegexOptions.IgnoreCase | RegexOptions.Multiline);
+    private static readonly Regex OdbcDate = new(@"\{\s*(d|ts)\s*('[^']*')\s*\}", RegexOptions.IgnoreCase);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
@@ -28,7 +40,18 @@ public static class TSqlRewriter
         {
             return sql;
         }
+        // ODBC date escapes ({d '1950-01-01'}, {ts '…'}) become casts.
+        sql = OdbcDate.Replace(sql, m => "CAST(" + m.Groups[2].Value + (m.Groups[1].Value.Length == 1 ? " AS date)" : " AS timestamp)"));
 
+        Match exec = Exec.Match(sql);
+        if (exec.Success)
+        {
+            string arguments = ExecArgument.Replace(exec.Groups[2].Value,
+                m => BareWord.IsMatch(m.Value.Trim()) && !m.Value.Trim().Equals("NULL", StringComparison.OrdinalIgnoreCase) ? "'" + m.Value.Trim() + "'" : m.Value);
+            sql = "SELECT * FROM " + exec.Groups[1].Value + "(" + arguments + ")";
+        }
+
+        var savedTables = SavedTable.Matches(sql).Select(m => m.Groups[1].Value).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
         var result = new StringBuilder(sql.Length + 16);
         string limit = null;
         bool first = true;
@@ -47,6 +70,11 @@ public static class TSqlRewriter
                 }
                 first = false;
             }
+            foreach (string table in savedTables)
+            {
+                code = Regex.Replace(code, @"\[" + Regex.Escape(table) + @"\]\.(?=\[)", "", RegexOptions.IgnoreCase);
+            }
+            code = SaverMarker.Replace(code, m => m.Value.StartsWith('@') ? "lastval()" : "");
             result.Append(RewriteCode(code));
             if (quote < 0)
             {
@@ -96,6 +124,7 @@ public static class TSqlRewriter
         code = IsNull.Replace(code, "COALESCE(");
         code = GetDate.Replace(code, "LOCALTIMESTAMP");
         code = InformationSchemaColumns.Replace(code, "information_schema_columns");
+        code = DefaultArgument.Replace(code, "$1)");
         return code;
     }
 }

@@ -80,7 +80,16 @@ namespace Verwaltung.Services
                 return new DataTable();
             }
             DataSet dataSet = dataSetXml.ToDataSet();
-            return dataSet.Tables.Count > 0 ? dataSet.Tables[0] : new DataTable();
+            // The table as a data adapter's Fill gives it: rows unchanged (ReadXml marks them added, and
+            // a DataSet saved later would insert them again), in no DataSet (callers add it to theirs).
+            dataSet.AcceptChanges();
+            if (dataSet.Tables.Count == 0)
+            {
+                return new DataTable();
+            }
+            DataTable table = dataSet.Tables[0];
+            dataSet.Tables.Remove(table);
+            return table;
         }
 
     }
