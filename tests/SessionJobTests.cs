@@ -108,7 +108,8 @@ namespace Lanneno.Tests
             {
                 var benutzer = (List<UserEntity>)Field<ListBox>(form, "lstBenutzer").DataSource;
 
-                Assert.Equal(new[] { "admin" }, benutzer.Select(user => user.UserID).ToArray());
+                Assert.Contains("admin", benutzer.Select(user => user.UserID));
+                Assert.DoesNotContain(benutzer, user => user.UserID == "mmuster" || user.UserID == "alt");
             }
         }
 

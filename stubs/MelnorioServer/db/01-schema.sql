@@ -100,3 +100,17 @@ CREATE TABLE SmartHybridClientInformation (VPID text, LetzterLogin timestamp, le
 -- everyone.
 CREATE TABLE tblButtonRights (ID serial PRIMARY KEY, FormName text NOT NULL, ButtonName text NOT NULL, UserID bigint,
     UserGroupID integer, FachbereichID integer);
+
+-- User groups (015 UserGroupsEntity: written as tblUserGroups, read as UserGroups) and the group of each account
+-- (Accounts.UserGruppe; AppDomain 4500 marks the sales-partner groups, 1300 the groups of the group overview).
+CREATE TABLE tblUserGroups (ID bigint PRIMARY KEY, Beschreibung text, GruppenName text, Aktiv boolean NOT NULL DEFAULT true,
+    VP boolean NOT NULL DEFAULT false, AppDomain integer NOT NULL DEFAULT 1300, IsFunctionGroup boolean NOT NULL DEFAULT false,
+    DateStamp timestamp DEFAULT LOCALTIMESTAMP, Hierarchiebezeichnung text);
+CREATE VIEW UserGroups AS SELECT * FROM tblUserGroups;
+COMMENT ON COLUMN tblUserGroups.Beschreibung IS 'Beschreibung';
+CREATE TABLE Accounts (UserID bigint PRIMARY KEY, UserGruppe bigint);
+
+-- Departments (015 Fachbereich: written as tblFachbereich, read as Fachbereich with its key as ID).
+CREATE TABLE tblFachbereich (FachbereichID serial PRIMARY KEY, Bezeichnung text, KurzBezeichnung text, Aktiv boolean NOT NULL DEFAULT true);
+CREATE VIEW Fachbereich AS SELECT FachbereichID AS ID, * FROM tblFachbereich;
+COMMENT ON COLUMN tblFachbereich.Bezeichnung IS 'Bezeichnung';

@@ -8,14 +8,8 @@ ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS VereinbarungAbgeschlossen timestamp
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS IDVpTyp integer NOT NULL DEFAULT 0;
 UPDATE tblUser SET Vereinbarung_Timestamp = '2024-01-15', VereinbarungAbgeschlossen = '2024-01-15' WHERE ID IN (1, 7);
 
--- User groups and each account's group (w26 writes them; its definitions here IF NOT EXISTS): the search
+-- User groups and each account's group (01-schema.sql): the search
 -- asks whether the user is a sales partner (UserGroupsRepository.IsUserGruppeVP, AppDomain 4500).
-CREATE TABLE IF NOT EXISTS tblUserGroups (ID bigint PRIMARY KEY, Beschreibung text, GruppenName text, Aktiv boolean NOT NULL DEFAULT true,
-    VP boolean NOT NULL DEFAULT false, AppDomain integer NOT NULL DEFAULT 1300, IsFunctionGroup boolean NOT NULL DEFAULT false,
-    DateStamp timestamp DEFAULT LOCALTIMESTAMP, Hierarchiebezeichnung text);
-CREATE OR REPLACE VIEW UserGroups AS SELECT * FROM tblUserGroups;
-CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
-ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
 INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName, Aktiv, VP, AppDomain) VALUES
     (1, 'Vertrieb', 'Vertrieb', true, false, 1300), (2, 'Administration', 'Administration', true, false, 1300) ON CONFLICT (ID) DO NOTHING;
 INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1) ON CONFLICT (UserID) DO NOTHING;

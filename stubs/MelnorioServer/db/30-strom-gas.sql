@@ -62,12 +62,12 @@ INSERT INTO tblZahlungsziel VALUES (20001, '14 Tage'), (20002, '30 Tage') ON CON
 -- other file made them.
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS LfdNr integer, ADD COLUMN IF NOT EXISTS IDNiederlassung integer,
     ADD COLUMN IF NOT EXISTS MitgliedstypID integer, ADD COLUMN IF NOT EXISTS IDMitgliederkategorie integer,
-    ADD COLUMN IF NOT EXISTS IDGasMitgliederkategorie integer;
+    ADD COLUMN IF NOT EXISTS IDGasMitgliederkategorie integer, ADD COLUMN IF NOT EXISTS Name text;
 DO $$ BEGIN
-    IF to_regclass('firma') IS NULL THEN CREATE VIEW Firma AS SELECT f.*, f.ID AS IDFirma, f.Firma AS Name FROM Firmen f; END IF;
+    IF to_regclass('firma') IS NULL THEN CREATE VIEW Firma AS SELECT f.*, f.ID AS IDFirma FROM Firmen f; END IF;
     IF to_regclass('tblfirma') IS NULL THEN CREATE VIEW tblFirma AS SELECT f.*, f.ID AS FirmaID FROM Firmen f; END IF;
 END $$;
-UPDATE Firmen SET LfdNr = 1, IDNiederlassung = 20001, MitgliedstypID = 1 WHERE ID IN (20001, 20002);
+UPDATE Firmen SET LfdNr = 1, IDNiederlassung = 20001, MitgliedstypID = 1, Name = COALESCE(Name, Firma) WHERE ID IN (20001, 20002);
 UPDATE Firmen SET IDMitgliederkategorie = 301, IDGasMitgliederkategorie = 302 WHERE ID = 20001;
 
 -- Branches, delivery-point states and electricity states (the look-ups of the delivery-point list).
@@ -151,14 +151,6 @@ LANGUAGE sql STABLE AS $$
     FROM Abnahmestelle a JOIN AbnahmestelleGas g ON g.IDAbnahmestelle = a.IDAbnahmestelle LEFT JOIN Asstatus s ON s.IDAsstatus = a.IDAsstatus
     WHERE a.IDFirma = idfirma ORDER BY g.Daten->>'Ort', g.Daten->>'Strasse', a.IDAbnahmestelle $$;
 
--- User groups and each account's group (015 UserGroupsRepository.GetUserGroup, read by the grids' layout manager);
--- the same definition as the permissions group's file, which fills them.
-CREATE TABLE IF NOT EXISTS tblUserGroups (ID bigint PRIMARY KEY, Beschreibung text, GruppenName text, Aktiv boolean NOT NULL DEFAULT true,
-    VP boolean NOT NULL DEFAULT false, AppDomain integer NOT NULL DEFAULT 1300, IsFunctionGroup boolean NOT NULL DEFAULT false,
-    DateStamp timestamp DEFAULT LOCALTIMESTAMP, Hierarchiebezeichnung text);
-CREATE OR REPLACE VIEW UserGroups AS SELECT * FROM tblUserGroups;
-CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
-ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
-
+-- User groups (01-schema.sql; 015 UserGroupsRepository.GetUserGroup, read by the grids' layout manager).
 INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName) VALUES (1, 'Vertrieb', 'Vertrieb'), (2, 'Administration', 'Administration') ON CONFLICT (ID) DO NOTHING;
 INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1) ON CONFLICT (UserID) DO NOTHING;

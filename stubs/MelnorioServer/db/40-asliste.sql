@@ -12,23 +12,7 @@ INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, IDStatus, Deleted)
     (40003, 'Altbau Holzmann KG (gelöscht)', '42140003', 1, 1, 1),
     (40004, 'Holzmann Insolvenz GmbH', '42140004', 1, 3, 0);
 
--- User groups and each account's group (w26's; the same definitions as its file, IF NOT EXISTS): the grids' layout
--- manager reads the user's group (015 UserGroupsEntity, bit columns as boolean) when a list is bound.
-DO $$ BEGIN
-    IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '=' AND oprleft = 'boolean'::regtype AND oprright = 'integer'::regtype) THEN
-        CREATE FUNCTION bool_eq_int(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = ($2 <> 0)';
-        CREATE OPERATOR = (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bool_eq_int, NEGATOR = <>);
-        CREATE FUNCTION bool_ne_int(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 <> ($2 <> 0)';
-        CREATE OPERATOR <> (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bool_ne_int, NEGATOR = =);
-    END IF;
-END $$;
-UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
-CREATE TABLE IF NOT EXISTS tblUserGroups (ID bigint PRIMARY KEY, Beschreibung text, GruppenName text, Aktiv boolean NOT NULL DEFAULT true,
-    VP boolean NOT NULL DEFAULT false, AppDomain integer NOT NULL DEFAULT 1300, IsFunctionGroup boolean NOT NULL DEFAULT false,
-    DateStamp timestamp DEFAULT LOCALTIMESTAMP, Hierarchiebezeichnung text);
-CREATE OR REPLACE VIEW UserGroups AS SELECT * FROM tblUserGroups;
-CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
-ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
+-- User groups (01-schema.sql): the grids' layout manager reads the user's group when a list is bound.
 INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName, Aktiv, VP, AppDomain) VALUES
     (1, 'Vertrieb', 'Vertrieb', 1, 0, 1300), (2, 'Administration', 'Administration', 1, 0, 1300) ON CONFLICT (ID) DO NOTHING;
 INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1) ON CONFLICT (UserID) DO NOTHING;
@@ -37,7 +21,10 @@ INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1) ON CONFLICT (Use
 -- delivery-point table of its product (electricity STROMDIREKTLIEFERSTELLE, gas LIEFERSTELLE, smart meter
 -- LIEFERSTELLE_INTELLIGENTER_MESSSYSTEM) holding the company. GELOESCHT is the deleted flag that REST
 -- Abnahmestelle_AbnahmestelleExistiert's isDeleted asks for (a name chosen here).
+-- PostgreSQL folds ABNAHMESTELLE and the editors' Abnahmestelle (30-strom-gas.sql) to one table: its rows carry both
+-- keys, the same number.
 CREATE TABLE IF NOT EXISTS ABNAHMESTELLE (ID_ABNAHMESTELLEN bigint PRIMARY KEY);
+ALTER TABLE ABNAHMESTELLE ADD COLUMN IF NOT EXISTS ID_ABNAHMESTELLEN bigint UNIQUE, ADD COLUMN IF NOT EXISTS IDAbnahmestelle bigint;
 ALTER TABLE ABNAHMESTELLE ADD COLUMN IF NOT EXISTS AbnahmestellenNummer text;
 ALTER TABLE ABNAHMESTELLE ADD COLUMN IF NOT EXISTS ID_ADRESSE bigint;
 ALTER TABLE ABNAHMESTELLE ADD COLUMN IF NOT EXISTS ID_LIEFERSTELLE bigint;
@@ -88,10 +75,10 @@ INSERT INTO ADRESSE (ID_ADRESSE, Strasse, Hausnummer, Zusatz, Ort) VALUES
     (40003, 'Leimweg', '7', NULL, 'Verden');
 INSERT INTO STROMDIREKTLIEFERSTELLE (ID_LIEFERSTELLE, ID_FIRMA) VALUES (40001, 40001), (40002, 40001);
 INSERT INTO LIEFERSTELLE (ID_LIEFERSTELLE, ID_FIRMA) VALUES (40003, 40001);
-INSERT INTO ABNAHMESTELLE (ID_ABNAHMESTELLEN, AbnahmestellenNummer, ID_ADRESSE, ID_LIEFERSTELLE, GELOESCHT) VALUES
-    (40001, 'AS-40001', 40001, 40001, 0),
-    (40002, 'AS-40002', 40002, 40002, 0),
-    (540001, 'AS-540001', 40003, 40003, 0);
+INSERT INTO ABNAHMESTELLE (ID_ABNAHMESTELLEN, IDAbnahmestelle, AbnahmestellenNummer, ID_ADRESSE, ID_LIEFERSTELLE, GELOESCHT) VALUES
+    (40001, 40001, 'AS-40001', 40001, 40001, 0),
+    (40002, 40002, 'AS-40002', 40002, 40002, 0),
+    (540001, 540001, 'AS-540001', 40003, 40003, 0);
 INSERT INTO STROMVERTRAG (ID_VERTRAG, ID_ABNAHMESTELLE, ID_KUNDE) VALUES (40001, 40001, 40001);
 INSERT INTO STROMDIREKTVERTRAG (ID_VERTRAG, ID_ABNAHMESTELLE, ID_KUNDE) VALUES (40002, 40001, 40001), (40003, 40002, 40001);
 INSERT INTO LIEFERVERTRAG (ID_VERTRAG, ID_ABNAHMESTELLE, ID_KUNDE) VALUES (40004, 540001, 40001);

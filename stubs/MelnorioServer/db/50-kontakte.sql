@@ -1,23 +1,8 @@
 -- Stand-in tables of the contacts, letters, e-mail, signatures, resubmissions, blacklists and text
 -- modules (jobs J19-J21, J39, J41, J43, J44); seed keys 50000-59999.
 
--- SQL Server's bit as the client writes it: the numbers 0/1 are assigned to and compared with boolean
--- columns (a compatibility piece other groups may need too: made only where missing).
-UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
-DO $do$ BEGIN
-    IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '=' AND oprleft = 'boolean'::regtype AND oprright = 'integer'::regtype) THEN
-        CREATE FUNCTION bit_eq(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = ($2 <> 0)';
-        CREATE OPERATOR = (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bit_eq);
-    END IF;
-END $do$;
-
--- Departments (015 FachbereichRepository; the "Quelle" of a text module). Shared with the
--- permission group: created only where missing.
-CREATE TABLE IF NOT EXISTS Fachbereich (ID integer PRIMARY KEY);
-ALTER TABLE Fachbereich ADD COLUMN IF NOT EXISTS KurzBezeichnung text;
-ALTER TABLE Fachbereich ADD COLUMN IF NOT EXISTS Bezeichnung text;
-ALTER TABLE Fachbereich ADD COLUMN IF NOT EXISTS Aktiv integer NOT NULL DEFAULT 1;
-INSERT INTO Fachbereich (ID, KurzBezeichnung, Bezeichnung, Aktiv) VALUES
+-- Departments (01-schema.sql; 015 FachbereichRepository; the "Quelle" of a text module).
+INSERT INTO tblFachbereich (FachbereichID, KurzBezeichnung, Bezeichnung, Aktiv) VALUES
     (50001, 'VT', 'Vertrieb', 1), (50002, 'KS', 'Kundenservice', 1), (50003, 'ALT', 'Altbereich', 0);
 INSERT INTO User_Fachbereiche VALUES (1, 50001), (1, 50002), (7, 50001);
 
@@ -41,15 +26,7 @@ INSERT INTO tblTextbaustein VALUES
     (50003, 'Vertragsbestätigung', 50003, 50002, 'Ihr Vertrag', 'hiermit bestätigen wir Ihren Vertrag.');
 SELECT setval('tbltextbausteinkategorien_id_seq', 50100), setval('tbltextbaustein_id_seq', 50100);
 
--- The user's group, read by the grids' layout manager (015 UserGroupsRepository.GetUserGroup). Shared with
--- the user and permission groups: created only where missing.
-CREATE TABLE IF NOT EXISTS UserGroups (ID bigint PRIMARY KEY);
-ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS Hierarchiebezeichnung text;
-ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true;
-ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS Beschreibung text;
-ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS VP boolean NOT NULL DEFAULT false;
-CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
-ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
+-- The user's group (01-schema.sql), read by the grids' layout manager (015 UserGroupsRepository.GetUserGroup).
 INSERT INTO UserGroups (ID, Hierarchiebezeichnung, Beschreibung) VALUES (50001, 'Innendienst', 'Interne Mitarbeiter') ON CONFLICT DO NOTHING;
 INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 50001), (7, 50001) ON CONFLICT DO NOTHING;
 
@@ -106,7 +83,6 @@ ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS LetzterLogin timestamp;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS LetzteAenderung timestamp;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Sperre integer NOT NULL DEFAULT 0;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Signatur bigint;
-ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS AppDomain integer;
 INSERT INTO UserGroups (ID, Hierarchiebezeichnung, Beschreibung, AppDomain) VALUES (50002, 'Vertrieb Nord', 'Vertriebsgruppe Nord', 4100)
     ON CONFLICT DO NOTHING;
 INSERT INTO tblSignatur VALUES

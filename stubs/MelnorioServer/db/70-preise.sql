@@ -3,18 +3,10 @@
 
 -- What the client's generated INSERT/UPDATE (015 clsSQLGen) writes, as w20 gives it too: 1/0 into boolean columns,
 -- dates as DATETIME2FROMPARTS(…).
-UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
 CREATE OR REPLACE FUNCTION datetime2fromparts(integer, integer, integer, integer, integer, integer, integer, integer) RETURNS timestamp
     LANGUAGE sql IMMUTABLE AS 'SELECT make_timestamp($1, $2, $3, $4, $5, $6 + $7 / 1000.0)';
 
--- User groups and each account's group, as w26 (admin catalogues) writes them, here IF NOT EXISTS (w26's columns;
--- 015 UserGroupsEntity.VP and Aktiv are bool): every grid reads the signed-in user's group for its layout (014 LannenoRadGridViewLayoutManager).
-CREATE TABLE IF NOT EXISTS tblUserGroups (ID bigint PRIMARY KEY, Beschreibung text, GruppenName text, Aktiv boolean NOT NULL DEFAULT true,
-    VP boolean NOT NULL DEFAULT false, AppDomain integer NOT NULL DEFAULT 1300, IsFunctionGroup boolean NOT NULL DEFAULT false,
-    DateStamp timestamp DEFAULT LOCALTIMESTAMP, Hierarchiebezeichnung text);
-CREATE OR REPLACE VIEW UserGroups AS SELECT * FROM tblUserGroups;
-CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
-ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
+-- User groups (01-schema.sql): every grid reads the signed-in user's group for its layout.
 INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName, Aktiv, VP, AppDomain) VALUES
     (1, 'Vertrieb', 'Vertrieb', true, false, 1300), (2, 'Administration', 'Administration', true, false, 1300) ON CONFLICT (ID) DO NOTHING;
 INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1) ON CONFLICT (UserID) DO NOTHING;

@@ -5,23 +5,23 @@
 -- window's name in LANNENO_UserVarchar2: "Vorgang" from the menu, "frmAbnahmestelleBank"/"frmUser" from those windows).
 CREATE TABLE Vorgangsarten (LANNENO_BH_GUID text PRIMARY KEY, VEA_BEZEICHNUNG text NOT NULL, LANNENO_UserVarchar2 text NOT NULL,
     LANNENO_Mandant text NOT NULL DEFAULT 'lanneno');
-CREATE TABLE tblHistorie (ID serial PRIMARY KEY, ID_Position text NOT NULL, L_JAHR text, VMA_FIRMA text, ER_NACHNAME text, VP_ART text,
+CREATE TABLE tblVorgangshistorie (ID serial PRIMARY KEY, ID_Position text NOT NULL, L_JAHR text, VMA_FIRMA text, ER_NACHNAME text, VP_ART text,
     VP_STATUS text, TAB_NAME text, HI_TEXT text, AF_ANZ integer, GM text, WD_DATUM timestamp NOT NULL,
     INSERT_DATE timestamp NOT NULL DEFAULT LOCALTIMESTAMP, UPDT_DATE timestamp);
-CREATE VIEW dvw_Historie AS SELECT * FROM tblHistorie;
+CREATE VIEW dvw_Historie AS SELECT * FROM tblVorgangshistorie;
 
 INSERT INTO Vorgangsarten VALUES
     ('75001', 'Vertragsänderung', 'Vorgang', 'lanneno'), ('75002', 'Adressänderung', 'Vorgang', 'lanneno'),
     ('75003', 'Bankverbindung geändert', 'frmAbnahmestelleBank', 'lanneno'), ('75004', 'Benutzer geändert', 'frmUser', 'lanneno'),
     ('75005', 'Altbestand', 'Vorgang', 'archiv');
-INSERT INTO tblHistorie (ID, ID_Position, L_JAHR, VMA_FIRMA, ER_NACHNAME, VP_ART, VP_STATUS, TAB_NAME, HI_TEXT, AF_ANZ, GM, WD_DATUM, INSERT_DATE, UPDT_DATE) VALUES
+INSERT INTO tblVorgangshistorie (ID, ID_Position, L_JAHR, VMA_FIRMA, ER_NACHNAME, VP_ART, VP_STATUS, TAB_NAME, HI_TEXT, AF_ANZ, GM, WD_DATUM, INSERT_DATE, UPDT_DATE) VALUES
     (75001, '4711', '2026', 'Stadtwerke Muster GmbH', 'Muster', '75001', 'erledigt', 'tblVertrag', 'Laufzeit bis 31.12.2027 verlängert', 1, 'N', '2026-11-20 10:15', '2026-11-20 10:15', NULL),
     (75002, '4711', '2026', 'Stadtwerke Muster GmbH', 'Admin', '75002', 'offen', 'Firmen', 'Rechnungsanschrift geändert', 1, 'N', '2026-12-01 09:00', '2026-12-01 09:00', '2026-12-02 08:30'),
     (75003, '4712', '2025', 'Wiener Muster AG', 'Muster', '75001', 'erledigt', 'tblVertrag', 'Tarif auf Gewerbe umgestellt', 2, 'J', '2025-06-03 14:20', '2025-06-03 14:20', NULL),
     (75004, '4712', '2026', 'Wiener Muster AG', 'Muster', '75002', 'erledigt', 'Arbeitsort', 'Arbeitsort verlegt', 1, 'N', '2026-10-10 11:00', '2026-10-10 11:00', NULL),
     (75005, '75100', '2026', 'Stadtwerke Muster GmbH', 'Admin', '75003', 'erledigt', 'tblAbnahmestelleBank', 'IBAN der Abnahmestelle geändert', 1, 'N', '2026-12-05 16:45', '2026-12-05 16:45', NULL),
     (75006, 'mmuster', '2026', NULL, 'Admin', '75004', 'erledigt', 'tblUser', 'Telefonnummer geändert', 1, 'N', '2026-12-07 08:05', '2026-12-07 08:05', NULL);
-SELECT setval('tblhistorie_id_seq', 75100);
+SELECT setval('tblvorgangshistorie_id_seq', 75100);
 
 -- J50 IBAN calculator: bank codes of institutions no customer account is kept at (015
 -- BankleitzahlKontonummerViewValidator reads the list, comma-separated; the Bundesbank's codes chosen here).

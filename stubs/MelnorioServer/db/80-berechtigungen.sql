@@ -2,17 +2,6 @@
 -- types per user (issue 26: jobs J26–J34). Seed rows use the IDs 80000–89999 (groups 1 and 2 are the groups of
 -- 03-seed and 10-session).
 
--- T-SQL's bit columns take 1/0 and compare with them (the client writes SqlBool as 1/0, its SQL reads "Aktiv = 1").
-DO $$ BEGIN
-    IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '=' AND oprleft = 'boolean'::regtype AND oprright = 'integer'::regtype) THEN
-        CREATE FUNCTION bool_eq_int(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = ($2 <> 0)';
-        CREATE OPERATOR = (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bool_eq_int, NEGATOR = <>);
-        CREATE FUNCTION bool_ne_int(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 <> ($2 <> 0)';
-        CREATE OPERATOR <> (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bool_ne_int, NEGATOR = =);
-    END IF;
-END $$;
-UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
-
 -- The column list the edit forms read for their text lengths (SqlAccessor.GetSchema: information_schema.columns,
 -- which the server reads here): table names match in any case, a column answers under the spelling its comment
 -- gives (SQL Server keeps the case the client asks for), text has no length limit (-1, nvarchar(max)).
@@ -35,16 +24,7 @@ CREATE VIEW tblRollen AS SELECT * FROM tbl_Rollen;
 COMMENT ON COLUMN tblRollen.Beschreibung IS 'Beschreibung';
 COMMENT ON COLUMN tblRollen.LangBeschreibung IS 'LangBeschreibung';
 
--- User groups (015 UserGroupsEntity: written as tblUserGroups, read as UserGroups) and the group of each account
--- (Accounts.UserGruppe; AppDomain 4500 marks the sales-partner groups, 1300 the groups of the group overview).
-CREATE TABLE IF NOT EXISTS tblUserGroups (ID bigint PRIMARY KEY, Beschreibung text, GruppenName text, Aktiv boolean NOT NULL DEFAULT true,
-    VP boolean NOT NULL DEFAULT false, AppDomain integer NOT NULL DEFAULT 1300, IsFunctionGroup boolean NOT NULL DEFAULT false,
-    DateStamp timestamp DEFAULT LOCALTIMESTAMP, Hierarchiebezeichnung text);
-CREATE OR REPLACE VIEW UserGroups AS SELECT * FROM tblUserGroups;
-COMMENT ON COLUMN tblUserGroups.Beschreibung IS 'Beschreibung';
-CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
-ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
-
+-- User groups and each account's group (01-schema.sql).
 INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName, Aktiv, VP, AppDomain) VALUES
     (1, 'Vertrieb', 'Vertrieb', 1, 0, 1300),
     (2, 'Administration', 'Administration', 1, 0, 1300),
@@ -66,11 +46,7 @@ CREATE VIEW tblUserGroupRollen AS SELECT UserGroupRollenID, IDUserGroup, IDUserG
 CREATE VIEW tblFachbereichRolle AS SELECT FachbereichRolleID, IDFachbereich, IDFachbereich AS FachbereichID, IDRolle, IDRolle AS IDRollen
     FROM tbl_FachbereichRollen;
 
--- Departments (015 Fachbereich: written as tblFachbereich, read as Fachbereich with its key as ID); a deleted
--- department is set inactive.
-CREATE TABLE tblFachbereich (FachbereichID serial PRIMARY KEY, Bezeichnung text, KurzBezeichnung text, Aktiv boolean NOT NULL DEFAULT true);
-CREATE VIEW Fachbereich AS SELECT FachbereichID AS ID, * FROM tblFachbereich;
-COMMENT ON COLUMN tblFachbereich.Bezeichnung IS 'Bezeichnung';
+-- Departments (01-schema.sql); a deleted department is set inactive.
 INSERT INTO tblFachbereich (FachbereichID, Bezeichnung, KurzBezeichnung) VALUES (80001, 'Vertrieb Innendienst', 'VID'),
     (80002, 'Abrechnung', 'ABR'), (80003, 'Kundenservice', 'KS');
 SELECT setval(pg_get_serial_sequence('tblFachbereich', 'fachbereichid'), 80010);
