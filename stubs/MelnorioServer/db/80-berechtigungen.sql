@@ -2,11 +2,6 @@
 -- types per user (issue 26: jobs J26–J34). Seed rows use the IDs 80000–89999 (groups 1 and 2 are the groups of
 -- 03-seed and 10-session).
 
--- DATETIME2FROMPARTS(year, month, day, hour, minute, seconds, fractions, precision), as the client writes dates
--- (clsConvertor.SqlDateTime2).
-CREATE OR REPLACE FUNCTION datetime2fromparts(integer, integer, integer, integer, integer, integer, integer, integer) RETURNS timestamp
-    LANGUAGE sql IMMUTABLE AS 'SELECT make_timestamp($1, $2, $3, $4, $5, $6 + $7 / power(10, $8))';
-
 -- The column list the edit forms read for their text lengths (SqlAccessor.GetSchema: information_schema.columns,
 -- which the server reads here): table names match in any case, a column answers under the spelling its comment
 -- gives (SQL Server keeps the case the client asks for), text has no length limit (-1, nvarchar(max)).
