@@ -40,9 +40,11 @@ namespace Verwaltung.Formulare
             nudYear.Maximum = DateTime.Now.Year + 96;
             nudYear.Minimum = DateTime.Now.Year - 3;
             nudYear.Value = DateTime.Now.Year;
-            DataView dataView = EnumExtensions.ToDataTable(lanneno.Data.Enums.State.ALL).AsDataView();
+            // new DataView(table) is AsDataView's view (Mono has no AsDataView).
+            DataView dataView = new DataView(EnumExtensions.ToDataTable(lanneno.Data.Enums.State.ALL));
             dataView.Sort = "name";
-            lanneno.Extensions.MyExtensions.FillCbo(lannenoCbState, dataView.ToTable(), "name", "value");
+            // The table of ToDataTable has the columns ID, Name and Description: the state number (ID) is the value.
+            lanneno.Extensions.MyExtensions.FillCbo(lannenoCbState, dataView.ToTable(), "ID", "name");
             lannenoCbState.SelectedValue = 0;
             // Setting SelectedValue in code does not raise SelectionChangeCommitted, so the first
             // load is started explicitly.

@@ -19,3 +19,16 @@ INSERT INTO tblVariablenWert (VariableID, GueltigAb, GueltigBis, WertJson) VALUE
     (85001, '2025-01-01', '2099-12-31', '{"Typ":3,"Wert":"7.50"}'), (85002, '2020-01-01', '2099-12-31', '{"Typ":4,"Wert":"14"}'),
     (85003, '2019-01-01', '2019-12-31', '{"Typ":4,"Wert":"50"}');
 SELECT setval(pg_get_serial_sequence('tblVariable', 'variableid'), 85010);
+
+-- Holiday calendar (J63, 016 frmFeiertagskalender): the holidays per year and state (bundesland as 015 State: 0 for
+-- every state, 1 Baden-Württemberg …) with the number of employees they concern, and the employees with their entry
+-- (AM) and leaving (ADATUM) dates.
+CREATE OR REPLACE FUNCTION year(timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT extract(year FROM $1)::integer';
+CREATE TABLE dt_actions (ID serial PRIMARY KEY, bj date NOT NULL, feiertag text, bundesland integer NOT NULL, description text, employees integer);
+CREATE TABLE Employee (_RowKey bigint PRIMARY KEY, Vorname text, Nachname text, AM date, ADATUM date);
+INSERT INTO dt_actions (bj, feiertag, bundesland, description, employees) VALUES
+    ('2026-01-01', 'Neujahr', 0, 'gesetzlicher Feiertag', 12), ('2026-10-03', 'Tag der Deutschen Einheit', 0, 'gesetzlicher Feiertag', 12),
+    ('2026-12-25', '1. Weihnachtstag', 0, 'gesetzlicher Feiertag', 12), ('2026-01-06', 'Heilige Drei Könige', 1, 'Feiertag in Baden-Württemberg', 3),
+    ('2026-10-31', 'Reformationstag', 5, 'Feiertag in Bremen', 4), ('2027-01-01', 'Neujahr', 0, 'gesetzlicher Feiertag', 11);
+INSERT INTO Employee VALUES (85001, 'Anna', 'Kaiser', '2019-04-01', NULL), (85002, 'Ben', 'Lorenz', '2021-02-15', '2026-06-30'),
+    (85003, 'Clara', 'Neumann', '2027-01-01', NULL);
