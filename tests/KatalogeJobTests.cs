@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using lanneno.Data.Entities.Variablen;
+using lanneno.Data.Repositories.Qualifizierung;
+using lanneno.Data.Repositories.Variablen;
+using Verwaltung.Formulare;
+using Verwaltung.Formulare.Qualifizierung;
+using Verwaltung.Formulare.Variablen;
+using Xunit;
+using static Lanneno.Tests.BerechtigungenJobTests;
+
+namespace Lanneno.Tests
+{
+    /// <summary>
+    /// The administration catalogues of issue 27 (variables, holiday calendar, qualification blacklist) through their
+    /// windows and classes, against the running stand-in and its seed rows (85-kataloge.sql).
+    /// </summary>
+    [Collection("Verwaltung.ServerConnection")]
+    public class KatalogeJobTests
+    {
+        public KatalogeJobTests()
+        {
+            // The sign-in of the issue 26 tests (admin, the REST client, the configuration values).
+            new BerechtigungenJobTests();
+        }
+
+        [Fact]
+        public void Variablen_ListsTheVariables_AndAVariableWithoutValueIsRefused()
+        {
+            using (var overview = new VariablenUebersichtForm())
+            {
+                ClosingMessageBoxes(overview.Show);
+                var grid = Field<Control>(overview, "radGridGrid");
+                var rows = (List<Variable>)grid.GetType().GetProperty("DataSource").GetValue(grid);
+                Assert.Contains(rows, variable => variable.Name == "Zahlungsziel");
+            }
+
+            using (var edit = new VariablenEditForm(null))
+            {
+                ClosingMessageBoxes(edit.Show);
+                Field<Control>(edit, "VariableTb").Text = "Testvariable";
+                Field<Control>(edit, "DescriptionTb").Text = "ohne Wert";
+                Assert.Equal(new[] { "Hinweis" }, ClosingMessageBoxes(() => Click(edit, "ButtonOk_Click")));
+            }
+            Assert.False(VariableRepository.Current.Exists("Testvariable"));
+            Assert.Equal("7.50", VariablenWertRepository.Current.Get(85001).Single(wert => wert.GueltigBis.Year == 2099).Wert);
+        }
+
+        [Fact]
+        public void Feiertagskalender_ShowsTheHolidaysAndEmployeesOfTheChosenYearAndState()
+        {
+            using (var form = new frmFeiertagskalender())
+            {
+                ClosingMessageBoxes(form.Show);
+                Field<NumericUpDown>(form, "nudYear").Value = 2027;
+                var days = (DataTable)Field<Control>(form, "gridDays").GetType().GetProperty("DataSource").GetValue(Field<Control>(form, "gridDays"));
+                var users = (DataTable)Field<Control>(form, "gridUsers").GetType().GetProperty("DataSource").GetValue(Field<Control>(form, "gridUsers"));
+                Assert.Equal(new[] { "Neujahr" }, days.Rows.Cast<DataRow>().Select(row => (string)row["feiertag"]).ToArray());
+                Assert.Equal(new[] { "Kaiser", "Neumann" }, users.Rows.Cast<DataRow>().Select(row => (string)row["Nachname"]).OrderBy(name => name).ToArray());
+
+                Field<NumericUpDown>(form, "nudYear").Value = 2026;
+                var state = Field<Control>(form, "lannenoCbState");
+                state.GetType().GetProperty("SelectedValue").SetValue(state, 5);
+                Click(form, "Btn_Update_Click");
+                days = (DataTable)Field<Control>(form, "gridDays").GetType().GetProperty("DataSource").GetValue(Field<Control>(form, "gridDays"));
+                Assert.Equal(new[] { "Reformationstag" }, days.Rows.Cast<DataRow>().Select(row => (string)row["feiertag"]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void Qualifizierungsblacklist_RefusesACustomerAlreadyListed_AndAddsAnother()
+        {
+            using (var edit = new QualifizierungsblacklistEditForm())
+            {
+                ClosingMessageBoxes(edit.Show);
+                var firma = Field<Telerik.WinControls.UI.RadSpinEditor>(edit, "nupdFirma");
+                firma.Value = 10001;
+                Assert.Equal(new[] { "Hinweis" }, ClosingMessageBoxes(() => Click(edit, "Ok_Click")));
+                firma.Value = 10005;
+                ClosingMessageBoxes(() => Click(edit, "Ok_Click"));
+            }
+            Assert.False(NichtQualifizierteRepository.Current.IstFirmaNichtAufQualifizierteBlacklist(10005));
+            Assert.True(NichtQualifizierteRepository.Current.IstFirmaNichtAufQualifizierteBlacklist(10004));
+        }
+    }
+}
