@@ -42,3 +42,10 @@ SELECT n.ID, n.ID AS id_nichtqualifizierte, n.IDFirma, n.IDFirma AS fk_companyId
 FROM tblNichtQualifizierte n LEFT JOIN Firmen f ON f.ID = n.IDFirma;
 INSERT INTO tblNichtQualifizierte (ID, IDFirma, DATACONTROL_STOP) VALUES (85001, 10001, NULL), (85002, 10003, NULL), (85003, 10004, '2025-06-30');
 SELECT setval(pg_get_serial_sequence('tblNichtQualifizierte', 'id'), 85010);
+
+-- Streets (J62, 015 DHLStrasse): the street list per postal code and town.
+CREATE TABLE DHLStrasse (ID serial PRIMARY KEY, PLZ text, Ort text, Strasse text, Code text, HNr1000 text, HNrBis text, HNrTyp text, HNrVon text,
+    IDALORT text, Status text, geaendert_von text);
+INSERT INTO DHLStrasse (ID, PLZ, Ort, Strasse, Status) VALUES (85001, '28195', 'Bremen', 'Am Markt', 'A'), (85002, '28195', 'Bremen', 'Obernstraße', 'A'),
+    (85003, '28199', 'Bremen', 'Neuenlander Straße', 'A'), (85004, '20095', 'Hamburg', 'Mönckebergstraße', 'A');
+SELECT setval(pg_get_serial_sequence('DHLStrasse', 'id'), 85010);
