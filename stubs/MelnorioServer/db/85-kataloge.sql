@@ -49,3 +49,19 @@ CREATE TABLE DHLStrasse (ID serial PRIMARY KEY, PLZ text, Ort text, Strasse text
 INSERT INTO DHLStrasse (ID, PLZ, Ort, Strasse, Status) VALUES (85001, '28195', 'Bremen', 'Am Markt', 'A'), (85002, '28195', 'Bremen', 'Obernstraße', 'A'),
     (85003, '28199', 'Bremen', 'Neuenlander Straße', 'A'), (85004, '20095', 'Hamburg', 'Mönckebergstraße', 'A');
 SELECT setval(pg_get_serial_sequence('DHLStrasse', 'id'), 85010);
+
+-- Processes (J65, 015 Prozess, ProzessStatus, ProzessStatusArt; REST Prozess_*): processes with their states and the
+-- kinds of state.
+CREATE TABLE tblProzessStatusArt (ProzessStatusArtID serial PRIMARY KEY, Bezeichnung text, StartenderProzess boolean NOT NULL DEFAULT false,
+    EndenderProzess boolean NOT NULL DEFAULT false, ClearingProzess boolean NOT NULL DEFAULT false);
+CREATE TABLE tblProzess (ProzessID serial PRIMARY KEY, Bezeichnung text NOT NULL, Beschreibung text, Inaktiv boolean NOT NULL DEFAULT false,
+    AngelegtAm timestamp, AngelegtVon bigint, BearbeitetAm timestamp, BearbeitetVon bigint);
+CREATE TABLE tblProzessStatus (ProzessStatusID serial PRIMARY KEY, ProzessID integer NOT NULL REFERENCES tblProzess, ProzessStatusArtID integer,
+    Bezeichnung text, Beschreibung text, Inaktiv boolean NOT NULL DEFAULT false, AngelegtAm timestamp, AngelegtVon bigint, BearbeitetAm timestamp,
+    BearbeitetVon bigint);
+INSERT INTO tblProzessStatusArt VALUES (85001, 'Start', true, false, false), (85002, 'Bearbeitung', false, false, false), (85003, 'Ende', false, true, false);
+INSERT INTO tblProzess VALUES (85001, 'Lieferantenwechsel', 'Wechsel eines Kunden zu uns', false, '2025-01-01', 1, '2025-01-01', 1),
+    (85002, 'Kündigung', 'Kündigung eines Vertrags', false, '2025-01-01', 1, '2025-01-01', 1);
+INSERT INTO tblProzessStatus (ProzessID, ProzessStatusArtID, Bezeichnung, AngelegtAm, AngelegtVon, BearbeitetAm, BearbeitetVon) VALUES
+    (85001, 85001, 'Anmeldung gesendet', '2025-01-01', 1, '2025-01-01', 1), (85001, 85003, 'Belieferung begonnen', '2025-01-01', 1, '2025-01-01', 1);
+SELECT setval(pg_get_serial_sequence('tblProzess', 'prozessid'), 85010);
