@@ -85,5 +85,16 @@ namespace Lanneno.Tests
             Assert.False(NichtQualifizierteRepository.Current.IstFirmaNichtAufQualifizierteBlacklist(10005));
             Assert.True(NichtQualifizierteRepository.Current.IstFirmaNichtAufQualifizierteBlacklist(10004));
         }
+
+        [Fact]
+        public void Prozesse_AreListedWithTheirStates_AndATakenNameIsReported()
+        {
+            var client = new Verwaltung.Clients.Prozess.ProzessClient();
+            var lieferantenwechsel = client.GetProzesse().Single(prozess => prozess.Bezeichnung == "Lieferantenwechsel");
+
+            Assert.Equal(new[] { "Anmeldung gesendet", "Belieferung begonnen" }, client.GetProzessStatus(lieferantenwechsel.ProzessID).Select(status => status.Bezeichnung).ToArray());
+            Assert.True(client.ProzessNameVorhanden("kündigung", 0));
+            Assert.False(client.ProzessNameVorhanden("Lieferantenwechsel", lieferantenwechsel.ProzessID));
+        }
     }
 }

@@ -65,3 +65,6 @@ INSERT INTO tblProzess VALUES (85001, 'Lieferantenwechsel', 'Wechsel eines Kunde
 INSERT INTO tblProzessStatus (ProzessID, ProzessStatusArtID, Bezeichnung, AngelegtAm, AngelegtVon, BearbeitetAm, BearbeitetVon) VALUES
     (85001, 85001, 'Anmeldung gesendet', '2025-01-01', 1, '2025-01-01', 1), (85001, 85003, 'Belieferung begonnen', '2025-01-01', 1, '2025-01-01', 1);
 SELECT setval(pg_get_serial_sequence('tblProzess', 'prozessid'), 85010);
+-- The process editor reads the lengths of the name and the description.
+COMMENT ON COLUMN tblProzess.Bezeichnung IS 'Bezeichnung';
+COMMENT ON COLUMN tblProzess.Beschreibung IS 'Beschreibung';

@@ -124,8 +124,11 @@ namespace Telerik.WinControls.UI
                 // A list bound again after items were removed keeps its old position in the binding context; it is brought
                 // within the list first (the inner grid would otherwise move to a row that is gone).
                 if (Grid.BindingContext != null && value is System.Collections.IList) (Grid.BindingContext[value] as CurrencyManager)?.Refresh();
+                // Selection changes while the inner grid builds its rows are told once it has them (Telerik's current row
+                // is then the first row), so a handler reading the selected row finds it.
+                SuspendSelectionEvents();
                 try { Grid.DataSource = value; }
-                finally { settingDataSource = false; }
+                finally { settingDataSource = false; ResumeSelectionEvents(true); }
                 AdoptColumns();
                 if (bindingCompletePending)
                 {
