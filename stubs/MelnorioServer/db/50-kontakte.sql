@@ -11,15 +11,9 @@ DO $do$ BEGIN
     END IF;
 END $do$;
 
--- Departments (015 FachbereichRepository; the "Quelle" of a text module). Shared with the
--- permission group: created only where missing.
-CREATE TABLE IF NOT EXISTS Fachbereich (ID integer PRIMARY KEY);
-ALTER TABLE Fachbereich ADD COLUMN IF NOT EXISTS KurzBezeichnung text;
-ALTER TABLE Fachbereich ADD COLUMN IF NOT EXISTS Bezeichnung text;
-ALTER TABLE Fachbereich ADD COLUMN IF NOT EXISTS Aktiv integer NOT NULL DEFAULT 1;
-INSERT INTO Fachbereich (ID, KurzBezeichnung, Bezeichnung, Aktiv) VALUES
-    (50001, 'VT', 'Vertrieb', 1), (50002, 'KS', 'Kundenservice', 1), (50003, 'ALT', 'Altbereich', 0);
-INSERT INTO User_Fachbereiche VALUES (1, 50001), (1, 50002), (7, 50001);
+-- Departments: the permission group's tblFachbereich / view Fachbereich (80-berechtigungen.sql, loaded
+-- later) with its keys 80001-80003; admin (1) works in the first two.
+INSERT INTO User_Fachbereiche VALUES (1, 80001), (1, 80003);
 
 -- J44 text modules (015 TextbausteineDataSet / TextbausteinKategorienDataSet, saved by clsDataTableSaver
 -- under the DataSet's table names). The view Textbausteine gives each user (user_id) the modules of
@@ -37,21 +31,20 @@ WHERE t.FachbereichID IS NULL OR t.FachbereichID IN (SELECT IDFachbereich FROM U
 INSERT INTO tblTextbausteinKategorien VALUES (50001, 'Begrüßung'), (50002, 'Abschluss'), (50003, 'Vertrag');
 INSERT INTO tblTextbaustein VALUES
     (50001, 'Anrede förmlich', 50001, NULL, NULL, 'Sehr geehrte Damen und Herren,'),
-    (50002, 'Gruß Vertrieb', 50002, 50001, NULL, 'Mit freundlichen Grüßen, Ihr Vertriebsteam'),
-    (50003, 'Vertragsbestätigung', 50003, 50002, 'Ihr Vertrag', 'hiermit bestätigen wir Ihren Vertrag.');
+    (50002, 'Gruß Vertrieb', 50002, 80001, NULL, 'Mit freundlichen Grüßen, Ihr Vertriebsteam'),
+    (50003, 'Vertragsbestätigung', 50003, 80003, 'Ihr Vertrag', 'hiermit bestätigen wir Ihren Vertrag.');
 SELECT setval('tbltextbausteinkategorien_id_seq', 50100), setval('tbltextbaustein_id_seq', 50100);
 
--- The user's group, read by the grids' layout manager (015 UserGroupsRepository.GetUserGroup). Shared with
--- the user and permission groups: created only where missing.
-CREATE TABLE IF NOT EXISTS UserGroups (ID bigint PRIMARY KEY);
-ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS Hierarchiebezeichnung text;
-ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true;
-ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS Beschreibung text;
-ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS VP boolean NOT NULL DEFAULT false;
+-- The user's group, read by the grids' layout manager (015 UserGroupsRepository.GetUserGroup): the
+-- definition of the other groups' files (tblUserGroups, view UserGroups, Accounts), made where missing.
+CREATE TABLE IF NOT EXISTS tblUserGroups (ID bigint PRIMARY KEY, Beschreibung text, GruppenName text, Aktiv boolean NOT NULL DEFAULT true,
+    VP boolean NOT NULL DEFAULT false, AppDomain integer NOT NULL DEFAULT 1300, IsFunctionGroup boolean NOT NULL DEFAULT false,
+    DateStamp timestamp DEFAULT LOCALTIMESTAMP, Hierarchiebezeichnung text);
+CREATE OR REPLACE VIEW UserGroups AS SELECT * FROM tblUserGroups;
 CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
 ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
-INSERT INTO UserGroups (ID, Hierarchiebezeichnung, Beschreibung) VALUES (50001, 'Innendienst', 'Interne Mitarbeiter') ON CONFLICT DO NOTHING;
-INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 50001), (7, 50001) ON CONFLICT DO NOTHING;
+INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName) VALUES (1, 'Vertrieb', 'Vertrieb'), (2, 'Administration', 'Administration') ON CONFLICT (ID) DO NOTHING;
+INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1) ON CONFLICT (UserID) DO NOTHING;
 
 -- J43 blacklists. Phone numbers whose calls were cancelled, added by 016 frmBlackliste through
 -- sp_add_cancelled_call (country code ID, number); a number already listed is not added twice.
@@ -106,8 +99,7 @@ ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS LetzterLogin timestamp;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS LetzteAenderung timestamp;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Sperre integer NOT NULL DEFAULT 0;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Signatur bigint;
-ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS AppDomain integer;
-INSERT INTO UserGroups (ID, Hierarchiebezeichnung, Beschreibung, AppDomain) VALUES (50002, 'Vertrieb Nord', 'Vertriebsgruppe Nord', 4100)
+INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName, AppDomain) VALUES (50002, 'Vertriebsgruppe Nord', 'Vertrieb Nord', 4100)
     ON CONFLICT DO NOTHING;
 INSERT INTO tblSignatur VALUES
     (50001, 'Standard Vertrieb', 'Mit freundlichen Grüßen
@@ -125,7 +117,7 @@ SELECT setval('tblsignatur_signaturid_seq', 50100);
 -- J41 resubmissions (016 frmWiederVorlage). Customers: Firmen (shared with the customer group: columns
 -- only where missing) with the responsible user IDUser; KU_Kunde and KUK_V_FIRMA read them.
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS IDUser bigint;
-ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS VPID bigint;
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS VPID text;
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS FilialID bigint;
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Ort text;
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS EMail text;
@@ -143,7 +135,9 @@ DO $do$ BEGIN
         CREATE VIEW KU_Kunde AS SELECT ID, Firma AS Name, Ort FROM Firmen;
     END IF;
 END $do$;
-CREATE VIEW KUK_V_FIRMA AS SELECT ID AS IDFirma, IDUser, IDUser AS FirmaID_User, VPID, FilialID FROM Firmen;
+-- VPID: the user who is the customer's sales partner (Firmen.VPID is the partner's number).
+CREATE VIEW KUK_V_FIRMA AS SELECT f.ID AS IDFirma, f.IDUser, f.IDUser AS FirmaID_User, (SELECT u.ID FROM tblUser u WHERE u.VPID = f.VPID LIMIT 1) AS VPID,
+    f.FilialID FROM Firmen f;
 -- A user's name as the lists show it: 1 "Vorname Nachname", 2 "Nachname, Vorname".
 CREATE FUNCTION LANNENO_FORMATTED_NAME(bigint, integer) RETURNS text LANGUAGE sql STABLE AS
 $$ SELECT CASE WHEN $2 = 2 THEN Nachname || ', ' || Vorname ELSE Vorname || ' ' || Nachname END FROM tblUser WHERE ID = $1 $$;
