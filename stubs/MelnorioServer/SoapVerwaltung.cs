@@ -205,8 +205,6 @@ public sealed partial class MelnorioSoapService
         return null;
     }
 
-    private static string Text(JsonElement element, string name) => Field(element, name)?.GetString();
-
     private static Dictionary<string, object> RowAsObject(DataTable table, DataRow row)
     {
         var item = new Dictionary<string, object>();

@@ -10,9 +10,9 @@ namespace MelnorioServer;
 /// COALESCE(), information_schema.columns (to the view information_schema_columns, which answers with SQL
 /// Server's spelling of names and lengths), EXEC[UTE] proc a, b (to SELECT * FROM proc(a, b), a bare word argument
 /// taken as text as T-SQL does), f(x, DEFAULT) after FROM (to f(x)); the further rules stand at their patterns below.
-/// Text inside string literals is left alone. The saves 015 clsDataTableSaver generates: the [t].[column]
-/// qualifier of INSERT INTO [t]/UPDATE [t] (dropped), the key-type marker line, "@lastid" (to lastval()) and GO
-/// (dropped).
+/// Text inside string literals is left alone. The saves 015 clsDataTableSaver generates: the
+/// [t].[column] qualifier of INSERT INTO [t]/UPDATE [t] (dropped), the key-type marker line, "@lastid" (to
+/// lastval()) and GO (dropped).
 /// </summary>
 public static class TSqlRewriter
 {
@@ -23,14 +23,14 @@ public static class TSqlRewriter
     private static readonly Regex Bracket = new(@"\[([^\]]*)\]");
     private static readonly Regex IsNull = new(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
     private static readonly Regex GetDate = new(@"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
-    private static readonly Regex SavedTable = new(@"\b(?:INSERT\s+INTO|UPDATE)\s+\[([^\]]+)\]", RegexOptions.IgnoreCase);
-    private static readonly Regex SaverMarker = new(@"</\w+/><\w+>|@lastid\b|^\s*GO\s*$", RegexOptions.IgnoreCase | RegexOptions.Multiline);
     private static readonly Regex InformationSchemaColumns = new(@"\binformation_schema\.columns\b", RegexOptions.IgnoreCase);
     private static readonly Regex Exec = new(@"^\s*EXEC(?:UTE)?\s+([\w.\[\]]+)\s*(.*?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
     private static readonly Regex ExecArgument = new(@"(?:'(?:[^']|'')*'|[^,'])+");
     private static readonly Regex BareWord = new(@"^[A-Za-z_]\w*$");
     // A table-valued function called with DEFAULT for a trailing argument (PostgreSQL takes the default when it is left out).
     private static readonly Regex DefaultArgument = new(@"(\bFROM\s+[\w.""]+\s*\([^()']*?)\s*,\s*DEFAULT\s*\)", RegexOptions.IgnoreCase);
+    private static readonly Regex SavedTable = new(@"\b(?:INSERT\s+INTO|UPDATE)\s+\[([^\]]+)\]", RegexOptions.IgnoreCase);
+    private static readonly Regex SaverMarker = new(@"</\w+/><\w+>|@lastid\b|^\s*GO\s*$", RegexOptions.IgnoreCase | RegexOptions.Multiline);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
