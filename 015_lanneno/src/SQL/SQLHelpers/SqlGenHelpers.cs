@@ -136,8 +136,10 @@ namespace lanneno.SQL.SQLHelpers
                     ignoreColumn = row.Table.PrimaryKey.Contains(columns[i]);
                 }
 
+                // Calculated columns and the text columns DataTableExtensions.AddColumn adds ("BogisColumn") are
+                // no database columns.
                 if (row.Table.Columns[i].ExtendedProperties.Count > 0
-                    && row.Table.Columns[i].ExtendedProperties.ContainsKey("CalculatedField"))
+                    && (row.Table.Columns[i].ExtendedProperties.ContainsKey("CalculatedField") || row.Table.Columns[i].ExtendedProperties.ContainsKey("BogisColumn")))
                 {
                     ignoreColumn = true;
                 }
