@@ -187,3 +187,24 @@ ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Vertragsst
 ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Monat integer;
 ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Tag integer;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Vereinbarung_Timestamp timestamp;
+
+-- J19 letters. The cover letters of the first-sale run (015 FirstSaleAnschreiben, SOAP
+-- GetFirstSaleAnschreiben / DeleteFirstSaleAnschreiben) and the queue priority each is sent with
+-- (MailQueuePrioritaet: the name of its VersandPrioritaet).
+CREATE TABLE tblMailQueuePrioritaet (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO tblMailQueuePrioritaet VALUES (1, 'Hoch'), (2, 'Normal'), (3, 'Niedrig');
+CREATE TABLE tblFirstSaleAnschreiben (ID serial PRIMARY KEY, Stichwort text, Vorlage text, Datainame text, DatumErmitteln boolean,
+    EmailSenden boolean, Postversand boolean, IDEmail integer, IDKonfig integer, Kontakt_ExternerTeilnehmer text, Kontakt_Mitarbeiter text,
+    KontaktartGas integer, KontaktartStrom integer, KontaktStatusGas integer, KontaktStatusStrom integer, WiedervorlageDatum text,
+    VersandPrioritaet integer NOT NULL DEFAULT 2 REFERENCES tblMailQueuePrioritaet);
+INSERT INTO tblFirstSaleAnschreiben (ID, Stichwort, Vorlage, Datainame, DatumErmitteln, EmailSenden, Postversand, Kontakt_Mitarbeiter, VersandPrioritaet) VALUES
+    (50001, 'Begrüßung Neukunde Strom', 'Begruessung_Strom.docx', 'Begruessung_{Mitgliedsnr}.pdf', true, true, false, 'admin', 1),
+    (50002, 'Lieferbeginn Gas', 'Lieferbeginn_Gas.docx', 'Lieferbeginn_{Mitgliedsnr}.pdf', true, false, true, 'admin', 2),
+    (50003, 'Preisanpassung', 'Preisanpassung.docx', 'Preis_{Mitgliedsnr}.pdf', false, true, true, 'mmuster', 3);
+SELECT setval('tblfirstsaleanschreiben_id_seq', 50100);
+-- Members whose letters go out without attachments (016 frmFSAnschreibenAnhangAusnahme*; the billing
+-- database's schema ABRECHNUNGSAUSGABE).
+CREATE SCHEMA IF NOT EXISTS ABRECHNUNGSAUSGABE;
+CREATE TABLE ABRECHNUNGSAUSGABE.Fakt_Anschlag_ANSCHREIBEN_ANHANG_AUSNAHME (ID serial PRIMARY KEY,
+    FIRSTSALE_ANSCHREIBEN_ID integer REFERENCES tblFirstSaleAnschreiben ON DELETE SET NULL, MITGLIEDSNR bigint NOT NULL UNIQUE);
+INSERT INTO ABRECHNUNGSAUSGABE.Fakt_Anschlag_ANSCHREIBEN_ANHANG_AUSNAHME (FIRSTSALE_ANSCHREIBEN_ID, MITGLIEDSNR) VALUES (NULL, 50001), (50001, 50002);
