@@ -1,0 +1,252 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using lanneno.Data.Entities.Mail;
+using lanneno.Data.User;
+using lanneno.Data.Entities.Signaturen;
+using lanneno.Data.Textbausteine;
+using lanneno.Konfiguration;
+using lanneno.Mail;
+using lanneno.SQL;
+using LANNENO.UI.Winforms.Authentication;
+using LANNENO.UI.Winforms.Services.Variablen;
+using Lanneno.Api.Rest.Client;
+using Newtonsoft.Json;
+using Verwaltung;
+using Verwaltung.Clients.FirstSale.Anschreiben;
+using Verwaltung.Formulare.Signaturen;
+using Verwaltung.Formulare.Textbausteine;
+using Verwaltung.Services;
+using Xunit;
+
+namespace Lanneno.Tests
+{
+    /// <summary>
+    /// The letter, blacklist, signature, resubmission, text-module and mail jobs against the running stand-in
+    /// server and its seed rows (50-kontakte.sql), signed in as mmuster.
+    /// </summary>
+    [Collection("Verwaltung.ServerConnection")]
+    public class KontakteJobTests
+    {
+        private readonly AuthenticationService _authService = new AuthenticationService();
+
+        public KontakteJobTests()
+        {
+            lanneno.ServiceFactory.LoggerFactory ??= new Microsoft.Extensions.Logging.LoggerFactory();
+            SignIn();
+        }
+
+        private void SignIn()
+        {
+            ServerConnection.Init(_authService);
+            Assert.True(JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("mmuster", "{}")).LoginSuccess);
+            var httpClient = new System.Net.Http.HttpClient { BaseAddress = new Uri("http://127.0.0.1:5080/") };
+            httpClient.DefaultRequestHeaders.TryAddWithoutValidation("Authorization", _authService.GetCurrentUserJwt());
+            ServerConnection.UseRestClient(new MelnorioClient(httpClient));
+            KonfigurationService.Instance = new KonfigurationService(new List<IKonfigurationService> { new ApiVariablenService(() => ServerConnection.MelnorioClient) });
+            lanneno.User.UserProviderService.Instance = new lanneno.User.UserProviderService(_authService, new Verwaltung.Authentification.CrmContextUserProviderRepository());
+            Assert.Equal(7, new UserLogin().CheckUser(7, 0, false, true));
+        }
+
+        /// <summary>
+        /// Runs the action and closes each message box and error report it opens (they are modal); their texts.
+        /// </summary>
+        private static List<string> ClosingMessageBoxes(Action action)
+        {
+            var texts = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm" || form.GetType().Name == "ExceptionDialog").ToList())
+                    {
+                        texts.Add(string.Join(" ", box.Controls.Cast<Control>().Select(control => control.Text)) + box.Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        private static T Field<T>(object form, string name)
+            => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        private static void Click(object form, string handler)
+            => form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+
+        private static long Count(string sql) => SqlAccessor.GetValue<long>(sql);
+
+        [Fact]
+        public void Textbausteine_ListTheUsersModules_AndTheEditorSavesANewOneWithAName()
+        {
+            using (var form = new frmTextbausteine())
+            {
+                ClosingMessageBoxes(form.Show);
+                var dataSet = Field<TextbausteineDataSet>(form, "_textbausteineDataSet");
+                var namen = dataSet.tblTextbaustein.Select(row => row.Name).ToList();
+                // mmuster works in department 80003: modules without a department and those of 80003.
+                Assert.Contains("Anrede förmlich", namen);
+                Assert.Contains("Vertragsbestätigung", namen);
+                Assert.DoesNotContain("Gruß Vertrieb", namen);
+
+                using (var edit = new frmTextbausteinEdit(null, dataSet))
+                {
+                    edit.Show();
+                    Assert.Single(ClosingMessageBoxes(() => Click(edit, "btnSpeichern_Click")));
+                    Field<TextBox>(edit, "txtName").Text = "Test Rückfrage";
+                    Field<TextBox>(edit, "txtText").Text = "bitte rufen Sie uns an.";
+                    try
+                    {
+                        Assert.Empty(ClosingMessageBoxes(() => Click(edit, "btnSpeichern_Click")));
+                        Assert.Equal(1, Count("SELECT COUNT(*) FROM tblTextbaustein WHERE Name = 'Test Rückfrage'"));
+                        Assert.Equal(1, Count("SELECT COUNT(*) FROM Textbausteine WHERE textbaustein_id IN (SELECT ID FROM tblTextbaustein WHERE Name = 'Test Rückfrage') AND user_id = 7"));
+                    }
+                    finally
+                    {
+                        SqlAccessor.ExecuteSQL("DELETE FROM tblTextbaustein WHERE Name = 'Test Rückfrage'");
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void TextbausteinSave_WritesOnlyWhatChanged_AfterALoad()
+        {
+            var handler = new TextbausteineDataHandler();
+            var dataSet = new TextbausteineDbHandler().LoadDataSet(null);
+            var row = dataSet.tblTextbaustein.FindByID(50001);
+            string before = row.Beschreibung;
+            row.Beschreibung = "Guten Tag,";
+            try
+            {
+                handler.SaveDataSet(dataSet);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM tblTextbaustein WHERE ID = 50001 AND Beschreibung = 'Guten Tag,'"));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM tblTextbaustein WHERE Name = 'Anrede förmlich'"));
+            }
+            finally
+            {
+                SqlAccessor.ExecuteSQL("UPDATE tblTextbaustein SET Beschreibung = '" + before + "' WHERE ID = 50001");
+            }
+        }
+
+        [Fact]
+        public void Blacklisten_AddAPhoneNumberOnce_AndTheAddressFilterNarrows()
+        {
+            try
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    using (var form = new frmBlackliste())
+                    {
+                        form.Show();
+                        Assert.Single(ClosingMessageBoxes(() => Click(form, "btnSpeichern_Click")));
+                        Field<LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl>(form, "TelefonControl").Number = "4210000042";
+                        Assert.Empty(ClosingMessageBoxes(() => Click(form, "btnSpeichern_Click")));
+                    }
+                }
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM tblCancelledCalls WHERE Rufnummer = '4210000042'"));
+            }
+            finally
+            {
+                SqlAccessor.ExecuteSQL("DELETE FROM tblCancelledCalls WHERE Rufnummer = '4210000042'");
+            }
+
+            using (var form = new frmBlacklist())
+            {
+                form.Show();
+                var table = Field<DataTable>(form, "blacklistTable");
+                Assert.Equal(3, table.DefaultView.Count);
+                Field<TextBox>(form, "txtFilter").Text = "muster";
+                Assert.Equal(new[] { "info@muster-gmbh.example", "einkauf@muster-gmbh.example" },
+                    table.DefaultView.Cast<DataRowView>().Select(row => (string)row["eMail adresse"]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void Signaturen_AreListed_AndAnAssignedOneIsNotDeleted()
+        {
+            using (var form = new SignaturenUebersichtForm())
+            {
+                ClosingMessageBoxes(form.Show);
+                var grid = Field<Telerik.WinControls.UI.RadGridView>(form, "grdSignaturen");
+                Assert.Equal(new[] { "Standard Vertrieb", "Kundenservice", "Persönlich Admin" },
+                    ((IEnumerable<Signatur>)grid.DataSource).Where(s => s.SignaturID < 50100).Select(s => s.Name).ToArray());
+            }
+            // Signature 50001 is used by a sent communication, 50002 by nothing.
+            Assert.True(lanneno.Data.Repositories.Signaturen.SignaturRepository.Current.IstZugewiesen(50001));
+            Assert.False(lanneno.Data.Repositories.Signaturen.SignaturRepository.Current.IstZugewiesen(50002));
+        }
+
+        [Fact]
+        public void FirstSaleAnschreiben_AreListedWithTheirPriority_AndDeleted()
+        {
+            SqlAccessor.ExecuteSQL("INSERT INTO tblFirstSaleAnschreiben (ID, Stichwort, VersandPrioritaet) VALUES (50090, 'Test Anschreiben', 3)");
+            var client = new FirstSaleAnschreibenClient();
+            var anschreiben = client.GetFirstSaleAnschreiben();
+            Assert.Equal("Hoch", anschreiben.Single(a => a.ID == 50001).MailQueuePrioritaet);
+            Assert.Equal("Niedrig", anschreiben.Single(a => a.ID == 50090).MailQueuePrioritaet);
+
+            client.DeleteFirstSaleAnschreiben(new[] { 50090 });
+
+            Assert.DoesNotContain(client.GetFirstSaleAnschreiben(), a => a.ID == 50090);
+        }
+
+        [Fact]
+        public void WiederVorlage_ListsTheUsersResubmissions_DueOrAll()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (var form = new frmWiederVorlage())
+                {
+                    ClosingMessageBoxes(form.Show);
+                    var grid = Field<Telerik.WinControls.UI.RadGridView>(form, "dgvWVList");
+                    // From today on mmuster has none; without the date filter the one of 11.12.2026 with its full number.
+                    Assert.Empty(((DataTable)grid.DataSource).Rows.Cast<DataRow>());
+                    Field<CheckBox>(form, "grbKunde").Checked = true;
+                    ClosingMessageBoxes(() => Click(form, "btn_DelClick"));
+                    DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
+                    Assert.Equal("Hotel Alpenrose", row["Firma"]);
+                    Assert.Equal("+435125550303", row["Telefon"]);
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void Mail_IsWrittenAsAnEmlFile_WithItsAttachments_AndNeedsARecipient()
+        {
+            object mailService = Activator.CreateInstance(typeof(frmMain).Assembly.GetType("Verwaltung.Formulare.MailService"), true);
+            MailSendingResult Send(string empfaenger) => (MailSendingResult)mailService.GetType().GetMethod("SendEmail").Invoke(mailService, new object[]
+            {
+                "m.muster@example.org", empfaenger, "", "", "Ihr Angebot", "Sehr geehrte Damen und Herren,",
+                new List<LannenoMailAttachment> { new LannenoMailAttachment(new byte[] { 37, 80, 68, 70 }, "Angebot/2026.pdf"), new LannenoMailAttachment(new byte[] { 1 }, "Angebot/2026.pdf") },
+                "Max Muster"
+            });
+
+            MailSendingResult result = Send("info@baeckerei-sonnenschein.example");
+
+            Assert.True(result.Success);
+            Assert.Equal(new[] { "Angebot_2026.pdf", "Angebot_2026 (2).pdf" }, result.CorrectedAttachmentFileNames.ToArray());
+            string state = Environment.GetEnvironmentVariable("MELNORIO_STATE") ?? "/tmp/melnorio-server.state";
+            string dir = File.ReadAllLines(state).First(line => line.StartsWith("dir=")).Substring(4);
+            string eml = File.ReadAllText(new DirectoryInfo(Path.Combine(dir, "server", "Mailausgang")).GetFiles("*.eml").OrderBy(f => f.LastWriteTimeUtc).Last().FullName);
+            Assert.Contains("To: info@baeckerei-sonnenschein.example", eml);
+            Assert.Contains("filename=\"Angebot_2026 (2).pdf\"", eml);
+            Assert.Contains(Convert.ToBase64String(new byte[] { 37, 80, 68, 70 }), eml);
+
+            Assert.False(Send("").Success);
+        }
+    }
+}
