@@ -141,5 +141,18 @@ namespace Lanneno.Tests
                 Assert.Contains("Testfehler", Field<string>(main, "_sErrorMsg"));
             }
         }
+    
+
+        [Fact]
+        public void ReleaseNotes_OfAPublishedRelease_AreTheApprovedOnes_AndTheInternalOnlyForTheExtendedRight()
+        {
+            SignIn();
+            var verwaltung = new List<lanneno.Data.ReleaseHandler.ReleaseSoftware> { lanneno.Data.ReleaseHandler.ReleaseSoftware.Verwaltung };
+
+            Assert.Equal(new[] { "2.9.0", "2.10.0" }, lanneno.Data.Repositories.ReleaseNotes.ReleaseRepository.Current
+                .GetPublishedReleases(lanneno.Data.ReleaseHandler.ReleaseSoftware.Verwaltung).Select(release => release.Version).OrderBy(version => version.Length).ToArray());
+            Assert.Equal(new[] { 2 }, lanneno.Data.Repositories.ReleaseNotes.ReleaseNotesRepository.Get(2, true, verwaltung).Select(note => note.IDReleaseNote).ToArray());
+            Assert.Equal(new[] { 2, 3 }, lanneno.Data.Repositories.ReleaseNotes.ReleaseNotesRepository.Get(2, false, verwaltung).Select(note => note.IDReleaseNote).OrderBy(id => id).ToArray());
+        }
     }
 }

@@ -114,3 +114,24 @@ CREATE TABLE Accounts (UserID bigint PRIMARY KEY, UserGruppe bigint);
 CREATE TABLE tblFachbereich (FachbereichID serial PRIMARY KEY, Bezeichnung text, KurzBezeichnung text, Aktiv boolean NOT NULL DEFAULT true);
 CREATE VIEW Fachbereich AS SELECT FachbereichID AS ID, * FROM tblFachbereich;
 COMMENT ON COLUMN tblFachbereich.Bezeichnung IS 'Bezeichnung';
+
+-- Releases and their notes (015 Release, ReleaseNote, ReleaseNoteZuordnung: written as tblRelease, tblReleaseNotes,
+-- tblReleaseNoteZuordnung) and the views the repositories read: release_notes_release (a release with its status
+-- Released, a ReleaseNoteStatus, and its software) and release_notes (a note in each software and release it is
+-- assigned to, under the column names the repositories' SQL gives).
+CREATE TABLE tblRelease (IdRelease serial PRIMARY KEY, IdReleaseSoftware integer NOT NULL, Version text NOT NULL,
+    CreateDate timestamp DEFAULT LOCALTIMESTAMP, UpdateRequired boolean, MaintenanceFrom timestamp, MaintenanceTo timestamp,
+    UpdateAnnouncementFrom timestamp, UpdateAnnouncementMessage text, UpdateMessage text, Released integer, GeloeschtDurch bigint,
+    AngelegtVon bigint NOT NULL DEFAULT 0, AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, BearbeitetVon bigint, BearbeitetAm timestamp);
+CREATE VIEW release_notes_release AS SELECT r.*, r.IdRelease AS id_release, r.IdReleaseSoftware AS software FROM tblRelease r;
+CREATE TABLE tblReleaseNotes (IDReleaseNote serial PRIMARY KEY, TicketRef text, Titel text, Beschreibung text, Hotfix boolean,
+    Oeffentlich boolean NOT NULL DEFAULT true, ReleaseNoteBaustein integer, ErstelltAm timestamp DEFAULT LOCALTIMESTAMP, ErstelltIdUser bigint,
+    FreigegebenAm timestamp, FreigegebenUser bigint, GeaendertAm timestamp, GeaendertUser bigint, GeloeschtDurch bigint);
+CREATE TABLE tblReleaseNoteZuordnung (ReleaseNoteZuordnungID serial PRIMARY KEY, ReleaseNoteID integer NOT NULL REFERENCES tblReleaseNotes,
+    ReleaseID bigint REFERENCES tblRelease, ReleaseNoteStatusID integer NOT NULL, ReleaseSoftwareID integer NOT NULL);
+CREATE VIEW release_notes_zuordnung AS SELECT z.*, z.ReleaseNoteID AS release_note_id, z.ReleaseSoftwareID AS software FROM tblReleaseNoteZuordnung z;
+CREATE VIEW release_notes AS
+SELECT n.*, n.IDReleaseNote AS id_release_note, n.Beschreibung AS FehlerDescr, n.FreigegebenUser AS FreigegebenUserId,
+       n.FreigegebenAm AS FreigegebenDatum, n.Oeffentlich AS is_public, z.ReleaseNoteStatusID AS Released, z.ReleaseID AS ReleaseId,
+       z.ReleaseSoftwareID AS software, r.Version
+FROM tblReleaseNotes n JOIN tblReleaseNoteZuordnung z ON z.ReleaseNoteID = n.IDReleaseNote LEFT JOIN tblRelease r ON r.IdRelease = z.ReleaseID;

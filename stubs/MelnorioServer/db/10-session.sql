@@ -839,3 +839,16 @@ INSERT INTO tblVariable (Name, Beschreibung) VALUES ('Services.CompanyApi.BasePa
     ('Services.FirstSaleApi.BasePath', 'API-Basis'), ('Services.KontaktApi.BasePath', 'API-Basis');
 INSERT INTO tblVariablenWert (VariableID, GueltigAb, GueltigBis, WertJson)
 SELECT VariableID, '2020-01-01', '2099-12-31', '{"Typ":5,"Wert":"http://127.0.0.1:5080/"}' FROM tblVariable WHERE Beschreibung = 'API-Basis';
+
+-- Two published releases of the program (ReleaseSoftware 1, status 3) and one in the making; their notes, one of them
+-- not public (shown only with the right Erweiterte_ReleaseNotes) and one not yet approved (never shown).
+INSERT INTO tblRelease (IdRelease, IdReleaseSoftware, Version, CreateDate, Released) VALUES
+    (1, 1, '2.9.0', '2026-09-01', 3), (2, 1, '2.10.0', '2026-11-02', 3), (3, 1, '2.11.0', '2026-12-01', 1), (4, 2, '1.4.0', '2026-11-02', 3);
+INSERT INTO tblReleaseNotes (IDReleaseNote, TicketRef, Titel, Beschreibung, ErstelltAm, Oeffentlich, FreigegebenAm, FreigegebenUser) VALUES
+    (1, 'T-101', 'Neue Abnahmestellensuche', 'Die Suche filtert nach Status und Produkt.', '2026-08-20', true, '2026-08-30', 1),
+    (2, 'T-117', 'Schnellere Kundensuche', 'Die Kundensuche lädt ihre Listen schneller.', '2026-10-20', true, '2026-10-30', 1),
+    (3, 'T-118', 'Interne Protokollierung', 'Fehler werden ausführlicher protokolliert.', '2026-10-21', false, '2026-10-30', 1),
+    (4, 'T-121', 'Entwurf', 'Noch nicht freigegeben.', '2026-10-22', true, NULL, NULL);
+INSERT INTO tblReleaseNoteZuordnung (ReleaseNoteID, ReleaseID, ReleaseNoteStatusID, ReleaseSoftwareID) VALUES
+    (1, 1, 3, 1), (2, 2, 3, 1), (3, 2, 3, 1), (4, 2, 3, 1);
+SELECT setval('tblrelease_idrelease_seq', 10), setval('tblreleasenotes_idreleasenote_seq', 10);
