@@ -91,10 +91,10 @@ namespace Lanneno.Tests
                 ClosingMessageBoxes(form.Show);
                 var dataSet = Field<TextbausteineDataSet>(form, "_textbausteineDataSet");
                 var namen = dataSet.tblTextbaustein.Select(row => row.Name).ToList();
-                // mmuster works in department 80003: modules without a department and those of 80003.
+                // mmuster works in department 50001 (Vertrieb): modules without a department and those of 50001.
                 Assert.Contains("Anrede förmlich", namen);
-                Assert.Contains("Vertragsbestätigung", namen);
-                Assert.DoesNotContain("Gruß Vertrieb", namen);
+                Assert.Contains("Gruß Vertrieb", namen);
+                Assert.DoesNotContain("Vertragsbestätigung", namen);
 
                 using (var edit = new frmTextbausteinEdit(null, dataSet))
                 {

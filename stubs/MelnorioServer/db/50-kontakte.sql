@@ -1,19 +1,10 @@
 -- Stand-in tables of the contacts, letters, e-mail, signatures, resubmissions, blacklists and text
 -- modules (jobs J19-J21, J39, J41, J43, J44); seed keys 50000-59999.
 
--- SQL Server's bit as the client writes it: the numbers 0/1 are assigned to and compared with boolean
--- columns (a compatibility piece other groups may need too: made only where missing).
-UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
-DO $do$ BEGIN
-    IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '=' AND oprleft = 'boolean'::regtype AND oprright = 'integer'::regtype) THEN
-        CREATE FUNCTION bit_eq(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = ($2 <> 0)';
-        CREATE OPERATOR = (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bit_eq);
-    END IF;
-END $do$;
-
--- Departments: the permission group's tblFachbereich / view Fachbereich (80-berechtigungen.sql, loaded
--- later) with its keys 80001-80003; admin (1) works in the first two.
-INSERT INTO User_Fachbereiche VALUES (1, 80001), (1, 80003);
+-- Departments (01-schema.sql; 015 FachbereichRepository; the "Quelle" of a text module).
+INSERT INTO tblFachbereich (FachbereichID, KurzBezeichnung, Bezeichnung, Aktiv) VALUES
+    (50001, 'VT', 'Vertrieb', 1), (50002, 'KS', 'Kundenservice', 1), (50003, 'ALT', 'Altbereich', 0);
+INSERT INTO User_Fachbereiche VALUES (1, 50001), (1, 50002), (7, 50001);
 
 -- J44 text modules (015 TextbausteineDataSet / TextbausteinKategorienDataSet, saved by clsDataTableSaver
 -- under the DataSet's table names). The view Textbausteine gives each user (user_id) the modules of
@@ -31,20 +22,13 @@ WHERE t.FachbereichID IS NULL OR t.FachbereichID IN (SELECT IDFachbereich FROM U
 INSERT INTO tblTextbausteinKategorien VALUES (50001, 'Begrüßung'), (50002, 'Abschluss'), (50003, 'Vertrag');
 INSERT INTO tblTextbaustein VALUES
     (50001, 'Anrede förmlich', 50001, NULL, NULL, 'Sehr geehrte Damen und Herren,'),
-    (50002, 'Gruß Vertrieb', 50002, 80001, NULL, 'Mit freundlichen Grüßen, Ihr Vertriebsteam'),
-    (50003, 'Vertragsbestätigung', 50003, 80003, 'Ihr Vertrag', 'hiermit bestätigen wir Ihren Vertrag.');
+    (50002, 'Gruß Vertrieb', 50002, 50001, NULL, 'Mit freundlichen Grüßen, Ihr Vertriebsteam'),
+    (50003, 'Vertragsbestätigung', 50003, 50002, 'Ihr Vertrag', 'hiermit bestätigen wir Ihren Vertrag.');
 SELECT setval('tbltextbausteinkategorien_id_seq', 50100), setval('tbltextbaustein_id_seq', 50100);
 
--- The user's group, read by the grids' layout manager (015 UserGroupsRepository.GetUserGroup): the
--- definition of the other groups' files (tblUserGroups, view UserGroups, Accounts), made where missing.
-CREATE TABLE IF NOT EXISTS tblUserGroups (ID bigint PRIMARY KEY, Beschreibung text, GruppenName text, Aktiv boolean NOT NULL DEFAULT true,
-    VP boolean NOT NULL DEFAULT false, AppDomain integer NOT NULL DEFAULT 1300, IsFunctionGroup boolean NOT NULL DEFAULT false,
-    DateStamp timestamp DEFAULT LOCALTIMESTAMP, Hierarchiebezeichnung text);
-CREATE OR REPLACE VIEW UserGroups AS SELECT * FROM tblUserGroups;
-CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
-ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
-INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName) VALUES (1, 'Vertrieb', 'Vertrieb'), (2, 'Administration', 'Administration') ON CONFLICT (ID) DO NOTHING;
-INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1) ON CONFLICT (UserID) DO NOTHING;
+-- The user's group (01-schema.sql), read by the grids' layout manager (015 UserGroupsRepository.GetUserGroup).
+INSERT INTO UserGroups (ID, Hierarchiebezeichnung, Beschreibung) VALUES (50001, 'Innendienst', 'Interne Mitarbeiter') ON CONFLICT DO NOTHING;
+INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 50001), (7, 50001) ON CONFLICT DO NOTHING;
 
 -- J43 blacklists. Phone numbers whose calls were cancelled, added by 016 frmBlackliste through
 -- sp_add_cancelled_call (country code ID, number); a number already listed is not added twice.
@@ -99,7 +83,7 @@ ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS LetzterLogin timestamp;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS LetzteAenderung timestamp;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Sperre integer NOT NULL DEFAULT 0;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Signatur bigint;
-INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName, AppDomain) VALUES (50002, 'Vertriebsgruppe Nord', 'Vertrieb Nord', 4100)
+INSERT INTO UserGroups (ID, Hierarchiebezeichnung, Beschreibung, AppDomain) VALUES (50002, 'Vertrieb Nord', 'Vertriebsgruppe Nord', 4100)
     ON CONFLICT DO NOTHING;
 INSERT INTO tblSignatur VALUES
     (50001, 'Standard Vertrieb', 'Mit freundlichen Grüßen
