@@ -248,5 +248,16 @@ namespace Lanneno.Tests
 
             Assert.False(Send("").Success);
         }
+
+        [Fact]
+        public void MailBlocklist_NamesTheBlockedRecipients_AndTheRetentionKeepsTheLaterDate()
+        {
+            Assert.Equal("werbung-nein@example.org; ",
+                Verwaltung.Classes.DsgvoMailversand.CheckEmailAdressen("service@weserblick.example;werbung-nein@example.org"));
+
+            var frist = Verwaltung.Classes.DsgvoMailversand.SetInteressentenSpeicherfrist(50002, null, new DateTime(2027, 1, 31));
+            Assert.Equal(50001, frist.InteressentenSpeicherfristID);
+            Assert.Equal(new DateTime(2027, 6, 30), frist.LoeschDatum);
+        }
     }
 }

@@ -192,3 +192,15 @@ CREATE SCHEMA IF NOT EXISTS ABRECHNUNGSAUSGABE;
 CREATE TABLE ABRECHNUNGSAUSGABE.Fakt_Anschlag_ANSCHREIBEN_ANHANG_AUSNAHME (ID serial PRIMARY KEY,
     FIRSTSALE_ANSCHREIBEN_ID integer REFERENCES tblFirstSaleAnschreiben ON DELETE SET NULL, MITGLIEDSNR bigint NOT NULL UNIQUE);
 INSERT INTO ABRECHNUNGSAUSGABE.Fakt_Anschlag_ANSCHREIBEN_ANHANG_AUSNAHME (FIRSTSALE_ANSCHREIBEN_ID, MITGLIEDSNR) VALUES (NULL, 50001), (50001, 50002);
+
+-- J21 mail sending (016 DsgvoMailversand): addresses no mail may go to, and how long a prospect's data
+-- is kept after a mail (Ref_Id/Ref_Type: the customer or delivery point, UserAgreementReferenceType).
+CREATE TABLE tblMailversandSperrAdresse (MailversandSperrAdresseID serial PRIMARY KEY, EmailAdresse text NOT NULL);
+CREATE VIEW MailversandSperrAdresse AS SELECT * FROM tblMailversandSperrAdresse;
+INSERT INTO tblMailversandSperrAdresse VALUES (50001, 'werbung-nein@example.org'), (50002, 'info@muster-gmbh.example');
+SELECT setval('tblmailversandsperradresse_mailversandsperradresseid_seq', 50100);
+CREATE TABLE tblInteressentenSpeicherfrist (InteressentenSpeicherfristID serial PRIMARY KEY, LoeschDatum timestamp NOT NULL,
+    ReferenzID bigint NOT NULL, ReferenzType integer NOT NULL);
+CREATE VIEW InteressentenSpeicherfrist AS SELECT *, ReferenzID AS Ref_Id, ReferenzType AS Ref_Type FROM tblInteressentenSpeicherfrist;
+INSERT INTO tblInteressentenSpeicherfrist VALUES (50001, '2027-06-30', 50002, 1);
+SELECT setval('tblinteressentenspeicherfrist_interessentenspeicherfristid_seq', 50100);
