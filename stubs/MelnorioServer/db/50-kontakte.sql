@@ -204,3 +204,8 @@ CREATE TABLE tblInteressentenSpeicherfrist (InteressentenSpeicherfristID serial 
 CREATE VIEW InteressentenSpeicherfrist AS SELECT *, ReferenzID AS Ref_Id, ReferenzType AS Ref_Type FROM tblInteressentenSpeicherfrist;
 INSERT INTO tblInteressentenSpeicherfrist VALUES (50001, '2027-06-30', 50002, 1);
 SELECT setval('tblinteressentenspeicherfrist_interessentenspeicherfristid_seq', 50100);
+-- Contact kinds, the mail's sender choice (015 KontaktartenRepository: the entity's names and those of the
+-- kinds' visibility queries).
+CREATE TABLE tblKontaktarten (ID bigint PRIMARY KEY, Kurz_beschreibung text NOT NULL, Long_beschreibung text, Farbe text);
+CREATE VIEW Kontaktarten AS SELECT *, ID AS KontaktartID, Kurz_beschreibung AS Kontaktart, Farbe AS RGB FROM tblKontaktarten;
+INSERT INTO tblKontaktarten VALUES (50001, 'Vertrieb', 'Vertrieb Strom und Gas', '#2B4AF9'), (50002, 'Kundenservice', 'Kundenservice allgemein', '#F93E2B');
