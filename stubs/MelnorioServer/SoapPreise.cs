@@ -140,6 +140,9 @@ public partial interface IMelnorioService
     [OperationContract(Action = "http://tempuri.org/GasUmlagenLoeschen")]
     void GasUmlagenLoeschen(string gasUmlagenJson);
 
+    [OperationContract(Action = "http://tempuri.org/GasMarktgebieteErmitteln")]
+    string GasMarktgebieteErmitteln();
+
     [OperationContract(Action = "http://tempuri.org/GetTarifzusaetze")]
     string GetTarifzusaetze();
 
@@ -463,6 +466,9 @@ public sealed partial class MelnorioSoapService
 
     public void GasUmlagenLoeschen(string gasUmlagenJson)
         => _database.Query("DELETE FROM tblGasUmlage WHERE GasUmlageID = ANY($1) RETURNING GasUmlageID", Ids(gasUmlagenJson, "GasUmlageID"));
+
+    // The gas market areas (015 GasMarktgebiete), offered in the levy edit form.
+    public string GasMarktgebieteErmitteln() => EntityRows.Json(_database.Query("SELECT * FROM fWVMarktGebiet_UE ORDER BY ID"));
 
     // Tariff supplements (tblTarifzusaetze) and their prices (tblTarifzusatzPreis, shown through vwTarifzusatzPreis).
     public string GetTarifzusaetze() => EntityRows.Json(_database.Query("SELECT * FROM tblTarifzusaetze ORDER BY TarifzusatzID"));

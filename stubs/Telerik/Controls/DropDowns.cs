@@ -326,7 +326,11 @@ namespace Telerik.WinControls.UI
             {
                 if (DataSource != null)
                 {
-                    base.SelectedValue = value;
+                    // A value member the items lack selects nothing in Telerik (Mono's ListControl throws).
+                    if (!string.IsNullOrEmpty(ValueMember) && ListBindingHelper.GetListItemProperties(DataSource).Find(ValueMember, true) == null)
+                        SelectedIndex = -1;
+                    else
+                        base.SelectedValue = value;
                 }
                 else
                 {

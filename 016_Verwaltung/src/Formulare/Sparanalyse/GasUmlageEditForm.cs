@@ -190,11 +190,11 @@ namespace Verwaltung.Formulare.Sparanalyse
 		{
 			// The entry for enum value 0 is left out of the profile list.
 			DataTable dt = ((enumRechnungsturnus)0).ToDataTableExcept(new List<string> {((enumRechnungsturnus)0).ToString() });
-			Profile.SetDataSourceAndResetSelectedValue(dt, "Key", "Value");
+			Profile.SetDataSourceAndResetSelectedValue(dt, "Description", "ID");
 
 			GasMarktgebietClient client = new GasMarktgebietClient();
 			List<GasMarktgebiete> marktgebiete = client.GasMarktgebieteErmitteln();
-			Marktgebiet.SetDataSourceAndResetSelectedValue(marktgebiete, "MarktgebietName", "GasMarktgebietID");
+			Marktgebiet.SetDataSourceAndResetSelectedValue(marktgebiete, nameof(GasMarktgebiete.Beschreibung), nameof(GasMarktgebiete.ID));
 		}
 
 		private void SetzeBetragMaximum()
