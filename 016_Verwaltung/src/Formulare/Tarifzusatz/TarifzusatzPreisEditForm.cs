@@ -214,7 +214,7 @@ namespace Verwaltung.Formulare.Tarifzusatz
 
             var tarifzusatzList = tarifzusatzClient.GetTarifzusaetze();
 
-            ((RadDropDownList)TarifzusatzID).SetDataSourceAndResetSelectedValue(tarifzusatzList, "TarifzusatzID", "Tarifname");
+            ((RadDropDownList)TarifzusatzID).SetDataSourceAndResetSelectedValue(tarifzusatzList, ValueMember: "TarifzusatzID", DisplayMember: nameof(lanneno.Data.Entities.Tarifzusaetze.Tarifzusatz.Beschreibung));
 
         }
 
