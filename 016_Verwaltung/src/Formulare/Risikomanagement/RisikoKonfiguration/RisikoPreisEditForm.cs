@@ -348,18 +348,18 @@ namespace Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration
             BravovioUbsCbxProdukt.DataSource = EnumExtensions.ToDataTableExcept(enumProduct.Invalid, new List<string>() {
             "Paketservice", "Gruppendiagnose", enumProduct.Invalid.ToString(),
             "Zaehlerprofil", "Zaehlerprofil_MME" });
-            BravovioUbsCbxProdukt.DisplayMember = "Translation";
-            BravovioUbsCbxProdukt.ValueMember = "Value";
+            BravovioUbsCbxProdukt.DisplayMember = "Description";
+            BravovioUbsCbxProdukt.ValueMember = "ID";
 
             BravovioUbsCbxKundenTyp.DataSource = EnumExtensions.ToDataTableExcept(enumKundentyp.Invalid, new List<string>() {
             enumKundentyp.Invalid.ToString() });
-            BravovioUbsCbxKundenTyp.DisplayMember = "Translation";
-            BravovioUbsCbxKundenTyp.ValueMember = "Value";
+            BravovioUbsCbxKundenTyp.DisplayMember = "Description";
+            BravovioUbsCbxKundenTyp.ValueMember = "ID";
 
             BravovioUbsCbxRechnungsturnus.DataSource = EnumExtensions.ToDataTableExcept(enumRechnungsturnus.Invalid, new List<string>() {
             enumRechnungsturnus.Invalid.ToString() });
-            BravovioUbsCbxRechnungsturnus.DisplayMember = "Translation";
-            BravovioUbsCbxRechnungsturnus.ValueMember = "Value";
+            BravovioUbsCbxRechnungsturnus.DisplayMember = "Description";
+            BravovioUbsCbxRechnungsturnus.ValueMember = "ID";
         }
 
         private void EinstellungenVornehmen()
