@@ -326,11 +326,14 @@ namespace Telerik.WinControls.UI
             {
                 if (DataSource != null)
                 {
-                    // A value member the items lack selects nothing in Telerik (Mono's ListControl throws).
-                    if (!string.IsNullOrEmpty(ValueMember) && ListBindingHelper.GetListItemProperties(DataSource).Find(ValueMember, true) == null)
+                    // A value member the items lack matches no item (Telerik selects none; Mono's list throws).
+                    object first = base.Items.Count > 0 ? base.Items[0] : null;
+                    if (first != null && !string.IsNullOrEmpty(ValueMember) && TypeDescriptor.GetProperties(first).Find(ValueMember, true) == null)
+                    {
                         SelectedIndex = -1;
-                    else
-                        base.SelectedValue = value;
+                        return;
+                    }
+                    base.SelectedValue = value;
                 }
                 else
                 {

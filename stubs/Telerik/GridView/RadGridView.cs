@@ -118,8 +118,20 @@ namespace Telerik.WinControls.UI
                 Type item = value is System.Collections.IList || value is System.ComponentModel.IListSource ? null : value.GetType().GetInterfaces()
                     .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IEnumerable<>))?.GetGenericArguments()[0];
                 if (item != null) value = Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(item), value);
-                Grid.DataSource = value;
+                // DataBindingComplete is raised once the inner grid has finished binding: a handler that throws must not
+                // leave the inner grid half bound (it would show no rows on the next binding).
+                settingDataSource = true;
+                // A list bound again after items were removed keeps its old position in the binding context; it is brought
+                // within the list first (the inner grid would otherwise move to a row that is gone).
+                if (Grid.BindingContext != null && value is System.Collections.IList) (Grid.BindingContext[value] as CurrencyManager)?.Refresh();
+                try { Grid.DataSource = value; }
+                finally { settingDataSource = false; }
                 AdoptColumns();
+                if (bindingCompletePending)
+                {
+                    bindingCompletePending = false;
+                    DataBindingComplete?.Invoke(this, new GridViewBindingCompleteEventArgs());
+                }
             }
         }
 
@@ -310,13 +322,16 @@ namespace Telerik.WinControls.UI
         private GridViewRowInfo RowAt(int rowIndex) => rowIndex >= 0 && rowIndex < Grid.Rows.Count && !Grid.Rows[rowIndex].IsNewRow ? GridViewRowInfo.Wrap(MasterTemplate, Grid.Rows[rowIndex]) : null;
         private GridViewColumn ColumnAt(int columnIndex) => columnIndex >= 0 && columnIndex < Grid.Columns.Count ? Grid.Columns[columnIndex].Tag as GridViewColumn : null;
 
+        private bool settingDataSource, bindingCompletePending;
+
         private void Wire()
         {
             Grid.DataBindingComplete += (s, e) =>
             {
                 AdoptColumns();
                 if (e.ListChangedType == ListChangedType.Reset) ApplySort();
-                DataBindingComplete?.Invoke(this, new GridViewBindingCompleteEventArgs());
+                if (settingDataSource) bindingCompletePending = true;
+                else DataBindingComplete?.Invoke(this, new GridViewBindingCompleteEventArgs());
             };
             Grid.ColumnRemoved += (s, e) => { if (e.Column.Tag is GridViewDataColumn c && Columns.Contains(c)) { Columns.quiet = true; Columns.Remove(c); Columns.quiet = false; } };
             Grid.CellClick += (s, e) => { var r = RowAt(e.RowIndex); if (r != null) CellClick?.Invoke(this, new GridViewCellEventArgs(r, ColumnAt(e.ColumnIndex))); };

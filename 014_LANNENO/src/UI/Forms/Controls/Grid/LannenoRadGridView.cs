@@ -3,6 +3,7 @@ using lanneno.Extensions;
 using lanneno.Manager;
 using lanneno.SQL;
 using lanneno.User;
+using Microsoft.Extensions.Logging;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -296,12 +297,21 @@ namespace lanneno.UI.Forms.Controls.Grid
 				}
 			}
 
-			// A plain list does not tell the grid about removed items, so it is bound again.
+			// A plain list does not tell the grid about removed items, so it is bound again; the grid keeps the
+			// layout it shows (no new layout is applied for the same rows).
 			if (!(dataSource is IBindingList) && !(dataSource is DataTable) && !(dataSource is DataView))
 			{
 				var source = DataSource;
-				DataSource = null;
-				DataSource = source;
+				_applyingLayout = true;
+				try
+				{
+					DataSource = null;
+					DataSource = source;
+				}
+				finally
+				{
+					_applyingLayout = false;
+				}
 			}
 		}
 
@@ -363,11 +373,11 @@ namespace lanneno.UI.Forms.Controls.Grid
 			{
 				LannenoLayoutManager.SetDisplayLayout(resetGrid);
 			}
-			catch (System.Web.Services.Protocols.SoapException ex)
+			catch (Exception ex)
 			{
-				// The stored layouts are read with GridLayoutRepository's hidden SQL, which the server
-				// refuses: the grid then keeps the columns of its data.
-				System.Diagnostics.Trace.TraceWarning("Grid layout not loaded: " + ex.Message);
+				// The stored layouts are read with SQL the code hides (GridLayoutRepository); when they
+				// cannot be read the grid keeps the columns of its data.
+				ServiceFactory.LoggerFactory.CreateLogger<LannenoRadGridView>().LogWarning(ex, "Grid layout not applied: {Message}", ex.Message);
 			}
 			finally
 			{
