@@ -100,10 +100,17 @@ CREATE TABLE tblRisikoKategorie (RisikoKategorieID serial PRIMARY KEY, KundenTyp
     DienstleisterID integer, RisikoBetragVon numeric(18,2) NOT NULL, RisikoBetragBis numeric(18,2) NOT NULL, GueltigVon timestamp NOT NULL,
     GueltigBis timestamp NOT NULL, AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, AngelegtVon bigint NOT NULL DEFAULT 1,
     BearbeitetAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, BearbeitetVon bigint NOT NULL DEFAULT 1, Inaktiv boolean NOT NULL DEFAULT false);
+-- Service providers (015 Dienstleister; REST Dienstleister_GetDienstleister): the credit agencies and credit insurers
+-- of the risk categories and roundings, here IF NOT EXISTS.
+CREATE TABLE IF NOT EXISTS tblDienstleister (DienstleisterID integer PRIMARY KEY);
+ALTER TABLE tblDienstleister ADD COLUMN IF NOT EXISTS Name text, ADD COLUMN IF NOT EXISTS Beschreibung text,
+    ADD COLUMN IF NOT EXISTS GueltigVon timestamp NOT NULL DEFAULT '2000-01-01', ADD COLUMN IF NOT EXISTS GueltigBis timestamp NOT NULL DEFAULT '2099-12-31';
+INSERT INTO tblDienstleister (DienstleisterID, Name, Beschreibung) VALUES (70001, 'Auskunftei Muster', 'Bonitätsauskunft'),
+    (70002, 'Kreditversicherung Muster', 'Kreditversicherung') ON CONFLICT DO NOTHING;
 CREATE VIEW vwRisikoKategorie AS
-SELECT k.*, risiko_kundentyp(k.KundenTypID) AS KundenTyp, b.Bezeichnung AS BonitaetProdukt,
+SELECT k.*, risiko_kundentyp(k.KundenTypID) AS KundenTyp, b.Bezeichnung AS BonitaetProdukt, d.Name AS DienstleisterName,
        concat_ws(' ', a.Vorname, a.Nachname) AS AngelegtBenutzer, concat_ws(' ', u.Vorname, u.Nachname) AS BearbeitetBenutzer
-FROM tblRisikoKategorie k LEFT JOIN tblBonitaetProdukt b ON b.BonitaetProduktID = k.BonitaetProduktID
+FROM tblRisikoKategorie k LEFT JOIN tblBonitaetProdukt b ON b.BonitaetProduktID = k.BonitaetProduktID LEFT JOIN tblDienstleister d ON d.DienstleisterID = k.DienstleisterID
 LEFT JOIN tblUser a ON a.ID = k.AngelegtVon LEFT JOIN tblUser u ON u.ID = k.BearbeitetVon;
 -- Rounding of the insured amount per provider and risk range (REST VersicherungsbetragRundung_*).
 CREATE TABLE tblVersicherungsbetragRundung (PrimaryKeyID serial PRIMARY KEY, RisikoBetragVon numeric(18,2) NOT NULL,
