@@ -41,3 +41,14 @@ INSERT INTO tblZAGV (ID, LFDNR, DATEIFORM, DATEIFORMBESC, DATUMNAMEN, DATUMAUS, 
     (75002, 1, 'ZUTILMD_', 'Stammdaten (UTILMD)', 0, false, 26, 12, 1, '10:00'),
     (75003, 2, 'ZINVOIC_', 'Rechnungen (INVOIC), zweiter Lauf', 0, false, 26, 11, 30, '23:15');
 SELECT setval('tblzagv_id_seq', 75100);
+
+-- The web windows (014 ExternalJwtAuthenticatedApplication: lead management, invoice overview, meter-reading entry,
+-- credit centre) hand the browser the signed-in user's JWT as header LANNENO_UserJWT and this package token as header
+-- LANNENO_PackageJWT, with the browser's developer tools as LANNENO_Debug_Mode says (016 ExternalApplicationLauncher
+-- reads both, throwing when missing). The values are chosen here.
+INSERT INTO tblVariable (Name, Beschreibung) VALUES ('LANNENO_PackageJWT', 'Paket-Token der Web-Anwendungen'),
+    ('LANNENO_Debug_Mode', 'Entwicklerwerkzeuge in den Web-Anwendungen');
+INSERT INTO tblVariablenWert (VariableID, GueltigAb, GueltigBis, WertJson)
+SELECT VariableID, '2020-01-01', '2099-12-31', CASE Name WHEN 'LANNENO_PackageJWT' THEN '{"Typ":1,"Wert":"verwaltung-127.0.0.1"}'
+    ELSE '{"Typ":3,"Wert":false}' END
+FROM tblVariable WHERE Name IN ('LANNENO_PackageJWT', 'LANNENO_Debug_Mode');
