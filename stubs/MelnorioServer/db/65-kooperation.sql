@@ -59,3 +59,19 @@ VALUES (60001, 'Bäckerinnung Bremen', 'Bäckerinnung Bremen', 1, 'Bäckerinnung
         'Sortiment', NULL, NULL, NULL, '2026-01-01', '2027-12-31', 1, 1, 3, 40, NULL, NULL);
 INSERT INTO tblSonderkonditionenBearbeiter (SonderkonditionID, IDUser, Reihenfolge) VALUES (60001, 7, 1), (60001, 60001, 2), (60002, 7, 1);
 UPDATE Firmen SET Sonderkondition = 60001 WHERE ID IN (60001, 60002);
+
+-- J46 salary levels (015 Gehaltsstufe): one row per level and period; the columns the overview shows besides.
+CREATE TABLE IF NOT EXISTS tblGehaltsStufenDaten (ID serial PRIMARY KEY, Beschreibung varchar(100) NOT NULL, GHEuro numeric(18,2) NOT NULL DEFAULT 0,
+    Provisionssatz numeric(10,6) NOT NULL DEFAULT 0, AGAnteil numeric(10,6) NOT NULL DEFAULT 0, SKZuschlag numeric(10,6) NOT NULL DEFAULT 0,
+    KostenJeTermin numeric(18,2) NOT NULL DEFAULT 0, KostenJeOnlineLead numeric(10,6) NOT NULL DEFAULT 0, GueltigVon timestamp NOT NULL,
+    GueltigBis timestamp NOT NULL, AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, AngelegtVon bigint NOT NULL DEFAULT 0,
+    BearbeitetAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, BearbeitetVon bigint NOT NULL DEFAULT 0,
+    sitProzentZeitInThusKorr2023 numeric NOT NULL DEFAULT 0, sitJahreszeit numeric NOT NULL DEFAULT 0,
+    sitJahreszeitPro100Arbeitsszeit numeric NOT NULL DEFAULT 0, Enstufe text, Klassifikation text, sitWochenstundenpensum numeric NOT NULL DEFAULT 0,
+    sitWochenstundenpensumInProzent100EinSpeziellerWert numeric NOT NULL DEFAULT 0);
+INSERT INTO tblGehaltsStufenDaten (ID, Beschreibung, GHEuro, Provisionssatz, AGAnteil, SKZuschlag, KostenJeTermin, KostenJeOnlineLead, GueltigVon,
+    GueltigBis, AngelegtVon, BearbeitetVon, Enstufe, Klassifikation, sitWochenstundenpensum)
+VALUES (60001, 'Junior Vertrieb', 2800, 2.5, 21, 1.5, 35, 4, '2025-01-01', '2025-12-31', 1, 1, 'E1', 'A', 40),
+       (60002, 'Junior Vertrieb', 2950, 2.5, 21, 1.5, 35, 4, '2026-01-01', '2099-12-31', 1, 1, 'E1', 'A', 40),
+       (60003, 'Senior Vertrieb', 3900, 3.0, 21, 2.0, 40, 5, '2024-01-01', '2099-12-31', 1, 1, 'E3', 'B', 40);
+SELECT setval(pg_get_serial_sequence('tblgehaltsstufendaten', 'id'), 60100);
