@@ -79,7 +79,7 @@ INSERT INTO dokumente (RAHMENVERTRAG, AUSLOESERID, Dateiname) VALUES (true, 6010
 -- a user may carry (94 contact-free, 63 customer), WI_FVP the sales partners (Benutzer_fvpnr), CodeFiliale the
 -- branches, CodeState the process states (listed by name; the list filters on the index of the chosen entry),
 -- CodeFvp the partner status filter, CodePp the market partners per department. FormType and Order_UFID name the
--- credit-note list a row opens (frmGutschriftListe for GS, GSLD, BP, …, frmLDGutschriftListe for LDGS).
+-- credit-note list a row opens; ID too is the user's number (015 User.GetVollerName) (frmGutschriftListe for GS, GSLD, BP, …, frmLDGutschriftListe for LDGS).
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Strasse text, ADD COLUMN IF NOT EXISTS PLZ text, ADD COLUMN IF NOT EXISTS Ort text,
     ADD COLUMN IF NOT EXISTS Suchbegriff text, ADD COLUMN IF NOT EXISTS UDF_CodeId_Id integer, ADD COLUMN IF NOT EXISTS Benutzer_filiale text,
     ADD COLUMN IF NOT EXISTS Benutzer_status integer, ADD COLUMN IF NOT EXISTS Benutzer_fvpnr integer, ADD COLUMN IF NOT EXISTS Benutzer_PP text,
@@ -99,7 +99,7 @@ CREATE TABLE IF NOT EXISTS CodeFvp (ID integer PRIMARY KEY, Name text NOT NULL, 
     CFVPSalesman integer);
 CREATE TABLE IF NOT EXISTS CodePp (PpCode text PRIMARY KEY, Name text NOT NULL, Abteilungsnummer integer);
 CREATE VIEW Users AS
-SELECT u.ID AS Benutzer_ID, u.UserID AS Benutzername, u.Nachname, u.Vorname, u.email, u.Strasse, u.PLZ, u.Ort, u.Suchbegriff,
+SELECT u.ID AS Benutzer_ID, u.ID, u.UserID AS Benutzername, u.Nachname, u.Vorname, u.email, u.Strasse, u.PLZ, u.Ort, u.Suchbegriff,
        CASE WHEN u.Aktiv = 1 THEN 1 ELSE 0 END AS rowstatus, u.UDF_CodeId_Id, u.Benutzer_filiale, u.Benutzer_status, u.Benutzer_fvpnr,
        u.Benutzer_PP, u.Benutzer_Favoriten, u.Benutzer_Leitung, u.Benutzer_freie_Mitarbeiter, u.Benutzer_Matchcode,
        u.Benutzer_matchcode_alt, u."Nutzer_für", u.FVP, u.Erstkontakt, u.Verstorben, u.Account, u.Blacklist, u.Kunde, u.LeadKunde,

@@ -75,3 +75,24 @@ VALUES (60001, 'Junior Vertrieb', 2800, 2.5, 21, 1.5, 35, 4, '2025-01-01', '2025
        (60002, 'Junior Vertrieb', 2950, 2.5, 21, 1.5, 35, 4, '2026-01-01', '2099-12-31', 1, 1, 'E1', 'A', 40),
        (60003, 'Senior Vertrieb', 3900, 3.0, 21, 2.0, 40, 5, '2024-01-01', '2099-12-31', 1, 1, 'E3', 'B', 40);
 SELECT setval(pg_get_serial_sequence('tblgehaltsstufendaten', 'id'), 60100);
+
+-- J49 create invoice (016 frmRechnungEdit, 015 InvoiceDeliveryDataSet): the invoices (tblInvoiceDelivery, numbered per
+-- year of InvoiceDate) for the order numbers of a customer's charging orders (tblOrderNumber → tblLadeOrder →
+-- tblLadeAS, w20's tables, here IF NOT EXISTS with the columns the DataSet reads); TFirmen gives the customer's name.
+CREATE TABLE IF NOT EXISTS tblInvoiceDelivery (ID bigserial PRIMARY KEY, InvoiceNumber text, IDOrderNumber bigint, OrderNumber integer,
+    Tax numeric(9,4), DateCreated timestamp, UserCreated integer, DateChanged timestamp, UserChanged integer, NetRevenue numeric(18,2),
+    StornierGrund text, Storniert boolean NOT NULL DEFAULT false, InvoiceDate timestamp);
+CREATE TABLE IF NOT EXISTS tblLadeAS (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeAS ADD COLUMN IF NOT EXISTS IDFirma bigint;
+CREATE TABLE IF NOT EXISTS tblLadeOrder (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeOrder ADD COLUMN IF NOT EXISTS IDLadeAs bigint;
+CREATE TABLE IF NOT EXISTS tblOrderNumber (ID bigint PRIMARY KEY);
+ALTER TABLE tblOrderNumber ADD COLUMN IF NOT EXISTS IDOrder bigint, ADD COLUMN IF NOT EXISTS Text text;
+CREATE OR REPLACE FUNCTION year(timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT extract(year FROM $1)::integer';
+CREATE VIEW TFirmen AS SELECT f.ID, f.Firma AS NAME, NULL::text AS ZUSATZ, f.Strasse AS STRASSE, f.PLZ, f.Ort AS ORT FROM Firmen f;
+INSERT INTO tblLadeAS (ID, IDFirma) VALUES (60001, 60001), (60002, 60002) ON CONFLICT (ID) DO NOTHING;
+INSERT INTO tblLadeOrder (ID, IDLadeAs) VALUES (60001, 60001), (60002, 60001), (60003, 60002) ON CONFLICT (ID) DO NOTHING;
+INSERT INTO tblOrderNumber (ID, IDOrder, Text) VALUES (60001, 60001, 'A-2026-0001 Wallbox'), (60002, 60002, 'A-2026-0002 Ladesäule'),
+    (60003, 60003, 'A-2026-0003 Wallbox') ON CONFLICT (ID) DO NOTHING;
+INSERT INTO tblInvoiceDelivery (InvoiceNumber, IDOrderNumber, OrderNumber, Tax, DateCreated, UserCreated, DateChanged, UserChanged, NetRevenue, InvoiceDate)
+VALUES ('R-2026-00001', 60001, 1, 0.19, '2026-03-02', 1, '2026-03-02', 1, 1200.00, '2026-03-02');

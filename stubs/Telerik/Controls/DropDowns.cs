@@ -288,6 +288,13 @@ namespace Telerik.WinControls.UI
 
         public new RadListDataItemCollection Items { get; }
 
+        /// <summary>Any enumerable of items binds, as in Telerik; one that is no list is bound as a list of its items.</summary>
+        public new object DataSource
+        {
+            get => base.DataSource;
+            set => base.DataSource = value is IEnumerable items && !(value is IList) && !(value is IListSource) ? items.Cast<object>().ToList() : value;
+        }
+
         public string NullText { get; set; }
 
         public bool DropDownAnimationEnabled { get; set; }

@@ -515,7 +515,7 @@ namespace Verwaltung.Formulare.Rechnungen
             }
 
             // Uses the name from the first row that the lookup returns.
-            var name = Firma.GetFirmaById(value).Rows[0].Field<string>("NameFirma");
+            var name = Firma.GetFirmaById(value).Rows[0].Field<string>("NAME");
             lblFirma.Text = name;
             FillCmbOrddernummer();
         }
