@@ -3,13 +3,10 @@ using System.Text.Json;
 
 namespace MelnorioServer;
 
-// The SOAP operations of the cooperation, commission and sales jobs (issue 24): the full phone number the cooperation
-// list shows (GetFullNumber) and the salary levels (J46, tblGehaltsStufenDaten).
+// The SOAP operations of the cooperation, commission and sales jobs (issue 24): the salary levels (J46,
+// tblGehaltsStufenDaten).
 public partial interface IMelnorioService
 {
-    [System.ServiceModel.OperationContract(Action = "http://tempuri.org/GetFullNumber")]
-    string GetFullNumber(long? landesvorwahlID, string number);
-
     [System.ServiceModel.OperationContract(Action = "http://tempuri.org/GetGehaltsstufen")]
     string GetGehaltsstufen();
 
@@ -34,20 +31,6 @@ public partial interface IMelnorioService
 
 public sealed partial class MelnorioSoapService
 {
-    /// <summary>
-    /// The number with the country's dialling code (tblLaenderkennzeichen.Landesvorwahl) in front: "+49 4215550200";
-    /// the number alone without a known country, empty without a number.
-    /// </summary>
-    public string GetFullNumber(long? landesvorwahlID, string number)
-    {
-        if (string.IsNullOrWhiteSpace(number))
-        {
-            return "";
-        }
-        DataTable table = _database.Query("SELECT Landesvorwahl FROM tblLaenderkennzeichen WHERE ID = $1", landesvorwahlID ?? 0);
-        return table.Rows.Count > 0 && table.Rows[0][0] is string vorwahl ? "+" + vorwahl + " " + number.Trim() : number.Trim();
-    }
-
     private const string GehaltsstufeSelect = "SELECT g.*, a.UserID AS AngelegtBenutzer, b.UserID AS BearbeitetBenutzer FROM tblGehaltsStufenDaten g "
         + "LEFT JOIN tblUser a ON a.ID = g.AngelegtVon LEFT JOIN tblUser b ON b.ID = g.BearbeitetVon ";
 

@@ -113,8 +113,25 @@ namespace Telerik.WinControls.UI
             set
             {
                 if (value == null) { Grid.DataSource = null; return; }
-                Grid.DataSource = value;
+                // Telerik binds any IEnumerable (e.g. a LINQ ordering); DataGridView needs a list, so
+                // the sequence is copied into a list of its element type.
+                Type item = value is System.Collections.IList || value is System.ComponentModel.IListSource ? null : value.GetType().GetInterfaces()
+                    .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IEnumerable<>))?.GetGenericArguments()[0];
+                if (item != null) value = Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(item), value);
+                // DataBindingComplete is raised once the inner grid has finished binding: a handler that throws must not
+                // leave the inner grid half bound (it would show no rows on the next binding).
+                settingDataSource = true;
+                // A list bound again after items were removed keeps its old position in the binding context; it is brought
+                // within the list first (the inner grid would otherwise move to a row that is gone).
+                if (Grid.BindingContext != null && value is System.Collections.IList) (Grid.BindingContext[value] as CurrencyManager)?.Refresh();
+                try { Grid.DataSource = value; }
+                finally { settingDataSource = false; }
                 AdoptColumns();
+                if (bindingCompletePending)
+                {
+                    bindingCompletePending = false;
+                    DataBindingComplete?.Invoke(this, new GridViewBindingCompleteEventArgs());
+                }
             }
         }
 
@@ -182,6 +199,9 @@ namespace Telerik.WinControls.UI
 
         internal void MakeCurrent(DataGridViewRow row)
         {
+            // Telerik raises no selection change for the row that is current already (Mono's
+            // DataGridView would, on setting the same current cell again).
+            if (Grid.CurrentRow == row && row.Selected) return;
             var col = Grid.CurrentCell?.ColumnIndex ?? -1;
             var cell = col >= 0 && row.Cells[col].Visible ? row.Cells[col] : row.Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
             if (cell != null) Grid.CurrentCell = cell;
@@ -302,13 +322,16 @@ namespace Telerik.WinControls.UI
         private GridViewRowInfo RowAt(int rowIndex) => rowIndex >= 0 && rowIndex < Grid.Rows.Count && !Grid.Rows[rowIndex].IsNewRow ? GridViewRowInfo.Wrap(MasterTemplate, Grid.Rows[rowIndex]) : null;
         private GridViewColumn ColumnAt(int columnIndex) => columnIndex >= 0 && columnIndex < Grid.Columns.Count ? Grid.Columns[columnIndex].Tag as GridViewColumn : null;
 
+        private bool settingDataSource, bindingCompletePending;
+
         private void Wire()
         {
             Grid.DataBindingComplete += (s, e) =>
             {
                 AdoptColumns();
                 if (e.ListChangedType == ListChangedType.Reset) ApplySort();
-                DataBindingComplete?.Invoke(this, new GridViewBindingCompleteEventArgs());
+                if (settingDataSource) bindingCompletePending = true;
+                else DataBindingComplete?.Invoke(this, new GridViewBindingCompleteEventArgs());
             };
             Grid.ColumnRemoved += (s, e) => { if (e.Column.Tag is GridViewDataColumn c && Columns.Contains(c)) { Columns.quiet = true; Columns.Remove(c); Columns.quiet = false; } };
             Grid.CellClick += (s, e) => { var r = RowAt(e.RowIndex); if (r != null) CellClick?.Invoke(this, new GridViewCellEventArgs(r, ColumnAt(e.ColumnIndex))); };

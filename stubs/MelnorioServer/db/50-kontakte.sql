@@ -1,0 +1,195 @@
+-- Stand-in tables of the contacts, letters, e-mail, signatures, resubmissions, blacklists and text
+-- modules (jobs J19-J21, J39, J41, J43, J44); seed keys 50000-59999.
+
+-- SQL Server's bit as the client writes it: the numbers 0/1 are assigned to and compared with boolean
+-- columns (a compatibility piece other groups may need too: made only where missing).
+UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
+DO $do$ BEGIN
+    IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '=' AND oprleft = 'boolean'::regtype AND oprright = 'integer'::regtype) THEN
+        CREATE FUNCTION bit_eq(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = ($2 <> 0)';
+        CREATE OPERATOR = (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bit_eq);
+    END IF;
+END $do$;
+
+-- Departments (015 FachbereichRepository; the "Quelle" of a text module). Shared with the
+-- permission group: created only where missing.
+CREATE TABLE IF NOT EXISTS Fachbereich (ID integer PRIMARY KEY);
+ALTER TABLE Fachbereich ADD COLUMN IF NOT EXISTS KurzBezeichnung text;
+ALTER TABLE Fachbereich ADD COLUMN IF NOT EXISTS Bezeichnung text;
+ALTER TABLE Fachbereich ADD COLUMN IF NOT EXISTS Aktiv integer NOT NULL DEFAULT 1;
+INSERT INTO Fachbereich (ID, KurzBezeichnung, Bezeichnung, Aktiv) VALUES
+    (50001, 'VT', 'Vertrieb', 1), (50002, 'KS', 'Kundenservice', 1), (50003, 'ALT', 'Altbereich', 0);
+INSERT INTO User_Fachbereiche VALUES (1, 50001), (1, 50002), (7, 50001);
+
+-- J44 text modules (015 TextbausteineDataSet / TextbausteinKategorienDataSet, saved by clsDataTableSaver
+-- under the DataSet's table names). The view Textbausteine gives each user (user_id) the modules of
+-- their departments and those without one. It names the columns its SQL does not name as the DataSet
+-- does (SQL Server keeps their case, PostgreSQL folds unquoted names).
+CREATE TABLE tblTextbausteinKategorien (ID serial PRIMARY KEY, Bezeichnung text NOT NULL);
+CREATE VIEW Textbausteinkategorien AS SELECT * FROM tblTextbausteinKategorien;
+CREATE TABLE tblTextbaustein (ID serial PRIMARY KEY, Name text NOT NULL, TextbausteinKategorieFK integer REFERENCES tblTextbausteinKategorien,
+    FachbereichID integer, Betreff text, Beschreibung text);
+CREATE VIEW Textbausteine AS
+SELECT t.Name AS "Name", t.ID AS "ID", t.TextbausteinKategorieFK AS "TextbausteinKategorieFK", t.FachbereichID AS "FachbereichID",
+       t.Betreff AS "Betreff", t.Beschreibung AS "Beschreibung", t.ID AS textbaustein_id, u.ID AS user_id
+FROM tblTextbaustein t CROSS JOIN tblUser u
+WHERE t.FachbereichID IS NULL OR t.FachbereichID IN (SELECT IDFachbereich FROM User_Fachbereiche WHERE IDUser = u.ID);
+INSERT INTO tblTextbausteinKategorien VALUES (50001, 'Begrüßung'), (50002, 'Abschluss'), (50003, 'Vertrag');
+INSERT INTO tblTextbaustein VALUES
+    (50001, 'Anrede förmlich', 50001, NULL, NULL, 'Sehr geehrte Damen und Herren,'),
+    (50002, 'Gruß Vertrieb', 50002, 50001, NULL, 'Mit freundlichen Grüßen, Ihr Vertriebsteam'),
+    (50003, 'Vertragsbestätigung', 50003, 50002, 'Ihr Vertrag', 'hiermit bestätigen wir Ihren Vertrag.');
+SELECT setval('tbltextbausteinkategorien_id_seq', 50100), setval('tbltextbaustein_id_seq', 50100);
+
+-- The user's group, read by the grids' layout manager (015 UserGroupsRepository.GetUserGroup). Shared with
+-- the user and permission groups: created only where missing.
+CREATE TABLE IF NOT EXISTS UserGroups (ID bigint PRIMARY KEY);
+ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS Hierarchiebezeichnung text;
+ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true;
+ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS Beschreibung text;
+ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS VP boolean NOT NULL DEFAULT false;
+CREATE TABLE IF NOT EXISTS Accounts (UserID bigint PRIMARY KEY);
+ALTER TABLE Accounts ADD COLUMN IF NOT EXISTS UserGruppe bigint;
+INSERT INTO UserGroups (ID, Hierarchiebezeichnung, Beschreibung) VALUES (50001, 'Innendienst', 'Interne Mitarbeiter') ON CONFLICT DO NOTHING;
+INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 50001), (7, 50001) ON CONFLICT DO NOTHING;
+
+-- J43 blacklists. Phone numbers whose calls were cancelled, added by 016 frmBlackliste through
+-- sp_add_cancelled_call (country code ID, number); a number already listed is not added twice.
+CREATE TABLE tblCancelledCalls (ID serial PRIMARY KEY, LaenderkennzeichenID bigint, Rufnummer text NOT NULL,
+    Datum timestamp NOT NULL DEFAULT LOCALTIMESTAMP);
+CREATE PROCEDURE sp_add_cancelled_call(p_laenderkennzeichenid bigint, p_rufnummer text) LANGUAGE sql AS $$
+    INSERT INTO tblCancelledCalls (LaenderkennzeichenID, Rufnummer)
+    SELECT p_laenderkennzeichenid, p_rufnummer
+    WHERE NOT EXISTS (SELECT 1 FROM tblCancelledCalls WHERE Rufnummer = p_rufnummer
+                      AND LaenderkennzeichenID IS NOT DISTINCT FROM p_laenderkennzeichenid);
+$$;
+INSERT INTO tblCancelledCalls VALUES (50001, 1, '4219876543', '2026-11-02 10:15');
+-- E-mail addresses not to be written to (016 frmBlacklist); its filter compares the block date and
+-- the active flag as text, so both are kept as text.
+CREATE TABLE tblBlacklist (ID serial PRIMARY KEY, EMail text NOT NULL, längeGültig text, ergaenzung1 text,
+    datum timestamp NOT NULL DEFAULT LOCALTIMESTAMP, aktiv text NOT NULL DEFAULT 'ja');
+INSERT INTO tblBlacklist VALUES
+    (50001, 'werbung-nein@example.org', '31.12.2027', 'Widerspruch per Brief', '2026-03-01 09:00', 'ja'),
+    (50002, 'info@muster-gmbh.example', '30.06.2026', 'Unzustellbar', '2026-01-15 14:30', 'nein'),
+    (50003, 'einkauf@muster-gmbh.example', '31.12.2099', 'Wunsch des Kunden', '2026-05-20 11:00', 'ja');
+SELECT setval('tblcancelledcalls_id_seq', 50100), setval('tblblacklist_id_seq', 50100);
+
+-- Stored grid designs per form (014 DataGridViewDesignDataHandler, read by the lists' LoadDgvLayout).
+-- Shared by every list: created only where missing; no design is seeded (the grids keep their own).
+CREATE TABLE IF NOT EXISTS tblDataGridDesign (ID serial PRIMARY KEY);
+ALTER TABLE tblDataGridDesign ADD COLUMN IF NOT EXISTS FormName text;
+ALTER TABLE tblDataGridDesign ADD COLUMN IF NOT EXISTS DataGridViewName text;
+ALTER TABLE tblDataGridDesign ADD COLUMN IF NOT EXISTS DesignData text;
+
+-- J39 signatures (015 Signatur, UserSignatur, GroupSignatur, SignaturPlatzhalter and their repositories).
+-- Entities save into tbl…, the repositories read the views of the plain names. A signature may belong to
+-- one user or one group (UserID, GroupID); users and groups are assigned signatures through
+-- tblUserSignatur / tblGroupSignatur, groups may sign through Signierberechtigte.
+CREATE TABLE tblSignatur (SignaturID bigserial PRIMARY KEY, Name varchar(100) NOT NULL, Beschreibung varchar(4000),
+    Aenderbar boolean NOT NULL DEFAULT true, UserID bigint, GroupID bigint);
+CREATE VIEW Signatur AS SELECT *, Name AS Bezeichnung FROM tblSignatur;
+CREATE TABLE tblUserSignatur (UserSignaturID bigserial PRIMARY KEY, SignaturID bigint NOT NULL REFERENCES tblSignatur ON DELETE CASCADE,
+    UserID bigint NOT NULL, StandardSignatur boolean NOT NULL DEFAULT false);
+CREATE VIEW UserSignatur AS SELECT *, StandardSignatur AS IstStandard FROM tblUserSignatur;
+CREATE TABLE tblGroupSignatur (GroupSignaturID bigserial PRIMARY KEY, SignaturID bigint NOT NULL REFERENCES tblSignatur ON DELETE CASCADE,
+    GroupID bigint NOT NULL, StandardSignatur boolean NOT NULL DEFAULT false);
+CREATE VIEW GroupSignatur AS SELECT *, StandardSignatur AS IstStandard FROM tblGroupSignatur;
+CREATE TABLE Signierberechtigte (UserGroupsID bigint NOT NULL, SignaturID bigint NOT NULL REFERENCES tblSignatur ON DELETE CASCADE);
+CREATE TABLE tblSignaturPlatzhalter (SignaturPlatzhalterID serial PRIMARY KEY, Name text NOT NULL, SpalteName text);
+CREATE VIEW SignaturPlatzhalter AS SELECT * FROM tblSignaturPlatzhalter;
+-- What a signature is used by (SignaturRepository.IstZugewiesen): sent communications and drafts.
+CREATE TABLE Kommunikation (ID bigserial PRIMARY KEY, SignaturID bigint, UserID bigint, Betreff text);
+CREATE TABLE Entwurf (ID bigserial PRIMARY KEY, SignaturID bigint, UserID bigint, Betreff text);
+-- The user and group columns the assignment window reads (shared with the user group: only where missing).
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Deleted integer NOT NULL DEFAULT 0;
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS LetzterLogin timestamp;
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS LetzteAenderung timestamp;
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Sperre integer NOT NULL DEFAULT 0;
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Signatur bigint;
+ALTER TABLE UserGroups ADD COLUMN IF NOT EXISTS AppDomain integer;
+INSERT INTO UserGroups (ID, Hierarchiebezeichnung, Beschreibung, AppDomain) VALUES (50002, 'Vertrieb Nord', 'Vertriebsgruppe Nord', 4100)
+    ON CONFLICT DO NOTHING;
+INSERT INTO tblSignatur VALUES
+    (50001, 'Standard Vertrieb', 'Mit freundlichen Grüßen
+{Vorname} {Nachname}
+Vertrieb', true, NULL, NULL),
+    (50002, 'Kundenservice', 'Ihr Kundenservice-Team', false, NULL, 50002),
+    (50003, 'Persönlich Admin', 'Ada Admin, Geschäftsführung', true, 1, NULL);
+INSERT INTO tblUserSignatur (SignaturID, UserID, StandardSignatur) VALUES (50001, 7, true), (50003, 1, true);
+INSERT INTO tblGroupSignatur (SignaturID, GroupID, StandardSignatur) VALUES (50002, 50002, true);
+INSERT INTO Signierberechtigte VALUES (50002, 50002);
+INSERT INTO tblSignaturPlatzhalter (Name, SpalteName) VALUES ('Vorname', 'Vorname'), ('Nachname', 'Nachname'), ('E-Mail', 'email');
+INSERT INTO Kommunikation (SignaturID, UserID, Betreff) VALUES (50001, 7, 'Angebot Strom');
+SELECT setval('tblsignatur_signaturid_seq', 50100);
+
+-- J41 resubmissions (016 frmWiederVorlage). Customers: Firmen (shared with the customer group: columns
+-- only where missing) with the responsible user IDUser; KU_Kunde and KUK_V_FIRMA read them.
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS IDUser bigint;
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS VPID bigint;
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS FilialID bigint;
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Ort text;
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS EMail text;
+INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, IDUser, Ort, EMail) VALUES
+    (50001, 'Bäckerei Sonnenschein KG', '4215550101', 1, 1, 'Bremen', 'info@baeckerei-sonnenschein.example'),
+    (50002, 'Autohaus Weserblick GmbH', '4215550202', 1, 1, 'Bremen', 'service@weserblick.example'),
+    (50003, 'Hotel Alpenrose', '5125550303', 2, 7, 'Innsbruck', 'rezeption@alpenrose.example');
+-- The customer number (frmSQL.CountKunden counts tblFirma.Mitgliedsnr): only where the customer group
+-- made none.
+DO $do$ BEGIN
+    IF to_regclass('tblfirma') IS NULL THEN
+        CREATE VIEW tblFirma AS SELECT ID, ID AS Mitgliedsnr, Firma FROM Firmen;
+    END IF;
+    IF to_regclass('ku_kunde') IS NULL THEN
+        CREATE VIEW KU_Kunde AS SELECT ID, Firma AS Name, Ort FROM Firmen;
+    END IF;
+END $do$;
+CREATE VIEW KUK_V_FIRMA AS SELECT ID AS IDFirma, IDUser, IDUser AS FirmaID_User, VPID, FilialID FROM Firmen;
+-- A user's name as the lists show it: 1 "Vorname Nachname", 2 "Nachname, Vorname".
+CREATE FUNCTION LANNENO_FORMATTED_NAME(bigint, integer) RETURNS text LANGUAGE sql STABLE AS
+$$ SELECT CASE WHEN $2 = 2 THEN Nachname || ', ' || Vorname ELSE Vorname || ' ' || Nachname END FROM tblUser WHERE ID = $1 $$;
+-- Categories (GEN_Kategorie by group KZID: 3 contact, 4 origin, 7 result) and reasons.
+CREATE TABLE GEN_Kategorie (KID integer PRIMARY KEY, KZID integer NOT NULL, KBezeichnung text NOT NULL);
+INSERT INTO GEN_Kategorie VALUES (50001, 3, 'Telefonat'), (50002, 3, 'E-Mail'), (50003, 4, 'Rücklastschrift'), (50004, 4, 'Vertragsende'),
+    (50005, 7, 'Erreicht'), (50006, 7, 'Nicht erreicht');
+CREATE TABLE KUK_Faelligkeitsgrund (ID integer PRIMARY KEY, Bezeichnung text NOT NULL, BranchID integer, FilialID bigint, VPID bigint);
+CREATE TABLE KUK_RLFreigabeKontaktGrund (ID integer PRIMARY KEY, Bezeichnung text NOT NULL, BranchID integer, FilialID bigint, VPID bigint);
+CREATE TABLE KUK_RLFreigabeUrsprungGrund (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO KUK_Faelligkeitsgrund VALUES (50001, 'Rückruf vereinbart', 0, 1, NULL), (50002, 'Angebot nachfassen', 0, 1, 7);
+INSERT INTO KUK_RLFreigabeKontaktGrund VALUES (50001, 'Kunde hat angerufen', 0, 1, NULL);
+INSERT INTO KUK_RLFreigabeUrsprungGrund VALUES (50001, 'Rücklastschrift');
+-- frmWiederVorlage hands its combo lookups to the SQL holder's GetcboDaten ({combo, condition, table,
+-- filter}); the holder reads them as {table, condition, name, sort} (its other callers' layout), so
+-- the combos' names stand for their tables here.
+CREATE VIEW cboFaelligkeitsgrund AS SELECT * FROM KUK_Faelligkeitsgrund;
+CREATE VIEW cboRFAKFRCID AS SELECT * FROM KUK_RLFreigabeKontaktGrund;
+CREATE VIEW cboRFAUFRCID AS SELECT * FROM KUK_RLFreigabeUrsprungGrund;
+CREATE VIEW gwusKU_LUser AS SELECT ID, LANNENO_FORMATTED_NAME(ID, 1) AS Bezeichnung FROM tblUser;
+-- The resubmissions: due date, responsible user (ID_User), reasons; the view puts the phone number
+-- third and its country code ninth (frmWiederVorlage.FirmenNoFormat reads them by position).
+CREATE TABLE KUK_Wiedervorlage (ID_KUK serial PRIMARY KEY, ID_Kunde bigint NOT NULL, ID_User bigint NOT NULL,
+    KUK_Wiedervorlagedatum timestamp NOT NULL, Bemerkung text, Faelligkeitsgrund integer, RFAUFRCID integer, RFAKFRCID integer,
+    RFWURFRCID integer);
+CREATE VIEW KUK_V_WIEDERVORLAGE AS
+SELECT w.ID_KUK AS ID_KUK, f.Firma AS Firma, f.Telefon AS Telefon, w.KUK_Wiedervorlagedatum AS KUK_Wiedervorlagedatum,
+       w.Bemerkung AS Bemerkung, f.ID AS IDFirma, f.ID AS KundenNr, w.ID_User AS ID_User, f.LaenderkennzeichenID AS LaenderkennzeichenID,
+       f.IDUser AS IDUser, w.ID_Kunde AS ID_Kunde, w.Faelligkeitsgrund AS Faelligkeitsgrund, w.RFAUFRCID AS RFAUFRCID,
+       w.RFAKFRCID AS RFAKFRCID, w.RFWURFRCID AS RFWURFRCID
+FROM KUK_Wiedervorlage w JOIN Firmen f ON f.ID = w.ID_Kunde;
+INSERT INTO KUK_Wiedervorlage VALUES
+    (50001, 50001, 1, '2026-12-10 09:00', 'Rückruf wegen Stromvertrag', 50001, NULL, 50001, NULL),
+    (50002, 50002, 1, '2026-12-12 14:30', 'Angebot Gas nachfassen', 50002, 50003, NULL, NULL),
+    (50003, 50003, 7, '2026-12-11 10:00', 'Vertragsende besprechen', 50002, 50004, NULL, NULL),
+    (50004, 50001, 1, '2027-01-15 08:00', 'Jahresgespräch', NULL, NULL, NULL, NULL);
+-- What frmWiederVorlage logs when a customer gets a new responsible user.
+CREATE TABLE KUK_KundenkontaktHistorie (ID serial PRIMARY KEY, ID_User bigint, ID_Kunde bigint, Kommentar text, Datum timestamp NOT NULL DEFAULT LOCALTIMESTAMP);
+-- T-SQL's DATETIMEFROMPARTS (015 DateTimeExtensions.ToDateTimeFromPartsSqlString).
+CREATE OR REPLACE FUNCTION datetimefromparts(integer, integer, integer, integer, integer, integer, integer) RETURNS timestamp
+    LANGUAGE sql IMMUTABLE AS 'SELECT make_timestamp($1, $2, $3, $4, $5, $6 + $7 / 1000.0)';
+-- Data-protection penalties checked before a customer opens from the list (015
+-- DatenschutzVertragsstrafeRepository; the customer group's DSGVO table: only where missing).
+CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Vertragsstrafe (ID serial PRIMARY KEY);
+ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Firma_ID bigint;
+ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Jahr integer;
+ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Monat integer;
+ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Tag integer;
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Vereinbarung_Timestamp timestamp;
