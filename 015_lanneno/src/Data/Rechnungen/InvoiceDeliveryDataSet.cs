@@ -34,6 +34,10 @@ namespace lanneno.Data.Rechnungen
             public tblInvoiceDeliveryDataTable()
             {
                 this.TableName = "tblInvoiceDelivery";
+                // The saver (clsDataTableSaver) needs each table's key; a new invoice gets its number from the database.
+                DataColumn columnID = new DataColumn("ID", typeof(long)) { AutoIncrement = true, AutoIncrementSeed = -1, AutoIncrementStep = -1 };
+                this.Columns.Add(columnID);
+                this.PrimaryKey = new[] { columnID };
                 this.Columns.Add(new DataColumn("InvoiceNumber", typeof(string)));
                 this.Columns.Add(new DataColumn("IDOrderNumber", typeof(long)));
                 this.Columns.Add(new DataColumn("OrderNumber", typeof(int)));
@@ -103,6 +107,7 @@ namespace lanneno.Data.Rechnungen
             {
                 this.TableName = "tblLadeAS";
                 this.Columns.Add(new DataColumn("ID", typeof(long)));
+                this.PrimaryKey = new[] { this.Columns["ID"] };
                 this.Columns.Add(new DataColumn("IDFirma", typeof(long)));
             }
 
@@ -134,6 +139,7 @@ namespace lanneno.Data.Rechnungen
             {
                 this.TableName = "tblOrderNumber";
                 this.Columns.Add(new DataColumn("ID", typeof(long)));
+                this.PrimaryKey = new[] { this.Columns["ID"] };
                 this.Columns.Add(new DataColumn("IDOrder", typeof(long)));
                 this.Columns.Add(new DataColumn("Text", typeof(string)));
             }
@@ -171,6 +177,7 @@ namespace lanneno.Data.Rechnungen
             {
                 this.TableName = "tblLadeOrder";
                 this.Columns.Add(new DataColumn("ID", typeof(long)));
+                this.PrimaryKey = new[] { this.Columns["ID"] };
                 this.Columns.Add(new DataColumn("IDLadeAs", typeof(long)));
             }
 
