@@ -50,6 +50,8 @@ namespace Telerik.WinControls.UI
 
         public RadGridView()
         {
+            // Telerik grids take a transparent BackColor (designers set it); the inner grid fills the control anyway.
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Grid = new InnerGrid(this)
             {
                 Dock = DockStyle.Fill,
