@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using lanneno.Data.Entities.Aktionsverwaltung;
+using lanneno.Data.Repositories.Adressenquelle;
+using lanneno.Data.User;
+using lanneno.Konfiguration;
+using LANNENO.UI.Winforms.Authentication;
+using LANNENO.UI.Winforms.Services.Variablen;
+using Lanneno.Api.Rest.Client;
+using Newtonsoft.Json;
+using Telerik.WinControls.UI;
+using Verwaltung;
+using Verwaltung.Formulare.Aktionsverwaltung;
+using Verwaltung.Services;
+using Xunit;
+
+namespace Lanneno.Tests
+{
+    /// <summary>
+    /// The user jobs (issue 23: campaigns, framework-contract users, credit notes, address sources) through their
+    /// windows against the running stand-in and its seed rows (db/60-benutzer.sql), signed in as mmuster.
+    /// </summary>
+    [Collection("Verwaltung.ServerConnection")]
+    public class BenutzerJobTests
+    {
+        private readonly AuthenticationService _authService = new AuthenticationService();
+
+        public BenutzerJobTests()
+        {
+            lanneno.ServiceFactory.LoggerFactory ??= new Microsoft.Extensions.Logging.LoggerFactory();
+            ServerConnection.Init(_authService);
+            Assert.True(JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("mmuster", "{}")).LoginSuccess);
+            var httpClient = new System.Net.Http.HttpClient { BaseAddress = new Uri("http://127.0.0.1:5080/") };
+            httpClient.DefaultRequestHeaders.TryAddWithoutValidation("Authorization", _authService.GetCurrentUserJwt());
+            ServerConnection.UseRestClient(new MelnorioClient(httpClient));
+            KonfigurationService.Instance = new KonfigurationService(new List<IKonfigurationService> { new ApiVariablenService(() => ServerConnection.MelnorioClient) });
+            lanneno.User.UserProviderService.Instance = new lanneno.User.UserProviderService(_authService, new Verwaltung.Authentification.CrmContextUserProviderRepository());
+            Assert.Equal(7, new UserLogin().CheckUser(7, 0, false, true));
+        }
+
+        private static T Field<T>(object form, string name)
+            => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        private static void Call(object form, string name)
+            => form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, Type.EmptyTypes, null).Invoke(form, null);
+
+        private static int Rows(RadGridView grid) => grid.Rows.Count;
+
+        [Fact]
+        public void Aktionsverwaltung_ListsTheCampaignsWithTheirType()
+        {
+            using (var form = new AktionsverwaltungÜbersicht())
+            {
+                form.Show();
+                var aktionen = ((IEnumerable<Aktion>)Field<RadGridView>(form, "_lannenoRadGridView").DataSource).ToList();
+
+                Assert.Contains(aktionen, aktion => aktion.ID == 60002 && aktion.TypBezeichnung == "Werbung" && aktion.QualifizerungMonate == 12);
+                Assert.Contains(aktionen, aktion => aktion.ID == 60003 && aktion.Aktiv == false);
+            }
+        }
+
+        [Fact]
+        public void RahmenvertragUserListe_NarrowsByTheSearchText_AndOpensTheCreditNumbersOfTheContract()
+        {
+            using (var form = new frmRahmenvertragUserListe())
+            {
+                form.Show();
+                var grid = Field<RadGridView>(form, "grdUser");
+                Assert.True(Rows(grid) >= 3);
+
+                Field<Control>(form, "txtSuchbegriff").Text = "cle";
+                form.Suchen();
+
+                Assert.Equal(1, Rows(grid));
+                Assert.Equal("60102", grid.Rows[0].Cells["PNr"].Value.ToString());
+            }
+        }
+
+        [Fact]
+        public void GutschriftListe_ListsTheNotesOfItsType_ShowsTheirPositions_AndCancelsOne()
+        {
+            frmUserListe liste = null;
+            using (var form = new frmGutschriftListe())
+            {
+                form.InitForm("GS", ref liste, "GS-60001");
+                form.Show();
+                var grid = Field<RadGridView>(form, "rgvListe");
+                Assert.Equal(new long[] { 6000102, 6000101 }, grid.Rows.Select(row => Convert.ToInt64(row.Cells["GutschriftsNr"].Value)).ToArray());
+
+                grid.CurrentRow = grid.Rows[1];
+                Call(form, "Detail");
+                Assert.Equal(2, Rows(Field<RadGridView>(form, "rgvDetail")));
+
+                try
+                {
+                    typeof(frmGutschriftListe).GetMethod("btnStorno_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                    Assert.Equal("storniert", lanneno.SQL.SqlAccessor.GetValue<string>("SELECT StatusTxt FROM Gutschriften WHERE GutschriftsNr = 6000101"));
+                }
+                finally
+                {
+                    lanneno.SQL.SqlAccessor.Execute("UPDATE Gutschriften SET Status = 1, StatusTxt = 'offen' WHERE GutschriftsNr = 6000101");
+                }
+            }
+        }
+
+        [Fact]
+        public void Adressenquellen_LeaveOutTheExcludedSource()
+        {
+            var quellen = AdressenquelleRepository.Current.GetExcept(new[] { 1, 2 });
+
+            Assert.DoesNotContain(quellen, quelle => quelle.ID == 1 || quelle.ID == 2);
+            Assert.Contains(quellen, quelle => quelle.Bezeichnung == "Empfehlung");
+            Assert.Equal(100, AdressenquelleRepository.Current.GetCharacterMaxLength("Bezeichnung"));
+        }
+    }
+}

@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using lanneno.Data.Entities.Gehaelter;
+using lanneno.Data.Entities.Kooperationen;
+using lanneno.Data.Rechnungen;
+using lanneno.Data.User;
+using lanneno.Konfiguration;
+using lanneno.Mathematics;
+using LANNENO.UI.Winforms.Authentication;
+using LANNENO.UI.Winforms.Services.Variablen;
+using Lanneno.Api.Rest.Client;
+using Newtonsoft.Json;
+using Telerik.WinControls.UI;
+using Verwaltung;
+using Verwaltung.Clients.Gehaelter;
+using Verwaltung.Formulare.Kooperationsvertraege;
+using Verwaltung.Formulare.Provisionen;
+using Verwaltung.Formulare.Rechnungen;
+using Verwaltung.Services;
+using Xunit;
+
+namespace Lanneno.Tests
+{
+    /// <summary>
+    /// The cooperation, commission and invoice jobs (issue 24) through their windows and clients against the running
+    /// stand-in and its seed rows (db/65-kooperation.sql), signed in as mmuster.
+    /// </summary>
+    [Collection("Verwaltung.ServerConnection")]
+    public class KooperationJobTests
+    {
+        private readonly AuthenticationService _authService = new AuthenticationService();
+
+        public KooperationJobTests()
+        {
+            lanneno.ServiceFactory.LoggerFactory ??= new Microsoft.Extensions.Logging.LoggerFactory();
+            ServerConnection.Init(_authService);
+            Assert.True(JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("mmuster", "{}")).LoginSuccess);
+            var httpClient = new System.Net.Http.HttpClient { BaseAddress = new Uri("http://127.0.0.1:5080/") };
+            httpClient.DefaultRequestHeaders.TryAddWithoutValidation("Authorization", _authService.GetCurrentUserJwt());
+            ServerConnection.UseRestClient(new MelnorioClient(httpClient));
+            KonfigurationService.Instance = new KonfigurationService(new List<IKonfigurationService> { new ApiVariablenService(() => ServerConnection.MelnorioClient) });
+            lanneno.User.UserProviderService.Instance = new lanneno.User.UserProviderService(_authService, new Verwaltung.Authentification.CrmContextUserProviderRepository());
+            Assert.Equal(7, new UserLogin().CheckUser(7, 0, false, true));
+        }
+
+        private static T Field<T>(object form, string name)
+            => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        private static void Click(object form, string handler)
+            => form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+
+        [Fact]
+        public void Kooperationsuebersicht_ListsTheContractsWithTypeEditorsAndMembers()
+        {
+            using (var form = new frmKooperationsUebersicht())
+            {
+                form.Show();
+                var vertraege = ((IEnumerable<Sonderkondition>)Field<RadGridView>(form, "grdKooperationen").DataSource).ToList();
+                var innung = vertraege.Single(vertrag => vertrag.SonderkonditionID == 60001);
+
+                Assert.Equal("Kooperation", innung.SonderkonditionsTyp);
+                Assert.Equal("Max Muster", innung.ErsterBearbeiterName);
+                Assert.Equal(2, innung.AnzahlBearbeiter);
+                Assert.Equal("Rahmenvertrag", vertraege.Single(vertrag => vertrag.SonderkonditionID == 60003).SonderkonditionsTyp);
+            }
+        }
+
+        [Fact]
+        public void Provisionsabrechnung_OpensAndItsRepositoryReadsTheSettlements()
+        {
+            using (var form = new ProvisionsabrechnungForm())
+            {
+                var abrechnungen = lanneno.Data.Repositories.Provisionen.ProvisionsabrechnungRepository.Current.GetAll().ToList();
+
+                Assert.Contains(abrechnungen, abrechnung => abrechnung.ProvisionsabrechnungID == 60003 && abrechnung.StorniertVon == 1);
+                Assert.Equal(2, abrechnungen.Count(abrechnung => abrechnung.ASID == 60001));
+            }
+        }
+
+        [Fact]
+        public void RechnungEdit_CreatesAnInvoiceForAnOrderOfTheCompany_AndAsksForTheNetAmountFirst()
+        {
+            int vorher = lanneno.SQL.SqlAccessor.GetValue<int>("SELECT count(*) FROM tblInvoiceDelivery");
+            InvoiceDeliveryDataSet dataSet = InvoiceDelivery.CreateDataSet();
+            using (var form = new frmRechnungEdit(InvoiceDelivery.CreateRow(7, dataSet), dataSet))
+            {
+                form.Show();
+                Field<Control>(form, "txtFirmaID").Text = "60001";
+                Click(form, "OnBtnFindPatientClick");
+                var guthaben = Field<RadDropDownList>(form, "cboGuthaben");
+                Assert.Equal(2, guthaben.Items.Count);
+                guthaben.SelectedIndex = 1;
+                Field<Control>(form, "txtTax").Text = "19";
+
+                Field<Control>(form, "txtNetValue").Text = "";
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList().ForEach(f => f.Close());
+                    timer.Start();
+                    Click(form, "OnBtnSaveClick");
+                }
+                Assert.Equal(vorher, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT count(*) FROM tblInvoiceDelivery"));
+
+                Field<Control>(form, "txtNetValue").Text = "850";
+                Click(form, "OnBtnSaveClick");
+            }
+            try
+            {
+                Assert.Equal(850m, lanneno.SQL.SqlAccessor.GetValue<decimal>("SELECT NetRevenue FROM tblInvoiceDelivery WHERE IDOrderNumber = 60002"));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM tblInvoiceDelivery WHERE IDOrderNumber = 60002");
+            }
+        }
+
+        [Fact]
+        public void Gehaltsstufen_AreListed_AndASecondLevelStartingTheSameDayIsRefused()
+        {
+            var client = new GehaltsstufeClient();
+            var junior = client.GetGehaltsstufenByBeschreibung("Junior Vertrieb");
+            Assert.Equal(2, junior.Count);
+            Assert.Contains(client.GetGehaltsstufen(), stufe => stufe.Beschreibung == "Senior Vertrieb");
+
+            var doppelt = new Gehaltsstufe { Beschreibung = "Junior Vertrieb", GHEuro = 3100, GueltigVon = junior[1].GueltigVon, GueltigBis = junior[1].GueltigBis };
+            var ergebnis = client.CheckGehaltsstufe(junior.Concat(new[] { doppelt }));
+            Assert.Equal(ZeitraumResult.OverlapError, ergebnis.ZeitraumResult);
+            Assert.Equal(ZeitraumResult.Success, client.CheckGehaltsstufe(junior).ZeitraumResult);
+        }
+
+        [Fact]
+        public void Gehaltsstufe_SavedChangesItsRow()
+        {
+            var client = new GehaltsstufeClient();
+            Gehaltsstufe senior = client.GetGehaltsstufenByBeschreibung("Senior Vertrieb").Single();
+            senior.GHEuro = 4000;
+            client.GehaltsstuffeSpeichern(senior);
+            try
+            {
+                Assert.Equal(4000m, client.GetGehaltsstufenByBeschreibung("Senior Vertrieb").Single().GHEuro);
+            }
+            finally
+            {
+                senior.GHEuro = 3900;
+                client.GehaltsstuffeSpeichern(senior);
+            }
+        }
+    }
+}
