@@ -107,3 +107,16 @@ INSERT INTO Provisionsabrechnung (ProvisionsabrechnungID, ASID, Abrechnungsdatum
 VALUES (60001, 60001, '2026-09-30', 0.5, 1, 1, NULL, NULL), (60002, 60001, '2026-10-31', 0.5, 1, 1, NULL, NULL),
        (60003, 60002, '2026-10-31', 1, 7, 7, '2026-11-05', 1);
 SELECT setval(pg_get_serial_sequence('provisionsabrechnung', 'provisionsabrechnungid'), 60100);
+
+-- J47 sales regions (015 Vertriebsregion: written as tblVertriebsregion, read as Vertriebsregion); the edit form reads
+-- the text lengths from information_schema under the name as written ('Vertriebsregion', columns 'Name',
+-- 'Beschreibung'), which the view "Vertriebsregion" gives.
+CREATE TABLE IF NOT EXISTS tblVertriebsregion (ID serial PRIMARY KEY, Name varchar(50) NOT NULL, Beschreibung varchar(250), Email text,
+    Eroeffnungsdatum timestamp, Schliessungsdatum timestamp, DateCreated timestamp NOT NULL DEFAULT LOCALTIMESTAMP, UserCreated integer NOT NULL DEFAULT 0,
+    DateChanged timestamp, UserChanged integer);
+CREATE VIEW Vertriebsregion AS SELECT * FROM tblVertriebsregion;
+CREATE VIEW "Vertriebsregion" AS SELECT ID AS "ID", Name AS "Name", Beschreibung AS "Beschreibung" FROM tblVertriebsregion;
+INSERT INTO tblVertriebsregion (ID, Name, Beschreibung, Email, Eroeffnungsdatum, Schliessungsdatum, UserCreated) VALUES
+    (60001, 'Nord', 'Bremen, Hamburg, Kiel', 'nord@example.org', '2020-01-01', '2099-12-31', 1),
+    (60002, 'Süd', 'München, Augsburg', 'sued@example.org', '2021-04-01', '2099-12-31', 1);
+SELECT setval(pg_get_serial_sequence('tblvertriebsregion', 'id'), 60100);

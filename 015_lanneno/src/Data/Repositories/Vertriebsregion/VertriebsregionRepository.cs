@@ -67,7 +67,7 @@ namespace lanneno.Data.Repositories.Vertriebsregion
         {
             // Returns every region, including inactive ones and ones whose start date lies in the
             // future.
-            return SqlAccessor.GetList<Entities.Vertriebsregion.Vertriebsregion>(@" [Vertriebsregion] WITH (NOLOCK) ");
+            return SqlAccessor.GetList<Entities.Vertriebsregion.Vertriebsregion>(@"SELECT * FROM [Vertriebsregion] WITH (NOLOCK) ");
         }
 
         /// <summary>
