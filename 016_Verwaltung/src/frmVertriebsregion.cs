@@ -110,6 +110,7 @@ namespace Verwaltung
             grdVertriebsregionen.Name = "grdVertriebsregionen";
             grdVertriebsregionen.Dock = DockStyle.Fill;
             grdVertriebsregionen.ReadOnly = true;
+            grdVertriebsregionen.AllowAddNewRow = false;
             grdVertriebsregionen.CellDoubleClick += grdVertriebsregionen_CellDoubleClick;
             grdVertriebsregionen.SelectionChanged += grdVertriebsregionen_SelectionChanged;
             AutoScaleMode = AutoScaleMode.Font;
