@@ -148,5 +148,31 @@ namespace Lanneno.Tests
                 client.GehaltsstuffeSpeichern(senior);
             }
         }
+
+        [Fact]
+        public void Vertriebsregion_ListsTheRegions_AndOffersChangesOnlyWithTheRight()
+        {
+            using (var form = new frmVertriebsregion { Rights = lanneno.enums.VertriebsregionRechte.ShowVertriebsregion })
+            {
+                form.Show();
+                var regionen = ((IEnumerable<lanneno.Data.Entities.Vertriebsregion.Vertriebsregion>)Field<RadGridView>(form, "grdVertriebsregionen").DataSource).ToList();
+
+                Assert.Contains(regionen, region => region.ID == 60001 && region.Name == "Nord");
+                Assert.False(Field<ToolStripMenuItem>(form, "menNeu").Enabled);
+            }
+        }
+
+        [Fact]
+        public void Rechnungsuebersicht_ListsTheInvoices()
+        {
+            using (var form = new frmRechnungsübersicht())
+            {
+                form.Show();
+                var rechnungen = Field<RadGridView>(form, "grdRechnungen").Rows
+                    .Select(row => (InvoiceDeliveryDataSet.tblInvoiceDeliveryRow)((System.Data.DataRowView)row.DataBoundItem).Row).ToList();
+
+                Assert.Contains(rechnungen, rechnung => rechnung.IDOrderNumber == 60001 && rechnung.NetRevenue == 1200m);
+            }
+        }
     }
 }
