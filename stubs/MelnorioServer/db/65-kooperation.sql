@@ -59,3 +59,64 @@ VALUES (60001, 'Bäckerinnung Bremen', 'Bäckerinnung Bremen', 1, 'Bäckerinnung
         'Sortiment', NULL, NULL, NULL, '2026-01-01', '2027-12-31', 1, 1, 3, 40, NULL, NULL);
 INSERT INTO tblSonderkonditionenBearbeiter (SonderkonditionID, IDUser, Reihenfolge) VALUES (60001, 7, 1), (60001, 60001, 2), (60002, 7, 1);
 UPDATE Firmen SET Sonderkondition = 60001 WHERE ID IN (60001, 60002);
+
+-- J46 salary levels (015 Gehaltsstufe): one row per level and period; the columns the overview shows besides.
+CREATE TABLE IF NOT EXISTS tblGehaltsStufenDaten (ID serial PRIMARY KEY, Beschreibung varchar(100) NOT NULL, GHEuro numeric(18,2) NOT NULL DEFAULT 0,
+    Provisionssatz numeric(10,6) NOT NULL DEFAULT 0, AGAnteil numeric(10,6) NOT NULL DEFAULT 0, SKZuschlag numeric(10,6) NOT NULL DEFAULT 0,
+    KostenJeTermin numeric(18,2) NOT NULL DEFAULT 0, KostenJeOnlineLead numeric(10,6) NOT NULL DEFAULT 0, GueltigVon timestamp NOT NULL,
+    GueltigBis timestamp NOT NULL, AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, AngelegtVon bigint NOT NULL DEFAULT 0,
+    BearbeitetAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, BearbeitetVon bigint NOT NULL DEFAULT 0,
+    sitProzentZeitInThusKorr2023 numeric NOT NULL DEFAULT 0, sitJahreszeit numeric NOT NULL DEFAULT 0,
+    sitJahreszeitPro100Arbeitsszeit numeric NOT NULL DEFAULT 0, Enstufe text, Klassifikation text, sitWochenstundenpensum numeric NOT NULL DEFAULT 0,
+    sitWochenstundenpensumInProzent100EinSpeziellerWert numeric NOT NULL DEFAULT 0);
+INSERT INTO tblGehaltsStufenDaten (ID, Beschreibung, GHEuro, Provisionssatz, AGAnteil, SKZuschlag, KostenJeTermin, KostenJeOnlineLead, GueltigVon,
+    GueltigBis, AngelegtVon, BearbeitetVon, Enstufe, Klassifikation, sitWochenstundenpensum)
+VALUES (60001, 'Junior Vertrieb', 2800, 2.5, 21, 1.5, 35, 4, '2025-01-01', '2025-12-31', 1, 1, 'E1', 'A', 40),
+       (60002, 'Junior Vertrieb', 2950, 2.5, 21, 1.5, 35, 4, '2026-01-01', '2099-12-31', 1, 1, 'E1', 'A', 40),
+       (60003, 'Senior Vertrieb', 3900, 3.0, 21, 2.0, 40, 5, '2024-01-01', '2099-12-31', 1, 1, 'E3', 'B', 40);
+SELECT setval(pg_get_serial_sequence('tblgehaltsstufendaten', 'id'), 60100);
+
+-- J49 create invoice (016 frmRechnungEdit, 015 InvoiceDeliveryDataSet): the invoices (tblInvoiceDelivery, numbered per
+-- year of InvoiceDate) for the order numbers of a customer's charging orders (tblOrderNumber → tblLadeOrder →
+-- tblLadeAS, w20's tables, here IF NOT EXISTS with the columns the DataSet reads); TFirmen gives the customer's name.
+CREATE TABLE IF NOT EXISTS tblInvoiceDelivery (ID bigserial PRIMARY KEY, InvoiceNumber text, IDOrderNumber bigint, OrderNumber integer,
+    Tax numeric(9,4), DateCreated timestamp, UserCreated integer, DateChanged timestamp, UserChanged integer, NetRevenue numeric(18,2),
+    StornierGrund text, Storniert boolean NOT NULL DEFAULT false, InvoiceDate timestamp);
+CREATE TABLE IF NOT EXISTS tblLadeAS (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeAS ADD COLUMN IF NOT EXISTS IDFirma bigint;
+CREATE TABLE IF NOT EXISTS tblLadeOrder (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeOrder ADD COLUMN IF NOT EXISTS IDLadeAs bigint;
+CREATE TABLE IF NOT EXISTS tblOrderNumber (ID bigint PRIMARY KEY);
+ALTER TABLE tblOrderNumber ADD COLUMN IF NOT EXISTS IDOrder bigint, ADD COLUMN IF NOT EXISTS Text text;
+CREATE OR REPLACE FUNCTION year(timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT extract(year FROM $1)::integer';
+CREATE VIEW TFirmen AS SELECT f.ID, f.Firma AS NAME, NULL::text AS ZUSATZ, f.Strasse AS STRASSE, f.PLZ, f.Ort AS ORT FROM Firmen f;
+INSERT INTO tblLadeAS (ID, IDFirma) VALUES (60001, 60001), (60002, 60002) ON CONFLICT (ID) DO NOTHING;
+INSERT INTO tblLadeOrder (ID, IDLadeAs) VALUES (60001, 60001), (60002, 60001), (60003, 60002) ON CONFLICT (ID) DO NOTHING;
+INSERT INTO tblOrderNumber (ID, IDOrder, Text) VALUES (60001, 60001, 'A-2026-0001 Wallbox'), (60002, 60002, 'A-2026-0002 Ladesäule'),
+    (60003, 60003, 'A-2026-0003 Wallbox') ON CONFLICT (ID) DO NOTHING;
+INSERT INTO tblInvoiceDelivery (InvoiceNumber, IDOrderNumber, OrderNumber, Tax, DateCreated, UserCreated, DateChanged, UserChanged, NetRevenue, InvoiceDate)
+VALUES ('R-2026-00001', 60001, 1, 0.19, '2026-03-02', 1, '2026-03-02', 1, 1200.00, '2026-03-02');
+
+-- J48 commission settlements (015 Provisionsabrechnung: one settlement of a delivery point, its share as a fraction the list shows in per cent).
+CREATE TABLE IF NOT EXISTS Provisionsabrechnung (ProvisionsabrechnungID bigserial PRIMARY KEY, ASID integer NOT NULL, Abrechnungsdatum timestamp NOT NULL,
+    AbrechnungshoeheProzent numeric(9,4) NOT NULL, AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, AngelegtVon bigint NOT NULL DEFAULT 0,
+    BearbeitetAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, BearbeitetVon bigint NOT NULL DEFAULT 0, StorniertAm timestamp, StorniertVon bigint);
+-- The active users whose names the settlement list shows (015 UserRepository.GetUserIdFullNameMapping).
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Sperre integer NOT NULL DEFAULT 0;
+INSERT INTO Provisionsabrechnung (ProvisionsabrechnungID, ASID, Abrechnungsdatum, AbrechnungshoeheProzent, AngelegtVon, BearbeitetVon, StorniertAm, StorniertVon)
+VALUES (60001, 60001, '2026-09-30', 0.5, 1, 1, NULL, NULL), (60002, 60001, '2026-10-31', 0.5, 1, 1, NULL, NULL),
+       (60003, 60002, '2026-10-31', 1, 7, 7, '2026-11-05', 1);
+SELECT setval(pg_get_serial_sequence('provisionsabrechnung', 'provisionsabrechnungid'), 60100);
+
+-- J47 sales regions (015 Vertriebsregion: written as tblVertriebsregion, read as Vertriebsregion); the edit form reads
+-- the text lengths from information_schema under the name as written ('Vertriebsregion', columns 'Name',
+-- 'Beschreibung'), which the view "Vertriebsregion" gives.
+CREATE TABLE IF NOT EXISTS tblVertriebsregion (ID serial PRIMARY KEY, Name varchar(50) NOT NULL, Beschreibung varchar(250), Email text,
+    Eroeffnungsdatum timestamp, Schliessungsdatum timestamp, DateCreated timestamp NOT NULL DEFAULT LOCALTIMESTAMP, UserCreated integer NOT NULL DEFAULT 0,
+    DateChanged timestamp, UserChanged integer);
+CREATE VIEW Vertriebsregion AS SELECT * FROM tblVertriebsregion;
+CREATE VIEW "Vertriebsregion" AS SELECT ID AS "ID", Name AS "Name", Beschreibung AS "Beschreibung" FROM tblVertriebsregion;
+INSERT INTO tblVertriebsregion (ID, Name, Beschreibung, Email, Eroeffnungsdatum, Schliessungsdatum, UserCreated) VALUES
+    (60001, 'Nord', 'Bremen, Hamburg, Kiel', 'nord@example.org', '2020-01-01', '2099-12-31', 1),
+    (60002, 'Süd', 'München, Augsburg', 'sued@example.org', '2021-04-01', '2099-12-31', 1);
+SELECT setval(pg_get_serial_sequence('tblvertriebsregion', 'id'), 60100);
