@@ -101,7 +101,7 @@ SELECT setval('tblsignatur_signaturid_seq', 50100);
 -- J41 resubmissions (016 frmWiederVorlage). Customers: Firmen (shared with the customer group: columns
 -- only where missing) with the responsible user IDUser; KU_Kunde and KUK_V_FIRMA read them.
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS IDUser bigint;
-ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS VPID bigint;
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS VPID text;
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS FilialID bigint;
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Ort text;
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS EMail text;
@@ -119,7 +119,9 @@ DO $do$ BEGIN
         CREATE VIEW KU_Kunde AS SELECT ID, Firma AS Name, Ort FROM Firmen;
     END IF;
 END $do$;
-CREATE VIEW KUK_V_FIRMA AS SELECT ID AS IDFirma, IDUser, IDUser AS FirmaID_User, VPID, FilialID FROM Firmen;
+-- VPID: the user who is the customer's sales partner (Firmen.VPID is the partner's number).
+CREATE VIEW KUK_V_FIRMA AS SELECT f.ID AS IDFirma, f.IDUser, f.IDUser AS FirmaID_User, (SELECT u.ID FROM tblUser u WHERE u.VPID = f.VPID LIMIT 1) AS VPID,
+    f.FilialID FROM Firmen f;
 -- A user's name as the lists show it: 1 "Vorname Nachname", 2 "Nachname, Vorname".
 CREATE FUNCTION LANNENO_FORMATTED_NAME(bigint, integer) RETURNS text LANGUAGE sql STABLE AS
 $$ SELECT CASE WHEN $2 = 2 THEN Nachname || ', ' || Vorname ELSE Vorname || ' ' || Nachname END FROM tblUser WHERE ID = $1 $$;
@@ -169,3 +171,36 @@ ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Vertragsst
 ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Monat integer;
 ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Tag integer;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Vereinbarung_Timestamp timestamp;
+
+-- J19 letters. The cover letters of the first-sale run (015 FirstSaleAnschreiben, SOAP
+-- GetFirstSaleAnschreiben / DeleteFirstSaleAnschreiben) and the queue priority each is sent with
+-- (MailQueuePrioritaet: the name of its VersandPrioritaet).
+CREATE TABLE tblMailQueuePrioritaet (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO tblMailQueuePrioritaet VALUES (1, 'Hoch'), (2, 'Normal'), (3, 'Niedrig');
+CREATE TABLE tblFirstSaleAnschreiben (ID serial PRIMARY KEY, Stichwort text, Vorlage text, Datainame text, DatumErmitteln boolean,
+    EmailSenden boolean, Postversand boolean, IDEmail integer, IDKonfig integer, Kontakt_ExternerTeilnehmer text, Kontakt_Mitarbeiter text,
+    KontaktartGas integer, KontaktartStrom integer, KontaktStatusGas integer, KontaktStatusStrom integer, WiedervorlageDatum text,
+    VersandPrioritaet integer NOT NULL DEFAULT 2 REFERENCES tblMailQueuePrioritaet);
+INSERT INTO tblFirstSaleAnschreiben (ID, Stichwort, Vorlage, Datainame, DatumErmitteln, EmailSenden, Postversand, Kontakt_Mitarbeiter, VersandPrioritaet) VALUES
+    (50001, 'Begrüßung Neukunde Strom', 'Begruessung_Strom.docx', 'Begruessung_{Mitgliedsnr}.pdf', true, true, false, 'admin', 1),
+    (50002, 'Lieferbeginn Gas', 'Lieferbeginn_Gas.docx', 'Lieferbeginn_{Mitgliedsnr}.pdf', true, false, true, 'admin', 2),
+    (50003, 'Preisanpassung', 'Preisanpassung.docx', 'Preis_{Mitgliedsnr}.pdf', false, true, true, 'mmuster', 3);
+SELECT setval('tblfirstsaleanschreiben_id_seq', 50100);
+-- Members whose letters go out without attachments (016 frmFSAnschreibenAnhangAusnahme*; the billing
+-- database's schema ABRECHNUNGSAUSGABE).
+CREATE SCHEMA IF NOT EXISTS ABRECHNUNGSAUSGABE;
+CREATE TABLE ABRECHNUNGSAUSGABE.Fakt_Anschlag_ANSCHREIBEN_ANHANG_AUSNAHME (ID serial PRIMARY KEY,
+    FIRSTSALE_ANSCHREIBEN_ID integer REFERENCES tblFirstSaleAnschreiben ON DELETE SET NULL, MITGLIEDSNR bigint NOT NULL UNIQUE);
+INSERT INTO ABRECHNUNGSAUSGABE.Fakt_Anschlag_ANSCHREIBEN_ANHANG_AUSNAHME (FIRSTSALE_ANSCHREIBEN_ID, MITGLIEDSNR) VALUES (NULL, 50001), (50001, 50002);
+
+-- J21 mail sending (016 DsgvoMailversand): addresses no mail may go to, and how long a prospect's data
+-- is kept after a mail (Ref_Id/Ref_Type: the customer or delivery point, UserAgreementReferenceType).
+CREATE TABLE tblMailversandSperrAdresse (MailversandSperrAdresseID serial PRIMARY KEY, EmailAdresse text NOT NULL);
+CREATE VIEW MailversandSperrAdresse AS SELECT * FROM tblMailversandSperrAdresse;
+INSERT INTO tblMailversandSperrAdresse VALUES (50001, 'werbung-nein@example.org'), (50002, 'info@muster-gmbh.example');
+SELECT setval('tblmailversandsperradresse_mailversandsperradresseid_seq', 50100);
+CREATE TABLE tblInteressentenSpeicherfrist (InteressentenSpeicherfristID serial PRIMARY KEY, LoeschDatum timestamp NOT NULL,
+    ReferenzID bigint NOT NULL, ReferenzType integer NOT NULL);
+CREATE VIEW InteressentenSpeicherfrist AS SELECT *, ReferenzID AS Ref_Id, ReferenzType AS Ref_Type FROM tblInteressentenSpeicherfrist;
+INSERT INTO tblInteressentenSpeicherfrist VALUES (50001, '2027-06-30', 50002, 1);
+SELECT setval('tblinteressentenspeicherfrist_interessentenspeicherfristid_seq', 50100);
