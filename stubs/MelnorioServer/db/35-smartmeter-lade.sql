@@ -88,3 +88,54 @@ BEGIN
 END $$;
 INSERT INTO tblAmpelauskunft VALUES (30001, 'Grün'), (30002, 'Rot') ON CONFLICT DO NOTHING;
 INSERT INTO tblBoniCheck VALUES (30001, 'Ohne Befund') ON CONFLICT DO NOTHING;
+
+-- J15 charging-station delivery points (016 frmLadeAs, opened from frmFirma; 015 ChargingStationDs/DbHandler): one
+-- table per table of the typed DataSet with its columns and types (the DataSet merges what the SQL returns), plus the
+-- deletion marks the DbHandler filters on (tblLadeAS.Del_Date, tblLadeOrder.Del_Datum).
+CREATE TABLE IF NOT EXISTS tblLadeOrder (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeOrder ADD COLUMN IF NOT EXISTS IDLadeAs bigint, ADD COLUMN IF NOT EXISTS IDFirma bigint, ADD COLUMN IF NOT EXISTS ASStatusID integer, ADD COLUMN IF NOT EXISTS IDAnschlusstermin bigint, ADD COLUMN IF NOT EXISTS IDLiefertermin bigint, ADD COLUMN IF NOT EXISTS IDAbnahmestelle bigint, ADD COLUMN IF NOT EXISTS Anlage bigint, ADD COLUMN IF NOT EXISTS Aufloesung integer, ADD COLUMN IF NOT EXISTS UserCreated text, ADD COLUMN IF NOT EXISTS MpNrZaehler text, ADD COLUMN IF NOT EXISTS VPID text, ADD COLUMN IF NOT EXISTS VPIDonBehalfOf text;
+CREATE TABLE IF NOT EXISTS tblLadeOrderPosition (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeOrderPosition ADD COLUMN IF NOT EXISTS IDLadeOrder bigint, ADD COLUMN IF NOT EXISTS IDLadeTurnus bigint, ADD COLUMN IF NOT EXISTS IDProdukt bigint, ADD COLUMN IF NOT EXISTS IDProductParent bigint, ADD COLUMN IF NOT EXISTS Angebot boolean, ADD COLUMN IF NOT EXISTS AngebotOld boolean, ADD COLUMN IF NOT EXISTS Aufloesung integer, ADD COLUMN IF NOT EXISTS Menge integer, ADD COLUMN IF NOT EXISTS ProduktName text, ADD COLUMN IF NOT EXISTS ProduktNr text, ADD COLUMN IF NOT EXISTS IDAbnahmestelle bigint, ADD COLUMN IF NOT EXISTS MpNrZaehler text, ADD COLUMN IF NOT EXISTS Herkunft text;
+CREATE TABLE IF NOT EXISTS tblLadeTermin (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeTermin ADD COLUMN IF NOT EXISTS IDOrder bigint, ADD COLUMN IF NOT EXISTS Bemerkung text, ADD COLUMN IF NOT EXISTS Deleted boolean;
+CREATE TABLE IF NOT EXISTS tblAbnahmestellenStatus (ASStatusID integer PRIMARY KEY);
+ALTER TABLE tblAbnahmestellenStatus ADD COLUMN IF NOT EXISTS Description text;
+CREATE TABLE IF NOT EXISTS tblLadeLeistung (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeLeistung ADD COLUMN IF NOT EXISTS WertInKW numeric(18,4);
+CREATE TABLE IF NOT EXISTS tblUmsatzsteuer (ID integer PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS tblLadeTurnus (ID bigint PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS tblLadeAS (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeAS ADD COLUMN IF NOT EXISTS IDFirma bigint, ADD COLUMN IF NOT EXISTS IDAdresse bigint, ADD COLUMN IF NOT EXISTS Anlage bigint, ADD COLUMN IF NOT EXISTS EMail text, ADD COLUMN IF NOT EXISTS EMailVertraglicheUmsetzung boolean, ADD COLUMN IF NOT EXISTS Telefon1Vorwahl bigint, ADD COLUMN IF NOT EXISTS Telefon1 text, ADD COLUMN IF NOT EXISTS Telefon2Vorwahl bigint, ADD COLUMN IF NOT EXISTS Telefon2 text, ADD COLUMN IF NOT EXISTS FaxVorwahl bigint, ADD COLUMN IF NOT EXISTS Fax text;
+CREATE TABLE IF NOT EXISTS tblLadeOrderPositionLeistung (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeOrderPositionLeistung ADD COLUMN IF NOT EXISTS IDOrder bigint, ADD COLUMN IF NOT EXISTS IDOrderPosition bigint, ADD COLUMN IF NOT EXISTS IDLeistung bigint;
+CREATE TABLE IF NOT EXISTS tblOrderNumber (ID bigint PRIMARY KEY);
+ALTER TABLE tblOrderNumber ADD COLUMN IF NOT EXISTS IDOrder bigint, ADD COLUMN IF NOT EXISTS IDOrderType integer, ADD COLUMN IF NOT EXISTS Nummer text, ADD COLUMN IF NOT EXISTS OrderNumberLong bigint, ADD COLUMN IF NOT EXISTS Text text, ADD COLUMN IF NOT EXISTS IDDoc bigint;
+CREATE TABLE IF NOT EXISTS tblOrderType (ID integer PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS tblLadeProductDocument (IDProduct bigint PRIMARY KEY);
+ALTER TABLE tblLadeProductDocument ADD COLUMN IF NOT EXISTS IDProductRoot bigint;
+CREATE TABLE IF NOT EXISTS tblCalendarEvents (ID bigint PRIMARY KEY);
+ALTER TABLE tblCalendarEvents ADD COLUMN IF NOT EXISTS IDOrder bigint;
+CREATE TABLE IF NOT EXISTS tblLadeOrderSubscription (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeOrderSubscription ADD COLUMN IF NOT EXISTS IDOrder bigint;
+CREATE TABLE IF NOT EXISTS tblLadeASFirmenbeziehung (ID bigint PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS tblPowerSelectionPerOrder (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeAS ADD COLUMN IF NOT EXISTS Del_Date timestamp;
+-- The DbHandler selects the positions of an order by IDOrder, the DataSet names the order IDLadeOrder.
+ALTER TABLE tblLadeOrderPosition ADD COLUMN IF NOT EXISTS IDOrder bigint GENERATED ALWAYS AS (IDLadeOrder) STORED;
+ALTER TABLE tblLadeOrder ADD COLUMN IF NOT EXISTS Del_Datum timestamp;
+-- Contact kinds and the charging actions with their resources (015 KontaktDbHandler.MergeLookupTables).
+CREATE TABLE IF NOT EXISTS tblKontaktart (ID bigint PRIMARY KEY);
+ALTER TABLE tblKontaktart ADD COLUMN IF NOT EXISTS Beschreibung text;
+CREATE TABLE IF NOT EXISTS tblRessource (ID bigint PRIMARY KEY, Bezeichnung text, Typ integer, Prioritaet integer);
+CREATE TABLE IF NOT EXISTS tblLadeAktion (ID bigint PRIMARY KEY, IDRessource bigint REFERENCES tblRessource, Bezeichnung text);
+-- A charging station of customer 30001 with an offer (status 1) for a wallbox and an order (status 2) for a
+-- charging column; a second station whose only order is deleted stays out of the customer's list.
+INSERT INTO tblAbnahmestellenStatus (ASStatusID, Description) VALUES (1, 'Angebot'), (2, 'Bestellt'), (3, 'Installiert') ON CONFLICT DO NOTHING;
+INSERT INTO tblLadeAS (ID, IDFirma, Anlage, EMail, Telefon1) VALUES (30001, 30001, 1, 'lade@lademann.example', '4213000101'),
+    (30002, 30001, 2, NULL, NULL) ON CONFLICT DO NOTHING;
+INSERT INTO tblLadeOrder (ID, IDLadeAs, IDFirma, ASStatusID, Anlage, UserCreated, Del_Datum) VALUES
+    (30001, 30001, 30001, 1, 1, 'admin', NULL), (30002, 30001, 30001, 2, 1, 'admin', NULL),
+    (30003, 30002, 30001, 1, 2, 'admin', '2026-06-01') ON CONFLICT DO NOTHING;
+INSERT INTO tblLadeOrderPosition (ID, IDLadeOrder, IDProdukt, Angebot, Menge, ProduktName, ProduktNr) VALUES
+    (30001, 30001, 30001, true, 1, 'Wallbox 11 kW', 'WB-11'), (30002, 30002, 30002, false, 1, 'Ladesäule 22 kW doppelt', 'ABL-22-D')
+    ON CONFLICT DO NOTHING;

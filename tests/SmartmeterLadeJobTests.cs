@@ -1,0 +1,86 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using lanneno.Data.DeliveryPoint.ChargingStation;
+using lanneno.Data.Entities.LadeAS;
+using lanneno.Data.Repositories.LadeAS;
+using lanneno.Data.User;
+using lanneno.SQL;
+using LANNENO.UI.Winforms.Authentication;
+using Newtonsoft.Json;
+using Telerik.WinControls.UI;
+using Verwaltung.Formulare.LadeAS;
+using Verwaltung.Services;
+using Xunit;
+
+namespace Lanneno.Tests
+{
+    /// <summary>
+    /// The charging jobs against the running stand-in server and its seeded rows (IDs 30000–39999): the charging
+    /// products (J60, frmLadeVerwaltung and frmLadeEdit) and the charging stations of a customer (J15, the data
+    /// frmLadeAs loads).
+    /// </summary>
+    [Collection("Verwaltung.ServerConnection")]
+    public class SmartmeterLadeJobTests
+    {
+        public SmartmeterLadeJobTests()
+        {
+            lanneno.ServiceFactory.LoggerFactory ??= new Microsoft.Extensions.Logging.LoggerFactory();
+            ServerConnection.Init(new AuthenticationService());
+            Assert.True(JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("admin", "{}")).LoginSuccess);
+        }
+
+        private static T Feld<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        [Fact]
+        public void Ladeprodukte_ListeZeigtDieProdukte_UndEinNeuesProduktWirdGespeichert()
+        {
+            using (var liste = new frmLadeVerwaltung())
+            {
+                liste.Show();
+                Application.DoEvents();
+                var produkte = Feld<RadGridView>(liste, "gridLade").Rows.Select(r => ((LadeProdukt)r.DataBoundItem).ProduktNr).ToList();
+                Assert.Contains("WB-11", produkte);
+                Assert.Contains("ABL-22-D", produkte);
+            }
+
+            var neu = new LadeProdukt();
+            using (var edit = new frmLadeEdit(neu))
+            {
+                edit.Show();
+                Feld<RadTextBox>(edit, "HerstellerRadTextBox").Text = "Testwerk";
+                Feld<RadTextBox>(edit, "ProduktNrRadTextBox").Text = "TW-60";
+                Feld<RadButton>(edit, "JetztRadButton").PerformClick();
+                Feld<RadButton>(edit, "SpeichernRadButton").PerformClick();
+            }
+
+            try
+            {
+                LadeProdukt gespeichert = LadeASRepository.Current.GetLadeProdukte().Single(p => p.ProduktNr == "TW-60");
+                Assert.Equal("Testwerk", gespeichert.Hersteller);
+                Assert.Equal(1, gespeichert.LadeKategorieId);
+            }
+            finally
+            {
+                SqlAccessor.Execute("DELETE FROM tblLadeProdukt WHERE ProduktNr = 'TW-60'");
+            }
+        }
+
+        [Fact]
+        public void Ladeproduktpreis_AktuellIstDerZuletztBegonnene()
+        {
+            Assert.Equal(949.00m, LadeASRepository.Current.GetLadeProduktPreisAktuell(30001).Preis);
+            Assert.Null(LadeASRepository.Current.GetLadeProduktPreisAktuell(30003));
+        }
+
+        [Fact]
+        public void Ladestationen_EinesKunden_OhneDieNurGeloeschtBestellten()
+        {
+            ChargingStationDs ds = new ChargingStationDataHandler().LoadByFirmaId(null, 30001);
+
+            Assert.Equal(new long[] { 30001 }, ds.tblLadeAS.Select(r => r.ID).ToArray());
+            Assert.Equal(3, ds.tblLadeOrder.Count);
+            Assert.Equal("WB-11", ds.tblLadeOrderPosition.Single(p => p.IDLadeOrder == 30001).ProduktNr);
+        }
+    }
+}
