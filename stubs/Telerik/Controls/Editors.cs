@@ -296,6 +296,13 @@ namespace Telerik.WinControls.UI
                     SetToNullValue();
                     return;
                 }
+                // The designers write German dates ("31.05.2021"); the machine's culture may not read them.
+                if (DateTime.TryParse(value, System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out DateTime date)
+                    || DateTime.TryParse(value, System.Globalization.CultureInfo.GetCultureInfo("de-DE"), System.Globalization.DateTimeStyles.None, out date))
+                {
+                    SetDate(date);
+                    return;
+                }
                 if (!DateTime.TryParse(value, out _)) return;
 
                 isNull = false;
