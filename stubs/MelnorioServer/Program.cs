@@ -130,6 +130,8 @@ app.MapPost("/api/Kooperationsvertraege/GetZugewieseneSonderkonditionsvertraege"
     return new { Sonderkondition = vertraege };
 });
 
+app.MapAbnahmestellen();
+app.MapAsListe();
 app.Run();
 
 record ZuordnungsRequest(IEnumerable<long> ZuweisendeIDs, int SonderkonditionID, int ProduktID);

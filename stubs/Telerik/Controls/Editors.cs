@@ -303,11 +303,6 @@ namespace Telerik.WinControls.UI
                     SetDate(date);
                     return;
                 }
-                if (!DateTime.TryParse(value, out _)) return;
-
-                isNull = false;
-                ApplyFormat();
-                base.Text = value;
             }
         }
 
