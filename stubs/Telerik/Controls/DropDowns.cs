@@ -324,7 +324,12 @@ namespace Telerik.WinControls.UI
             get => DataSource != null ? base.SelectedValue : SelectedItem?.Value;
             set
             {
-                if (DataSource != null)
+                if (DataSource != null && string.IsNullOrEmpty(ValueMember))
+                {
+                    // Without a value member an item is its own value (Telerik selects the equal item; Mono's list throws).
+                    SelectedIndex = base.Items.IndexOf(value);
+                }
+                else if (DataSource != null)
                 {
                     // A value member the items lack matches no item (Telerik selects none; Mono's list throws).
                     object first = base.Items.Count > 0 ? base.Items[0] : null;

@@ -108,7 +108,7 @@ namespace Verwaltung.Formulare.Vertragsverwaltung
             // 
             // IDAGB
             // 
-            this.IDAGB.DisplayMember = "Bezeichnung";
+            this.IDAGB.DisplayMember = "Beschreibung";
             this.IDAGB.DropDownStyle = Telerik.WinControls.RadDropDownStyle.DropDownList;
             this.IDAGB.Location = new System.Drawing.Point(196, 55);
             this.IDAGB.Name = "IDAGB";
@@ -120,7 +120,7 @@ namespace Verwaltung.Formulare.Vertragsverwaltung
             // 
             // IDSmartmeterpakettyp
             // 
-            this.IDSmartmeterpakettyp.DisplayMember = "Bezeichnung";
+            this.IDSmartmeterpakettyp.DisplayMember = "Beschreibung";
             this.IDSmartmeterpakettyp.DropDownStyle = Telerik.WinControls.RadDropDownStyle.DropDownList;
             this.IDSmartmeterpakettyp.Location = new System.Drawing.Point(196, 81);
             this.IDSmartmeterpakettyp.Name = "IDSmartmeterpakettyp";
@@ -278,7 +278,7 @@ namespace Verwaltung.Formulare.Vertragsverwaltung
             // 
             // Kuendigungsgrund
             // 
-            this.Kuendigungsgrund.DisplayMember = "Bezeichnung";
+            this.Kuendigungsgrund.DisplayMember = "Beschreibung";
             this.Kuendigungsgrund.DropDownStyle = Telerik.WinControls.RadDropDownStyle.DropDownList;
             this.Kuendigungsgrund.Location = new System.Drawing.Point(196, 289);
             this.Kuendigungsgrund.Name = "Kuendigungsgrund";
@@ -392,13 +392,13 @@ namespace Verwaltung.Formulare.Vertragsverwaltung
             // 
             // IDInstallationsKostenBerechnungsArt
             // 
-            this.IDInstallationsKostenBerechnungsArt.DisplayMember = "Bezeichnung";
+            this.IDInstallationsKostenBerechnungsArt.DisplayMember = "Beschreibung";
             this.IDInstallationsKostenBerechnungsArt.DropDownStyle = Telerik.WinControls.RadDropDownStyle.DropDownList;
             this.IDInstallationsKostenBerechnungsArt.Location = new System.Drawing.Point(196, 367);
             this.IDInstallationsKostenBerechnungsArt.Name = "IDInstallationsKostenBerechnungsArt";
             this.IDInstallationsKostenBerechnungsArt.Size = new System.Drawing.Size(234, 20);
             this.IDInstallationsKostenBerechnungsArt.TabIndex = 29;
-            this.IDInstallationsKostenBerechnungsArt.ValueMember = "ID";
+            this.IDInstallationsKostenBerechnungsArt.ValueMember = "InstallationsKostenBerechnungsArtID";
             // 
             // lblInstallationsKostenBerechnungsArt
             // 
