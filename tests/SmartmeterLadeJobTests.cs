@@ -2,6 +2,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using lanneno.Data.DeliveryPoint.ChargingStation;
+using lanneno.Data.Entities.AS;
+using lanneno.Data.Repositories.AS;
 using lanneno.Data.Entities.LadeAS;
 using lanneno.Data.Repositories.LadeAS;
 using lanneno.Data.User;
@@ -10,15 +12,16 @@ using LANNENO.UI.Winforms.Authentication;
 using Newtonsoft.Json;
 using Telerik.WinControls.UI;
 using Verwaltung.Formulare.LadeAS;
+using Verwaltung.Formulare.Vertragsverwaltung;
 using Verwaltung.Services;
 using Xunit;
 
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The charging jobs against the running stand-in server and its seeded rows (IDs 30000–39999): the charging
-    /// products (J60, frmLadeVerwaltung and frmLadeEdit) and the charging stations of a customer (J15, the data
-    /// frmLadeAs loads).
+    /// The smart-meter and charging jobs against the running stand-in server and its seeded rows (IDs 30000–39999):
+    /// the packages of a smart-meter contract (J14, frmSMPaketEdit), the charging products (J60, frmLadeVerwaltung and
+    /// frmLadeEdit) and the charging stations of a customer (J15, the data frmLadeAs loads).
     /// </summary>
     [Collection("Verwaltung.ServerConnection")]
     public class SmartmeterLadeJobTests
@@ -31,6 +34,30 @@ namespace Lanneno.Tests
         }
 
         private static T Feld<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        [Fact]
+        public void SmartmeterPaket_NeuesPaketDesVertragsWirdGespeichert()
+        {
+            using (var edit = new frmSMPaketEdit(null, 30001, 30010, 0))
+            {
+                edit.Show();
+                Feld<RadDropDownList>(edit, "IDSmartmeterpakettyp").SelectedIndex = 0;
+                Feld<RadTextBox>(edit, "Sonderregelungen").Text = "Testpaket";
+                Feld<RadButton>(edit, "btnSpeichern").PerformClick();
+            }
+
+            try
+            {
+                SMPaket paket = SmartmeterASRepository.GetSMPakete(30010).Single(p => p.Sonderregelungen == "Testpaket");
+                Assert.Equal(4, paket.IDAGB);
+                Assert.Equal(30001, paket.IDPakettyp);
+                Assert.Equal(20.00m, paket.PreisproJahrnetto);
+            }
+            finally
+            {
+                SqlAccessor.Execute("DELETE FROM tblSMPaket WHERE Sonderregelungen = 'Testpaket'");
+            }
+        }
 
         [Fact]
         public void Ladeprodukte_ListeZeigtDieProdukte_UndEinNeuesProduktWirdGespeichert()
