@@ -176,7 +176,10 @@ namespace lanneno.Data.Repositories.Kunden
 
         public static KundeEntity IstEigenerKunde(string vpid, long firmenId, enumUserGroups gruppe)
         {
-            var sqlbedingung = WhereEigeneKunden(vpid, gruppe);
+            // The condition goes inside CASE WHEN (…), so without the leading AND; a user outside the sales groups has none
+            // (no customer is his own or subordinate one).
+            var sqlbedingung = WhereEigeneKunden(vpid, gruppe, false);
+            if (sqlbedingung == "") return null;
 
             string sql = $@"SELECT case when ({sqlbedingung}) then 1 else 0 end as istNachfolger
                 FROM Firmen WHERE ID = {firmenId}";
@@ -186,7 +189,10 @@ namespace lanneno.Data.Repositories.Kunden
 
         public static KundeEntity IstUntergeordneterKunde(string vpid, long firmenId, enumUserGroups gruppe)
         {
-            var sqlbedingung = WhereUntergeordneteKunden(vpid, gruppe);
+            // The condition goes inside CASE WHEN (…), so without the leading AND; a user outside the sales groups has none
+            // (no customer is his own or subordinate one).
+            var sqlbedingung = WhereUntergeordneteKunden(vpid, gruppe, false);
+            if (sqlbedingung == "") return null;
 
             string sql = $@"SELECT case when ({sqlbedingung}) then 1 else 0 end as IstNachfolger
                 FROM Firmen WHERE ID = {firmenId}";
