@@ -227,7 +227,7 @@ namespace Verwaltung
 		/// This is static and readonly, so it is shared by all instances of this form and can only
 		/// be assigned in a static initializer.
 		/// </summary>
-		private static readonly ILogger logger;
+		private static readonly ILogger logger = lanneno.ServiceFactory.LoggerFactory.CreateLogger<frmStromAS>();
 
 		private bool tarifzusaetzeGeladen;
 
@@ -800,6 +800,10 @@ namespace Verwaltung
 			// The country codes are read once at construction and kept in a readonly list. Changes
 			// made later are not seen by an open form.
 			laenderkennzeichen = laenderkennzeichenService.AlleLaenderkennzeichenErmitteln();
+			// The country of the delivery point (cboLkz, whose LKZ FillAbnahmestelle saves) is chosen from these.
+			cboLkz.DisplayMember = "Land";
+			cboLkz.ValueMember = "LKZ";
+			cboLkz.DataSource = laenderkennzeichen;
 			// Permissions are scoped to the electricity product (enumProduct.Strom).
 			berechtigungenService = new AbnahmestelleBerechtigungenService(enumProduct.Strom, TarifzusatzClientProvider.TarifzusatzClient, logger);
 			rechnungsdatumManager = new RechnungsdatumManager();

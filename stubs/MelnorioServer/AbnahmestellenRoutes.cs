@@ -11,12 +11,17 @@ public static class AbnahmestellenRoutes
     public static void MapAbnahmestellen(this WebApplication app)
     {
         app.MapGet("/api/StromAbnahmestelle/Get", (long? aSID, Database database) => Get(database, "AbnahmestelleStrom", "Zaehlpunk", aSID));
-        app.MapPost("/api/StromAbnahmestelle/Update", (JsonObject request, Database database) => Save(database, "AbnahmestelleStrom", "Zaehlpunk", request["Strom"] as JsonObject, false));
-        app.MapPost("/api/StromAbnahmestelle/Create", (JsonObject request, Database database) => Save(database, "AbnahmestelleStrom", "Zaehlpunk", request["Strom"] as JsonObject, true));
+        app.MapPost("/api/StromAbnahmestelle/Update", async (HttpRequest request, Database database) => Save(database, "AbnahmestelleStrom", "Zaehlpunk", (await Body(request))?["Strom"] as JsonObject, false));
+        app.MapPost("/api/StromAbnahmestelle/Create", async (HttpRequest request, Database database) => Save(database, "AbnahmestelleStrom", "Zaehlpunk", (await Body(request))?["Strom"] as JsonObject, true));
         app.MapGet("/api/GasAbnahmestelle/Get", (long? aSID, Database database) => Get(database, "AbnahmestelleGas", "Zaehlpunkt", aSID));
-        app.MapPost("/api/GasAbnahmestelle/Update", (JsonObject request, Database database) => Save(database, "AbnahmestelleGas", "Zaehlpunkt", request["Gas"] as JsonObject, false));
-        app.MapPost("/api/GasAbnahmestelle/Create", (JsonObject request, Database database) => Save(database, "AbnahmestelleGas", "Zaehlpunkt", request["Gas"] as JsonObject, true));
+        app.MapPost("/api/GasAbnahmestelle/Update", async (HttpRequest request, Database database) => Save(database, "AbnahmestelleGas", "Zaehlpunkt", (await Body(request))?["Gas"] as JsonObject, false));
+        app.MapPost("/api/GasAbnahmestelle/Create", async (HttpRequest request, Database database) => Save(database, "AbnahmestelleGas", "Zaehlpunkt", (await Body(request))?["Gas"] as JsonObject, true));
     }
+
+    // The request body as it is sent: the record has members whose names differ only in case (einreichenab), which
+    // the case-insensitive binding refuses.
+    private static async Task<JsonObject> Body(HttpRequest request)
+        => JsonNode.Parse(await new StreamReader(request.Body).ReadToEndAsync()) as JsonObject;
 
     // The record: its JSON with the column values laid over it; 404 for an unknown delivery point.
     private static IResult Get(Database database, string table, string zaehlpunktName, long? asid)

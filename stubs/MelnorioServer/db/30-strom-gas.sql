@@ -1332,3 +1332,13 @@ INSERT INTO DSGVO_Formularelement (Formular_ID, ElementName, ParentName, Content
 (20002, 'dateTimePicker6', 'flowLayoutPanelAS', 0),
 (20002, 'dateTimePicker7', 'flowLayoutPanelAS', 0),
 (20002, 'dateTimePicker8', 'flowLayoutPanelAS', 0);
+
+-- Contact look-ups the editors' contact grid merges (015 KontaktDbHandler.MergeLookupTables): contact kinds, and the
+-- actions with their resources.
+CREATE TABLE IF NOT EXISTS tblKontaktart (ID integer PRIMARY KEY);
+ALTER TABLE tblKontaktart ADD COLUMN IF NOT EXISTS Beschreibung text;
+INSERT INTO tblKontaktart (ID, Beschreibung) VALUES (20001, 'Telefonat'), (20002, 'Besuch') ON CONFLICT DO NOTHING;
+CREATE TABLE IF NOT EXISTS tblRessource (ID integer PRIMARY KEY);
+ALTER TABLE tblRessource ADD COLUMN IF NOT EXISTS Bezeichnung text, ADD COLUMN IF NOT EXISTS Typ integer, ADD COLUMN IF NOT EXISTS Prioritaet integer;
+CREATE TABLE IF NOT EXISTS tblLadeAktion (ID integer PRIMARY KEY);
+ALTER TABLE tblLadeAktion ADD COLUMN IF NOT EXISTS IDRessource integer;
