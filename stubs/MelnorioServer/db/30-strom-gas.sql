@@ -1334,3 +1334,21 @@ CREATE TABLE IF NOT EXISTS tblRessource (ID integer PRIMARY KEY);
 ALTER TABLE tblRessource ADD COLUMN IF NOT EXISTS Bezeichnung text, ADD COLUMN IF NOT EXISTS Typ integer, ADD COLUMN IF NOT EXISTS Prioritaet integer;
 CREATE TABLE IF NOT EXISTS tblLadeAktion (ID integer PRIMARY KEY);
 ALTER TABLE tblLadeAktion ADD COLUMN IF NOT EXISTS IDRessource integer;
+
+-- Bank data of a delivery point, shown and saved in frmAbnahmestelleBank: read as ABNAHMESTELLE_BANK by AS_ID and
+-- PRODUKT_ID (015 AbnahmestelleBankRepository), written there by id_abnahmestelle and id_produkt (the window's SQL), and
+-- as tblAbnahmestelleBank by the entity (015 AbnahmestelleBank); made only where no other file made them.
+DO $$ BEGIN IF to_regclass('abnahmestelle_bank') IS NULL THEN
+    CREATE TABLE ABNAHMESTELLE_BANK (AbnahmestelleBankID serial PRIMARY KEY, id_abnahmestelle bigint, id_produkt integer,
+        AS_ID bigint GENERATED ALWAYS AS (id_abnahmestelle) STORED, PRODUKT_ID integer GENERATED ALWAYS AS (id_produkt) STORED,
+        Bankname text, BLZ text, Kontonr text, KontoInhaber text, IBAN text, BIC text, Sepamandat_ab timestamp, Mandatsart text,
+        Mandatstyp text, Bankverbindungen_ID bigint, Verwendungszweck text);
+END IF;
+IF to_regclass('tblabnahmestellebank') IS NULL THEN
+    CREATE VIEW tblAbnahmestelleBank AS SELECT AbnahmestelleBankID, id_abnahmestelle AS IDAbnahmestelle, id_produkt AS ProduktID, Bankname,
+        BLZ, Kontonr, KontoInhaber, IBAN, BIC, Sepamandat_ab, Mandatsart, Mandatstyp FROM ABNAHMESTELLE_BANK;
+END IF; END $$;
+INSERT INTO ABNAHMESTELLE_BANK (AbnahmestelleBankID, id_abnahmestelle, id_produkt, Bankname, KontoInhaber, IBAN, BIC, Sepamandat_ab, Mandatsart)
+VALUES (20001, 20101, 1, 'Sparkasse Bremen', 'Bäckerei Sonnenkorn GmbH', 'DE89370400440532013000', 'COBADEFFXXX', '2026-01-01', 'CORE'),
+    (20002, 20201, 2, 'Bremer Landesbank', 'Bäckerei Sonnenkorn GmbH', 'DE02290500000001234567', 'BRLADE22XXX', '2026-02-01', 'CORE')
+ON CONFLICT DO NOTHING;

@@ -189,7 +189,8 @@ namespace lanneno.SQL.SQLHelpers
             length = pID.Count;
             while (j < length)
             {
-                sbRes += "and " + pID[j].strColName + "=" + pID[j].strColValue?.ToString();
+                // The conditions are joined with AND: none before the first, spaces around the others.
+                sbRes += (j > 0 ? " and " : "") + pID[j].strColName + "=" + pID[j].strColValue?.ToString();
                 j++;
                 if (j >= length)
                 {
