@@ -411,9 +411,10 @@ namespace Verwaltung
             strKdnr = txtKdnr.Text;
         }
 
+        // LoadFirma applies Berechtigungen once the lists are filled (before that the status has no value); what
+        // InitForm did here last is not known.
         private void hFh3kmUkME()
         {
-            Berechtigungen();
         }
 
         #endregion

@@ -9,6 +9,11 @@ namespace Verwaltung
     // Designer part: the pieces use these controls but no piece declared or created them; each type is the one its use implies.
     public partial class frmFirma
     {
+        private System.Windows.Forms.Button btnBearbeiten;
+        private System.Windows.Forms.Button btnSonderkonditionen;
+        private System.Windows.Forms.Button btnVertragsDokumente;
+        private System.Windows.Forms.Button btnDatenschutzCenter;
+        private System.Windows.Forms.Button btnNewsletterEMonitor;
         private System.Windows.Forms.Button TvWXK53Lma;
         private System.Windows.Forms.Button U34XPnN3Yq;
         private System.Windows.Forms.Button AZNXbv5PjE;
@@ -1719,6 +1724,35 @@ namespace Verwaltung
             this.flowLayoutPanelAS.Controls.Add(this.grpVIP);
             this.grpWunschbonitaeten.Name = "grpWunschbonitaeten";
             this.flowLayoutPanelAS.Controls.Add(this.grpWunschbonitaeten);
+            // lannenoDistributionStamp1 is the stamp XUf4mKDdRp.
+            this.lannenoDistributionStamp1 = this.XUf4mKDdRp;
+            // The buttons whose handlers the pieces hold but no designer part declared, created like the others, and the
+            // handlers of the form and its buttons wired (no piece wired any).
+            this.btnBearbeiten = new System.Windows.Forms.Button { Name = "btnBearbeiten" };
+            this.btnSonderkonditionen = new System.Windows.Forms.Button { Name = "btnSonderkonditionen" };
+            this.btnVertragsDokumente = new System.Windows.Forms.Button { Name = "btnVertragsDokumente" };
+            this.btnDatenschutzCenter = new System.Windows.Forms.Button { Name = "btnDatenschutzCenter" };
+            this.btnNewsletterEMonitor = new System.Windows.Forms.Button { Name = "btnNewsletterEMonitor" };
+            this.flowLayoutPanelAS.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnBearbeiten, this.btnSonderkonditionen,
+                this.btnVertragsDokumente, this.btnDatenschutzCenter, this.btnNewsletterEMonitor });
+            this.Load += new System.EventHandler(this.frmFirma_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmFirma_FormClosed);
+            this.btnSpeichern.Click += new System.EventHandler(this.btnSpeichern_Click);
+            this.btnBearbeiten.Click += new System.EventHandler(this.btnBearbeiten_Click);
+            this.btnFirmaExtra.Click += new System.EventHandler(this.btnFirmaExtra_Click);
+            this.btnProdukt.Click += new System.EventHandler(this.btnProdukt_Click);
+            this.btnKundennummer.Click += new System.EventHandler(this.btnKundennummer_Click);
+            this.btnBeitrittserklaerung.Click += new System.EventHandler(this.btnBeitrittserklaerung_Click);
+            this.btnEMailAdresseAendern.Click += new System.EventHandler(this.btnEMailAdresseAendern_Click);
+            this.btnEMail.Click += new System.EventHandler(this.btnEMail_Click);
+            this.btnKaution.Click += new System.EventHandler(this.btnKaution_Click);
+            this.btnSonderkonditionen.Click += new System.EventHandler(this.btnSonderkonditionen_Click);
+            this.btnVertragsDokumente.Click += new System.EventHandler(this.btnVertragsDokumente_Click);
+            this.btnDatenschutzCenter.Click += new System.EventHandler(this.btnDatenschutzCenter_Click);
+            this.btnNewsletterEMonitor.Click += new System.EventHandler(this.btnNewsletterEMonitor_Click);
+            this.btnKooperation.Click += new System.EventHandler(this.btnKooperation_Click);
+            this.btnSecurityAbschlag.Click += new System.EventHandler(this.btnSecurityAbschlag_Click);
+            this.btnMassenaenderung.Click += new System.EventHandler(this.btnMassenaenderung_Click);
             this.lblFirmaID.Name = "lblFirmaID";
             this.flowLayoutPanelAS.Controls.Add(this.lblFirmaID);
             this.ucLANNENOTvTypUebersichtsFlagLabel.Name = "ucLANNENOTvTypUebersichtsFlagLabel";
@@ -1731,6 +1765,16 @@ namespace Verwaltung
             this.flowLayoutPanelAS.AutoScroll = true;
             this.flowLayoutPanelAS.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ClientSize = new System.Drawing.Size(1200, 800);
+            // Fields the delivery-point editors read from this form, created in the plainest layout.
+            this.FirmennameRadDropDownList = new lanneno.UI.Forms.Controls.DescriptionRadDropDownList.SSUFirmensucheDescriptionRadDropDownList();
+            this.cboKundentyp = new lanneno.UI.Forms.Controls.LannenoRadDropDownList();
+            this.AdresseControl = new LANNENO.UI.Winforms.UI.Forms.Controls.Adresse.AdresseControl();
+            this.TelefonNr1Control = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.TelefonNr2Control = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.TelefonNr3Control = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.FaxNrControl = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
+            this.flowLayoutPanelAS.Controls.AddRange(new System.Windows.Forms.Control[] { this.FirmennameRadDropDownList, this.cboKundentyp,
+                this.AdresseControl, this.TelefonNr1Control, this.TelefonNr2Control, this.TelefonNr3Control, this.FaxNrControl });
             this.Controls.Add(this.flowLayoutPanelAS);
             this.Controls.Add(this.menuStripAS);
             this.MainMenuStrip = this.menuStripAS;

@@ -250,3 +250,98 @@ INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, Mitgliedsnr, IDSta
      '2026-12-01', '2026-09-15', '2019-04-01', 1),
     (10006, 'Kiosk Eck', '4212233', 1, 10006, 1, 'Eckstraße', '9', '28203', 'Bremen', 'D', NULL, 'VP200', 1, '1',
      '2026-12-02', '2026-10-01', '2021-07-07', 1);
+
+-- The users as 015 Account.UserRepository reads them ([User]; w19 writes the same view).
+DO $$ BEGIN IF to_regclass('"user"') IS NULL THEN CREATE VIEW "user" AS SELECT * FROM tblUser; END IF; END $$;
+
+-- Forms under data-protection control (015 FormulareRepository; ZuordnungElementeWorkflow looks frmFirma up by name;
+-- w19 writes the same table).
+CREATE TABLE IF NOT EXISTS DSGVO_Formular (ID serial PRIMARY KEY);
+ALTER TABLE DSGVO_Formular ADD COLUMN IF NOT EXISTS Name text;
+INSERT INTO DSGVO_Formular (ID, Name) VALUES (10001, 'frmFirma') ON CONFLICT DO NOTHING;
+
+-- What a form shows per data-protection state (015 FormularElementeRepository.GetSichtbareElemente: the elements of
+-- the form whose content row of the state's table is visible, or with Content_ID 0). ZuordnungElementeWorkflow hides
+-- every control of frmFirma and shows the listed ones: here every element of the customer file, in each state.
+CREATE TABLE IF NOT EXISTS DSGVO_FormularElement (ID serial PRIMARY KEY);
+ALTER TABLE DSGVO_FormularElement ADD COLUMN IF NOT EXISTS Formular_ID integer, ADD COLUMN IF NOT EXISTS ElementName text,
+    ADD COLUMN IF NOT EXISTS ElementText text, ADD COLUMN IF NOT EXISTS ParentID integer, ADD COLUMN IF NOT EXISTS ParentName text,
+    ADD COLUMN IF NOT EXISTS Content_ID integer NOT NULL DEFAULT 0;
+CREATE TABLE IF NOT EXISTS StatusAktiv (StatusAktiv_ID integer PRIMARY KEY, Sichtbar integer NOT NULL DEFAULT 1);
+CREATE TABLE IF NOT EXISTS StatusInAnpassung (StatusInAnpassung_ID integer PRIMARY KEY, Sichtbar integer NOT NULL DEFAULT 1);
+CREATE TABLE IF NOT EXISTS NurLeseRechte (NurLeseRechte_ID integer PRIMARY KEY, Sichtbar integer NOT NULL DEFAULT 1);
+INSERT INTO DSGVO_FormularElement (Formular_ID, ElementName, ParentName) VALUES (10001, 'flowLayoutPanelAS', NULL), (10001, 'menuStripAS', NULL);
+INSERT INTO DSGVO_FormularElement (Formular_ID, ElementName, ParentName) SELECT 10001, n, 'flowLayoutPanelAS' FROM unnest(ARRAY[
+    'AZNXbv5PjE', 'AdresseControl', 'Ax7XO28J2r', 'BASxxKmyva', 'BLIX29aovJ', 'BVuXIZROsk', 'ChurnButton',
+    'D4fxEHrHly', 'DBdXAkxpFW', 'DHp4bS8nSD', 'DurxM8P7fG', 'ECsxivhj1M', 'E_RechnungCheckBox', 'Ejb4W8Mnkk',
+    'EmailLannenoEmailTextbox', 'FaxNrControl', 'FirmaGDBisGeneralDateTimePicker',
+    'FirmaGDUnterschriftGeneralDateTimePicker', 'FirmaGDVonGeneralDateTimePicker',
+    'FirmaVertragBisGeneralDateTimePicker', 'FirmaVertragVonGeneralDateTimePicker', 'FirmennameRadDropDownList',
+    'GasJahresverbrauchLannenoTextBox', 'GasPreisgarantie', 'GkgXnxvBGo', 'HZBX118Spa', 'I6lX9SUndy', 'ILIxmq7Nrf',
+    'IcUXo9a8Nt', 'Lastdaten', 'NotebookCompanys', 'PIJxuueyU2', 'QS2XSI1pub', 'RiMXDVgJLK', 'SAPXFFGjqw',
+    'SsGxIoNBSK', 'StromJahresverbrauchLannenoTextBox', 'StromPreisgarantie', 'TelefaxEmailGeneralTextBox',
+    'TelefonNr1Control', 'TelefonNr2Control', 'TelefonNr3Control', 'TvWXK53Lma', 'U34XPnN3Yq', 'UploadCheckBox',
+    'Urgxe9K9nG', 'VSmX0v822B', 'W7iXdfOj6h', 'Wj7XyjaBY0', 'XN5xFCZ8Uw', 'XUf4mKDdRp', 'aN34LxJNEX', 'bUtxJEbkbg',
+    'bt_nachuebertragungsenden', 'btnAenderungsprotokoll', 'btnBearbeiten', 'btnBeitrittserklaerung',
+    'btnBetreiberTarifKalk', 'btnDatenschutzCenter', 'btnDispoAuflagenErledigt', 'btnDrucken', 'btnEMail',
+    'btnEMailAdresseAendern', 'btnErweitert', 'btnExport', 'btnFirmaExtra', 'btnGeschaeftspartner', 'btnGuardObjekt',
+    'btnImport', 'btnKaution', 'btnKooperation', 'btnKopieren', 'btnKundeDeaktivieren', 'btnKundeLoeschen',
+    'btnKundennummer', 'btnLoeschen', 'btnMassenaenderung', 'btnNeu', 'btnNewsletterEMonitor',
+    'btnNutzungstypUmschalten', 'btnProdukt', 'btnPromobox', 'btnProvisionBerechnen', 'btnProvisionHistorie',
+    'btnProvisionStorno', 'btnProvisionUebersicht', 'btnSecurityAbschlag', 'btnSonderTarif', 'btnSonderfunktionen',
+    'btnSonderkonditionen', 'btnSpeichern', 'btnStornieren', 'btnTelVerification', 'btnUVPSuchen', 'btnUebernehmen',
+    'btnVermittlerWechseln', 'btnVertragsDokumente', 'btnVertragsdaten', 'btnWettbewerbsdaten',
+    'btnWettbewerbsvergleich', 'btnZstEmailAnfordern', 'btnZusatzinfo', 'btn_eopka', 'button1', 'button10',
+    'button11', 'button12', 'button13', 'button14', 'button15', 'button16', 'button17', 'button18', 'button19',
+    'button2', 'button3', 'button4', 'button5', 'button6', 'button7', 'button8', 'button9', 'c5Yxn0KS3D',
+    'cGT4guYAAT', 'cbLookup', 'cbMandatsreferenz', 'cboAnrede', 'cboBonitaet', 'cboFirmenart', 'cboFirmentyp',
+    'cboFunktionen', 'cboHauptfirma', 'cboJuristische', 'cboKDNrModus', 'cboKontoart', 'cboKundentyp', 'cboOptin',
+    'cboQVStatus', 'cboRechtsform', 'cboSPAModusGas', 'cboSPAModusStrom', 'cboSpaTyp', 'cboStatus', 'cboTarif',
+    'cboUntervermittler', 'cboVIP', 'cboVermittler', 'cboVersandart', 'cboVertriebskanal', 'cboZusatzvereinbarung',
+    'checkBox1', 'checkBox2', 'checkBox3', 'checkBox4', 'chkAT2', 'chkAutoladeLeasing', 'chkGesperrt',
+    'chkKFZIsLeasing', 'chkLadetechnik', 'chkLadetechnikIsLeasing', 'chkMangellisteGeprueft', 'chkMybueroFreigabe',
+    'chkOptinBestaetigt', 'dRTXq2X45x', 'dZaxv3BCC6', 'daFxwfKa84', 'dtbEnergielieferant', 'dtbStromanbietertarif',
+    'dtnAngebotAm', 'dtnAuftragAm', 'dtnBestaetigungsschreibenAm', 'dtnDatumMindestumsatz',
+    'dtnFirmaDatumZahlungszielSetztDiese', 'dtnGruendungsjahr', 'dtnStornoAm', 'dtnVerlautbarung', 'dtnVertrag',
+    'dtpAuftragsdatum', 'dtpBeginn', 'dtpEintrittsdatum', 'dtpEnde', 'dtpKuendigungAm', 'dtpKuendigungZum',
+    'dtpStatusDatum', 'erWXYZoYtL', 'fAkxlH2FYL', 'groupBox1', 'groupBox10', 'groupBox2', 'groupBox3', 'groupBox4',
+    'groupBox5', 'groupBox6', 'groupBox7', 'groupBox8', 'groupBox9', 'grpAnsprechpartner', 'grpAuskunftei',
+    'grpEnergieversorger', 'grpFinanzen', 'grpKennzeichen', 'grpLieferdaten', 'grpStammdaten',
+    'grpSubAnsprechpartner', 'grpVIP', 'grpWunschbonitaeten', 'hwGxrlaGH2', 'i1R4YDcGbT', 'iTE4Is9aGB', 'j9FxclF8e9',
+    'label1', 'label10', 'label11', 'label12', 'label13', 'label14', 'label15', 'label16', 'label17', 'label18',
+    'label19', 'label2', 'label20', 'label21', 'label22', 'label23', 'label24', 'label25', 'label26', 'label27',
+    'label28', 'label29', 'label3', 'label30', 'label31', 'label32', 'label33', 'label34', 'label35', 'label36',
+    'label37', 'label38', 'label39', 'label4', 'label40', 'label41', 'label42', 'label43', 'label44', 'label45',
+    'label46', 'label47', 'label48', 'label49', 'label5', 'label50', 'label51', 'label52', 'label53', 'label54',
+    'label55', 'label56', 'label57', 'label58', 'label59', 'label6', 'label60', 'label7', 'label8', 'label9',
+    'lannenoComboBox1', 'lannenoComboBox2', 'lannenoComboBox3', 'lannenoComboBox4', 'lannenoComboBox5',
+    'lannenoPOADropDownList', 'lannenoPanel1', 'lannenoTextBox1', 'lannenoTextBox10', 'lannenoTextBox11',
+    'lannenoTextBox12', 'lannenoTextBox13', 'lannenoTextBox2', 'lannenoTextBox3', 'lannenoTextBox4',
+    'lannenoTextBox5', 'lannenoTextBox6', 'lannenoTextBox7', 'lannenoTextBox8', 'lannenoTextBox9', 'lblBonus',
+    'lblFirmaID', 'lblIntern', 'lblKundenVP', 'lblProvisionsart', 'lblProvisionsbetrag', 'lblProvisionssatz',
+    'lblRA', 'lblRA_S', 'lblRD', 'lblRL_S', 'lblRabatt', 'lblRechtsform', 'lblSPAModusGas', 'lblSPAModusStrom',
+    'lblSonderkondition', 'lblSpaTyp', 'lblTG', 'lblTG_S', 'lblURA_S', 'lblUVP', 'lblVD', 'lblVIP', 'mPtx24mpSL',
+    'mitgliedCombobox', 'nAN4d1kGf1', 'nAkx3Q6XbF', 'oJs4TWMFFc', 'pYOx0yHjeo', 'panel1', 'panel2', 'pictureBox1',
+    'pnlDispoAuflagen', 'pnlNeuanlage', 'q4OXWQB8wo', 'qtmxC0GNWf', 'radButton1', 'radButton10', 'radButton11',
+    'radButton12', 'radButton13', 'radButton14', 'radButton15', 'radButton16', 'radButton17', 'radButton18',
+    'radButton19', 'radButton2', 'radButton20', 'radButton21', 'radButton22', 'radButton23', 'radButton24',
+    'radButton25', 'radButton26', 'radButton3', 'radButton4', 'radButton5', 'radButton6', 'radButton7', 'radButton8',
+    'radButton9', 'radCheckBox1', 'radCheckBox2', 'radCheckBox3', 'radCheckBox4', 'radCheckBox5', 'radCheckBox6',
+    'radLabel1', 'radLabel2', 'sHJXQkOQ1Y', 'tabControl1', 'txtArbeitsweise', 'txtBIC', 'txtBLZ', 'txtBank',
+    'txtBankname', 'txtBic', 'txtBlz', 'txtBonus', 'txtFestnetznummer', 'txtGasEnergielieferant',
+    'txtGasNeuECnummer', 'txtGasVertragsnr', 'txtGas_VBL_Netz', 'txtGeschGrs', 'txtIBAN', 'txtIban', 'txtIntern',
+    'txtInternet', 'txtInternetVergleich', 'txtKdnr', 'txtKonto', 'txtKontoinhaber', 'txtKontoname', 'txtKontonr',
+    'txtKundenVP', 'txtKundennr', 'txtLand', 'txtName', 'txtNotiz1', 'txtNotiz2', 'txtNotiz3', 'txtRA', 'txtRA_S',
+    'txtRD', 'txtRL_S', 'txtRabatt', 'txtRechtsform', 'txtSepa', 'txtSonderkondition',
+    'txtStromecelestellieferstelle', 'txtSuchwort', 'txtTG', 'txtTG_S', 'txtTelefax', 'txtTitel', 'txtURA',
+    'txtURA_S', 'txtUVP', 'txtUmsatzHT', 'txtUmsatzW', 'txtUmsatzWE', 'txtUnternehmensleitbild', 'txtVD', 'txtVPNr',
+    'txtVertragsnummer', 'txtVorname', 'txtZaehlernummer', 'txtZaehlerstand', 'ucLANNENOTvTypUebersichtsFlagLabel',
+    'v6w41vskGl', 'vQs4iUQuel', 'wEgXsGYnUl', 'wx0XLpHrTT', 'xtxtBankverbindung', 'xtxtOrdnungsnummer', 'yBl49R6lIy',
+    'zcdxH8CqbT']) AS n;
+
+-- Temporary data-protection releases of a customer to a user (015 DatenschutzFreigabeFirmaRepository; w19 writes the
+-- same table).
+CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Freigabe_Firma (DatenschutzFreigabeFirmaID serial PRIMARY KEY);
+ALTER TABLE DSGVO_Datenschutz_Freigabe_Firma ADD COLUMN IF NOT EXISTS User_ID bigint, ADD COLUMN IF NOT EXISTS UserName text,
+    ADD COLUMN IF NOT EXISTS Firma_ID bigint, ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true,
+    ADD COLUMN IF NOT EXISTS FreigabeFirmaBis timestamp, ADD COLUMN IF NOT EXISTS Neuerung_Gueltig_Ab timestamp;

@@ -16,7 +16,7 @@ namespace LANNENO.UI.Winforms {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("LANNENO.UI.Winforms.FontAwesome", typeof(FontAwesome).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::lanneno.Properties.PlaceholderResourceManager("LANNENO.UI.Winforms.FontAwesome", typeof(FontAwesome).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -176,9 +176,11 @@ namespace lanneno.Data.Repositories.Kunden
 
         public static KundeEntity IstEigenerKunde(string vpid, long firmenId, enumUserGroups gruppe)
         {
-            var sqlbedingung = WhereEigeneKunden(vpid, gruppe);
+            // Inside CASE WHEN the fragment takes no leading AND; a group without restriction (empty fragment) sees
+            // every customer.
+            var sqlbedingung = WhereEigeneKunden(vpid, gruppe, false);
 
-            string sql = $@"SELECT case when ({sqlbedingung}) then 1 else 0 end as istNachfolger
+            string sql = $@"SELECT case when ({(sqlbedingung == "" ? "1 = 1" : sqlbedingung)}) then 1 else 0 end as istNachfolger
                 FROM Firmen WHERE ID = {firmenId}";
 
             return SqlAccessor.GetEntity<KundeEntity>(sql);
@@ -186,9 +188,9 @@ namespace lanneno.Data.Repositories.Kunden
 
         public static KundeEntity IstUntergeordneterKunde(string vpid, long firmenId, enumUserGroups gruppe)
         {
-            var sqlbedingung = WhereUntergeordneteKunden(vpid, gruppe);
+            var sqlbedingung = WhereUntergeordneteKunden(vpid, gruppe, false);
 
-            string sql = $@"SELECT case when ({sqlbedingung}) then 1 else 0 end as IstNachfolger
+            string sql = $@"SELECT case when ({(sqlbedingung == "" ? "1 = 1" : sqlbedingung)}) then 1 else 0 end as IstNachfolger
                 FROM Firmen WHERE ID = {firmenId}";
 
             return SqlAccessor.GetEntity<KundeEntity>(sql);
