@@ -284,7 +284,8 @@ namespace Telerik.WinControls.UI
             }
         }
 
-        /// <summary>An empty text empties the picker; other text is read as a date.</summary>
+        /// <summary>An empty text empties the picker; other text is read as a date, and text that is no date (the
+        /// designer writes the control's name) is ignored as Telerik's picker does.</summary>
         public override string Text
         {
             get => isNull ? "" : base.Text;
@@ -295,10 +296,13 @@ namespace Telerik.WinControls.UI
                     SetToNullValue();
                     return;
                 }
-
-                isNull = false;
-                ApplyFormat();
-                base.Text = value;
+                // The designers write German dates ("31.05.2021"); the machine's culture may not read them.
+                if (DateTime.TryParse(value, System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out DateTime date)
+                    || DateTime.TryParse(value, System.Globalization.CultureInfo.GetCultureInfo("de-DE"), System.Globalization.DateTimeStyles.None, out date))
+                {
+                    SetDate(date);
+                    return;
+                }
             }
         }
 
