@@ -67,24 +67,6 @@ public static class AsListeRoutes
         app.MapGet("/api/Leistungsentgelt/Leistungsentgelte", (Database database) =>
             database.Query("SELECT LeistungsentgeltArtID, Bezeichnung FROM LeistungsentgeltArt ORDER BY LeistungsentgeltArtID").Rows.Cast<DataRow>()
                 .Select(row => new { LeistungsentgeltArtID = Convert.ToInt32(row["leistungsentgeltartid"]), Bezeichnung = row["bezeichnung"] as string }));
-
-        // The customer as far as the reassignment reads it (the customer group serves the whole model).
-        app.MapPost("/api/Mitglied/Get", (GetMitgliedRequest request, Database database) =>
-        {
-            DataTable table = database.Query("SELECT ID, Firma, IDStatus, Deleted FROM Firmen WHERE ID = $1", request.FirmaID);
-            if (table.Rows.Count == 0)
-            {
-                return Results.NotFound(new { UserMessage = "Firma nicht gefunden.", ExceptionMessage = "Nicht gefunden." });
-            }
-            DataRow row = table.Rows[0];
-            return Results.Ok(new
-            {
-                ID = Convert.ToInt64(row["id"]),
-                Firmenname = row["firma"] as string,
-                IDStatus = row["idstatus"] as int?,
-                Deleted = row["deleted"] as int?
-            });
-        });
     }
 
     /// <summary>
@@ -100,6 +82,4 @@ public static class AsListeRoutes
     }
 
     internal record UmschreibenRequest(long ASID, long NeueFirmaID, long AktuelleFirmaID, long UserID);
-
-    internal record GetMitgliedRequest(long FirmaID);
 }

@@ -132,6 +132,7 @@ app.MapPost("/api/Kooperationsvertraege/GetZugewieseneSonderkonditionsvertraege"
 
 app.MapAbnahmestellen();
 app.MapAsListe();
+app.MapKunden();
 app.Run();
 
 record ZuordnungsRequest(IEnumerable<long> ZuweisendeIDs, int SonderkonditionID, int ProduktID);

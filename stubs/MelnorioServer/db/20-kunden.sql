@@ -27,7 +27,8 @@ CREATE TABLE IF NOT EXISTS tblDataGrid_ (Grid text PRIMARY KEY);
 CREATE TABLE IF NOT EXISTS tblGridColumnAssignment (GridColumnID integer NOT NULL, IDUser bigint, IDUserGroup integer);
 
 -- The customer (015/016 Lanneno.Api.Model.Models.Firma.Firma, REST Mitglied_Get/Update/Create): one column per
--- property of the model; Firmenname, Telefon1 and Fax are the columns Firma, Telefon and Telefax of 01-schema.sql.
+-- property of the model; Firmenname, Telefon1 and Fax are the columns Firma, Telefon and Telefax of 01-schema.sql, Name is
+-- Nachname (Name is the firm's name in the views over Firmen).
 ALTER TABLE Firmen
     ADD COLUMN IF NOT EXISTS Mitgliedsnr integer,
     ADD COLUMN IF NOT EXISTS IDStatus integer,
@@ -35,7 +36,7 @@ ALTER TABLE Firmen
     ADD COLUMN IF NOT EXISTS Titel text,
     ADD COLUMN IF NOT EXISTS Titel_Zusatz text,
     ADD COLUMN IF NOT EXISTS Vorname text,
-    ADD COLUMN IF NOT EXISTS Name text,
+    ADD COLUMN IF NOT EXISTS Nachname text,
     ADD COLUMN IF NOT EXISTS Adress_Zussatz text,
     ADD COLUMN IF NOT EXISTS Strasse text,
     ADD COLUMN IF NOT EXISTS Hausnr text,
@@ -223,7 +224,7 @@ CREATE SEQUENCE IF NOT EXISTS firmen_id_seq START 10100;
 -- The customer search's result (frmMitglieder.Suchen: SELECT * FROM KUNDENKARTE): Firma is the customer's ID (the
 -- search hands it to frmFirma.InitForm), VERWSTATUS its status, MNR_K1 its sales partner, MANDANT its client.
 CREATE VIEW KUNDENKARTE AS
-SELECT f.ID, f.ID AS Firma, f.ID AS MitgliedId, f.Mitgliedsnr, f.Firma AS Firmenname, f.Vorname, f.Name, f.Strasse, f.Hausnr,
+SELECT f.ID, f.ID AS Firma, f.ID AS MitgliedId, f.Mitgliedsnr, f.Firma AS Firmenname, f.Vorname, f.Nachname AS Name, f.Strasse, f.Hausnr,
        f.PLZ, f.Ort, f.Telefon, f.Email, f.IDStatus AS VERWSTATUS, f.VPID AS MNR_K1, f.VDID, f.IDMandant AS MANDANT, f.BEZIRK,
        f.ABTEID, f.MITGKREIS, f.FREUNDM1, f.FREUNDM2, f.FREUNDM3, f.FREUNDM4, f.GESPERRT, f.ENTFALLGRUND, f.WIEDERVORDATUM,
        f.LETZTERANRUF
@@ -345,3 +346,5 @@ CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Freigabe_Firma (DatenschutzFreigabe
 ALTER TABLE DSGVO_Datenschutz_Freigabe_Firma ADD COLUMN IF NOT EXISTS User_ID bigint, ADD COLUMN IF NOT EXISTS UserName text,
     ADD COLUMN IF NOT EXISTS Firma_ID bigint, ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true,
     ADD COLUMN IF NOT EXISTS FreigabeFirmaBis timestamp, ADD COLUMN IF NOT EXISTS Neuerung_Gueltig_Ab timestamp;
+-- New customers (REST Mitglied_Create) take their ID from firmen_id_seq.
+ALTER TABLE Firmen ALTER COLUMN ID SET DEFAULT nextval('firmen_id_seq');

@@ -107,8 +107,6 @@ namespace Telerik.WinControls.UI
         public ComponentElementTree ElementTree { get; }
         public ComponentXmlSerializationInfo XmlSerializationInfo { get; }
 
-        private bool settingDataSource;
-
         public object DataSource
         {
             get => Grid.DataSource;
