@@ -1,5 +1,5 @@
 // Stands in for the customer (Mitglied) operations of the application server's REST API (003 Mitglied_Get, _Update,
-// _Create; 016 KundeClient): the customer model read from and written to Firmen.
+// _Create; 016 KundeClient) and its categories (Kundenkategorie_Get): the customer model read from and written to Firmen.
 using System.Data;
 using System.Text.Json;
 
@@ -12,6 +12,11 @@ public static class KundenRoutes
 
     public static void MapKunden(this WebApplication app)
     {
+        // The customer categories, narrowed to the given ID or name where one is given.
+        app.MapGet("/api/Kundenkategorie/Get", (int? kundenkategorieID, string kundenkategorieName, Database database) =>
+            EntityRows.List(database.Query("SELECT ID, Bezeichnung FROM Kundenkategorie WHERE ($1::integer IS NULL OR ID = $1) "
+                + "AND ($2::text IS NULL OR Bezeichnung = $2) ORDER BY ID", kundenkategorieID, kundenkategorieName)));
+
         // The customer with the request's FirmaID, or 404 for an unknown one.
         app.MapPost("/api/Mitglied/Get", (JsonElement request, Database database) =>
         {

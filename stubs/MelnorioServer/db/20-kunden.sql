@@ -215,7 +215,7 @@ ALTER TABLE Firmen
     ADD COLUMN IF NOT EXISTS KeineGasBPKoop boolean,
     ADD COLUMN IF NOT EXISTS KennwortHash text;
 -- What the customer search filters on besides the model (frmMitglieder.Suchen: KUNDENKARTE columns of the same names).
-ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS ABTEID integer, ADD COLUMN IF NOT EXISTS MITGKREIS text,
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS GeaendertAm timestamp, ADD COLUMN IF NOT EXISTS ABTEID integer, ADD COLUMN IF NOT EXISTS MITGKREIS text,
     ADD COLUMN IF NOT EXISTS FREUNDM1 text, ADD COLUMN IF NOT EXISTS FREUNDM2 text, ADD COLUMN IF NOT EXISTS FREUNDM3 text,
     ADD COLUMN IF NOT EXISTS FREUNDM4 text, ADD COLUMN IF NOT EXISTS GESPERRT integer, ADD COLUMN IF NOT EXISTS ENTFALLGRUND text,
     ADD COLUMN IF NOT EXISTS WIEDERVORDATUM timestamp, ADD COLUMN IF NOT EXISTS LETZTERANRUF timestamp, ADD COLUMN IF NOT EXISTS BEZIRK text;
@@ -348,3 +348,14 @@ ALTER TABLE DSGVO_Datenschutz_Freigabe_Firma ADD COLUMN IF NOT EXISTS User_ID bi
     ADD COLUMN IF NOT EXISTS FreigabeFirmaBis timestamp, ADD COLUMN IF NOT EXISTS Neuerung_Gueltig_Ab timestamp;
 -- New customers (REST Mitglied_Create) take their ID from firmen_id_seq.
 ALTER TABLE Firmen ALTER COLUMN ID SET DEFAULT nextval('firmen_id_seq');
+
+-- Customer categories (REST Kundenkategorie_Get; Firmen.KundenkategorieID) and the customer's extra flags as
+-- frmFirmaExtra reads them (016 clsFirmaExtra.FirmaExtra: tblFirmaExtra by FirmaID), a view over Firmen.
+CREATE TABLE IF NOT EXISTS Kundenkategorie (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO Kundenkategorie VALUES (1, 'Gewerbe'), (2, 'Privat'), (3, 'Kommune') ON CONFLICT DO NOTHING;
+UPDATE Firmen SET KundenkategorieID = 1, KeineGasBP = true WHERE ID IN (4711, 4712, 10001, 10002, 10003, 10004, 10005, 10006);
+CREATE VIEW tblFirmaExtra AS
+SELECT ID AS FirmaID, KeineAP AS KeineStromAP, KeineStromBP, KeineGasAP, KeineGasBP, KeineGasBPKoop, KeineStromBPKoop, KeineVPRechMahn1,
+       KeineVPRechMahn2, KeineVPAbschlag, KeineVPRechnung, KeineVPRechMahnRA, Originalbeitritt, IDKundenTyp AS Kundentyp,
+       KeinLeistungsentgeltBis, KundenkategorieID
+FROM Firmen;
