@@ -359,3 +359,6 @@ SELECT ID AS FirmaID, KeineAP AS KeineStromAP, KeineStromBP, KeineGasAP, KeineGa
        KeineVPRechMahn2, KeineVPAbschlag, KeineVPRechnung, KeineVPRechMahnRA, Originalbeitritt, IDKundenTyp AS Kundentyp,
        KeinLeistungsentgeltBis, KundenkategorieID
 FROM Firmen;
+
+-- The customers open in a customer file (016 frmFirma.CloseForms: update were set offen = 0 where firmenid = …).
+CREATE TABLE IF NOT EXISTS were (firmenid bigint PRIMARY KEY, offen integer NOT NULL DEFAULT 0);

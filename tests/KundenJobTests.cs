@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using lanneno.Data.User;
+using lanneno.Konfiguration;
+using LANNENO.UI.Winforms.Authentication;
+using LANNENO.UI.Winforms.Services.Variablen;
+using Lanneno.Api.Rest.Client;
+using Newtonsoft.Json;
+using Verwaltung;
+using Verwaltung.Clients.Kunde;
+using Verwaltung.Services;
+using Xunit;
+
+namespace Lanneno.Tests
+{
+    /// <summary>
+    /// The customer search (J03, frmMitglieder) and the customer file's extra data (J04, frmFirmaExtra) through their
+    /// windows, and the customer service they rest on, against the running stand-in and its seed rows
+    /// (db/20-kunden.sql), signed in as admin (the search's role filters need RO_IT).
+    /// </summary>
+    [Collection("Verwaltung.ServerConnection")]
+    public class KundenJobTests
+    {
+        private readonly AuthenticationService _authService = new AuthenticationService();
+
+        public KundenJobTests()
+        {
+            lanneno.ServiceFactory.LoggerFactory ??= new Microsoft.Extensions.Logging.LoggerFactory();
+            ServerConnection.Init(_authService);
+            Assert.True(JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("admin", "{}")).LoginSuccess);
+            var httpClient = new System.Net.Http.HttpClient { BaseAddress = new Uri("http://127.0.0.1:5080/") };
+            httpClient.DefaultRequestHeaders.TryAddWithoutValidation("Authorization", _authService.GetCurrentUserJwt());
+            ServerConnection.UseRestClient(new MelnorioClient(httpClient));
+            KonfigurationService.Instance = new KonfigurationService(new List<IKonfigurationService> { new ApiVariablenService(() => ServerConnection.MelnorioClient) });
+            lanneno.User.UserProviderService.Instance = new lanneno.User.UserProviderService(_authService, new Verwaltung.Authentification.CrmContextUserProviderRepository());
+            new UserLogin().CheckUser(1, 0, false, true);
+        }
+
+        private static object Field(object form, string name)
+            => form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
+
+        private static void Call(object form, string name, params object[] args)
+            => form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(form, args);
+
+        [Fact]
+        public void FrmMitglieder_Suchen_ListsTheSeededCustomers_AndTheDroppedFilterNarrowsThem()
+        {
+            using (var form = new frmMitglieder())
+            {
+                form.Suchen();
+                var ids = ((DataTable)Field(form, "zgrvQWtpes")).Rows.Cast<DataRow>().Select(row => Convert.ToInt64(row["firma"])).ToList();
+                Assert.Contains(4711L, ids);
+                Assert.Contains(10001L, ids);
+                Assert.Contains(10006L, ids);
+
+                ((CheckBox)Field(form, "lJmwqQ3g1W")).Checked = true;
+                form.Suchen();
+                DataTable gefiltert = (DataTable)Field(form, "zgrvQWtpes");
+                Assert.Equal(new[] { 10006L }, gefiltert.Rows.Cast<DataRow>().Select(row => Convert.ToInt64(row["firma"])).ToArray());
+            }
+        }
+
+        [Fact]
+        public void FrmFirmaExtra_SavesTheChangedFlagsAndCategoryThroughTheCustomerService()
+        {
+            var kunden = new KundeClient();
+            Assert.False(kunden.GetFirma(10002).Value.KeineStromBP ?? false);
+            try
+            {
+                using (var extra = new frmFirmaExtra())
+                {
+                    extra.InitForm("10002");
+                    extra.Show();
+                    ((CheckBox)Field(extra, "cCBBPStrom")).Checked = true;
+                    ((Telerik.WinControls.UI.RadDropDownList)Field(extra, "cbKundenkategorie")).SelectedIndex = 2;
+                    Call(extra, "ButOK_Click", null, EventArgs.Empty);
+                }
+                var firma = kunden.GetFirma(10002).Value;
+                Assert.True(firma.KeineStromBP);
+                Assert.Equal(3, firma.KundenkategorieID);
+                Assert.Equal("Hotel Seeblick GmbH", firma.Firmenname);
+            }
+            finally
+            {
+                foreach (Form log in Application.OpenForms.Cast<Form>().Where(form => form is frmLogbucheintrag).ToList())
+                {
+                    log.Close();
+                }
+                var firma = kunden.GetFirma(10002).Value;
+                firma.KeineStromBP = false;
+                firma.KundenkategorieID = 1;
+                Assert.False(kunden.UpdateFirma(firma).IsError);
+            }
+        }
+
+        [Fact]
+        public void KundeClient_AnUnknownCustomerIsAnError_AndANewCustomerGetsTheNextNumber()
+        {
+            var kunden = new KundeClient();
+            Assert.True(kunden.GetFirma(19999).IsError);
+            Assert.True(kunden.UpdateFirma(new Lanneno.Api.Model.Models.Firma.Firma { ID = 19999, Firmenname = "Niemand" }).IsError);
+
+            var neu = kunden.InsertFirma(new Lanneno.Api.Model.Models.Firma.Firma { Firmenname = "Neukunde Test KG", Ort = "Bremen", Name = "Meyer" });
+            try
+            {
+                Assert.True(neu.ID >= 10100);
+                var gelesen = kunden.GetFirma(neu.ID).Value;
+                Assert.Equal(("Neukunde Test KG", "Bremen", "Meyer"), (gelesen.Firmenname, gelesen.Ort, gelesen.Name));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM Firmen WHERE ID = " + neu.ID);
+            }
+        }
+    }
+}
