@@ -46,6 +46,26 @@ namespace Lanneno.Tests
         private static void Call(object form, string name, params object[] args)
             => form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(form, args);
 
+        /// <summary>Closes each message box the window opens (they are modal) and counts them.</summary>
+        private static List<Form> ClosingMessageBoxes(Action action)
+        {
+            var boxes = new List<Form>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        boxes.Add(box);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return boxes;
+        }
+
         [Fact]
         public void FrmMitglieder_Suchen_ListsTheSeededCustomers_AndTheDroppedFilterNarrowsThem()
         {
@@ -114,6 +134,38 @@ namespace Lanneno.Tests
             finally
             {
                 lanneno.SQL.SqlAccessor.Execute("DELETE FROM Firmen WHERE ID = " + neu.ID);
+            }
+        }
+    
+
+        [Fact]
+        public void FrmKaution_ListsTheCustomersDeposits_RefusesAHigherSettledOne_AndSavesAnOpenOne()
+        {
+            frmFirma firma = null;
+            using (var kaution = new frmKaution())
+            {
+                kaution.InitForm("4711", ref firma);
+                kaution.Show();
+                Assert.Equal(2, ((System.Data.DataTable)((Telerik.WinControls.UI.RadGridView)Field(kaution, "rgvMain")).DataSource).Rows.Count);
+                Assert.Equal("1.00", ((Label)Field(kaution, "lblOffen")).Text);
+
+                Call(kaution, "btnNew_Click", null, EventArgs.Empty);
+                ((Control)Field(kaution, "txtBetrag")).Text = "500";
+                ((Control)Field(kaution, "txtDatum")).Text = "2026-12-14";
+                var status = (ComboBox)Field(kaution, "cboStatus");
+                status.SelectedValue = 1;
+                Assert.Single(ClosingMessageBoxes(() => Call(kaution, "btnSpeichern_Click", null, EventArgs.Empty)));
+                Assert.Equal(0L, lanneno.SQL.SqlAccessor.GetValue<long>("SELECT COUNT(*) FROM BEWERBER_KAUTION WHERE BE_ID = 4711 AND BE_VAL = 500"));
+                status.SelectedValue = 2;
+                Call(kaution, "btnSpeichern_Click", null, EventArgs.Empty);
+            }
+            try
+            {
+                Assert.Equal(2, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT BE_STATUS FROM BEWERBER_KAUTION WHERE BE_ID = 4711 AND BE_VAL = 500"));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM BEWERBER_KAUTION WHERE BE_ID = 4711 AND BE_VAL = 500");
             }
         }
     }

@@ -356,3 +356,37 @@ FROM Firmen;
 
 -- The customers open in a customer file (016 frmFirma.CloseForms: update were set offen = 0 where firmenid = …).
 CREATE TABLE IF NOT EXISTS were (firmenid bigint PRIMARY KEY, offen integer NOT NULL DEFAULT 0);
+
+-- J07 deposits (016 frmKaution): the customer as applicant (BEWERBER), the deposit processes of the wizard
+-- (BEWERBER_KAU: open and placed ones are counted), the deposits (BEWERBER_KAUTION; its INSERT lists no columns, so
+-- the key comes last) with their history and status list (the numbers frmKaution's save checks name), and the list of a customer's deposits
+-- (exec UP_GetKautionsstatusByBEID, the grid's numbered columns as frmKaution reads them; "6. Statustext" chosen).
+DO $$ BEGIN IF to_regclass('bewerber') IS NULL THEN CREATE VIEW BEWERBER AS SELECT ID, Firma FROM Firmen; END IF; END $$;
+CREATE TABLE IF NOT EXISTS BEWERBER_KAU (BEKA_GUID uuid PRIMARY KEY DEFAULT gen_random_uuid(), BE_ID bigint NOT NULL,
+    BEKA_VISIBLE integer NOT NULL DEFAULT 0, BEKA_KAUTIONPROZESSABGESCHLOSSEN integer NOT NULL DEFAULT 0,
+    BEKA_ABSCHLUSSKAMAGEWÄHLT integer NOT NULL DEFAULT 0, BEKA_VALUEADVANCEWÄHLT integer NOT NULL DEFAULT 0,
+    BEKA_ISBASESTEPINITIALIZED integer NOT NULL DEFAULT 0, BEKA_BONITAETSPRÜFUNGUNNOETIG integer NOT NULL DEFAULT 0,
+    BEKA_BONITAETSPRÜFUNGGEMAESSSTUFE1ERLEDIGT integer NOT NULL DEFAULT 0);
+CREATE TABLE IF NOT EXISTS status (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO status VALUES (1, 'erledigt'), (2, 'offen'), (6, 'entfällt'), (13, 'offen Bewerber'), (15, 'offen Gesetz') ON CONFLICT DO NOTHING;
+CREATE TABLE IF NOT EXISTS BEWERBER_KAUTION (BE_ID bigint NOT NULL, BE_VAL numeric, BE_DATUM timestamp, BE_STATUS integer,
+    BE_STATUSDATUM timestamp, BE_VALMONTH numeric, BE_FWBIS timestamp, BE_NOTICE text, BE_ERHOEHT integer NOT NULL DEFAULT 0,
+    ID serial PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS BEWERBER_KAUTION_HIST (BE_ID bigint, IDUser bigint, BE_STATUS integer, BE_STATUSDATUM timestamp,
+    BE_VAL numeric, BE_DATUM timestamp, BE_VALMONTH numeric, BE_FWBIS timestamp, BE_NOTICE text, KautionID integer,
+    ID serial PRIMARY KEY);
+SELECT setval('bewerber_kaution_id_seq', 10100);
+INSERT INTO BEWERBER_KAUTION (ID, BE_ID, BE_VAL, BE_DATUM, BE_STATUS, BE_STATUSDATUM, BE_VALMONTH, BE_NOTICE) VALUES
+    (10001, 4711, 1200, '2025-03-01', 1, '2025-03-15', 600, 'Zwei Monatsabschläge'),
+    (10002, 4711, 300, '2026-10-01', 2, '2026-10-01', 300, 'Erhöhung nach Mahnung'),
+    (10003, 10001, 450, '2026-02-01', 1, '2026-02-10', 225, NULL);
+INSERT INTO BEWERBER_KAU (BE_ID, BEKA_VISIBLE, BEKA_ISBASESTEPINITIALIZED) VALUES (4711, 0, 1), (4711, 1, 1);
+CREATE FUNCTION UP_GetKautionsstatusByBEID(beid bigint)
+RETURNS TABLE ("ID" integer, "1. ID" integer, "2. Datum" timestamp, "3. Statusdatum" timestamp, "4. Betrag" numeric, "5. Status" integer,
+    "6. Statustext" text, "7. Notiz" text, "8. Kaution pro Monat" numeric, "9. erhöht" integer, "10. Freiwillig bis" timestamp, "11. ID" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT k.ID, k.ID, k.BE_DATUM, k.BE_STATUSDATUM, k.BE_VAL, k.BE_STATUS, s.Bezeichnung, k.BE_NOTICE, k.BE_VALMONTH, k.BE_ERHOEHT, k.BE_FWBIS, k.ID
+    FROM BEWERBER_KAUTION k LEFT JOIN status s ON s.ID = k.BE_STATUS WHERE k.BE_ID = beid ORDER BY k.BE_DATUM, k.ID $$;
+-- frmKaution's buttons (modFunctions.ButtonRight, form "512") for admin.
+INSERT INTO tblButtonRights (FormName, ButtonName, UserID) VALUES ('512', 'btnAusbuchen', 1), ('512', 'btnRueckbuchung', 1),
+    ('512', 'btnSave', 1), ('512', 'btnKautionsprozess', 1), ('512', 'btnNew', 1);
