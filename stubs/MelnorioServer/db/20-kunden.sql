@@ -21,7 +21,8 @@ CREATE TABLE IF NOT EXISTS tblDataGrid_ (Grid text PRIMARY KEY);
 CREATE TABLE IF NOT EXISTS tblGridColumnAssignment (GridColumnID integer NOT NULL, IDUser bigint, IDUserGroup integer);
 
 -- The customer (015/016 Lanneno.Api.Model.Models.Firma.Firma, REST Mitglied_Get/Update/Create): one column per
--- property of the model; Firmenname, Telefon1 and Fax are the columns Firma, Telefon and Telefax of 01-schema.sql.
+-- property of the model; Firmenname, Telefon1 and Fax are the columns Firma, Telefon and Telefax of 01-schema.sql, Name is
+-- Nachname (Name is the firm's name in the views over Firmen).
 ALTER TABLE Firmen
     ADD COLUMN IF NOT EXISTS Mitgliedsnr integer,
     ADD COLUMN IF NOT EXISTS IDStatus integer,
@@ -29,7 +30,7 @@ ALTER TABLE Firmen
     ADD COLUMN IF NOT EXISTS Titel text,
     ADD COLUMN IF NOT EXISTS Titel_Zusatz text,
     ADD COLUMN IF NOT EXISTS Vorname text,
-    ADD COLUMN IF NOT EXISTS Name text,
+    ADD COLUMN IF NOT EXISTS Nachname text,
     ADD COLUMN IF NOT EXISTS Adress_Zussatz text,
     ADD COLUMN IF NOT EXISTS Strasse text,
     ADD COLUMN IF NOT EXISTS Hausnr text,
@@ -208,7 +209,7 @@ ALTER TABLE Firmen
     ADD COLUMN IF NOT EXISTS KeineGasBPKoop boolean,
     ADD COLUMN IF NOT EXISTS KennwortHash text;
 -- What the customer search filters on besides the model (frmMitglieder.Suchen: KUNDENKARTE columns of the same names).
-ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS ABTEID integer, ADD COLUMN IF NOT EXISTS MITGKREIS text,
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS GeaendertAm timestamp, ADD COLUMN IF NOT EXISTS ABTEID integer, ADD COLUMN IF NOT EXISTS MITGKREIS text,
     ADD COLUMN IF NOT EXISTS FREUNDM1 text, ADD COLUMN IF NOT EXISTS FREUNDM2 text, ADD COLUMN IF NOT EXISTS FREUNDM3 text,
     ADD COLUMN IF NOT EXISTS FREUNDM4 text, ADD COLUMN IF NOT EXISTS GESPERRT integer, ADD COLUMN IF NOT EXISTS ENTFALLGRUND text,
     ADD COLUMN IF NOT EXISTS WIEDERVORDATUM timestamp, ADD COLUMN IF NOT EXISTS LETZTERANRUF timestamp, ADD COLUMN IF NOT EXISTS BEZIRK text;
@@ -217,7 +218,7 @@ CREATE SEQUENCE IF NOT EXISTS firmen_id_seq START 10100;
 -- The customer search's result (frmMitglieder.Suchen: SELECT * FROM KUNDENKARTE): Firma is the customer's ID (the
 -- search hands it to frmFirma.InitForm), VERWSTATUS its status, MNR_K1 its sales partner, MANDANT its client.
 CREATE VIEW KUNDENKARTE AS
-SELECT f.ID, f.ID AS Firma, f.ID AS MitgliedId, f.Mitgliedsnr, f.Firma AS Firmenname, f.Vorname, f.Name, f.Strasse, f.Hausnr,
+SELECT f.ID, f.ID AS Firma, f.ID AS MitgliedId, f.Mitgliedsnr, f.Firma AS Firmenname, f.Vorname, f.Nachname AS Name, f.Strasse, f.Hausnr,
        f.PLZ, f.Ort, f.Telefon, f.Email, f.IDStatus AS VERWSTATUS, f.VPID AS MNR_K1, f.VDID, f.IDMandant AS MANDANT, f.BEZIRK,
        f.ABTEID, f.MITGKREIS, f.FREUNDM1, f.FREUNDM2, f.FREUNDM3, f.FREUNDM4, f.GESPERRT, f.ENTFALLGRUND, f.WIEDERVORDATUM,
        f.LETZTERANRUF
@@ -244,3 +245,148 @@ INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, Mitgliedsnr, IDSta
      '2026-12-01', '2026-09-15', '2019-04-01', 1),
     (10006, 'Kiosk Eck', '4212233', 1, 10006, 1, 'Eckstraße', '9', '28203', 'Bremen', 'D', NULL, 'VP200', 1, '1',
      '2026-12-02', '2026-10-01', '2021-07-07', 1);
+
+-- The users as 015 Account.UserRepository reads them ([User]; w19 writes the same view).
+DO $$ BEGIN IF to_regclass('"user"') IS NULL THEN CREATE VIEW "user" AS SELECT * FROM tblUser; END IF; END $$;
+
+-- Forms under data-protection control (015 FormulareRepository; ZuordnungElementeWorkflow looks frmFirma up by name;
+-- w19 writes the same table).
+CREATE TABLE IF NOT EXISTS DSGVO_Formular (ID serial PRIMARY KEY);
+ALTER TABLE DSGVO_Formular ADD COLUMN IF NOT EXISTS Name text;
+INSERT INTO DSGVO_Formular (ID, Name) VALUES (10001, 'frmFirma') ON CONFLICT DO NOTHING;
+
+-- What a form shows per data-protection state (015 FormularElementeRepository.GetSichtbareElemente: the elements of
+-- the form whose content row of the state's table is visible, or with Content_ID 0). ZuordnungElementeWorkflow hides
+-- every control of frmFirma and shows the listed ones: here every element of the customer file, in each state.
+CREATE TABLE IF NOT EXISTS DSGVO_FormularElement (ID serial PRIMARY KEY);
+ALTER TABLE DSGVO_FormularElement ADD COLUMN IF NOT EXISTS Formular_ID integer, ADD COLUMN IF NOT EXISTS ElementName text,
+    ADD COLUMN IF NOT EXISTS ElementText text, ADD COLUMN IF NOT EXISTS ParentID integer, ADD COLUMN IF NOT EXISTS ParentName text,
+    ADD COLUMN IF NOT EXISTS Content_ID integer NOT NULL DEFAULT 0;
+CREATE TABLE IF NOT EXISTS StatusAktiv (StatusAktiv_ID integer PRIMARY KEY, Sichtbar integer NOT NULL DEFAULT 1);
+CREATE TABLE IF NOT EXISTS StatusInAnpassung (StatusInAnpassung_ID integer PRIMARY KEY, Sichtbar integer NOT NULL DEFAULT 1);
+CREATE TABLE IF NOT EXISTS NurLeseRechte (NurLeseRechte_ID integer PRIMARY KEY, Sichtbar integer NOT NULL DEFAULT 1);
+INSERT INTO DSGVO_FormularElement (Formular_ID, ElementName, ParentName) VALUES (10001, 'flowLayoutPanelAS', NULL), (10001, 'menuStripAS', NULL);
+INSERT INTO DSGVO_FormularElement (Formular_ID, ElementName, ParentName) SELECT 10001, n, 'flowLayoutPanelAS' FROM unnest(ARRAY[
+    'AZNXbv5PjE', 'AdresseControl', 'Ax7XO28J2r', 'BASxxKmyva', 'BLIX29aovJ', 'BVuXIZROsk', 'ChurnButton',
+    'D4fxEHrHly', 'DBdXAkxpFW', 'DHp4bS8nSD', 'DurxM8P7fG', 'ECsxivhj1M', 'E_RechnungCheckBox', 'Ejb4W8Mnkk',
+    'EmailLannenoEmailTextbox', 'FaxNrControl', 'FirmaGDBisGeneralDateTimePicker',
+    'FirmaGDUnterschriftGeneralDateTimePicker', 'FirmaGDVonGeneralDateTimePicker',
+    'FirmaVertragBisGeneralDateTimePicker', 'FirmaVertragVonGeneralDateTimePicker', 'FirmennameRadDropDownList',
+    'GasJahresverbrauchLannenoTextBox', 'GasPreisgarantie', 'GkgXnxvBGo', 'HZBX118Spa', 'I6lX9SUndy', 'ILIxmq7Nrf',
+    'IcUXo9a8Nt', 'Lastdaten', 'NotebookCompanys', 'PIJxuueyU2', 'QS2XSI1pub', 'RiMXDVgJLK', 'SAPXFFGjqw',
+    'SsGxIoNBSK', 'StromJahresverbrauchLannenoTextBox', 'StromPreisgarantie', 'TelefaxEmailGeneralTextBox',
+    'TelefonNr1Control', 'TelefonNr2Control', 'TelefonNr3Control', 'TvWXK53Lma', 'U34XPnN3Yq', 'UploadCheckBox',
+    'Urgxe9K9nG', 'VSmX0v822B', 'W7iXdfOj6h', 'Wj7XyjaBY0', 'XN5xFCZ8Uw', 'XUf4mKDdRp', 'aN34LxJNEX', 'bUtxJEbkbg',
+    'bt_nachuebertragungsenden', 'btnAenderungsprotokoll', 'btnBearbeiten', 'btnBeitrittserklaerung',
+    'btnBetreiberTarifKalk', 'btnDatenschutzCenter', 'btnDispoAuflagenErledigt', 'btnDrucken', 'btnEMail',
+    'btnEMailAdresseAendern', 'btnErweitert', 'btnExport', 'btnFirmaExtra', 'btnGeschaeftspartner', 'btnGuardObjekt',
+    'btnImport', 'btnKaution', 'btnKooperation', 'btnKopieren', 'btnKundeDeaktivieren', 'btnKundeLoeschen',
+    'btnKundennummer', 'btnLoeschen', 'btnMassenaenderung', 'btnNeu', 'btnNewsletterEMonitor',
+    'btnNutzungstypUmschalten', 'btnProdukt', 'btnPromobox', 'btnProvisionBerechnen', 'btnProvisionHistorie',
+    'btnProvisionStorno', 'btnProvisionUebersicht', 'btnSecurityAbschlag', 'btnSonderTarif', 'btnSonderfunktionen',
+    'btnSonderkonditionen', 'btnSpeichern', 'btnStornieren', 'btnTelVerification', 'btnUVPSuchen', 'btnUebernehmen',
+    'btnVermittlerWechseln', 'btnVertragsDokumente', 'btnVertragsdaten', 'btnWettbewerbsdaten',
+    'btnWettbewerbsvergleich', 'btnZstEmailAnfordern', 'btnZusatzinfo', 'btn_eopka', 'button1', 'button10',
+    'button11', 'button12', 'button13', 'button14', 'button15', 'button16', 'button17', 'button18', 'button19',
+    'button2', 'button3', 'button4', 'button5', 'button6', 'button7', 'button8', 'button9', 'c5Yxn0KS3D',
+    'cGT4guYAAT', 'cbLookup', 'cbMandatsreferenz', 'cboAnrede', 'cboBonitaet', 'cboFirmenart', 'cboFirmentyp',
+    'cboFunktionen', 'cboHauptfirma', 'cboJuristische', 'cboKDNrModus', 'cboKontoart', 'cboKundentyp', 'cboOptin',
+    'cboQVStatus', 'cboRechtsform', 'cboSPAModusGas', 'cboSPAModusStrom', 'cboSpaTyp', 'cboStatus', 'cboTarif',
+    'cboUntervermittler', 'cboVIP', 'cboVermittler', 'cboVersandart', 'cboVertriebskanal', 'cboZusatzvereinbarung',
+    'checkBox1', 'checkBox2', 'checkBox3', 'checkBox4', 'chkAT2', 'chkAutoladeLeasing', 'chkGesperrt',
+    'chkKFZIsLeasing', 'chkLadetechnik', 'chkLadetechnikIsLeasing', 'chkMangellisteGeprueft', 'chkMybueroFreigabe',
+    'chkOptinBestaetigt', 'dRTXq2X45x', 'dZaxv3BCC6', 'daFxwfKa84', 'dtbEnergielieferant', 'dtbStromanbietertarif',
+    'dtnAngebotAm', 'dtnAuftragAm', 'dtnBestaetigungsschreibenAm', 'dtnDatumMindestumsatz',
+    'dtnFirmaDatumZahlungszielSetztDiese', 'dtnGruendungsjahr', 'dtnStornoAm', 'dtnVerlautbarung', 'dtnVertrag',
+    'dtpAuftragsdatum', 'dtpBeginn', 'dtpEintrittsdatum', 'dtpEnde', 'dtpKuendigungAm', 'dtpKuendigungZum',
+    'dtpStatusDatum', 'erWXYZoYtL', 'fAkxlH2FYL', 'groupBox1', 'groupBox10', 'groupBox2', 'groupBox3', 'groupBox4',
+    'groupBox5', 'groupBox6', 'groupBox7', 'groupBox8', 'groupBox9', 'grpAnsprechpartner', 'grpAuskunftei',
+    'grpEnergieversorger', 'grpFinanzen', 'grpKennzeichen', 'grpLieferdaten', 'grpStammdaten',
+    'grpSubAnsprechpartner', 'grpVIP', 'grpWunschbonitaeten', 'hwGxrlaGH2', 'i1R4YDcGbT', 'iTE4Is9aGB', 'j9FxclF8e9',
+    'label1', 'label10', 'label11', 'label12', 'label13', 'label14', 'label15', 'label16', 'label17', 'label18',
+    'label19', 'label2', 'label20', 'label21', 'label22', 'label23', 'label24', 'label25', 'label26', 'label27',
+    'label28', 'label29', 'label3', 'label30', 'label31', 'label32', 'label33', 'label34', 'label35', 'label36',
+    'label37', 'label38', 'label39', 'label4', 'label40', 'label41', 'label42', 'label43', 'label44', 'label45',
+    'label46', 'label47', 'label48', 'label49', 'label5', 'label50', 'label51', 'label52', 'label53', 'label54',
+    'label55', 'label56', 'label57', 'label58', 'label59', 'label6', 'label60', 'label7', 'label8', 'label9',
+    'lannenoComboBox1', 'lannenoComboBox2', 'lannenoComboBox3', 'lannenoComboBox4', 'lannenoComboBox5',
+    'lannenoPOADropDownList', 'lannenoPanel1', 'lannenoTextBox1', 'lannenoTextBox10', 'lannenoTextBox11',
+    'lannenoTextBox12', 'lannenoTextBox13', 'lannenoTextBox2', 'lannenoTextBox3', 'lannenoTextBox4',
+    'lannenoTextBox5', 'lannenoTextBox6', 'lannenoTextBox7', 'lannenoTextBox8', 'lannenoTextBox9', 'lblBonus',
+    'lblFirmaID', 'lblIntern', 'lblKundenVP', 'lblProvisionsart', 'lblProvisionsbetrag', 'lblProvisionssatz',
+    'lblRA', 'lblRA_S', 'lblRD', 'lblRL_S', 'lblRabatt', 'lblRechtsform', 'lblSPAModusGas', 'lblSPAModusStrom',
+    'lblSonderkondition', 'lblSpaTyp', 'lblTG', 'lblTG_S', 'lblURA_S', 'lblUVP', 'lblVD', 'lblVIP', 'mPtx24mpSL',
+    'mitgliedCombobox', 'nAN4d1kGf1', 'nAkx3Q6XbF', 'oJs4TWMFFc', 'pYOx0yHjeo', 'panel1', 'panel2', 'pictureBox1',
+    'pnlDispoAuflagen', 'pnlNeuanlage', 'q4OXWQB8wo', 'qtmxC0GNWf', 'radButton1', 'radButton10', 'radButton11',
+    'radButton12', 'radButton13', 'radButton14', 'radButton15', 'radButton16', 'radButton17', 'radButton18',
+    'radButton19', 'radButton2', 'radButton20', 'radButton21', 'radButton22', 'radButton23', 'radButton24',
+    'radButton25', 'radButton26', 'radButton3', 'radButton4', 'radButton5', 'radButton6', 'radButton7', 'radButton8',
+    'radButton9', 'radCheckBox1', 'radCheckBox2', 'radCheckBox3', 'radCheckBox4', 'radCheckBox5', 'radCheckBox6',
+    'radLabel1', 'radLabel2', 'sHJXQkOQ1Y', 'tabControl1', 'txtArbeitsweise', 'txtBIC', 'txtBLZ', 'txtBank',
+    'txtBankname', 'txtBic', 'txtBlz', 'txtBonus', 'txtFestnetznummer', 'txtGasEnergielieferant',
+    'txtGasNeuECnummer', 'txtGasVertragsnr', 'txtGas_VBL_Netz', 'txtGeschGrs', 'txtIBAN', 'txtIban', 'txtIntern',
+    'txtInternet', 'txtInternetVergleich', 'txtKdnr', 'txtKonto', 'txtKontoinhaber', 'txtKontoname', 'txtKontonr',
+    'txtKundenVP', 'txtKundennr', 'txtLand', 'txtName', 'txtNotiz1', 'txtNotiz2', 'txtNotiz3', 'txtRA', 'txtRA_S',
+    'txtRD', 'txtRL_S', 'txtRabatt', 'txtRechtsform', 'txtSepa', 'txtSonderkondition',
+    'txtStromecelestellieferstelle', 'txtSuchwort', 'txtTG', 'txtTG_S', 'txtTelefax', 'txtTitel', 'txtURA',
+    'txtURA_S', 'txtUVP', 'txtUmsatzHT', 'txtUmsatzW', 'txtUmsatzWE', 'txtUnternehmensleitbild', 'txtVD', 'txtVPNr',
+    'txtVertragsnummer', 'txtVorname', 'txtZaehlernummer', 'txtZaehlerstand', 'ucLANNENOTvTypUebersichtsFlagLabel',
+    'v6w41vskGl', 'vQs4iUQuel', 'wEgXsGYnUl', 'wx0XLpHrTT', 'xtxtBankverbindung', 'xtxtOrdnungsnummer', 'yBl49R6lIy',
+    'zcdxH8CqbT']) AS n;
+
+-- Temporary data-protection releases of a customer to a user (015 DatenschutzFreigabeFirmaRepository; w19 writes the
+-- same table).
+CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Freigabe_Firma (DatenschutzFreigabeFirmaID serial PRIMARY KEY);
+ALTER TABLE DSGVO_Datenschutz_Freigabe_Firma ADD COLUMN IF NOT EXISTS User_ID bigint, ADD COLUMN IF NOT EXISTS UserName text,
+    ADD COLUMN IF NOT EXISTS Firma_ID bigint, ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true,
+    ADD COLUMN IF NOT EXISTS FreigabeFirmaBis timestamp, ADD COLUMN IF NOT EXISTS Neuerung_Gueltig_Ab timestamp;
+-- New customers (REST Mitglied_Create) take their ID from firmen_id_seq.
+ALTER TABLE Firmen ALTER COLUMN ID SET DEFAULT nextval('firmen_id_seq');
+
+-- Customer categories (REST Kundenkategorie_Get; Firmen.KundenkategorieID) and the customer's extra flags as
+-- frmFirmaExtra reads them (016 clsFirmaExtra.FirmaExtra: tblFirmaExtra by FirmaID), a view over Firmen.
+CREATE TABLE IF NOT EXISTS Kundenkategorie (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO Kundenkategorie VALUES (1, 'Gewerbe'), (2, 'Privat'), (3, 'Kommune') ON CONFLICT DO NOTHING;
+UPDATE Firmen SET KundenkategorieID = 1, KeineGasBP = true WHERE ID IN (4711, 4712, 10001, 10002, 10003, 10004, 10005, 10006);
+CREATE VIEW tblFirmaExtra AS
+SELECT ID AS FirmaID, KeineAP AS KeineStromAP, KeineStromBP, KeineGasAP, KeineGasBP, KeineGasBPKoop, KeineStromBPKoop, KeineVPRechMahn1,
+       KeineVPRechMahn2, KeineVPAbschlag, KeineVPRechnung, KeineVPRechMahnRA, Originalbeitritt, IDKundenTyp AS Kundentyp,
+       KeinLeistungsentgeltBis, KundenkategorieID
+FROM Firmen;
+
+-- The customers open in a customer file (016 frmFirma.CloseForms: update were set offen = 0 where firmenid = …).
+CREATE TABLE IF NOT EXISTS were (firmenid bigint PRIMARY KEY, offen integer NOT NULL DEFAULT 0);
+
+-- J07 deposits (016 frmKaution): the customer as applicant (BEWERBER), the deposit processes of the wizard
+-- (BEWERBER_KAU: open and placed ones are counted), the deposits (BEWERBER_KAUTION; its INSERT lists no columns, so
+-- the key comes last) with their history and status list (the numbers frmKaution's save checks name), and the list of a customer's deposits
+-- (exec UP_GetKautionsstatusByBEID, the grid's numbered columns as frmKaution reads them; "6. Statustext" chosen).
+DO $$ BEGIN IF to_regclass('bewerber') IS NULL THEN CREATE VIEW BEWERBER AS SELECT ID, Firma FROM Firmen; END IF; END $$;
+CREATE TABLE IF NOT EXISTS BEWERBER_KAU (BEKA_GUID uuid PRIMARY KEY DEFAULT gen_random_uuid(), BE_ID bigint NOT NULL,
+    BEKA_VISIBLE integer NOT NULL DEFAULT 0, BEKA_KAUTIONPROZESSABGESCHLOSSEN integer NOT NULL DEFAULT 0,
+    BEKA_ABSCHLUSSKAMAGEWÄHLT integer NOT NULL DEFAULT 0, BEKA_VALUEADVANCEWÄHLT integer NOT NULL DEFAULT 0,
+    BEKA_ISBASESTEPINITIALIZED integer NOT NULL DEFAULT 0, BEKA_BONITAETSPRÜFUNGUNNOETIG integer NOT NULL DEFAULT 0,
+    BEKA_BONITAETSPRÜFUNGGEMAESSSTUFE1ERLEDIGT integer NOT NULL DEFAULT 0);
+CREATE TABLE IF NOT EXISTS status (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO status VALUES (1, 'erledigt'), (2, 'offen'), (6, 'entfällt'), (13, 'offen Bewerber'), (15, 'offen Gesetz') ON CONFLICT DO NOTHING;
+CREATE TABLE IF NOT EXISTS BEWERBER_KAUTION (BE_ID bigint NOT NULL, BE_VAL numeric, BE_DATUM timestamp, BE_STATUS integer,
+    BE_STATUSDATUM timestamp, BE_VALMONTH numeric, BE_FWBIS timestamp, BE_NOTICE text, BE_ERHOEHT integer NOT NULL DEFAULT 0,
+    ID serial PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS BEWERBER_KAUTION_HIST (BE_ID bigint, IDUser bigint, BE_STATUS integer, BE_STATUSDATUM timestamp,
+    BE_VAL numeric, BE_DATUM timestamp, BE_VALMONTH numeric, BE_FWBIS timestamp, BE_NOTICE text, KautionID integer,
+    ID serial PRIMARY KEY);
+SELECT setval('bewerber_kaution_id_seq', 10100);
+INSERT INTO BEWERBER_KAUTION (ID, BE_ID, BE_VAL, BE_DATUM, BE_STATUS, BE_STATUSDATUM, BE_VALMONTH, BE_NOTICE) VALUES
+    (10001, 4711, 1200, '2025-03-01', 1, '2025-03-15', 600, 'Zwei Monatsabschläge'),
+    (10002, 4711, 300, '2026-10-01', 2, '2026-10-01', 300, 'Erhöhung nach Mahnung'),
+    (10003, 10001, 450, '2026-02-01', 1, '2026-02-10', 225, NULL);
+INSERT INTO BEWERBER_KAU (BE_ID, BEKA_VISIBLE, BEKA_ISBASESTEPINITIALIZED) VALUES (4711, 0, 1), (4711, 1, 1);
+CREATE FUNCTION UP_GetKautionsstatusByBEID(beid bigint)
+RETURNS TABLE ("ID" integer, "1. ID" integer, "2. Datum" timestamp, "3. Statusdatum" timestamp, "4. Betrag" numeric, "5. Status" integer,
+    "6. Statustext" text, "7. Notiz" text, "8. Kaution pro Monat" numeric, "9. erhöht" integer, "10. Freiwillig bis" timestamp, "11. ID" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT k.ID, k.ID, k.BE_DATUM, k.BE_STATUSDATUM, k.BE_VAL, k.BE_STATUS, s.Bezeichnung, k.BE_NOTICE, k.BE_VALMONTH, k.BE_ERHOEHT, k.BE_FWBIS, k.ID
+    FROM BEWERBER_KAUTION k LEFT JOIN status s ON s.ID = k.BE_STATUS WHERE k.BE_ID = beid ORDER BY k.BE_DATUM, k.ID $$;
+-- frmKaution's buttons (modFunctions.ButtonRight, form "512") for admin.
+INSERT INTO tblButtonRights (FormName, ButtonName, UserID) VALUES ('512', 'btnAusbuchen', 1), ('512', 'btnRueckbuchung', 1),
+    ('512', 'btnSave', 1), ('512', 'btnKautionsprozess', 1), ('512', 'btnNew', 1);

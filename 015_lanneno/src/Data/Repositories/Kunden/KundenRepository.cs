@@ -176,12 +176,11 @@ namespace lanneno.Data.Repositories.Kunden
 
         public static KundeEntity IstEigenerKunde(string vpid, long firmenId, enumUserGroups gruppe)
         {
-            // The condition goes inside CASE WHEN (…), so without the leading AND; a user outside the sales groups has none
-            // (no customer is his own or subordinate one).
+            // Inside CASE WHEN the fragment takes no leading AND; a group without restriction (empty fragment) sees
+            // every customer.
             var sqlbedingung = WhereEigeneKunden(vpid, gruppe, false);
-            if (sqlbedingung == "") return null;
 
-            string sql = $@"SELECT case when ({sqlbedingung}) then 1 else 0 end as istNachfolger
+            string sql = $@"SELECT case when ({(sqlbedingung == "" ? "1 = 1" : sqlbedingung)}) then 1 else 0 end as istNachfolger
                 FROM Firmen WHERE ID = {firmenId}";
 
             return SqlAccessor.GetEntity<KundeEntity>(sql);
@@ -189,12 +188,9 @@ namespace lanneno.Data.Repositories.Kunden
 
         public static KundeEntity IstUntergeordneterKunde(string vpid, long firmenId, enumUserGroups gruppe)
         {
-            // The condition goes inside CASE WHEN (…), so without the leading AND; a user outside the sales groups has none
-            // (no customer is his own or subordinate one).
             var sqlbedingung = WhereUntergeordneteKunden(vpid, gruppe, false);
-            if (sqlbedingung == "") return null;
 
-            string sql = $@"SELECT case when ({sqlbedingung}) then 1 else 0 end as IstNachfolger
+            string sql = $@"SELECT case when ({(sqlbedingung == "" ? "1 = 1" : sqlbedingung)}) then 1 else 0 end as IstNachfolger
                 FROM Firmen WHERE ID = {firmenId}";
 
             return SqlAccessor.GetEntity<KundeEntity>(sql);
