@@ -132,6 +132,8 @@ app.MapPost("/api/Kooperationsvertraege/GetZugewieseneSonderkonditionsvertraege"
 
 app.MapAbnahmestellen();
 app.MapAsListe();
+app.MapPreise();
+app.MapKunden();
 app.Run();
 
 record ZuordnungsRequest(IEnumerable<long> ZuweisendeIDs, int SonderkonditionID, int ProduktID);
