@@ -19,7 +19,9 @@ ALTER TABLE tblSonderkonditionen ADD COLUMN IF NOT EXISTS SonderkonditionTypID i
 CREATE SEQUENCE IF NOT EXISTS tblSonderkonditionen_id_seq START 60100 OWNED BY tblSonderkonditionen.SonderkonditionID;
 ALTER TABLE tblSonderkonditionen ALTER COLUMN SonderkonditionID SET DEFAULT nextval('tblSonderkonditionen_id_seq');
 CREATE TABLE IF NOT EXISTS tblSonderkonditionTyp (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
-CREATE TABLE IF NOT EXISTS tblBranche (ID bigint PRIMARY KEY, Bezeichnung text NOT NULL);
+-- The sectors (Branche, the customers' list w25 writes too, here IF NOT EXISTS).
+CREATE TABLE IF NOT EXISTS Branche (ID bigint PRIMARY KEY);
+ALTER TABLE Branche ADD COLUMN IF NOT EXISTS Beschreibung text;
 CREATE TABLE IF NOT EXISTS tblKuendigungsfristMonat (ID integer PRIMARY KEY, Monate integer NOT NULL);
 CREATE TABLE IF NOT EXISTS tblKuendigungsfristZum (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
 -- The editors of a contract (015 SonderkonditionBearbeiter).
@@ -31,7 +33,7 @@ ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Sonderkondition integer, ADD COLUMN 
     ADD COLUMN IF NOT EXISTS IstNippelbestellung integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS GeaendertVon bigint,
     ADD COLUMN IF NOT EXISTS IDStatus integer;
 CREATE VIEW Sonderkonditionen AS
-SELECT s.*, t.Bezeichnung AS SonderkonditionsTyp, b.Bezeichnung AS Branche, m.Monate AS KuendigungsfristMonat,
+SELECT s.*, t.Bezeichnung AS SonderkonditionsTyp, b.Beschreibung AS Branche, m.Monate AS KuendigungsfristMonat,
        z.Bezeichnung AS KuendigungsfristZum, (v.Vorname || ' ' || v.Nachname) AS VermittlerName,
        (SELECT e.Vorname || ' ' || e.Nachname FROM tblSonderkonditionenBearbeiter sb JOIN tblUser e ON e.ID = sb.IDUser
         WHERE sb.SonderkonditionID = s.SonderkonditionID ORDER BY sb.Reihenfolge LIMIT 1) AS ErsterBearbeiterName,
@@ -39,12 +41,12 @@ SELECT s.*, t.Bezeichnung AS SonderkonditionsTyp, b.Bezeichnung AS Branche, m.Mo
        (SELECT count(*)::integer FROM Firmen f WHERE f.Sonderkondition = s.SonderkonditionID) AS AnzahlAktiveMitglieder
 FROM tblSonderkonditionen s
 LEFT JOIN tblSonderkonditionTyp t ON t.ID = s.SonderkonditionTypID
-LEFT JOIN tblBranche b ON b.ID = s.BrancheID
+LEFT JOIN Branche b ON b.ID = s.BrancheID
 LEFT JOIN tblKuendigungsfristMonat m ON m.ID = s.KuendigungsfristMonatID
 LEFT JOIN tblKuendigungsfristZum z ON z.ID = s.KuendigungsfristZumID
 LEFT JOIN tblUser v ON v.ID = s.VermittlerBenutzer;
 INSERT INTO tblSonderkonditionTyp VALUES (1, 'Kooperation'), (2, 'Rahmenvertrag');
-INSERT INTO tblBranche VALUES (1, 'Handwerk'), (2, 'Gastronomie'), (3, 'Handel');
+INSERT INTO Branche (ID, Beschreibung) VALUES (60001, 'Handwerk'), (60002, 'Gastronomie'), (60003, 'Handel') ON CONFLICT (ID) DO NOTHING;
 INSERT INTO tblKuendigungsfristMonat VALUES (1, 1), (3, 3), (6, 6);
 INSERT INTO tblKuendigungsfristZum VALUES (1, 'Monatsende'), (2, 'Quartalsende'), (3, 'Jahresende');
 INSERT INTO tblSonderkonditionen (SonderkonditionID, Vertragsname, Firma, SonderkonditionTypID, NameKooperationspartner, StrasseKooperationspartner,
@@ -52,11 +54,16 @@ INSERT INTO tblSonderkonditionen (SonderkonditionID, Vertragsname, Firma, Sonder
     TelNrAnsprechpartner, TelNrAnsprechpartnerVorwahl, EmailAnsprechpartner, Vertragsbeginn, Vertragsende, KuendigungsfristMonatID,
     KuendigungsfristZumID, BrancheID, Mitgliederpotential, VermittlerBenutzer, Kommentar)
 VALUES (60001, 'Bäckerinnung Bremen', 'Bäckerinnung Bremen', 1, 'Bäckerinnung Bremen', 'Am Markt', '3', '28195', 'Bremen', 1, 'Hanna',
-        'Hefe', '4215550200', 1, 'h.hefe@example.org', '2024-01-01', NULL, 3, 2, 1, 120, 60001, 'Rahmen für Innungsbetriebe'),
+        'Hefe', '4215550200', 1, 'h.hefe@example.org', '2024-01-01', NULL, 3, 2, 60001, 120, 60001, 'Rahmen für Innungsbetriebe'),
        (60002, 'Gastroverband Nord', 'Gastroverband Nord', 1, 'Gastroverband Nord', 'Hafenkante', '12', '20457', 'Hamburg', 2, 'Gerd',
-        'Grill', '4015550300', 1, NULL, '2023-04-01', '2026-03-31', 6, 3, 2, 80, NULL, NULL),
+        'Grill', '4015550300', 1, NULL, '2023-04-01', '2026-03-31', 6, 3, 60002, 80, NULL, NULL),
        (60003, 'Handelskette Süd', 'Handelskette Süd', 2, 'Handelskette Süd', 'Marktplatz', '1', '80331', 'München', 1, 'Susi',
-        'Sortiment', NULL, NULL, NULL, '2026-01-01', '2027-12-31', 1, 1, 3, 40, NULL, NULL);
+        'Sortiment', NULL, NULL, NULL, '2026-01-01', '2027-12-31', 1, 1, 60003, 40, NULL, NULL);
+-- Salutations with their greeting phrases (015 AnredeRepository).
+CREATE TABLE IF NOT EXISTS xls_AnredeGruessFormeln (ID bigint PRIMARY KEY, Anrede text, Lieber text, Grussformel text, IstFemininum boolean,
+    MrgAnrede text, MrgGrussformel text, MrgLieber text, Created_on timestamp, Updated_on timestamp);
+INSERT INTO xls_AnredeGruessFormeln (ID, Anrede, Lieber, Grussformel, IstFemininum) VALUES (1, 'Frau', 'Liebe', 'Sehr geehrte Frau', true),
+    (2, 'Herr', 'Lieber', 'Sehr geehrter Herr', false) ON CONFLICT (ID) DO NOTHING;
 INSERT INTO tblSonderkonditionenBearbeiter (SonderkonditionID, IDUser, Reihenfolge) VALUES (60001, 7, 1), (60001, 60001, 2), (60002, 7, 1);
 UPDATE Firmen SET Sonderkondition = 60001 WHERE ID IN (60001, 60002);
 
