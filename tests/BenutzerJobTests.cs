@@ -116,5 +116,20 @@ namespace Lanneno.Tests
             Assert.Contains(quellen, quelle => quelle.Bezeichnung == "Empfehlung");
             Assert.Equal(100, AdressenquelleRepository.Current.GetCharacterMaxLength("Bezeichnung"));
         }
+
+        [Fact]
+        public void Geschaeftspartneruebersicht_ListsThePartnersWithTheirCustomerType()
+        {
+            using (var form = new GeschaeftspartnerUebersichtForm())
+            {
+                form.Show();
+                var control = Field<Verwaltung.Formulare.Geschaeftspartner.Controls.GeschaeftspartnerGeschaeftspartnerUebersichtControl>(form, "geschaeftspartnerUebersicht");
+                var grid = (RadGridView)control.GetType().BaseType.GetField("LannenoRadGridView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control);
+                var partner = ((IEnumerable<lanneno.Data.Services.Geschaeftspartner.Views.GeschaeftspartnerView>)grid.DataSource).ToList();
+
+                Assert.Contains(partner, p => p.GeschaeftspartnerID == 60003 && p.KundenTyp == "Privat" && p.Ort == "Kiel");
+                Assert.Contains(partner, p => p.GeschaeftspartnerID == 60002 && p.AngelegtBenutzer == "mmuster");
+            }
+        }
     }
 }

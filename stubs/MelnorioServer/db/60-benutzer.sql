@@ -193,3 +193,21 @@ INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, PLZ, Ort, UVPID, V
     (60001, 'Bäckerei Beispiel', '4215550101', 1, '28195', 'Bremen', 'U60', 'VP600', 'RD60', 'VD6'),
     (60002, 'Clever Metallbau', '4215550102', 1, '28199', 'Bremen', 'U60', 'VP600', 'RD60', 'VD6'),
     (60003, 'Datei Druck', '4315550103', 1, '24103', 'Kiel', 'U61', 'VP610', 'RD61', 'VD6');
+
+-- J22 business partners (015 LannenoGeschaeftspartner, GeschaeftspartnerView; SOAP AlleGeschaeftspartnerErmitteln) with
+-- their customer type (KundenTypID 1 business, 2 private) and address.
+CREATE TABLE IF NOT EXISTS tblGeschaeftspartnerKundenTyp (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+CREATE TABLE IF NOT EXISTS tblGeschaeftspartner (GeschaeftspartnerID serial PRIMARY KEY, GeschaeftspartnerName text NOT NULL,
+    KundenTypID integer NOT NULL REFERENCES tblGeschaeftspartnerKundenTyp, GueltigVon timestamp NOT NULL, GueltigBis timestamp NOT NULL,
+    Inaktiv boolean NOT NULL DEFAULT false, Strasse text, Hausnr text, HausNummerZusatz text, PLZ text, Ort text, Postfach text, AdressZusatz text,
+    Land text, LKZ text, Email text, CreditreformDienstleisterIdentNr text, AllianzTradeDienstleisterIdentNr text,
+    AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, AngelegtVon bigint NOT NULL DEFAULT 0,
+    BearbeitetAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, BearbeitetVon bigint NOT NULL DEFAULT 0);
+INSERT INTO tblGeschaeftspartnerKundenTyp VALUES (1, 'Gewerbe'), (2, 'Privat');
+INSERT INTO tblGeschaeftspartner (GeschaeftspartnerID, GeschaeftspartnerName, KundenTypID, GueltigVon, GueltigBis, Strasse, Hausnr, PLZ, Ort, Land, LKZ,
+    Email, CreditreformDienstleisterIdentNr, AngelegtVon, BearbeitetVon) VALUES
+    (60001, 'Bäckerei Beispiel Holding', 1, '2024-01-01', '2099-12-31', 'Hafenstraße', '1', '28195', 'Bremen', 'Deutschland', 'D',
+     'holding@baeckerei-beispiel.example', 'CR-60001', 1, 1),
+    (60002, 'Clever Metallbau GmbH', 1, '2025-06-01', '2099-12-31', 'Elbchaussee', '7', '22763', 'Hamburg', 'Deutschland', 'D', NULL, NULL, 7, 7),
+    (60003, 'Dora Datei', 2, '2026-01-01', '2099-12-31', 'Holstenstraße', '3', '24103', 'Kiel', 'Deutschland', 'D', NULL, NULL, 1, 1);
+SELECT setval(pg_get_serial_sequence('tblgeschaeftspartner', 'geschaeftspartnerid'), 60100);
