@@ -185,16 +185,16 @@ namespace Lanneno.Tests
         }
 
         [Fact]
-        public void BankData_AnImportedTableIsConvertedAndSaved_AndRowsWithoutBankCodeAreLeftOut()
+        public void BankData_AnImportedFileIsConvertedAndSaved_AndRowsWithoutBankCodeAreLeftOut()
         {
             var client = new BankdatenClient();
-            var tabelle = new DataTable();
-            foreach (string spalte in new[] { "Bankleitzahl", "Merkmal", "Bezeichnung", "PLZ", "Ort", "BIC", "Datensatznummer" })
-            {
-                tabelle.Columns.Add(spalte);
-            }
-            tabelle.Rows.Add("76010085", "1", "Postbank Nürnberg", "90402", "Nürnberg", "PBNKDEFFXXX", "70050");
-            tabelle.Rows.Add("", "1", "ohne Bankleitzahl", "", "", "", "70051");
+            // The file as the import dialog reads it (CsvImportClient: the server parses it).
+            string datei = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "banken-" + Guid.NewGuid() + ".csv");
+            System.IO.File.WriteAllText(datei, "Bankleitzahl;Merkmal;Bezeichnung;PLZ;Ort;BIC;Datensatznummer\n"
+                + "76010085;1;\"Postbank Nürnberg\";90402;Nürnberg;PBNKDEFFXXX;70050\n;1;ohne Bankleitzahl;;;;70051\n");
+            DataTable tabelle = new Verwaltung.Clients.FileImport.CsvImportClient().Import(datei);
+            System.IO.File.Delete(datei);
+            Assert.Equal(2, tabelle.Rows.Count);
             List<lanneno.Data.Entities.Bankdaten.Bankdaten> banken = client.ConvertDataTableToBankdaten(tabelle);
             Assert.Single(banken);
             client.SaveBankdaten(banken);

@@ -215,6 +215,9 @@ public partial interface IMelnorioService
     [OperationContract(Action = "http://tempuri.org/ConvertDataTableToBankdaten")]
     string ConvertDataTableToBankdaten(string dataTableJson);
 
+    [OperationContract(Action = "http://tempuri.org/ConvertCsvFileToDataTable")]
+    string ConvertCsvFileToDataTable(byte[] file);
+
     [OperationContract(Action = "http://tempuri.org/SaveBankdaten")]
     void SaveBankdaten(string bankdatenJson);
 }
@@ -576,6 +579,43 @@ public sealed partial class MelnorioSoapService
 
     private static readonly string[] BankdatenSpalten = { "Bankleitzahl", "Merkmal", "Bezeichnung", "PLZ", "Ort", "Kurzbezeichnung", "PAN", "BIC",
         "PruefzifferBerechnungMethode", "Datensatznummer", "Aenderungskennzeichen", "Bankleitzahlloeschung", "NachfolgeBankleitzahl" };
+
+    // A CSV file (UTF-8; fields separated by ";" or, without any in the first line, by ","; double quotes around a
+    // field, "" inside) as a table: the first line names the columns, every value is text.
+    public string ConvertCsvFileToDataTable(byte[] file)
+    {
+        string[] zeilen = System.Text.Encoding.UTF8.GetString(file ?? new byte[0]).TrimStart('\uFEFF').Split('\n')
+            .Select(z => z.TrimEnd('\r')).Where(z => z.Length > 0).ToArray();
+        var tabelle = new List<Dictionary<string, string>>();
+        if (zeilen.Length > 0)
+        {
+            char trenner = zeilen[0].Contains(';') ? ';' : ',';
+            List<string> spalten = CsvFelder(zeilen[0], trenner);
+            foreach (string zeile in zeilen.Skip(1))
+            {
+                List<string> felder = CsvFelder(zeile, trenner);
+                tabelle.Add(spalten.Select((name, i) => (name, wert: i < felder.Count ? felder[i] : null)).ToDictionary(f => f.name, f => f.wert));
+            }
+        }
+        return JsonSerializer.Serialize(tabelle);
+    }
+
+    private static List<string> CsvFelder(string zeile, char trenner)
+    {
+        var felder = new List<string>();
+        var feld = new System.Text.StringBuilder();
+        bool inAnfuehrung = false;
+        for (int i = 0; i < zeile.Length; i++)
+        {
+            char c = zeile[i];
+            if (inAnfuehrung && c == '"' && i + 1 < zeile.Length && zeile[i + 1] == '"') { feld.Append('"'); i++; }
+            else if (c == '"') inAnfuehrung = !inAnfuehrung;
+            else if (c == trenner && !inAnfuehrung) { felder.Add(feld.ToString()); feld.Clear(); }
+            else feld.Append(c);
+        }
+        felder.Add(feld.ToString());
+        return felder;
+    }
 
     // An imported file replaces the row of the same bank code and record number, other rows are added.
     public void SaveBankdaten(string bankdatenJson)
