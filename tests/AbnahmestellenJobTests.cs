@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using lanneno.Data.User;
+using lanneno.SQL.SQLHelpers;
+using LANNENO.UI.Winforms.Authentication;
+using Lanneno.Api.Rest.Client;
+using Newtonsoft.Json;
+using Verwaltung.Clients.Abnahmestellen;
+using Verwaltung.Services;
+using Xunit;
+
+namespace Lanneno.Tests
+{
+    /// <summary>
+    /// The electricity and gas delivery-point editors (J12 frmStromAS, J13 frmGasAS) read and save a delivery point
+    /// through the clients the windows use, against the running stand-in and its seed rows (db/30-strom-gas.sql);
+    /// the bank-data dialog (J16 frmAbnahmestelleBank) saves through clsSQLGen's update query.
+    /// </summary>
+    [Collection("Verwaltung.ServerConnection")]
+    public class AbnahmestellenJobTests
+    {
+        private readonly AuthenticationService _authService = new AuthenticationService();
+
+        public AbnahmestellenJobTests()
+        {
+            lanneno.ServiceFactory.LoggerFactory ??= new Microsoft.Extensions.Logging.LoggerFactory();
+            ServerConnection.Init(_authService);
+            Assert.True(JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("mmuster", "{}")).LoginSuccess);
+            var httpClient = new HttpClient { BaseAddress = new Uri("http://127.0.0.1:5080/") };
+            httpClient.DefaultRequestHeaders.TryAddWithoutValidation("Authorization", _authService.GetCurrentUserJwt());
+            ServerConnection.UseRestClient(new MelnorioClient(httpClient));
+        }
+
+        [Fact]
+        public void StromAS_ReadChangeSave_KeepsTheChangeAndTheMeterPoint()
+        {
+            var client = new StromAbnahmestelleClient();
+            var strom = client.GetStromAS(20101).Value;
+            Assert.Equal(20001, strom.IDFirma);
+            Assert.Equal("Kornweg", strom.Strasse);
+            Assert.Equal("DE0001234500000000000000000020101", strom.Zaehlpunk);
+
+            strom.Strasse = "Kornweg Hof";
+            strom.JahresverbrauchInKwh = 51000;
+            Assert.False(client.UpdateStromAS(strom).IsError);
+            try
+            {
+                var gelesen = client.GetStromAS(20101).Value;
+                Assert.Equal("Kornweg Hof", gelesen.Strasse);
+                Assert.Equal(51000, gelesen.JahresverbrauchInKwh);
+                Assert.Equal("DE0001234500000000000000000020101", gelesen.Zaehlpunk);
+            }
+            finally
+            {
+                strom.Strasse = "Kornweg";
+                strom.JahresverbrauchInKwh = 48000;
+                client.UpdateStromAS(strom);
+            }
+        }
+
+        [Fact]
+        public void StromAS_NewDeliveryPoint_GetsAKeyAndIsReadBack()
+        {
+            var client = new StromAbnahmestelleClient();
+            var neu = client.InsertStromAS(new Lanneno.Api.Model.Models.Abnahmestelle.StromAbnahmestelle
+            {
+                IDFirma = 20002, Name = "Gärtnerei Grünfeld KG", Strasse = "Gewächshausweg", PLZ = "28357", Ort = "Bremen", LKZ = "D"
+            });
+            Assert.NotNull(neu);
+            try
+            {
+                Assert.InRange(neu.ID, 20000, 29999);
+                var gelesen = client.GetStromAS(neu.ID).Value;
+                Assert.Equal(20002, gelesen.IDFirma);
+                Assert.Equal("Gewächshausweg", gelesen.Strasse);
+            }
+            finally
+            {
+                ServerConnection.MELNORIOProxy.ExecuteSQL("DELETE FROM AbnahmestelleStrom WHERE IDAbnahmestelle = " + neu.ID
+                    + "; DELETE FROM Abnahmestelle WHERE IDAbnahmestelle = " + neu.ID);
+            }
+        }
+
+        [Fact]
+        public void GasAS_ReadChangeSave_KeepsTheChange()
+        {
+            var client = new GasAbnahmestelleClient();
+            var gas = client.GetGasAS(20201).Value;
+            Assert.Equal(20001, gas.IDFirma);
+            Assert.Equal(120000, gas.JahresverbrauchInKwh);
+
+            gas.JahresverbrauchInKwh = 125000;
+            Assert.False(client.UpdateGasAS(gas).IsError);
+            try
+            {
+                Assert.Equal(125000, client.GetGasAS(20201).Value.JahresverbrauchInKwh);
+            }
+            finally
+            {
+                gas.JahresverbrauchInKwh = 120000;
+                client.UpdateGasAS(gas);
+            }
+        }
+
+        [Fact]
+        public void UnknownDeliveryPoint_IsAnErrorForReadAndSave()
+        {
+            var client = new StromAbnahmestelleClient();
+            Assert.True(client.GetStromAS(29999).IsError);
+            Assert.True(client.UpdateStromAS(new Lanneno.Api.Model.Models.Abnahmestelle.StromAbnahmestelle { ID = 29999, IDFirma = 20001 }).IsError);
+        }
+
+        [Fact]
+        public void BankUpdateQuery_JoinsTheKeyConditionsWithAnd()
+        {
+            var spalten = new List<SQLColumns>();
+            var schluessel = new List<SQLColumns>();
+            clsSQLGen.AddToColumnList(spalten, "bankname", "'Sparkasse'");
+            clsSQLGen.AddToColumnList(schluessel, "id_abnahmestelle", "20101");
+            clsSQLGen.AddToColumnList(schluessel, "id_produkt", "1");
+
+            string sql = clsSQLGen.GenerateUpdateQuery("abnahmestelle_bank", spalten, schluessel);
+
+            Assert.Contains("where id_abnahmestelle=20101 and id_produkt=1", sql.Replace("\r\n", " "));
+        }
+    }
+}
