@@ -390,3 +390,19 @@ LANGUAGE sql STABLE AS $$
 -- frmKaution's buttons (modFunctions.ButtonRight, form "512") for admin.
 INSERT INTO tblButtonRights (FormName, ButtonName, UserID) VALUES ('512', 'btnAusbuchen', 1), ('512', 'btnRueckbuchung', 1),
     ('512', 'btnSave', 1), ('512', 'btnKautionsprozess', 1), ('512', 'btnNew', 1);
+
+-- J05 declaration of membership (016 frmBeitrittserklaerung): the customer's delivery points offered per module
+-- (Beitrittserklaerung_Benutzer; Rolle 1 smart-meter module, 2 immediate membership, 3 distribution box), the users in
+-- the hierarchy who may record it (vw_Hierarchie over tblUserHierarchie), the delivery points' bank data
+-- (tblAbnahmestelleBank, SOAP BankdatenInAbnahmestellenVorhanden) and the declarations sent (tblBeitrittserklaerung,
+-- SOAP Beitritt and SMLieferVertrag). Table and column names beyond the SQL's are chosen here.
+CREATE TABLE IF NOT EXISTS Beitrittserklaerung_Benutzer (IDFirma bigint NOT NULL, Rolle integer NOT NULL, Benutzerkonto text NOT NULL);
+INSERT INTO Beitrittserklaerung_Benutzer VALUES (4711, 1, '10501'), (4711, 1, '10502'), (4711, 2, '10503'), (4711, 3, '10504'),
+    (10001, 1, '10511');
+DO $$ BEGIN IF to_regclass('vw_hierarchie') IS NULL THEN CREATE VIEW vw_Hierarchie AS SELECT IDUser AS UserID, * FROM tblUserHierarchie; END IF; END $$;
+INSERT INTO tblUserHierarchie (IDUser, Ist_VP, IDHierarchie) SELECT 1, false, 10001 WHERE NOT EXISTS (SELECT 1 FROM tblUserHierarchie WHERE IDUser = 1);
+CREATE TABLE IF NOT EXISTS tblAbnahmestelleBank (IDAbnahmestelle bigint PRIMARY KEY, IBAN text, BIC text);
+INSERT INTO tblAbnahmestelleBank VALUES (10501, 'DE02120300000000202051', 'BYLADEM1001'), (10503, 'DE02500105170137075030', 'INGDDEFFXXX'),
+    (10504, NULL, NULL) ON CONFLICT DO NOTHING;
+CREATE TABLE IF NOT EXISTS tblBeitrittserklaerung (ID serial PRIMARY KEY, IDFirma bigint NOT NULL, Art text NOT NULL,
+    IDAbnahmestelle bigint NOT NULL, IDBenutzer bigint, Datum timestamp NOT NULL DEFAULT LOCALTIMESTAMP);

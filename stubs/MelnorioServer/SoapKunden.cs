@@ -1,0 +1,54 @@
+// Stands in for the customer operations of the application server's SOAP MelnorioService that the customer file's
+// dialogs call: the declaration of membership (016 BeitrittserklaerungClient, frmBeitrittserklaerung) and the bank
+// data check of delivery points (BankClient).
+using System.Data;
+using System.ServiceModel;
+using System.Text.Json;
+
+namespace MelnorioServer;
+
+public partial interface IMelnorioService
+{
+    [OperationContract(Action = "http://tempuri.org/Beitritt")]
+    void Beitritt(string idFirma, string smModul, string sofortmitgliedschaft, int idBenutzer);
+
+    [OperationContract(Action = "http://tempuri.org/SMLieferVertrag")]
+    string SMLieferVertrag(string idFirma, string schlagverteiler, int idBenutzer);
+
+    [OperationContract(Action = "http://tempuri.org/BankdatenInAbnahmestellenVorhanden")]
+    string BankdatenInAbnahmestellenVorhanden(string abnahmestellenIdsJson);
+}
+
+public sealed partial class MelnorioSoapService
+{
+    /// <summary>One declaration per delivery point of the smart-meter module and of the immediate membership.</summary>
+    public void Beitritt(string idFirma, string smModul, string sofortmitgliedschaft, int idBenutzer)
+    {
+        Erklaerungen(idFirma, "SMModul", smModul, idBenutzer);
+        Erklaerungen(idFirma, "Sofortmitgliedschaft", sofortmitgliedschaft, idBenutzer);
+    }
+
+    /// <summary>One supply contract per delivery point of the distribution box; the numbers of the declarations written.</summary>
+    public string SMLieferVertrag(string idFirma, string schlagverteiler, int idBenutzer)
+        => string.Join(", ", Erklaerungen(idFirma, "Schlagverteiler", schlagverteiler, idBenutzer));
+
+    /// <summary>The delivery points of the list (JSON) that have an IBAN, as a JSON list.</summary>
+    public string BankdatenInAbnahmestellenVorhanden(string abnahmestellenIdsJson)
+    {
+        long[] ids = JsonSerializer.Deserialize<long[]>(abnahmestellenIdsJson ?? "[]") ?? new long[0];
+        var mitBank = _database.Query("SELECT IDAbnahmestelle FROM tblAbnahmestelleBank WHERE IDAbnahmestelle = ANY($1) AND COALESCE(IBAN, '') <> '' "
+            + "ORDER BY IDAbnahmestelle", ids).Rows.Cast<DataRow>().Select(row => Convert.ToInt64(row[0])).ToList();
+        return JsonSerializer.Serialize(mitBank);
+    }
+
+    private List<long> Erklaerungen(string idFirma, string art, string abnahmestellen, int idBenutzer)
+    {
+        var ids = new List<long>();
+        foreach (string abnahmestelle in (abnahmestellen ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries))
+        {
+            ids.Add(Convert.ToInt64(_database.Query("INSERT INTO tblBeitrittserklaerung (IDFirma, Art, IDAbnahmestelle, IDBenutzer) VALUES ($1, $2, $3, $4) RETURNING ID",
+                long.Parse(idFirma), art, long.Parse(abnahmestelle), (long)idBenutzer).Rows[0][0]));
+        }
+        return ids;
+    }
+}
