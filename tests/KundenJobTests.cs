@@ -168,5 +168,32 @@ namespace Lanneno.Tests
                 lanneno.SQL.SqlAccessor.Execute("DELETE FROM BEWERBER_KAUTION WHERE BE_ID = 4711 AND BE_VAL = 500");
             }
         }
+    
+
+        [Fact]
+        public void FrmBeitrittserklaerung_RefusesAnEmptyChoice_AndSendsTheChosenDeliveryPoints()
+        {
+            var firma = new frmFirma();
+            using (var erklaerung = new frmBeitrittserklaerung())
+            {
+                erklaerung.InitForm(ref firma, "4711");
+                erklaerung.Show();
+                Assert.Equal(new[] { "10501", "10502" }, ((ListBox)Field(erklaerung, "lbSMModulNichtAusgewaehlt")).Items.Cast<string>().ToArray());
+                Assert.Single(ClosingMessageBoxes(() => Call(erklaerung, "btnOK_Click", null, EventArgs.Empty)));
+
+                Call(erklaerung, "cmdZumSofortmitgliedschaft_alle_Click", null, EventArgs.Empty);
+                ((Control)Field(erklaerung, "txtErfasser")).Text = "admin";
+                Assert.Single(ClosingMessageBoxes(() => Call(erklaerung, "btnOK_Click", null, EventArgs.Empty)));
+            }
+            try
+            {
+                Assert.Equal("Sofortmitgliedschaft", lanneno.SQL.SqlAccessor.GetValue<string>(
+                    "SELECT Art FROM tblBeitrittserklaerung WHERE IDFirma = 4711 AND IDAbnahmestelle = 10503 AND IDBenutzer = 1"));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM tblBeitrittserklaerung WHERE IDFirma = 4711");
+            }
+        }
     }
 }
