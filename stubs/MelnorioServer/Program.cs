@@ -132,6 +132,7 @@ app.MapPost("/api/Kooperationsvertraege/GetZugewieseneSonderkonditionsvertraege"
 
 app.MapAbnahmestellen();
 app.MapAsListe();
+app.MapPreise();
 app.MapKunden();
 app.Run();
 
