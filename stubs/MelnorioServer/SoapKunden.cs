@@ -1,6 +1,6 @@
 // Stands in for the customer operations of the application server's SOAP MelnorioService that the customer file's
 // dialogs call: the declaration of membership (016 BeitrittserklaerungClient, frmBeitrittserklaerung) and the bank
-// data check of delivery points (BankClient).
+// data check of delivery points (BankClient), the contract documents (VertragsDocumentClientService).
 using System.Data;
 using System.ServiceModel;
 using System.Text.Json;
@@ -14,6 +14,9 @@ public partial interface IMelnorioService
 
     [OperationContract(Action = "http://tempuri.org/SMLieferVertrag")]
     string SMLieferVertrag(string idFirma, string schlagverteiler, int idBenutzer);
+
+    [OperationContract(Action = "http://tempuri.org/GetVertragsDokumente")]
+    string GetVertragsDokumente(long idFirma);
 
     [OperationContract(Action = "http://tempuri.org/BankdatenInAbnahmestellenVorhanden")]
     string BankdatenInAbnahmestellenVorhanden(string abnahmestellenIdsJson);
@@ -31,6 +34,12 @@ public sealed partial class MelnorioSoapService
     /// <summary>One supply contract per delivery point of the distribution box; the numbers of the declarations written.</summary>
     public string SMLieferVertrag(string idFirma, string schlagverteiler, int idBenutzer)
         => string.Join(", ", Erklaerungen(idFirma, "Schlagverteiler", schlagverteiler, idBenutzer));
+
+    /// <summary>The customer's contract documents with their type's name, as JSON (015 VertragsDokument).</summary>
+    public string GetVertragsDokumente(long idFirma)
+        => EntityRows.Json(_database.Query("SELECT d.VertragsDokumentID, d.IDFirma, d.VertragsDokumentTypID, d.VirtualFileID, d.Unterschriftsdatum, "
+            + "d.FileName, t.Bezeichnung AS VertragsDokumentTyp FROM tblVertragsDokument d JOIN tblVertragsDokumentTyp t "
+            + "ON t.VertragsDokumentTypID = d.VertragsDokumentTypID WHERE d.IDFirma = $1 ORDER BY d.Unterschriftsdatum, d.VertragsDokumentID", idFirma));
 
     /// <summary>The delivery points of the list (JSON) that have an IBAN, as a JSON list.</summary>
     public string BankdatenInAbnahmestellenVorhanden(string abnahmestellenIdsJson)

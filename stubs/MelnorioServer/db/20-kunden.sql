@@ -406,3 +406,13 @@ INSERT INTO tblAbnahmestelleBank VALUES (10501, 'DE02120300000000202051', 'BYLAD
     (10504, NULL, NULL) ON CONFLICT DO NOTHING;
 CREATE TABLE IF NOT EXISTS tblBeitrittserklaerung (ID serial PRIMARY KEY, IDFirma bigint NOT NULL, Art text NOT NULL,
     IDAbnahmestelle bigint NOT NULL, IDBenutzer bigint, Datum timestamp NOT NULL DEFAULT LOCALTIMESTAMP);
+
+-- J09 contract documents (015 VertragsDokument, SOAP GetVertragsDokumente): a customer's documents with their type's
+-- name. Table names chosen here.
+CREATE TABLE IF NOT EXISTS tblVertragsDokumentTyp (VertragsDokumentTypID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+CREATE TABLE IF NOT EXISTS tblVertragsDokument (VertragsDokumentID serial PRIMARY KEY, IDFirma bigint NOT NULL,
+    VertragsDokumentTypID integer NOT NULL, VirtualFileID integer, Unterschriftsdatum timestamp, FileName text);
+INSERT INTO tblVertragsDokumentTyp VALUES (1, 'Rahmenvertrag'), (2, 'Beitrittserklärung'), (3, 'Vollmacht') ON CONFLICT DO NOTHING;
+INSERT INTO tblVertragsDokument (VertragsDokumentID, IDFirma, VertragsDokumentTypID, VirtualFileID, Unterschriftsdatum, FileName) VALUES
+    (10001, 4711, 1, 10001, '2020-03-05', 'Rahmenvertrag_4711.pdf'), (10002, 4711, 3, 10002, '2024-06-11', 'Vollmacht_4711.pdf'),
+    (10003, 10001, 2, 10003, '2022-01-10', 'Beitritt_10001.pdf');
