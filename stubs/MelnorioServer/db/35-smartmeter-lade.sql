@@ -161,3 +161,17 @@ INSERT INTO InstallationsKostenBerechnungsArt VALUES (1, 'Pauschal', 1), (2, 'Na
 INSERT INTO tblSMPaket (ID, ASID, IDAGB, IDPakettyp, PreisproJahrnetto, Vertragsbegin, Vertragslaufzeit, Vertragsverlaengerung,
     Kuendigungsfrist, IDKuendigungsgrund, InstallationsKosten, InstallationsKostenBerechnungsArtID)
 VALUES (30001, 30010, 4, 30001, 20.00, '2026-01-01', 2920, 1095, 180, 0, 199, 1) ON CONFLICT DO NOTHING;
+
+-- J14 caretaker of a smart-meter delivery point (016 frmSmartmeter_Hausmeister): the installation contact handed to
+-- the metering interface, one row a delivery point; contract 30010 has one.
+CREATE TABLE IF NOT EXISTS Schnittstelle_Abnahmestelle_InstANSP (ID_Abnahmestelle bigint PRIMARY KEY, Vorname text, Nachname text,
+    Anrede text, Telefon text, Telefon_Landesvorwahl_ID bigint, EMail text, Fax text, Fax_Landesvorwahl_ID bigint,
+    Fax_Adresszusatz text, Telefon_Adresszusatz text);
+-- The salutations (015 AnredeDs.tblAnrede); the caretaker's list (SQLCommands.FillInForm on Anrede: first column the
+-- value, second the text) keeps the salutation's text as its value, as the contact row stores it.
+CREATE TABLE IF NOT EXISTS tblAnrede (ID integer PRIMARY KEY, Anrede text, Grussformel text);
+DO $$ BEGIN IF to_regclass('anrede') IS NULL THEN CREATE VIEW Anrede AS SELECT Anrede AS Wert, Anrede, ID FROM tblAnrede; END IF; END $$;
+INSERT INTO tblAnrede VALUES (1, 'Herr', 'Sehr geehrter Herr'), (2, 'Frau', 'Sehr geehrte Frau'), (3, 'Firma', 'Sehr geehrte Damen und Herren')
+    ON CONFLICT DO NOTHING;
+INSERT INTO Schnittstelle_Abnahmestelle_InstANSP (ID_Abnahmestelle, Vorname, Nachname, Telefon, Telefon_Landesvorwahl_ID, EMail)
+VALUES (30010, 'Hans', 'Hauswart', '4213000199', 1, 'hauswart@lademann.example') ON CONFLICT DO NOTHING;
