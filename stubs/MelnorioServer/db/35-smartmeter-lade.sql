@@ -51,6 +51,13 @@ VALUES (30001, 30001, 899.00, 640.00, 0.19, 2, 1, '2024-01-01'), (30002, 30001, 
 -- launch GUIDs (frmMain opens frmFirma for the entity of the blank table literal).
 INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID) VALUES (30001, 'Autohaus Lademann GmbH', '4213000100', 1),
     (30002, 'Bäckerei Zählerstand KG', '4213000200', 1) ON CONFLICT (ID) DO NOTHING;
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Mitgliedsnr integer, ADD COLUMN IF NOT EXISTS IDStatus integer,
+    ADD COLUMN IF NOT EXISTS Strasse text, ADD COLUMN IF NOT EXISTS Hausnr text, ADD COLUMN IF NOT EXISTS PLZ text,
+    ADD COLUMN IF NOT EXISTS Ort text, ADD COLUMN IF NOT EXISTS LKZ text, ADD COLUMN IF NOT EXISTS Email text;
+UPDATE Firmen SET Mitgliedsnr = ID, IDStatus = 1, Strasse = 'Ladestraße', Hausnr = '7', PLZ = '28195', Ort = 'Bremen', LKZ = 'D',
+    Email = 'info@lademann.example' WHERE ID = 30001;
+UPDATE Firmen SET Mitgliedsnr = ID, IDStatus = 1, Strasse = 'Zählerweg', Hausnr = '2', PLZ = '28203', Ort = 'Bremen', LKZ = 'D'
+    WHERE ID = 30002;
 INSERT INTO tblOpenEntity VALUES ('3a1f0c20-0000-4000-8000-000000030001', '', 30001),
     ('3a1f0c20-0000-4000-8000-000000030002', '', 30002) ON CONFLICT DO NOTHING;
 
