@@ -1,8 +1,8 @@
 -- Smart-meter and charging-station delivery points and the charging products (jobs J14, J15, J60):
 -- their tables, views and seed rows (IDs 30000–39999).
 
--- T-SQL the client's generated INSERT/UPDATE statements send (015 clsSQLGen): bit values as 0/1 into
--- boolean columns, dates as DATETIME2FROMPARTS(…), and GETUTCDATE().
+-- T-SQL the client's generated INSERT/UPDATE statements send (015 clsSQLGen): dates as DATETIME2FROMPARTS(…)
+-- (70-preise.sql has the same function), and GETUTCDATE() (the current price of a charging product).
 CREATE OR REPLACE FUNCTION datetime2fromparts(integer, integer, integer, integer, integer, integer, integer, integer) RETURNS timestamp
     LANGUAGE sql IMMUTABLE AS 'SELECT make_timestamp($1, $2, $3, $4, $5, $6 + $7 / 1000.0)';
 CREATE OR REPLACE FUNCTION getutcdate() RETURNS timestamp LANGUAGE sql STABLE AS 'SELECT (now() AT TIME ZONE ''UTC'')';
