@@ -144,8 +144,8 @@ namespace Verwaltung.Formulare
 
             try
             {
-                // Disabled so a second click cannot run the SQL twice. Only the catch block
-                // enables it again, so a failed save can be retried.
+                // Disabled so a second click cannot run the SQL twice. The catch block and the
+                // missing-name hint enable it again, so the entry can be corrected and saved.
                 btnOK.Enabled = false;
 
                 // An empty date means no phone time is stored. Blank hour or minute fields become
@@ -238,6 +238,7 @@ namespace Verwaltung.Formulare
                 {
                     // Returns before Close, so the entered data stays in the form for correction.
                     lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage("Bitte Vorname und/oder Nachnachname, oder Email und/oder Telefon ausfüllen.");
+                    btnOK.Enabled = true;
                     return;
                 }
 
