@@ -1,8 +1,8 @@
 -- Smart-meter and charging-station delivery points and the charging products (jobs J14, J15, J60):
 -- their tables, views and seed rows (IDs 30000–39999).
 
--- T-SQL the client's generated INSERT/UPDATE statements send (015 clsSQLGen): bit values as 0/1 into
--- boolean columns, dates as DATETIME2FROMPARTS(…), and GETUTCDATE().
+-- T-SQL the client's generated INSERT/UPDATE statements send (015 clsSQLGen): dates as DATETIME2FROMPARTS(…)
+-- (70-preise.sql has the same function), and GETUTCDATE() (the current price of a charging product).
 CREATE OR REPLACE FUNCTION datetime2fromparts(integer, integer, integer, integer, integer, integer, integer, integer) RETURNS timestamp
     LANGUAGE sql IMMUTABLE AS 'SELECT make_timestamp($1, $2, $3, $4, $5, $6 + $7 / 1000.0)';
 CREATE OR REPLACE FUNCTION getutcdate() RETURNS timestamp LANGUAGE sql STABLE AS 'SELECT (now() AT TIME ZONE ''UTC'')';
@@ -51,6 +51,13 @@ VALUES (30001, 30001, 899.00, 640.00, 0.19, 2, 1, '2024-01-01'), (30002, 30001, 
 -- launch GUIDs (frmMain opens frmFirma for the entity of the blank table literal).
 INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID) VALUES (30001, 'Autohaus Lademann GmbH', '4213000100', 1),
     (30002, 'Bäckerei Zählerstand KG', '4213000200', 1) ON CONFLICT (ID) DO NOTHING;
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Mitgliedsnr integer, ADD COLUMN IF NOT EXISTS IDStatus integer,
+    ADD COLUMN IF NOT EXISTS Strasse text, ADD COLUMN IF NOT EXISTS Hausnr text, ADD COLUMN IF NOT EXISTS PLZ text,
+    ADD COLUMN IF NOT EXISTS Ort text, ADD COLUMN IF NOT EXISTS LKZ text, ADD COLUMN IF NOT EXISTS Email text;
+UPDATE Firmen SET Mitgliedsnr = ID, IDStatus = 1, Strasse = 'Ladestraße', Hausnr = '7', PLZ = '28195', Ort = 'Bremen', LKZ = 'D',
+    Email = 'info@lademann.example' WHERE ID = 30001;
+UPDATE Firmen SET Mitgliedsnr = ID, IDStatus = 1, Strasse = 'Zählerweg', Hausnr = '2', PLZ = '28203', Ort = 'Bremen', LKZ = 'D'
+    WHERE ID = 30002;
 INSERT INTO tblOpenEntity VALUES ('3a1f0c20-0000-4000-8000-000000030001', '', 30001),
     ('3a1f0c20-0000-4000-8000-000000030002', '', 30002) ON CONFLICT DO NOTHING;
 
@@ -161,3 +168,17 @@ INSERT INTO InstallationsKostenBerechnungsArt VALUES (1, 'Pauschal', 1), (2, 'Na
 INSERT INTO tblSMPaket (ID, ASID, IDAGB, IDPakettyp, PreisproJahrnetto, Vertragsbegin, Vertragslaufzeit, Vertragsverlaengerung,
     Kuendigungsfrist, IDKuendigungsgrund, InstallationsKosten, InstallationsKostenBerechnungsArtID)
 VALUES (30001, 30010, 4, 30001, 20.00, '2026-01-01', 2920, 1095, 180, 0, 199, 1) ON CONFLICT DO NOTHING;
+
+-- J14 caretaker of a smart-meter delivery point (016 frmSmartmeter_Hausmeister): the installation contact handed to
+-- the metering interface, one row a delivery point; contract 30010 has one.
+CREATE TABLE IF NOT EXISTS Schnittstelle_Abnahmestelle_InstANSP (ID_Abnahmestelle bigint PRIMARY KEY, Vorname text, Nachname text,
+    Anrede text, Telefon text, Telefon_Landesvorwahl_ID bigint, EMail text, Fax text, Fax_Landesvorwahl_ID bigint,
+    Fax_Adresszusatz text, Telefon_Adresszusatz text);
+-- The salutations (015 AnredeDs.tblAnrede); the caretaker's list (SQLCommands.FillInForm on Anrede: first column the
+-- value, second the text) keeps the salutation's text as its value, as the contact row stores it.
+CREATE TABLE IF NOT EXISTS tblAnrede (ID integer PRIMARY KEY, Anrede text, Grussformel text);
+DO $$ BEGIN IF to_regclass('anrede') IS NULL THEN CREATE VIEW Anrede AS SELECT Anrede AS Wert, Anrede, ID FROM tblAnrede; END IF; END $$;
+INSERT INTO tblAnrede VALUES (1, 'Herr', 'Sehr geehrter Herr'), (2, 'Frau', 'Sehr geehrte Frau'), (3, 'Firma', 'Sehr geehrte Damen und Herren')
+    ON CONFLICT DO NOTHING;
+INSERT INTO Schnittstelle_Abnahmestelle_InstANSP (ID_Abnahmestelle, Vorname, Nachname, Telefon, Telefon_Landesvorwahl_ID, EMail)
+VALUES (30010, 'Hans', 'Hauswart', '4213000199', 1, 'hauswart@lademann.example') ON CONFLICT DO NOTHING;
