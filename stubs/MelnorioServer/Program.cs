@@ -132,6 +132,8 @@ app.MapPost("/api/Kooperationsvertraege/GetZugewieseneSonderkonditionsvertraege"
 
 app.MapAbnahmestellen();
 app.MapAsListe();
+app.MapPreise();
+app.MapKunden();
 app.MapVerwaltung();
 app.Run();
 

@@ -140,6 +140,9 @@ public partial interface IMelnorioService
     [OperationContract(Action = "http://tempuri.org/GasUmlagenLoeschen")]
     void GasUmlagenLoeschen(string gasUmlagenJson);
 
+    [OperationContract(Action = "http://tempuri.org/GasMarktgebieteErmitteln")]
+    string GasMarktgebieteErmitteln();
+
     [OperationContract(Action = "http://tempuri.org/GetTarifzusaetze")]
     string GetTarifzusaetze();
 
@@ -211,6 +214,9 @@ public partial interface IMelnorioService
 
     [OperationContract(Action = "http://tempuri.org/ConvertDataTableToBankdaten")]
     string ConvertDataTableToBankdaten(string dataTableJson);
+
+    [OperationContract(Action = "http://tempuri.org/ConvertCsvFileToDataTable")]
+    string ConvertCsvFileToDataTable(byte[] file);
 
     [OperationContract(Action = "http://tempuri.org/SaveBankdaten")]
     void SaveBankdaten(string bankdatenJson);
@@ -464,6 +470,9 @@ public sealed partial class MelnorioSoapService
     public void GasUmlagenLoeschen(string gasUmlagenJson)
         => _database.Query("DELETE FROM tblGasUmlage WHERE GasUmlageID = ANY($1) RETURNING GasUmlageID", Ids(gasUmlagenJson, "GasUmlageID"));
 
+    // The gas market areas (015 GasMarktgebiete), offered in the levy edit form.
+    public string GasMarktgebieteErmitteln() => EntityRows.Json(_database.Query("SELECT * FROM fWVMarktGebiet_UE ORDER BY ID"));
+
     // Tariff supplements (tblTarifzusaetze) and their prices (tblTarifzusatzPreis, shown through vwTarifzusatzPreis).
     public string GetTarifzusaetze() => EntityRows.Json(_database.Query("SELECT * FROM tblTarifzusaetze ORDER BY TarifzusatzID"));
 
@@ -570,6 +579,43 @@ public sealed partial class MelnorioSoapService
 
     private static readonly string[] BankdatenSpalten = { "Bankleitzahl", "Merkmal", "Bezeichnung", "PLZ", "Ort", "Kurzbezeichnung", "PAN", "BIC",
         "PruefzifferBerechnungMethode", "Datensatznummer", "Aenderungskennzeichen", "Bankleitzahlloeschung", "NachfolgeBankleitzahl" };
+
+    // A CSV file (UTF-8; fields separated by ";" or, without any in the first line, by ","; double quotes around a
+    // field, "" inside) as a table: the first line names the columns, every value is text.
+    public string ConvertCsvFileToDataTable(byte[] file)
+    {
+        string[] zeilen = System.Text.Encoding.UTF8.GetString(file ?? new byte[0]).TrimStart('\uFEFF').Split('\n')
+            .Select(z => z.TrimEnd('\r')).Where(z => z.Length > 0).ToArray();
+        var tabelle = new List<Dictionary<string, string>>();
+        if (zeilen.Length > 0)
+        {
+            char trenner = zeilen[0].Contains(';') ? ';' : ',';
+            List<string> spalten = CsvFelder(zeilen[0], trenner);
+            foreach (string zeile in zeilen.Skip(1))
+            {
+                List<string> felder = CsvFelder(zeile, trenner);
+                tabelle.Add(spalten.Select((name, i) => (name, wert: i < felder.Count ? felder[i] : null)).ToDictionary(f => f.name, f => f.wert));
+            }
+        }
+        return JsonSerializer.Serialize(tabelle);
+    }
+
+    private static List<string> CsvFelder(string zeile, char trenner)
+    {
+        var felder = new List<string>();
+        var feld = new System.Text.StringBuilder();
+        bool inAnfuehrung = false;
+        for (int i = 0; i < zeile.Length; i++)
+        {
+            char c = zeile[i];
+            if (inAnfuehrung && c == '"' && i + 1 < zeile.Length && zeile[i + 1] == '"') { feld.Append('"'); i++; }
+            else if (c == '"') inAnfuehrung = !inAnfuehrung;
+            else if (c == trenner && !inAnfuehrung) { felder.Add(feld.ToString()); feld.Clear(); }
+            else feld.Append(c);
+        }
+        felder.Add(feld.ToString());
+        return felder;
+    }
 
     // An imported file replaces the row of the same bank code and record number, other rows are added.
     public void SaveBankdaten(string bankdatenJson)

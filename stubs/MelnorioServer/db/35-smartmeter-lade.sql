@@ -1,8 +1,8 @@
 -- Smart-meter and charging-station delivery points and the charging products (jobs J14, J15, J60):
 -- their tables, views and seed rows (IDs 30000–39999).
 
--- T-SQL the client's generated INSERT/UPDATE statements send (015 clsSQLGen): bit values as 0/1 into
--- boolean columns, dates as DATETIME2FROMPARTS(…), and GETUTCDATE().
+-- T-SQL the client's generated INSERT/UPDATE statements send (015 clsSQLGen): dates as DATETIME2FROMPARTS(…)
+-- (70-preise.sql has the same function), and GETUTCDATE() (the current price of a charging product).
 CREATE OR REPLACE FUNCTION datetime2fromparts(integer, integer, integer, integer, integer, integer, integer, integer) RETURNS timestamp
     LANGUAGE sql IMMUTABLE AS 'SELECT make_timestamp($1, $2, $3, $4, $5, $6 + $7 / 1000.0)';
 CREATE OR REPLACE FUNCTION getutcdate() RETURNS timestamp LANGUAGE sql STABLE AS 'SELECT (now() AT TIME ZONE ''UTC'')';
@@ -51,6 +51,13 @@ VALUES (30001, 30001, 899.00, 640.00, 0.19, 2, 1, '2024-01-01'), (30002, 30001, 
 -- launch GUIDs (frmMain opens frmFirma for the entity of the blank table literal).
 INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID) VALUES (30001, 'Autohaus Lademann GmbH', '4213000100', 1),
     (30002, 'Bäckerei Zählerstand KG', '4213000200', 1) ON CONFLICT (ID) DO NOTHING;
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Mitgliedsnr integer, ADD COLUMN IF NOT EXISTS IDStatus integer,
+    ADD COLUMN IF NOT EXISTS Strasse text, ADD COLUMN IF NOT EXISTS Hausnr text, ADD COLUMN IF NOT EXISTS PLZ text,
+    ADD COLUMN IF NOT EXISTS Ort text, ADD COLUMN IF NOT EXISTS LKZ text, ADD COLUMN IF NOT EXISTS Email text;
+UPDATE Firmen SET Mitgliedsnr = ID, IDStatus = 1, Strasse = 'Ladestraße', Hausnr = '7', PLZ = '28195', Ort = 'Bremen', LKZ = 'D',
+    Email = 'info@lademann.example' WHERE ID = 30001;
+UPDATE Firmen SET Mitgliedsnr = ID, IDStatus = 1, Strasse = 'Zählerweg', Hausnr = '2', PLZ = '28203', Ort = 'Bremen', LKZ = 'D'
+    WHERE ID = 30002;
 INSERT INTO tblOpenEntity VALUES ('3a1f0c20-0000-4000-8000-000000030001', '', 30001),
     ('3a1f0c20-0000-4000-8000-000000030002', '', 30002) ON CONFLICT DO NOTHING;
 
@@ -80,3 +87,98 @@ BEGIN
 END $$;
 INSERT INTO tblAmpelauskunft VALUES (30001, 'Grün'), (30002, 'Rot') ON CONFLICT DO NOTHING;
 INSERT INTO tblBoniCheck VALUES (30001, 'Ohne Befund') ON CONFLICT DO NOTHING;
+
+-- J15 charging-station delivery points (016 frmLadeAs, opened from frmFirma; 015 ChargingStationDs/DbHandler): one
+-- table per table of the typed DataSet with its columns and types (the DataSet merges what the SQL returns), plus the
+-- deletion marks the DbHandler filters on (tblLadeAS.Del_Date, tblLadeOrder.Del_Datum).
+CREATE TABLE IF NOT EXISTS tblLadeOrder (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeOrder ADD COLUMN IF NOT EXISTS IDLadeAs bigint, ADD COLUMN IF NOT EXISTS IDFirma bigint, ADD COLUMN IF NOT EXISTS ASStatusID integer, ADD COLUMN IF NOT EXISTS IDAnschlusstermin bigint, ADD COLUMN IF NOT EXISTS IDLiefertermin bigint, ADD COLUMN IF NOT EXISTS IDAbnahmestelle bigint, ADD COLUMN IF NOT EXISTS Anlage bigint, ADD COLUMN IF NOT EXISTS Aufloesung integer, ADD COLUMN IF NOT EXISTS UserCreated text, ADD COLUMN IF NOT EXISTS MpNrZaehler text, ADD COLUMN IF NOT EXISTS VPID text, ADD COLUMN IF NOT EXISTS VPIDonBehalfOf text;
+CREATE TABLE IF NOT EXISTS tblLadeOrderPosition (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeOrderPosition ADD COLUMN IF NOT EXISTS IDLadeOrder bigint, ADD COLUMN IF NOT EXISTS IDLadeTurnus bigint, ADD COLUMN IF NOT EXISTS IDProdukt bigint, ADD COLUMN IF NOT EXISTS IDProductParent bigint, ADD COLUMN IF NOT EXISTS Angebot boolean, ADD COLUMN IF NOT EXISTS AngebotOld boolean, ADD COLUMN IF NOT EXISTS Aufloesung integer, ADD COLUMN IF NOT EXISTS Menge integer, ADD COLUMN IF NOT EXISTS ProduktName text, ADD COLUMN IF NOT EXISTS ProduktNr text, ADD COLUMN IF NOT EXISTS IDAbnahmestelle bigint, ADD COLUMN IF NOT EXISTS MpNrZaehler text, ADD COLUMN IF NOT EXISTS Herkunft text;
+CREATE TABLE IF NOT EXISTS tblLadeTermin (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeTermin ADD COLUMN IF NOT EXISTS IDOrder bigint, ADD COLUMN IF NOT EXISTS Bemerkung text, ADD COLUMN IF NOT EXISTS Deleted boolean;
+CREATE TABLE IF NOT EXISTS tblAbnahmestellenStatus (ASStatusID integer PRIMARY KEY);
+ALTER TABLE tblAbnahmestellenStatus ADD COLUMN IF NOT EXISTS Description text;
+CREATE TABLE IF NOT EXISTS tblLadeLeistung (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeLeistung ADD COLUMN IF NOT EXISTS WertInKW numeric(18,4);
+CREATE TABLE IF NOT EXISTS tblUmsatzsteuer (ID integer PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS tblLadeTurnus (ID bigint PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS tblLadeAS (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeAS ADD COLUMN IF NOT EXISTS IDFirma bigint, ADD COLUMN IF NOT EXISTS IDAdresse bigint, ADD COLUMN IF NOT EXISTS Anlage bigint, ADD COLUMN IF NOT EXISTS EMail text, ADD COLUMN IF NOT EXISTS EMailVertraglicheUmsetzung boolean, ADD COLUMN IF NOT EXISTS Telefon1Vorwahl bigint, ADD COLUMN IF NOT EXISTS Telefon1 text, ADD COLUMN IF NOT EXISTS Telefon2Vorwahl bigint, ADD COLUMN IF NOT EXISTS Telefon2 text, ADD COLUMN IF NOT EXISTS FaxVorwahl bigint, ADD COLUMN IF NOT EXISTS Fax text;
+CREATE TABLE IF NOT EXISTS tblLadeOrderPositionLeistung (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeOrderPositionLeistung ADD COLUMN IF NOT EXISTS IDOrder bigint, ADD COLUMN IF NOT EXISTS IDOrderPosition bigint, ADD COLUMN IF NOT EXISTS IDLeistung bigint;
+CREATE TABLE IF NOT EXISTS tblOrderNumber (ID bigint PRIMARY KEY);
+ALTER TABLE tblOrderNumber ADD COLUMN IF NOT EXISTS IDOrder bigint, ADD COLUMN IF NOT EXISTS IDOrderType integer, ADD COLUMN IF NOT EXISTS Nummer text, ADD COLUMN IF NOT EXISTS OrderNumberLong bigint, ADD COLUMN IF NOT EXISTS Text text, ADD COLUMN IF NOT EXISTS IDDoc bigint;
+CREATE TABLE IF NOT EXISTS tblOrderType (ID integer PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS tblLadeProductDocument (IDProduct bigint PRIMARY KEY);
+ALTER TABLE tblLadeProductDocument ADD COLUMN IF NOT EXISTS IDProductRoot bigint;
+CREATE TABLE IF NOT EXISTS tblCalendarEvents (ID bigint PRIMARY KEY);
+ALTER TABLE tblCalendarEvents ADD COLUMN IF NOT EXISTS IDOrder bigint;
+CREATE TABLE IF NOT EXISTS tblLadeOrderSubscription (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeOrderSubscription ADD COLUMN IF NOT EXISTS IDOrder bigint;
+CREATE TABLE IF NOT EXISTS tblLadeASFirmenbeziehung (ID bigint PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS tblPowerSelectionPerOrder (ID bigint PRIMARY KEY);
+ALTER TABLE tblLadeAS ADD COLUMN IF NOT EXISTS Del_Date timestamp;
+-- The DbHandler selects the positions of an order by IDOrder, the DataSet names the order IDLadeOrder.
+ALTER TABLE tblLadeOrderPosition ADD COLUMN IF NOT EXISTS IDOrder bigint GENERATED ALWAYS AS (IDLadeOrder) STORED;
+ALTER TABLE tblLadeOrder ADD COLUMN IF NOT EXISTS Del_Datum timestamp;
+-- Contact kinds and the charging actions with their resources (015 KontaktDbHandler.MergeLookupTables).
+CREATE TABLE IF NOT EXISTS tblKontaktart (ID bigint PRIMARY KEY);
+ALTER TABLE tblKontaktart ADD COLUMN IF NOT EXISTS Beschreibung text;
+CREATE TABLE IF NOT EXISTS tblRessource (ID bigint PRIMARY KEY, Bezeichnung text, Typ integer, Prioritaet integer);
+CREATE TABLE IF NOT EXISTS tblLadeAktion (ID bigint PRIMARY KEY, IDRessource bigint REFERENCES tblRessource, Bezeichnung text);
+-- A charging station of customer 30001 with an offer (status 1) for a wallbox and an order (status 2) for a
+-- charging column; a second station whose only order is deleted stays out of the customer's list.
+INSERT INTO tblAbnahmestellenStatus (ASStatusID, Description) VALUES (1, 'Angebot'), (2, 'Bestellt'), (3, 'Installiert') ON CONFLICT DO NOTHING;
+INSERT INTO tblLadeAS (ID, IDFirma, Anlage, EMail, Telefon1) VALUES (30001, 30001, 1, 'lade@lademann.example', '4213000101'),
+    (30002, 30001, 2, NULL, NULL) ON CONFLICT DO NOTHING;
+INSERT INTO tblLadeOrder (ID, IDLadeAs, IDFirma, ASStatusID, Anlage, UserCreated, Del_Datum) VALUES
+    (30001, 30001, 30001, 1, 1, 'admin', NULL), (30002, 30001, 30001, 2, 1, 'admin', NULL),
+    (30003, 30002, 30001, 1, 2, 'admin', '2026-06-01') ON CONFLICT DO NOTHING;
+INSERT INTO tblLadeOrderPosition (ID, IDLadeOrder, IDProdukt, Angebot, Menge, ProduktName, ProduktNr) VALUES
+    (30001, 30001, 30001, true, 1, 'Wallbox 11 kW', 'WB-11'), (30002, 30002, 30002, false, 1, 'Ladesäule 22 kW doppelt', 'ABL-22-D')
+    ON CONFLICT DO NOTHING;
+
+-- J14 smart-meter packages of a smart-meter contract (016 frmSMPaket/frmSMPaketEdit, 015 SmartmeterASRepository): saved
+-- as 015 SMPaket to tblSMPaket, read as ASSmartmeterPaket; frmSMPaketEdit reads the length of Sonderregelungen from the
+-- schema under the entity's table name as written ("tblSMPaket", a view of that exact name). The look-ups are the
+-- xls_ catalogues (AGB level, package type by annual consumption band, reason of termination) and the ways of
+-- computing the installation costs.
+CREATE TABLE IF NOT EXISTS tblSMPaket (ID bigint GENERATED BY DEFAULT AS IDENTITY (START WITH 30100) PRIMARY KEY,
+    ASID bigint, IDAGB integer, IDPakettyp integer, PreisproJahrnetto numeric(18,2), Sonderregelungen varchar(1000),
+    Vertragsbegin timestamp, Vertragslaufzeit integer, Vertragsverlaengerung integer, Kuendigungsfrist integer,
+    Vertragskuendigungam timestamp, Gekuendigt_zum timestamp, LetzteKuendigungsmoeglichkeit timestamp, IDKuendigungsgrund integer,
+    Guelting_von timestamp, Guelting_Bis timestamp, InstallationsKosten integer, InstallationsKostenBerechnungsArtID integer);
+CREATE OR REPLACE VIEW ASSmartmeterPaket AS SELECT * FROM tblSMPaket;
+CREATE OR REPLACE VIEW "tblSMPaket" AS SELECT ID AS "ID", Sonderregelungen AS "Sonderregelungen" FROM tblSMPaket;
+CREATE TABLE IF NOT EXISTS xls_SMAGB (ID integer PRIMARY KEY, Beschreibung text);
+CREATE TABLE IF NOT EXISTS xls_SMPakettyp (ID integer PRIMARY KEY, Beschreibung text, Preis numeric(18,2), SortID integer,
+    SMAgbStufe integer NOT NULL, MengeVon bigint NOT NULL DEFAULT 0, MengeBis bigint);
+CREATE TABLE IF NOT EXISTS xls_SMKuendigungsgrund (ID integer PRIMARY KEY, Beschreibung text);
+CREATE TABLE IF NOT EXISTS InstallationsKostenBerechnungsArt (InstallationsKostenBerechnungsArtID integer PRIMARY KEY,
+    Beschreibung text, Reihenfolge integer NOT NULL DEFAULT 0);
+-- The status history of a delivery point, which SmartmeterASRepository.Delete clears for the id it is given.
+CREATE TABLE IF NOT EXISTS ASStatusHistorie (ID bigserial PRIMARY KEY, ASID bigint);
+INSERT INTO xls_SMAGB VALUES (1, 'AGB Stufe 1'), (2, 'AGB Stufe 2'), (3, 'AGB Stufe 3'), (4, 'AGB 2025') ON CONFLICT DO NOTHING;
+INSERT INTO xls_SMPakettyp VALUES (30001, 'iMSys bis 6.000 kWh', 20.00, 1, 4, 0, 6000), (30002, 'iMSys bis 10.000 kWh', 40.00, 2, 4, 6001, 10000),
+    (30003, 'iMSys über 10.000 kWh', 100.00, 3, 4, 10001, NULL), (30004, 'mME Basis', 20.00, 1, 1, 0, NULL) ON CONFLICT DO NOTHING;
+INSERT INTO xls_SMKuendigungsgrund VALUES (0, 'Keiner'), (30001, 'Umzug'), (30002, 'Wechsel des Messstellenbetreibers') ON CONFLICT DO NOTHING;
+INSERT INTO InstallationsKostenBerechnungsArt VALUES (1, 'Pauschal', 1), (2, 'Nach Aufwand', 2) ON CONFLICT DO NOTHING;
+-- Contract (delivery point) 30010 of customer 30001 has one package.
+INSERT INTO tblSMPaket (ID, ASID, IDAGB, IDPakettyp, PreisproJahrnetto, Vertragsbegin, Vertragslaufzeit, Vertragsverlaengerung,
+    Kuendigungsfrist, IDKuendigungsgrund, InstallationsKosten, InstallationsKostenBerechnungsArtID)
+VALUES (30001, 30010, 4, 30001, 20.00, '2026-01-01', 2920, 1095, 180, 0, 199, 1) ON CONFLICT DO NOTHING;
+
+-- J14 caretaker of a smart-meter delivery point (016 frmSmartmeter_Hausmeister): the installation contact handed to
+-- the metering interface, one row a delivery point; contract 30010 has one.
+CREATE TABLE IF NOT EXISTS Schnittstelle_Abnahmestelle_InstANSP (ID_Abnahmestelle bigint PRIMARY KEY, Vorname text, Nachname text,
+    Anrede text, Telefon text, Telefon_Landesvorwahl_ID bigint, EMail text, Fax text, Fax_Landesvorwahl_ID bigint,
+    Fax_Adresszusatz text, Telefon_Adresszusatz text);
+-- The salutations (015 AnredeDs.tblAnrede); the caretaker's list (SQLCommands.FillInForm on Anrede: first column the
+-- value, second the text) keeps the salutation's text as its value, as the contact row stores it.
+CREATE TABLE IF NOT EXISTS tblAnrede (ID integer PRIMARY KEY, Anrede text, Grussformel text);
+DO $$ BEGIN IF to_regclass('anrede') IS NULL THEN CREATE VIEW Anrede AS SELECT Anrede AS Wert, Anrede, ID FROM tblAnrede; END IF; END $$;
+INSERT INTO tblAnrede VALUES (1, 'Herr', 'Sehr geehrter Herr'), (2, 'Frau', 'Sehr geehrte Frau'), (3, 'Firma', 'Sehr geehrte Damen und Herren')
+    ON CONFLICT DO NOTHING;
+INSERT INTO Schnittstelle_Abnahmestelle_InstANSP (ID_Abnahmestelle, Vorname, Nachname, Telefon, Telefon_Landesvorwahl_ID, EMail)
+VALUES (30010, 'Hans', 'Hauswart', '4213000199', 1, 'hauswart@lademann.example') ON CONFLICT DO NOTHING;

@@ -61,7 +61,7 @@ INSERT INTO dokumente (RAHMENVERTRAG, AUSLOESERID, Dateiname) VALUES (true, 6010
 -- a user may carry (94 contact-free, 63 customer), WI_FVP the sales partners (Benutzer_fvpnr), CodeFiliale the
 -- branches, CodeState the process states (listed by name; the list filters on the index of the chosen entry),
 -- CodeFvp the partner status filter, CodePp the market partners per department. FormType and Order_UFID name the
--- credit-note list a row opens (frmGutschriftListe for GS, GSLD, BP, …, frmLDGutschriftListe for LDGS).
+-- credit-note list a row opens; ID too is the user's number (015 User.GetVollerName) (frmGutschriftListe for GS, GSLD, BP, …, frmLDGutschriftListe for LDGS).
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Strasse text, ADD COLUMN IF NOT EXISTS PLZ text, ADD COLUMN IF NOT EXISTS Ort text,
     ADD COLUMN IF NOT EXISTS Suchbegriff text, ADD COLUMN IF NOT EXISTS UDF_CodeId_Id integer, ADD COLUMN IF NOT EXISTS Benutzer_filiale text,
     ADD COLUMN IF NOT EXISTS Benutzer_status integer, ADD COLUMN IF NOT EXISTS Benutzer_fvpnr integer, ADD COLUMN IF NOT EXISTS Benutzer_PP text,
@@ -81,7 +81,7 @@ CREATE TABLE IF NOT EXISTS CodeFvp (ID integer PRIMARY KEY, Name text NOT NULL, 
     CFVPSalesman integer);
 CREATE TABLE IF NOT EXISTS CodePp (PpCode text PRIMARY KEY, Name text NOT NULL, Abteilungsnummer integer);
 CREATE VIEW Users AS
-SELECT u.ID AS Benutzer_ID, u.UserID AS Benutzername, u.Nachname, u.Vorname, u.email, u.Strasse, u.PLZ, u.Ort, u.Suchbegriff,
+SELECT u.ID AS Benutzer_ID, u.ID, u.UserID AS Benutzername, u.Nachname, u.Vorname, u.email, u.Strasse, u.PLZ, u.Ort, u.Suchbegriff,
        CASE WHEN u.Aktiv = 1 THEN 1 ELSE 0 END AS rowstatus, u.UDF_CodeId_Id, u.Benutzer_filiale, u.Benutzer_status, u.Benutzer_fvpnr,
        u.Benutzer_PP, u.Benutzer_Favoriten, u.Benutzer_Leitung, u.Benutzer_freie_Mitarbeiter, u.Benutzer_Matchcode,
        u.Benutzer_matchcode_alt, u."Nutzer_für", u.FVP, u.Erstkontakt, u.Verstorben, u.Account, u.Blacklist, u.Kunde, u.LeadKunde,
@@ -193,3 +193,21 @@ INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, PLZ, Ort, UVPID, V
     (60001, 'Bäckerei Beispiel', '4215550101', 1, '28195', 'Bremen', 'U60', 'VP600', 'RD60', 'VD6'),
     (60002, 'Clever Metallbau', '4215550102', 1, '28199', 'Bremen', 'U60', 'VP600', 'RD60', 'VD6'),
     (60003, 'Datei Druck', '4315550103', 1, '24103', 'Kiel', 'U61', 'VP610', 'RD61', 'VD6');
+
+-- J22 business partners (015 LannenoGeschaeftspartner, GeschaeftspartnerView; SOAP AlleGeschaeftspartnerErmitteln) with
+-- their customer type (KundenTypID 1 business, 2 private) and address.
+CREATE TABLE IF NOT EXISTS tblGeschaeftspartnerKundenTyp (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+CREATE TABLE IF NOT EXISTS tblGeschaeftspartner (GeschaeftspartnerID serial PRIMARY KEY, GeschaeftspartnerName text NOT NULL,
+    KundenTypID integer NOT NULL REFERENCES tblGeschaeftspartnerKundenTyp, GueltigVon timestamp NOT NULL, GueltigBis timestamp NOT NULL,
+    Inaktiv boolean NOT NULL DEFAULT false, Strasse text, Hausnr text, HausNummerZusatz text, PLZ text, Ort text, Postfach text, AdressZusatz text,
+    Land text, LKZ text, Email text, CreditreformDienstleisterIdentNr text, AllianzTradeDienstleisterIdentNr text,
+    AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, AngelegtVon bigint NOT NULL DEFAULT 0,
+    BearbeitetAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, BearbeitetVon bigint NOT NULL DEFAULT 0);
+INSERT INTO tblGeschaeftspartnerKundenTyp VALUES (1, 'Gewerbe'), (2, 'Privat');
+INSERT INTO tblGeschaeftspartner (GeschaeftspartnerID, GeschaeftspartnerName, KundenTypID, GueltigVon, GueltigBis, Strasse, Hausnr, PLZ, Ort, Land, LKZ,
+    Email, CreditreformDienstleisterIdentNr, AngelegtVon, BearbeitetVon) VALUES
+    (60001, 'Bäckerei Beispiel Holding', 1, '2024-01-01', '2099-12-31', 'Hafenstraße', '1', '28195', 'Bremen', 'Deutschland', 'D',
+     'holding@baeckerei-beispiel.example', 'CR-60001', 1, 1),
+    (60002, 'Clever Metallbau GmbH', 1, '2025-06-01', '2099-12-31', 'Elbchaussee', '7', '22763', 'Hamburg', 'Deutschland', 'D', NULL, NULL, 7, 7),
+    (60003, 'Dora Datei', 2, '2026-01-01', '2099-12-31', 'Holstenstraße', '3', '24103', 'Kiel', 'Deutschland', 'D', NULL, NULL, 1, 1);
+SELECT setval(pg_get_serial_sequence('tblgeschaeftspartner', 'geschaeftspartnerid'), 60100);

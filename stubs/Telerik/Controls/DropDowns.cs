@@ -288,6 +288,13 @@ namespace Telerik.WinControls.UI
 
         public new RadListDataItemCollection Items { get; }
 
+        /// <summary>Any enumerable of items binds, as in Telerik; one that is no list is bound as a list of its items.</summary>
+        public new object DataSource
+        {
+            get => base.DataSource;
+            set => base.DataSource = value is IEnumerable items && !(value is IList) && !(value is IListSource) ? items.Cast<object>().ToList() : value;
+        }
+
         public string NullText { get; set; }
 
         public bool DropDownAnimationEnabled { get; set; }
@@ -324,7 +331,12 @@ namespace Telerik.WinControls.UI
             get => DataSource != null ? base.SelectedValue : SelectedItem?.Value;
             set
             {
-                if (DataSource != null)
+                if (DataSource != null && string.IsNullOrEmpty(ValueMember))
+                {
+                    // Without a value member an item is its own value (Telerik selects the equal item; Mono's list throws).
+                    SelectedIndex = base.Items.IndexOf(value);
+                }
+                else if (DataSource != null)
                 {
                     // A value member the items lack matches no item (Telerik selects none; Mono's list throws).
                     object first = base.Items.Count > 0 ? base.Items[0] : null;
