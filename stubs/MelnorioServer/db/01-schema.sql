@@ -43,7 +43,7 @@ CREATE TABLE tblBranchAssigment (UserId bigint NOT NULL, BranchId integer);
 CREATE TABLE UserLKZ (UserId bigint NOT NULL, LKZ text);
 
 -- Rights (015 RollenRepository): tbl_Rollen.ID is the lanneno.Rollen.Rolle value.
-CREATE TABLE tbl_Rollen (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+CREATE TABLE tbl_Rollen (ID integer PRIMARY KEY, Beschreibung text NOT NULL);
 CREATE TABLE tbl_UserRollen (IDUser bigint NOT NULL REFERENCES tblUser, IDRolle integer NOT NULL REFERENCES tbl_Rollen);
 -- Rights given through user groups and departments (the other two sources of RollenRepository.GetRollen).
 CREATE TABLE tbl_UserGroupUsers (IDUserGroup integer NOT NULL, IDUser bigint NOT NULL);
@@ -124,7 +124,7 @@ CREATE TABLE tblRelease (IdRelease serial PRIMARY KEY, IdReleaseSoftware integer
     UpdateAnnouncementFrom timestamp, UpdateAnnouncementMessage text, UpdateMessage text, Released integer, GeloeschtDurch bigint,
     AngelegtVon bigint NOT NULL DEFAULT 0, AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, BearbeitetVon bigint, BearbeitetAm timestamp);
 CREATE VIEW release_notes_release AS SELECT r.*, r.IdRelease AS id_release, r.IdReleaseSoftware AS software FROM tblRelease r;
-CREATE TABLE tblReleaseNotes (IDReleaseNote serial PRIMARY KEY, TicketRef text, Titel text, Beschreibung text, Hotfix boolean,
+CREATE TABLE tblReleaseNotes (IDReleaseNote serial PRIMARY KEY, TicketRef varchar(50), Titel varchar(200), Beschreibung varchar(4000), Hotfix boolean,
     Oeffentlich boolean NOT NULL DEFAULT true, ReleaseNoteBaustein integer, ErstelltAm timestamp DEFAULT LOCALTIMESTAMP, ErstelltIdUser bigint,
     FreigegebenAm timestamp, FreigegebenUser bigint, GeaendertAm timestamp, GeaendertUser bigint, GeloeschtDurch bigint);
 CREATE TABLE tblReleaseNoteZuordnung (ReleaseNoteZuordnungID serial PRIMARY KEY, ReleaseNoteID integer NOT NULL REFERENCES tblReleaseNotes,

@@ -1,7 +1,7 @@
 -- Session and main window (issue: sign-in paths, frmMain's own entries).
--- Every right of 015 lanneno.Rollen.Rolle (tbl_Rollen.ID is the enum value, Bezeichnung its name where 03-seed gives
+-- Every right of 015 lanneno.Rollen.Rolle (tbl_Rollen.ID is the enum value, Beschreibung its name where 03-seed gives
 -- none), and the user group 2 holding them all, to which admin belongs: every entry of frmMain's menu shows for admin.
-INSERT INTO tbl_Rollen (ID, Bezeichnung) VALUES
+INSERT INTO tbl_Rollen (ID, Beschreibung) VALUES
     (2, 'Blacklist'),
     (3, 'Erweiterte_AS_Status'),
     (4, 'Erweiterte_ReleaseNotes'),

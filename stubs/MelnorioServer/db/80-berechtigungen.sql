@@ -16,7 +16,6 @@ SELECT c.table_catalog::text AS table_catalog, c.table_schema::text AS table_sch
 FROM information_schema.columns c WHERE c.table_schema NOT IN ('pg_catalog', 'information_schema');
 
 -- Roles: 015 Rolle (Berechtigungen.Rollen) is read from tbl_Rollen and written through its table name tblRollen.
-ALTER TABLE tbl_Rollen RENAME COLUMN Bezeichnung TO Beschreibung;
 ALTER TABLE tbl_Rollen ADD COLUMN IF NOT EXISTS LangBeschreibung text, ADD COLUMN IF NOT EXISTS Inaktiv boolean NOT NULL DEFAULT false,
     ADD COLUMN IF NOT EXISTS AngelegtAm timestamp, ADD COLUMN IF NOT EXISTS AngelegtVon bigint,
     ADD COLUMN IF NOT EXISTS BearbeitetAm timestamp, ADD COLUMN IF NOT EXISTS BearbeitetVon bigint;

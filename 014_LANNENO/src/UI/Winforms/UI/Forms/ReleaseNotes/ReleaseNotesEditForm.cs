@@ -325,12 +325,12 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
             var datatableSoftware = ReleaseSoftware.Unknonwn.ToDataTableExcept(listWithoutOK);
             SoftwareRadCheckedDropDownList.DataSource = datatableSoftware;
             SoftwareRadCheckedDropDownList.DisplayMember = "Description";
-            SoftwareRadCheckedDropDownList.ValueMember = "Value";
+            SoftwareRadCheckedDropDownList.ValueMember = "ID";
 
             DataTable dataTable = lanneno.enums.ReleaseNotes.ReleaseNoteStatus.Erstellt.ToDataTable();
             StatusRadDropDownList.DataSource = dataTable;
             StatusRadDropDownList.DisplayMember = "Description";
-            StatusRadDropDownList.ValueMember = "Value";
+            StatusRadDropDownList.ValueMember = "ID";
         }
 
         private void SetInputMaxLength()

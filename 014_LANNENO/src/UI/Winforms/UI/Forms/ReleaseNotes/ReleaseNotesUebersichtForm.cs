@@ -269,7 +269,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
         {
             SoftwareToolStripComboBox.ComboBox.DataSource = ReleaseSoftware.Unknonwn.ToDataTableExcept(new List<string>() { ReleaseSoftware.Unknonwn.ToString() });
             SoftwareToolStripComboBox.ComboBox.DisplayMember = "Description";
-            SoftwareToolStripComboBox.ComboBox.ValueMember = "Value";
+            SoftwareToolStripComboBox.ComboBox.ValueMember = "ID";
             SoftwareToolStripComboBox.ComboBox.SelectedValue = (int)softwareLoad;
         }
 
