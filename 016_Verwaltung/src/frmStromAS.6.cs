@@ -35,7 +35,7 @@ namespace Verwaltung
             }
             btnAufAnzeigen.Enabled = false;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            using (frmPreisliste<AbrechnungsaufschlagEntity> frmPreisliste = new frmPreisliste<AbrechnungsaufschlagEntity>((lanneno.enums.AS.AbnahmestellenStatus)asStatusID, enumProduct.Strom, KategorieID, SummeJahresVerbrauch, lanneno.Extensions.StringExtensions.ToLong(_kundeId), null))
+            using (frmPreisliste<AbrechnungsaufschlagEntity> frmPreisliste = new frmPreisliste<AbrechnungsaufschlagEntity>((lanneno.enums.AS.AbnahmestellenStatus)asStatusID, enumProduct.Strom, KategorieID, SummeJahresVerbrauch, lanneno.Extensions.StringExtensions.ToLong(strActualAnalyse), null))
             {
                 frmStromAS oForm = this;
                 frmPreisliste.InitForm(ref oForm);

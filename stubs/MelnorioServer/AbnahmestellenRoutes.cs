@@ -16,6 +16,26 @@ public static class AbnahmestellenRoutes
         app.MapGet("/api/GasAbnahmestelle/Get", (long? aSID, Database database) => Get(database, "AbnahmestelleGas", "Zaehlpunkt", aSID));
         app.MapPost("/api/GasAbnahmestelle/Update", async (HttpRequest request, Database database) => Save(database, "AbnahmestelleGas", "Zaehlpunkt", (await Body(request))?["Gas"] as JsonObject, false));
         app.MapPost("/api/GasAbnahmestelle/Create", async (HttpRequest request, Database database) => Save(database, "AbnahmestelleGas", "Zaehlpunkt", (await Body(request))?["Gas"] as JsonObject, true));
+        app.MapPost("/api/Aufschlag/InsertUpdateAufschlaege", async (HttpRequest request, Database database) => InsertUpdateAufschlag(database, await Body(request)));
+    }
+
+    // A billing surcharge from frmPreisliste: valid from the first of GueltigAb's month; a surcharge of the delivery point
+    // from the same day is overwritten, otherwise the new one is added and the active one before it ends the day before.
+    // Answers AufschlagResult.Erfolgreich (4).
+    private static IResult InsertUpdateAufschlag(Database database, JsonObject body)
+    {
+        string table = (int?)body?["Produkt"] == 2 ? "tblGasAbrechnungsaufschlag" : "tblAbrechnungsaufschlag";
+        long asid = (long?)body?["AsId"] ?? 0;
+        DateTime ab = ((DateTime?)body?["GueltigAb"] ?? DateTime.Today).Date;
+        object wert = (decimal?)body?["AufschlagsWert"], user = (long?)body?["UserId"], art = (int?)body?["Leistungsentgelt"];
+        if (database.Query($"UPDATE {table} SET EoptAufschlagInCent = $3, IDUser = $4, LeistungsentgeltArtID = $5, Erstelldatum = now() "
+            + "WHERE IDAbnahmestelle = $1 AND Von = $2 RETURNING ID", asid, ab, wert, user, art).Rows.Count == 0)
+        {
+            database.Query($"UPDATE {table} SET Aktiv = false, Bis = $2::timestamp - interval '1 day' WHERE IDAbnahmestelle = $1 AND Aktiv AND (Von IS NULL OR Von < $2)", asid, ab);
+            database.Query($"INSERT INTO {table} (IDAbnahmestelle, Aktiv, Von, EoptAufschlagInCent, Erstelldatum, IDUser, LeistungsentgeltArtID) "
+                + "VALUES ($1, true, $2, $3, now(), $4, $5)", asid, ab, wert, user, art);
+        }
+        return Results.Json(4);
     }
 
     // The request body as it is sent: the record has members whose names differ only in case (einreichenab), which

@@ -1,4 +1,6 @@
+using System.Data;
 using System.ServiceModel;
+using System.Text.Json;
 
 namespace MelnorioServer;
 
@@ -7,6 +9,15 @@ public partial interface IMelnorioService
 {
     [OperationContract(Action = "http://tempuri.org/IstKooperationFirmaUndBenutzerZugewiesen")]
     bool IstKooperationFirmaUndBenutzerZugewiesen(long idFirma, long idUser);
+
+    [OperationContract(Action = "http://tempuri.org/GetStromAufschlaege")]
+    string GetStromAufschlaege(long asid);
+
+    [OperationContract(Action = "http://tempuri.org/GetGasAufschlaege")]
+    string GetGasAufschlaege(long asid);
+
+    [OperationContract(Action = "http://tempuri.org/AufschlagPruefen")]
+    string AufschlagPruefen(string produktJson, int? kategorieID, long? summeJahresVerbrauch, decimal aufschlag);
 }
 
 public sealed partial class MelnorioSoapService
@@ -19,4 +30,33 @@ public sealed partial class MelnorioSoapService
         => _database.Query("SELECT 1 FROM Firmen f WHERE f.ID = $1 AND (EXISTS (SELECT 1 FROM tblUserMitgliederkategorie u "
             + "WHERE u.ad_user_id = $2 AND u.SonderkonditionenID = f.IDMitgliederkategorie) OR EXISTS (SELECT 1 FROM tblGasUserMitgliederkategorie g "
             + "WHERE g.ad_user_id = $2 AND g.SonderkonditionenID = f.IDGasMitgliederkategorie))", idFirma, idUser).Rows.Count > 0;
+
+    /// <summary>
+    /// The billing surcharges of an electricity delivery point (frmPreisliste): tblAbrechnungsaufschlag rows by
+    /// IDAbnahmestelle, newest validity first, with the creating user's name (AngelegtVon).
+    /// </summary>
+    public string GetStromAufschlaege(long asid) => Aufschlaege("tblAbrechnungsaufschlag", asid);
+
+    /// <summary>The billing surcharges of a gas delivery point (tblGasAbrechnungsaufschlag), as GetStromAufschlaege.</summary>
+    public string GetGasAufschlaege(long asid) => Aufschlaege("tblGasAbrechnungsaufschlag", asid);
+
+    private string Aufschlaege(string table, long asid)
+        => EntityRows.Json(_database.Query($"SELECT a.*, u.UserID AS AngelegtVon FROM {table} a LEFT JOIN tblUser u ON u.ID = a.IDUser "
+            + "WHERE a.IDAbnahmestelle = $1 ORDER BY a.Von DESC NULLS LAST, a.ID DESC", asid));
+
+    /// <summary>
+    /// Checks a surcharge (ct/kWh) against the product's limits (AufschlagGrenze): AufschlagResult Gueltig (9) inside
+    /// them, UeberschreitetGrenzen (11) outside, with the limits; Fehler (8) for a product without limits.
+    /// </summary>
+    public string AufschlagPruefen(string produktJson, int? kategorieID, long? summeJahresVerbrauch, decimal aufschlag)
+    {
+        DataTable grenze = _database.Query("SELECT MinAufschlag, MaxAufschlag FROM AufschlagGrenze WHERE Produkt = $1",
+            int.TryParse(produktJson?.Trim('"'), out int produkt) ? produkt : 0);
+        if (grenze.Rows.Count == 0)
+        {
+            return JsonSerializer.Serialize(new { AufschlagResult = 8, MinimalerAufschlag = (decimal?)null, MaximalerAufschlag = (decimal?)null });
+        }
+        decimal min = Convert.ToDecimal(grenze.Rows[0][0]), max = Convert.ToDecimal(grenze.Rows[0][1]);
+        return JsonSerializer.Serialize(new { AufschlagResult = aufschlag < min || aufschlag > max ? 11 : 9, MinimalerAufschlag = min, MaximalerAufschlag = max });
+    }
 }

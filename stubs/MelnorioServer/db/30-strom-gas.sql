@@ -1352,3 +1352,34 @@ INSERT INTO ABNAHMESTELLE_BANK (AbnahmestelleBankID, id_abnahmestelle, id_produk
 VALUES (20001, 20101, 1, 'Sparkasse Bremen', 'Bäckerei Sonnenkorn GmbH', 'DE89370400440532013000', 'COBADEFFXXX', '2026-01-01', 'CORE'),
     (20002, 20201, 2, 'Bremer Landesbank', 'Bäckerei Sonnenkorn GmbH', 'DE02290500000001234567', 'BRLADE22XXX', '2026-02-01', 'CORE')
 ON CONFLICT DO NOTHING;
+
+-- Billing surcharges of a delivery point (015 AbrechnungsaufschlagEntity / GasAbrechnungsaufschlag; SOAP
+-- GetStromAufschlaege/GetGasAufschlaege, listed in frmPreisliste): the surcharge in cent per kWh, its validity and
+-- the creating user; Leistungsentgelt is the name of the service-fee kind (display only).
+CREATE TABLE IF NOT EXISTS tblAbrechnungsaufschlag (ID bigserial PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS tblGasAbrechnungsaufschlag (ID bigserial PRIMARY KEY);
+DO $$ DECLARE t text; BEGIN
+    FOREACH t IN ARRAY ARRAY['tblAbrechnungsaufschlag', 'tblGasAbrechnungsaufschlag'] LOOP
+        EXECUTE format('ALTER TABLE %s ADD COLUMN IF NOT EXISTS IDAbnahmestelle bigint NOT NULL DEFAULT 0, '
+            'ADD COLUMN IF NOT EXISTS Bemerkungen text, ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true, '
+            'ADD COLUMN IF NOT EXISTS Von timestamp, ADD COLUMN IF NOT EXISTS Bis timestamp, '
+            'ADD COLUMN IF NOT EXISTS EoptAufschlagInCent numeric(10,4), ADD COLUMN IF NOT EXISTS Erstelldatum timestamp, '
+            'ADD COLUMN IF NOT EXISTS IDUser bigint, ADD COLUMN IF NOT EXISTS LeistungsentgeltArtID integer, '
+            'ADD COLUMN IF NOT EXISTS Leistungsentgelt text', t);
+    END LOOP;
+END $$;
+INSERT INTO tblAbrechnungsaufschlag (ID, IDAbnahmestelle, Bemerkungen, Aktiv, Von, Bis, EoptAufschlagInCent, Erstelldatum, IDUser) VALUES
+(20101, 20101, 'Aufschlag 2025', false, '2025-01-01', '2025-12-31', 0.8000, '2024-12-01', 1),
+(20102, 20101, 'Aufschlag 2026', true, '2026-01-01', NULL, 1.2000, '2025-12-01', 1),
+(20103, 20102, 'Aufschlag Filiale', true, '2026-01-01', NULL, 0.9000, '2025-12-01', 1)
+ON CONFLICT DO NOTHING;
+INSERT INTO tblGasAbrechnungsaufschlag (ID, IDAbnahmestelle, Bemerkungen, Aktiv, Von, Bis, EoptAufschlagInCent, Erstelldatum, IDUser) VALUES
+(20201, 20201, 'Gasaufschlag 2026', true, '2026-01-01', NULL, 0.5000, '2025-12-01', 1),
+(20202, 20202, 'Gasaufschlag 2026', true, '2026-01-01', NULL, 0.4000, '2025-12-01', 1)
+ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('tblAbrechnungsaufschlag', 'id'), 29000);
+SELECT setval(pg_get_serial_sequence('tblGasAbrechnungsaufschlag', 'id'), 29000);
+
+-- The limits of a billing surcharge per product (1 electricity, 2 gas) in ct/kWh, checked by SOAP AufschlagPruefen.
+CREATE TABLE IF NOT EXISTS AufschlagGrenze (Produkt integer PRIMARY KEY, MinAufschlag numeric(10,4) NOT NULL, MaxAufschlag numeric(10,4) NOT NULL);
+INSERT INTO AufschlagGrenze VALUES (1, 0.0000, 3.0000), (2, 0.0000, 2.0000) ON CONFLICT DO NOTHING;
