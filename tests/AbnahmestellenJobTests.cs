@@ -124,5 +124,31 @@ namespace Lanneno.Tests
 
             Assert.Contains("where id_abnahmestelle=20101 and id_produkt=1", sql.Replace("\r\n", " "));
         }
+    
+
+        [Fact]
+        public void Preisliste_ListsChecksAndSavesTheSurchargeOfThePoint()
+        {
+            var client = new AufschlagClient();
+            var aufschlaege = client.GetAufschlaege<lanneno.Data.Entities.Abrechnung.AbrechnungsaufschlagEntity>(20101, enumProduct.Strom);
+            Assert.Equal(new long[] { 20102, 20101 }, aufschlaege.ConvertAll(a => a.ID).ToArray());
+
+            Assert.Equal(lanneno.Abnahmestellen.Aufschlaege.AufschlagResult.UeberschreitetGrenzen,
+                client.AufschlagPruefen(enumProduct.Strom, null, null, 5m).AufschlagResult);
+            Assert.Equal(lanneno.Abnahmestellen.Aufschlaege.AufschlagResult.Gueltig,
+                client.AufschlagPruefen(enumProduct.Strom, null, null, 1.5m).AufschlagResult);
+
+            var aenderung = new lanneno.Data.Models.Aufschlag.UpdateAufschlag { GueltigAb = new DateTime(2026, 1, 1), Produkt = enumProduct.Strom, AufschlagsWert = 1.5m, AsId = 20101, UserId = 1 };
+            client.InsertUpdateAbschlaege(aenderung);
+            try
+            {
+                Assert.Equal(1.5m, client.GetAufschlaege<lanneno.Data.Entities.Abrechnung.AbrechnungsaufschlagEntity>(20101, enumProduct.Strom)[0].EoptAufschlagInCent);
+            }
+            finally
+            {
+                aenderung.AufschlagsWert = 1.2m;
+                client.InsertUpdateAbschlaege(aenderung);
+            }
+        }
     }
 }
