@@ -1383,3 +1383,18 @@ SELECT setval(pg_get_serial_sequence('tblGasAbrechnungsaufschlag', 'id'), 29000)
 -- The limits of a billing surcharge per product (1 electricity, 2 gas) in ct/kWh, checked by SOAP AufschlagPruefen.
 CREATE TABLE IF NOT EXISTS AufschlagGrenze (Produkt integer PRIMARY KEY, MinAufschlag numeric(10,4) NOT NULL, MaxAufschlag numeric(10,4) NOT NULL);
 INSERT INTO AufschlagGrenze VALUES (1, 0.0000, 3.0000), (2, 0.0000, 2.0000) ON CONFLICT DO NOTHING;
+
+-- The contract terms of a delivery point (frmVertragsverwaltung, 015 Vertragsverwaltung_Data): written as
+-- tblVertragsverwaltung_Data, read as Vertragsverwaltung_Data by ASID; one seeded row for 20102 (point 20101 has none,
+-- so the window offers the defaults).
+CREATE TABLE IF NOT EXISTS tblVertragsverwaltung_Data (VertragsverwaltungDataID serial PRIMARY KEY);
+ALTER TABLE tblVertragsverwaltung_Data ADD COLUMN IF NOT EXISTS ASID bigint, ADD COLUMN IF NOT EXISTS ProduktID integer,
+    ADD COLUMN IF NOT EXISTS IDVersiondesSLV integer, ADD COLUMN IF NOT EXISTS IDVersionELV integer, ADD COLUMN IF NOT EXISTS IDMSBMDL integer,
+    ADD COLUMN IF NOT EXISTS IDSondervereinbarung integer, ADD COLUMN IF NOT EXISTS Laufzeit integer, ADD COLUMN IF NOT EXISTS Vertragsdauer timestamp,
+    ADD COLUMN IF NOT EXISTS Vertragsverlaengerung integer, ADD COLUMN IF NOT EXISTS Kuendigungsfrist integer,
+    ADD COLUMN IF NOT EXISTS Kuendigungsmoeglichkeit timestamp, ADD COLUMN IF NOT EXISTS Erstelldatum timestamp,
+    ADD COLUMN IF NOT EXISTS SonderkuendigungsrechtID smallint;
+DO $$ BEGIN IF to_regclass('vertragsverwaltung_data') IS NULL THEN CREATE VIEW Vertragsverwaltung_Data AS SELECT * FROM tblVertragsverwaltung_Data; END IF; END $$;
+INSERT INTO tblVertragsverwaltung_Data (VertragsverwaltungDataID, ASID, ProduktID, Laufzeit, Vertragsdauer, Vertragsverlaengerung, Kuendigungsfrist, Kuendigungsmoeglichkeit, Erstelldatum, SonderkuendigungsrechtID)
+VALUES (20102, 20102, 1, 730, '2027-12-31', 365, 90, '2027-09-30', '2025-12-01', 1) ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('tblVertragsverwaltung_Data', 'vertragsverwaltungdataid'), 29000);
