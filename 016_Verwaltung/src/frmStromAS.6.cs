@@ -84,7 +84,7 @@ namespace Verwaltung
                 {
                     MdiParent = this.MdiParent
                 };
-                frmRechnungsnrInfo.InitForm(ref oForm, _kundeId, strActualAnalyse, clsConvertor.ADOString(cboRechnungsnummer.SelectedValue));
+                frmRechnungsnrInfo.InitForm(ref oForm, strActualAnalyse, _kundeId, clsConvertor.ADOString(cboRechnungsnummer.SelectedValue));
                 frmRechnungsnrInfo.Show();
             }
             else
