@@ -370,6 +370,7 @@ namespace Verwaltung
             this.cmBtnKalkulationsperspektive = new System.Windows.Forms.Button();
             this._cmBtnOpenNetzbetreiber = new System.Windows.Forms.Button();
             this.radGridKontakt = new Telerik.WinControls.UI.RadGridView();
+            this.kontaktDs = new lanneno.Data.Kontakt.KontaktDs();
             this.tabPageWfNotizen = new System.Windows.Forms.TabPage();
             this.tabPageAbschlag = new System.Windows.Forms.TabPage();
             this.tabPageFeAbrechnung = new System.Windows.Forms.TabPage();
