@@ -35,7 +35,7 @@ namespace Verwaltung
             }
             btnAufAnzeigen.Enabled = false;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            using (frmPreisliste<AbrechnungsaufschlagEntity> frmPreisliste = new frmPreisliste<AbrechnungsaufschlagEntity>((lanneno.enums.AS.AbnahmestellenStatus)asStatusID, enumProduct.Strom, KategorieID, SummeJahresVerbrauch, lanneno.Extensions.StringExtensions.ToLong(_kundeId), null))
+            using (frmPreisliste<AbrechnungsaufschlagEntity> frmPreisliste = new frmPreisliste<AbrechnungsaufschlagEntity>((lanneno.enums.AS.AbnahmestellenStatus)asStatusID, enumProduct.Strom, KategorieID, SummeJahresVerbrauch, lanneno.Extensions.StringExtensions.ToLong(strActualAnalyse), null))
             {
                 frmStromAS oForm = this;
                 frmPreisliste.InitForm(ref oForm);
@@ -84,7 +84,7 @@ namespace Verwaltung
                 {
                     MdiParent = this.MdiParent
                 };
-                frmRechnungsnrInfo.InitForm(ref oForm, _kundeId, strActualAnalyse, clsConvertor.ADOString(cboRechnungsnummer.SelectedValue));
+                frmRechnungsnrInfo.InitForm(ref oForm, strActualAnalyse, _kundeId, clsConvertor.ADOString(cboRechnungsnummer.SelectedValue));
                 frmRechnungsnrInfo.Show();
             }
             else
