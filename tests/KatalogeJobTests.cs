@@ -96,5 +96,25 @@ namespace Lanneno.Tests
             Assert.True(client.ProzessNameVorhanden("kündigung", 0));
             Assert.False(client.ProzessNameVorhanden("Lieferantenwechsel", lieferantenwechsel.ProzessID));
         }
+    
+
+        [Fact]
+        public void ReleaseNotes_ASavedNoteIsListedUntilDeleted_AndAPublishedVersionIsNotOfferedAgain()
+        {
+            var verwaltung = lanneno.Data.ReleaseHandler.ReleaseSoftware.Verwaltung;
+            var note = new lanneno.Data.Entities.ReleaseNotes.ReleaseNoteView
+            {
+                Titel = "Testnotiz", Beschreibung = "Wird wieder gelöscht.", ReleaseNoteStatusID = 1, ErstelltAm = DateTime.Now, ErstelltIdUser = 1
+            };
+            LANNENO.UI.Winforms.UI.Forms.ReleaseNotes.ReleaseNotesWorkflow.SaveReleaseNotes(note, new List<lanneno.Data.ReleaseHandler.ReleaseSoftware> { verwaltung });
+            var gespeichert = lanneno.Data.Repositories.ReleaseNotes.ReleaseNotesRepository.Get(verwaltung).Single(row => row.Titel == "Testnotiz");
+            Assert.Equal("Erstellt", gespeichert.Status);
+
+            lanneno.Data.Repositories.ReleaseNotes.ReleaseNotesRepository.Delete(gespeichert.IDReleaseNote);
+
+            Assert.DoesNotContain(lanneno.Data.Repositories.ReleaseNotes.ReleaseNotesRepository.Get(verwaltung), row => row.Titel == "Testnotiz");
+            Assert.Equal(lanneno.enums.ReleaseNotes.SoftwareVersionStatus.VersionBereitsVorhanden,
+                LANNENO.UI.Winforms.UI.Forms.ReleaseNotes.ReleaseNotesWorkflow.CheckSoftwareVersion("2.11.0", verwaltung));
+        }
     }
 }

@@ -23,6 +23,12 @@ LANGUAGE sql STABLE AS $$
     WHERE n.GeloeschtDurch IS NULL ORDER BY n.IDReleaseNote DESC
 $$;
 
+-- The current release of a software: its highest version (the publishing dialog refuses a version not above it).
+CREATE FUNCTION p_get_release_aktuell(p_software integer) RETURNS SETOF tblRelease LANGUAGE sql STABLE AS $$
+    SELECT * FROM tblRelease WHERE IdReleaseSoftware = p_software AND GeloeschtDurch IS NULL
+    ORDER BY string_to_array(Version, '.')::integer[] DESC LIMIT 1
+$$;
+
 -- Publishing a release: the notes of the software waiting for publication (with hotfix only the hotfix notes) get the
 -- release and the status Veröffentlicht, and the release counts as published.
 CREATE FUNCTION p_release_notes_release(p_release bigint, p_zuVeroeffentlichen integer, p_erstellt integer, p_software integer, p_hotfix integer)
