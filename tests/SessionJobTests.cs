@@ -17,6 +17,7 @@ using Verwaltung.Clients.Meldung;
 using Verwaltung.Formulare.Benutzer;
 using Verwaltung.Services;
 using Xunit;
+using static Lanneno.Tests.BerechtigungenJobTests;
 
 namespace Lanneno.Tests
 {
@@ -48,33 +49,6 @@ namespace Lanneno.Tests
             KonfigurationService.Instance = new KonfigurationService(new List<IKonfigurationService> { new ApiVariablenService(() => ServerConnection.MelnorioClient) });
             lanneno.User.UserProviderService.Instance = new lanneno.User.UserProviderService(_authService, new Verwaltung.Authentification.CrmContextUserProviderRepository());
             Assert.Equal(7, new UserLogin().CheckUser(7, 0, false, true));
-        }
-
-        /// <summary>
-        /// Closes each message box and error report the window opens (they are modal) and keeps its text.
-        /// </summary>
-        private static List<string> ClosingMessageBoxes(Action action)
-        {
-            var texts = new List<string>();
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (sender, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm" || form.GetType().Name == "ExceptionDialog").ToList())
-                    {
-                        texts.Add(string.Join(" ", box.Controls.Cast<Control>().Select(control => control.Text)) + box.Text);
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return texts;
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         [Fact]
