@@ -4,7 +4,7 @@ using System.Text.Json;
 namespace MelnorioServer;
 
 // The SOAP operations of the cooperation, commission and sales jobs (issue 24): the salary levels (J46,
-// tblGehaltsStufenDaten).
+// tblGehaltsStufenDaten) and the sales centre overview (J45, tblInteressentenAkquise summed per customer).
 public partial interface IMelnorioService
 {
     [System.ServiceModel.OperationContract(Action = "http://tempuri.org/GetGehaltsstufen")]
@@ -27,6 +27,13 @@ public partial interface IMelnorioService
 
     [System.ServiceModel.OperationContract(Action = "http://tempuri.org/DeleteGehaltsstufe")]
     void DeleteGehaltsstufe(string gehaltsstufeJson, long userID);
+
+    [System.ServiceModel.OperationContract(Action = "http://tempuri.org/VertriebscenterUebersichtErmitteln")]
+    string VertriebscenterUebersichtErmitteln(int akquiseProdukt, int akquiseKategorie, int akquiseStatus, int kundenStatus, DateTime? wiedervorlageVon,
+        DateTime? wiedervorlageBis, string kontaktartIDsJson, string vertriebsstrukturJson, long userID, int page, int pageSize);
+
+    [System.ServiceModel.OperationContract(Action = "http://tempuri.org/VerfuegbareAkquiseProdukteProFirmaErmitteln")]
+    string VerfuegbareAkquiseProdukteProFirmaErmitteln(string firmenIdsJson);
 }
 
 public sealed partial class MelnorioSoapService
@@ -140,6 +147,62 @@ public sealed partial class MelnorioSoapService
     {
         using JsonDocument document = JsonDocument.Parse(gehaltsstufeJson);
         _database.Query("DELETE FROM tblGehaltsStufenDaten WHERE ID = $1", document.RootElement.GetProperty("ID").GetInt32());
+    }
+
+    /// <summary>
+    /// The sales centre overview (015 VertriebscenterUebersichtService): the customers with valid acquisitions, narrowed
+    /// by product (Strom und Gas = both), category (Interesse, Cross-Selling), status (Gewonnen, Verloren), customer
+    /// status (Alle = 1, 3, 5), follow-up date range, the acquisitions' contact types and the sales partner (the
+    /// structure fields of more than four characters, matched as the end of the customer's VPID); per customer the
+    /// potentials in kWh, the gross margin (amount × desired mark-up in ct/kWh), the highest probability and the score
+    /// (the scoring points of the acquisitions' probabilities); one page of them, 1-based.
+    /// </summary>
+    public string VertriebscenterUebersichtErmitteln(int akquiseProdukt, int akquiseKategorie, int akquiseStatus, int kundenStatus, DateTime? wiedervorlageVon,
+        DateTime? wiedervorlageBis, string kontaktartIDsJson, string vertriebsstrukturJson, long userID, int page, int pageSize)
+    {
+        int[] produkte = akquiseProdukt == 10 ? new[] { 1, 2 } : akquiseProdukt == 0 ? Array.Empty<int>() : new[] { akquiseProdukt };
+        int[] kundenStatusWerte = kundenStatus == 200 ? new[] { 1, 3, 5 } : new[] { kundenStatus };
+        long[] kontaktarten = string.IsNullOrEmpty(kontaktartIDsJson) || kontaktartIDsJson == "null" ? Array.Empty<long>()
+            : JsonSerializer.Deserialize<long[]>(kontaktartIDsJson) ?? Array.Empty<long>();
+        string[] struktur = Array.Empty<string>();
+        if (!string.IsNullOrEmpty(vertriebsstrukturJson) && vertriebsstrukturJson != "null")
+        {
+            using JsonDocument document = JsonDocument.Parse(vertriebsstrukturJson);
+            struktur = document.RootElement.EnumerateObject().Where(p => p.Value.ValueKind == JsonValueKind.String)
+                .Select(p => p.Value.GetString()).Where(v => !string.IsNullOrWhiteSpace(v) && v.Length > 4).ToArray();
+        }
+        DataTable table = _database.Query(
+            "SELECT f.ID AS FirmenID, f.Firma AS FirmenName, b.Beschreibung AS Branche, f.Vorname, f.Nachname AS Name, f.VPID, f.Ort, f.PLZ, "
+            + "f.Erstelldatum, trim(coalesce(f.Strasse, '') || ' ' || coalesce(f.Hausnr, '')) AS Adresse, f.Mitgliedsnr::integer AS Mitgliedsnr, "
+            + "min(a.Wiedervorlage) AS WVDatum, coalesce(sum(a.Menge) FILTER (WHERE a.ProduktID = 1), 0)::bigint AS PotentialStromKwh, "
+            + "coalesce(sum(a.Menge) FILTER (WHERE a.ProduktID = 2), 0)::bigint AS PotentialGasKwh, sum(a.Menge)::bigint AS PotentialGesamtKwh, "
+            + "round(sum(a.Menge * a.Wunschaufschlag / 100))::bigint AS PotentialRohertragEuro, "
+            + "(array_agg(w.WahrscheinlichkeitBezeichnung ORDER BY w.WahrscheinlichkeitWert DESC))[1] AS AuftragswahrscheinlichkeitMax, "
+            + "coalesce(sum(s.Punkte), 0)::integer AS Score "
+            + "FROM tblInteressentenAkquise a JOIN Firmen f ON f.ID = a.IDFirma LEFT JOIN Branche b ON b.ID = f.Branche::bigint "
+            + "LEFT JOIN tblWahrscheinlichkeit w ON w.ID = a.WahrscheinlichkeitID LEFT JOIN tblScoringWahrscheinlichkeit s ON s.WahrscheinlichkeitID = a.WahrscheinlichkeitID "
+            + "LEFT JOIN tblKontakt k ON k.ID = a.KontaktID "
+            + "WHERE a.GueltigBis >= CURRENT_DATE AND (cardinality($1::integer[]) = 0 OR a.ProduktID = ANY($1)) "
+            + "AND ($2 NOT IN (1, 2) OR a.AkquiseKategorieID = $2) AND ($3 NOT IN (4, 5) OR a.AkquiseStatusID = $3) "
+            + "AND coalesce(f.IDStatus, 1) = ANY($4::integer[]) AND ($5::timestamp IS NULL OR a.Wiedervorlage >= $5) "
+            + "AND ($6::timestamp IS NULL OR a.Wiedervorlage <= $6) AND (cardinality($7::bigint[]) = 0 OR k.Kontaktart = ANY($7)) "
+            + "AND (cardinality($8::text[]) = 0 OR EXISTS (SELECT 1 FROM unnest($8::text[]) v WHERE f.VPID LIKE '%' || v)) "
+            + "GROUP BY f.ID, f.Firma, b.Beschreibung, f.Vorname, f.Nachname, f.VPID, f.Ort, f.PLZ, f.Erstelldatum, f.Strasse, f.Hausnr, f.Mitgliedsnr "
+            + "ORDER BY Score DESC, f.Firma",
+            produkte, akquiseKategorie, akquiseStatus, kundenStatusWerte, (object)wiedervorlageVon ?? DBNull.Value, (object)wiedervorlageBis ?? DBNull.Value,
+            kontaktarten, struktur);
+        var zeilen = table.Rows.Cast<DataRow>().Select(row => GehaltsstufeObject(table, row)).ToList();
+        int skip = page <= 1 || zeilen.Count < pageSize * (page - 1) ? 0 : pageSize * (page - 1);
+        return JsonSerializer.Serialize(new { NumberOfAllElements = zeilen.Count, Elements = zeilen.Skip(skip).Take(pageSize).ToList() }, PascalCase);
+    }
+
+    /// <summary>The products each of the given customers already has acquisitions for (015 GetVorhandeneProdukteProFirma).</summary>
+    public string VerfuegbareAkquiseProdukteProFirmaErmitteln(string firmenIdsJson)
+    {
+        long[] firmen = JsonSerializer.Deserialize<long[]>(firmenIdsJson ?? "[]") ?? Array.Empty<long>();
+        DataTable table = _database.Query("SELECT IDFirma, ProduktID FROM tblInteressentenAkquise WHERE IDFirma = ANY($1) GROUP BY IDFirma, ProduktID ORDER BY IDFirma, ProduktID", firmen);
+        return JsonSerializer.Serialize(table.Rows.Cast<DataRow>().GroupBy(r => Convert.ToInt64(r["idfirma"]))
+            .ToDictionary(g => g.Key.ToString(), g => g.Select(r => Convert.ToInt32(r["produktid"])).ToList()));
     }
 
     private static Dictionary<string, object> GehaltsstufeObject(DataTable table, DataRow row)

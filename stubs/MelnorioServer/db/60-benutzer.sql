@@ -211,3 +211,15 @@ INSERT INTO tblGeschaeftspartner (GeschaeftspartnerID, GeschaeftspartnerName, Ku
     (60002, 'Clever Metallbau GmbH', 1, '2025-06-01', '2099-12-31', 'Elbchaussee', '7', '22763', 'Hamburg', 'Deutschland', 'D', NULL, NULL, 7, 7),
     (60003, 'Dora Datei', 2, '2026-01-01', '2099-12-31', 'Holstenstraße', '3', '24103', 'Kiel', 'Deutschland', 'D', NULL, NULL, 1, 1);
 SELECT setval(pg_get_serial_sequence('tblgeschaeftspartner', 'geschaeftspartnerid'), 60100);
+
+-- J23 user delete (015 UserRepository.Delete → UserButtonRepository.Delete): DELETE FROM tblUserButton WHERE UserID,
+-- the assignment column the repository names, while tblUserButton (80-berechtigungen.sql, loaded after this file) is
+-- created with IDUser. The column UserID mirrors IDUser; added as soon as that table is created.
+CREATE FUNCTION benutzer_userbutton_userid() RETURNS event_trigger LANGUAGE plpgsql AS $$
+BEGIN
+    IF to_regclass('tbluserbutton') IS NOT NULL
+       AND NOT EXISTS (SELECT 1 FROM information_schema.columns WHERE table_name = 'tbluserbutton' AND column_name = 'userid') THEN
+        ALTER TABLE tblUserButton ADD COLUMN UserID bigint GENERATED ALWAYS AS (IDUser) STORED;
+    END IF;
+END $$;
+CREATE EVENT TRIGGER benutzer_userbutton_userid ON ddl_command_end WHEN TAG IN ('CREATE TABLE') EXECUTE FUNCTION benutzer_userbutton_userid();

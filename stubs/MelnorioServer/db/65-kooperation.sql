@@ -67,6 +67,35 @@ INSERT INTO xls_AnredeGruessFormeln (ID, Anrede, Lieber, Grussformel, IstFeminin
 INSERT INTO tblSonderkonditionenBearbeiter (SonderkonditionID, IDUser, Reihenfolge) VALUES (60001, 7, 1), (60001, 60001, 2), (60002, 7, 1);
 UPDATE Firmen SET Sonderkondition = 60001 WHERE ID IN (60001, 60002);
 
+-- The editor of a contract (016 frmKooperationsEdit, REST Kooperationsvertraege_*, Bankverbindung_*, Provision_*): its
+-- categories, its bank account (tblBankverbindung, linked by tblSonderkonditionenBank), its commission and invoicing
+-- data, its products, and the sales user groups (tblUserGroups.VP) assigned to it per product; the users assigned per
+-- product are the sign-in's tables (tblUserMitgliederkategorie power, tblGasUserMitgliederkategorie gas).
+CREATE TABLE IF NOT EXISTS tblKooperationenKategorie (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+CREATE TABLE IF NOT EXISTS tblBankverbindung (BankverbindungenID bigserial PRIMARY KEY, Kontoinhaber text, IBAN text, BIC text,
+    BankID integer NOT NULL DEFAULT 0, Bankname text);
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenBank (SonderkonditionenBankID serial PRIMARY KEY, SonderkonditionenID integer NOT NULL,
+    BankverbindungenID bigint NOT NULL);
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenProvision (SonderkonditionenProvisionID serial PRIMARY KEY, SonderkonditionID integer NOT NULL,
+    UStID varchar(20), StNummer varchar(20), ProvisionCent numeric(9,4), ProvisionProzent numeric(9,4), Kleinunternehmer boolean NOT NULL DEFAULT false,
+    Email varchar(100));
+CREATE TABLE IF NOT EXISTS tblSonderkonditionProdukt (SonderkonditionID integer NOT NULL, ProduktID integer NOT NULL, Beschreibung text NOT NULL,
+    PRIMARY KEY (SonderkonditionID, ProduktID));
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenUserGroup (SonderkonditionID integer NOT NULL, UserGroupID bigint NOT NULL, ProduktID integer NOT NULL,
+    PRIMARY KEY (SonderkonditionID, UserGroupID, ProduktID));
+INSERT INTO tblKooperationenKategorie VALUES (1, 'Verband'), (2, 'Innung'), (3, 'Einkaufsgemeinschaft');
+UPDATE tblSonderkonditionen SET KooperationenKategorieID = 2 WHERE SonderkonditionID = 60001;
+UPDATE tblSonderkonditionen SET KooperationenKategorieID = 1 WHERE SonderkonditionID = 60002;
+INSERT INTO tblBankverbindung (BankverbindungenID, Kontoinhaber, IBAN, BIC, BankID, Bankname)
+VALUES (60001, 'Bäckerinnung Bremen', 'DE89370400440532013000', 'COBADEFFXXX', 0, 'Commerzbank');
+SELECT setval(pg_get_serial_sequence('tblbankverbindung', 'bankverbindungenid'), 60100);
+INSERT INTO tblSonderkonditionenBank (SonderkonditionenID, BankverbindungenID) VALUES (60001, 60001);
+INSERT INTO tblSonderkonditionenProvision (SonderkonditionID, UStID, StNummer, ProvisionCent, ProvisionProzent, Kleinunternehmer, Email)
+VALUES (60001, 'DE123456789', '60/123/45678', 0.25, NULL, false, 'buchhaltung@baeckerinnung.example.org');
+INSERT INTO tblSonderkonditionProdukt VALUES (60001, 1, 'Strom'), (60001, 2, 'Gas'), (60002, 1, 'Strom'), (60003, 2, 'Gas');
+UPDATE tblUserGroups SET VP = true WHERE ID IN (7, 8, 14, 17, 18);
+INSERT INTO tblSonderkonditionenUserGroup VALUES (60001, 8, 1);
+
 -- J46 salary levels (015 Gehaltsstufe): one row per level and period; the columns the overview shows besides.
 CREATE TABLE IF NOT EXISTS tblGehaltsStufenDaten (ID serial PRIMARY KEY, Beschreibung varchar(100) NOT NULL, GHEuro numeric(18,2) NOT NULL DEFAULT 0,
     Provisionssatz numeric(10,6) NOT NULL DEFAULT 0, AGAnteil numeric(10,6) NOT NULL DEFAULT 0, SKZuschlag numeric(10,6) NOT NULL DEFAULT 0,
@@ -127,3 +156,49 @@ INSERT INTO tblVertriebsregion (ID, Name, Beschreibung, Email, Eroeffnungsdatum,
     (60001, 'Nord', 'Bremen, Hamburg, Kiel', 'nord@example.org', '2020-01-01', '2099-12-31', 1),
     (60002, 'Süd', 'München, Augsburg', 'sued@example.org', '2021-04-01', '2099-12-31', 1);
 SELECT setval(pg_get_serial_sequence('tblvertriebsregion', 'id'), 60100);
+
+-- J45 sales centre (015 InteressentenAkquise: written as tblInteressentenAkquise, read as InteressentenAkquise by the
+-- customer's FirmenId with the texts of unit, product, probability and status): one acquisition per customer and
+-- product, valid until GueltigBis, with its follow-up date Wiedervorlage; the overview (SOAP
+-- VertriebscenterUebersichtErmitteln) sums them per customer.
+CREATE TABLE IF NOT EXISTS tblInteressentenAkquise (InteressentenAkquiseID serial PRIMARY KEY, IDFirma bigint NOT NULL, ProduktID integer NOT NULL,
+    AkquiseKategorieID integer NOT NULL DEFAULT 1, AkquiseStatusID integer NOT NULL DEFAULT 1, Anzahl integer NOT NULL DEFAULT 0,
+    EinheitID integer NOT NULL DEFAULT 1, Menge bigint NOT NULL DEFAULT 0, Wunschaufschlag numeric(9,4) NOT NULL DEFAULT 0, Kommentar text,
+    KontaktID bigint, WahrscheinlichkeitID integer NOT NULL DEFAULT 3, ErstelltAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP,
+    ErstelltVon bigint NOT NULL DEFAULT 0, GueltigBis timestamp NOT NULL DEFAULT '2099-12-31', Wiedervorlage timestamp,
+    ProduktGUID uuid NOT NULL DEFAULT gen_random_uuid());
+CREATE TABLE IF NOT EXISTS tblWahrscheinlichkeit (ID integer PRIMARY KEY, WahrscheinlichkeitBezeichnung text NOT NULL, WahrscheinlichkeitWert integer NOT NULL);
+CREATE VIEW Wahrscheinlichkeit AS SELECT ID AS WahrscheinlichkeitID, * FROM tblWahrscheinlichkeit;
+CREATE TABLE IF NOT EXISTS tblScoringWahrscheinlichkeit (ScoringWahrscheinlichkeitID serial PRIMARY KEY, WahrscheinlichkeitID integer NOT NULL, Punkte integer NOT NULL);
+-- The contacts of a customer (w22's tblKontakt and its view Kontakt, here IF NOT EXISTS with the columns the sales centre
+-- reads: the acquisitions' contact type, the detail window's prospect contacts), and the check that a contact stands
+-- on its own (no predecessor, no parent: 0) which that window's contact query asks of FindFirmaUltimate.
+CREATE TABLE IF NOT EXISTS tblKontakt (ID bigserial PRIMARY KEY);
+ALTER TABLE tblKontakt ADD COLUMN IF NOT EXISTS IDFirma bigint, ADD COLUMN IF NOT EXISTS Kontaktart bigint, ADD COLUMN IF NOT EXISTS Status bigint,
+    ADD COLUMN IF NOT EXISTS PreviousKontaktID bigint;
+DO $$ BEGIN
+    IF to_regclass('kontakt') IS NULL THEN
+        CREATE VIEW Kontakt AS SELECT k.*, k.IDFirma AS FirmaID, k.Status AS KontaktartStatusID, COALESCE(k.PreviousKontaktID, -1) AS Vorgaenger,
+            -1::bigint AS VaterID FROM tblKontakt k;
+    END IF;
+END $$;
+CREATE OR REPLACE FUNCTION FindFirmaUltimate(vorgaenger bigint, vaterid bigint, firmaid bigint, kontaktart bigint) RETURNS integer
+    LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN coalesce(vorgaenger, -1) = -1 AND coalesce(vaterid, -1) = -1 THEN 0 ELSE 1 END';
+CREATE VIEW InteressentenAkquise AS
+SELECT a.*, a.InteressentenAkquiseID AS ID, a.IDFirma AS FirmenID, CASE WHEN a.EinheitID = 1 THEN 'Stück' ELSE 'kWh' END AS EinheitBezeichnung,
+       CASE a.ProduktID WHEN 1 THEN 'Strom' WHEN 2 THEN 'Gas' ELSE a.ProduktID::text END AS ProduktBeschreibung,
+       CASE a.AkquiseKategorieID WHEN 1 THEN 'Interesse' WHEN 2 THEN 'Cross-Selling' ELSE '' END AS AkquiseBezeichnung,
+       (u.Vorname || ' ' || u.Nachname) AS ErstelltBenutzer, w.WahrscheinlichkeitBezeichnung AS Auftragswahrscheinlichkeit,
+       w.WahrscheinlichkeitBezeichnung AS Wahrscheinlichkeit,
+       CASE a.AkquiseStatusID WHEN 1 THEN 'Offen' WHEN 2 THEN 'Erledigt' WHEN 4 THEN 'Gewonnen' WHEN 5 THEN 'Verloren' ELSE '' END AS Status,
+       a.Anzahl AS Abnahmestelle
+FROM tblInteressentenAkquise a LEFT JOIN tblUser u ON u.ID = a.ErstelltVon LEFT JOIN tblWahrscheinlichkeit w ON w.ID = a.WahrscheinlichkeitID;
+INSERT INTO tblWahrscheinlichkeit VALUES (1, 'Sehr gering', 10), (2, 'Gering', 25), (3, 'Mittel', 50), (4, 'Hoch', 75), (5, 'Sehr hoch', 90);
+INSERT INTO tblScoringWahrscheinlichkeit (WahrscheinlichkeitID, Punkte) VALUES (1, 1), (2, 2), (3, 4), (4, 7), (5, 10);
+INSERT INTO tblInteressentenAkquise (InteressentenAkquiseID, IDFirma, ProduktID, AkquiseKategorieID, AkquiseStatusID, Anzahl, EinheitID, Menge,
+    Wunschaufschlag, WahrscheinlichkeitID, ErstelltVon, Wiedervorlage) VALUES
+    (60001, 10001, 1, 1, 1, 2, 2, 48000, 1.5, 4, 7, '2026-12-20'),
+    (60002, 10001, 2, 1, 1, 1, 2, 90000, 0.8, 3, 7, '2026-12-20'),
+    (60003, 10002, 1, 2, 1, 3, 2, 120000, 1.2, 5, 7, '2027-01-15'),
+    (60004, 10003, 2, 1, 4, 1, 2, 60000, 0.9, 2, 7, NULL);
+SELECT setval(pg_get_serial_sequence('tblinteressentenakquise', 'interessentenakquiseid'), 60100);

@@ -88,7 +88,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             DGnNLNsXaWf = new RadDropDownList { Name = nameof(DGnNLNsXaWf) };
             VP0Nqu1JWI1 = new RadDropDownList { Name = nameof(VP0Nqu1JWI1) };
             UgpNqFsggLO = new RadDropDownList { Name = nameof(UgpNqFsggLO) };
-            blnNLrXYQpg = new RadDropDownList { Name = nameof(blnNLrXYQpg) };
+            blnNLrXYQpg = new RadDropDownList { Name = nameof(blnNLrXYQpg), ValueMember = "ID", DisplayMember = "Bezeichnung" };
             TfkNLM7G5sP = new RadSpinEditor { Name = nameof(TfkNLM7G5sP) };
             swNNLRVMokF = new RadSpinEditor { Name = nameof(swNNLRVMokF) };
             zHINqI3Hx2T = new RadSpinEditor { Name = nameof(zHINqI3Hx2T) };
