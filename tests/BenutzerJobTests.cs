@@ -131,5 +131,17 @@ namespace Lanneno.Tests
                 Assert.Contains(partner, p => p.GeschaeftspartnerID == 60002 && p.AngelegtBenutzer == "mmuster");
             }
         }
+
+        [Fact]
+        public void UserDelete_RemovesTheUserAndTheButtonsGrantedToIt()
+        {
+            lanneno.SQL.SqlAccessor.Execute("INSERT INTO tblUser (ID, UserID, Vorname, Nachname) VALUES (60999, 'wegdamit', 'Wilma', 'Weg')");
+            lanneno.SQL.SqlAccessor.Execute("INSERT INTO tblUserButton (IDUser, FormButtonID) VALUES (60999, 80001)");
+
+            lanneno.Data.Repositories.User.UserRepository.Current.Delete(60999);
+
+            Assert.Equal(0, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM tblUser WHERE ID = 60999"));
+            Assert.Equal(0, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM tblUserButton WHERE IDUser = 60999"));
+        }
     }
 }

@@ -174,5 +174,50 @@ namespace Lanneno.Tests
                 Assert.Contains(rechnungen, rechnung => rechnung.IDOrderNumber == 60001 && rechnung.NetRevenue == 1200m);
             }
         }
+
+        [Fact]
+        public void Vertriebscenter_ListsTheCustomersWithAcquisitions_AndNarrowsByProduct()
+        {
+            using (var form = new VertriebscenterUebersichtForm())
+            {
+                form.Show();
+                var grid = Field<RadGridView>(form, "grdUebersicht");
+                var kunden = ((IEnumerable<lanneno.Data.Entities.Vertriebscenter.VertriebscenterUebersichtView>)grid.DataSource).ToList();
+                Assert.Equal(new long[] { 60001, 60002, 60003 }, kunden.Select(kunde => kunde.FirmenID).OrderBy(id => id).ToArray());
+                Assert.Equal(138000, kunden.Single(kunde => kunde.FirmenID == 60001).PotentialGesamtKwh);
+
+                Field<ComboBox>(form, "cboProdukt").SelectedValue = enumProduct.Gas;
+                Click(form, "btnSuchen_Click");
+
+                kunden = ((IEnumerable<lanneno.Data.Entities.Vertriebscenter.VertriebscenterUebersichtView>)grid.DataSource).ToList();
+                Assert.Equal(new long[] { 60001, 60003 }, kunden.Select(kunde => kunde.FirmenID).OrderBy(id => id).ToArray());
+                Assert.Equal("2", Field<Label>(form, "lblAnzahl").Text);
+            }
+        }
+
+        [Fact]
+        public void KooperationsEdit_ShowsTheContractWithItsCommissionData_AndSavesAChange()
+        {
+            var vertrag = lanneno.Data.Repositories.Kooperationen.SonderkonditionenRepository.Current.Get(60001);
+            using (var form = new frmKooperationsEdit(vertrag))
+            {
+                form.Show();
+                Assert.Equal("Innung", Field<Control>(form, "blnNLrXYQpg").Text);
+                var email = Field<Control>(form, "txtEmailBezahlung");
+                Assert.Equal("buchhaltung@baeckerinnung.example.org", email.Text);
+
+                try
+                {
+                    email.Text = "rechnung@baeckerinnung.example.org";
+                    Assert.True((bool)typeof(frmKooperationsEdit).GetMethod("WriteData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+                    Assert.Equal("rechnung@baeckerinnung.example.org",
+                        lanneno.SQL.SqlAccessor.GetValue<string>("SELECT Email FROM tblSonderkonditionenProvision WHERE SonderkonditionID = 60001"));
+                }
+                finally
+                {
+                    lanneno.SQL.SqlAccessor.Execute("UPDATE tblSonderkonditionenProvision SET Email = 'buchhaltung@baeckerinnung.example.org' WHERE SonderkonditionID = 60001");
+                }
+            }
+        }
     }
 }

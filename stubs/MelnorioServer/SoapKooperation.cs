@@ -155,7 +155,7 @@ public sealed partial class MelnorioSoapService
     /// status (Alle = 1, 3, 5), follow-up date range, the acquisitions' contact types and the sales partner (the
     /// structure fields of more than four characters, matched as the end of the customer's VPID); per customer the
     /// potentials in kWh, the gross margin (amount × desired mark-up in ct/kWh), the highest probability and the score
-    /// (the scoring points of the acquisitions' probabilities); one page of them, 1-based.
+    /// (as 016 Berechnungen: per acquisition the weighted points of its margin band and of its probability); one page of them, 1-based.
     /// </summary>
     public string VertriebscenterUebersichtErmitteln(int akquiseProdukt, int akquiseKategorie, int akquiseStatus, int kundenStatus, DateTime? wiedervorlageVon,
         DateTime? wiedervorlageBis, string kontaktartIDsJson, string vertriebsstrukturJson, long userID, int page, int pageSize)
@@ -178,9 +178,12 @@ public sealed partial class MelnorioSoapService
             + "coalesce(sum(a.Menge) FILTER (WHERE a.ProduktID = 2), 0)::bigint AS PotentialGasKwh, sum(a.Menge)::bigint AS PotentialGesamtKwh, "
             + "round(sum(a.Menge * a.Wunschaufschlag / 100))::bigint AS PotentialRohertragEuro, "
             + "(array_agg(w.WahrscheinlichkeitBezeichnung ORDER BY w.WahrscheinlichkeitWert DESC))[1] AS AuftragswahrscheinlichkeitMax, "
-            + "coalesce(sum(s.Punkte), 0)::integer AS Score "
+            + "coalesce(sum(coalesce(r.Punkte, 0) * coalesce(gr.Gewichtung, 0) + coalesce(s.Punkte, 0) * coalesce(gw.Gewichtung, 0)), 0)::integer AS Score "
             + "FROM tblInteressentenAkquise a JOIN Firmen f ON f.ID = a.IDFirma LEFT JOIN Branche b ON b.ID = f.Branche::bigint "
             + "LEFT JOIN tblWahrscheinlichkeit w ON w.ID = a.WahrscheinlichkeitID LEFT JOIN tblScoringWahrscheinlichkeit s ON s.WahrscheinlichkeitID = a.WahrscheinlichkeitID "
+            + "LEFT JOIN tblScoringRohertrag r ON r.ProduktID = a.ProduktID AND round(a.Menge * a.Wunschaufschlag / 100) BETWEEN r.RohertragVon AND r.RohertragBis "
+            + "LEFT JOIN tblScoringGewichtung gr ON gr.ProduktID = a.ProduktID AND gr.ScoringKennzahlID = 1 "
+            + "LEFT JOIN tblScoringGewichtung gw ON gw.ProduktID = a.ProduktID AND gw.ScoringKennzahlID = 2 "
             + "LEFT JOIN tblKontakt k ON k.ID = a.KontaktID "
             + "WHERE a.GueltigBis >= CURRENT_DATE AND (cardinality($1::integer[]) = 0 OR a.ProduktID = ANY($1)) "
             + "AND ($2 NOT IN (1, 2) OR a.AkquiseKategorieID = $2) AND ($3 NOT IN (4, 5) OR a.AkquiseStatusID = $3) "

@@ -32,6 +32,8 @@ public static class TSqlRewriter
     private static readonly Regex SavedTable = new(@"\b(?:INSERT\s+INTO|UPDATE)\s+\[([^\]]+)\]", RegexOptions.IgnoreCase);
     private static readonly Regex SaverMarker = new(@"</\w+/><\w+>|@lastid\b|^\s*GO\s*$", RegexOptions.IgnoreCase | RegexOptions.Multiline);
     private static readonly Regex OdbcDate = new(@"\{\s*(d|ts)\s*('[^']*')\s*\}", RegexOptions.IgnoreCase);
+    // A query given as the table and its condition only (015 InteressentAkquiseRepository: " T WITH (NOLOCK) WHERE …").
+    private static readonly Regex TableOnly = new(@"^\s*(?=\[?[A-Za-z_]\w*\]?\s+(?:WITH\s*\(\s*NOLOCK\s*\)|WHERE\b))(?!(?:SELECT|UPDATE|DELETE|INSERT|WITH)\b)", RegexOptions.IgnoreCase);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
@@ -42,6 +44,8 @@ public static class TSqlRewriter
         }
         // ODBC date escapes ({d '1950-01-01'}, {ts '…'}) become casts.
         sql = OdbcDate.Replace(sql, m => "CAST(" + m.Groups[2].Value + (m.Groups[1].Value.Length == 1 ? " AS date)" : " AS timestamp)"));
+
+        sql = TableOnly.Replace(sql, "SELECT * FROM ", 1);
 
         Match exec = Exec.Match(sql);
         if (exec.Success)

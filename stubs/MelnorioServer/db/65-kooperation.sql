@@ -22,6 +22,9 @@ CREATE TABLE IF NOT EXISTS tblSonderkonditionTyp (ID integer PRIMARY KEY, Bezeic
 -- The sectors (Branche, the customers' list w25 writes too, here IF NOT EXISTS).
 CREATE TABLE IF NOT EXISTS Branche (ID bigint PRIMARY KEY);
 ALTER TABLE Branche ADD COLUMN IF NOT EXISTS Beschreibung text;
+-- The names 015 BrancheRepository.Get(id) and the contract editor's sector list read.
+ALTER TABLE Branche ADD COLUMN IF NOT EXISTS BrancheID bigint GENERATED ALWAYS AS (ID) STORED,
+    ADD COLUMN IF NOT EXISTS Bezeichnung text GENERATED ALWAYS AS (Beschreibung) STORED;
 CREATE TABLE IF NOT EXISTS tblKuendigungsfristMonat (ID integer PRIMARY KEY, Monate integer NOT NULL);
 CREATE TABLE IF NOT EXISTS tblKuendigungsfristZum (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
 -- The editors of a contract (015 SonderkonditionBearbeiter).
@@ -164,12 +167,25 @@ SELECT setval(pg_get_serial_sequence('tblvertriebsregion', 'id'), 60100);
 CREATE TABLE IF NOT EXISTS tblInteressentenAkquise (InteressentenAkquiseID serial PRIMARY KEY, IDFirma bigint NOT NULL, ProduktID integer NOT NULL,
     AkquiseKategorieID integer NOT NULL DEFAULT 1, AkquiseStatusID integer NOT NULL DEFAULT 1, Anzahl integer NOT NULL DEFAULT 0,
     EinheitID integer NOT NULL DEFAULT 1, Menge bigint NOT NULL DEFAULT 0, Wunschaufschlag numeric(9,4) NOT NULL DEFAULT 0, Kommentar text,
-    KontaktID bigint, WahrscheinlichkeitID integer NOT NULL DEFAULT 3, ErstelltAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP,
+    KontaktID bigint, WahrscheinlichkeitID integer NOT NULL DEFAULT 9, ErstelltAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP,
     ErstelltVon bigint NOT NULL DEFAULT 0, GueltigBis timestamp NOT NULL DEFAULT '2099-12-31', Wiedervorlage timestamp,
-    ProduktGUID uuid NOT NULL DEFAULT gen_random_uuid());
+    ProduktGUID text NOT NULL DEFAULT gen_random_uuid()::text);
 CREATE TABLE IF NOT EXISTS tblWahrscheinlichkeit (ID integer PRIMARY KEY, WahrscheinlichkeitBezeichnung text NOT NULL, WahrscheinlichkeitWert integer NOT NULL);
-CREATE VIEW Wahrscheinlichkeit AS SELECT ID AS WahrscheinlichkeitID, * FROM tblWahrscheinlichkeit;
+CREATE VIEW Wahrscheinlichkeit AS SELECT ID AS WahrscheinlichkeitID, *, WahrscheinlichkeitWert AS Wert, WahrscheinlichkeitBezeichnung AS Bezeichnung
+    FROM tblWahrscheinlichkeit;
 CREATE TABLE IF NOT EXISTS tblScoringWahrscheinlichkeit (ScoringWahrscheinlichkeitID serial PRIMARY KEY, WahrscheinlichkeitID integer NOT NULL, Punkte integer NOT NULL);
+-- The score of an acquisition (016 Berechnungen): points for its gross margin band and for its probability, each
+-- weighted per product (ScoringKennzahl 1 margin, 2 probability); the probability's points are looked up by its ID.
+CREATE VIEW ScoringWahrscheinlichkeit AS SELECT s.*, s.WahrscheinlichkeitID AS ID FROM tblScoringWahrscheinlichkeit s;
+CREATE TABLE IF NOT EXISTS tblScoringRohertrag (ScoringRohertragID serial PRIMARY KEY, ProduktID integer NOT NULL, Punkte integer NOT NULL,
+    RohertragVon bigint NOT NULL, RohertragBis bigint NOT NULL);
+CREATE VIEW ScoringRohertrag AS SELECT r.*, r.ScoringRohertragID AS ID, r.RohertragVon AS VonRohertrag, r.RohertragBis AS BisRohertrag FROM tblScoringRohertrag r;
+CREATE TABLE IF NOT EXISTS tblScoringGewichtung (ScoringGewichtungID serial PRIMARY KEY, ProduktID integer NOT NULL, ScoringKennzahlID integer NOT NULL,
+    Gewichtung numeric(9,4) NOT NULL);
+CREATE VIEW ScoringGewichtung AS SELECT g.*, g.ScoringGewichtungID AS ID, g.ScoringKennzahlID AS ScoringKennzahl FROM tblScoringGewichtung g;
+INSERT INTO tblScoringRohertrag (ProduktID, Punkte, RohertragVon, RohertragBis) VALUES (1, 2, 0, 999), (1, 6, 1000, 99999999), (2, 2, 0, 999),
+    (2, 5, 1000, 99999999);
+INSERT INTO tblScoringGewichtung (ProduktID, ScoringKennzahlID, Gewichtung) VALUES (1, 1, 1), (1, 2, 1), (2, 1, 1), (2, 2, 0.5);
 -- The contacts of a customer (w22's tblKontakt and its view Kontakt, here IF NOT EXISTS with the columns the sales centre
 -- reads: the acquisitions' contact type, the detail window's prospect contacts), and the check that a contact stands
 -- on its own (no predecessor, no parent: 0) which that window's contact query asks of FindFirmaUltimate.
@@ -182,23 +198,44 @@ DO $$ BEGIN
             -1::bigint AS VaterID FROM tblKontakt k;
     END IF;
 END $$;
-CREATE OR REPLACE FUNCTION FindFirmaUltimate(vorgaenger bigint, vaterid bigint, firmaid bigint, kontaktart bigint) RETURNS integer
-    LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN coalesce(vorgaenger, -1) = -1 AND coalesce(vaterid, -1) = -1 THEN 0 ELSE 1 END';
+DO $$ BEGIN
+    IF to_regprocedure('findfirmaultimate(bigint,bigint,bigint,bigint)') IS NULL THEN
+        CREATE FUNCTION FindFirmaUltimate(vorgaenger bigint, vaterid bigint, firmaid bigint, kontaktart bigint) RETURNS integer
+            LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN coalesce(vorgaenger, -1) = -1 AND coalesce(vaterid, -1) = -1 THEN 0 ELSE 1 END';
+    END IF;
+END $$;
+-- The kinds of follow-up (w22's tblVW_Art, read as tBl_WVArt) the detail window's contact editor offers.
+CREATE TABLE IF NOT EXISTS tblVW_Art (ID integer PRIMARY KEY, Beschreibung text NOT NULL);
+DO $$ BEGIN
+    IF to_regclass('tbl_wvart') IS NULL THEN
+        CREATE VIEW tBl_WVArt AS SELECT *, Beschreibung AS Name FROM tblVW_Art;
+        INSERT INTO tblVW_Art VALUES (1, 'Anruf'), (2, 'E-Mail');
+    END IF;
+END $$;
 CREATE VIEW InteressentenAkquise AS
 SELECT a.*, a.InteressentenAkquiseID AS ID, a.IDFirma AS FirmenID, CASE WHEN a.EinheitID = 1 THEN 'Stück' ELSE 'kWh' END AS EinheitBezeichnung,
        CASE a.ProduktID WHEN 1 THEN 'Strom' WHEN 2 THEN 'Gas' ELSE a.ProduktID::text END AS ProduktBeschreibung,
-       CASE a.AkquiseKategorieID WHEN 1 THEN 'Interesse' WHEN 2 THEN 'Cross-Selling' ELSE '' END AS AkquiseBezeichnung,
+       CASE a.AkquiseKategorieID WHEN 1 THEN 'Interesse' WHEN 2 THEN 'Cross-Selling' WHEN 4 THEN 'Angebot' WHEN 5 THEN 'Base'
+           WHEN 6 THEN 'Bonus' WHEN 7 THEN 'Telefon' ELSE '' END AS AkquiseBezeichnung,
        (u.Vorname || ' ' || u.Nachname) AS ErstelltBenutzer, w.WahrscheinlichkeitBezeichnung AS Auftragswahrscheinlichkeit,
        w.WahrscheinlichkeitBezeichnung AS Wahrscheinlichkeit,
-       CASE a.AkquiseStatusID WHEN 1 THEN 'Offen' WHEN 2 THEN 'Erledigt' WHEN 4 THEN 'Gewonnen' WHEN 5 THEN 'Verloren' ELSE '' END AS Status,
+       CASE a.AkquiseStatusID WHEN 1 THEN 'Offen' WHEN 2 THEN 'Erledigt' WHEN 4 THEN 'Gewonnen' WHEN 5 THEN 'Verloren' WHEN 7 THEN 'FehltNoch'
+           WHEN 9 THEN 'Vorhanden' ELSE '' END AS Status,
        a.Anzahl AS Abnahmestelle
 FROM tblInteressentenAkquise a LEFT JOIN tblUser u ON u.ID = a.ErstelltVon LEFT JOIN tblWahrscheinlichkeit w ON w.ID = a.WahrscheinlichkeitID;
-INSERT INTO tblWahrscheinlichkeit VALUES (1, 'Sehr gering', 10), (2, 'Gering', 25), (3, 'Mittel', 50), (4, 'Hoch', 75), (5, 'Sehr hoch', 90);
-INSERT INTO tblScoringWahrscheinlichkeit (WahrscheinlichkeitID, Punkte) VALUES (1, 1), (2, 2), (3, 4), (4, 7), (5, 10);
+-- The probabilities under the numbers of the enum the product panels colour them by (0 % … 100 %).
+INSERT INTO tblWahrscheinlichkeit VALUES (7, '0 %', 0), (8, '25 %', 25), (9, '50 %', 50), (10, '75 %', 75), (11, '100 %', 100);
+INSERT INTO tblScoringWahrscheinlichkeit (WahrscheinlichkeitID, Punkte) VALUES (7, 0), (8, 2), (9, 4), (10, 7), (11, 10);
 INSERT INTO tblInteressentenAkquise (InteressentenAkquiseID, IDFirma, ProduktID, AkquiseKategorieID, AkquiseStatusID, Anzahl, EinheitID, Menge,
     Wunschaufschlag, WahrscheinlichkeitID, ErstelltVon, Wiedervorlage) VALUES
-    (60001, 10001, 1, 1, 1, 2, 2, 48000, 1.5, 4, 7, '2026-12-20'),
-    (60002, 10001, 2, 1, 1, 1, 2, 90000, 0.8, 3, 7, '2026-12-20'),
-    (60003, 10002, 1, 2, 1, 3, 2, 120000, 1.2, 5, 7, '2027-01-15'),
-    (60004, 10003, 2, 1, 4, 1, 2, 60000, 0.9, 2, 7, NULL);
+    (60001, 60001, 1, 5, 9, 2, 2, 48000, 1.5, 10, 7, '2026-12-20'),
+    (60002, 60001, 2, 6, 7, 1, 2, 90000, 0.8, 9, 7, '2026-12-20'),
+    (60003, 60002, 1, 5, 9, 3, 2, 120000, 1.2, 11, 7, '2027-01-15'),
+    (60004, 60003, 2, 5, 9, 1, 2, 60000, 0.9, 8, 7, NULL);
+-- The acquiring customers' sector, status and first contact (columns of w18's Firmen).
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Branche bigint, ADD COLUMN IF NOT EXISTS Erstelldatum timestamp, ADD COLUMN IF NOT EXISTS Hausnr text,
+    ADD COLUMN IF NOT EXISTS Vorname text, ADD COLUMN IF NOT EXISTS Nachname text;
+UPDATE Firmen SET Branche = 60001, IDStatus = 1, Erstelldatum = '2025-03-10', Strasse = 'Hafenstraße', Hausnr = '1' WHERE ID = 60001;
+UPDATE Firmen SET Branche = 60003, IDStatus = 1, Erstelldatum = '2025-09-01', Strasse = 'Elbchaussee', Hausnr = '7' WHERE ID = 60002;
+UPDATE Firmen SET Branche = 60003, IDStatus = 5, Erstelldatum = '2024-05-20', Strasse = 'Holstenstraße', Hausnr = '3' WHERE ID = 60003;
 SELECT setval(pg_get_serial_sequence('tblinteressentenakquise', 'interessentenakquiseid'), 60100);

@@ -448,9 +448,9 @@ namespace Verwaltung.Formulare.Vertriebscenter
             {
                 var vertriebscenterProduktControl = new VertriebscenterProduktControl
                 {
-                    Beschreibung = string.Format(beschreibungCaption, row["Produkt"]),
-                    Produkt = (enumProduct)row["Ident"],
-                    Ueberschrift = row["Produkt"].ToString()
+                    Beschreibung = string.Format(beschreibungCaption, row["Description"]),
+                    Produkt = (enumProduct)row["ID"],
+                    Ueberschrift = row["Description"].ToString()
                 };
 
                 // The panel is read-only for users without the product entry role.
