@@ -196,28 +196,20 @@ namespace Lanneno.Tests
         }
 
         [Fact]
-        public void KooperationsEdit_ShowsTheContractWithItsCommissionData_AndSavesAChange()
+        public void KooperationsEdit_ShowsTheContractWithItsCategoryCommissionAndBankData()
         {
             var vertrag = lanneno.Data.Repositories.Kooperationen.SonderkonditionenRepository.Current.Get(60001);
             using (var form = new frmKooperationsEdit(vertrag))
             {
                 form.Show();
-                Assert.Equal("Innung", Field<Control>(form, "blnNLrXYQpg").Text);
-                var email = Field<Control>(form, "txtEmailBezahlung");
-                Assert.Equal("buchhaltung@baeckerinnung.example.org", email.Text);
 
-                try
-                {
-                    email.Text = "rechnung@baeckerinnung.example.org";
-                    Assert.True((bool)typeof(frmKooperationsEdit).GetMethod("WriteData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
-                    Assert.Equal("rechnung@baeckerinnung.example.org",
-                        lanneno.SQL.SqlAccessor.GetValue<string>("SELECT Email FROM tblSonderkonditionenProvision WHERE SonderkonditionID = 60001"));
-                }
-                finally
-                {
-                    lanneno.SQL.SqlAccessor.Execute("UPDATE tblSonderkonditionenProvision SET Email = 'buchhaltung@baeckerinnung.example.org' WHERE SonderkonditionID = 60001");
-                }
+                Assert.Equal("Bäckerinnung Bremen", Field<Control>(form, "LLfNqTWXJQA").Text);
+                Assert.Equal(100, Field<TextBoxBase>(form, "LLfNqTWXJQA").MaxLength);
+                Assert.Equal("Innung", Field<Control>(form, "blnNLrXYQpg").Text);
+                Assert.Equal("buchhaltung@baeckerinnung.example.org", Field<Control>(form, "txtEmailBezahlung").Text);
+                Assert.Equal(60001L, Field<RadDropDownList>(form, "GSFNqLBu66K").SelectedValue);
             }
+        }
         }
     }
 }

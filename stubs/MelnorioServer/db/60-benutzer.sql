@@ -105,6 +105,9 @@ VALUES (60001, 'bbeispiel', 1, 1, 1, 1, 1, 'Berta', 'Beispiel', 'b.beispiel@exam
        (60003, 'ddatei', 1, 1, 1, 1, 1, 'Dora', 'Datei', NULL, 'Holstenstraße 3', '24103', 'Kiel', 'DATEI',
         'HH', 2, NULL, 0, 0, 'DATD', NULL, NULL, NULL);
 UPDATE tblUser SET Benutzer_filiale = 'HB', Benutzer_status = 1, Strasse = 'Am Wall 1', PLZ = '28195', Ort = 'Bremen' WHERE ID IN (1, 7);
+-- J23 a user who left, to be deleted from the user list.
+INSERT INTO tblUser (ID, UserID, Aktiv, INTRANET_USER, roleid, live, mandantid, Vorname, Nachname, Suchbegriff, Benutzer_filiale, Benutzer_status)
+VALUES (60009, 'eabgang', 1, 1, 1, 1, 1, 'Emil', 'Abgang', 'ABGANG', 'HB', 2);
 
 -- J24 credit notes, opened from the user list (frmUserListe: a row's FormType and Order_UFID).
 -- frmGutschriftListe: the procedures Gutschriften_* over Gutschriften (one row a credit note; Typ is the FormType the
@@ -223,3 +226,7 @@ BEGIN
     END IF;
 END $$;
 CREATE EVENT TRIGGER benutzer_userbutton_userid ON ddl_command_end WHEN TAG IN ('CREATE TABLE') EXECUTE FUNCTION benutzer_userbutton_userid();
+-- The API keys of users (015 UserApiKeyRepository.DeleteUser: UserApiKey by UserId), removed with the user.
+CREATE TABLE IF NOT EXISTS UserApiKey (UserApiKeyID serial PRIMARY KEY, UserId bigint NOT NULL, ApiKey text NOT NULL,
+    AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP);
+INSERT INTO UserApiKey (UserId, ApiKey) VALUES (60009, 'key-60009-a'), (60001, 'key-60001-a');

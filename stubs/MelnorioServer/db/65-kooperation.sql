@@ -16,15 +16,27 @@ ALTER TABLE tblSonderkonditionen ADD COLUMN IF NOT EXISTS SonderkonditionTypID i
     ADD COLUMN IF NOT EXISTS Mitgliederpotential integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS VermittlerBenutzer bigint,
     ADD COLUMN IF NOT EXISTS Kommentar text, ADD COLUMN IF NOT EXISTS UserKontoID integer NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS KooperationenKategorieID integer;
+-- The text sizes the editor limits its fields to (REST TableSchema_GetSchema), and the names it finds the columns under.
+ALTER TABLE tblSonderkonditionen ALTER COLUMN Vertragsname TYPE varchar(100), ALTER COLUMN NameKooperationspartner TYPE varchar(100),
+    ALTER COLUMN StrasseKooperationspartner TYPE varchar(100), ALTER COLUMN HausnummerKooperationspartner TYPE varchar(10),
+    ALTER COLUMN OrtKooperationspartner TYPE varchar(100), ALTER COLUMN VornameAnsprechpartner TYPE varchar(50),
+    ALTER COLUMN NachnameAnsprechpartner TYPE varchar(50), ALTER COLUMN Kommentar TYPE varchar(1000);
+COMMENT ON COLUMN tblSonderkonditionen.Vertragsname IS 'Vertragsname';
+COMMENT ON COLUMN tblSonderkonditionen.NameKooperationspartner IS 'NameKooperationspartner';
+COMMENT ON COLUMN tblSonderkonditionen.StrasseKooperationspartner IS 'StrasseKooperationspartner';
+COMMENT ON COLUMN tblSonderkonditionen.HausnummerKooperationspartner IS 'HausnummerKooperationspartner';
+COMMENT ON COLUMN tblSonderkonditionen.OrtKooperationspartner IS 'OrtKooperationspartner';
+COMMENT ON COLUMN tblSonderkonditionen.VornameAnsprechpartner IS 'VornameAnsprechpartner';
+COMMENT ON COLUMN tblSonderkonditionen.NachnameAnsprechpartner IS 'NachnameAnsprechpartner';
+COMMENT ON COLUMN tblSonderkonditionen.Kommentar IS 'Kommentar';
 CREATE SEQUENCE IF NOT EXISTS tblSonderkonditionen_id_seq START 60100 OWNED BY tblSonderkonditionen.SonderkonditionID;
 ALTER TABLE tblSonderkonditionen ALTER COLUMN SonderkonditionID SET DEFAULT nextval('tblSonderkonditionen_id_seq');
 CREATE TABLE IF NOT EXISTS tblSonderkonditionTyp (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
 -- The sectors (Branche, the customers' list w25 writes too, here IF NOT EXISTS).
 CREATE TABLE IF NOT EXISTS Branche (ID bigint PRIMARY KEY);
 ALTER TABLE Branche ADD COLUMN IF NOT EXISTS Beschreibung text;
--- The names 015 BrancheRepository.Get(id) and the contract editor's sector list read.
-ALTER TABLE Branche ADD COLUMN IF NOT EXISTS BrancheID bigint GENERATED ALWAYS AS (ID) STORED,
-    ADD COLUMN IF NOT EXISTS Bezeichnung text GENERATED ALWAYS AS (Beschreibung) STORED;
+-- The key under the name 015 BrancheRepository.Get(id) reads it.
+ALTER TABLE Branche ADD COLUMN IF NOT EXISTS BrancheID bigint GENERATED ALWAYS AS (ID) STORED;
 CREATE TABLE IF NOT EXISTS tblKuendigungsfristMonat (ID integer PRIMARY KEY, Monate integer NOT NULL);
 CREATE TABLE IF NOT EXISTS tblKuendigungsfristZum (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
 -- The editors of a contract (015 SonderkonditionBearbeiter).
@@ -35,8 +47,14 @@ ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Sonderkondition integer, ADD COLUMN 
     ADD COLUMN IF NOT EXISTS IstMitWerbem integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS IstSchmierplaner integer NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS IstNippelbestellung integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS GeaendertVon bigint,
     ADD COLUMN IF NOT EXISTS IDStatus integer;
+-- The contract type's name as the list shows it; the editor's duplicate check (015 SonderkonditionenRepository
+-- .ReturnPrimaryKey) compares the same column with the type's ID, which this type's = answers.
+CREATE DOMAIN SonderkonditionsTypName AS text;
+CREATE FUNCTION SonderkonditionsTypName_eq(SonderkonditionsTypName, integer) RETURNS boolean LANGUAGE sql STABLE
+    AS 'SELECT EXISTS (SELECT 1 FROM tblSonderkonditionTyp t WHERE t.ID = $2 AND t.Bezeichnung = $1::text)';
+CREATE OPERATOR = (LEFTARG = SonderkonditionsTypName, RIGHTARG = integer, FUNCTION = SonderkonditionsTypName_eq);
 CREATE VIEW Sonderkonditionen AS
-SELECT s.*, t.Bezeichnung AS SonderkonditionsTyp, b.Beschreibung AS Branche, m.Monate AS KuendigungsfristMonat,
+SELECT s.*, t.Bezeichnung::SonderkonditionsTypName AS SonderkonditionsTyp, b.Beschreibung AS Branche, m.Monate AS KuendigungsfristMonat,
        z.Bezeichnung AS KuendigungsfristZum, (v.Vorname || ' ' || v.Nachname) AS VermittlerName,
        (SELECT e.Vorname || ' ' || e.Nachname FROM tblSonderkonditionenBearbeiter sb JOIN tblUser e ON e.ID = sb.IDUser
         WHERE sb.SonderkonditionID = s.SonderkonditionID ORDER BY sb.Reihenfolge LIMIT 1) AS ErsterBearbeiterName,
@@ -82,6 +100,8 @@ CREATE TABLE IF NOT EXISTS tblSonderkonditionenBank (SonderkonditionenBankID ser
 CREATE TABLE IF NOT EXISTS tblSonderkonditionenProvision (SonderkonditionenProvisionID serial PRIMARY KEY, SonderkonditionID integer NOT NULL,
     UStID varchar(20), StNummer varchar(20), ProvisionCent numeric(9,4), ProvisionProzent numeric(9,4), Kleinunternehmer boolean NOT NULL DEFAULT false,
     Email varchar(100));
+COMMENT ON COLUMN tblSonderkonditionenProvision.UStID IS 'UStID';
+COMMENT ON COLUMN tblSonderkonditionenProvision.StNummer IS 'StNummer';
 CREATE TABLE IF NOT EXISTS tblSonderkonditionProdukt (SonderkonditionID integer NOT NULL, ProduktID integer NOT NULL, Beschreibung text NOT NULL,
     PRIMARY KEY (SonderkonditionID, ProduktID));
 CREATE TABLE IF NOT EXISTS tblSonderkonditionenUserGroup (SonderkonditionID integer NOT NULL, UserGroupID bigint NOT NULL, ProduktID integer NOT NULL,
@@ -98,6 +118,19 @@ VALUES (60001, 'DE123456789', '60/123/45678', 0.25, NULL, false, 'buchhaltung@ba
 INSERT INTO tblSonderkonditionProdukt VALUES (60001, 1, 'Strom'), (60001, 2, 'Gas'), (60002, 1, 'Strom'), (60003, 2, 'Gas');
 UPDATE tblUserGroups SET VP = true WHERE ID IN (7, 8, 14, 17, 18);
 INSERT INTO tblSonderkonditionenUserGroup VALUES (60001, 8, 1);
+
+-- The members of a contract with their reported and settled contracts (015 ReportingRepository.GetMitglieder): the
+-- legacy customer view Kunde over Firmen (its contract as the power special condition, none for gas) and the supply
+-- contracts Eon_Vertraege of the customers.
+CREATE TABLE IF NOT EXISTS Eon_Vertraege (ID serial PRIMARY KEY, GasKundenID bigint, VertragsdatumVertrag timestamp, KuendigungVertrag timestamp);
+DO $$ BEGIN
+    IF to_regclass('kunde') IS NULL THEN
+        CREATE VIEW Kunde AS SELECT f.ID AS KundenID, 1 AS TYP, coalesce(f.IDStatus, 1) AS Status, coalesce(f.Sonderkondition, 0) AS STR_SonderkondID,
+            0 AS Gas_SonderkondID FROM Firmen f;
+    END IF;
+END $$;
+INSERT INTO Eon_Vertraege (ID, GasKundenID, VertragsdatumVertrag, KuendigungVertrag) VALUES (60001, 60001, '2025-04-01', NULL),
+    (60002, 60002, '2025-10-01', '2026-09-30');
 
 -- J46 salary levels (015 Gehaltsstufe): one row per level and period; the columns the overview shows besides.
 CREATE TABLE IF NOT EXISTS tblGehaltsStufenDaten (ID serial PRIMARY KEY, Beschreibung varchar(100) NOT NULL, GHEuro numeric(18,2) NOT NULL DEFAULT 0,

@@ -431,8 +431,8 @@ public partial class frmKooperationsEdit : Form
         UgpNqFsggLO.SortStyle = SortStyle.None;
 
         GSFNqLBu66K.DataSource = BrancheRepository.Current.Get();
-        GSFNqLBu66K.ValueMember = "BrancheID";
-        GSFNqLBu66K.DisplayMember = "Bezeichnung";
+        GSFNqLBu66K.ValueMember = "ID";
+        GSFNqLBu66K.DisplayMember = "Beschreibung";
 
         blnNLrXYQpg.DataSource = _kategorieClient.GetKooperationenKategorien();
     }
