@@ -210,6 +210,5 @@ namespace Lanneno.Tests
                 Assert.Equal(60001L, Field<RadDropDownList>(form, "GSFNqLBu66K").SelectedValue);
             }
         }
-        }
     }
 }
