@@ -174,5 +174,41 @@ namespace Lanneno.Tests
                 Assert.Contains(rechnungen, rechnung => rechnung.IDOrderNumber == 60001 && rechnung.NetRevenue == 1200m);
             }
         }
+
+        [Fact]
+        public void Vertriebscenter_ListsTheCustomersWithAcquisitions_AndNarrowsByProduct()
+        {
+            using (var form = new VertriebscenterUebersichtForm())
+            {
+                form.Show();
+                var grid = Field<RadGridView>(form, "grdUebersicht");
+                var kunden = ((IEnumerable<lanneno.Data.Entities.Vertriebscenter.VertriebscenterUebersichtView>)grid.DataSource).ToList();
+                Assert.Equal(new long[] { 60001, 60002, 60003 }, kunden.Select(kunde => kunde.FirmenID).OrderBy(id => id).ToArray());
+                Assert.Equal(138000, kunden.Single(kunde => kunde.FirmenID == 60001).PotentialGesamtKwh);
+
+                Field<ComboBox>(form, "cboProdukt").SelectedValue = enumProduct.Gas;
+                Click(form, "btnSuchen_Click");
+
+                kunden = ((IEnumerable<lanneno.Data.Entities.Vertriebscenter.VertriebscenterUebersichtView>)grid.DataSource).ToList();
+                Assert.Equal(new long[] { 60001, 60003 }, kunden.Select(kunde => kunde.FirmenID).OrderBy(id => id).ToArray());
+                Assert.Equal("2", Field<Label>(form, "lblAnzahl").Text);
+            }
+        }
+
+        [Fact]
+        public void KooperationsEdit_ShowsTheContractWithItsCategoryCommissionAndBankData()
+        {
+            var vertrag = lanneno.Data.Repositories.Kooperationen.SonderkonditionenRepository.Current.Get(60001);
+            using (var form = new frmKooperationsEdit(vertrag))
+            {
+                form.Show();
+
+                Assert.Equal("Bäckerinnung Bremen", Field<Control>(form, "LLfNqTWXJQA").Text);
+                Assert.Equal(100, Field<TextBoxBase>(form, "LLfNqTWXJQA").MaxLength);
+                Assert.Equal("Innung", Field<Control>(form, "blnNLrXYQpg").Text);
+                Assert.Equal("buchhaltung@baeckerinnung.example.org", Field<Control>(form, "txtEmailBezahlung").Text);
+                Assert.Equal(60001L, Field<RadDropDownList>(form, "GSFNqLBu66K").SelectedValue);
+            }
+        }
     }
 }

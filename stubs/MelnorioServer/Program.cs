@@ -135,6 +135,7 @@ app.MapAsListe();
 app.MapPreise();
 app.MapKunden();
 app.MapVerwaltung();
+app.MapKooperation();
 app.Run();
 
 record ZuordnungsRequest(IEnumerable<long> ZuweisendeIDs, int SonderkonditionID, int ProduktID);

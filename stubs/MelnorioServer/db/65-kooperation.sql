@@ -16,12 +16,27 @@ ALTER TABLE tblSonderkonditionen ADD COLUMN IF NOT EXISTS SonderkonditionTypID i
     ADD COLUMN IF NOT EXISTS Mitgliederpotential integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS VermittlerBenutzer bigint,
     ADD COLUMN IF NOT EXISTS Kommentar text, ADD COLUMN IF NOT EXISTS UserKontoID integer NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS KooperationenKategorieID integer;
+-- The text sizes the editor limits its fields to (REST TableSchema_GetSchema), and the names it finds the columns under.
+ALTER TABLE tblSonderkonditionen ALTER COLUMN Vertragsname TYPE varchar(100), ALTER COLUMN NameKooperationspartner TYPE varchar(100),
+    ALTER COLUMN StrasseKooperationspartner TYPE varchar(100), ALTER COLUMN HausnummerKooperationspartner TYPE varchar(10),
+    ALTER COLUMN OrtKooperationspartner TYPE varchar(100), ALTER COLUMN VornameAnsprechpartner TYPE varchar(50),
+    ALTER COLUMN NachnameAnsprechpartner TYPE varchar(50), ALTER COLUMN Kommentar TYPE varchar(1000);
+COMMENT ON COLUMN tblSonderkonditionen.Vertragsname IS 'Vertragsname';
+COMMENT ON COLUMN tblSonderkonditionen.NameKooperationspartner IS 'NameKooperationspartner';
+COMMENT ON COLUMN tblSonderkonditionen.StrasseKooperationspartner IS 'StrasseKooperationspartner';
+COMMENT ON COLUMN tblSonderkonditionen.HausnummerKooperationspartner IS 'HausnummerKooperationspartner';
+COMMENT ON COLUMN tblSonderkonditionen.OrtKooperationspartner IS 'OrtKooperationspartner';
+COMMENT ON COLUMN tblSonderkonditionen.VornameAnsprechpartner IS 'VornameAnsprechpartner';
+COMMENT ON COLUMN tblSonderkonditionen.NachnameAnsprechpartner IS 'NachnameAnsprechpartner';
+COMMENT ON COLUMN tblSonderkonditionen.Kommentar IS 'Kommentar';
 CREATE SEQUENCE IF NOT EXISTS tblSonderkonditionen_id_seq START 60100 OWNED BY tblSonderkonditionen.SonderkonditionID;
 ALTER TABLE tblSonderkonditionen ALTER COLUMN SonderkonditionID SET DEFAULT nextval('tblSonderkonditionen_id_seq');
 CREATE TABLE IF NOT EXISTS tblSonderkonditionTyp (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
 -- The sectors (Branche, the customers' list w25 writes too, here IF NOT EXISTS).
 CREATE TABLE IF NOT EXISTS Branche (ID bigint PRIMARY KEY);
 ALTER TABLE Branche ADD COLUMN IF NOT EXISTS Beschreibung text;
+-- The key under the name 015 BrancheRepository.Get(id) reads it.
+ALTER TABLE Branche ADD COLUMN IF NOT EXISTS BrancheID bigint GENERATED ALWAYS AS (ID) STORED;
 CREATE TABLE IF NOT EXISTS tblKuendigungsfristMonat (ID integer PRIMARY KEY, Monate integer NOT NULL);
 CREATE TABLE IF NOT EXISTS tblKuendigungsfristZum (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
 -- The editors of a contract (015 SonderkonditionBearbeiter).
@@ -32,8 +47,14 @@ ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Sonderkondition integer, ADD COLUMN 
     ADD COLUMN IF NOT EXISTS IstMitWerbem integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS IstSchmierplaner integer NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS IstNippelbestellung integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS GeaendertVon bigint,
     ADD COLUMN IF NOT EXISTS IDStatus integer;
+-- The contract type's name as the list shows it; the editor's duplicate check (015 SonderkonditionenRepository
+-- .ReturnPrimaryKey) compares the same column with the type's ID, which this type's = answers.
+CREATE DOMAIN SonderkonditionsTypName AS text;
+CREATE FUNCTION SonderkonditionsTypName_eq(SonderkonditionsTypName, integer) RETURNS boolean LANGUAGE sql STABLE
+    AS 'SELECT EXISTS (SELECT 1 FROM tblSonderkonditionTyp t WHERE t.ID = $2 AND t.Bezeichnung = $1::text)';
+CREATE OPERATOR = (LEFTARG = SonderkonditionsTypName, RIGHTARG = integer, FUNCTION = SonderkonditionsTypName_eq);
 CREATE VIEW Sonderkonditionen AS
-SELECT s.*, t.Bezeichnung AS SonderkonditionsTyp, b.Beschreibung AS Branche, m.Monate AS KuendigungsfristMonat,
+SELECT s.*, t.Bezeichnung::SonderkonditionsTypName AS SonderkonditionsTyp, b.Beschreibung AS Branche, m.Monate AS KuendigungsfristMonat,
        z.Bezeichnung AS KuendigungsfristZum, (v.Vorname || ' ' || v.Nachname) AS VermittlerName,
        (SELECT e.Vorname || ' ' || e.Nachname FROM tblSonderkonditionenBearbeiter sb JOIN tblUser e ON e.ID = sb.IDUser
         WHERE sb.SonderkonditionID = s.SonderkonditionID ORDER BY sb.Reihenfolge LIMIT 1) AS ErsterBearbeiterName,
@@ -66,6 +87,50 @@ INSERT INTO xls_AnredeGruessFormeln (ID, Anrede, Lieber, Grussformel, IstFeminin
     (2, 'Herr', 'Lieber', 'Sehr geehrter Herr', false) ON CONFLICT (ID) DO NOTHING;
 INSERT INTO tblSonderkonditionenBearbeiter (SonderkonditionID, IDUser, Reihenfolge) VALUES (60001, 7, 1), (60001, 60001, 2), (60002, 7, 1);
 UPDATE Firmen SET Sonderkondition = 60001 WHERE ID IN (60001, 60002);
+
+-- The editor of a contract (016 frmKooperationsEdit, REST Kooperationsvertraege_*, Bankverbindung_*, Provision_*): its
+-- categories, its bank account (tblBankverbindung, linked by tblSonderkonditionenBank), its commission and invoicing
+-- data, its products, and the sales user groups (tblUserGroups.VP) assigned to it per product; the users assigned per
+-- product are the sign-in's tables (tblUserMitgliederkategorie power, tblGasUserMitgliederkategorie gas).
+CREATE TABLE IF NOT EXISTS tblKooperationenKategorie (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+CREATE TABLE IF NOT EXISTS tblBankverbindung (BankverbindungenID bigserial PRIMARY KEY, Kontoinhaber text, IBAN text, BIC text,
+    BankID integer NOT NULL DEFAULT 0, Bankname text);
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenBank (SonderkonditionenBankID serial PRIMARY KEY, SonderkonditionenID integer NOT NULL,
+    BankverbindungenID bigint NOT NULL);
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenProvision (SonderkonditionenProvisionID serial PRIMARY KEY, SonderkonditionID integer NOT NULL,
+    UStID varchar(20), StNummer varchar(20), ProvisionCent numeric(9,4), ProvisionProzent numeric(9,4), Kleinunternehmer boolean NOT NULL DEFAULT false,
+    Email varchar(100));
+COMMENT ON COLUMN tblSonderkonditionenProvision.UStID IS 'UStID';
+COMMENT ON COLUMN tblSonderkonditionenProvision.StNummer IS 'StNummer';
+CREATE TABLE IF NOT EXISTS tblSonderkonditionProdukt (SonderkonditionID integer NOT NULL, ProduktID integer NOT NULL, Beschreibung text NOT NULL,
+    PRIMARY KEY (SonderkonditionID, ProduktID));
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenUserGroup (SonderkonditionID integer NOT NULL, UserGroupID bigint NOT NULL, ProduktID integer NOT NULL,
+    PRIMARY KEY (SonderkonditionID, UserGroupID, ProduktID));
+INSERT INTO tblKooperationenKategorie VALUES (1, 'Verband'), (2, 'Innung'), (3, 'Einkaufsgemeinschaft');
+UPDATE tblSonderkonditionen SET KooperationenKategorieID = 2 WHERE SonderkonditionID = 60001;
+UPDATE tblSonderkonditionen SET KooperationenKategorieID = 1 WHERE SonderkonditionID = 60002;
+INSERT INTO tblBankverbindung (BankverbindungenID, Kontoinhaber, IBAN, BIC, BankID, Bankname)
+VALUES (60001, 'Bäckerinnung Bremen', 'DE89370400440532013000', 'COBADEFFXXX', 0, 'Commerzbank');
+SELECT setval(pg_get_serial_sequence('tblbankverbindung', 'bankverbindungenid'), 60100);
+INSERT INTO tblSonderkonditionenBank (SonderkonditionenID, BankverbindungenID) VALUES (60001, 60001);
+INSERT INTO tblSonderkonditionenProvision (SonderkonditionID, UStID, StNummer, ProvisionCent, ProvisionProzent, Kleinunternehmer, Email)
+VALUES (60001, 'DE123456789', '60/123/45678', 0.25, NULL, false, 'buchhaltung@baeckerinnung.example.org');
+INSERT INTO tblSonderkonditionProdukt VALUES (60001, 1, 'Strom'), (60001, 2, 'Gas'), (60002, 1, 'Strom'), (60003, 2, 'Gas');
+UPDATE tblUserGroups SET VP = true WHERE ID IN (7, 8, 14, 17, 18);
+INSERT INTO tblSonderkonditionenUserGroup VALUES (60001, 8, 1);
+
+-- The members of a contract with their reported and settled contracts (015 ReportingRepository.GetMitglieder): the
+-- legacy customer view Kunde over Firmen (its contract as the power special condition, none for gas) and the supply
+-- contracts Eon_Vertraege of the customers.
+CREATE TABLE IF NOT EXISTS Eon_Vertraege (ID serial PRIMARY KEY, GasKundenID bigint, VertragsdatumVertrag timestamp, KuendigungVertrag timestamp);
+DO $$ BEGIN
+    IF to_regclass('kunde') IS NULL THEN
+        CREATE VIEW Kunde AS SELECT f.ID AS KundenID, 1 AS TYP, coalesce(f.IDStatus, 1) AS Status, coalesce(f.Sonderkondition, 0) AS STR_SonderkondID,
+            0 AS Gas_SonderkondID FROM Firmen f;
+    END IF;
+END $$;
+INSERT INTO Eon_Vertraege (ID, GasKundenID, VertragsdatumVertrag, KuendigungVertrag) VALUES (60001, 60001, '2025-04-01', NULL),
+    (60002, 60002, '2025-10-01', '2026-09-30');
 
 -- J46 salary levels (015 Gehaltsstufe): one row per level and period; the columns the overview shows besides.
 CREATE TABLE IF NOT EXISTS tblGehaltsStufenDaten (ID serial PRIMARY KEY, Beschreibung varchar(100) NOT NULL, GHEuro numeric(18,2) NOT NULL DEFAULT 0,
@@ -127,3 +192,83 @@ INSERT INTO tblVertriebsregion (ID, Name, Beschreibung, Email, Eroeffnungsdatum,
     (60001, 'Nord', 'Bremen, Hamburg, Kiel', 'nord@example.org', '2020-01-01', '2099-12-31', 1),
     (60002, 'Süd', 'München, Augsburg', 'sued@example.org', '2021-04-01', '2099-12-31', 1);
 SELECT setval(pg_get_serial_sequence('tblvertriebsregion', 'id'), 60100);
+
+-- J45 sales centre (015 InteressentenAkquise: written as tblInteressentenAkquise, read as InteressentenAkquise by the
+-- customer's FirmenId with the texts of unit, product, probability and status): one acquisition per customer and
+-- product, valid until GueltigBis, with its follow-up date Wiedervorlage; the overview (SOAP
+-- VertriebscenterUebersichtErmitteln) sums them per customer.
+CREATE TABLE IF NOT EXISTS tblInteressentenAkquise (InteressentenAkquiseID serial PRIMARY KEY, IDFirma bigint NOT NULL, ProduktID integer NOT NULL,
+    AkquiseKategorieID integer NOT NULL DEFAULT 1, AkquiseStatusID integer NOT NULL DEFAULT 1, Anzahl integer NOT NULL DEFAULT 0,
+    EinheitID integer NOT NULL DEFAULT 1, Menge bigint NOT NULL DEFAULT 0, Wunschaufschlag numeric(9,4) NOT NULL DEFAULT 0, Kommentar text,
+    KontaktID bigint, WahrscheinlichkeitID integer NOT NULL DEFAULT 9, ErstelltAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP,
+    ErstelltVon bigint NOT NULL DEFAULT 0, GueltigBis timestamp NOT NULL DEFAULT '2099-12-31', Wiedervorlage timestamp,
+    ProduktGUID text NOT NULL DEFAULT gen_random_uuid()::text);
+CREATE TABLE IF NOT EXISTS tblWahrscheinlichkeit (ID integer PRIMARY KEY, WahrscheinlichkeitBezeichnung text NOT NULL, WahrscheinlichkeitWert integer NOT NULL);
+CREATE VIEW Wahrscheinlichkeit AS SELECT ID AS WahrscheinlichkeitID, *, WahrscheinlichkeitWert AS Wert, WahrscheinlichkeitBezeichnung AS Bezeichnung
+    FROM tblWahrscheinlichkeit;
+CREATE TABLE IF NOT EXISTS tblScoringWahrscheinlichkeit (ScoringWahrscheinlichkeitID serial PRIMARY KEY, WahrscheinlichkeitID integer NOT NULL, Punkte integer NOT NULL);
+-- The score of an acquisition (016 Berechnungen): points for its gross margin band and for its probability, each
+-- weighted per product (ScoringKennzahl 1 margin, 2 probability); the probability's points are looked up by its ID.
+CREATE VIEW ScoringWahrscheinlichkeit AS SELECT s.*, s.WahrscheinlichkeitID AS ID FROM tblScoringWahrscheinlichkeit s;
+CREATE TABLE IF NOT EXISTS tblScoringRohertrag (ScoringRohertragID serial PRIMARY KEY, ProduktID integer NOT NULL, Punkte integer NOT NULL,
+    RohertragVon bigint NOT NULL, RohertragBis bigint NOT NULL);
+CREATE VIEW ScoringRohertrag AS SELECT r.*, r.ScoringRohertragID AS ID, r.RohertragVon AS VonRohertrag, r.RohertragBis AS BisRohertrag FROM tblScoringRohertrag r;
+CREATE TABLE IF NOT EXISTS tblScoringGewichtung (ScoringGewichtungID serial PRIMARY KEY, ProduktID integer NOT NULL, ScoringKennzahlID integer NOT NULL,
+    Gewichtung numeric(9,4) NOT NULL);
+CREATE VIEW ScoringGewichtung AS SELECT g.*, g.ScoringGewichtungID AS ID, g.ScoringKennzahlID AS ScoringKennzahl FROM tblScoringGewichtung g;
+INSERT INTO tblScoringRohertrag (ProduktID, Punkte, RohertragVon, RohertragBis) VALUES (1, 2, 0, 999), (1, 6, 1000, 99999999), (2, 2, 0, 999),
+    (2, 5, 1000, 99999999);
+INSERT INTO tblScoringGewichtung (ProduktID, ScoringKennzahlID, Gewichtung) VALUES (1, 1, 1), (1, 2, 1), (2, 1, 1), (2, 2, 0.5);
+-- The contacts of a customer (w22's tblKontakt and its view Kontakt, here IF NOT EXISTS with the columns the sales centre
+-- reads: the acquisitions' contact type, the detail window's prospect contacts), and the check that a contact stands
+-- on its own (no predecessor, no parent: 0) which that window's contact query asks of FindFirmaUltimate.
+CREATE TABLE IF NOT EXISTS tblKontakt (ID bigserial PRIMARY KEY);
+ALTER TABLE tblKontakt ADD COLUMN IF NOT EXISTS IDFirma bigint, ADD COLUMN IF NOT EXISTS Kontaktart bigint, ADD COLUMN IF NOT EXISTS Status bigint,
+    ADD COLUMN IF NOT EXISTS PreviousKontaktID bigint;
+DO $$ BEGIN
+    IF to_regclass('kontakt') IS NULL THEN
+        CREATE VIEW Kontakt AS SELECT k.*, k.IDFirma AS FirmaID, k.Status AS KontaktartStatusID, COALESCE(k.PreviousKontaktID, -1) AS Vorgaenger,
+            -1::bigint AS VaterID FROM tblKontakt k;
+    END IF;
+END $$;
+DO $$ BEGIN
+    IF to_regprocedure('findfirmaultimate(bigint,bigint,bigint,bigint)') IS NULL THEN
+        CREATE FUNCTION FindFirmaUltimate(vorgaenger bigint, vaterid bigint, firmaid bigint, kontaktart bigint) RETURNS integer
+            LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN coalesce(vorgaenger, -1) = -1 AND coalesce(vaterid, -1) = -1 THEN 0 ELSE 1 END';
+    END IF;
+END $$;
+-- The kinds of follow-up (w22's tblVW_Art, read as tBl_WVArt) the detail window's contact editor offers.
+CREATE TABLE IF NOT EXISTS tblVW_Art (ID integer PRIMARY KEY, Beschreibung text NOT NULL);
+DO $$ BEGIN
+    IF to_regclass('tbl_wvart') IS NULL THEN
+        CREATE VIEW tBl_WVArt AS SELECT *, Beschreibung AS Name FROM tblVW_Art;
+        INSERT INTO tblVW_Art VALUES (1, 'Anruf'), (2, 'E-Mail');
+    END IF;
+END $$;
+CREATE VIEW InteressentenAkquise AS
+SELECT a.*, a.InteressentenAkquiseID AS ID, a.IDFirma AS FirmenID, CASE WHEN a.EinheitID = 1 THEN 'Stück' ELSE 'kWh' END AS EinheitBezeichnung,
+       CASE a.ProduktID WHEN 1 THEN 'Strom' WHEN 2 THEN 'Gas' ELSE a.ProduktID::text END AS ProduktBeschreibung,
+       CASE a.AkquiseKategorieID WHEN 1 THEN 'Interesse' WHEN 2 THEN 'Cross-Selling' WHEN 4 THEN 'Angebot' WHEN 5 THEN 'Base'
+           WHEN 6 THEN 'Bonus' WHEN 7 THEN 'Telefon' ELSE '' END AS AkquiseBezeichnung,
+       (u.Vorname || ' ' || u.Nachname) AS ErstelltBenutzer, w.WahrscheinlichkeitBezeichnung AS Auftragswahrscheinlichkeit,
+       w.WahrscheinlichkeitBezeichnung AS Wahrscheinlichkeit,
+       CASE a.AkquiseStatusID WHEN 1 THEN 'Offen' WHEN 2 THEN 'Erledigt' WHEN 4 THEN 'Gewonnen' WHEN 5 THEN 'Verloren' WHEN 7 THEN 'FehltNoch'
+           WHEN 9 THEN 'Vorhanden' ELSE '' END AS Status,
+       a.Anzahl AS Abnahmestelle
+FROM tblInteressentenAkquise a LEFT JOIN tblUser u ON u.ID = a.ErstelltVon LEFT JOIN tblWahrscheinlichkeit w ON w.ID = a.WahrscheinlichkeitID;
+-- The probabilities under the numbers of the enum the product panels colour them by (0 % … 100 %).
+INSERT INTO tblWahrscheinlichkeit VALUES (7, '0 %', 0), (8, '25 %', 25), (9, '50 %', 50), (10, '75 %', 75), (11, '100 %', 100);
+INSERT INTO tblScoringWahrscheinlichkeit (WahrscheinlichkeitID, Punkte) VALUES (7, 0), (8, 2), (9, 4), (10, 7), (11, 10);
+INSERT INTO tblInteressentenAkquise (InteressentenAkquiseID, IDFirma, ProduktID, AkquiseKategorieID, AkquiseStatusID, Anzahl, EinheitID, Menge,
+    Wunschaufschlag, WahrscheinlichkeitID, ErstelltVon, Wiedervorlage) VALUES
+    (60001, 60001, 1, 5, 9, 2, 2, 48000, 1.5, 10, 7, '2026-12-20'),
+    (60002, 60001, 2, 6, 7, 1, 2, 90000, 0.8, 9, 7, '2026-12-20'),
+    (60003, 60002, 1, 5, 9, 3, 2, 120000, 1.2, 11, 7, '2027-01-15'),
+    (60004, 60003, 2, 5, 9, 1, 2, 60000, 0.9, 8, 7, NULL);
+-- The acquiring customers' sector, status and first contact (columns of w18's Firmen).
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Branche bigint, ADD COLUMN IF NOT EXISTS Erstelldatum timestamp, ADD COLUMN IF NOT EXISTS Hausnr text,
+    ADD COLUMN IF NOT EXISTS Vorname text, ADD COLUMN IF NOT EXISTS Nachname text;
+UPDATE Firmen SET Branche = 60001, IDStatus = 1, Erstelldatum = '2025-03-10', Strasse = 'Hafenstraße', Hausnr = '1' WHERE ID = 60001;
+UPDATE Firmen SET Branche = 60003, IDStatus = 1, Erstelldatum = '2025-09-01', Strasse = 'Elbchaussee', Hausnr = '7' WHERE ID = 60002;
+UPDATE Firmen SET Branche = 60003, IDStatus = 5, Erstelldatum = '2024-05-20', Strasse = 'Holstenstraße', Hausnr = '3' WHERE ID = 60003;
+SELECT setval(pg_get_serial_sequence('tblinteressentenakquise', 'interessentenakquiseid'), 60100);

@@ -60,7 +60,9 @@ CREATE TABLE tblFormButton (FormButtonID serial PRIMARY KEY, FormName text, Butt
 COMMENT ON COLUMN tblFormButton.Button IS 'Button';
 COMMENT ON COLUMN tblFormButton.FormName IS 'FormName';
 CREATE VIEW FormButtonView AS SELECT FormButtonID, FormName, Button AS ButtonName, Button, Sort FROM tblFormButton;
-CREATE TABLE tblUserButton (UserButtonID serial PRIMARY KEY, IDUser bigint, FormButtonID integer);
+-- UserID mirrors IDUser: the user's deletion (015 UserButtonRepository.Delete) names the assignment column UserID.
+CREATE TABLE tblUserButton (UserButtonID serial PRIMARY KEY, IDUser bigint, FormButtonID integer,
+    UserID bigint GENERATED ALWAYS AS (IDUser) STORED);
 CREATE VIEW UserButton AS SELECT UserButtonID, IDUser AS UserID, FormButtonID FROM tblUserButton;
 CREATE TABLE tblUserGroupButton (UserGroupButtonID serial PRIMARY KEY, IDUserGroup bigint, FormButtonID integer);
 CREATE VIEW UserGroupButton AS SELECT UserGroupButtonID, IDUserGroup AS UserGroupID, FormButtonID FROM tblUserGroupButton;
