@@ -134,6 +134,7 @@ app.MapAbnahmestellen();
 app.MapAsListe();
 app.MapPreise();
 app.MapKunden();
+app.MapKontakte();
 app.Run();
 
 record ZuordnungsRequest(IEnumerable<long> ZuweisendeIDs, int SonderkonditionID, int ProduktID);

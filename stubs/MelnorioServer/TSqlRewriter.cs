@@ -9,7 +9,8 @@ namespace MelnorioServer;
 /// (NOLOCK) (dropped; READUNCOMMITTED likewise), SELECT TOP n (to LIMIT n), GETDATE() (to LOCALTIMESTAMP), ISNULL( (to
 /// COALESCE(), information_schema.columns (to the view information_schema_columns, which answers with SQL
 /// Server's spelling of names and lengths), EXEC[UTE] proc a, b (to SELECT * FROM proc(a, b), a bare word argument
-/// taken as text as T-SQL does), f(x, DEFAULT) after FROM (to f(x)); the further rules stand at their patterns below.
+/// taken as text as T-SQL does), f(x, DEFAULT) after FROM (to f(x)), WITH name AS ( (to WITH RECURSIVE), a select
+/// list of alias = column items (to column AS alias); the further rules stand at their patterns below.
 /// Text inside string literals is left alone. The saves 015 clsDataTableSaver generates: the
 /// [t].[column] qualifier of INSERT INTO [t]/UPDATE [t] (dropped), the key-type marker line, "@lastid" (to
 /// lastval()) and GO (dropped), ODBC date escapes (to casts).
@@ -32,6 +33,11 @@ public static class TSqlRewriter
     private static readonly Regex SavedTable = new(@"\b(?:INSERT\s+INTO|UPDATE)\s+\[([^\]]+)\]", RegexOptions.IgnoreCase);
     private static readonly Regex SaverMarker = new(@"</\w+/><\w+>|@lastid\b|^\s*GO\s*$", RegexOptions.IgnoreCase | RegexOptions.Multiline);
     private static readonly Regex OdbcDate = new(@"\{\s*(d|ts)\s*('[^']*')\s*\}", RegexOptions.IgnoreCase);
+    // A common table expression (PostgreSQL needs RECURSIVE for one that names itself, and takes it on any).
+    private static readonly Regex With = new(@"(^\s*|[;(]\s*)WITH\s+(?=[A-Za-z_]\w*\s*(\([^()]*\))?\s*AS\s*\()", RegexOptions.IgnoreCase);
+    // A select list only of "alias = column" items (T-SQL's way of naming a column; to "column AS alias").
+    private static readonly Regex AliasList = new(@"\bSELECT\s+((?:[A-Za-z_]\w*\s*=\s*[\w.]+\s*,\s*)*[A-Za-z_]\w*\s*=\s*[\w.]+)(?=\s+FROM\b)", RegexOptions.IgnoreCase);
+    private static readonly Regex AliasItem = new(@"([A-Za-z_]\w*)\s*=\s*([\w.]+)");
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
@@ -125,6 +131,8 @@ public static class TSqlRewriter
         code = GetDate.Replace(code, "LOCALTIMESTAMP");
         code = InformationSchemaColumns.Replace(code, "information_schema_columns");
         code = DefaultArgument.Replace(code, "$1)");
+        code = With.Replace(code, "$1WITH RECURSIVE ");
+        code = AliasList.Replace(code, m => "SELECT " + AliasItem.Replace(m.Groups[1].Value, "$2 AS $1"));
         return code;
     }
 }

@@ -206,6 +206,86 @@ INSERT INTO tblInteressentenSpeicherfrist VALUES (50001, '2027-06-30', 50002, 1)
 SELECT setval('tblinteressentenspeicherfrist_interessentenspeicherfristid_seq', 50100);
 -- Contact kinds, the mail's sender choice (015 KontaktartenRepository: the entity's names and those of the
 -- kinds' visibility queries).
-CREATE TABLE tblKontaktarten (ID bigint PRIMARY KEY, Kurz_beschreibung text NOT NULL, Long_beschreibung text, Farbe text);
+CREATE TABLE tblKontaktarten (ID bigint PRIMARY KEY, Kurz_beschreibung text NOT NULL, Long_beschreibung text, Farbe text, KontaktKategorieID integer NOT NULL DEFAULT 50001);
 CREATE VIEW Kontaktarten AS SELECT *, ID AS KontaktartID, Kurz_beschreibung AS Kontaktart, Farbe AS RGB FROM tblKontaktarten;
 INSERT INTO tblKontaktarten VALUES (50001, 'Vertrieb', 'Vertrieb Strom und Gas', '#2B4AF9'), (50002, 'Kundenservice', 'Kundenservice allgemein', '#F93E2B');
+
+-- J20 contacts. A contact of a customer (015 entity Kontakt saves into tblKontakt; the Kontakt API
+-- answers from it). Änderungsdatum is what the contact window compares before a save (clsContact);
+-- the view Kontakt gives the names the contact lists read (FirmaID, KontaktartStatusID, VaterID,
+-- Vorgaenger: -1 for a contact without a parent or predecessor).
+CREATE TABLE tblKontakt (ID bigserial PRIMARY KEY, Bemerkung text, Datum timestamp, Erstelldatum timestamp NOT NULL DEFAULT LOCALTIMESTAMP,
+    ExternerTeilnehmer text, GeaendertAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, GF integer, HinweisExternerTeilnehmer boolean,
+    HinweisMitarbeiter boolean, IDBearbeitungsstatus smallint, IDFirma bigint, IDNiederlassung bigint, IDVW_Art integer, Info text,
+    InsolvenzID integer, Kontaktart bigint, KorrespondenzTypID integer, Mitarbeiter text, Online smallint, PreviousKontaktID bigint,
+    Prio integer, Status bigint, Strichwort text, TelDatum timestamp, WVDatum timestamp, MitarbeiterID bigint, ExternerTeilnehmerID bigint,
+    AgentID bigint, Umsatz bigint, AngelegtVon bigint NOT NULL DEFAULT 0, BearbeitetVon bigint NOT NULL DEFAULT 0,
+    Änderungsdatum timestamp GENERATED ALWAYS AS (GeaendertAm) STORED);
+CREATE VIEW Kontakt AS SELECT k.*, k.IDFirma AS FirmaID, k.IDFirma AS Id_Firma, k.ID AS Kontakt_ID, k.Status AS KontaktartStatusID, COALESCE(k.PreviousKontaktID, -1) AS Vorgaenger,
+    -1::bigint AS VaterID FROM tblKontakt k;
+INSERT INTO tblKontakt (ID, IDFirma, Kontaktart, Status, IDBearbeitungsstatus, Prio, Strichwort, Info, Erstelldatum, GeaendertAm, MitarbeiterID, AngelegtVon, BearbeitetVon, KorrespondenzTypID, Online) VALUES
+    (50001, 4711, 50001, 50001, 1, 0, 'Erstgespräch Stromliefervertrag', 'Kunde wünscht ein Angebot für drei Abnahmestellen.', '2026-11-02 10:15', '2026-11-02 10:15', 1, 1, 1, 50001, 0),
+    (50002, 4711, 50002, 50003, 2, 1, 'Rückfrage Abschlagszahlung', 'Abschlag für Dezember erläutert.', '2026-11-20 14:40', '2026-11-20 14:40', 1, 1, 1, 50002, 0),
+    (50003, 4711, 50001, 50002, 1, 0, 'Angebot versandt', 'Angebot per E-Mail verschickt, Wiedervorlage in zwei Wochen.', '2026-12-01 09:05', '2026-12-01 09:05', 1, 1, 1, 50002, 0);
+SELECT setval('tblkontakt_id_seq', 50100);
+-- A contact's statuses per contact kind (015 Status; StatusRepository reads Status, clsContact tblStatus).
+-- The table status is shared with the deposits' status list (20-kunden.sql): columns only where missing.
+CREATE TABLE IF NOT EXISTS status (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+ALTER TABLE status ADD COLUMN IF NOT EXISTS KontaktartID bigint, ADD COLUMN IF NOT EXISTS Abfrage text, ADD COLUMN IF NOT EXISTS BCC text,
+    ADD COLUMN IF NOT EXISTS DefaultBearbeitungsStatus integer NOT NULL DEFAULT 1, ADD COLUMN IF NOT EXISTS EmailBetreff text,
+    ADD COLUMN IF NOT EXISTS EmailBody text, ADD COLUMN IF NOT EXISTS EmailEmpfanger text, ADD COLUMN IF NOT EXISTS EmailGrussformel text,
+    ADD COLUMN IF NOT EXISTS EmailSignatur text, ADD COLUMN IF NOT EXISTS IDKontaktartGruppe smallint, ADD COLUMN IF NOT EXISTS Kontaktbetreff text,
+    ADD COLUMN IF NOT EXISTS Kontakttext text, ADD COLUMN IF NOT EXISTS Online smallint, ADD COLUMN IF NOT EXISTS WiedervorlageInTagen integer NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS AbsenderPostfachId bigint NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS TabelleAusfuellenAbfrage text,
+    ADD COLUMN IF NOT EXISTS BereichTyp text NOT NULL DEFAULT 'Kontakt', ADD COLUMN IF NOT EXISTS LIVP_STATUSSEL integer NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS StatusID bigint GENERATED ALWAYS AS (ID) STORED, ADD COLUMN IF NOT EXISTS IDKontaktart bigint GENERATED ALWAYS AS (KontaktartID) STORED,
+    ADD COLUMN IF NOT EXISTS Beschreibung text GENERATED ALWAYS AS (Bezeichnung) STORED, ADD COLUMN IF NOT EXISTS Status text GENERATED ALWAYS AS (Bezeichnung) STORED;
+CREATE VIEW tblStatus AS SELECT s.*, s.Kontaktbetreff AS betreff, s.Kontakttext AS Text FROM status s;
+INSERT INTO status (ID, KontaktartID, Bezeichnung, Kontaktbetreff) VALUES
+    (50001, 50001, 'Erstkontakt', 'Erstkontakt'), (50002, 50001, 'Angebot', 'Angebot'),
+    (50003, 50002, 'Anfrage', NULL), (50004, 50002, 'Beschwerde', NULL);
+CREATE TABLE tblKontaktBrbtStatus (ID smallint PRIMARY KEY, Beschreibung text NOT NULL);
+CREATE VIEW kontaktbrbtstatus AS SELECT * FROM tblKontaktBrbtStatus;
+INSERT INTO tblKontaktBrbtStatus VALUES (1, 'offen'), (2, 'in Bearbeitung'), (3, 'erledigt');
+CREATE TABLE tblPrioritaet (ID integer PRIMARY KEY, Beschreibung text NOT NULL, Kurzname text NOT NULL);
+CREATE VIEW prioritaet AS SELECT *, Beschreibung AS PrioritaetAusnahmen FROM tblPrioritaet;
+INSERT INTO tblPrioritaet VALUES (0, 'normal', '0 normal'), (1, 'hoch', '1 hoch');
+CREATE TABLE tblVW_Art (ID integer PRIMARY KEY, Beschreibung text NOT NULL);
+CREATE VIEW tBl_WVArt AS SELECT *, Beschreibung AS Name FROM tblVW_Art;
+INSERT INTO tblVW_Art VALUES (1, 'Anruf'), (2, 'E-Mail');
+CREATE TABLE KorrespondenzTypen (ID integer PRIMARY KEY, Bezeichnung text NOT NULL, KorrespondenzTypID integer GENERATED ALWAYS AS (ID) STORED);
+INSERT INTO KorrespondenzTypen (ID, Bezeichnung) VALUES (50001, 'Telefon'), (50002, 'E-Mail'), (50003, 'Brief');
+-- Customers no contact may be added to (015 NichtQualifizierteRepository).
+CREATE TABLE tblNichtQualifizierte (id_nichtqualifizierte serial PRIMARY KEY, fk_companyId bigint NOT NULL, DATACONTROL_STOP timestamp);
+CREATE VIEW nichtqualifizierte AS SELECT *, id_nichtqualifizierte AS ID, fk_companyId AS IDFirma FROM tblNichtQualifizierte;
+-- A contact's documents and its sent mail (015 KontaktDocsRepository, KontaktEmailRepository).
+CREATE TABLE kontaktdocs (KontaktDocsID bigserial PRIMARY KEY, KontaktID bigint NOT NULL, Art text, Status integer, DokumentName text, Malo text,
+    Zaehlernummer text, ZaehlernummerMsb text, AsID text, PdfName text, Dokument bytea);
+CREATE TABLE tblKontaktEmails (KontaktEmailID serial PRIMARY KEY, IDKontakt bigint NOT NULL, Absenderadresse text, Empfängeradressen text, CC text,
+    BCC text, GesendetAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, Betreff text, Body text, Anhänge text);
+CREATE VIEW kontaktemail AS SELECT *, IDKontakt AS Kontaktid FROM tblKontaktEmails;
+-- The kinds a user may choose (015 KontaktartenRepository.GetZugeordneteKontaktartenMitAusnahme): kinds
+-- belong to a category, users are given categories (userrechte, right kind 1) per user group.
+CREATE TABLE kontaktkategorien (KontaktKategorieID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO kontaktkategorien VALUES (50001, 'Kundenkontakte');
+CREATE TABLE userrechte (ID serial PRIMARY KEY, UserRechteArtID integer NOT NULL, UserGruppeID bigint NOT NULL, UserID bigint NOT NULL, EntityID bigint NOT NULL);
+INSERT INTO userrechte (UserRechteArtID, UserGruppeID, UserID, EntityID) VALUES (1, 2, 1, 50001), (1, 1, 7, 50001);
+-- MySQL's IF(condition, a, b) the kinds' order uses.
+CREATE FUNCTION "if"(boolean, anyelement, anyelement) RETURNS anyelement LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN $1 THEN $2 ELSE $3 END';
+-- The key word's and remark's lengths for the contact window (SqlAccessor.GetSchema("Kontakt"), spelled as the window asks).
+COMMENT ON COLUMN Kontakt.Strichwort IS 'Strichwort';
+COMMENT ON COLUMN Kontakt.Bemerkung IS 'Bemerkung';
+-- 0 for a customer's root contact of its kind, one that has neither predecessor nor parent (-1 each); 1 otherwise
+-- (015 KontakteRepository.Get reads a customer's current contacts of a kind with it).
+CREATE FUNCTION FindFirmaUltimate(p_vorgaenger bigint, p_vaterid bigint, p_firmaid bigint, p_kontaktart bigint) RETURNS integer
+    LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN p_vorgaenger = -1 AND p_vaterid = -1 THEN 0 ELSE 1 END';
+-- The first contact of a contact's chain: followed through its parent and predecessor up to one that has neither
+-- (015 KontakteRepository.FindRootKontaktID, for the correspondence of a contact).
+CREATE FUNCTION FindRootKontaktID(p_kontaktid bigint) RETURNS bigint LANGUAGE sql STABLE AS $$
+    WITH RECURSIVE kette (ID, VaterID, Vorgaenger) AS (
+        SELECT k.ID, k.VaterID, k.Vorgaenger FROM Kontakt k WHERE k.ID = p_kontaktid
+        UNION SELECT k.ID, k.VaterID, k.Vorgaenger FROM Kontakt k JOIN kette ON k.ID = kette.VaterID OR k.ID = kette.Vorgaenger)
+    SELECT ID FROM kette WHERE VaterID = -1 AND Vorgaenger = -1 LIMIT 1 $$;
+-- The yes/no list of the contact window's "Geschäftsführer" choice (015 JaNeinRepository).
+CREATE TABLE IF NOT EXISTS JaNein (JaNein_ID integer PRIMARY KEY, Ja_Nein text NOT NULL);
+INSERT INTO JaNein VALUES (0, 'Nein'), (1, 'Ja') ON CONFLICT DO NOTHING;

@@ -21,7 +21,7 @@ namespace lanneno.Data.Repositories.Status
         {
             string sql = $" WHERE [ID] = {statusID}";
             // Reads the row as a short; the nullable return type allows for no matching status.
-            return SqlAccessor.GetEntity<short>(sql);
+            return SqlAccessor.GetEntity<short>("SELECT Online FROM Status" + sql);
         }
 
         public static List<Entities.Status.Status> GetSichtbarenStatusForMultipleTables(long idKontaktart, List<string> tableNames)
@@ -34,19 +34,19 @@ namespace lanneno.Data.Repositories.Status
                 // contact type.
                 query = query + "[" + tableName + "_Status].[" + tableName + "ID] = [Status].[ID] OR ";
             }
-            return SqlAccessor.GetList<Entities.Status.Status>($" WHERE {query}  [Status].[KontaktartID] = {idKontaktart}");
+            return SqlAccessor.GetList<Entities.Status.Status>($"SELECT * FROM Status WHERE {query}  [Status].[KontaktartID] = {idKontaktart}");
         }
 
         public static List<Entities.Status.Status> GetStatus()
         {
             // A blank filter returns every status row.
-            return SqlAccessor.GetList<Entities.Status.Status>(" ");
+            return SqlAccessor.GetList<Entities.Status.Status>("SELECT * FROM Status");
         }
 
         public static List<Entities.Status.Status> GetStatus(long idKontaktart)
         {
             // Statuses in the Buchhaltungsdaten area are always excluded here.
-            return SqlAccessor.GetList<Entities.Status.Status>(" WHERE KontaktartID = " + idKontaktart + " AND BereichTyp != 'Buchhaltungsdaten'");
+            return SqlAccessor.GetList<Entities.Status.Status>("SELECT * FROM Status WHERE KontaktartID = " + idKontaktart + " AND BereichTyp != 'Buchhaltungsdaten'");
         }
 
         public static List<Entities.Status.Status> GetStatusAusgeblendet(long idKontaktart, List<Entities.Status.Status> excludeList)
@@ -57,14 +57,14 @@ namespace lanneno.Data.Repositories.Status
             if (excludeList.Any())
                 query = " AND LIVP_STATUSSEL = 0 AND ID not in (" + string.Join(",", excludeList.Select(row => row.ID).ToList()) + ") ";
             
-            return SqlAccessor.GetList<Entities.Status.Status>($" WHERE KontaktartID = {idKontaktart}{query}");
+            return SqlAccessor.GetList<Entities.Status.Status>($"SELECT * FROM Status WHERE KontaktartID = {idKontaktart}{query}");
         }
 
         public static List<Entities.Status.Status> GetStatusSichtbar(long idKontaktart, string tableName)
         {
             // The table name serves both as the status table prefix and as the ID column prefix.
             // Statuses deselected in that table (LIVP_STATUSSEL = 0) are left out.
-            return SqlAccessor.GetList<Entities.Status.Status>(string.Format(@"
+            return SqlAccessor.GetList<Entities.Status.Status>(string.Format(@"SELECT * FROM Status
                 WHERE([Status].[ID] NOT IN(
                     SELECT IDStatus FROM [{0}_Status] WHERE {1}ID = {2} AND LIVP_STATUSSEL = 0))
                   AND ([Status].[KontaktartID] = {2})
@@ -73,7 +73,7 @@ namespace lanneno.Data.Repositories.Status
 
         public Entities.Status.Status Get(long statusID)
         {
-            return SqlAccessor.GetEntity<Entities.Status.Status>(" WHERE ID = " + statusID);
+            return SqlAccessor.GetEntity<Entities.Status.Status>("SELECT * FROM Status WHERE ID = " + statusID);
         }
     }
 }
