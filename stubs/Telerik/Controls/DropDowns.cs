@@ -268,6 +268,8 @@ namespace Telerik.WinControls.UI
 
         public RadDropDownList()
         {
+            // Telerik drop-downs take a transparent BackColor (callers reset their highlight with it).
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Items = new RadListDataItemCollection(base.Items);
             RootElement = new RootRadElement(this);
             DropDownListElement = new RadDropDownListElement(this);

@@ -1530,7 +1530,7 @@ namespace Verwaltung.Formulare.Kontakte
             try
             {
                 this.changeIntern = true;
-                string displayMember = "KontaktartAusnahmen";
+                string displayMember = "Kurz_beschreibung";
                 string valueMember = "ID";
                 List<lanneno.Data.Entities.Kontakt.Kontaktart> dataSource = null;
                 // A contact without Kontaktart uses 0 as the exception ID.
@@ -1679,7 +1679,7 @@ namespace Verwaltung.Formulare.Kontakte
 
                 if (this.Kontaktart.HasValue)
                 {
-                    this.StatusDropDown.SetDataSourceAndResetSelectedValue(StatusRepository.GetStatus(this.Kontaktart.Value), "Status", "StatusID");
+                    this.StatusDropDown.SetDataSourceAndResetSelectedValue(StatusRepository.GetStatus(this.Kontaktart.Value), "Beschreibung", "ID");
                 }
                 else
                 {
@@ -2141,14 +2141,14 @@ namespace Verwaltung.Formulare.Kontakte
             // KorrespondenztypDropDown
             // 
             this.KorrespondenztypDropDown.DefaultItemsCountInDropDown = 12;
-            this.KorrespondenztypDropDown.DisplayMember = "Text";
+            this.KorrespondenztypDropDown.DisplayMember = "Bezeichnung";
             this.KorrespondenztypDropDown.DropDownAnimationEnabled = true;
             this.KorrespondenztypDropDown.DropDownStyle = Telerik.WinControls.RadDropDownStyle.DropDownList;
             this.KorrespondenztypDropDown.Location = new System.Drawing.Point(108, 134);
             this.KorrespondenztypDropDown.Name = "KorrespondenztypDropDown";
             this.KorrespondenztypDropDown.Size = new System.Drawing.Size(259, 20);
             this.KorrespondenztypDropDown.TabIndex = 12;
-            this.KorrespondenztypDropDown.ValueMember = "ID";
+            this.KorrespondenztypDropDown.ValueMember = "KorrespondenzTypID";
             this.KorrespondenztypDropDown.SelectedValueChanged += new System.EventHandler(this.Eingabe_Changed);
             // 
             // KorrespondenztypLabel

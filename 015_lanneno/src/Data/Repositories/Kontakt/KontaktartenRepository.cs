@@ -41,7 +41,7 @@ WHERE u.UserRechteArtID=1 AND u.UserGruppeID={userGruppeID} AND u.UserID={userID
             string kontaktartIDs = kontaktartIDAusnahmen != null && kontaktartIDAusnahmen.Any() ? "AND k.kontaktartid NOT IN (" + string.Join(",", kontaktartIDAusnahmen) + ")" : "";
             // The selected type sorts first with key 0 and all others follow by name with key 1;
             // it appears only if the rights and exceptions filters already admit it.
-            string sql = $@"SELECT tab.kontaktartid, tab.kontaktart, tab.rgb
+            string sql = $@"SELECT tab.kontaktartid AS ID, tab.kontaktart AS Kurz_beschreibung, tab.rgb AS Farbe
 FROM (SELECT k.kontaktartid, k.kontaktart, k.rgb
 FROM kontaktarten k inner join kontaktkategorien kk on k.KontaktKategorieID=kk.KontaktKategorieID inner join userrechte u 
 on kk.kontaktkategorieID=u.entityid
