@@ -259,5 +259,27 @@ namespace Lanneno.Tests
             Assert.Equal(50001, frist.InteressentenSpeicherfristID);
             Assert.Equal(new DateTime(2027, 6, 30), frist.LoeschDatum);
         }
+
+        [Fact]
+        public void Kontakt_NewContactOfACustomer_IsStoredAndReadBackThroughTheKontaktApi()
+        {
+            var api = new lanneno.Data.Services.Kontakte.KontaktApiService(lanneno.HelperClass.ClientFactory, 7);
+            var kontakt = new lanneno.Data.Entities.Kontakt.Kontakt
+            {
+                IDFirma = 4711, Kontaktart = 50001, Status = 50002, KorrespondenzTypID = 50003, Strichwort = "Rückruf vereinbart",
+                Info = "Kunde ruft am Montag zurück.", AngelegtVon = 7, MitarbeiterID = 7, Erstelldatum = DateTime.Now
+            };
+
+            Assert.Empty(api.KontaktErstellen(kontakt).GetAwaiter().GetResult());
+
+            var gelesen = api.GetKontakt(kontakt.ID).GetAwaiter().GetResult();
+            Assert.Equal("Rückruf vereinbart", gelesen.Strichwort);
+            Assert.Equal(50002, gelesen.Status);
+            Assert.Equal(4711, SqlAccessor.GetValue<long>("SELECT IDFirma FROM tblKontakt WHERE ID = " + kontakt.ID));
+
+            // A status of another contact kind is refused and nothing is stored.
+            kontakt.Status = 50003;
+            Assert.NotEmpty(api.KontaktErstellen(kontakt).GetAwaiter().GetResult());
+        }
     }
 }
