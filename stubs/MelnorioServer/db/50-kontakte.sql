@@ -289,3 +289,5 @@ CREATE FUNCTION FindRootKontaktID(p_kontaktid bigint) RETURNS bigint LANGUAGE sq
 -- The yes/no list of the contact window's "Geschäftsführer" choice (015 JaNeinRepository).
 CREATE TABLE IF NOT EXISTS JaNein (JaNein_ID integer PRIMARY KEY, Ja_Nein text NOT NULL);
 INSERT INTO JaNein VALUES (0, 'Nein'), (1, 'Ja') ON CONFLICT DO NOTHING;
+-- Contact statuses a user without an agreement may still see (015 KontaktartStatusOhneAVRepository; none seeded).
+CREATE TABLE kontaktartstatusohneav (ID serial PRIMARY KEY, StatusID bigint NOT NULL);
