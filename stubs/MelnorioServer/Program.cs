@@ -136,6 +136,7 @@ app.MapPreise();
 app.MapKunden();
 app.MapVerwaltung();
 app.MapKooperation();
+app.MapKontakte();
 app.Run();
 
 record ZuordnungsRequest(IEnumerable<long> ZuweisendeIDs, int SonderkonditionID, int ProduktID);
