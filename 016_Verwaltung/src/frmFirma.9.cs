@@ -112,7 +112,7 @@ namespace Verwaltung
                 {
                     // The drop-down source data is keyed by the debtor id, and every FillDropDown
                     // call further down reads from this dsBIK.
-                    dsBIK = fEOPKFZ.GetComboDaten(fFirma.DbToString(tblTemp.Rows[0]["IDMIBDebitor"]));
+                    dsBIK = fFirma.GetDropDownDaten(fFirma.DbToString(tblTemp.Rows[0]["IDMIBDebitor"]));
                     bool bOhneBonitaet = clsBonitaetPruefung.IstEnthalten(fFirma.DbToInt(tblTemp.Rows[0]["OhneBonität"]), arrOhneBonitaet, -1);
                     // && binds tighter than ||, so each Merkma column counts only when it is
                     // non-blank and also differs from its literal. Any single true term colours
@@ -438,7 +438,7 @@ namespace Verwaltung
                 this.lannenoDistributionStamp1.Reference = new LannenoReference(-1, (UserAgreementReferenceType)1);
                 this.lannenoDistributionStamp1.SetNewCustomerLevelId(agreementId);
                 dsBIK = new DataSet();
-                dsBIK = fEOPKFZ.GetComboDaten("BONITAET");
+                dsBIK = fFirma.GetDropDownDaten("BONITAET");
                 fFirma.FillDropDown("0", "IDHauptfirma", "Integer", "Firma", "Hauptfirma = 1", ref this.cboHauptfirma, "HAUPTFIRMA", dsBIK, "", "");
                 fFirma.FillDropDown("5", "ShortText", "TINYINT", "Anrede", "", ref cboAnrede, "INSERT_FIRMA_NEUEINGABE_DROPDOWN_SALUTATION", dsBIK, "", "");
                 fFirma.FillDropDown("1", "companycategory_id", "SmallInt", "Firma", "", ref this.cboFirmenart, "FIRMENART", dsBIK, "", "");

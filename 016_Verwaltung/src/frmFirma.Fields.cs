@@ -191,9 +191,12 @@ namespace Verwaltung
             ReadDataKontakte();
         }
 
+        /// <summary>
+        /// Reads the customer through the customer service and binds the address control to it.
+        /// </summary>
         private void InitAdresseControl()
         {
-            FillAddressfromdatabase();
+            LadeFirmainfos();
         }
 
         #endregion

@@ -9,8 +9,8 @@ namespace Verwaltung
 {
     /// <summary>
     /// Legacy data helper of the company form's LoadFirma: runs SQL through lanneno.SQL.SqlAccessor,
-    /// converts values with lanneno.SQL.SQLHelpers.clsConvertor and fills the form's lists from the
-    /// list data of clsStammdaten.GetComboDaten.
+    /// converts values with lanneno.SQL.SQLHelpers.clsConvertor and fills the form's lists from its
+    /// list data (GetDropDownDaten).
     /// </summary>
     public class clsFirmaDaten
     {
@@ -39,18 +39,55 @@ namespace Verwaltung
         public DataTable GetDataTable(string sql) => SqlAccessor.GetDataTable(sql);
 
         /// <summary>
-        /// The form data of a company: one table per name LoadFirma reads. Where the form data come
-        /// from is not known, so every table is empty and LoadFirma shows no stored values.
+        /// The form data of a company, one table per name LoadFirma reads: "Debitor" is the company's row of the
+        /// view FirmaFormular (the Firmen columns under the names LoadFirma reads), "Exist" its row in Firmen,
+        /// "ExistMahnContactFirma" its rows in Mahncontakt. Where the other tables come from is not known, so
+        /// they stay empty.
         /// </summary>
         public DataSet GetFormData(string firmaID, string formular)
         {
+            long id = lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(firmaID);
             DataSet ds = new DataSet(formular);
             foreach (string name in FormDataTabellen)
             {
-                ds.Tables.Add(name);
+                DataTable table;
+                switch (name)
+                {
+                    case "Debitor":
+                        table = SqlAccessor.GetDataTable("SELECT * FROM FirmaFormular WHERE IDFirma = " + id);
+                        break;
+                    case "Exist":
+                        table = SqlAccessor.GetDataTable("SELECT ID FROM Firmen WHERE ID = " + id);
+                        break;
+                    case "ExistMahnContactFirma":
+                        table = SqlAccessor.GetDataTable("SELECT ID FROM Mahncontakt WHERE IDFirma = " + id);
+                        break;
+                    default:
+                        table = new DataTable();
+                        break;
+                }
+                table.TableName = name;
+                ds.Tables.Add(table);
             }
             return ds;
         }
+
+        /// <summary>
+        /// The lists LoadFirma binds, one table each under its list name (read from the table of that name,
+        /// value then text, sorted by value).
+        /// </summary>
+        private static readonly string[] ListenTabellen =
+        {
+            "HAUPTFIRMA", "CALLCENTEROPTINTELEFON", "ANREDE", "INSERT_FIRMA_NEUEINGABE_DROPDOWN_SALUTATION", "FIRMENART",
+            "CallcenterReportStatus", "BONITAET", "FIRMENFUNKTION", "BESONDERE_VEREINBARUNG", "VIP", "VERSANDART",
+            "RevenueShareModus", "SpaTyp", "RowSource1", "KundenTyp"
+        };
+
+        /// <summary>
+        /// The list data of the company form (LoadFirma's dsBIK); the key (the debtor or "BONITAET") does not
+        /// narrow them.
+        /// </summary>
+        public DataSet GetDropDownDaten(string wert) => new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG().GetcboDaten(ListenTabellen.Select(name => new[] { name, "", name, "1" }).ToArray());
 
         /// <summary>
         /// Binds the list to the table listName of the list data (its first column is the value,
@@ -85,20 +122,37 @@ namespace Verwaltung
                 return;
             }
             string valueMember = daten.Columns[0].ColumnName;
+            // The value comes as text; the list's values have the type of its first column.
+            object key = value;
+            try
+            {
+                key = string.IsNullOrEmpty(value) ? null : Convert.ChangeType(value, daten.Columns[0].DataType, System.Globalization.CultureInfo.InvariantCulture);
+            }
+            catch (FormatException)
+            {
+            }
             string displayMember = daten.Columns.Count > 1 ? daten.Columns[1].ColumnName : valueMember;
             if (liste is ListControl list)
             {
                 list.DisplayMember = displayMember;
                 list.ValueMember = valueMember;
                 list.DataSource = daten;
-                list.SelectedValue = value;
+                if (key != null)
+                {
+                    list.SelectedValue = key;
+                }
+                else if (list is ComboBox combo)
+                {
+                    // No stored value selects no entry.
+                    combo.SelectedIndex = -1;
+                }
             }
             else if (liste is Telerik.WinControls.UI.RadDropDownList rad)
             {
                 rad.DisplayMember = displayMember;
                 rad.ValueMember = valueMember;
                 rad.DataSource = daten;
-                rad.SelectedValue = value;
+                rad.SelectedValue = key;
             }
         }
 

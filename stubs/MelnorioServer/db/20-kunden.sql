@@ -416,3 +416,114 @@ INSERT INTO tblVertragsDokumentTyp VALUES (1, 'Rahmenvertrag'), (2, 'Beitrittser
 INSERT INTO tblVertragsDokument (VertragsDokumentID, IDFirma, VertragsDokumentTypID, VirtualFileID, Unterschriftsdatum, FileName) VALUES
     (10001, 4711, 1, 10001, '2020-03-05', 'Rahmenvertrag_4711.pdf'), (10002, 4711, 3, 10002, '2024-06-11', 'Vollmacht_4711.pdf'),
     (10003, 10001, 2, 10003, '2022-01-10', 'Beitritt_10001.pdf');
+
+-- J04 the customer file's form data (016 frmFirma.LoadFirma through clsFirmaDaten.GetFormData and GetDropDownDaten).
+-- The columns LoadFirma reads that the customer model (REST Mitglied) has no property for, and the customer's notice
+-- to pay (Mahncontakt, read by LoadFirma's own SQL). Column types as LoadFirma converts them.
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Internet text, ADD COLUMN IF NOT EXISTS Suchwort text, ADD COLUMN IF NOT EXISTS InternetVergleich text,
+    ADD COLUMN IF NOT EXISTS Gruendungsjahr timestamp, ADD COLUMN IF NOT EXISTS GeschGrs text, ADD COLUMN IF NOT EXISTS Unternehmensleitbild text,
+    ADD COLUMN IF NOT EXISTS Arbeitsweise text, ADD COLUMN IF NOT EXISTS AngebotAm timestamp, ADD COLUMN IF NOT EXISTS Verlautbarung timestamp,
+    ADD COLUMN IF NOT EXISTS Vertrag timestamp, ADD COLUMN IF NOT EXISTS BestaetigungsschreibenAm timestamp, ADD COLUMN IF NOT EXISTS AuftragAm timestamp,
+    ADD COLUMN IF NOT EXISTS StornoAm timestamp, ADD COLUMN IF NOT EXISTS Festnetznummer text, ADD COLUMN IF NOT EXISTS IDHauptfirma bigint,
+    ADD COLUMN IF NOT EXISTS Hauptfirma integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS CompanyCategoryID integer,
+    ADD COLUMN IF NOT EXISTS IDBonitaet integer, ADD COLUMN IF NOT EXISTS ZusatzvereinbarungID integer, ADD COLUMN IF NOT EXISTS IDFirmentyp integer,
+    ADD COLUMN IF NOT EXISTS Lookup boolean NOT NULL DEFAULT false, ADD COLUMN IF NOT EXISTS DatumMindestumsatz timestamp,
+    ADD COLUMN IF NOT EXISTS Stromversorger text, ADD COLUMN IF NOT EXISTS StromAnbieterTarif text, ADD COLUMN IF NOT EXISTS StromKundennr text,
+    ADD COLUMN IF NOT EXISTS SSOGasLieferstelle text, ADD COLUMN IF NOT EXISTS SSOStromLieferstelle text, ADD COLUMN IF NOT EXISTS GasKundennr text,
+    ADD COLUMN IF NOT EXISTS Gasversorger text, ADD COLUMN IF NOT EXISTS LookupList boolean NOT NULL DEFAULT false,
+    ADD COLUMN IF NOT EXISTS LookupMitarbeiterkuerzel boolean NOT NULL DEFAULT false, ADD COLUMN IF NOT EXISTS StromPreisgarantie boolean NOT NULL DEFAULT false,
+    ADD COLUMN IF NOT EXISTS GasPreisgarantie boolean NOT NULL DEFAULT false, ADD COLUMN IF NOT EXISTS LOESCHEN_STROM boolean NOT NULL DEFAULT false,
+    ADD COLUMN IF NOT EXISTS LOESCHEN_GAS boolean NOT NULL DEFAULT false, ADD COLUMN IF NOT EXISTS LadetechnikGarantie boolean NOT NULL DEFAULT false,
+    ADD COLUMN IF NOT EXISTS LadetechnikIsLeasing boolean NOT NULL DEFAULT false, ADD COLUMN IF NOT EXISTS LadetechnikIsLeasingLoeschen boolean NOT NULL DEFAULT false,
+    ADD COLUMN IF NOT EXISTS LADETECHNIKLEASINGRAUSWERFEN boolean NOT NULL DEFAULT false, ADD COLUMN IF NOT EXISTS Lastgang boolean NOT NULL DEFAULT false,
+    ADD COLUMN IF NOT EXISTS KFZIsLeasing boolean NOT NULL DEFAULT false, ADD COLUMN IF NOT EXISTS Level integer NOT NULL DEFAULT 3,
+    ADD COLUMN IF NOT EXISTS KDNrModus text, ADD COLUMN IF NOT EXISTS IDMIBDebitor text, ADD COLUMN IF NOT EXISTS OhneBonitaet integer NOT NULL DEFAULT -1,
+    ADD COLUMN IF NOT EXISTS Debitor text, ADD COLUMN IF NOT EXISTS IDDebitorMerkmaA text, ADD COLUMN IF NOT EXISTS IDDebitorMerkmaB text,
+    ADD COLUMN IF NOT EXISTS UmsatzsteuerID text;
+CREATE TABLE IF NOT EXISTS Mahncontakt (ID serial PRIMARY KEY, IDFirma bigint NOT NULL, IDUser bigint, Betreff text, Notiz text, TelefonNummer text,
+    ZiehtZielNach timestamp);
+INSERT INTO Mahncontakt (ID, IDFirma, IDUser, Betreff, Notiz) VALUES (10001, 4711, 1, 'Zahlungsziel', 'Rückruf wegen offener Abschläge');
+UPDATE Firmen SET Hauptfirma = 1 WHERE ID IN (4711, 10001);
+UPDATE Firmen SET IDHauptfirma = 4711, Internet = 'www.korn.example', Suchwort = 'KORN', Gruendungsjahr = '1998-01-01', IDAnrede = 3,
+    IDFunktion = 1, Prioritaet = 1, IDVersandart = 1, IDOptin = 1, IDSpaModus = 1, IDGasSpaModus = 1, IDSpaTyp = 1, CompanyCategoryID = 1,
+    IDBonitaet = 1, ZusatzvereinbarungID = 1, SummeVerbrauch = 45000, VDID = 'VD10', UmsatzsteuerID = 'DE123456789' WHERE ID = 10001;
+
+-- The form data by the names LoadFirma reads (Debitor: one row a customer, each Firmen column under the name LoadFirma
+-- reads it by; where the save (frmFirma.WriteDataCreateModel) writes the same field to a model property, its column).
+-- Timestamp is the row's change stamp as 8 bytes.
+CREATE VIEW FirmaFormular AS
+SELECT f.ID AS IDFirma, f.IDMIBDebitor, f.OhneBonitaet AS "OhneBonität", f.Debitor, f.IDDebitorMerkmaA, f.IDDebitorMerkmaB,
+       f.RechtformText AS Rechtsform, f.UmsatzsteuerID, f.Firma, f.Titel, f.Internet, f.Suchwort, f.Vorname, f.InternetVergleich,
+       f.Nachname AS Name, f.Telefax, f.Adress_Zussatz AS Adresszusatz, f.Strasse, f.Hausnr AS Hausnummer, f.Postfach, f.PLZ, f.Ort,
+       f.Gruendungsjahr, f.Telefon AS TelefonNr1, f.Telefon1Vorwahl AS IDTelefonLand_1, f.Telefon2 AS TelefonNr2,
+       f.Telefon2Vorwahl AS IDTelefonLand_2, f.Telefon3 AS TelefonNr3, f.Telefon3Vorwahl AS IDTelefonLand_3, f.GeschGrs,
+       f.Unternehmensleitbild, f.Arbeitsweise, f.AngebotAm, f.Verlautbarung, f.Vertrag, f.BestaetigungsschreibenAm, f.AuftragAm,
+       f.StornoAm, f.Telefax AS TelefaxNr, f.FaxVorwahl AS IDTelefonLand_Fax, f.Email AS EMail, f.Mitgliedsnr::text AS KDNr,
+       f.SummeVerbrauch AS StromJahresverbrauch, f.SummeGasVerbrauch AS GasJahresverbrauch, f.IDHauptfirma,
+       f.IDOptin AS CallCenterOptinTelefon, f.Festnetznummer, f.IDAnrede AS SalutationID, f.CompanyCategoryID,
+       f.IDStatus AS CallcenterReportStatus, f.IDBonitaet, f.IDFunktion AS FirmenfunktionID, f.ZusatzvereinbarungID,
+       f.Prioritaet AS IDVIP, f.IDVersandart AS VersandartID, f.IDFirmentyp, f.Lookup, f.DatumMindestumsatz, f.Stromversorger,
+       f.StromAnbieterTarif, f.StromKundennr, f.SSOGasLieferstelle, f.SSOStromLieferstelle, f.GasKundennr, f.VPID AS VPNr,
+       f.UVPID AS UVP, f.VDID AS VD, f.RDID AS RD, f.URAID AS URA, f.RAID AS RA, f.TGID AS TG, f.RL_S, f.TG_S, f.Gasversorger,
+       f.LookupList, f.LookupMitarbeiterkuerzel, f.StromPreisgarantie, f.GasPreisgarantie, f.LOESCHEN_STROM, f.LOESCHEN_GAS,
+       f.LadetechnikGarantie, f.LadetechnikIsLeasing, f.LadetechnikIsLeasingLoeschen, f.LADETECHNIKLEASINGRAUSWERFEN, f.Lastgang,
+       f.KFZIsLeasing, f.Level, f.KDNrModus, f.IDSpaModus AS SPAModusStrom, f.IDGasSpaModus AS SPAModusGas, f.IDSpaTyp AS SpaTyp,
+       f.IDKundenTyp AS IDKundentyp, f.IDMitgliederkategorie, f.IDGasMitgliederkategorie, f.IDLadetechnikMitgliederkategorie,
+       int8send(COALESCE(floor(extract(epoch FROM f.GeaendertAm))::bigint, 0)) AS "Timestamp"
+FROM Firmen f;
+
+-- The lists of the customer file (clsFirmaDaten.GetDropDownDaten: one table a list name LoadFirma binds, value then
+-- text). Entries chosen here; the status list holds the customers' states 1 and 2 and the 30 LoadFirma always offers.
+CREATE VIEW HAUPTFIRMA AS SELECT ID, Firma FROM Firmen WHERE Hauptfirma = 1;
+CREATE TABLE CALLCENTEROPTINTELEFON (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO CALLCENTEROPTINTELEFON VALUES (0, 'keine Angabe'), (1, 'Einwilligung erteilt'), (2, 'Einwilligung widerrufen');
+CREATE TABLE ANREDE (ID integer PRIMARY KEY, Anrede text NOT NULL);
+INSERT INTO ANREDE VALUES (1, 'Herr'), (2, 'Frau'), (3, 'Firma'), (5, 'ohne Anrede');
+CREATE VIEW INSERT_FIRMA_NEUEINGABE_DROPDOWN_SALUTATION AS SELECT * FROM ANREDE;
+CREATE TABLE FIRMENART (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO FIRMENART VALUES (1, 'Gewerbe'), (2, 'Landwirtschaft'), (3, 'Öffentliche Hand');
+CREATE TABLE CallcenterReportStatus (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO CallcenterReportStatus VALUES (1, 'aktiv'), (2, 'inaktiv'), (30, 'Interessent');
+CREATE TABLE BONITAET (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO BONITAET VALUES (0, 'nicht geprüft'), (1, 'gut'), (2, 'mittel'), (3, 'schlecht');
+CREATE TABLE FIRMENFUNKTION (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO FIRMENFUNKTION VALUES (1, 'Neukunde'), (2, 'Bestandskunde'), (3, 'Rückgewinnung');
+CREATE TABLE BESONDERE_VEREINBARUNG (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO BESONDERE_VEREINBARUNG VALUES (1, 'keine'), (2, 'Mindestumsatz'), (3, 'Rahmenvertrag');
+CREATE TABLE VIP (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO VIP VALUES (1, 'normal'), (2, 'VIP'), (3, 'Premium');
+CREATE TABLE VERSANDART (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO VERSANDART VALUES (1, 'Post'), (2, 'E-Mail'), (3, 'Portal');
+CREATE TABLE RevenueShareModus (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO RevenueShareModus VALUES (0, 'ohne'), (1, 'Standard'), (2, 'erweitert');
+CREATE TABLE SpaTyp (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO SpaTyp VALUES (0, 'ohne'), (1, 'Strom'), (2, 'Gas'), (3, 'Strom und Gas');
+CREATE VIEW RowSource1 AS SELECT * FROM SpaTyp;
+CREATE TABLE IF NOT EXISTS Kundentyp (ID integer PRIMARY KEY, Display text NOT NULL);
+INSERT INTO Kundentyp VALUES (1, 'Gewerbekunde'), (2, 'Privatkunde'), (3, 'Sondervertragskunde') ON CONFLICT DO NOTHING;
+-- The customer number modes by level (LoadFirma's FillDropDownGefiltert over USERRIGHTS, narrowed by Level).
+CREATE TABLE USERRIGHTS (Level integer PRIMARY KEY, Bezeichnung text NOT NULL);
+INSERT INTO USERRIGHTS VALUES (1, 'Stufe 1'), (2, 'Stufe 2'), (3, 'Stufe 3'), (4, 'Stufe 4');
+-- The address control finds a country by its key under the view's own name (015 LaenderkennzeichenDataHandler.GetByID:
+-- WHERE Laenderkennzeichen = id); the view of 01-schema.sql gets that column.
+CREATE OR REPLACE VIEW Laenderkennzeichen AS SELECT *, ID AS Laenderkennzeichen FROM tblLaenderkennzeichen;
+-- The code looks countries up by the two-letter code in LKZ (AdresseControl, TelefonNrControl: LKZ = 'DE'): the seed's
+-- Germany and Austria of 03-seed.sql carry it there, and the customers' LKZ with them.
+UPDATE tblLaenderkennzeichen SET LKZ = LKZ2 WHERE ID IN (1, 2);
+UPDATE Firmen SET LKZ = 'DE' WHERE LKZ = 'D';
+UPDATE Firmen SET LKZ = 'AT' WHERE LKZ = 'A';
+-- The addresses of service providers (015 LannenoDienstleisterIdentAdresse): the address control reads the lengths of
+-- PLZ, Ort and Postfach from its schema (DienstleisterIdentAdresseRepository.GetSchema). Lengths chosen here.
+CREATE TABLE IF NOT EXISTS tblDienstleisterIdentAdresse (DienstleisterIdentAdresseID serial PRIMARY KEY, Strasse text, HausNummer text,
+    HausNummerZusatz text, Postfach varchar(20), PLZ varchar(10), Ort varchar(50), AdressZusatz text, LaenderkennzeichenID bigint,
+    AngelegtAm timestamp, AngelegtVon bigint, BearbeitetAm timestamp, BearbeitetVon bigint);
+COMMENT ON COLUMN tblDienstleisterIdentAdresse.Postfach IS 'Postfach';
+COMMENT ON COLUMN tblDienstleisterIdentAdresse.PLZ IS 'PLZ';
+COMMENT ON COLUMN tblDienstleisterIdentAdresse.Ort IS 'Ort';
+-- The towns of a postal code (015 DHLOrt, DHLOrteRepository: DHLOrte by plz, IstPostfach 0): the address control offers
+-- them for a German address.
+CREATE TABLE IF NOT EXISTS DHLOrte (ID serial PRIMARY KEY, PLZ text NOT NULL, Ort text NOT NULL, Ortszusatz text, Strasse text,
+    Auslieferungsart text, Briefzentrum text, Frachtzentrum text, IDALORT text, MehrerePLZ boolean NOT NULL DEFAULT false,
+    PLZOrtcode text, IstPostfach integer NOT NULL DEFAULT 0);
+INSERT INTO DHLOrte (ID, PLZ, Ort, IDALORT) VALUES (10001, '28195', 'Bremen', '10001'), (10002, '27568', 'Bremerhaven', '10002'),
+    (10003, '28237', 'Bremen', '10003'), (10004, '28357', 'Bremen', '10004'), (10005, '28203', 'Bremen', '10005') ON CONFLICT DO NOTHING;
