@@ -257,7 +257,7 @@ namespace Verwaltung
         private System.Windows.Forms.GroupBox grpVIP;
         private System.Windows.Forms.GroupBox grpWunschbonitaeten;
         private System.Windows.Forms.Label lblFirmaID;
-        private System.Windows.Forms.Label ucLANNENOTvTypUebersichtsFlagLabel;
+        private Telerik.WinControls.UI.RadButton ucLANNENOTvTypUebersichtsFlagLabel;
         private System.Windows.Forms.Panel pnlNeuanlage;
 
         private void InitializeComponent()
@@ -687,7 +687,7 @@ namespace Verwaltung
             this.grpVIP = new System.Windows.Forms.GroupBox();
             this.grpWunschbonitaeten = new System.Windows.Forms.GroupBox();
             this.lblFirmaID = new System.Windows.Forms.Label();
-            this.ucLANNENOTvTypUebersichtsFlagLabel = new System.Windows.Forms.Label();
+            this.ucLANNENOTvTypUebersichtsFlagLabel = new Telerik.WinControls.UI.RadButton();
             this.pnlNeuanlage = new System.Windows.Forms.Panel();
             this.SuspendLayout();
             this.TvWXK53Lma.Name = "TvWXK53Lma";

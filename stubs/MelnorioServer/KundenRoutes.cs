@@ -1,5 +1,6 @@
 // Stands in for the customer (Mitglied) operations of the application server's REST API (003 Mitglied_Get, _Update,
-// _Create; 016 KundeClient) and its categories (Kundenkategorie_Get): the customer model read from and written to Firmen.
+// _Create; 016 KundeClient) and its categories (Kundenkategorie_Get): the customer model read from and written to Firmen;
+// the business partners assigned to a customer or delivery point (LannenoGeschaeftspartner_GeschaeftspartnerSuchen).
 using System.Data;
 using System.Text.Json;
 
@@ -16,6 +17,23 @@ public static class KundenRoutes
         app.MapGet("/api/Kundenkategorie/Get", (int? kundenkategorieID, string kundenkategorieName, Database database) =>
             EntityRows.List(database.Query("SELECT ID, Bezeichnung FROM Kundenkategorie WHERE ($1::integer IS NULL OR ID = $1) "
                 + "AND ($2::text IS NULL OR Bezeichnung = $2) ORDER BY ID", kundenkategorieID, kundenkategorieName)));
+
+        // The business partners assigned to the request's customer (AlleGeschaeftspartnerInFirmenID), delivery point and
+        // products (tblGeschaeftspartnerZuordnung), one page of them.
+        app.MapPost("/api/LannenoGeschaeftspartner/GeschaeftspartnerSuchen", (JsonElement request, Database database) =>
+        {
+            long? Zahl(string name) => request.TryGetProperty(name, out JsonElement v) && v.ValueKind == JsonValueKind.Number ? v.GetInt64() : null;
+            bool nachFirma = request.TryGetProperty("AlleGeschaeftspartnerInFirmenID", out JsonElement alle) && alle.ValueKind == JsonValueKind.True;
+            int[] produkte = request.TryGetProperty("Produkte", out JsonElement p) && p.ValueKind == JsonValueKind.Array
+                ? p.EnumerateArray().Select(e => e.GetInt32()).ToArray() : new int[0];
+            int page = (int)(Zahl("Page") ?? 1), pageSize = (int)(Zahl("PageSize") ?? 0);
+            var rows = EntityRows.List(database.Query("SELECT DISTINCT g.* FROM tblGeschaeftspartner g JOIN tblGeschaeftspartnerZuordnung z "
+                + "ON z.GeschaeftspartnerID = g.GeschaeftspartnerID WHERE ($1::bigint IS NULL OR z.IDFirma = $1) AND ($2::bigint IS NULL OR z.ASID = $2) "
+                + "AND (cardinality($3::integer[]) = 0 OR z.Produkt = ANY($3)) AND ($4::integer IS NULL OR g.GeschaeftspartnerID = $4) "
+                + "ORDER BY g.GeschaeftspartnerID", nachFirma ? Zahl("FirmaID") : null, Zahl("ASID"), produkte, (int?)Zahl("GeschaeftspartnerID")));
+            var seite = pageSize > 0 ? rows.Skip((Math.Max(page, 1) - 1) * pageSize).Take(pageSize).ToList() : rows;
+            return Results.Ok(new { Data = new { NumberOfAllElements = rows.Count, Elements = seite } });
+        });
 
         // The customer with the request's FirmaID, or 404 for an unknown one.
         app.MapPost("/api/Mitglied/Get", (JsonElement request, Database database) =>

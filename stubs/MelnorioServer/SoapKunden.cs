@@ -18,6 +18,9 @@ public partial interface IMelnorioService
     [OperationContract(Action = "http://tempuri.org/GetVertragsDokumente")]
     string GetVertragsDokumente(long idFirma);
 
+    [OperationContract(Action = "http://tempuri.org/VertragsDokumentVorhanden")]
+    bool VertragsDokumentVorhanden(long idFirma);
+
     [OperationContract(Action = "http://tempuri.org/BankdatenInAbnahmestellenVorhanden")]
     string BankdatenInAbnahmestellenVorhanden(string abnahmestellenIdsJson);
 }
@@ -40,6 +43,10 @@ public sealed partial class MelnorioSoapService
         => EntityRows.Json(_database.Query("SELECT d.VertragsDokumentID, d.IDFirma, d.VertragsDokumentTypID, d.VirtualFileID, d.Unterschriftsdatum, "
             + "d.FileName, t.Bezeichnung AS VertragsDokumentTyp FROM tblVertragsDokument d JOIN tblVertragsDokumentTyp t "
             + "ON t.VertragsDokumentTypID = d.VertragsDokumentTypID WHERE d.IDFirma = $1 ORDER BY d.Unterschriftsdatum, d.VertragsDokumentID", idFirma));
+
+    /// <summary>Whether the customer has a contract document (the customer file marks its button).</summary>
+    public bool VertragsDokumentVorhanden(long idFirma)
+        => _database.Query("SELECT 1 FROM tblVertragsDokument WHERE IDFirma = $1 LIMIT 1", idFirma).Rows.Count > 0;
 
     /// <summary>The delivery points of the list (JSON) that have an IBAN, as a JSON list.</summary>
     public string BankdatenInAbnahmestellenVorhanden(string abnahmestellenIdsJson)

@@ -32,6 +32,7 @@ public static class TSqlRewriter
     private static readonly Regex SavedTable = new(@"\b(?:INSERT\s+INTO|UPDATE)\s+\[([^\]]+)\]", RegexOptions.IgnoreCase);
     private static readonly Regex SaverMarker = new(@"</\w+/><\w+>|@lastid\b|^\s*GO\s*$", RegexOptions.IgnoreCase | RegexOptions.Multiline);
     private static readonly Regex OdbcDate = new(@"\{\s*(d|ts)\s*('[^']*')\s*\}", RegexOptions.IgnoreCase);
+    private static readonly Regex AliasBefore = new(@"\bAS\s*$", RegexOptions.IgnoreCase);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
@@ -96,7 +97,9 @@ public static class TSqlRewriter
                 end++;
             }
             end = Math.Min(end + 1, sql.Length);
-            result.Append(sql, quote, end - quote);
+            // A literal after AS is a column alias (AS 'Name'): it becomes a name, as a bracketed one does.
+            string literal = sql.Substring(quote, end - quote);
+            result.Append(AliasBefore.IsMatch(code) && literal.Length > 1 ? "\"" + literal.Substring(1, literal.Length - 2).ToLowerInvariant() + "\"" : literal);
             i = end;
         }
 

@@ -527,3 +527,26 @@ CREATE TABLE IF NOT EXISTS DHLOrte (ID serial PRIMARY KEY, PLZ text NOT NULL, Or
     PLZOrtcode text, IstPostfach integer NOT NULL DEFAULT 0);
 INSERT INTO DHLOrte (ID, PLZ, Ort, IDALORT) VALUES (10001, '28195', 'Bremen', '10001'), (10002, '27568', 'Bremerhaven', '10002'),
     (10003, '28237', 'Bremen', '10003'), (10004, '28357', 'Bremen', '10004'), (10005, '28203', 'Bremen', '10005') ON CONFLICT DO NOTHING;
+
+-- J11 security deduction (015 BonitaetRepository.GetSecurityAbschlag/-Abnahmestelle, SecurityAbschlagAuswahlForm): the
+-- credit calculations of a customer's delivery points (dbo.GetAllCalculationsRelatedToFirma); from three calculations on
+-- the customer file marks the deduction. Table and columns beyond the SQL's chosen here.
+CREATE TABLE IF NOT EXISTS tblBonitaetsberechnung (ID serial PRIMARY KEY, IDFirma bigint NOT NULL, IDAbnahmestelle bigint,
+    BEWERTUNG_TYP integer NOT NULL, BEW_CALC1_ANZ integer NOT NULL, Datum timestamp NOT NULL DEFAULT LOCALTIMESTAMP);
+INSERT INTO tblBonitaetsberechnung (ID, IDFirma, IDAbnahmestelle, BEWERTUNG_TYP, BEW_CALC1_ANZ, Datum) VALUES
+    (10001, 4711, 10501, 2, 3, '2026-09-01'), (10002, 4711, 10501, 2, 3, '2026-10-01'), (10003, 4711, 10503, 2, 3, '2026-11-01'),
+    (10004, 10001, 10511, 1, 1, '2026-11-15');
+CREATE FUNCTION GetAllCalculationsRelatedToFirma(idfirma bigint) RETURNS SETOF tblBonitaetsberechnung LANGUAGE sql STABLE AS
+    $$ SELECT * FROM tblBonitaetsberechnung b WHERE b.IDFirma = idfirma ORDER BY b.Datum, b.ID $$;
+
+-- The business partners assigned to a customer and its delivery points per product (REST
+-- LannenoGeschaeftspartner_GeschaeftspartnerSuchen; the customer file marks its button). Table name chosen here.
+CREATE TABLE IF NOT EXISTS tblGeschaeftspartnerZuordnung (ID serial PRIMARY KEY, GeschaeftspartnerID integer NOT NULL, IDFirma bigint NOT NULL,
+    ASID bigint, Produkt integer);
+INSERT INTO tblGeschaeftspartnerZuordnung (ID, GeschaeftspartnerID, IDFirma, ASID, Produkt) VALUES (10001, 60001, 10001, NULL, 1),
+    (10002, 60002, 10001, 10511, 1);
+
+-- The cost rule parameters of the distribution stamp (015 UserAgreementDbHandler.LoadSpecifications, read whenever the
+-- customer file loads a customer's stamp). Entries chosen here.
+CREATE TABLE IF NOT EXISTS tblUserAgreemetLevelCostRuleParameter (ID integer PRIMARY KEY, Description text NOT NULL);
+INSERT INTO tblUserAgreemetLevelCostRuleParameter VALUES (1, 'Fixbetrag'), (2, 'Prozentsatz') ON CONFLICT DO NOTHING;
