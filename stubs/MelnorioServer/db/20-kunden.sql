@@ -209,7 +209,7 @@ ALTER TABLE Firmen
     ADD COLUMN IF NOT EXISTS KeineGasBPKoop boolean,
     ADD COLUMN IF NOT EXISTS KennwortHash text;
 -- What the customer search filters on besides the model (frmMitglieder.Suchen: KUNDENKARTE columns of the same names).
-ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS GeaendertAm timestamp, ADD COLUMN IF NOT EXISTS ABTEID integer, ADD COLUMN IF NOT EXISTS MITGKREIS text,
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS GeaendertAm bytea, ADD COLUMN IF NOT EXISTS ABTEID integer, ADD COLUMN IF NOT EXISTS MITGKREIS text,
     ADD COLUMN IF NOT EXISTS FREUNDM1 text, ADD COLUMN IF NOT EXISTS FREUNDM2 text, ADD COLUMN IF NOT EXISTS FREUNDM3 text,
     ADD COLUMN IF NOT EXISTS FREUNDM4 text, ADD COLUMN IF NOT EXISTS GESPERRT integer, ADD COLUMN IF NOT EXISTS ENTFALLGRUND text,
     ADD COLUMN IF NOT EXISTS WIEDERVORDATUM timestamp, ADD COLUMN IF NOT EXISTS LETZTERANRUF timestamp, ADD COLUMN IF NOT EXISTS BEZIRK text;
@@ -450,7 +450,7 @@ UPDATE Firmen SET IDHauptfirma = 4711, Internet = 'www.korn.example', Suchwort =
 
 -- The form data by the names LoadFirma reads (Debitor: one row a customer, each Firmen column under the name LoadFirma
 -- reads it by; where the save (frmFirma.WriteDataCreateModel) writes the same field to a model property, its column).
--- Timestamp is the row's change stamp as 8 bytes.
+-- Timestamp is the row's change stamp (GeaendertAm).
 CREATE VIEW FirmaFormular AS
 SELECT f.ID AS IDFirma, f.IDMIBDebitor, f.OhneBonitaet AS "OhneBonität", f.Debitor, f.IDDebitorMerkmaA, f.IDDebitorMerkmaB,
        f.RechtformText AS Rechtsform, f.UmsatzsteuerID, f.Firma, f.Titel, f.Internet, f.Suchwort, f.Vorname, f.InternetVergleich,
@@ -469,7 +469,7 @@ SELECT f.ID AS IDFirma, f.IDMIBDebitor, f.OhneBonitaet AS "OhneBonität", f.Debi
        f.LadetechnikGarantie, f.LadetechnikIsLeasing, f.LadetechnikIsLeasingLoeschen, f.LADETECHNIKLEASINGRAUSWERFEN, f.Lastgang,
        f.KFZIsLeasing, f.Level, f.KDNrModus, f.IDSpaModus AS SPAModusStrom, f.IDGasSpaModus AS SPAModusGas, f.IDSpaTyp AS SpaTyp,
        f.IDKundenTyp AS IDKundentyp, f.IDMitgliederkategorie, f.IDGasMitgliederkategorie, f.IDLadetechnikMitgliederkategorie,
-       int8send(COALESCE(floor(extract(epoch FROM f.GeaendertAm))::bigint, 0)) AS "Timestamp"
+       COALESCE(f.GeaendertAm, int8send(0)) AS "Timestamp"
 FROM Firmen f;
 
 -- The lists of the customer file (clsFirmaDaten.GetDropDownDaten: one table a list name LoadFirma binds, value then
@@ -550,3 +550,11 @@ INSERT INTO tblGeschaeftspartnerZuordnung (ID, GeschaeftspartnerID, IDFirma, ASI
 -- customer file loads a customer's stamp). Entries chosen here.
 CREATE TABLE IF NOT EXISTS tblUserAgreemetLevelCostRuleParameter (ID integer PRIMARY KEY, Description text NOT NULL);
 INSERT INTO tblUserAgreemetLevelCostRuleParameter VALUES (1, 'Fixbetrag'), (2, 'Prozentsatz') ON CONFLICT DO NOTHING;
+
+-- The customer's change stamp (015 KundenRepository.GetGeandertAm: 8 bytes the customer file compares before saving, a
+-- row version): a new value on each write of the row.
+CREATE SEQUENCE IF NOT EXISTS firmen_geaendertam_seq;
+CREATE FUNCTION firmen_geaendertam() RETURNS trigger LANGUAGE plpgsql AS
+    $$ BEGIN NEW.GeaendertAm := int8send(nextval('firmen_geaendertam_seq')); RETURN NEW; END $$;
+CREATE TRIGGER firmen_geaendertam BEFORE INSERT OR UPDATE ON Firmen FOR EACH ROW EXECUTE FUNCTION firmen_geaendertam();
+UPDATE Firmen SET GeaendertAm = NULL;
