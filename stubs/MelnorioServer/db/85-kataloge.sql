@@ -19,3 +19,52 @@ INSERT INTO tblVariablenWert (VariableID, GueltigAb, GueltigBis, WertJson) VALUE
     (85001, '2025-01-01', '2099-12-31', '{"Typ":3,"Wert":"7.50"}'), (85002, '2020-01-01', '2099-12-31', '{"Typ":4,"Wert":"14"}'),
     (85003, '2019-01-01', '2019-12-31', '{"Typ":4,"Wert":"50"}');
 SELECT setval(pg_get_serial_sequence('tblVariable', 'variableid'), 85010);
+
+-- Holiday calendar (J63, 016 frmFeiertagskalender): the holidays per year and state (bundesland as 015 State: 0 for
+-- every state, 1 Baden-Württemberg …) with the number of employees they concern, and the employees with their entry
+-- (AM) and leaving (ADATUM) dates.
+CREATE OR REPLACE FUNCTION year(timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT extract(year FROM $1)::integer';
+CREATE TABLE dt_actions (ID serial PRIMARY KEY, bj date NOT NULL, feiertag text, bundesland integer NOT NULL, description text, employees integer);
+CREATE TABLE Employee (_RowKey bigint PRIMARY KEY, Vorname text, Nachname text, AM date, ADATUM date);
+INSERT INTO dt_actions (bj, feiertag, bundesland, description, employees) VALUES
+    ('2026-01-01', 'Neujahr', 0, 'gesetzlicher Feiertag', 12), ('2026-10-03', 'Tag der Deutschen Einheit', 0, 'gesetzlicher Feiertag', 12),
+    ('2026-12-25', '1. Weihnachtstag', 0, 'gesetzlicher Feiertag', 12), ('2026-01-06', 'Heilige Drei Könige', 1, 'Feiertag in Baden-Württemberg', 3),
+    ('2026-10-31', 'Reformationstag', 5, 'Feiertag in Bremen', 4), ('2027-01-01', 'Neujahr', 0, 'gesetzlicher Feiertag', 11);
+INSERT INTO Employee VALUES (85001, 'Anna', 'Kaiser', '2019-04-01', NULL), (85002, 'Ben', 'Lorenz', '2021-02-15', '2026-06-30'),
+    (85003, 'Clara', 'Neumann', '2027-01-01', NULL);
+
+-- Qualification blacklist (J36, 015 NichtQualifizierte): customers left out of the qualification; written as
+-- tblNichtQualifizierte, read as nichtqualifizierte with the customer's name and number (an ended entry carries
+-- DATACONTROL_STOP).
+CREATE TABLE tblNichtQualifizierte (ID bigserial PRIMARY KEY, IDFirma bigint NOT NULL, DATACONTROL_STOP timestamp);
+CREATE VIEW nichtqualifizierte AS
+SELECT n.ID, n.ID AS id_nichtqualifizierte, n.IDFirma, n.IDFirma AS fk_companyId, n.DATACONTROL_STOP, f.Firma, f.Mitgliedsnr
+FROM tblNichtQualifizierte n LEFT JOIN Firmen f ON f.ID = n.IDFirma;
+INSERT INTO tblNichtQualifizierte (ID, IDFirma, DATACONTROL_STOP) VALUES (85001, 10001, NULL), (85002, 10003, NULL), (85003, 10004, '2025-06-30');
+SELECT setval(pg_get_serial_sequence('tblNichtQualifizierte', 'id'), 85010);
+
+-- Streets (J62, 015 DHLStrasse): the street list per postal code and town.
+CREATE TABLE DHLStrasse (ID serial PRIMARY KEY, PLZ text, Ort text, Strasse text, Code text, HNr1000 text, HNrBis text, HNrTyp text, HNrVon text,
+    IDALORT text, Status text, geaendert_von text);
+INSERT INTO DHLStrasse (ID, PLZ, Ort, Strasse, Status) VALUES (85001, '28195', 'Bremen', 'Am Markt', 'A'), (85002, '28195', 'Bremen', 'Obernstraße', 'A'),
+    (85003, '28199', 'Bremen', 'Neuenlander Straße', 'A'), (85004, '20095', 'Hamburg', 'Mönckebergstraße', 'A');
+SELECT setval(pg_get_serial_sequence('DHLStrasse', 'id'), 85010);
+
+-- Processes (J65, 015 Prozess, ProzessStatus, ProzessStatusArt; REST Prozess_*): processes with their states and the
+-- kinds of state.
+CREATE TABLE tblProzessStatusArt (ProzessStatusArtID serial PRIMARY KEY, Bezeichnung text, StartenderProzess boolean NOT NULL DEFAULT false,
+    EndenderProzess boolean NOT NULL DEFAULT false, ClearingProzess boolean NOT NULL DEFAULT false);
+CREATE TABLE tblProzess (ProzessID serial PRIMARY KEY, Bezeichnung text NOT NULL, Beschreibung text, Inaktiv boolean NOT NULL DEFAULT false,
+    AngelegtAm timestamp, AngelegtVon bigint, BearbeitetAm timestamp, BearbeitetVon bigint);
+CREATE TABLE tblProzessStatus (ProzessStatusID serial PRIMARY KEY, ProzessID integer NOT NULL REFERENCES tblProzess, ProzessStatusArtID integer,
+    Bezeichnung text, Beschreibung text, Inaktiv boolean NOT NULL DEFAULT false, AngelegtAm timestamp, AngelegtVon bigint, BearbeitetAm timestamp,
+    BearbeitetVon bigint);
+INSERT INTO tblProzessStatusArt VALUES (85001, 'Start', true, false, false), (85002, 'Bearbeitung', false, false, false), (85003, 'Ende', false, true, false);
+INSERT INTO tblProzess VALUES (85001, 'Lieferantenwechsel', 'Wechsel eines Kunden zu uns', false, '2025-01-01', 1, '2025-01-01', 1),
+    (85002, 'Kündigung', 'Kündigung eines Vertrags', false, '2025-01-01', 1, '2025-01-01', 1);
+INSERT INTO tblProzessStatus (ProzessID, ProzessStatusArtID, Bezeichnung, AngelegtAm, AngelegtVon, BearbeitetAm, BearbeitetVon) VALUES
+    (85001, 85001, 'Anmeldung gesendet', '2025-01-01', 1, '2025-01-01', 1), (85001, 85003, 'Belieferung begonnen', '2025-01-01', 1, '2025-01-01', 1);
+SELECT setval(pg_get_serial_sequence('tblProzess', 'prozessid'), 85010);
+-- The process editor reads the lengths of the name and the description.
+COMMENT ON COLUMN tblProzess.Bezeichnung IS 'Bezeichnung';
+COMMENT ON COLUMN tblProzess.Beschreibung IS 'Beschreibung';
