@@ -19,7 +19,7 @@ public static class KundenRoutes
                 + "AND ($2::text IS NULL OR Bezeichnung = $2) ORDER BY ID", kundenkategorieID, kundenkategorieName)));
 
         // The business partners assigned to the request's customer (AlleGeschaeftspartnerInFirmenID), delivery point and
-        // products (tblGeschaeftspartnerZuordnung), one page of them.
+        // products (tblGeschaeftspartnerZuFirma, tblGeschaeftspartnerZuAbnahmestelle), one page of them.
         app.MapPost("/api/LannenoGeschaeftspartner/GeschaeftspartnerSuchen", (JsonElement request, Database database) =>
         {
             long? Zahl(string name) => request.TryGetProperty(name, out JsonElement v) && v.ValueKind == JsonValueKind.Number ? v.GetInt64() : null;
@@ -27,9 +27,11 @@ public static class KundenRoutes
             int[] produkte = request.TryGetProperty("Produkte", out JsonElement p) && p.ValueKind == JsonValueKind.Array
                 ? p.EnumerateArray().Select(e => e.GetInt32()).ToArray() : new int[0];
             int page = (int)(Zahl("Page") ?? 1), pageSize = (int)(Zahl("PageSize") ?? 0);
-            var rows = EntityRows.List(database.Query("SELECT DISTINCT g.* FROM tblGeschaeftspartner g JOIN tblGeschaeftspartnerZuordnung z "
-                + "ON z.GeschaeftspartnerID = g.GeschaeftspartnerID WHERE ($1::bigint IS NULL OR z.IDFirma = $1) AND ($2::bigint IS NULL OR z.ASID = $2) "
-                + "AND (cardinality($3::integer[]) = 0 OR z.Produkt = ANY($3)) AND ($4::integer IS NULL OR g.GeschaeftspartnerID = $4) "
+            var rows = EntityRows.List(database.Query("SELECT g.* FROM tblGeschaeftspartner g WHERE ($4::integer IS NULL OR g.GeschaeftspartnerID = $4) "
+                + "AND ($1::bigint IS NULL OR EXISTS (SELECT 1 FROM tblGeschaeftspartnerZuFirma z WHERE z.GeschaeftspartnerID = g.GeschaeftspartnerID "
+                + "AND z.FirmaID = $1 AND NOT z.Inaktiv)) AND ($2::bigint IS NULL AND cardinality($3::integer[]) = 0 OR EXISTS (SELECT 1 FROM "
+                + "tblGeschaeftspartnerZuAbnahmestelle a WHERE a.GeschaeftspartnerID = g.GeschaeftspartnerID AND NOT a.Inaktiv "
+                + "AND ($2::bigint IS NULL OR a.ASID = $2) AND (cardinality($3::integer[]) = 0 OR a.ProduktID = ANY($3)))) "
                 + "ORDER BY g.GeschaeftspartnerID", nachFirma ? Zahl("FirmaID") : null, Zahl("ASID"), produkte, (int?)Zahl("GeschaeftspartnerID")));
             var seite = pageSize > 0 ? rows.Skip((Math.Max(page, 1) - 1) * pageSize).Take(pageSize).ToList() : rows;
             return Results.Ok(new { Data = new { NumberOfAllElements = rows.Count, Elements = seite } });

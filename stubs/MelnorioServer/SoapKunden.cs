@@ -1,5 +1,5 @@
 // Stands in for the customer operations of the application server's SOAP MelnorioService that the customer file's
-// dialogs call: the declaration of membership (016 BeitrittserklaerungClient, frmBeitrittserklaerung) and the bank
+// dialogs call: the customer's business partner, the declaration of membership (016 BeitrittserklaerungClient, frmBeitrittserklaerung) and the bank
 // data check of delivery points (BankClient), the contract documents (VertragsDocumentClientService).
 using System.Data;
 using System.ServiceModel;
@@ -17,6 +17,9 @@ public partial interface IMelnorioService
 
     [OperationContract(Action = "http://tempuri.org/GetVertragsDokumente")]
     string GetVertragsDokumente(long idFirma);
+
+    [OperationContract(Action = "http://tempuri.org/GetAktiveDienstleisterZuordnungFirma")]
+    string GetAktiveDienstleisterZuordnungFirma(long firmaID);
 
     [OperationContract(Action = "http://tempuri.org/VertragsDokumentVorhanden")]
     bool VertragsDokumentVorhanden(long idFirma);
@@ -43,6 +46,12 @@ public sealed partial class MelnorioSoapService
         => EntityRows.Json(_database.Query("SELECT d.VertragsDokumentID, d.IDFirma, d.VertragsDokumentTypID, d.VirtualFileID, d.Unterschriftsdatum, "
             + "d.FileName, t.Bezeichnung AS VertragsDokumentTyp FROM tblVertragsDokument d JOIN tblVertragsDokumentTyp t "
             + "ON t.VertragsDokumentTypID = d.VertragsDokumentTypID WHERE d.IDFirma = $1 ORDER BY d.Unterschriftsdatum, d.VertragsDokumentID", idFirma));
+
+    /// <summary>The customer's business-partner assignment valid today, as JSON (015 LannenoGeschaeftspartnerZuFirma; "null" without one).</summary>
+    public string GetAktiveDienstleisterZuordnungFirma(long firmaID)
+        => EntityRows.FirstJson(_database.Query("SELECT z.*, g.KundenTypID, t.Bezeichnung AS KundenTyp FROM tblGeschaeftspartnerZuFirma z "
+            + "JOIN tblGeschaeftspartner g ON g.GeschaeftspartnerID = z.GeschaeftspartnerID LEFT JOIN tblGeschaeftspartnerKundenTyp t ON t.ID = g.KundenTypID "
+            + "WHERE z.FirmaID = $1 AND NOT z.Inaktiv AND LOCALTIMESTAMP BETWEEN z.GueltigVon AND z.GueltigBis ORDER BY z.GueltigVon DESC LIMIT 1", firmaID));
 
     /// <summary>Whether the customer has a contract document (the customer file marks its button).</summary>
     public bool VertragsDokumentVorhanden(long idFirma)

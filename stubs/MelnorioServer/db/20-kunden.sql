@@ -539,12 +539,21 @@ INSERT INTO tblBonitaetsberechnung (ID, IDFirma, IDAbnahmestelle, BEWERTUNG_TYP,
 CREATE FUNCTION GetAllCalculationsRelatedToFirma(idfirma bigint) RETURNS SETOF tblBonitaetsberechnung LANGUAGE sql STABLE AS
     $$ SELECT * FROM tblBonitaetsberechnung b WHERE b.IDFirma = idfirma ORDER BY b.Datum, b.ID $$;
 
--- The business partners assigned to a customer and its delivery points per product (REST
--- LannenoGeschaeftspartner_GeschaeftspartnerSuchen; the customer file marks its button). Table name chosen here.
-CREATE TABLE IF NOT EXISTS tblGeschaeftspartnerZuordnung (ID serial PRIMARY KEY, GeschaeftspartnerID integer NOT NULL, IDFirma bigint NOT NULL,
-    ASID bigint, Produkt integer);
-INSERT INTO tblGeschaeftspartnerZuordnung (ID, GeschaeftspartnerID, IDFirma, ASID, Produkt) VALUES (10001, 60001, 10001, NULL, 1),
-    (10002, 60002, 10001, 10511, 1);
+-- The business partners assigned to a customer and to its delivery points per product (015 LannenoGeschaeftspartnerZuFirma,
+-- LannenoGeschaeftspartnerZuAbnahmestelle; REST LannenoGeschaeftspartner_GeschaeftspartnerSuchen marks the customer file's
+-- button, SOAP GetAktiveDienstleisterZuordnungFirma reads the active one when a customer is saved).
+CREATE TABLE IF NOT EXISTS tblGeschaeftspartnerZuFirma (GeschaeftspartnerZuFirmaID serial PRIMARY KEY, FirmaID bigint NOT NULL,
+    GeschaeftspartnerID integer NOT NULL, GueltigVon timestamp NOT NULL DEFAULT '2000-01-01', GueltigBis timestamp NOT NULL DEFAULT '2099-12-31',
+    AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, AngelegtVon bigint NOT NULL DEFAULT 0, BearbeitetAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP,
+    BearbeitetVon bigint NOT NULL DEFAULT 0, Inaktiv boolean NOT NULL DEFAULT false);
+CREATE TABLE IF NOT EXISTS tblGeschaeftspartnerZuAbnahmestelle (GeschaeftspartnerZuAbnahmestelleID serial PRIMARY KEY, ASID bigint NOT NULL,
+    ProduktID integer NOT NULL, GeschaeftspartnerID integer NOT NULL, GueltigVon timestamp NOT NULL DEFAULT '2000-01-01',
+    GueltigBis timestamp NOT NULL DEFAULT '2099-12-31', AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, AngelegtVon bigint NOT NULL DEFAULT 0,
+    BearbeitetAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, BearbeitetVon bigint NOT NULL DEFAULT 0, Inaktiv boolean NOT NULL DEFAULT false,
+    Liefertermin timestamp, Lieferende timestamp);
+INSERT INTO tblGeschaeftspartnerZuFirma (GeschaeftspartnerZuFirmaID, FirmaID, GeschaeftspartnerID, GueltigVon) VALUES (10001, 10001, 60001, '2024-01-01');
+INSERT INTO tblGeschaeftspartnerZuAbnahmestelle (GeschaeftspartnerZuAbnahmestelleID, ASID, ProduktID, GeschaeftspartnerID, GueltigVon) VALUES
+    (10001, 10511, 1, 60002, '2025-06-01');
 
 -- The cost rule parameters of the distribution stamp (015 UserAgreementDbHandler.LoadSpecifications, read whenever the
 -- customer file loads a customer's stamp). Entries chosen here.
