@@ -18,7 +18,7 @@ using Xunit;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The customer search (J03, frmMitglieder) and the customer file's extra data (J04, frmFirmaExtra) through their
+    /// The customer search (J03, frmMitglieder), the customer file (J04, frmFirma) and its extra data (frmFirmaExtra) through their
     /// windows, and the customer service they rest on, against the running stand-in and its seed rows
     /// (db/20-kunden.sql), signed in as admin (the search's role filters need RO_IT).
     /// </summary>
@@ -81,6 +81,22 @@ namespace Lanneno.Tests
                 form.Suchen();
                 DataTable gefiltert = (DataTable)Field(form, "zgrvQWtpes");
                 Assert.Equal(new[] { 10006L }, gefiltert.Rows.Cast<DataRow>().Select(row => Convert.ToInt64(row["firma"])).ToArray());
+            }
+        }
+
+        [Fact]
+        public void FrmFirma_LoadFirma_ReadsTheStoredCustomerIntoItsFieldsAndLists()
+        {
+            using (var firma = new frmFirma())
+            {
+                firma.InitForm("10001", 0, 0);
+                firma.LoadFirma();
+                Assert.Equal("Bäckerei Korn KG", ((Control)Field(firma, "FirmennameRadDropDownList")).Text);
+                Assert.Equal("10001", ((Control)Field(firma, "txtKdnr")).Text);
+                Assert.Equal("www.korn.example", ((Control)Field(firma, "txtInternet")).Text);
+                Assert.Equal("Am Markt", firma.AdresseControl.Adresse.Strasse);
+                Assert.Equal(1, ((ComboBox)Field(firma, "cboStatus")).SelectedValue);
+                Assert.Equal("Firma", ((Control)Field(firma, "cboAnrede")).Text);
             }
         }
 
