@@ -94,7 +94,7 @@ namespace Verwaltung
 
         private string mstrServiceDesk = "";
         private string mstrAuswahl = "";
-        private string mstrKundentyp = "";
+        private string mstrKundentyp => strIDKundentyp;
         private string strmFirma => mstrFirma ?? "";
         private string ursprungsStatus;
         private string bearbeitungsModus;
