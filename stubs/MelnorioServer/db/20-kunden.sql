@@ -567,3 +567,15 @@ CREATE FUNCTION firmen_geaendertam() RETURNS trigger LANGUAGE plpgsql AS
     $$ BEGIN NEW.GeaendertAm := int8send(nextval('firmen_geaendertam_seq')); RETURN NEW; END $$;
 CREATE TRIGGER firmen_geaendertam BEFORE INSERT OR UPDATE ON Firmen FOR EACH ROW EXECUTE FUNCTION firmen_geaendertam();
 UPDATE Firmen SET GeaendertAm = NULL;
+
+-- J08 the customer's special conditions (015 SonderkonditionKunde; the table and its view stand in 30-strom-gas.sql, here
+-- IF NOT EXISTS with the columns the seed rows fill). 10005 is a private customer (type 2): the customer file refuses
+-- special conditions for it.
+CREATE TABLE IF NOT EXISTS tblSonderkonditionKunde (SonderkonditionKundeID serial PRIMARY KEY);
+ALTER TABLE tblSonderkonditionKunde ADD COLUMN IF NOT EXISTS IDFirma bigint, ADD COLUMN IF NOT EXISTS AufschlagGas numeric,
+    ADD COLUMN IF NOT EXISTS AufschlagStrom numeric, ADD COLUMN IF NOT EXISTS GueltigVon timestamp, ADD COLUMN IF NOT EXISTS GueltigBis timestamp,
+    ADD COLUMN IF NOT EXISTS AngelegtAm timestamp, ADD COLUMN IF NOT EXISTS AngelegtVon bigint;
+INSERT INTO tblSonderkonditionKunde (SonderkonditionKundeID, IDFirma, AufschlagStrom, AufschlagGas, GueltigVon, GueltigBis, AngelegtAm, AngelegtVon)
+VALUES (10001, 4711, 0.40, 0.20, '2025-01-01', '2025-12-31', '2024-12-15', 1), (10002, 4711, 0.35, 0.25, '2026-01-01', '2027-12-31', '2025-12-10', 1)
+ON CONFLICT DO NOTHING;
+UPDATE Firmen SET IDKundenTyp = 2 WHERE ID = 10005;
