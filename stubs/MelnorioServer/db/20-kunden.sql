@@ -579,3 +579,8 @@ INSERT INTO tblSonderkonditionKunde (SonderkonditionKundeID, IDFirma, AufschlagS
 VALUES (10001, 4711, 0.40, 0.20, '2025-01-01', '2025-12-31', '2024-12-15', 1), (10002, 4711, 0.35, 0.25, '2026-01-01', '2027-12-31', '2025-12-10', 1)
 ON CONFLICT DO NOTHING;
 UPDATE Firmen SET IDKundenTyp = 2 WHERE ID = 10005;
+
+-- J10 privacy centre (016 DatenschutzCenterForm from frmFirma): the releases of customer 4711 to users.
+INSERT INTO DSGVO_Datenschutz_Freigabe_Firma (DatenschutzFreigabeFirmaID, User_ID, UserName, Firma_ID, Aktiv, FreigabeFirmaBis, Neuerung_Gueltig_Ab)
+VALUES (10001, 7, 'mmuster', 4711, true, '2026-12-31', '2026-01-01'), (10002, 1, 'admin', 4711, true, '2027-06-30', '2027-01-01')
+ON CONFLICT DO NOTHING;
