@@ -133,7 +133,7 @@ namespace Lanneno.Tests
         {
             var client = new LaenderkennzeichenClient();
             List<Laenderkennzeichen> alle = client.AlleLaenderkennzeichenErmitteln();
-            Laenderkennzeichen deutschland = alle.Single(lkz => lkz.LKZ == "D");
+            Laenderkennzeichen deutschland = alle.Single(lkz => lkz.LKZ == "DE");
             Laenderkennzeichen schweiz = alle.Single(lkz => lkz.LKZ == "CH");
 
             Assert.True(client.LaenderkennzeichenInVerwendung(new[] { deutschland }));
