@@ -94,7 +94,7 @@ namespace Verwaltung
 
         private string mstrServiceDesk = "";
         private string mstrAuswahl = "";
-        private string mstrKundentyp = "";
+        private string mstrKundentyp => strIDKundentyp;
         private string strmFirma => mstrFirma ?? "";
         private string ursprungsStatus;
         private string bearbeitungsModus;
@@ -191,9 +191,12 @@ namespace Verwaltung
             ReadDataKontakte();
         }
 
+        /// <summary>
+        /// Reads the customer through the customer service and binds the address control to it.
+        /// </summary>
         private void InitAdresseControl()
         {
-            FillAddressfromdatabase();
+            LadeFirmainfos();
         }
 
         #endregion

@@ -40,6 +40,7 @@ public static class TSqlRewriter
     // A select list only of "alias = column" items (T-SQL's way of naming a column; to "column AS alias").
     private static readonly Regex AliasList = new(@"\bSELECT\s+((?:[A-Za-z_]\w*\s*=\s*[\w.]+\s*,\s*)*[A-Za-z_]\w*\s*=\s*[\w.]+)(?=\s+FROM\b)", RegexOptions.IgnoreCase);
     private static readonly Regex AliasItem = new(@"([A-Za-z_]\w*)\s*=\s*([\w.]+)");
+    private static readonly Regex AliasBefore = new(@"\bAS\s*$", RegexOptions.IgnoreCase);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
@@ -106,7 +107,9 @@ public static class TSqlRewriter
                 end++;
             }
             end = Math.Min(end + 1, sql.Length);
-            result.Append(sql, quote, end - quote);
+            // A literal after AS is a column alias (AS 'Name'): it becomes a name, as a bracketed one does.
+            string literal = sql.Substring(quote, end - quote);
+            result.Append(AliasBefore.IsMatch(code) && literal.Length > 1 ? "\"" + literal.Substring(1, literal.Length - 2).ToLowerInvariant() + "\"" : literal);
             i = end;
         }
 
