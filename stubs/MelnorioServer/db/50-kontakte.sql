@@ -256,8 +256,12 @@ INSERT INTO tblVW_Art VALUES (1, 'Anruf'), (2, 'E-Mail');
 CREATE TABLE KorrespondenzTypen (ID integer PRIMARY KEY, Bezeichnung text NOT NULL, KorrespondenzTypID integer GENERATED ALWAYS AS (ID) STORED);
 INSERT INTO KorrespondenzTypen (ID, Bezeichnung) VALUES (50001, 'Telefon'), (50002, 'E-Mail'), (50003, 'Brief');
 -- Customers no contact may be added to (015 NichtQualifizierteRepository).
-CREATE TABLE tblNichtQualifizierte (id_nichtqualifizierte serial PRIMARY KEY, fk_companyId bigint NOT NULL, DATACONTROL_STOP timestamp);
-CREATE VIEW nichtqualifizierte AS SELECT *, id_nichtqualifizierte AS ID, fk_companyId AS IDFirma FROM tblNichtQualifizierte;
+-- Written as tblNichtQualifizierte, read as nichtqualifizierte with the customer's name and number (an ended entry
+-- carries DATACONTROL_STOP); the qualification blacklist (85-kataloge.sql) keeps its entries.
+CREATE TABLE tblNichtQualifizierte (ID bigserial PRIMARY KEY, IDFirma bigint NOT NULL, DATACONTROL_STOP timestamp);
+CREATE VIEW nichtqualifizierte AS
+SELECT n.ID, n.ID AS id_nichtqualifizierte, n.IDFirma, n.IDFirma AS fk_companyId, n.DATACONTROL_STOP, f.Firma, f.Mitgliedsnr
+FROM tblNichtQualifizierte n LEFT JOIN Firmen f ON f.ID = n.IDFirma;
 -- A contact's documents and its sent mail (015 KontaktDocsRepository, KontaktEmailRepository).
 CREATE TABLE kontaktdocs (KontaktDocsID bigserial PRIMARY KEY, KontaktID bigint NOT NULL, Art text, Status integer, DokumentName text, Malo text,
     Zaehlernummer text, ZaehlernummerMsb text, AsID text, PdfName text, Dokument bytea);

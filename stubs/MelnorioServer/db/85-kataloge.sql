@@ -33,13 +33,8 @@ INSERT INTO dt_actions (bj, feiertag, bundesland, description, employees) VALUES
 INSERT INTO Employee VALUES (85001, 'Anna', 'Kaiser', '2019-04-01', NULL), (85002, 'Ben', 'Lorenz', '2021-02-15', '2026-06-30'),
     (85003, 'Clara', 'Neumann', '2027-01-01', NULL);
 
--- Qualification blacklist (J36, 015 NichtQualifizierte): customers left out of the qualification; written as
--- tblNichtQualifizierte, read as nichtqualifizierte with the customer's name and number (an ended entry carries
--- DATACONTROL_STOP).
-CREATE TABLE tblNichtQualifizierte (ID bigserial PRIMARY KEY, IDFirma bigint NOT NULL, DATACONTROL_STOP timestamp);
-CREATE VIEW nichtqualifizierte AS
-SELECT n.ID, n.ID AS id_nichtqualifizierte, n.IDFirma, n.IDFirma AS fk_companyId, n.DATACONTROL_STOP, f.Firma, f.Mitgliedsnr
-FROM tblNichtQualifizierte n LEFT JOIN Firmen f ON f.ID = n.IDFirma;
+-- Qualification blacklist (J36, 015 NichtQualifizierte): tblNichtQualifizierte and its view stand in 50-kontakte.sql
+-- (the contacts read them too).
 INSERT INTO tblNichtQualifizierte (ID, IDFirma, DATACONTROL_STOP) VALUES (85001, 10001, NULL), (85002, 10003, NULL), (85003, 10004, '2025-06-30');
 SELECT setval(pg_get_serial_sequence('tblNichtQualifizierte', 'id'), 85010);
 
