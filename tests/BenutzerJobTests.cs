@@ -17,6 +17,7 @@ using Verwaltung;
 using Verwaltung.Formulare.Aktionsverwaltung;
 using Verwaltung.Services;
 using Xunit;
+using static Lanneno.Tests.BerechtigungenJobTests;
 
 namespace Lanneno.Tests
 {
@@ -41,9 +42,6 @@ namespace Lanneno.Tests
             lanneno.User.UserProviderService.Instance = new lanneno.User.UserProviderService(_authService, new Verwaltung.Authentification.CrmContextUserProviderRepository());
             Assert.Equal(7, new UserLogin().CheckUser(7, 0, false, true));
         }
-
-        private static T Field<T>(object form, string name)
-            => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
         private static void Call(object form, string name)
             => form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, Type.EmptyTypes, null).Invoke(form, null);

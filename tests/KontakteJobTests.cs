@@ -23,6 +23,7 @@ using Verwaltung.Formulare.Signaturen;
 using Verwaltung.Formulare.Textbausteine;
 using Verwaltung.Services;
 using Xunit;
+using static Lanneno.Tests.BerechtigungenJobTests;
 
 namespace Lanneno.Tests
 {
@@ -74,12 +75,6 @@ namespace Lanneno.Tests
             }
             return texts;
         }
-
-        private static T Field<T>(object form, string name)
-            => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
-        private static void Click(object form, string handler)
-            => form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
 
         private static long Count(string sql) => SqlAccessor.GetValue<long>(sql);
 

@@ -21,6 +21,7 @@ using Verwaltung.Formulare.Provisionen;
 using Verwaltung.Formulare.Rechnungen;
 using Verwaltung.Services;
 using Xunit;
+using static Lanneno.Tests.BerechtigungenJobTests;
 
 namespace Lanneno.Tests
 {
@@ -45,12 +46,6 @@ namespace Lanneno.Tests
             lanneno.User.UserProviderService.Instance = new lanneno.User.UserProviderService(_authService, new Verwaltung.Authentification.CrmContextUserProviderRepository());
             Assert.Equal(7, new UserLogin().CheckUser(7, 0, false, true));
         }
-
-        private static T Field<T>(object form, string name)
-            => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
-        private static void Click(object form, string handler)
-            => form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
 
         [Fact]
         public void Kooperationsuebersicht_ListsTheContractsWithTypeEditorsAndMembers()

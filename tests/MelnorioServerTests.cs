@@ -20,6 +20,7 @@ using Verwaltung.Session;
 using Verwaltung.Clients.OpenEntity;
 using Verwaltung.Services;
 using Xunit;
+using static Lanneno.Tests.BerechtigungenJobTests;
 
 namespace Lanneno.Tests
 {
@@ -143,11 +144,6 @@ namespace Lanneno.Tests
                 Assert.Equal(DialogResult.OK, login.DialogResult);
                 Assert.Equal("mmuster", UserSession.Current.GetUserName());
             }
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         [Fact]

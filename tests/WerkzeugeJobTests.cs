@@ -15,6 +15,7 @@ using Telerik.WinControls.UI;
 using Verwaltung;
 using Verwaltung.Services;
 using Xunit;
+using static Lanneno.Tests.BerechtigungenJobTests;
 
 namespace Lanneno.Tests
 {
@@ -38,12 +39,6 @@ namespace Lanneno.Tests
             KonfigurationService.Instance = new KonfigurationService(new List<IKonfigurationService> { new ApiVariablenService(() => ServerConnection.MelnorioClient) });
             lanneno.User.UserProviderService.Instance = new lanneno.User.UserProviderService(_authService, new Verwaltung.Authentification.CrmContextUserProviderRepository());
         }
-
-        private static T Field<T>(object form, string name)
-            => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
-        private static void Click(object form, string handler)
-            => form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
 
         /// <summary>Closes each message box the window opens (they are modal) and keeps its text.</summary>
         private static List<string> ClosingMessageBoxes(Action action)
