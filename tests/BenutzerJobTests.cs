@@ -32,15 +32,7 @@ namespace Lanneno.Tests
 
         public BenutzerJobTests()
         {
-            lanneno.ServiceFactory.LoggerFactory ??= new Microsoft.Extensions.Logging.LoggerFactory();
-            ServerConnection.Init(_authService);
-            Assert.True(JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("mmuster", "{}")).LoginSuccess);
-            var httpClient = new System.Net.Http.HttpClient { BaseAddress = new Uri("http://127.0.0.1:5080/") };
-            httpClient.DefaultRequestHeaders.TryAddWithoutValidation("Authorization", _authService.GetCurrentUserJwt());
-            ServerConnection.UseRestClient(new MelnorioClient(httpClient));
-            KonfigurationService.Instance = new KonfigurationService(new List<IKonfigurationService> { new ApiVariablenService(() => ServerConnection.MelnorioClient) });
-            lanneno.User.UserProviderService.Instance = new lanneno.User.UserProviderService(_authService, new Verwaltung.Authentification.CrmContextUserProviderRepository());
-            Assert.Equal(7, new UserLogin().CheckUser(7, 0, false, true));
+            TestSession.SignIn(_authService, "mmuster", 7);
         }
 
         private static void Call(object form, string name)

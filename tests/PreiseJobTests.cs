@@ -40,14 +40,7 @@ namespace Lanneno.Tests
 
         public PreiseJobTests()
         {
-            lanneno.ServiceFactory.LoggerFactory ??= new Microsoft.Extensions.Logging.LoggerFactory();
-            ServerConnection.Init(_authService);
-            Assert.True(JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("admin", "{}")).LoginSuccess);
-            var httpClient = new System.Net.Http.HttpClient { BaseAddress = new Uri("http://127.0.0.1:5080/") };
-            httpClient.DefaultRequestHeaders.TryAddWithoutValidation("Authorization", _authService.GetCurrentUserJwt());
-            ServerConnection.UseRestClient(new MelnorioClient(httpClient));
-            KonfigurationService.Instance = new KonfigurationService(new List<IKonfigurationService> { new ApiVariablenService(() => ServerConnection.MelnorioClient) });
-            lanneno.User.UserProviderService.Instance = new lanneno.User.UserProviderService(_authService, new Verwaltung.Authentification.CrmContextUserProviderRepository());
+            TestSession.SignIn(_authService, "admin");
             lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
         }
 
