@@ -121,5 +121,31 @@ namespace Lanneno.Tests
             Assert.Equal(new[] { 2 }, lanneno.Data.Repositories.ReleaseNotes.ReleaseNotesRepository.Get(2, true, verwaltung).Select(note => note.IDReleaseNote).ToArray());
             Assert.Equal(new[] { 2, 3 }, lanneno.Data.Repositories.ReleaseNotes.ReleaseNotesRepository.Get(2, false, verwaltung).Select(note => note.IDReleaseNote).OrderBy(id => id).ToArray());
         }
+    
+
+        [Fact]
+        public void ForgottenPassword_TheMailedCodeLetsTheUserSetANewPassword_AWrongCodeOrAddressDoesNot()
+        {
+            SignIn();
+            var client = ServerConnection.MelnorioClient;
+
+            Assert.Equal("0", client.Authentication_PasswortVergessen("falsch@example.org", "mmuster", null, null, 1));
+            Assert.Equal("7", client.Authentication_PasswortVergessen("M.Muster@example.org", "mmuster", null, null, 1));
+            Assert.Equal("", client.Authentication_PasswortVergessen("m.muster@example.org", null, 7, null, 2));
+            string code = lanneno.SQL.SqlAccessor.GetDataTable("SELECT Code FROM tblPasswortCode WHERE IDUser = 7 ORDER BY ID DESC").Rows[0][0].ToString();
+            Assert.Equal("0", client.Authentication_PasswortVergessen("m.muster@example.org", "mmuster", null, Guid.NewGuid().ToString(), 3));
+            Assert.Equal("7", client.Authentication_PasswortVergessen("m.muster@example.org", "mmuster", null, code, 3));
+
+            try
+            {
+                client.Authentication_SetzePasswort(7, new Lanneno.Api.Model.Models.Authentication.SetzePasswortRequest { NeuesPasswort = "Winter2026!" });
+                Assert.True(client.Authentication_Login("mmuster", "Winter2026!").LoginSuccess);
+                Assert.False(client.Authentication_Login("mmuster", "Sommer2024!").LoginSuccess);
+            }
+            finally
+            {
+                client.Authentication_SetzePasswort(7, new Lanneno.Api.Model.Models.Authentication.SetzePasswortRequest { NeuesPasswort = "Sommer2024!" });
+            }
+        }
     }
 }

@@ -137,6 +137,7 @@ app.MapKunden();
 app.MapVerwaltung();
 app.MapKooperation();
 app.MapKontakte();
+app.MapSession();
 app.Run();
 
 record ZuordnungsRequest(IEnumerable<long> ZuweisendeIDs, int SonderkonditionID, int ProduktID);

@@ -852,3 +852,6 @@ INSERT INTO tblReleaseNotes (IDReleaseNote, TicketRef, Titel, Beschreibung, Erst
 INSERT INTO tblReleaseNoteZuordnung (ReleaseNoteID, ReleaseID, ReleaseNoteStatusID, ReleaseSoftwareID) VALUES
     (1, 1, 3, 1), (2, 2, 3, 1), (3, 2, 3, 1), (4, 2, 3, 1);
 SELECT setval('tblrelease_idrelease_seq', 10), setval('tblreleasenotes_idreleasenote_seq', 10);
+
+-- The codes of the forgotten-password dialog (REST Authentication/PasswortVergessen), a name chosen here.
+CREATE TABLE tblPasswortCode (ID serial PRIMARY KEY, IDUser bigint NOT NULL, Code text NOT NULL, GueltigBis timestamp NOT NULL);
