@@ -36,20 +36,6 @@ namespace lanneno.Data.Mapping.Kontakt
                 .Map(dest => dest.Status, src => src.KontaktStatus)
                 .Map(dest => dest.Strichwort, src => src.Stichwort)
                 .Map(dest => dest.WVDatum, src => src.WiedervorlagenDatum);
-            // The way back for a new contact (KontaktApiService.KontaktErstellen): the same renamed pairs.
-            config.NewConfig<lanneno.Data.Entities.Kontakt.Kontakt, KontaktAnlageItem>()
-                .Map(dest => dest.FirmaId, src => src.IDFirma)
-                .Map(dest => dest.Stichwort, src => src.Strichwort)
-                .Map(dest => dest.KontaktStatus, src => src.Status)
-                .Map(dest => dest.BearbeitungsstatusId, src => src.IDBearbeitungsstatus)
-                .Map(dest => dest.Prioritaet, src => src.Prio)
-                .Map(dest => dest.WiedervorlagenArtId, src => src.IDVW_Art)
-                .Map(dest => dest.WiedervorlagenDatum, src => src.WVDatum)
-                .Map(dest => dest.EnthaeltHinweisExternerTeilnehmer, src => src.HinweisExternerTeilnehmer)
-                .Map(dest => dest.EnthaeltHinweisMitarbeiter, src => src.HinweisMitarbeiter)
-                .Map(dest => dest.PreviousKontaktId, src => src.PreviousKontaktID)
-                .Map(dest => dest.KorrespondenzTypId, src => src.KorrespondenzTypID)
-                .Map(dest => dest.InsolvenzId, src => src.InsolvenzID);
         }
     }
 }
