@@ -1,6 +1,5 @@
 using System.Data;
 using System.Globalization;
-using System.Text;
 
 namespace MelnorioServer;
 
@@ -22,11 +21,8 @@ public static class SessionRoutes
                 case 2:
                     string neuerCode = Guid.NewGuid().ToString();
                     database.Query("INSERT INTO tblPasswortCode (IDUser, Code, GueltigBis) VALUES ($1, $2, LOCALTIMESTAMP + interval '1 hour')", iDUser ?? 0, neuerCode);
-                    string folder = Environment.GetEnvironmentVariable("Mail__Ablageordner") ?? Path.Combine(AppContext.BaseDirectory, "Mailausgang");
-                    Directory.CreateDirectory(folder);
-                    File.WriteAllText(Path.Combine(folder, DateTime.Now.ToString("yyyyMMdd-HHmmss-fff", CultureInfo.InvariantCulture) + "-passwort.eml"),
-                        "To: " + emailAdresse + "\r\nSubject: Passwort vergessen\r\nContent-Type: text/plain; charset=utf-8\r\n\r\nCode: " + neuerCode + "\r\n",
-                        new UTF8Encoding(false));
+                    MelnorioSoapService.MailAblegen("To: " + emailAdresse + "\r\nSubject: Passwort vergessen\r\nContent-Type: text/plain; charset=utf-8\r\n\r\nCode: "
+                        + neuerCode + "\r\n");
                     return Results.Json("");
                 case 3:
                     return Results.Json(Nummer(database.Query("SELECT u.ID FROM tblUser u JOIN tblPasswortCode c ON c.IDUser = u.ID WHERE u.UserID = $1 "

@@ -96,10 +96,19 @@ public sealed partial class MelnorioSoapService
             .Append("--").Append(boundary).Append("\r\nContent-Type: text/plain; charset=utf-8\r\nContent-Transfer-Encoding: base64\r\n\r\n")
             .Append(Convert.ToBase64String(Encoding.UTF8.GetBytes(text ?? ""), Base64FormattingOptions.InsertLineBreaks)).Append("\r\n")
             .Append(parts).Append("--").Append(boundary).Append("--\r\n");
+        MailAblegen(mail.ToString());
+        return JsonSerializer.Serialize(new { Success = true, CorrectedAttachmentFileNames = names, ErrorMessage = (string)null });
+    }
+
+    /// <summary>
+    /// Writes a mail as an .eml file into the folder the setting Mail__Ablageordner names (default: Mailausgang beside
+    /// the server).
+    /// </summary>
+    internal static void MailAblegen(string mail)
+    {
         string folder = Environment.GetEnvironmentVariable("Mail__Ablageordner") ?? Path.Combine(AppContext.BaseDirectory, "Mailausgang");
         Directory.CreateDirectory(folder);
         File.WriteAllText(Path.Combine(folder, DateTime.Now.ToString("yyyyMMdd-HHmmss-fff", CultureInfo.InvariantCulture) + "-" + Guid.NewGuid().ToString("N")[..8] + ".eml"),
-            mail.ToString(), new UTF8Encoding(false));
-        return JsonSerializer.Serialize(new { Success = true, CorrectedAttachmentFileNames = names, ErrorMessage = (string)null });
+            mail, new UTF8Encoding(false));
     }
 }
