@@ -22,7 +22,6 @@ public sealed partial class MelnorioSoapService
         DataTable table = _database.Query("SELECT g.*, t.Bezeichnung AS KundenTyp, a.UserID AS AngelegtBenutzer, b.UserID AS BearbeitetBenutzer "
             + "FROM tblGeschaeftspartner g LEFT JOIN tblGeschaeftspartnerKundenTyp t ON t.ID = g.KundenTypID "
             + "LEFT JOIN tblUser a ON a.ID = g.AngelegtVon LEFT JOIN tblUser b ON b.ID = g.BearbeitetVon ORDER BY g.GeschaeftspartnerName");
-        return JsonSerializer.Serialize(table.Rows.Cast<DataRow>().Select(row => table.Columns.Cast<DataColumn>()
-            .ToDictionary(column => column.ColumnName, column => row[column] == DBNull.Value ? null : row[column])).ToList(), PascalCase);
+        return EntityRows.Json(table);
     }
 }

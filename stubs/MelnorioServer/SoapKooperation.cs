@@ -41,10 +41,10 @@ public sealed partial class MelnorioSoapService
     private const string GehaltsstufeSelect = "SELECT g.*, a.UserID AS AngelegtBenutzer, b.UserID AS BearbeitetBenutzer FROM tblGehaltsStufenDaten g "
         + "LEFT JOIN tblUser a ON a.ID = g.AngelegtVon LEFT JOIN tblUser b ON b.ID = g.BearbeitetVon ";
 
-    public string GetGehaltsstufen() => GehaltsstufenJson(_database.Query(GehaltsstufeSelect + "ORDER BY g.Beschreibung, g.GueltigVon"));
+    public string GetGehaltsstufen() => EntityRows.Json(_database.Query(GehaltsstufeSelect + "ORDER BY g.Beschreibung, g.GueltigVon"));
 
     public string GetGehaltsstufenByBeschreibung(string gehaltsstufeBeschreibung)
-        => GehaltsstufenJson(_database.Query(GehaltsstufeSelect + "WHERE g.Beschreibung = $1 ORDER BY g.GueltigVon", gehaltsstufeBeschreibung ?? ""));
+        => EntityRows.Json(_database.Query(GehaltsstufeSelect + "WHERE g.Beschreibung = $1 ORDER BY g.GueltigVon", gehaltsstufeBeschreibung ?? ""));
 
     /// <summary>
     /// The other level of the same description valid today (the one the edited level would follow); "null" if none.
@@ -53,7 +53,7 @@ public sealed partial class MelnorioSoapService
     {
         DataTable table = _database.Query(GehaltsstufeSelect + "WHERE g.Beschreibung = $1 AND g.ID <> $2 AND CURRENT_DATE BETWEEN g.GueltigVon::date AND g.GueltigBis::date "
             + "ORDER BY g.GueltigVon DESC LIMIT 1", gehaltsstufeBeschreibung ?? "", gehaltsstufeId);
-        return table.Rows.Count == 0 ? "null" : JsonSerializer.Serialize(GehaltsstufeObject(table, table.Rows[0]), PascalCase);
+        return EntityRows.FirstJson(table);
     }
 
     /// <summary>The columns of tblGehaltsStufenDaten with their sizes (015 TableSchema), named as the entity names them.</summary>
@@ -194,7 +194,7 @@ public sealed partial class MelnorioSoapService
             + "ORDER BY Score DESC, f.Firma",
             produkte, akquiseKategorie, akquiseStatus, kundenStatusWerte, (object)wiedervorlageVon ?? DBNull.Value, (object)wiedervorlageBis ?? DBNull.Value,
             kontaktarten, struktur);
-        var zeilen = table.Rows.Cast<DataRow>().Select(row => GehaltsstufeObject(table, row)).ToList();
+        var zeilen = EntityRows.List(table);
         int skip = page <= 1 || zeilen.Count < pageSize * (page - 1) ? 0 : pageSize * (page - 1);
         return JsonSerializer.Serialize(new { NumberOfAllElements = zeilen.Count, Elements = zeilen.Skip(skip).Take(pageSize).ToList() }, PascalCase);
     }
@@ -207,10 +207,4 @@ public sealed partial class MelnorioSoapService
         return JsonSerializer.Serialize(table.Rows.Cast<DataRow>().GroupBy(r => Convert.ToInt64(r["idfirma"]))
             .ToDictionary(g => g.Key.ToString(), g => g.Select(r => Convert.ToInt32(r["produktid"])).ToList()));
     }
-
-    private static Dictionary<string, object> GehaltsstufeObject(DataTable table, DataRow row)
-        => table.Columns.Cast<DataColumn>().ToDictionary(c => c.ColumnName, c => row[c] == DBNull.Value ? null : row[c]);
-
-    private static string GehaltsstufenJson(DataTable table)
-        => JsonSerializer.Serialize(table.Rows.Cast<DataRow>().Select(row => GehaltsstufeObject(table, row)).ToList(), PascalCase);
 }

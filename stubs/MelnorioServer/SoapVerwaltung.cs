@@ -66,21 +66,21 @@ public sealed partial class MelnorioSoapService
         _database.Query("INSERT INTO tbl_Rollen (ID, Beschreibung, LangBeschreibung, Inaktiv, AngelegtAm, AngelegtVon, BearbeitetAm, BearbeitetVon) "
             + "VALUES ($1, $2, $3, $4, LOCALTIMESTAMP, $5, LOCALTIMESTAMP, $5) ON CONFLICT (ID) DO UPDATE SET Beschreibung = EXCLUDED.Beschreibung, "
             + "LangBeschreibung = EXCLUDED.LangBeschreibung, Inaktiv = EXCLUDED.Inaktiv, BearbeitetAm = LOCALTIMESTAMP, BearbeitetVon = $5",
-            Field(rolle, "ID")?.GetInt32() ?? 0, Text(rolle, "Beschreibung"), Text(rolle, "LangBeschreibung"),
-            Field(rolle, "Inaktiv")?.GetBoolean() ?? false, userID);
+            Property(rolle, "ID")?.GetInt32() ?? 0, Text(rolle, "Beschreibung"), Text(rolle, "LangBeschreibung"),
+            Property(rolle, "Inaktiv")?.GetBoolean() ?? false, userID);
     }
 
     public string AlleUserGroupsErmitteln()
-        => RowsAsJson(_database.Query($"SELECT {UserGroupColumns} FROM tblUserGroups ORDER BY ID"));
+        => EntityRows.Json(_database.Query($"SELECT {UserGroupColumns} FROM tblUserGroups ORDER BY ID"));
 
     public string GetUserGroup(long userGroupID)
     {
         DataTable table = _database.Query($"SELECT {UserGroupColumns} FROM tblUserGroups WHERE ID = $1", userGroupID);
-        return table.Rows.Count == 0 ? "null" : JsonSerializer.Serialize(RowAsObject(table, table.Rows[0]), PascalCase);
+        return EntityRows.FirstJson(table);
     }
 
     public string GetUserGroups(long[] ids)
-        => RowsAsJson(_database.Query($"SELECT {UserGroupColumns} FROM tblUserGroups WHERE ID = ANY($1) ORDER BY ID", ids ?? new long[0]));
+        => EntityRows.Json(_database.Query($"SELECT {UserGroupColumns} FROM tblUserGroups WHERE ID = ANY($1) ORDER BY ID", ids ?? new long[0]));
 
     /// <summary>
     /// A group is in use while an account belongs to it or a user is its member.
@@ -94,8 +94,8 @@ public sealed partial class MelnorioSoapService
         using JsonDocument document = JsonDocument.Parse(userGroupJson);
         JsonElement gruppe = document.RootElement;
         _database.Query("INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName, Aktiv, VP, AppDomain) VALUES ($1, $2, $2, $3, $4, CASE WHEN $4 THEN 4500 ELSE 1300 END)",
-            Field(gruppe, "ID")?.GetInt64() ?? 0, Text(gruppe, "Beschreibung"), Field(gruppe, "Aktiv")?.GetBoolean() ?? false,
-            Field(gruppe, "VP")?.GetBoolean() ?? false);
+            Property(gruppe, "ID")?.GetInt64() ?? 0, Text(gruppe, "Beschreibung"), Property(gruppe, "Aktiv")?.GetBoolean() ?? false,
+            Property(gruppe, "VP")?.GetBoolean() ?? false);
     }
 
     public void UserGroupAktualisieren(string userGroupJson)
@@ -103,8 +103,8 @@ public sealed partial class MelnorioSoapService
         using JsonDocument document = JsonDocument.Parse(userGroupJson);
         JsonElement gruppe = document.RootElement;
         _database.Query("UPDATE tblUserGroups SET Beschreibung = $2, GruppenName = $2, Aktiv = $3, VP = $4, DateStamp = LOCALTIMESTAMP WHERE ID = $1",
-            Field(gruppe, "ID")?.GetInt64() ?? 0, Text(gruppe, "Beschreibung"), Field(gruppe, "Aktiv")?.GetBoolean() ?? false,
-            Field(gruppe, "VP")?.GetBoolean() ?? false);
+            Property(gruppe, "ID")?.GetInt64() ?? 0, Text(gruppe, "Beschreibung"), Property(gruppe, "Aktiv")?.GetBoolean() ?? false,
+            Property(gruppe, "VP")?.GetBoolean() ?? false);
     }
 
     /// <summary>
@@ -113,7 +113,7 @@ public sealed partial class MelnorioSoapService
     public void UserGroupLoeschen(string userGroupsJson)
     {
         using JsonDocument document = JsonDocument.Parse(userGroupsJson);
-        long id = Field(document.RootElement, "ID")?.GetInt64() ?? 0;
+        long id = Property(document.RootElement, "ID")?.GetInt64() ?? 0;
         foreach (string sql in new[]
         {
             "DELETE FROM tbl_UserGroupRollen WHERE IDUserGroup = $1", "DELETE FROM tbl_UserGroupUsers WHERE IDUserGroup = $1",
@@ -127,13 +127,13 @@ public sealed partial class MelnorioSoapService
     }
 
     public string AlleLaenderkennzeichenErmitteln()
-        => RowsAsJson(_database.Query($"SELECT {LaenderkennzeichenColumns} FROM tblLaenderkennzeichen ORDER BY Land"));
+        => EntityRows.Json(_database.Query($"SELECT {LaenderkennzeichenColumns} FROM tblLaenderkennzeichen ORDER BY Land"));
 
     public string GetLaenderkennzeichenByLaenderkuerzel(string laenderKennzeichen)
     {
         DataTable table = _database.Query($"SELECT {LaenderkennzeichenColumns} FROM tblLaenderkennzeichen WHERE LKZ = $1 OR LKZ2 = $1 ORDER BY ID LIMIT 1",
             laenderKennzeichen ?? "");
-        return table.Rows.Count == 0 ? "null" : JsonSerializer.Serialize(RowAsObject(table, table.Rows[0]), PascalCase);
+        return EntityRows.FirstJson(table);
     }
 
     /// <summary>
@@ -163,11 +163,11 @@ public sealed partial class MelnorioSoapService
     {
         using JsonDocument document = JsonDocument.Parse(laenderkennzeichenJson);
         JsonElement lkz = document.RootElement;
-        long id = Field(lkz, "ID")?.GetInt64() ?? 0;
+        long id = Property(lkz, "ID")?.GetInt64() ?? 0;
         object[] values =
         {
             Text(lkz, "Land"), Text(lkz, "Landesvorwahl"), Text(lkz, "LKZ"), Text(lkz, "LKZ2"),
-            Field(lkz, "UstidLaenge")?.GetInt32(), Field(lkz, "EU")?.GetBoolean(), id
+            Property(lkz, "UstidLaenge")?.GetInt32(), Property(lkz, "EU")?.GetBoolean(), id
         };
         _database.Query(id == 0
             ? "INSERT INTO tblLaenderkennzeichen (ID, Land, Landesvorwahl, LKZ, LKZ2, UstidLaenge, EU) "
@@ -187,38 +187,6 @@ public sealed partial class MelnorioSoapService
     private static long[] Ids(string listJson)
     {
         using JsonDocument document = JsonDocument.Parse(listJson);
-        return document.RootElement.EnumerateArray().Select(item => Field(item, "ID")?.GetInt64() ?? 0).ToArray();
+        return document.RootElement.EnumerateArray().Select(item => Property(item, "ID")?.GetInt64() ?? 0).ToArray();
     }
-
-    /// <summary>
-    /// A property of the client's JSON by name in any case; null when missing or null.
-    /// </summary>
-    private static JsonElement? Field(JsonElement element, string name)
-    {
-        foreach (JsonProperty property in element.EnumerateObject())
-        {
-            if (string.Equals(property.Name, name, StringComparison.OrdinalIgnoreCase))
-            {
-                return property.Value.ValueKind == JsonValueKind.Null ? null : property.Value;
-            }
-        }
-        return null;
-    }
-
-    private static Dictionary<string, object> RowAsObject(DataTable table, DataRow row)
-    {
-        var item = new Dictionary<string, object>();
-        foreach (DataColumn column in table.Columns)
-        {
-            item[column.ColumnName] = row[column] == DBNull.Value ? null : row[column];
-        }
-        return item;
-    }
-
-    /// <summary>
-    /// Rows as a JSON list of objects; the keys are the database's (lower-case) column names, which the client's
-    /// Newtonsoft reader matches to its properties in any case.
-    /// </summary>
-    private static string RowsAsJson(DataTable table)
-        => JsonSerializer.Serialize(table.Rows.Cast<DataRow>().Select(row => RowAsObject(table, row)).ToList(), PascalCase);
 }
