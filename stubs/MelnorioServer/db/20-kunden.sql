@@ -401,21 +401,79 @@ INSERT INTO Beitrittserklaerung_Benutzer VALUES (4711, 1, '10501'), (4711, 1, '1
     (10001, 1, '10511');
 DO $$ BEGIN IF to_regclass('vw_hierarchie') IS NULL THEN CREATE VIEW vw_Hierarchie AS SELECT IDUser AS UserID, * FROM tblUserHierarchie; END IF; END $$;
 INSERT INTO tblUserHierarchie (IDUser, Ist_VP, IDHierarchie) SELECT 1, false, 10001 WHERE NOT EXISTS (SELECT 1 FROM tblUserHierarchie WHERE IDUser = 1);
+-- The delivery points offered above, as the customers' delivery points (the shared Abnahmestelle of 30-strom-gas.sql,
+-- its columns as defined there): electricity 10501, 10502, 10504, gas 10503 of firm 4711, electricity 10511 of 10001.
+CREATE TABLE IF NOT EXISTS Abnahmestelle (IDAbnahmestelle bigint PRIMARY KEY);
+ALTER TABLE Abnahmestelle ADD COLUMN IF NOT EXISTS IDFirma bigint, ADD COLUMN IF NOT EXISTS ASTyp text, ADD COLUMN IF NOT EXISTS IDAsstatus integer,
+    ADD COLUMN IF NOT EXISTS Bemerkung text, ADD COLUMN IF NOT EXISTS MarktId text;
+CREATE TABLE IF NOT EXISTS AbnahmestelleStrom (IDAbnahmestelle bigint PRIMARY KEY);
+ALTER TABLE AbnahmestelleStrom ADD COLUMN IF NOT EXISTS RLM boolean NOT NULL DEFAULT false, ADD COLUMN IF NOT EXISTS Anlagennummer text,
+    ADD COLUMN IF NOT EXISTS Daten jsonb NOT NULL DEFAULT '{}';
+CREATE TABLE IF NOT EXISTS AbnahmestelleGas (IDAbnahmestelle bigint PRIMARY KEY);
+ALTER TABLE AbnahmestelleGas ADD COLUMN IF NOT EXISTS RLM boolean NOT NULL DEFAULT false, ADD COLUMN IF NOT EXISTS Anlagennummer text,
+    ADD COLUMN IF NOT EXISTS Daten jsonb NOT NULL DEFAULT '{}';
+INSERT INTO Abnahmestelle (IDAbnahmestelle, IDFirma, ASTyp, IDAsstatus, Bemerkung, MarktId) VALUES
+    (10501, 4711, 'S', 2, 'Verwaltung', '50410010501'), (10502, 4711, 'S', 2, 'Wasserwerk', '50410010502'),
+    (10503, 4711, 'G', 2, 'Heizwerk', '50810010503'), (10504, 4711, 'S', 1, 'Bauhof', '50410010504'),
+    (10511, 10001, 'S', 2, 'Backstube', '50410010511') ON CONFLICT DO NOTHING;
+INSERT INTO AbnahmestelleStrom (IDAbnahmestelle, Anlagennummer, Daten) VALUES
+    (10501, 'DE0001234500000000000000000010501', '{"Name":"Stadtwerke Muster GmbH","Strasse":"Hauptstraße","Hausnr":"1","PLZ":"28195","Ort":"Bremen"}'),
+    (10502, 'DE0001234500000000000000000010502', '{"Name":"Stadtwerke Muster GmbH","Strasse":"Am Wasserwerk","Hausnr":"5","PLZ":"28195","Ort":"Bremen"}'),
+    (10504, 'DE0001234500000000000000000010504', '{"Name":"Stadtwerke Muster GmbH","Strasse":"Bauhofweg","Hausnr":"2","PLZ":"28197","Ort":"Bremen"}'),
+    (10511, 'DE0001234500000000000000000010511', '{"Name":"Bäckerei Korn KG","Strasse":"Am Markt","Hausnr":"3","PLZ":"28195","Ort":"Bremen"}')
+    ON CONFLICT DO NOTHING;
+INSERT INTO AbnahmestelleGas (IDAbnahmestelle, Anlagennummer, Daten) VALUES
+    (10503, 'DE0008765400000000000000000010503', '{"Name":"Stadtwerke Muster GmbH","Strasse":"Heizwerkstraße","Hausnr":"9","PLZ":"28195","Ort":"Bremen"}')
+    ON CONFLICT DO NOTHING;
 CREATE TABLE IF NOT EXISTS tblAbnahmestelleBank (IDAbnahmestelle bigint PRIMARY KEY, IBAN text, BIC text);
 INSERT INTO tblAbnahmestelleBank VALUES (10501, 'DE02120300000000202051', 'BYLADEM1001'), (10503, 'DE02500105170137075030', 'INGDDEFFXXX'),
     (10504, NULL, NULL) ON CONFLICT DO NOTHING;
 CREATE TABLE IF NOT EXISTS tblBeitrittserklaerung (ID serial PRIMARY KEY, IDFirma bigint NOT NULL, Art text NOT NULL,
     IDAbnahmestelle bigint NOT NULL, IDBenutzer bigint, Datum timestamp NOT NULL DEFAULT LOCALTIMESTAMP);
 
--- J09 contract documents (015 VertragsDokument, SOAP GetVertragsDokumente): a customer's documents with their type's
--- name. Table names chosen here.
+-- J09 contract documents (015 VertragsDokument, VertragsDokumentEnvelope, VirtualFile; SOAP GetVertragsDokumente,
+-- GetVertragsDokumentEnvelope, SaveEnvelope): a customer's documents, their types (numbered as the enum
+-- VertragsDokumentTyp), the delivery points each is assigned to, and the stored file (tblVirtualFile, its bytes in
+-- Daten, a column name chosen here; the file name shown is the file's OriginalFileName).
 CREATE TABLE IF NOT EXISTS tblVertragsDokumentTyp (VertragsDokumentTypID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+CREATE TABLE IF NOT EXISTS tblVirtualFile (VirtualFileID serial PRIMARY KEY, CreationDate timestamp NOT NULL DEFAULT LOCALTIMESTAMP,
+    FileGuid uuid NOT NULL DEFAULT gen_random_uuid(), OriginalFileName text NOT NULL, Daten bytea NOT NULL);
 CREATE TABLE IF NOT EXISTS tblVertragsDokument (VertragsDokumentID serial PRIMARY KEY, IDFirma bigint NOT NULL,
-    VertragsDokumentTypID integer NOT NULL, VirtualFileID integer, Unterschriftsdatum timestamp, FileName text);
-INSERT INTO tblVertragsDokumentTyp VALUES (1, 'Rahmenvertrag'), (2, 'Beitrittserklärung'), (3, 'Vollmacht') ON CONFLICT DO NOTHING;
-INSERT INTO tblVertragsDokument (VertragsDokumentID, IDFirma, VertragsDokumentTypID, VirtualFileID, Unterschriftsdatum, FileName) VALUES
-    (10001, 4711, 1, 10001, '2020-03-05', 'Rahmenvertrag_4711.pdf'), (10002, 4711, 3, 10002, '2024-06-11', 'Vollmacht_4711.pdf'),
-    (10003, 10001, 2, 10003, '2022-01-10', 'Beitritt_10001.pdf');
+    VertragsDokumentTypID integer NOT NULL, VirtualFileID integer, Unterschriftsdatum timestamp);
+CREATE TABLE IF NOT EXISTS tblVertragsDokumentAsZuordnung (VertragsDokumentAsZuordnungID serial PRIMARY KEY,
+    VertragsDokumentID integer NOT NULL, ASID bigint NOT NULL);
+INSERT INTO tblVertragsDokumentTyp VALUES (1, 'Energielieferangebot'), (2, 'Anlage Abnahmestellen'), (3, 'Vertriebspartnervollmacht'),
+    (4, 'AGB'), (5, 'Tarifinformationsblatt'), (6, 'Angebot'), (7, 'EEG digitale Rechnung'), (8, 'LV/THG digitale Rechnung'), (9, 'Vertrag')
+    ON CONFLICT DO NOTHING;
+-- A one-page PDF with one line of text (for the seed files only; dropped after use).
+CREATE FUNCTION kunden_seed_pdf(zeile text) RETURNS bytea LANGUAGE plpgsql AS $$
+DECLARE
+    objekte text[] := ARRAY['<< /Type /Catalog /Pages 2 0 R >>', '<< /Type /Pages /Kids [3 0 R] /Count 1 >>',
+        '<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Contents 4 0 R /Resources << /Font << /F1 5 0 R >> >> >>',
+        '', '<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica >>'];
+    strom text := 'BT /F1 18 Tf 72 760 Td (' || zeile || ') Tj ET';
+    pdf text := E'%PDF-1.4\n';
+    xref text := E'xref\n0 6\n0000000000 65535 f \n';
+BEGIN
+    objekte[4] := '<< /Length ' || length(strom) || E' >>\nstream\n' || strom || E'\nendstream';
+    FOR i IN 1..5 LOOP
+        xref := xref || lpad(octet_length(pdf)::text, 10, '0') || E' 00000 n \n';
+        pdf := pdf || i || E' 0 obj\n' || objekte[i] || E'\nendobj\n';
+    END LOOP;
+    RETURN convert_to(pdf || xref || E'trailer\n<< /Size 6 /Root 1 0 R >>\nstartxref\n' || octet_length(pdf) || E'\n%%EOF\n', 'UTF8');
+END $$;
+INSERT INTO tblVirtualFile (VirtualFileID, CreationDate, OriginalFileName, Daten) VALUES
+    (10001, '2020-03-05', 'Energielieferangebot_4711.pdf', kunden_seed_pdf('Energielieferangebot Stadtwerke Muster GmbH')),
+    (10002, '2024-06-11', 'Vollmacht_4711.pdf', kunden_seed_pdf('Vertriebspartnervollmacht Stadtwerke Muster GmbH')),
+    (10003, '2022-01-10', 'Angebot_10001.pdf', kunden_seed_pdf('Angebot Baeckerei Korn KG'));
+DROP FUNCTION kunden_seed_pdf(text);
+SELECT setval(pg_get_serial_sequence('tblVirtualFile', 'virtualfileid'), 10100);
+INSERT INTO tblVertragsDokument (VertragsDokumentID, IDFirma, VertragsDokumentTypID, VirtualFileID, Unterschriftsdatum) VALUES
+    (10001, 4711, 1, 10001, '2020-03-05'), (10002, 4711, 3, 10002, '2024-06-11'), (10003, 10001, 6, 10003, '2022-01-10');
+SELECT setval(pg_get_serial_sequence('tblVertragsDokument', 'vertragsdokumentid'), 10100);
+INSERT INTO tblVertragsDokumentAsZuordnung (VertragsDokumentAsZuordnungID, VertragsDokumentID, ASID) VALUES (10001, 10001, 10501),
+    (10002, 10001, 10502);
+SELECT setval(pg_get_serial_sequence('tblVertragsDokumentAsZuordnung', 'vertragsdokumentaszuordnungid'), 10100);
 
 -- J04 the customer file's form data (016 frmFirma.LoadFirma through clsFirmaDaten.GetFormData and GetDropDownDaten).
 -- The columns LoadFirma reads that the customer model (REST Mitglied) has no property for, and the customer's notice

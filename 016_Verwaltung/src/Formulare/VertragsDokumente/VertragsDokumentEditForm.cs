@@ -353,7 +353,7 @@ namespace Verwaltung.Formulare.VertragsDokumente
         private void SetupDokumentTypDropDown()
         {
             var typen = _vertragsDokumentTypClient.GetVertragsDokumentTypen();
-            radDropDownList.SetDataSourceAndResetSelectedValue(typen, nameof(VertragsDokumentTyp.VertragsDokumentTypID), nameof(VertragsDokumentTyp.Bezeichnung));
+            radDropDownList.SetDataSourceAndResetSelectedValue(typen, nameof(VertragsDokumentTyp.Bezeichnung), nameof(VertragsDokumentTyp.VertragsDokumentTypID));
         }
 
         private void SetupControls()
