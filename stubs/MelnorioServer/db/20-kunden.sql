@@ -340,6 +340,25 @@ CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Freigabe_Firma (DatenschutzFreigabe
 ALTER TABLE DSGVO_Datenschutz_Freigabe_Firma ADD COLUMN IF NOT EXISTS User_ID bigint, ADD COLUMN IF NOT EXISTS UserName text,
     ADD COLUMN IF NOT EXISTS Firma_ID bigint, ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true,
     ADD COLUMN IF NOT EXISTS FreigabeFirmaBis timestamp, ADD COLUMN IF NOT EXISTS Neuerung_Gueltig_Ab timestamp;
+-- The privacy centre (016 DatenschutzCenterForm) reads these rows into 015 DatenschutzFreigabeFirma, whose properties
+-- are FirmaID, UserID and the shown UserName, deletes them by IDDSGVOFirmaFreigabe, and writes the entity through
+-- SqlAccessor to its own table tblDatenschutzFreigabeFirma: those columns mirror the ones the repository's SQL filters
+-- on, the entity's table is a view over the same rows, a release counts from the day it is written, and the user's name
+-- is the user row's, as VdFreigabeEditForm shows it ("UserID (VP n) [Vorname Nachname]").
+ALTER TABLE DSGVO_Datenschutz_Freigabe_Firma ADD COLUMN IF NOT EXISTS FirmaID bigint GENERATED ALWAYS AS (Firma_ID) STORED,
+    ADD COLUMN IF NOT EXISTS UserID bigint GENERATED ALWAYS AS (User_ID) STORED,
+    ADD COLUMN IF NOT EXISTS IDDSGVOFirmaFreigabe integer GENERATED ALWAYS AS (DatenschutzFreigabeFirmaID) STORED,
+    ALTER COLUMN Neuerung_Gueltig_Ab SET DEFAULT CURRENT_DATE;
+CREATE VIEW tblDatenschutzFreigabeFirma AS SELECT DatenschutzFreigabeFirmaID, Aktiv, Firma_ID AS FirmaID, User_ID AS UserID, FreigabeFirmaBis
+    FROM DSGVO_Datenschutz_Freigabe_Firma;
+CREATE FUNCTION dsgvo_freigabe_username() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+    SELECT u.UserID || ' (VP ' || COALESCE(u.VPID::text, '') || ') [' || u.Vorname || ' ' || u.Nachname || ']' INTO NEW.UserName
+    FROM tblUser u WHERE u.ID = NEW.User_ID;
+    RETURN NEW;
+END $$;
+CREATE TRIGGER dsgvo_freigabe_username BEFORE INSERT OR UPDATE OF User_ID ON DSGVO_Datenschutz_Freigabe_Firma
+    FOR EACH ROW EXECUTE FUNCTION dsgvo_freigabe_username();
 -- New customers (REST Mitglied_Create) take their ID from firmen_id_seq.
 ALTER TABLE Firmen ALTER COLUMN ID SET DEFAULT nextval('firmen_id_seq');
 
@@ -638,7 +657,10 @@ VALUES (10001, 4711, 0.40, 0.20, '2025-01-01', '2025-12-31', '2024-12-15', 1), (
 ON CONFLICT DO NOTHING;
 UPDATE Firmen SET IDKundenTyp = 2 WHERE ID = 10005;
 
--- J10 privacy centre (016 DatenschutzCenterForm from frmFirma): the releases of customer 4711 to users.
-INSERT INTO DSGVO_Datenschutz_Freigabe_Firma (DatenschutzFreigabeFirmaID, User_ID, UserName, Firma_ID, Aktiv, FreigabeFirmaBis, Neuerung_Gueltig_Ab)
-VALUES (10001, 7, 'mmuster', 4711, true, '2026-12-31', '2026-01-01'), (10002, 1, 'admin', 4711, true, '2027-06-30', '2027-01-01')
+-- J10 privacy centre (016 DatenschutzCenterForm from frmFirma): the releases of customer 4711 to users; 10003 counts
+-- only from 2027 on (the delete leaves it).
+INSERT INTO DSGVO_Datenschutz_Freigabe_Firma (DatenschutzFreigabeFirmaID, User_ID, Firma_ID, Aktiv, FreigabeFirmaBis, Neuerung_Gueltig_Ab)
+VALUES (10001, 7, 4711, true, '2026-12-31', '2026-01-01'), (10002, 9, 4711, true, '2027-03-31', '2026-06-01'),
+    (10003, 1, 4711, true, '2027-06-30', '2027-01-01')
 ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('DSGVO_Datenschutz_Freigabe_Firma', 'datenschutzfreigabefirmaid'), 10100);

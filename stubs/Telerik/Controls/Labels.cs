@@ -171,11 +171,15 @@ namespace Telerik.WinControls.UI
             if (CanSelect) OnClick(EventArgs.Empty);
         }
 
+        /// <summary>
+        /// The Click handlers run before the form takes the button's DialogResult (unless a handler gave the form one):
+        /// Windows Forms closes a modal form only after the handlers, while Mono closes it as soon as the result is set.
+        /// </summary>
         protected override void OnClick(EventArgs e)
         {
             var form = FindForm();
-            if (form != null && DialogResult != DialogResult.None) form.DialogResult = DialogResult;
             base.OnClick(e);
+            if (form != null && !form.IsDisposed && DialogResult != DialogResult.None && form.DialogResult == DialogResult.None) form.DialogResult = DialogResult;
         }
     }
 

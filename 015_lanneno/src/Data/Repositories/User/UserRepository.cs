@@ -272,8 +272,8 @@ namespace lanneno.Data.Repositories.User
         public UserEntity GetVpOhneVereinbarungAbgeschlossen(string vpid)
         {
             return
-                SqlAccessor.GetEntity<UserEntity>("SELECT * FROM dbo.tblUser tu WHERE ISNULL(tu.Vereinbarung_Timestamp, '19000101') != '" + clsConvertor.SqlDateFromParts(DateTime.Now)
-                                                  + "' AND tu.VPID = '" + vpid?.Replace("'", "''") + "'");
+                SqlAccessor.GetEntity<UserEntity>("SELECT * FROM dbo.tblUser tu WHERE ISNULL(tu.Vereinbarung_Timestamp, '19000101') != " + clsConvertor.SqlDateFromParts(DateTime.Now)
+                                                  + " AND tu.VPID = '" + vpid?.Replace("'", "''") + "'");
         }
 
         public void SetHinweisZeitpunktVertriebsstopp(long userID, DateTime value)
