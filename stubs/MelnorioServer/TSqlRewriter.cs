@@ -13,7 +13,8 @@ namespace MelnorioServer;
 /// list of alias = column items (to column AS alias); the further rules stand at their patterns below.
 /// Text inside string literals is left alone. The saves 015 clsDataTableSaver generates: the
 /// [t].[column] qualifier of INSERT INTO [t]/UPDATE [t] (dropped), the key-type marker line, "@lastid" (to
-/// lastval()) and GO (dropped), ODBC date escapes (to casts).
+/// lastval()) and GO (dropped), ODBC date escapes (to casts). A subquery's SELECT TOP n (to LIMIT n before its closing
+/// parenthesis), and a statement that follows another after an empty line without a semicolon (one is put between).
 /// </summary>
 public static class TSqlRewriter
 {
@@ -42,6 +43,9 @@ public static class TSqlRewriter
     private static readonly Regex AliasItem = new(@"([A-Za-z_]\w*)\s*=\s*([\w.]+)");
     private static readonly Regex AliasBefore = new(@"\bAS\s*$", RegexOptions.IgnoreCase);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
+    private static readonly Regex SubqueryTop = new(@"(\(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
+    // A statement begun after an empty line, the one before it ending in neither a comma, a parenthesis nor a set operator.
+    private static readonly Regex NextStatement = new(@"(?<=[^\s,(;])(?<!\b(?:UNION|ALL|EXCEPT|INTERSECT))([ \t]*\r?\n)(?=[ \t]*\r?\n\s*SELECT\b)", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
     {
@@ -124,7 +128,53 @@ public static class TSqlRewriter
             }
             text = trimmed + " LIMIT " + limit + (semicolon ? ";" : "");
         }
-        return text;
+        for (Match top = SubqueryTop.Match(text); top.Success; top = SubqueryTop.Match(text))
+        {
+            int close = ClosingParenthesis(text, top.Index + 1);
+            text = text.Substring(0, close) + " LIMIT " + top.Groups[2].Value + text.Substring(close);
+            text = text.Substring(0, top.Index) + top.Groups[1].Value + text.Substring(top.Index + top.Length);
+        }
+        return NextStatement.Replace(text, m => Depth(text, m.Index) == 0 ? ";" + m.Value : m.Value);
+    }
+
+    /// <summary>The index of the parenthesis closing the one before start (string literals skipped).</summary>
+    private static int ClosingParenthesis(string text, int start)
+    {
+        int depth = 1;
+        for (int i = start; i < text.Length; i++)
+        {
+            if (text[i] == '\'')
+            {
+                i = text.IndexOf('\'', i + 1) is int end && end >= 0 ? end : text.Length;
+            }
+            else if (text[i] == '(')
+            {
+                depth++;
+            }
+            else if (text[i] == ')' && --depth == 0)
+            {
+                return i;
+            }
+        }
+        return text.Length;
+    }
+
+    /// <summary>How many parentheses are open at index (string literals skipped).</summary>
+    private static int Depth(string text, int index)
+    {
+        int depth = 0;
+        for (int i = 0; i < index; i++)
+        {
+            if (text[i] == '\'')
+            {
+                i = text.IndexOf('\'', i + 1) is int end && end >= 0 ? end : text.Length;
+            }
+            else
+            {
+                depth += text[i] == '(' ? 1 : text[i] == ')' ? -1 : 0;
+            }
+        }
+        return depth;
     }
 
     private static string RewriteCode(string code)
