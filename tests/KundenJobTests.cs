@@ -204,5 +204,69 @@ namespace Lanneno.Tests
                 lanneno.SQL.SqlAccessor.Execute("DELETE FROM tblBeitrittserklaerung WHERE IDFirma = 4711");
             }
         }
+
+        [Fact]
+        public void VertragsDokumentEdit_ShowsTheStoredDocument_RefusesOneWithoutFile_AndStoresANewOneWithItsBytes()
+        {
+            var client = new Verwaltung.Clients.VertragsDokumente.VertragsDokumentClient();
+            var gespeichert = client.GetVertragsDokumente(4711).Single(d => d.VertragsDokumentID == 10001);
+            using (var edit = new Verwaltung.Formulare.VertragsDokumente.VertragsDokumentEditForm(4711, gespeichert, client))
+            {
+                edit.Show();
+                Assert.Equal("Energielieferangebot", ((Control)Field(edit, "radDropDownList")).Text);
+                Assert.Equal(new[] { 10501L, 10502L }, ((CheckedListBox)Field(edit, "chkList")).CheckedItems.Cast<long>().ToArray());
+            }
+            string pdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Vertrag_Test.pdf");
+            System.IO.File.WriteAllBytes(pdf, new byte[] { 37, 80, 68, 70, 45, 49, 46, 52 });
+            try
+            {
+                using (var edit = new Verwaltung.Formulare.VertragsDokumente.VertragsDokumentEditForm(4711, null, client))
+                {
+                    edit.Show();
+                    Assert.Single(ClosingMessageBoxes(() => Call(edit, "btnSave_Click", null, EventArgs.Empty)));
+                    Call(edit, "DragDropFile", pdf);
+                    ((ComboBox)Field(edit, "radDropDownList")).SelectedValue = 5;
+                    Call(edit, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.True(edit.ChangesSaved);
+                }
+                var neu = client.GetVertragsDokumente(4711).Single(d => d.FileName == "Vertrag_Test.pdf");
+                Assert.Equal(new byte[] { 37, 80, 68, 70, 45, 49, 46, 52 }, client.GetVertragsDokumentEnvelope(neu.VertragsDokumentID, 4711).FileBytes);
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM tblVertragsDokument WHERE VertragsDokumentID > 10100");
+            }
+        }
+
+        [Fact]
+        public void DatenschutzCenter_ListsTheCustomersReleasesWithTheirUsers_AndSavesADeactivatedOne()
+        {
+            try
+            {
+                using (var center = new Verwaltung.Formulare.DSGVO.DatenschutzCenter.DatenschutzCenterForm(4711))
+                {
+                    center.Show();
+                    var freigaben = (List<lanneno.Data.Entities.DSGVO.DatenschutzFreigabeFirma>)Field(center, "_zugriffErlaubtList");
+                    Assert.Equal(new[] { (7L, "mmuster (VP ) [Max Muster]"), (9L, "alt (VP ) [Otto Alt]"), (1L, "admin (VP ) [Ada Admin]") },
+                        freigaben.Select(f => (f.UserID, f.UserName)).ToArray());
+                    Assert.All(freigaben, f => Assert.Equal(4711L, f.FirmaID));
+                    Call(center, "tsbtnDeaktivieren_Click", null, EventArgs.Empty);
+                    Call(center, "btnSave_Click", null, EventArgs.Empty);
+                }
+                Assert.False(lanneno.SQL.SqlAccessor.GetValue<bool>("SELECT Aktiv FROM DSGVO_Datenschutz_Freigabe_Firma WHERE DatenschutzFreigabeFirmaID = 10001"));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("UPDATE DSGVO_Datenschutz_Freigabe_Firma SET Aktiv = true WHERE DatenschutzFreigabeFirmaID = 10001");
+            }
+        }
+
+        [Fact]
+        public void SecurityAbschlag_TheListQueryWithTopInItsSubquery_GivesTheCustomersCalculationCount()
+        {
+            DataTable liste = lanneno.Data.Repositories.Bonitaet.BonitaetRepository.Current.GetSecurityAbschlagAbnahmestelle(4711);
+            Assert.Equal(1, Convert.ToInt32(liste.Rows[0]["AnzCalcs"]));
+            Assert.Equal(0, Convert.ToInt32(liste.Rows[0]["SecurityTyp1"]));
+        }
     }
 }

@@ -1,6 +1,7 @@
 // Stands in for the customer (Mitglied) operations of the application server's REST API (003 Mitglied_Get, _Update,
 // _Create; 016 KundeClient) and its categories (Kundenkategorie_Get): the customer model read from and written to Firmen;
-// the business partners assigned to a customer or delivery point (LannenoGeschaeftspartner_GeschaeftspartnerSuchen).
+// the business partners assigned to a customer or delivery point (LannenoGeschaeftspartner_GeschaeftspartnerSuchen);
+// the tariff add-ons chosen in a customer's special condition per product and billing kind (Tarifzusatz_SonderkonditionKunde*).
 using System.Data;
 using System.Text.Json;
 
@@ -35,6 +36,37 @@ public static class KundenRoutes
                 + "ORDER BY g.GeschaeftspartnerID", nachFirma ? Zahl("FirmaID") : null, Zahl("ASID"), produkte, (int?)Zahl("GeschaeftspartnerID")));
             var seite = pageSize > 0 ? rows.Skip((Math.Max(page, 1) - 1) * pageSize).Take(pageSize).ToList() : rows;
             return Results.Ok(new { Data = new { NumberOfAllElements = rows.Count, Elements = seite } });
+        });
+
+        // Each tariff add-on (tblTarifzusaetze), marked when chosen in the request's special condition for its product and
+        // billing kind (none for a condition not yet stored).
+        app.MapPost("/api/Tarifzusatz/SonderkonditionKundeZuordnungen", (JsonElement request, Database database) =>
+            Results.Ok(new
+            {
+                TarifzusatzZuordnungen = database.Query("SELECT t.TarifzusatzID, t.Beschreibung, t.Aktiv, EXISTS (SELECT 1 FROM tblSonderkonditionKundeTarifzusatz z "
+                    + "WHERE z.SonderkonditionKundeID = $1 AND z.ProduktID = $2 AND z.AbrechnungsartID = $3 AND z.TarifzusatzID = t.TarifzusatzID) "
+                    + "FROM tblTarifzusaetze t ORDER BY t.TarifzusatzID", Zahl(request, "SonderkonditionKundeID") ?? 0, Zahl(request, "ProduktID") ?? 0,
+                    Zahl(request, "AbrechnungsartID") ?? 0).Rows.Cast<DataRow>().Select(row => new
+                    {
+                        TarifzusatzID = Convert.ToInt32(row[0]), TarifzusatzBezeichnung = (string)row[1], Aktiv = (bool)row[2], Selected = (bool)row[3],
+                    }).ToList(),
+            }));
+
+        // Stores the chosen add-ons of the request's special condition for its product and billing kind.
+        app.MapPost("/api/Tarifzusatz/SonderkonditionKundeZuordnungenSpeichern", (JsonElement request, Database database) =>
+        {
+            object[] schluessel = { Zahl(request, "SonderkonditionKundeID") ?? 0, Zahl(request, "ProduktID") ?? 0, Zahl(request, "AbrechnungsartID") ?? 0 };
+            database.Query("DELETE FROM tblSonderkonditionKundeTarifzusatz WHERE SonderkonditionKundeID = $1 AND ProduktID = $2 AND AbrechnungsartID = $3", schluessel);
+            foreach (JsonElement zuordnung in request.TryGetProperty("TarifzusatzZuordnungen", out JsonElement liste) && liste.ValueKind == JsonValueKind.Array
+                ? liste.EnumerateArray() : Enumerable.Empty<JsonElement>())
+            {
+                if (zuordnung.TryGetProperty("Selected", out JsonElement gewaehlt) && gewaehlt.ValueKind == JsonValueKind.True)
+                {
+                    database.Query("INSERT INTO tblSonderkonditionKundeTarifzusatz (SonderkonditionKundeID, ProduktID, AbrechnungsartID, TarifzusatzID) "
+                        + "VALUES ($1, $2, $3, $4)", schluessel.Append(Zahl(zuordnung, "TarifzusatzID") ?? 0).ToArray());
+                }
+            }
+            return Results.Ok();
         });
 
         // The customer with the request's FirmaID, or 404 for an unknown one.
@@ -98,4 +130,7 @@ public static class KundenRoutes
         }
         return values;
     }
+
+    private static long? Zahl(JsonElement element, string name)
+        => element.ValueKind == JsonValueKind.Object && element.TryGetProperty(name, out JsonElement v) && v.ValueKind == JsonValueKind.Number ? v.GetInt64() : null;
 }

@@ -656,6 +656,10 @@ INSERT INTO tblSonderkonditionKunde (SonderkonditionKundeID, IDFirma, AufschlagS
 VALUES (10001, 4711, 0.40, 0.20, '2025-01-01', '2025-12-31', '2024-12-15', 1), (10002, 4711, 0.35, 0.25, '2026-01-01', '2027-12-31', '2025-12-10', 1)
 ON CONFLICT DO NOTHING;
 UPDATE Firmen SET IDKundenTyp = 2 WHERE ID = 10005;
+-- The tariff add-ons (tblTarifzusaetze, 70-preise.sql) chosen in a special condition per product and billing kind
+-- (REST Tarifzusatz/SonderkonditionKundeZuordnungen[Speichern]); a table name chosen here.
+CREATE TABLE IF NOT EXISTS tblSonderkonditionKundeTarifzusatz (SonderkonditionKundeID integer NOT NULL, ProduktID integer NOT NULL,
+    AbrechnungsartID integer NOT NULL, TarifzusatzID integer NOT NULL);
 
 -- J10 privacy centre (016 DatenschutzCenterForm from frmFirma): the releases of customer 4711 to users; 10003 counts
 -- only from 2027 on (the delete leaves it).
