@@ -268,5 +268,13 @@ namespace Lanneno.Tests
             Assert.Equal(1, Convert.ToInt32(liste.Rows[0]["AnzCalcs"]));
             Assert.Equal(0, Convert.ToInt32(liste.Rows[0]["SecurityTyp1"]));
         }
+
+        [Fact]
+        public void VertragsFristen_TheProcedureNamedAloneGivesThePeriodsOfAKind_WithoutTheZeroOnes()
+        {
+            var verlaengerungen = lanneno.Abnahmestellen.Fristen.ASVertragsFristenManager.GetVertragsFristZuordnungen(
+                lanneno.Abnahmestellen.Fristen.VertragsFristTyp.Vertragsverlaengerung, false, true);
+            Assert.Equal(new[] { (10005, 365) }, verlaengerungen.Select(f => (f.FirstSale_FX_FristenDef_FristID, f.AnzahlTage)).ToArray());
+        }
     }
 }

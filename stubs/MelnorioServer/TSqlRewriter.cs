@@ -14,7 +14,8 @@ namespace MelnorioServer;
 /// Text inside string literals is left alone. The saves 015 clsDataTableSaver generates: the
 /// [t].[column] qualifier of INSERT INTO [t]/UPDATE [t] (dropped), the key-type marker line, "@lastid" (to
 /// lastval()) and GO (dropped), ODBC date escapes (to casts). A subquery's SELECT TOP n (to LIMIT n before its closing
-/// parenthesis), and a statement that follows another after an empty line without a semicolon (one is put between).
+/// parenthesis), a statement that follows another after an empty line without a semicolon (one is put between), and a
+/// batch of only a schema-qualified procedure name (EXEC without the keyword; to SELECT * FROM proc(), the schema dropped).
 /// </summary>
 public static class TSqlRewriter
 {
@@ -43,6 +44,7 @@ public static class TSqlRewriter
     private static readonly Regex AliasItem = new(@"([A-Za-z_]\w*)\s*=\s*([\w.]+)");
     private static readonly Regex AliasBefore = new(@"\bAS\s*$", RegexOptions.IgnoreCase);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
+    private static readonly Regex BareProcedure = new(@"^\s*(?:(?:\[[^\]]+\]|[A-Za-z_]\w*)\s*\.\s*)+(?:\[([^\]]+)\]|([A-Za-z_]\w*))\s*;?\s*$");
     private static readonly Regex SubqueryTop = new(@"(\(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
     // A statement begun after an empty line, the one before it ending in neither a comma, a parenthesis nor a set operator.
     private static readonly Regex NextStatement = new(@"(?<=[^\s,(;])(?<!\b(?:UNION|ALL|EXCEPT|INTERSECT))([ \t]*\r?\n)(?=[ \t]*\r?\n\s*SELECT\b)", RegexOptions.IgnoreCase);
@@ -57,6 +59,7 @@ public static class TSqlRewriter
         sql = OdbcDate.Replace(sql, m => "CAST(" + m.Groups[2].Value + (m.Groups[1].Value.Length == 1 ? " AS date)" : " AS timestamp)"));
 
         sql = TableOnly.Replace(sql, "SELECT * FROM ", 1);
+        sql = BareProcedure.Replace(sql, m => "EXEC " + m.Groups[1].Value + m.Groups[2].Value);
 
         Match exec = Exec.Match(sql);
         if (exec.Success)

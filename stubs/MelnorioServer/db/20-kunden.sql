@@ -649,13 +649,26 @@ UPDATE Firmen SET GeaendertAm = NULL;
 -- IF NOT EXISTS with the columns the seed rows fill). 10005 is a private customer (type 2): the customer file refuses
 -- special conditions for it.
 CREATE TABLE IF NOT EXISTS tblSonderkonditionKunde (SonderkonditionKundeID serial PRIMARY KEY);
-ALTER TABLE tblSonderkonditionKunde ADD COLUMN IF NOT EXISTS IDFirma bigint, ADD COLUMN IF NOT EXISTS AufschlagGas numeric,
-    ADD COLUMN IF NOT EXISTS AufschlagStrom numeric, ADD COLUMN IF NOT EXISTS GueltigVon timestamp, ADD COLUMN IF NOT EXISTS GueltigBis timestamp,
+ALTER TABLE tblSonderkonditionKunde ADD COLUMN IF NOT EXISTS IDFirma bigint, ADD COLUMN IF NOT EXISTS AufschlagGas numeric(9, 4),
+    ADD COLUMN IF NOT EXISTS AufschlagStrom numeric(9, 4), ADD COLUMN IF NOT EXISTS GueltigVon timestamp, ADD COLUMN IF NOT EXISTS GueltigBis timestamp,
     ADD COLUMN IF NOT EXISTS AngelegtAm timestamp, ADD COLUMN IF NOT EXISTS AngelegtVon bigint;
 INSERT INTO tblSonderkonditionKunde (SonderkonditionKundeID, IDFirma, AufschlagStrom, AufschlagGas, GueltigVon, GueltigBis, AngelegtAm, AngelegtVon)
 VALUES (10001, 4711, 0.40, 0.20, '2025-01-01', '2025-12-31', '2024-12-15', 1), (10002, 4711, 0.35, 0.25, '2026-01-01', '2027-12-31', '2025-12-10', 1)
 ON CONFLICT DO NOTHING;
 UPDATE Firmen SET IDKundenTyp = 2 WHERE ID = 10005;
+-- The contract periods the special condition offers (015 ASVertragsFristenManager: the procedure
+-- proc_FirstSale_VF_FristenZuordnung_Vertrag_Get, its rows VertragsFristZuordnung; FristTypID as the enum VertragsFristTyp:
+-- 4 notice period, 5 remaining term, 6 extension) over the table FirstSale_VF_FristenZuordnung (a name chosen here), and
+-- the special termination rights (015 Sonderkuendigungsrecht, tblSonderkuendigungsrecht; no rows: the entity's key is a
+-- byte, which no PostgreSQL column gives the client).
+CREATE TABLE IF NOT EXISTS FirstSale_VF_FristenZuordnung (FirstSale_FX_FristenDef_FristID integer PRIMARY KEY, Bezeichnung text NOT NULL,
+    AnzahlTage integer NOT NULL, FristTypID integer NOT NULL, Sichtbar boolean NOT NULL DEFAULT true);
+INSERT INTO FirstSale_VF_FristenZuordnung VALUES (10001, '12 Monate', 365, 5, true), (10002, '24 Monate', 730, 5, true),
+    (10003, '1 Monat', 30, 4, true), (10004, '3 Monate', 90, 4, true), (10005, '12 Monate', 365, 6, true), (10006, 'keine', 0, 6, true)
+    ON CONFLICT DO NOTHING;
+CREATE OR REPLACE FUNCTION proc_FirstSale_VF_FristenZuordnung_Vertrag_Get() RETURNS SETOF FirstSale_VF_FristenZuordnung LANGUAGE sql STABLE AS
+    'SELECT * FROM FirstSale_VF_FristenZuordnung ORDER BY FristTypID, AnzahlTage';
+CREATE TABLE IF NOT EXISTS tblSonderkuendigungsrecht (SonderkuendigungsrechtID smallint PRIMARY KEY, Bezeichnung text NOT NULL, Wert integer NOT NULL DEFAULT 0);
 -- The tariff add-ons (tblTarifzusaetze, 70-preise.sql) chosen in a special condition per product and billing kind
 -- (REST Tarifzusatz/SonderkonditionKundeZuordnungen[Speichern]); a table name chosen here.
 CREATE TABLE IF NOT EXISTS tblSonderkonditionKundeTarifzusatz (SonderkonditionKundeID integer NOT NULL, ProduktID integer NOT NULL,
