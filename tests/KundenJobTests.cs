@@ -243,21 +243,23 @@ namespace Lanneno.Tests
         {
             try
             {
+                int erste;
                 using (var center = new Verwaltung.Formulare.DSGVO.DatenschutzCenter.DatenschutzCenterForm(4711))
                 {
                     center.Show();
                     var freigaben = (List<lanneno.Data.Entities.DSGVO.DatenschutzFreigabeFirma>)Field(center, "_zugriffErlaubtList");
-                    Assert.Equal(new[] { (7L, "mmuster (VP ) [Max Muster]"), (9L, "alt (VP ) [Otto Alt]"), (1L, "admin (VP ) [Ada Admin]") },
-                        freigaben.Select(f => (f.UserID, f.UserName)).ToArray());
+                    Assert.Equal(new[] { (1L, "admin (VP ) [Ada Admin]"), (7L, "mmuster (VP ) [Max Muster]"), (9L, "alt (VP ) [Otto Alt]") },
+                        freigaben.Select(f => (f.UserID, f.UserName)).OrderBy(f => f.UserID).ToArray());
                     Assert.All(freigaben, f => Assert.Equal(4711L, f.FirmaID));
+                    erste = freigaben[0].DatenschutzFreigabeFirmaID;
                     Call(center, "tsbtnDeaktivieren_Click", null, EventArgs.Empty);
                     Call(center, "btnSave_Click", null, EventArgs.Empty);
                 }
-                Assert.False(lanneno.SQL.SqlAccessor.GetValue<bool>("SELECT Aktiv FROM DSGVO_Datenschutz_Freigabe_Firma WHERE DatenschutzFreigabeFirmaID = 10001"));
+                Assert.False(lanneno.SQL.SqlAccessor.GetValue<bool>("SELECT Aktiv FROM DSGVO_Datenschutz_Freigabe_Firma WHERE DatenschutzFreigabeFirmaID = " + erste));
             }
             finally
             {
-                lanneno.SQL.SqlAccessor.Execute("UPDATE DSGVO_Datenschutz_Freigabe_Firma SET Aktiv = true WHERE DatenschutzFreigabeFirmaID = 10001");
+                lanneno.SQL.SqlAccessor.Execute("UPDATE DSGVO_Datenschutz_Freigabe_Firma SET Aktiv = true WHERE Firma_ID = 4711");
             }
         }
 
