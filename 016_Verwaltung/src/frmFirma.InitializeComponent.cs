@@ -1742,6 +1742,7 @@ namespace Verwaltung
             this.btnFirmaExtra.Click += new System.EventHandler(this.btnFirmaExtra_Click);
             this.btnProdukt.Click += new System.EventHandler(this.btnProdukt_Click);
             this.btnUVPSuchen.Click += new System.EventHandler(this.btnUVP_Click);
+            this.BVuXIZROsk.Click += (sender, e) => OpenMeldung();
             this.btnKundennummer.Click += new System.EventHandler(this.btnKundennummer_Click);
             this.btnBeitrittserklaerung.Click += new System.EventHandler(this.btnBeitrittserklaerung_Click);
             this.btnEMailAdresseAendern.Click += new System.EventHandler(this.btnEMailAdresseAendern_Click);

@@ -444,6 +444,20 @@ INSERT INTO AbnahmestelleStrom (IDAbnahmestelle, Anlagennummer, Daten) VALUES
 INSERT INTO AbnahmestelleGas (IDAbnahmestelle, Anlagennummer, Daten) VALUES
     (10503, 'DE0008765400000000000000000010503', '{"Name":"Stadtwerke Muster GmbH","Strasse":"Heizwerkstraße","Hausnr":"9","PLZ":"28195","Ort":"Bremen"}')
     ON CONFLICT DO NOTHING;
+-- The staff a customer's notes can be handed to (015 UserRepository.GetBemerkungBearbeiterByIdUserGruppeAktiv: active
+-- users of the groups named 'EST…' in tblUserGruppe, by tblUser.IDUserGruppe); group and names chosen here.
+CREATE TABLE IF NOT EXISTS tblUserGruppe (ID integer PRIMARY KEY, IDUserGruppe integer, Name text NOT NULL);
+INSERT INTO tblUserGruppe (ID, IDUserGruppe, Name) VALUES (10001, NULL, 'EST Kundenservice') ON CONFLICT DO NOTHING;
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS IDUserGruppe integer;
+UPDATE tblUser SET IDUserGruppe = 10001 WHERE ID IN (1, 7);
+
+-- The customer's electricity delivery points as 015 ASRepository.GetASByINAnspruchID reads them (AS_Strom, rows of
+-- StromAS: the point, its customer, description and meter point) with the claim they are held under (IDINAnspruch, a
+-- column added here; 4 the additional agreement the notes dialog offers, frmFirmaBemerkung).
+ALTER TABLE Abnahmestelle ADD COLUMN IF NOT EXISTS IDINAnspruch integer;
+UPDATE Abnahmestelle SET IDINAnspruch = 4 WHERE IDAbnahmestelle IN (10501, 10502);
+CREATE VIEW AS_Strom AS SELECT a.IDAbnahmestelle AS ID, a.IDFirma, a.IDINAnspruch, a.Bemerkung AS Beschreibung, s.Anlagennummer AS Zaehlpunk
+    FROM Abnahmestelle a JOIN AbnahmestelleStrom s ON s.IDAbnahmestelle = a.IDAbnahmestelle;
 CREATE TABLE IF NOT EXISTS tblAbnahmestelleBank (IDAbnahmestelle bigint PRIMARY KEY, IBAN text, BIC text);
 INSERT INTO tblAbnahmestelleBank VALUES (10501, 'DE02120300000000202051', 'BYLADEM1001'), (10503, 'DE02500105170137075030', 'INGDDEFFXXX'),
     (10504, NULL, NULL) ON CONFLICT DO NOTHING;
