@@ -63,3 +63,32 @@ SELECT setval(pg_get_serial_sequence('tblProzess', 'prozessid'), 85010);
 -- The process editor reads the lengths of the name and the description.
 COMMENT ON COLUMN tblProzess.Bezeichnung IS 'Bezeichnung';
 COMMENT ON COLUMN tblProzess.Beschreibung IS 'Beschreibung';
+
+-- Privacy form administration (J35, 016 frmDSGVOVerwaltung over 015 FormulareRepository, FormularElementeRepository):
+-- the forms (the entity Formular reads the name as FormName), their elements as a tree (vw_DSGVO_Formularelemente) and
+-- per assignment (EingeblendeteElementeWorkflow: Mitarbeiter DSGVOMitarbeiterEmails, DsgvoAnbieter DSGVOAnbieter,
+-- Kunden DSGVOAnbieterEmail) the elements shown: a row (an element's ID, inserted as the only value, deleted by ID)
+-- shows the elements whose Content_ID it is; Content_ID 0 is shown always. The seeded form's elements carry their own
+-- ID as Content_ID and stand at the tree's first level (FormularElementeBaum names the deeper levels with '.', which
+-- the tree does not follow).
+ALTER TABLE DSGVO_Formular ADD COLUMN IF NOT EXISTS FormName text GENERATED ALWAYS AS (Name) STORED;
+CREATE OR REPLACE VIEW vw_DSGVO_Formularelemente AS
+    SELECT ID, Formular_ID AS FormularId, Formular_ID AS IDFormular, ElementName, ElementText, ParentID FROM DSGVO_FormularElement;
+CREATE TABLE IF NOT EXISTS DSGVOMitarbeiterEmails (ID integer PRIMARY KEY, Sichtbar integer NOT NULL DEFAULT 1,
+    DSGVOMitarbeiterEmails_ID integer GENERATED ALWAYS AS (ID) STORED);
+CREATE TABLE IF NOT EXISTS DSGVOAnbieter (ID integer PRIMARY KEY, Sichtbar integer NOT NULL DEFAULT 1,
+    DSGVOAnbieter_ID integer GENERATED ALWAYS AS (ID) STORED);
+CREATE TABLE IF NOT EXISTS DSGVOAnbieterEmail (ID integer PRIMARY KEY, Sichtbar integer NOT NULL DEFAULT 1,
+    DSGVOAnbieterEmail_ID integer GENERATED ALWAYS AS (ID) STORED);
+INSERT INTO DSGVO_Formular (ID, Name) VALUES (85001, 'DatenschutzCenterForm'), (85002, 'frmKontakt');
+INSERT INTO DSGVO_FormularElement (ID, Formular_ID, ElementName, ElementText, ParentID, Content_ID) VALUES
+    (85001, 85001, 'layoutDatenschutz', 'Datenschutz', NULL, 0),
+    (85002, 85001, 'txtEmail', 'E-Mail', NULL, 85002),
+    (85003, 85001, 'txtTelefon', 'Telefon', NULL, 85003),
+    (85004, 85001, 'chkWerbung', 'Werbung erlaubt', NULL, 85004),
+    (85005, 85001, 'layoutDatenschutzVertriebspartner', 'Vertriebspartner', NULL, 0),
+    (85006, 85001, 'gridZugriffe', 'Zugriffe', NULL, 85006),
+    (85007, 85002, 'txtBetreff', 'Betreff', NULL, 85007);
+INSERT INTO DSGVOMitarbeiterEmails (ID) VALUES (85002), (85003);
+INSERT INTO DSGVOAnbieter (ID) VALUES (85002);
+INSERT INTO DSGVOAnbieterEmail (ID) VALUES (85004);

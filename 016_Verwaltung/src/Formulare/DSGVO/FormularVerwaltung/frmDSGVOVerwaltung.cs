@@ -35,6 +35,8 @@ namespace Verwaltung.Formulare.DSGVO.FormularVerwaltung
         /// rebinding do not count as user edits.
         /// </summary>
         private bool _ladevorgang;
+        private static readonly List<string> KeineZuordnung = new List<string>
+            {ElementeZuordnung.MitAVInteressent.ToString(), ElementeZuordnung.MitAVKunde.ToString(), ElementeZuordnung.OhneAV.ToString()};
         /// <summary>
         /// Set only while ViewElements clears the selection, so gridFormulare_SelectionChanged does
         /// not reload the tree for a row that is about to be replaced.
@@ -381,7 +383,8 @@ namespace Verwaltung.Formulare.DSGVO.FormularVerwaltung
                 if (pageView.SelectedPage == pageFormular)
                 {
                     gridFormulare.DataSource = FormulareRepository.Current.Get();
-                    gridElementezuordnung.DataSource = EnumExtensions.ToDataTable(ElementeZuordnung.Formular);
+                    // The enum's AV levels (MitAV*, OhneAV) are no assignment the workflows handle.
+                    gridElementezuordnung.DataSource = EnumExtensions.ToDataTableExcept(ElementeZuordnung.Formular, KeineZuordnung);
 
                     MenueStatusSetzen();
                 }
@@ -395,7 +398,7 @@ namespace Verwaltung.Formulare.DSGVO.FormularVerwaltung
                     // FormularElement and Status are left out of the assignment list on the status
                     // page.
                     List<string> exceptlist = new List<string>
-                        {ElementeZuordnung.FormularElement.ToString(), ElementeZuordnung.Status.ToString()};
+                        {ElementeZuordnung.FormularElement.ToString(), ElementeZuordnung.Status.ToString()}.Concat(KeineZuordnung).ToList();
                     gridStatusElementezuordnung.DataSource =
                         EnumExtensions.ToDataTableExcept(ElementeZuordnung.Formular, exceptlist);
                     gridKontaktart.DataSource = KontaktartenRepository.GetKontaktarten();
@@ -606,7 +609,7 @@ namespace Verwaltung.Formulare.DSGVO.FormularVerwaltung
         }
 
         /// <summary>
-        /// Reads the Zuordnung cell of each selected row as an ElementeZuordnung member name, and
+        /// Reads the Name cell (ToDataTable's member name) of each selected row as an ElementeZuordnung, and
         /// Enum.Parse throws on any other value. No selection gives an empty list.
         /// </summary>
         private List<ElementeZuordnung> GetElementeZuordnungen(RadGridView a)
@@ -617,7 +620,7 @@ namespace Verwaltung.Formulare.DSGVO.FormularVerwaltung
                 return rows;
             }
             rows.AddRange(a.SelectedRows.Select(row =>
-                (ElementeZuordnung)Enum.Parse(typeof(ElementeZuordnung), row.Cells["Zuordnung"].Value.ToString())));
+                (ElementeZuordnung)Enum.Parse(typeof(ElementeZuordnung), row.Cells["Name"].Value.ToString())));
             return rows;
         }
 
