@@ -92,3 +92,21 @@ INSERT INTO DSGVO_FormularElement (ID, Formular_ID, ElementName, ElementText, Pa
 INSERT INTO DSGVOMitarbeiterEmails (ID) VALUES (85002), (85003);
 INSERT INTO DSGVOAnbieter (ID) VALUES (85002);
 INSERT INTO DSGVOAnbieterEmail (ID) VALUES (85004);
+
+-- Sales-partner customer access (J37, 015 VertriebspartnerKundenZugriff; SOAP *VertriebspartnerKundenZugriff*): one row
+-- lets one sales partner's user see one customer; the partners are users whose VPID stands in the customer's sales
+-- structure (VertriebspartnerSucheWorkflow).
+CREATE TABLE IF NOT EXISTS tblVertriebspartnerKundenZugriff (VertriebspartnerKundenZugriffID serial PRIMARY KEY,
+    FirmaID bigint NOT NULL, UserID bigint NOT NULL, Bemerkung varchar(500), AngelegtAm timestamp, AngelegtVon bigint,
+    BearbeitetAm timestamp, BearbeitetVon bigint);
+CREATE OR REPLACE VIEW vwVertriebspartnerKundenZugriff AS
+    SELECT z.*, u.Vorname AS VertriebspartnerVorname, u.Nachname AS VertriebspartnerNachname, u.VPID AS VertriebspartnerVPID,
+        a.UserID AS AngelegtBenutzer, b.UserID AS BearbeitetBenutzer
+    FROM tblVertriebspartnerKundenZugriff z LEFT JOIN tblUser u ON u.ID = z.UserID LEFT JOIN tblUser a ON a.ID = z.AngelegtVon
+        LEFT JOIN tblUser b ON b.ID = z.BearbeitetVon;
+INSERT INTO tblUser (ID, UserID, VPID, Vorname, Nachname) VALUES (85001, 'vvertrieb', 'VP100', 'Vera', 'Vertrieb'),
+    (85002, 'ddirektor', 'VD10', 'Dirk', 'Direktor'), (85003, 'ppartner', 'VP200', 'Paul', 'Partner') ON CONFLICT (ID) DO NOTHING;
+INSERT INTO tblVertriebspartnerKundenZugriff (VertriebspartnerKundenZugriffID, FirmaID, UserID, Bemerkung, AngelegtAm, AngelegtVon,
+    BearbeitetAm, BearbeitetVon) VALUES (85001, 10001, 85001, 'Betreut die Filialen', '2026-03-02', 1, '2026-03-02', 1),
+    (85002, 10003, 85003, 'Vertretung', '2026-05-11', 1, '2026-06-01', 7);
+SELECT setval(pg_get_serial_sequence('tblVertriebspartnerKundenZugriff', 'vertriebspartnerkundenzugriffid'), 85100);
