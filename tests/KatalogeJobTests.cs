@@ -99,6 +99,54 @@ namespace Lanneno.Tests
     
 
         [Fact]
+        public void DSGVOVerwaltung_SavesWhetherAnElementIsShownForTheEmployees()
+        {
+            using (var form = new Verwaltung.Formulare.DSGVO.FormularVerwaltung.frmDSGVOVerwaltung())
+            {
+                ClosingMessageBoxes(form.Show);
+                Field<Telerik.WinControls.UI.RadGridView>(form, "gridFormulare").Rows
+                    .First(row => ((lanneno.Data.Entities.DSGVO.Formular)row.DataBoundItem).ID == 85001).IsCurrent = true;
+                Field<Telerik.WinControls.UI.RadGridView>(form, "gridElementezuordnung").Rows
+                    .First(row => (string)row.Cells["Name"].Value == "Mitarbeiter").IsCurrent = true;
+                var werbung = Field<Telerik.WinControls.UI.RadTreeView>(form, "treeElemente").FindNodes(node => node.Text == "Werbung erlaubt").Single();
+                bool gezeigt = !werbung.Checked;
+
+                werbung.Checked = gezeigt;
+                Click(form, "CmdSpeichern_Click");
+
+                Assert.Equal(gezeigt, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM DSGVOMitarbeiterEmails WHERE ID = 85004") == 1);
+            }
+        }
+
+        [Fact]
+        public void VertriebspartnerKundenZugriff_ListsTheAccesses_AndSavesAChangedRemark()
+        {
+            List<lanneno.Data.Entities.VPKundenZugriff.VertriebspartnerKundenZugriff> zugriffe;
+            using (var overview = new Verwaltung.VertriebspartnerKundenZugriffUebersichtForm())
+            {
+                ClosingMessageBoxes(overview.Show);
+                zugriffe = (List<lanneno.Data.Entities.VPKundenZugriff.VertriebspartnerKundenZugriff>)Field<Telerik.WinControls.UI.RadGridView>(overview, "grdZugriffe").DataSource;
+            }
+            var vertretung = zugriffe.Single(zugriff => zugriff.VertriebspartnerKundenZugriffID == 85002);
+            Assert.Equal("VP200", vertretung.VertriebspartnerVPID);
+
+            string bemerkung = "Vertretung " + DateTime.Now.Ticks;
+            using (var edit = new Verwaltung.Formulare.DSGVO.VertriebspartnerKundenZugriff.VertriebspartnerKundenZugriffEditForm(vertretung, vertretung.FirmaID))
+            {
+                ClosingMessageBoxes(edit.Show);
+                Field<Control>(edit, "_bemerkung").Text = bemerkung;
+                Click(edit, "OK_Click");
+            }
+            Assert.Equal(bemerkung, new Verwaltung.Clients.DSGVO.VertriebspartnerKundenZugriffClient().GetVertriebspartnerKundenZugriff(10003).Single().Bemerkung);
+
+            using (var neu = new Verwaltung.Formulare.DSGVO.VertriebspartnerKundenZugriff.VertriebspartnerKundenZugriffEditForm(null, null))
+            {
+                ClosingMessageBoxes(neu.Show);
+                Assert.Equal(new[] { "Hinweis" }, ClosingMessageBoxes(() => Click(neu, "OK_Click")));
+            }
+        }
+
+        [Fact]
         public void ReleaseNotes_ASavedNoteIsListedUntilDeleted_AndAPublishedVersionIsNotOfferedAgain()
         {
             var verwaltung = lanneno.Data.ReleaseHandler.ReleaseSoftware.Verwaltung;
