@@ -72,6 +72,15 @@ COMMENT ON COLUMN tblProzess.Beschreibung IS 'Beschreibung';
 -- ID as Content_ID and stand at the tree's first level (FormularElementeBaum names the deeper levels with '.', which
 -- the tree does not follow).
 ALTER TABLE DSGVO_Formular ADD COLUMN IF NOT EXISTS FormName text GENERATED ALWAYS AS (Name) STORED;
+-- The form dialog (frmFormularEdit) reads the name's length from and writes a new form through the entity's table
+-- name tblFormulare; FormularElementeWorkflow stores a read element's parent as ParentElementId.
+CREATE VIEW tblFormulare AS SELECT ID, Name AS FormName FROM DSGVO_Formular;
+COMMENT ON COLUMN tblFormulare.FormName IS 'FormName';
+ALTER TABLE DSGVO_FormularElement ADD COLUMN IF NOT EXISTS ParentElementId integer;
+-- The contents of check boxes, radio buttons and selections (by an element's Content_ID) that a form's deletion removes.
+CREATE TABLE IF NOT EXISTS dsgvo_formularelement_checkbox (ID integer PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS dsgvo_formularelement_radiobutton (ID integer PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS dsgvo_formularelement_select (ID integer PRIMARY KEY);
 CREATE OR REPLACE VIEW vw_DSGVO_Formularelemente AS
     SELECT ID, Formular_ID AS FormularId, Formular_ID AS IDFormular, ElementName, ElementText, ParentID FROM DSGVO_FormularElement;
 CREATE TABLE IF NOT EXISTS DSGVOMitarbeiterEmails (ID integer PRIMARY KEY, Sichtbar integer NOT NULL DEFAULT 1,
