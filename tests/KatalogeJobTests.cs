@@ -119,6 +119,20 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void FormularEdit_RefusesAnEmptyOrAlreadyRegisteredFormName()
+        {
+            using (var edit = new Verwaltung.Formulare.DSGVO.FormularVerwaltung.frmFormularEdit(null))
+            {
+                ClosingMessageBoxes(edit.Show);
+                Assert.Equal(new[] { "Hinweis" }, ClosingMessageBoxes(() => Click(edit, "UxSave_Click")));
+                Field<Control>(edit, "UxFormName").Text = "DatenschutzCenterForm";
+                Assert.Equal(new[] { "Hinweis" }, ClosingMessageBoxes(() => Click(edit, "UxSave_Click")));
+                Assert.Null(edit.FormularName);
+            }
+            Assert.Equal(1, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM DSGVO_Formular WHERE Name = 'DatenschutzCenterForm'"));
+        }
+
+        [Fact]
         public void VertriebspartnerKundenZugriff_ListsTheAccesses_AndSavesAChangedRemark()
         {
             List<lanneno.Data.Entities.VPKundenZugriff.VertriebspartnerKundenZugriff> zugriffe;
