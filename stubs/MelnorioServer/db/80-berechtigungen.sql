@@ -35,15 +35,22 @@ INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1), (9, 80003) ON C
 
 -- Role assignments (015 UserRolle, UserGroupRolle, FachbereichRolle): the entities write their table names with
 -- their own key and IDRollen, the repositories' SQL reads IDRolle; both stand over the rights tables of 01-schema,
--- so an assignment changes what the user may do.
+-- so an assignment changes what the user may do. The permission window reads the roles themselves from these views
+-- (RollenZuweisungRepository.GetAssignedElements: "select * … group by"), so each row also carries its role's ID and
+-- descriptions (read-only columns; the views stay writable).
 ALTER TABLE tbl_UserRollen ADD COLUMN IF NOT EXISTS UserRollenID serial;
 ALTER TABLE tbl_UserGroupRollen ADD COLUMN IF NOT EXISTS UserGroupRollenID serial;
 ALTER TABLE tbl_FachbereichRollen ADD COLUMN IF NOT EXISTS FachbereichRolleID serial;
-CREATE VIEW tblUserRollen AS SELECT UserRollenID, IDUser, IDRolle, IDRolle AS IDRollen FROM tbl_UserRollen;
-CREATE VIEW tblUserGroupRollen AS SELECT UserGroupRollenID, IDUserGroup, IDUserGroup AS IDUserGruppe, IDRolle, IDRolle AS IDRollen
-    FROM tbl_UserGroupRollen;
-CREATE VIEW tblFachbereichRolle AS SELECT FachbereichRolleID, IDFachbereich, IDFachbereich AS FachbereichID, IDRolle, IDRolle AS IDRollen
-    FROM tbl_FachbereichRollen;
+CREATE VIEW tblUserRollen AS SELECT UserRollenID, IDUser, IDRolle, IDRolle AS IDRollen, IDRolle AS ID,
+    (SELECT r.Beschreibung FROM tbl_Rollen r WHERE r.ID = z.IDRolle) AS Beschreibung,
+    (SELECT r.LangBeschreibung FROM tbl_Rollen r WHERE r.ID = z.IDRolle) AS LangBeschreibung FROM tbl_UserRollen z;
+CREATE VIEW tblUserGroupRollen AS SELECT UserGroupRollenID, IDUserGroup, IDUserGroup AS IDUserGruppe, IDRolle, IDRolle AS IDRollen,
+    IDRolle AS ID, (SELECT r.Beschreibung FROM tbl_Rollen r WHERE r.ID = z.IDRolle) AS Beschreibung,
+    (SELECT r.LangBeschreibung FROM tbl_Rollen r WHERE r.ID = z.IDRolle) AS LangBeschreibung FROM tbl_UserGroupRollen z;
+CREATE VIEW tblFachbereichRolle AS SELECT FachbereichRolleID, IDFachbereich, IDFachbereich AS FachbereichID, IDRolle, IDRolle AS IDRollen,
+    IDRolle AS ID, (SELECT r.Beschreibung FROM tbl_Rollen r WHERE r.ID = z.IDRolle) AS Beschreibung,
+    (SELECT r.LangBeschreibung FROM tbl_Rollen r WHERE r.ID = z.IDRolle) AS LangBeschreibung FROM tbl_FachbereichRollen z;
+INSERT INTO tbl_UserRollen (IDUser, IDRolle) VALUES (9, 5);
 
 -- Departments (01-schema.sql); a deleted department is set inactive.
 INSERT INTO tblFachbereich (FachbereichID, Bezeichnung, KurzBezeichnung) VALUES (80001, 'Vertrieb Innendienst', 'VID'),
@@ -60,41 +67,62 @@ CREATE TABLE tblFormButton (FormButtonID serial PRIMARY KEY, FormName text, Butt
 COMMENT ON COLUMN tblFormButton.Button IS 'Button';
 COMMENT ON COLUMN tblFormButton.FormName IS 'FormName';
 CREATE VIEW FormButtonView AS SELECT FormButtonID, FormName, Button AS ButtonName, Button, Sort FROM tblFormButton;
--- UserID mirrors IDUser: the user's deletion (015 UserButtonRepository.Delete) names the assignment column UserID.
-CREATE TABLE tblUserButton (UserButtonID serial PRIMARY KEY, IDUser bigint, FormButtonID integer,
-    UserID bigint GENERATED ALWAYS AS (IDUser) STORED);
-CREATE VIEW UserButton AS SELECT UserButtonID, IDUser AS UserID, FormButtonID FROM tblUserButton;
-CREATE TABLE tblUserGroupButton (UserGroupButtonID serial PRIMARY KEY, IDUserGroup bigint, FormButtonID integer);
-CREATE VIEW UserGroupButton AS SELECT UserGroupButtonID, IDUserGroup AS UserGroupID, FormButtonID FROM tblUserGroupButton;
+-- The permission window's button tab (015 ButtonRepository) reads the owner under UserID, UserGroupID or FachbereichID
+-- and the button's FormName, ButtonName and Sort from the assignment itself (the user list asks its Button): the
+-- assignments are kept in tbl_* tables, and the entities' names are views over them carrying these read-only columns.
+CREATE TABLE tbl_UserButton (UserButtonID serial PRIMARY KEY, IDUser integer, FormButtonID integer);
+CREATE TABLE tbl_UserGroupButton (UserGroupButtonID serial PRIMARY KEY, IDUserGroup integer, FormButtonID integer);
+CREATE TABLE tbl_FachbereichButton (FachbereichButtonID serial PRIMARY KEY, FachbereichID integer, FormButtonID integer);
+CREATE VIEW tblUserButton AS SELECT UserButtonID, IDUser, IDUser AS UserID, FormButtonID,
+    (SELECT b.FormName FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS FormName,
+    (SELECT b.Button FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS ButtonName,
+    (SELECT b.Button FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS Button,
+    (SELECT b.Sort FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS Sort FROM tbl_UserButton z;
+CREATE VIEW tblUserGroupButton AS SELECT UserGroupButtonID, IDUserGroup, IDUserGroup AS UserGroupID, FormButtonID,
+    (SELECT b.FormName FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS FormName,
+    (SELECT b.Button FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS ButtonName,
+    (SELECT b.Sort FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS Sort FROM tbl_UserGroupButton z;
+CREATE VIEW tblFachbereichButton AS SELECT FachbereichButtonID, FachbereichID, FormButtonID,
+    (SELECT b.FormName FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS FormName,
+    (SELECT b.Button FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS ButtonName,
+    (SELECT b.Sort FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS Sort FROM tbl_FachbereichButton z;
+CREATE VIEW UserButton AS SELECT UserButtonID, UserID, FormButtonID FROM tblUserButton;
+CREATE VIEW UserGroupButton AS SELECT UserGroupButtonID, UserGroupID, FormButtonID FROM tblUserGroupButton;
 CREATE VIEW UserGruppeButton AS SELECT * FROM UserGroupButton;
-CREATE TABLE tblFachbereichButton (FachbereichButtonID serial PRIMARY KEY, FachbereichID integer, FormButtonID integer);
-CREATE VIEW FachbereichButton AS SELECT * FROM tblFachbereichButton;
+CREATE VIEW FachbereichButton AS SELECT FachbereichButtonID, FachbereichID, FormButtonID FROM tblFachbereichButton;
 INSERT INTO tblFormButton (FormButtonID, FormName, Button, Sort) VALUES (80001, 'frmFirma', 'btnSpeichern', 1),
     (80002, 'frmFirma', 'btnLoeschen', 2), (80003, 'frmStromAS', 'btnSpeichern', 1);
 SELECT setval(pg_get_serial_sequence('tblFormButton', 'formbuttonid'), 80010);
 INSERT INTO tblUserGroupButton (IDUserGroup, FormButtonID) VALUES (1, 80001), (2, 80001), (2, 80002), (2, 80003);
+INSERT INTO tblUserButton (IDUser, FormButtonID) VALUES (9, 80001), (9, 80002);
 
 -- Saved (extended) searches (015 AbfrageSpeziell: written as tblAbfrageSpeziell, read as tbl_ErweiterteSuche) and
--- their assignment to users, groups and departments (the entities' names and key columns beside the SQL's IDErwSu).
+-- their assignment to users, groups and departments (the entities' names and key columns beside the SQL's IDErwSu;
+-- the permission window reads the searches themselves from the assignment views, as with the roles above).
 CREATE TABLE tbl_ErweiterteSuche (ID bigserial PRIMARY KEY, Name text, Abfrage text, ParameterDefinition text, ANZEIGENAME text);
 CREATE VIEW tblAbfrageSpeziell AS SELECT * FROM tbl_ErweiterteSuche;
 CREATE TABLE tbl_ErweiterteSucheAbfrage (ID bigserial PRIMARY KEY, DatenquelleID bigint REFERENCES tbl_ErweiterteSuche ON DELETE CASCADE,
     TABELLE text, GROUPSTATEMENT text, ORDERSTATEMENT text);
 CREATE TABLE tbl_ErweiterteSucheBenutzer (ErweiterteSucheBenutzerID serial PRIMARY KEY, IDErwSu bigint, IDUser bigint);
-CREATE VIEW tblErweiterteSucheBenutzer AS SELECT ErweiterteSucheBenutzerID, IDErwSu, IDErwSu AS AbfrageID, IDUser, IDUser AS UserID
-    FROM tbl_ErweiterteSucheBenutzer;
+CREATE VIEW tblErweiterteSucheBenutzer AS SELECT ErweiterteSucheBenutzerID, IDErwSu, IDErwSu AS AbfrageID, IDUser, IDUser AS UserID,
+    IDErwSu AS ID, (SELECT e.Name FROM tbl_ErweiterteSuche e WHERE e.ID = z.IDErwSu) AS Name,
+    (SELECT e.Abfrage FROM tbl_ErweiterteSuche e WHERE e.ID = z.IDErwSu) AS Abfrage FROM tbl_ErweiterteSucheBenutzer z;
 CREATE TABLE tbl_ErweiterteSucheGruppe (ErweiterteSucheGruppeID serial PRIMARY KEY, IDErwSu bigint, IDUserGroup bigint);
-CREATE VIEW tblErweiterteSucheGruppen AS SELECT ErweiterteSucheGruppeID, IDErwSu, IDErwSu AS AbfrageID, IDUserGroup, IDUserGroup AS UserGroupID
-    FROM tbl_ErweiterteSucheGruppe;
+CREATE VIEW tblErweiterteSucheGruppen AS SELECT ErweiterteSucheGruppeID, IDErwSu, IDErwSu AS AbfrageID, IDUserGroup, IDUserGroup AS UserGroupID,
+    IDErwSu AS ID, (SELECT e.Name FROM tbl_ErweiterteSuche e WHERE e.ID = z.IDErwSu) AS Name,
+    (SELECT e.Abfrage FROM tbl_ErweiterteSuche e WHERE e.ID = z.IDErwSu) AS Abfrage FROM tbl_ErweiterteSucheGruppe z;
 CREATE TABLE tbl_ErweiterteSucheFachbereich (ErweiterteSucheFachbereichID serial PRIMARY KEY, IDErwSu bigint, IDFachbereich integer);
 CREATE VIEW tblErweiterteSucheFachbereich AS SELECT ErweiterteSucheFachbereichID, IDErwSu, IDErwSu AS AbfrageID, IDFachbereich,
-    IDFachbereich AS FachbereichID FROM tbl_ErweiterteSucheFachbereich;
+    IDFachbereich AS FachbereichID,
+    IDErwSu AS ID, (SELECT e.Name FROM tbl_ErweiterteSuche e WHERE e.ID = z.IDErwSu) AS Name,
+    (SELECT e.Abfrage FROM tbl_ErweiterteSuche e WHERE e.ID = z.IDErwSu) AS Abfrage FROM tbl_ErweiterteSucheFachbereich z;
 INSERT INTO tbl_ErweiterteSuche (ID, Name, Abfrage, ParameterDefinition, ANZEIGENAME) VALUES
     (80001, 'Kunden nach Ort', 'SELECT ID, Firma FROM Firmen WHERE Ort = @Ort', '@Ort text', 'Kunden nach Ort'),
     (80002, 'Kunden ohne Telefon', 'SELECT ID, Firma FROM Firmen WHERE Telefon IS NULL', NULL, 'Kunden ohne Telefon');
 SELECT setval(pg_get_serial_sequence('tbl_ErweiterteSuche', 'id'), 80010);
 INSERT INTO tbl_ErweiterteSucheAbfrage (DatenquelleID, TABELLE) VALUES (80001, 'Firmen'), (80002, 'Firmen');
 INSERT INTO tbl_ErweiterteSucheGruppe (IDErwSu, IDUserGroup) VALUES (80001, 1), (80001, 2), (80002, 2);
+INSERT INTO tbl_ErweiterteSucheBenutzer (IDErwSu, IDUser) VALUES (80001, 9), (80002, 7);
 
 -- Export rights on grids and the columns shown per user, group or department (015 DataGridExportRight,
 -- GridColumnAssignment); a deleted department or group loses its rows.
