@@ -60,6 +60,8 @@ INSERT INTO User_Fachbereiche VALUES (7, 80003);
 -- The user's department (UserRepository.IstFachbereichZugewiesen asks before a department is deleted).
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS IDFachbereich integer;
 UPDATE tblUser SET IDFachbereich = 80003 WHERE ID = 7;
+-- The user's company, which the rights transfer (RechteÜbertragenForm, UserRepository.Get) lists beside his name.
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Firma text;
 
 -- Buttons whose use is granted per user, group or department (015 FormButton and its assignments): the button list
 -- FormButtonView over tblFormButton; the assignment tables under both the entities' and the SQL's names.
