@@ -28,6 +28,7 @@ namespace Verwaltung
             this.btnAbbrechen.Size = new System.Drawing.Size(86, 24);
             this.btnAbbrechen.TabIndex = 21;
             this.btnAbbrechen.Text = "Abbrechen";
+            this.btnAbbrechen.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnAbbrechen.UseVisualStyleBackColor = true;
             // 
             // btnOK

@@ -20,6 +20,8 @@ public static class TSqlRewriter
     private static readonly Regex NoLock = new(@"(\bWITH\s*)?\(\s*(NOLOCK|READUNCOMMITTED)\s*\)", RegexOptions.IgnoreCase);
     private static readonly Regex DoubleDot = new(@"(\[[^\]]*\]|[A-Za-z_]\w*)\s*\.\s*\.\s*", RegexOptions.IgnoreCase);
     private static readonly Regex DbDbo = new(@"(\[[^\]]*\]|[A-Za-z_]\w*)\.(\[dbo\]|dbo)\.", RegexOptions.IgnoreCase);
+    // A table named database.schema.table after FROM or JOIN (016 frmKontaktart: eWMS.SystemKatalog.KE_KontaktArt) to schema.table.
+    private static readonly Regex ThreePart = new(@"\b(FROM|JOIN)(\s+)[A-Za-z_]\w*\.([A-Za-z_]\w*\.[A-Za-z_]\w*)\b", RegexOptions.IgnoreCase);
     private static readonly Regex Dbo = new(@"(?<![\w\].""])(\[dbo\]|dbo)\.", RegexOptions.IgnoreCase);
     private static readonly Regex Bracket = new(@"\[([^\]]*)\]");
     private static readonly Regex IsNull = new(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
@@ -137,6 +139,7 @@ public static class TSqlRewriter
         code = DoubleDot.Replace(code, "");
         code = DbDbo.Replace(code, "");
         code = Dbo.Replace(code, "");
+        code = ThreePart.Replace(code, "$1$2$3");
         code = Bracket.Replace(code, m => "\"" + m.Groups[1].Value.ToLowerInvariant() + "\"");
         code = IsNull.Replace(code, "COALESCE(");
         code = GetDate.Replace(code, "LOCALTIMESTAMP");

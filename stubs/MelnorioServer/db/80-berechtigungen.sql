@@ -162,3 +162,9 @@ SELECT u.ID, u.UserID, u.Vorname, u.Nachname, COALESCE(u.IDFachbereich, 0) AS Fa
     f.Bezeichnung AS Fachbereich
 FROM tblUser u LEFT JOIN Accounts a ON a.UserID = u.ID LEFT JOIN tblUserGroups g ON g.ID = a.UserGruppe
     LEFT JOIN tblFachbereich f ON f.FachbereichID = u.IDFachbereich;
+
+-- Contact types as frmKontaktart and the overview frmVerKontaktart read them (eWMS.SystemKatalog.KE_KontaktArt; the
+-- rewriter drops the database part of the name).
+CREATE SCHEMA IF NOT EXISTS SystemKatalog;
+CREATE TABLE SystemKatalog.KE_KontaktArt (ID_Art integer PRIMARY KEY, Bezeichnung text);
+INSERT INTO SystemKatalog.KE_KontaktArt VALUES (80001, 'Telefonat'), (80002, 'Besuch'), (80003, 'E-Mail'), (80004, 'Brief');
