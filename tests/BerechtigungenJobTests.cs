@@ -5,6 +5,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using lanneno.Data.Entities.Adresse;
 using lanneno.Data.Entities.Berechtigungen.Button;
+using lanneno.Data.Entities.Berechtigungen.ErweiterteSuche;
+using lanneno.Data.Entities.Berechtigungen.Rollen;
 using lanneno.Data.Entities.Fachbereich;
 using lanneno.Data.Entities.User;
 using lanneno.Data.User;
@@ -21,6 +23,7 @@ using Newtonsoft.Json;
 using Verwaltung;
 using Verwaltung.Clients.Adresse;
 using Verwaltung.Clients.Berechtigungen;
+using Verwaltung.Formulare.Berechtigungen;
 using Verwaltung.Formulare.Fachbereiche;
 using Verwaltung.Formulare.Gruppen;
 using Verwaltung.Services;
@@ -154,6 +157,54 @@ namespace Lanneno.Tests
                 Assert.Equal(new object[] { "80001", "80002" }, editors.Items.Cast<object>().ToArray());
                 editors.SelectedIndex = 0;
                 Assert.Equal(new object[] { "80101", "80102" }, Field<ListBox>(form, "SelectedPersListBox").Items.Cast<object>().ToArray());
+            }
+        }
+
+        [Fact]
+        public void Berechtigungszuweisung_ListsADepartmentsRolesAndSearches_AndSavesAButton()
+        {
+            SqlAccessor.Execute("DELETE FROM tblFachbereichButton WHERE FachbereichID = 80001 AND FormButtonID = 80003");
+            using (var form = new BerechtigungszuweisungForm(Suchbegriff.Fachbereiche, new List<long>(), new List<long>(), new List<int> { 80001 },
+                new List<int>(), new List<long>(), new List<int>(), Suchbegriff.Rolle))
+            {
+                ClosingMessageBoxes(form.Show);
+                Assert.Contains((List<Rolle>)Field<Telerik.WinControls.UI.RadGridView>(form, "gvRollenRechte").DataSource, rolle => rolle.Beschreibung == "Kanzlei");
+                var seiten = Field<Telerik.WinControls.UI.RadPageView>(form, "rpvBoxen");
+                seiten.SelectedPage = Field<Telerik.WinControls.UI.RadPageViewPage>(form, "rpvErwSuche");
+                Assert.Contains((List<AbfrageSpeziell>)Field<Telerik.WinControls.UI.RadGridView>(form, "gvErweiterteSuchenRechte").DataSource, abfrage => abfrage.Name == "Kunden nach Ort");
+                seiten.SelectedPage = Field<Telerik.WinControls.UI.RadPageViewPage>(form, "rpvButtonRechte");
+                Field<Telerik.WinControls.UI.RadGridView>(form, "gvButtons").Rows.Single(row => ((FormButton)row.DataBoundItem).FormButtonID == 80003).IsCurrent = true;
+                ClosingMessageBoxes(() => Click(form, "btnLowerAssign_Click"));
+                ClosingMessageBoxes(() => Click(form, "btnAccept_Click"));
+            }
+            Assert.Equal(1, SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM tblFachbereichButton WHERE FachbereichID = 80001 AND FormButtonID = 80003"));
+        }
+
+        [Fact]
+        public void RechteUebertragen_RefusesTheSameUser_AndCopiesTheRolesToAnother()
+        {
+            using (var form = new RechteÜbertragenForm())
+            {
+                ClosingMessageBoxes(form.Show);
+                var von = Field<Telerik.WinControls.UI.RadGridView>(form, "grdVon");
+                var nach = Field<Telerik.WinControls.UI.RadGridView>(form, "grdNach");
+                von.Rows.First(row => Convert.ToInt64(row.Cells["ID"].Value) == 9).IsCurrent = true;
+                nach.Rows.First(row => Convert.ToInt64(row.Cells["ID"].Value) == 9).IsCurrent = true;
+                Assert.Equal(new[] { "Hinweis" }, ClosingMessageBoxes(() => Click(form, "btnOk_Click")));
+                nach.Rows.First(row => Convert.ToInt64(row.Cells["ID"].Value) == 60002).IsCurrent = true;
+                ClosingMessageBoxes(() => Click(form, "btnOk_Click"));
+            }
+            Assert.Equal(1, SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM tblUserRollen WHERE IDUser = 60002 AND IDRolle = 5"));
+        }
+
+        [Fact]
+        public void VerKontaktart_ListsTheContactTypes_AsFrmKontaktartReadsThem()
+        {
+            using (var form = new frmVerKontaktart())
+            {
+                ClosingMessageBoxes(form.Show);
+                var rows = ((System.Data.DataTable)Field<Telerik.WinControls.UI.RadGridView>(form, "grdKontaktarten").DataSource).Rows.Cast<System.Data.DataRow>();
+                Assert.Equal(new[] { "Telefonat", "Besuch", "E-Mail", "Brief" }, rows.Select(row => (string)row["Anzeige"]).ToArray());
             }
         }
 

@@ -51,6 +51,7 @@ CREATE VIEW tblFachbereichRolle AS SELECT FachbereichRolleID, IDFachbereich, IDF
     IDRolle AS ID, (SELECT r.Beschreibung FROM tbl_Rollen r WHERE r.ID = z.IDRolle) AS Beschreibung,
     (SELECT r.LangBeschreibung FROM tbl_Rollen r WHERE r.ID = z.IDRolle) AS LangBeschreibung FROM tbl_FachbereichRollen z;
 INSERT INTO tbl_UserRollen (IDUser, IDRolle) VALUES (9, 5);
+INSERT INTO tbl_FachbereichRollen (IDFachbereich, IDRolle) VALUES (80001, 5);
 
 -- Departments (01-schema.sql); a deleted department is set inactive.
 INSERT INTO tblFachbereich (FachbereichID, Bezeichnung, KurzBezeichnung) VALUES (80001, 'Vertrieb Innendienst', 'VID'),
@@ -97,6 +98,7 @@ INSERT INTO tblFormButton (FormButtonID, FormName, Button, Sort) VALUES (80001, 
 SELECT setval(pg_get_serial_sequence('tblFormButton', 'formbuttonid'), 80010);
 INSERT INTO tblUserGroupButton (IDUserGroup, FormButtonID) VALUES (1, 80001), (2, 80001), (2, 80002), (2, 80003);
 INSERT INTO tblUserButton (IDUser, FormButtonID) VALUES (9, 80001), (9, 80002);
+INSERT INTO tblFachbereichButton (FachbereichID, FormButtonID) VALUES (80001, 80001);
 
 -- Saved (extended) searches (015 AbfrageSpeziell: written as tblAbfrageSpeziell, read as tbl_ErweiterteSuche) and
 -- their assignment to users, groups and departments (the entities' names and key columns beside the SQL's IDErwSu;
@@ -125,6 +127,7 @@ SELECT setval(pg_get_serial_sequence('tbl_ErweiterteSuche', 'id'), 80010);
 INSERT INTO tbl_ErweiterteSucheAbfrage (DatenquelleID, TABELLE) VALUES (80001, 'Firmen'), (80002, 'Firmen');
 INSERT INTO tbl_ErweiterteSucheGruppe (IDErwSu, IDUserGroup) VALUES (80001, 1), (80001, 2), (80002, 2);
 INSERT INTO tbl_ErweiterteSucheBenutzer (IDErwSu, IDUser) VALUES (80001, 9), (80002, 7);
+INSERT INTO tbl_ErweiterteSucheFachbereich (IDErwSu, IDFachbereich) VALUES (80001, 80001);
 
 -- Export rights on grids and the columns shown per user, group or department (015 DataGridExportRight,
 -- GridColumnAssignment); a deleted department or group loses its rows.
