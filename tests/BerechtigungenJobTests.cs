@@ -181,6 +181,19 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void Berechtigungsuebersicht_ARolesHoldersAreListed()
+        {
+            using (var form = new frmBerechtigungsuebersicht())
+            {
+                ClosingMessageBoxes(form.Show);
+                Field<Telerik.WinControls.UI.RadPageView>(form, "rpvAuswahl").SelectedIndex = 4;
+                Field<Telerik.WinControls.UI.RadPageView>(form, "rpvDetails").SelectedIndex = 1;
+                Field<Telerik.WinControls.UI.RadGridView>(form, "gvRollen").Rows.Single(row => ((Rolle)row.DataBoundItem).ID == 5).IsCurrent = true;
+                Assert.Equal(new long[] { 2 }, ((List<UserGroupsEntity>)Field<Telerik.WinControls.UI.RadGridView>(form, "gvDetailGruppen").DataSource).Select(gruppe => gruppe.ID).ToArray());
+            }
+        }
+
+        [Fact]
         public void RechteUebertragen_RefusesTheSameUser_AndCopiesTheRolesToAnother()
         {
             using (var form = new RechteÜbertragenForm())

@@ -80,6 +80,7 @@ CREATE VIEW tblUserButton AS SELECT UserButtonID, IDUser, IDUser AS UserID, Form
     (SELECT b.FormName FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS FormName,
     (SELECT b.Button FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS ButtonName,
     (SELECT b.Button FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS Button,
+    (SELECT b.FormName FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS Formular,
     (SELECT b.Sort FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS Sort FROM tbl_UserButton z;
 CREATE VIEW tblUserGroupButton AS SELECT UserGroupButtonID, IDUserGroup, IDUserGroup AS UserGroupID, FormButtonID,
     (SELECT b.FormName FROM tblFormButton b WHERE b.FormButtonID = z.FormButtonID) AS FormName,
@@ -92,7 +93,7 @@ CREATE VIEW tblFachbereichButton AS SELECT FachbereichButtonID, FachbereichID, F
 CREATE VIEW UserButton AS SELECT UserButtonID, UserID, FormButtonID FROM tblUserButton;
 CREATE VIEW UserGroupButton AS SELECT UserGroupButtonID, UserGroupID, FormButtonID FROM tblUserGroupButton;
 CREATE VIEW UserGruppeButton AS SELECT * FROM UserGroupButton;
-CREATE VIEW FachbereichButton AS SELECT FachbereichButtonID, FachbereichID, FormButtonID FROM tblFachbereichButton;
+CREATE VIEW FachbereichButton AS SELECT FachbereichButtonID, FachbereichID, FormButtonID, FormButtonID AS ButtonId FROM tblFachbereichButton;
 INSERT INTO tblFormButton (FormButtonID, FormName, Button, Sort) VALUES (80001, 'frmFirma', 'btnSpeichern', 1),
     (80002, 'frmFirma', 'btnLoeschen', 2), (80003, 'frmStromAS', 'btnSpeichern', 1);
 SELECT setval(pg_get_serial_sequence('tblFormButton', 'formbuttonid'), 80010);
@@ -171,3 +172,17 @@ FROM tblUser u LEFT JOIN Accounts a ON a.UserID = u.ID LEFT JOIN tblUserGroups g
 CREATE SCHEMA IF NOT EXISTS SystemKatalog;
 CREATE TABLE SystemKatalog.KE_KontaktArt (ID_Art integer PRIMARY KEY, Bezeichnung text);
 INSERT INTO SystemKatalog.KE_KontaktArt VALUES (80001, 'Telefonat'), (80002, 'Besuch'), (80003, 'E-Mail'), (80004, 'Brief');
+
+-- The permission overview (frmBerechtigungsuebersicht through ReiterBerechtigungsuebersichtWorkflow) asks who holds a
+-- button, role or saved search under other names (015 UserGroupsRepository, FachbereichRepository): views over the
+-- assignments above. A form is numbered by its name (FormDefinition), a button keeps its FormButtonID.
+CREATE VIEW FormSystemPermission AS SELECT g.IDUserGroup AS UserGroupsID, 1 AS Visible, b.Button AS Component, b.FormName AS ObjectName
+    FROM tbl_UserGroupButton g JOIN tblFormButton b ON b.FormButtonID = g.FormButtonID;
+CREATE VIEW FormDefinition AS SELECT DISTINCT dense_rank() OVER (ORDER BY FormName) AS Id, FormName AS Name FROM tblFormButton;
+CREATE VIEW Button AS SELECT b.FormButtonID AS Id, d.Id AS FormId, b.Button AS Name FROM tblFormButton b JOIN FormDefinition d ON d.Name = b.FormName;
+CREATE VIEW BerechtigungsgruppeButton AS SELECT FormButtonID AS Id, Button AS ButtonName, FormName AS Formname, 0 AS und FROM tblFormButton;
+CREATE VIEW BerechtigungsgruppeUserErweitert AS SELECT ID AS Id, Beschreibung FROM tbl_Rollen;
+CREATE VIEW FachbereichRolleZuweisung AS SELECT IDFachbereich AS FachbereichId, IDRolle AS RollenId FROM tbl_FachbereichRollen;
+CREATE VIEW RollenUserGroups AS SELECT IDUserGroup AS UserGroupsID, IDRolle AS RollenPosID FROM tbl_UserGroupRollen;
+CREATE VIEW FachbereichErweiterteSuchen AS SELECT IDFachbereich AS FachbereichId, IDErwSu AS AbfrageId FROM tbl_ErweiterteSucheFachbereich;
+CREATE VIEW ProtectedSearchUserGroups AS SELECT IDUserGroup AS UserGroupsID, IDErwSu AS DatenimportProtectedSearchID FROM tbl_ErweiterteSucheGruppe;
