@@ -7,7 +7,8 @@ namespace Verwaltung
     /// <summary>
     /// Opened by frmMain's menu item tsmGeschäftspartner. No file of the source holds this form: it shows the orphan
     /// partner overview GeschaeftspartnerGeschaeftspartnerUebersichtControl (all partners; a double-click opens
-    /// GeschaeftspartnerEditForm), as the other overview windows do.
+    /// GeschaeftspartnerEditForm), as the other overview windows do; the list is read again when a partner was saved
+    /// (GlobalEvents.GeschaeftspartnerAktualisieren).
     /// </summary>
     public class GeschaeftspartnerUebersichtForm : Form
     {
@@ -23,10 +24,17 @@ namespace Verwaltung
         {
             Cursor.Current = Cursors.WaitCursor;
             geschaeftspartnerUebersicht.Init();
+            lanneno.Events.GlobalEvents.GeschaeftspartnerAktualisieren += GlobalEvents_GeschaeftspartnerAktualisieren;
+        }
+
+        private void GlobalEvents_GeschaeftspartnerAktualisieren(object sender, System.EventArgs e)
+        {
+            geschaeftspartnerUebersicht.Init();
         }
 
         protected override void Dispose(bool disposing)
         {
+            lanneno.Events.GlobalEvents.GeschaeftspartnerAktualisieren -= GlobalEvents_GeschaeftspartnerAktualisieren;
             if (disposing && components != null)
                 components.Dispose();
             base.Dispose(disposing);

@@ -49,14 +49,15 @@ public static class KooperationRoutes
             Save(database, "tblSonderkonditionenProvision", "SonderkonditionenProvisionID", entity));
 
         // The columns of a table with their sizes (015 TableSchema), under the names the table was written with (the
-        // column's comment where it keeps that name, as in db/80-berechtigungen.sql).
+        // column's comment where it keeps that name, as in db/80-berechtigungen.sql); an entity's full class name
+        // (lanneno.Data.Entities.Geschaeftspartner.PrivatkundeStammdaten) names the table of its last part.
         app.MapGet("/api/TableSchema/GetSchema", (string tablename, Database database) => new
         {
             TableName = tablename,
             ColumnSchemas = EntityRows.List(database.Query("SELECT coalesce(col_description(lower($1)::regclass, c.ordinal_position::integer), c.column_name) AS ColumnName, c.character_maximum_length AS CharacterMaxLength, "
                 + "current_database() AS DatabaseCatalog, c.is_nullable = 'YES' AS IsNullable, c.numeric_precision AS NumericPrecision, "
                 + "c.numeric_scale AS NumericScale, c.ordinal_position AS OrdinalPosition, $1 AS TableName FROM information_schema.columns c "
-                + "WHERE c.table_name = lower($1) AND c.table_schema = 'public' ORDER BY c.ordinal_position", tablename ?? ""))
+                + "WHERE c.table_name = lower($1) AND c.table_schema = 'public' ORDER BY c.ordinal_position", tablename?.Split('.')[^1] ?? ""))
         });
 
         // The users assigned to the contract for one product (1 power, 2 gas; none for another product), and their change.

@@ -138,6 +138,7 @@ app.MapVerwaltung();
 app.MapKooperation();
 app.MapKontakte();
 app.MapSession();
+app.MapBenutzer();
 app.Run();
 
 record ZuordnungsRequest(IEnumerable<long> ZuweisendeIDs, int SonderkonditionID, int ProduktID);

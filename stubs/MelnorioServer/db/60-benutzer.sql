@@ -214,6 +214,25 @@ INSERT INTO tblGeschaeftspartner (GeschaeftspartnerID, GeschaeftspartnerName, Ku
     (60002, 'Clever Metallbau GmbH', 1, '2025-06-01', '2099-12-31', 'Elbchaussee', '7', '22763', 'Hamburg', 'Deutschland', 'D', NULL, NULL, 7, 7),
     (60003, 'Dora Datei', 2, '2026-01-01', '2099-12-31', 'Holstenstraße', '3', '24103', 'Kiel', 'Deutschland', 'D', NULL, NULL, 1, 1);
 SELECT setval(pg_get_serial_sequence('tblgeschaeftspartner', 'geschaeftspartnerid'), 60100);
+-- A partner's master data by customer type (002 GewerbekundeStammdaten: the name; PrivatkundeStammdaten: salutation,
+-- first and last name, which make up the private partner's GeschaeftspartnerName). The edit form sizes its fields by
+-- these tables' columns (REST TableSchema_GetSchema, under the names the comments keep). Lengths chosen here.
+CREATE TABLE IF NOT EXISTS GewerbekundeStammdaten (GeschaeftspartnerID integer PRIMARY KEY REFERENCES tblGeschaeftspartner ON DELETE CASCADE,
+    GeschaeftspartnerName varchar(100) NOT NULL);
+CREATE TABLE IF NOT EXISTS PrivatkundeStammdaten (GeschaeftspartnerID integer PRIMARY KEY REFERENCES tblGeschaeftspartner ON DELETE CASCADE,
+    AnredeID integer, Vorname varchar(50), Nachname varchar(50));
+COMMENT ON COLUMN GewerbekundeStammdaten.GeschaeftspartnerID IS 'GeschaeftspartnerID';
+COMMENT ON COLUMN GewerbekundeStammdaten.GeschaeftspartnerName IS 'GeschaeftspartnerName';
+COMMENT ON COLUMN PrivatkundeStammdaten.GeschaeftspartnerID IS 'GeschaeftspartnerID';
+COMMENT ON COLUMN PrivatkundeStammdaten.AnredeID IS 'AnredeID';
+COMMENT ON COLUMN PrivatkundeStammdaten.Vorname IS 'Vorname';
+COMMENT ON COLUMN PrivatkundeStammdaten.Nachname IS 'Nachname';
+INSERT INTO GewerbekundeStammdaten VALUES (60001, 'Bäckerei Beispiel Holding'), (60002, 'Clever Metallbau GmbH');
+INSERT INTO PrivatkundeStammdaten VALUES (60003, 2, 'Dora', 'Datei');
+-- The partner's edit form sizes its address fields by the columns of tblDienstleisterIdentAdresse (20-kunden.sql; SOAP
+-- GetDienstleisterIdentAdresseTableSchema), each of which must have a length. Lengths chosen here.
+ALTER TABLE tblDienstleisterIdentAdresse ALTER COLUMN Strasse TYPE varchar(100), ALTER COLUMN HausNummer TYPE varchar(10),
+    ALTER COLUMN HausNummerZusatz TYPE varchar(10), ALTER COLUMN AdressZusatz TYPE varchar(100);
 
 -- The API keys of users (015 UserApiKeyRepository.DeleteUser: UserApiKey by UserId), removed with the user.
 CREATE TABLE IF NOT EXISTS UserApiKey (UserApiKeyID serial PRIMARY KEY, UserId bigint NOT NULL, ApiKey text NOT NULL,

@@ -115,7 +115,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Stammdaten
             // keine is left out, so it cannot be selected.
             AnredeLannenoRadDropDownList.DataSource = enumAnrede.NULL.ToDataTableExcept(new System.Collections.Generic.List<string>() { enumAnrede.NULL.ToString() });
             AnredeLannenoRadDropDownList.DisplayMember = "Description";
-            AnredeLannenoRadDropDownList.ValueMember = "Value";
+            AnredeLannenoRadDropDownList.ValueMember = "ID";
         }
         void SetInputMaxLength()
         {

@@ -183,7 +183,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Stammdaten
         {
             KundenTypLannenoRadDropDownList.DataSource = enumKundentyp.Invalid.ToDataTableExcept(new System.Collections.Generic.List<string>() { enumKundentyp.Invalid.ToString() });
             KundenTypLannenoRadDropDownList.DisplayMember = "Description";
-            KundenTypLannenoRadDropDownList.ValueMember = "Value";
+            KundenTypLannenoRadDropDownList.ValueMember = "ID";
         }
     }
 }
