@@ -155,6 +155,8 @@ namespace lanneno.Data.Kontakt
             public tblStatusDataTable()
             {
                 this.TableName = "tblStatus";
+                this.Columns.Add(new DataColumn("ID", typeof(long)));
+                this.Columns.Add(new DataColumn("Status", typeof(string)));
             }
 
             public tblStatusRow this[int index] => (tblStatusRow)this.Rows[index];
