@@ -53,7 +53,7 @@ namespace Verwaltung
 
         private void SetComboWerte()
         {
-            ddlTion.SetDataSourceAndResetSelectedValue( EnumExtensions.ToDataTable(UserBerichtUmsatz.Zusammenfassung), "Beschreibung", "ID");
+            ddlTion.SetDataSourceAndResetSelectedValue( EnumExtensions.ToDataTable(UserBerichtUmsatz.Zusammenfassung), "Description", "ID");
 
             List<UserGroupsEntity> userGroup = _userGroupsService.Get(2, 7, 8, 14, 17, 18);
 

@@ -263,3 +263,14 @@ INSERT INTO ff VALUES ('FS-60001', 'a6f0c1d2-0001-4c3e-9a11-000000060001', 60001
     ('FS-60002', 'a6f0c1d2-0002-4c3e-9a11-000000060002', 60002, 60002, 60002, '[1,2]', 'Vertriebspartner Süd', 'Sven', 'Süd', 60002,
         '2027-01-31', NULL, NULL);
 INSERT INTO fs.request VALUES ('fs-60001', 'Abgeschlossen', 0), ('FS-60002', 'Offen', 0), ('FS-69999', 'Test', 1);
+
+-- J66 contacts per user (016 frmUserBericht): the report's work tables, emptied and filled on each search (positions
+-- per group and month, their sums per description, the orders per user). Types chosen here.
+CREATE TABLE IF NOT EXISTS SystemintUBPosition (ID serial PRIMARY KEY, DTAbrechnungszeitraumVon timestamp, DTAbrechnungszeitraumBis timestamp,
+    Beschreibung text, Beschriftung text, GroupTyp integer, DTGewaehltVon timestamp, DTGewaehltBis timestamp, Anzahl numeric,
+    Nettopreis1 numeric, Nettopreis2 numeric, Nettopreis3 numeric, NettopreisVorVonKonditionen numeric, NettopreisInkVonKonditionen numeric,
+    Nettowert1 numeric, Nettowert2 numeric, Nettowert3 numeric, NettowertVorVonKonditionen numeric, NettowertInkVonKonditionen numeric,
+    Bruttopreis1 numeric, Bruttopreis2 numeric, Bruttopreis3 numeric, BruttopreisVorVonKonditionen numeric, BruttopreisInkVonKonditionen numeric,
+    Bruttowert1 numeric, Bruttowert2 numeric, Bruttowert3 numeric, BruttowertVorVonKonditionen numeric, BruttowertInkVonKonditionen numeric);
+CREATE TABLE IF NOT EXISTS SystemintUBGruppe (ID serial PRIMARY KEY, Beschreibung text, Anzahl numeric, Nettopreis numeric, GroupTyp integer);
+CREATE TABLE IF NOT EXISTS UBAuftraege (ID serial PRIMARY KEY, AnzAuftraege bigint, CustomerGroupsID integer, Beschreibung text, UserID bigint);
