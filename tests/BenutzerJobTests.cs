@@ -22,7 +22,8 @@ using static Lanneno.Tests.BerechtigungenJobTests;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The user jobs (issue 23: campaigns, framework-contract users, credit notes, address sources) through their
+    /// The user jobs (issue 23: campaigns, framework-contract users, credit notes, address sources, business partners,
+    /// FirstSale upload) through their
     /// windows against the running stand-in and its seed rows (db/60-benutzer.sql), signed in as mmuster.
     /// </summary>
     [Collection("Verwaltung.ServerConnection")]
@@ -132,6 +133,45 @@ namespace Lanneno.Tests
 
             Assert.Equal(0, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM tblUser WHERE ID = 60999"));
             Assert.Equal(0, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM tblUserButton WHERE IDUser = 60999"));
+        }
+
+        [Fact]
+        public void GeschaeftspartnerEdit_RefusesAPrivatePartnerWithoutFirstName_AndSavesTheNewName()
+        {
+            try
+            {
+                using (var form = new Verwaltung.Formulare.Geschaeftspartner.GeschaeftspartnerEditForm(60003))
+                {
+                    ClosingMessageBoxes(form.Show);
+                    var vorname = Field<RadTextBox>(Field<Control>(Field<Control>(form, "stammdatenControlLANNENORdl1"), "PrivatkundeStammdatenControl"), "VornameRadTextBox");
+                    Assert.Equal("Dora", vorname.Text);
+
+                    vorname.Text = "";
+                    Assert.Equal(new[] { "Hinweis" }, ClosingMessageBoxes(() => Click(form, "buOK_Click")));
+                    Assert.Equal("Dora Datei", lanneno.SQL.SqlAccessor.GetValue<string>("SELECT GeschaeftspartnerName FROM tblGeschaeftspartner WHERE GeschaeftspartnerID = 60003"));
+
+                    vorname.Text = "Doris";
+                    Assert.Empty(ClosingMessageBoxes(() => Click(form, "buOK_Click")));
+                    Assert.Equal("Doris Datei", lanneno.SQL.SqlAccessor.GetValue<string>("SELECT GeschaeftspartnerName FROM tblGeschaeftspartner WHERE GeschaeftspartnerID = 60003"));
+                }
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("UPDATE tblGeschaeftspartner SET GeschaeftspartnerName = 'Dora Datei' WHERE GeschaeftspartnerID = 60003");
+                lanneno.SQL.SqlAccessor.Execute("UPDATE PrivatkundeStammdaten SET Vorname = 'Dora' WHERE GeschaeftspartnerID = 60003");
+            }
+        }
+
+        [Fact]
+        public void UploadFirstSaleDocuments_ReadsTheFormsWithOneRowPerContractType()
+        {
+            using (var form = new frmUploadFirstSaleDocuments())
+            {
+                var formulare = Field<lanneno.Data.Firstsale.FirstSaleAnschreiben.FirstSaleAnschreibenDs>(form, "firstSaleAnschreibenDs").FirstSaleAnschreiben_View_FormsAndContracts;
+
+                Assert.Equal(new[] { "1", "1", "2" }, formulare.Rows.Cast<DataRow>().Select(row => row["vertragsart"].ToString()).OrderBy(x => x).ToArray());
+                Assert.Equal("Abgeschlossen", formulare.Rows.Cast<DataRow>().First(row => row["Kundennr"].ToString() == "K-60001")["stateFs"]);
+            }
         }
     }
 }

@@ -229,6 +229,8 @@ COMMENT ON COLUMN PrivatkundeStammdaten.Vorname IS 'Vorname';
 COMMENT ON COLUMN PrivatkundeStammdaten.Nachname IS 'Nachname';
 INSERT INTO GewerbekundeStammdaten VALUES (60001, 'Bäckerei Beispiel Holding'), (60002, 'Clever Metallbau GmbH');
 INSERT INTO PrivatkundeStammdaten VALUES (60003, 2, 'Dora', 'Datei');
+-- The towns of the partners' postal codes (DHLOrte, 20-kunden.sql), which the address control offers and checks.
+INSERT INTO DHLOrte (ID, PLZ, Ort, IDALORT) VALUES (60001, '24103', 'Kiel', '60001'), (60002, '22763', 'Hamburg', '60002') ON CONFLICT DO NOTHING;
 -- The partner's edit form sizes its address fields by the columns of tblDienstleisterIdentAdresse (20-kunden.sql; SOAP
 -- GetDienstleisterIdentAdresseTableSchema), each of which must have a length. Lengths chosen here.
 ALTER TABLE tblDienstleisterIdentAdresse ALTER COLUMN Strasse TYPE varchar(100), ALTER COLUMN HausNummer TYPE varchar(10),

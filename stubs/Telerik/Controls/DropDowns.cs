@@ -333,7 +333,12 @@ namespace Telerik.WinControls.UI
             get => DataSource != null ? base.SelectedValue : SelectedItem?.Value;
             set
             {
-                if (DataSource != null && string.IsNullOrEmpty(ValueMember))
+                if (value == null)
+                {
+                    // No value selects no item (Telerik selects none; Mono's list throws).
+                    SelectedIndex = -1;
+                }
+                else if (DataSource != null && string.IsNullOrEmpty(ValueMember))
                 {
                     // Without a value member an item is its own value (Telerik selects the equal item; Mono's list throws).
                     SelectedIndex = base.Items.IndexOf(value);
