@@ -214,8 +214,65 @@ INSERT INTO tblGeschaeftspartner (GeschaeftspartnerID, GeschaeftspartnerName, Ku
     (60002, 'Clever Metallbau GmbH', 1, '2025-06-01', '2099-12-31', 'Elbchaussee', '7', '22763', 'Hamburg', 'Deutschland', 'D', NULL, NULL, 7, 7),
     (60003, 'Dora Datei', 2, '2026-01-01', '2099-12-31', 'Holstenstraße', '3', '24103', 'Kiel', 'Deutschland', 'D', NULL, NULL, 1, 1);
 SELECT setval(pg_get_serial_sequence('tblgeschaeftspartner', 'geschaeftspartnerid'), 60100);
+-- A partner's master data by customer type (002 GewerbekundeStammdaten: the name; PrivatkundeStammdaten: salutation,
+-- first and last name, which make up the private partner's GeschaeftspartnerName). The edit form sizes its fields by
+-- these tables' columns (REST TableSchema_GetSchema, under the names the comments keep). Lengths chosen here.
+CREATE TABLE IF NOT EXISTS GewerbekundeStammdaten (GeschaeftspartnerID integer PRIMARY KEY REFERENCES tblGeschaeftspartner ON DELETE CASCADE,
+    GeschaeftspartnerName varchar(100) NOT NULL);
+CREATE TABLE IF NOT EXISTS PrivatkundeStammdaten (GeschaeftspartnerID integer PRIMARY KEY REFERENCES tblGeschaeftspartner ON DELETE CASCADE,
+    AnredeID integer, Vorname varchar(50), Nachname varchar(50));
+COMMENT ON COLUMN GewerbekundeStammdaten.GeschaeftspartnerID IS 'GeschaeftspartnerID';
+COMMENT ON COLUMN GewerbekundeStammdaten.GeschaeftspartnerName IS 'GeschaeftspartnerName';
+COMMENT ON COLUMN PrivatkundeStammdaten.GeschaeftspartnerID IS 'GeschaeftspartnerID';
+COMMENT ON COLUMN PrivatkundeStammdaten.AnredeID IS 'AnredeID';
+COMMENT ON COLUMN PrivatkundeStammdaten.Vorname IS 'Vorname';
+COMMENT ON COLUMN PrivatkundeStammdaten.Nachname IS 'Nachname';
+INSERT INTO GewerbekundeStammdaten VALUES (60001, 'Bäckerei Beispiel Holding'), (60002, 'Clever Metallbau GmbH');
+INSERT INTO PrivatkundeStammdaten VALUES (60003, 2, 'Dora', 'Datei');
+-- The towns of the partners' postal codes (DHLOrte, 20-kunden.sql), which the address control offers and checks.
+INSERT INTO DHLOrte (ID, PLZ, Ort, IDALORT) VALUES (60001, '24103', 'Kiel', '60001'), (60002, '22763', 'Hamburg', '60002') ON CONFLICT DO NOTHING;
+-- The partner's edit form sizes its address fields by the columns of tblDienstleisterIdentAdresse (20-kunden.sql; SOAP
+-- GetDienstleisterIdentAdresseTableSchema), each of which must have a length. Lengths chosen here.
+ALTER TABLE tblDienstleisterIdentAdresse ALTER COLUMN Strasse TYPE varchar(100), ALTER COLUMN HausNummer TYPE varchar(10),
+    ALTER COLUMN HausNummerZusatz TYPE varchar(10), ALTER COLUMN AdressZusatz TYPE varchar(100);
 
 -- The API keys of users (015 UserApiKeyRepository.DeleteUser: UserApiKey by UserId), removed with the user.
 CREATE TABLE IF NOT EXISTS UserApiKey (UserApiKeyID serial PRIMARY KEY, UserId bigint NOT NULL, ApiKey text NOT NULL,
     AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP);
 INSERT INTO UserApiKey (UserId, ApiKey) VALUES (60009, 'key-60009-a'), (60001, 'key-60001-a');
+
+-- J51 FirstSale upload (016 frmUploadFirstSaleDocuments): the FirstSale forms with their contracts that
+-- 015 FirstSaleAnschreibenDbHandler reads under the names its SQL gives: the forms (ff), their customers (k) and
+-- customer contacts (kundenkontakt), the contract types a form's VertragsartJson names (VertragsartLookup), the contact
+-- persons (KundenansprechpartnerBase) and the FirstSale requests' flow state (fs.request; test requests left out).
+-- The SQL compares under SQL Server's case-insensitive collation, given here by that name.
+CREATE COLLATION IF NOT EXISTS sql_latin1_general_cp1_ci_as (provider = icu, locale = 'und-u-ks-level2', deterministic = false);
+CREATE TABLE IF NOT EXISTS k (ID bigint PRIMARY KEY, Firma text);
+CREATE TABLE IF NOT EXISTS kundenkontakt (ID bigint PRIMARY KEY, Kundennr text);
+CREATE TABLE IF NOT EXISTS VertragsartLookup (id integer PRIMARY KEY, VertragsartID integer NOT NULL);
+CREATE TABLE IF NOT EXISTS KundenansprechpartnerBase (AnspID bigint PRIMARY KEY, Nachname text, Vorname text);
+CREATE TABLE IF NOT EXISTS ff (FirstSaleFormularID text PRIMARY KEY, FirstSaleFormularIDGuid text NOT NULL, KundeID bigint, KundenkontaktID bigint,
+    AnspID bigint, VertragsartJson text, Calfosname text, Vorname text, Nachname text, AWMitarbeiterID bigint, AbschlussFrist timestamp,
+    GlasFaserWochen integer, Geb timestamp);
+CREATE SCHEMA IF NOT EXISTS fs;
+CREATE TABLE IF NOT EXISTS fs.request (RequestID text PRIMARY KEY, FlowState text, IsTest integer NOT NULL DEFAULT 0);
+INSERT INTO k VALUES (60001, 'Bäckerei Beispiel'), (60002, 'Clever Metallbau');
+INSERT INTO kundenkontakt VALUES (60001, 'K-60001'), (60002, 'K-60002');
+INSERT INTO VertragsartLookup VALUES (1, 1), (2, 2);
+INSERT INTO KundenansprechpartnerBase VALUES (60001, 'Beispiel', 'Berta'), (60002, 'Clever', 'Carl');
+INSERT INTO ff VALUES ('FS-60001', 'a6f0c1d2-0001-4c3e-9a11-000000060001', 60001, 60001, 60001, '[1]', 'Vertriebspartner Nord', 'Nina', 'Nord', 60001,
+        '2026-12-31', 6, '1980-05-01'),
+    ('FS-60002', 'a6f0c1d2-0002-4c3e-9a11-000000060002', 60002, 60002, 60002, '[1,2]', 'Vertriebspartner Süd', 'Sven', 'Süd', 60002,
+        '2027-01-31', NULL, NULL);
+INSERT INTO fs.request VALUES ('fs-60001', 'Abgeschlossen', 0), ('FS-60002', 'Offen', 0), ('FS-69999', 'Test', 1);
+
+-- J66 contacts per user (016 frmUserBericht): the report's work tables, emptied and filled on each search (positions
+-- per group and month, their sums per description, the orders per user). Types chosen here.
+CREATE TABLE IF NOT EXISTS SystemintUBPosition (ID serial PRIMARY KEY, DTAbrechnungszeitraumVon timestamp, DTAbrechnungszeitraumBis timestamp,
+    Beschreibung text, Beschriftung text, GroupTyp integer, DTGewaehltVon timestamp, DTGewaehltBis timestamp, Anzahl numeric,
+    Nettopreis1 numeric, Nettopreis2 numeric, Nettopreis3 numeric, NettopreisVorVonKonditionen numeric, NettopreisInkVonKonditionen numeric,
+    Nettowert1 numeric, Nettowert2 numeric, Nettowert3 numeric, NettowertVorVonKonditionen numeric, NettowertInkVonKonditionen numeric,
+    Bruttopreis1 numeric, Bruttopreis2 numeric, Bruttopreis3 numeric, BruttopreisVorVonKonditionen numeric, BruttopreisInkVonKonditionen numeric,
+    Bruttowert1 numeric, Bruttowert2 numeric, Bruttowert3 numeric, BruttowertVorVonKonditionen numeric, BruttowertInkVonKonditionen numeric);
+CREATE TABLE IF NOT EXISTS SystemintUBGruppe (ID serial PRIMARY KEY, Beschreibung text, Anzahl numeric, Nettopreis numeric, GroupTyp integer);
+CREATE TABLE IF NOT EXISTS UBAuftraege (ID serial PRIMARY KEY, AnzAuftraege bigint, CustomerGroupsID integer, Beschreibung text, UserID bigint);
