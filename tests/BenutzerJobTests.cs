@@ -22,8 +22,8 @@ using static Lanneno.Tests.BerechtigungenJobTests;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The user jobs (issue 23: campaigns, framework-contract users, credit notes, address sources, business partners,
-    /// FirstSale upload) through their
+    /// The user jobs (issue 23: campaigns, framework-contract users, credit notes, address sources, business partners)
+    /// through their
     /// windows against the running stand-in and its seed rows (db/60-benutzer.sql), signed in as mmuster.
     /// </summary>
     [Collection("Verwaltung.ServerConnection")]
@@ -159,18 +159,6 @@ namespace Lanneno.Tests
             {
                 lanneno.SQL.SqlAccessor.Execute("UPDATE tblGeschaeftspartner SET GeschaeftspartnerName = 'Dora Datei' WHERE GeschaeftspartnerID = 60003");
                 lanneno.SQL.SqlAccessor.Execute("UPDATE PrivatkundeStammdaten SET Vorname = 'Dora' WHERE GeschaeftspartnerID = 60003");
-            }
-        }
-
-        [Fact]
-        public void UploadFirstSaleDocuments_ReadsTheFormsWithOneRowPerContractType()
-        {
-            using (var form = new frmUploadFirstSaleDocuments())
-            {
-                var formulare = Field<lanneno.Data.Firstsale.FirstSaleAnschreiben.FirstSaleAnschreibenDs>(form, "firstSaleAnschreibenDs").FirstSaleAnschreiben_View_FormsAndContracts;
-
-                Assert.Equal(new[] { "1", "1", "2" }, formulare.Rows.Cast<DataRow>().Select(row => row["vertragsart"].ToString()).OrderBy(x => x).ToArray());
-                Assert.Equal("Abgeschlossen", formulare.Rows.Cast<DataRow>().First(row => row["Kundennr"].ToString() == "K-60001")["stateFs"]);
             }
         }
     }

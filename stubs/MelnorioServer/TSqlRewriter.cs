@@ -47,9 +47,6 @@ public static class TSqlRewriter
     private static readonly Regex AliasItem = new(@"([A-Za-z_]\w*)\s*=\s*([\w.]+)");
     private static readonly Regex AliasBefore = new(@"\bAS\s*$", RegexOptions.IgnoreCase);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
-    // A DISTINCT written after the first item of the select list (015 FirstSaleAnschreibenDbHandler: "select a, distinct b, …";
-    // valid in neither dialect) is taken as the query's DISTINCT.
-    private static readonly Regex LateDistinct = new(@"^(\s*SELECT\s+)(?!DISTINCT\b)([^;]*?),\s*DISTINCT\s+", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
     {
@@ -88,7 +85,6 @@ public static class TSqlRewriter
                     limit = top.Groups[2].Value;
                     code = top.Groups[1].Value + code.Substring(top.Length);
                 }
-                code = LateDistinct.Replace(code, "$1DISTINCT $2, ", 1);
                 first = false;
             }
             foreach (string table in savedTables)

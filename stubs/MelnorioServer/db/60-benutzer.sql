@@ -241,31 +241,6 @@ CREATE TABLE IF NOT EXISTS UserApiKey (UserApiKeyID serial PRIMARY KEY, UserId b
     AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP);
 INSERT INTO UserApiKey (UserId, ApiKey) VALUES (60009, 'key-60009-a'), (60001, 'key-60001-a');
 
--- J51 FirstSale upload (016 frmUploadFirstSaleDocuments): the FirstSale forms with their contracts that
--- 015 FirstSaleAnschreibenDbHandler reads under the names its SQL gives: the forms (ff), their customers (k) and
--- customer contacts (kundenkontakt), the contract types a form's VertragsartJson names (VertragsartLookup), the contact
--- persons (KundenansprechpartnerBase) and the FirstSale requests' flow state (fs.request; test requests left out).
--- The SQL compares under SQL Server's case-insensitive collation, given here by that name.
-CREATE COLLATION IF NOT EXISTS sql_latin1_general_cp1_ci_as (provider = icu, locale = 'und-u-ks-level2', deterministic = false);
-CREATE TABLE IF NOT EXISTS k (ID bigint PRIMARY KEY, Firma text);
-CREATE TABLE IF NOT EXISTS kundenkontakt (ID bigint PRIMARY KEY, Kundennr text);
-CREATE TABLE IF NOT EXISTS VertragsartLookup (id integer PRIMARY KEY, VertragsartID integer NOT NULL);
-CREATE TABLE IF NOT EXISTS KundenansprechpartnerBase (AnspID bigint PRIMARY KEY, Nachname text, Vorname text);
-CREATE TABLE IF NOT EXISTS ff (FirstSaleFormularID text PRIMARY KEY, FirstSaleFormularIDGuid text NOT NULL, KundeID bigint, KundenkontaktID bigint,
-    AnspID bigint, VertragsartJson text, Calfosname text, Vorname text, Nachname text, AWMitarbeiterID bigint, AbschlussFrist timestamp,
-    GlasFaserWochen integer, Geb timestamp);
-CREATE SCHEMA IF NOT EXISTS fs;
-CREATE TABLE IF NOT EXISTS fs.request (RequestID text PRIMARY KEY, FlowState text, IsTest integer NOT NULL DEFAULT 0);
-INSERT INTO k VALUES (60001, 'Bäckerei Beispiel'), (60002, 'Clever Metallbau');
-INSERT INTO kundenkontakt VALUES (60001, 'K-60001'), (60002, 'K-60002');
-INSERT INTO VertragsartLookup VALUES (1, 1), (2, 2);
-INSERT INTO KundenansprechpartnerBase VALUES (60001, 'Beispiel', 'Berta'), (60002, 'Clever', 'Carl');
-INSERT INTO ff VALUES ('FS-60001', 'a6f0c1d2-0001-4c3e-9a11-000000060001', 60001, 60001, 60001, '[1]', 'Vertriebspartner Nord', 'Nina', 'Nord', 60001,
-        '2026-12-31', 6, '1980-05-01'),
-    ('FS-60002', 'a6f0c1d2-0002-4c3e-9a11-000000060002', 60002, 60002, 60002, '[1,2]', 'Vertriebspartner Süd', 'Sven', 'Süd', 60002,
-        '2027-01-31', NULL, NULL);
-INSERT INTO fs.request VALUES ('fs-60001', 'Abgeschlossen', 0), ('FS-60002', 'Offen', 0), ('FS-69999', 'Test', 1);
-
 -- J66 contacts per user (016 frmUserBericht): the report's work tables, emptied and filled on each search (positions
 -- per group and month, their sums per description, the orders per user). Types chosen here.
 CREATE TABLE IF NOT EXISTS SystemintUBPosition (ID serial PRIMARY KEY, DTAbrechnungszeitraumVon timestamp, DTAbrechnungszeitraumBis timestamp,
