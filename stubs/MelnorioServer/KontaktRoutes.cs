@@ -1,6 +1,6 @@
 // Stands in for the contact API (012 KontaktClient at Services.KontaktApi.BasePath): a customer's contact read from
-// and created in tblKontakt (50-kontakte.sql), answered as KontaktItemResult (013 Lanneno.Kontakt.Api.Model); and the
-// user the contact window loads (003 User_GetUser).
+// and created in tblKontakt (50-kontakte.sql), answered as KontaktItemResult (013 Lanneno.Kontakt.Api.Model); the
+// user the contact window loads (003 User_GetUser); and the mailboxes a user sends mail from (003 Postfachverwaltung).
 using System.Data;
 using System.Text.Json;
 
@@ -62,6 +62,19 @@ public static class KontaktRoutes
             return table.Rows.Count == 0
                 ? Results.NotFound(new { UserMessage = "Benutzer nicht gefunden.", ExceptionMessage = $"Benutzer {userID} nicht gefunden." })
                 : Results.Ok(EntityRows.List(table)[0]);
+        });
+
+        // The mailboxes (015 Postfach) the user is assigned in tblPostfachUser, in their sort order (frmEmailClient's
+        // sender choice).
+        app.MapGet("/api/Postfachverwaltung/GetSendPostfaecherForUser", (long userId, Database database) =>
+            EntityRows.List(database.Query("SELECT p.PostfachID, p.MailAddress, p.SortingKey FROM tblPostfach p "
+                + "JOIN tblPostfachUser u ON u.PostfachID = p.PostfachID WHERE u.UserID = $1 ORDER BY p.SortingKey, p.MailAddress", userId)));
+
+        // One mailbox by its key (the sender a contact status names), or 404.
+        app.MapGet("/api/Postfachverwaltung/id", (long id, Database database) =>
+        {
+            DataTable table = database.Query("SELECT PostfachID, MailAddress, SortingKey FROM tblPostfach WHERE PostfachID = $1", id);
+            return table.Rows.Count == 0 ? Results.NotFound() : Results.Ok(EntityRows.List(table)[0]);
         });
     }
 

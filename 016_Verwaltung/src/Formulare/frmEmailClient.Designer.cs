@@ -542,7 +542,7 @@ namespace Verwaltung.Formulare {
             this.cboKontaktart.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.cboKontaktart.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.cboKontaktart.DisplayMember = "Beschreibung";
+            this.cboKontaktart.DisplayMember = "Kurz_beschreibung";
             this.cboKontaktart.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboKontaktart.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cboKontaktart.FormattingEnabled = true;

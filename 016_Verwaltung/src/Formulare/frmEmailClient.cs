@@ -670,7 +670,7 @@ namespace Verwaltung.Formulare {
             var userId = JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser();
             userPostfaecher = MailversandRepository.lSjhDj2QTVX(userId);
             ddlPostfach.DataSource = userPostfaecher;
-            ddlPostfach.DisplayMember = "MailAdresseMProfil";
+            ddlPostfach.DisplayMember = "MailAddress";
 
             // When the status names a sender mailbox, it is preselected. If the user does not own
             // it, sending is disabled and the warning button appears.

@@ -220,7 +220,26 @@ CREATE TABLE tblKontakt (ID bigserial PRIMARY KEY, Bemerkung text, Datum timesta
     InsolvenzID integer, Kontaktart bigint, KorrespondenzTypID integer, Mitarbeiter text, Online smallint, PreviousKontaktID bigint,
     Prio integer, Status bigint, Strichwort text, TelDatum timestamp, WVDatum timestamp, MitarbeiterID bigint, ExternerTeilnehmerID bigint,
     AgentID bigint, Umsatz bigint, AngelegtVon bigint NOT NULL DEFAULT 0, BearbeitetVon bigint NOT NULL DEFAULT 0,
-    Änderungsdatum timestamp GENERATED ALWAYS AS (GeaendertAm) STORED);
+    Änderungsdatum timestamp GENERATED ALWAYS AS (GeaendertAm) STORED,
+    -- The names a sent mail's contact is written under (016 KontaktHelper.AddKontaktAndDocumentBySendingMail).
+    IDUser bigint, Betreff text, IDStatus bigint, Text text, Erinnerung integer, IDKontaktart integer, IDEinpflegerUser bigint,
+    IDAenderungUser bigint, IDKontaktart_previous bigint, KontaktBearbeitungStatusID smallint, Wiedervorlage timestamp);
+-- A contact written under the mail's names is a contact like the others: its status, key word, text, state,
+-- resubmission, users and predecessor also stand under the names the contact window and lists read.
+CREATE FUNCTION tblKontakt_Mailkontakt() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+    NEW.Status := COALESCE(NEW.Status, NEW.IDStatus);
+    NEW.Strichwort := COALESCE(NEW.Strichwort, NEW.Betreff);
+    NEW.Info := COALESCE(NEW.Info, NEW.Text);
+    NEW.IDBearbeitungsstatus := COALESCE(NEW.IDBearbeitungsstatus, NEW.KontaktBearbeitungStatusID);
+    NEW.WVDatum := COALESCE(NEW.WVDatum, NEW.Wiedervorlage);
+    NEW.MitarbeiterID := COALESCE(NEW.MitarbeiterID, NEW.IDUser);
+    NEW.PreviousKontaktID := COALESCE(NEW.PreviousKontaktID, NEW.IDKontaktart_previous);
+    IF NEW.AngelegtVon = 0 THEN NEW.AngelegtVon := COALESCE(NEW.IDEinpflegerUser, 0); END IF;
+    IF NEW.BearbeitetVon = 0 THEN NEW.BearbeitetVon := COALESCE(NEW.IDAenderungUser, 0); END IF;
+    RETURN NEW;
+END $$;
+CREATE TRIGGER tblKontakt_Mailkontakt BEFORE INSERT ON tblKontakt FOR EACH ROW EXECUTE FUNCTION tblKontakt_Mailkontakt();
 CREATE VIEW Kontakt AS SELECT k.*, k.IDFirma AS FirmaID, k.IDFirma AS Id_Firma, k.ID AS Kontakt_ID, k.Status AS KontaktartStatusID, COALESCE(k.PreviousKontaktID, -1) AS Vorgaenger,
     -1::bigint AS VaterID FROM tblKontakt k;
 INSERT INTO tblKontakt (ID, IDFirma, Kontaktart, Status, IDBearbeitungsstatus, Prio, Strichwort, Info, Erstelldatum, GeaendertAm, MitarbeiterID, AngelegtVon, BearbeitetVon, KorrespondenzTypID, Online) VALUES
@@ -265,6 +284,9 @@ FROM tblNichtQualifizierte n LEFT JOIN Firmen f ON f.ID = n.IDFirma;
 -- A contact's documents and its sent mail (015 KontaktDocsRepository, KontaktEmailRepository).
 CREATE TABLE kontaktdocs (KontaktDocsID bigserial PRIMARY KEY, KontaktID bigint NOT NULL, Art text, Status integer, DokumentName text, Malo text,
     Zaehlernummer text, ZaehlernummerMsb text, AsID text, PdfName text, Dokument bytea);
+-- The attachments' names of a sent mail's contact (016 KontaktHelper).
+CREATE TABLE TBL_KONTAKT_DOKUMENT (ID bigserial PRIMARY KEY, IDFirma bigint, IDKontakt bigint NOT NULL, Kontaktart bigint, Datum date, Pfad text,
+    Dateiname text);
 CREATE TABLE tblKontaktEmails (KontaktEmailID serial PRIMARY KEY, IDKontakt bigint NOT NULL, Absenderadresse text, Empfängeradressen text, CC text,
     BCC text, GesendetAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, Betreff text, Body text, Anhänge text);
 CREATE VIEW kontaktemail AS SELECT *, IDKontakt AS Kontaktid FROM tblKontaktEmails;
@@ -295,3 +317,16 @@ CREATE TABLE IF NOT EXISTS JaNein (JaNein_ID integer PRIMARY KEY, Ja_Nein text N
 INSERT INTO JaNein VALUES (0, 'Nein'), (1, 'Ja') ON CONFLICT DO NOTHING;
 -- Contact statuses a user without an agreement may still see (015 KontaktartStatusOhneAVRepository; none seeded).
 CREATE TABLE kontaktartstatusohneav (ID serial PRIMARY KEY, StatusID bigint NOT NULL);
+-- The mailboxes mail is sent from (015 Postfach, REST Postfachverwaltung; frmEmailClient takes only senders of the
+-- lanvedex domains) and the users who may send from each.
+CREATE TABLE tblPostfach (PostfachID bigserial PRIMARY KEY, MailAddress text NOT NULL, SortingKey integer NOT NULL DEFAULT 0);
+CREATE TABLE tblPostfachUser (PostfachID bigint NOT NULL REFERENCES tblPostfach ON DELETE CASCADE, UserID bigint NOT NULL,
+    PRIMARY KEY (PostfachID, UserID));
+INSERT INTO tblPostfach VALUES (50001, 'vertrieb@lanvedex.de', 1), (50002, 'kundenservice@lanvedex.de', 2),
+    (50003, 'buchhaltung@lanvedex.de', 3);
+INSERT INTO tblPostfachUser VALUES (50001, 1), (50002, 1), (50001, 7), (50003, 7);
+SELECT setval('tblpostfach_postfachid_seq', 50100);
+-- The processing state a sent mail's contact takes when it is resubmitted (016 frmEmailClient's
+-- cboBearbeitungsStatus; the numbers of enumKontaktBearbeitungStatus).
+CREATE TABLE tblMailversand_Einstellungen (lngID integer PRIMARY KEY, strBeschreibung text NOT NULL);
+INSERT INTO tblMailversand_Einstellungen VALUES (1, 'zu bearbeiten'), (2, 'erledigt');

@@ -92,10 +92,12 @@ namespace MfNs7OhcK2bcARRYef8W
             => SqlAccessor.GetValue<string>("SELECT WaermeGasLieferant FROM tblMandanten WHERE ID = {0}", clsConvertor.ADOLong(vorversorgerId)) ?? "";
 
         /// <summary>
-        /// Fills a combo box from a table (twin: Verwaltung.Classes.HistoryClient.FillComboBox).
+        /// Fills a combo box from a table (twin: Verwaltung.Classes.HistoryClient.FillComboBox). The one call site with
+        /// readable arguments (frmEmailClient) gives the combo's key, the value and display columns, the filter, the
+        /// combo and then the table.
         /// </summary>
-        internal void wpbhc0Y1Fn2(string selectedValue, string table, string displayMember, string valueMember, string filter, ref Verwaltung.Classes.LannenoControls.LannenoComboBox combo, string orderBy, string reserve1, string reserve2)
-            => new Verwaltung.Classes.HistoryClient().FillComboBox(selectedValue, table, displayMember, valueMember, filter, ref combo, orderBy, reserve1, reserve2);
+        internal void wpbhc0Y1Fn2(string selectedValue, string key, string valueMember, string displayMember, string filter, ref Verwaltung.Classes.LannenoControls.LannenoComboBox combo, string table, string reserve1, string reserve2)
+            => new Verwaltung.Classes.HistoryClient().FillComboBox(selectedValue, table, displayMember, valueMember, filter, ref combo, "", reserve1, reserve2);
 
         /// <summary>
         /// Fills a drop-down list from a table and selects the given value (the drop-down
