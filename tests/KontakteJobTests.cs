@@ -238,6 +238,28 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void EmailVorschau_SendsTheMail_AndStoresItAsAContactOfTheCustomerWithTheSentMail()
+        {
+            var daten = new EMailData
+            {
+                Betreff = "Ihr Zählerstand", Grussformel = "Guten Tag,", Body = "bitte senden Sie uns Ihren Zählerstand.", Signatur = "",
+                Empfaenger = "einkauf@stadtwerke-muster.example", CC = "", BCC = "", Absender = "vertrieb@lanvedex.de",
+                Anhaenge = new List<LannenoMailAttachment>()
+            };
+            using (var form = new Verwaltung.Formulare.frmEmailVorschau(4711, null, null, daten, "50002", "50003", enumKontaktBearbeitungStatus.None, null, false))
+            {
+                form.Show();
+                ClosingMessageBoxes(() => Click(form, "BtnEMailSenden_Click"));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+
+            long kontaktId = Count("SELECT MAX(ID) FROM tblKontakt WHERE IDFirma = 4711");
+            Assert.Equal(50003, Count("SELECT Status FROM tblKontakt WHERE ID = " + kontaktId));
+            Assert.Equal("Ihr Zählerstand", SqlAccessor.GetValue<string>("SELECT Strichwort FROM tblKontakt WHERE ID = " + kontaktId));
+            Assert.Equal("vertrieb@lanvedex.de", SqlAccessor.GetValue<string>("SELECT Absenderadresse FROM tblKontaktEmails WHERE IDKontakt = " + kontaktId));
+        }
+
+        [Fact]
         public void MailBlocklist_NamesTheBlockedRecipients_AndTheRetentionKeepsTheLaterDate()
         {
             Assert.Equal("werbung-nein@example.org; ",
