@@ -195,8 +195,10 @@ INSERT INTO ABRECHNUNGSAUSGABE.Fakt_Anschlag_ANSCHREIBEN_ANHANG_AUSNAHME (FIRSTS
 
 -- J21 mail sending (016 DsgvoMailversand): addresses no mail may go to, and how long a prospect's data
 -- is kept after a mail (Ref_Id/Ref_Type: the customer or delivery point, UserAgreementReferenceType).
-CREATE TABLE tblMailversandSperrAdresse (MailversandSperrAdresseID serial PRIMARY KEY, EmailAdresse text NOT NULL);
+CREATE TABLE tblMailversandSperrAdresse (MailversandSperrAdresseID serial PRIMARY KEY, EmailAdresse varchar(254) NOT NULL);
 CREATE VIEW MailversandSperrAdresse AS SELECT * FROM tblMailversandSperrAdresse;
+-- The address's length for the blocklist's edit form (SqlAccessor.GetSchema, spelled as the form asks).
+COMMENT ON COLUMN MailversandSperrAdresse.EmailAdresse IS 'EmailAdresse';
 INSERT INTO tblMailversandSperrAdresse VALUES (50001, 'werbung-nein@example.org'), (50002, 'info@muster-gmbh.example');
 SELECT setval('tblmailversandsperradresse_mailversandsperradresseid_seq', 50100);
 CREATE TABLE tblInteressentenSpeicherfrist (InteressentenSpeicherfristID serial PRIMARY KEY, LoeschDatum timestamp NOT NULL,
