@@ -260,10 +260,12 @@ namespace Lanneno.Tests
         }
 
         [Fact]
-        public void MailBlocklist_NamesTheBlockedRecipients_AndTheRetentionKeepsTheLaterDate()
+        public void MailBlocklist_NamesTheBlockedRecipients_RefusesACustomerWhoObjected_AndTheRetentionKeepsTheLaterDate()
         {
             Assert.Equal("werbung-nein@example.org; ",
                 Verwaltung.Classes.DsgvoMailversand.CheckEmailAdressen("service@weserblick.example;werbung-nein@example.org"));
+            Assert.True(Verwaltung.Classes.DsgvoMailversand.CheckWerbeverbotBlacklist(50002, false));
+            Assert.False(Verwaltung.Classes.DsgvoMailversand.CheckWerbeverbotBlacklist(50001, false));
 
             var frist = Verwaltung.Classes.DsgvoMailversand.SetInteressentenSpeicherfrist(50002, null, new DateTime(2027, 1, 31));
             Assert.Equal(50001, frist.InteressentenSpeicherfristID);

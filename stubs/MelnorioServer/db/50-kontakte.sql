@@ -105,10 +105,12 @@ ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS VPID text;
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS FilialID bigint;
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Ort text;
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS EMail text;
-INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, IDUser, Ort, EMail) VALUES
-    (50001, 'Bäckerei Sonnenschein KG', '4215550101', 1, 1, 'Bremen', 'info@baeckerei-sonnenschein.example'),
-    (50002, 'Autohaus Weserblick GmbH', '4215550202', 1, 1, 'Bremen', 'service@weserblick.example'),
-    (50003, 'Hotel Alpenrose', '5125550303', 2, 7, 'Innsbruck', 'rezeption@alpenrose.example');
+-- IDOptin 2: the customer objected to advertising, no mail goes to them (016 DsgvoMailversand.CheckWerbeverbotBlacklist).
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS IDOptin integer;
+INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, IDUser, Ort, EMail, IDOptin) VALUES
+    (50001, 'Bäckerei Sonnenschein KG', '4215550101', 1, 1, 'Bremen', 'info@baeckerei-sonnenschein.example', 1),
+    (50002, 'Autohaus Weserblick GmbH', '4215550202', 1, 1, 'Bremen', 'service@weserblick.example', 2),
+    (50003, 'Hotel Alpenrose', '5125550303', 2, 7, 'Innsbruck', 'rezeption@alpenrose.example', NULL);
 -- The customer number (frmSQL.CountKunden counts tblFirma.Mitgliedsnr): only where the customer group
 -- made none.
 DO $do$ BEGIN
