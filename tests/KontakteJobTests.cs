@@ -238,13 +238,13 @@ namespace Lanneno.Tests
         }
 
         [Fact]
-        public void EmailVorschau_SendsTheMail_AndStoresItAsAContactOfTheCustomerWithTheSentMail()
+        public void EmailVorschau_SendsTheMail_AndStoresItAsAContactOfTheCustomerWithTheSentMailAndItsAttachment()
         {
             var daten = new EMailData
             {
                 Betreff = "Ihr Zählerstand", Grussformel = "Guten Tag,", Body = "bitte senden Sie uns Ihren Zählerstand.", Signatur = "",
                 Empfaenger = "einkauf@stadtwerke-muster.example", CC = "", BCC = "", Absender = "vertrieb@lanvedex.de",
-                Anhaenge = new List<LannenoMailAttachment>()
+                Anhaenge = new List<LannenoMailAttachment> { new LannenoMailAttachment(new byte[] { 37, 80, 68, 70 }, "Zaehlerstand.pdf") }
             };
             using (var form = new Verwaltung.Formulare.frmEmailVorschau(4711, null, null, daten, "50002", "50003", enumKontaktBearbeitungStatus.None, null, false))
             {
@@ -257,6 +257,7 @@ namespace Lanneno.Tests
             Assert.Equal(50003, Count("SELECT Status FROM tblKontakt WHERE ID = " + kontaktId));
             Assert.Equal("Ihr Zählerstand", SqlAccessor.GetValue<string>("SELECT Strichwort FROM tblKontakt WHERE ID = " + kontaktId));
             Assert.Equal("vertrieb@lanvedex.de", SqlAccessor.GetValue<string>("SELECT Absenderadresse FROM tblKontaktEmails WHERE IDKontakt = " + kontaktId));
+            Assert.Equal("Zaehlerstand.pdf", SqlAccessor.GetValue<string>("SELECT Dateiname FROM TBL_KONTAKT_DOKUMENT WHERE IDKontakt = " + kontaktId));
         }
 
         [Fact]

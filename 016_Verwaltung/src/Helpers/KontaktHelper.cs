@@ -128,7 +128,7 @@ namespace Verwaltung.Helpers
                                 new SQLColumns("IDFirma", clsW.createSqlString(IDFirma)),
                                 new SQLColumns("IDKontakt", clsW.createSqlString(generatedKontaktID)),
                                 new SQLColumns("Kontaktart", clsW.createSqlString(kontaktart)),
-                                new SQLColumns("Datum", DateTime.Now.Date.ToString("d")),
+                                new SQLColumns("Datum", clsW.fnDbDateTime(DateTime.Now.Date)),
                                 new SQLColumns("Pfad", clsW.createSqlString(mime)),
                                 new SQLColumns("Dateiname", clsW.createSqlString(filename[i]))
                             };
@@ -218,7 +218,7 @@ namespace Verwaltung.Helpers
                             new SQLColumns("IDFirma", clsW.createSqlString(idFirma)),
                             new SQLColumns("IDKontakt", clsW.createSqlString(generatedKontaktID)),
                             new SQLColumns("Kontaktart", clsW.createSqlString(kontaktart)),
-                            new SQLColumns("Datum", DateTime.Now.Date.ToString("d")),
+                            new SQLColumns("Datum", clsW.fnDbDateTime(DateTime.Now.Date)),
                             new SQLColumns("Pfad", clsW.createSqlString(mime)),
                             new SQLColumns("Dateiname", clsW.createSqlString(filename[i]))
                         };
