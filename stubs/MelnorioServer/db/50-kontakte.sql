@@ -92,7 +92,7 @@ Vertrieb', true, NULL, NULL),
     (50002, 'Kundenservice', 'Ihr Kundenservice-Team', false, NULL, 50002),
     (50003, 'Persönlich Admin', 'Ada Admin, Geschäftsführung', true, 1, NULL);
 INSERT INTO tblUserSignatur (SignaturID, UserID, StandardSignatur) VALUES (50001, 7, true), (50003, 1, true);
-INSERT INTO tblGroupSignatur (SignaturID, GroupID, StandardSignatur) VALUES (50002, 50002, true);
+INSERT INTO tblGroupSignatur (SignaturID, GroupID, StandardSignatur) VALUES (50002, 50002, true), (50001, 1, true), (50002, 1, false);
 INSERT INTO Signierberechtigte VALUES (50002, 50002);
 INSERT INTO tblSignaturPlatzhalter (Name, SpalteName) VALUES ('Vorname', 'Vorname'), ('Nachname', 'Nachname'), ('E-Mail', 'email');
 INSERT INTO Kommunikation (SignaturID, UserID, Betreff) VALUES (50001, 7, 'Angebot Strom');

@@ -393,7 +393,7 @@ namespace Verwaltung.Formulare.Signaturen
 			{
 			case Suchbegriff.User:
 				((Control)radsBerechtigungsGruppen).BringToFront();
-				((RadGridView)radsBerechtigungsGruppen).DataSource = SignaturRepository.Current.GetUserSignaturs(((RadGridView)rNutzerGruppe).CurrentRow.Cells["Code"].Value.ToLong());
+				((RadGridView)radsBerechtigungsGruppen).DataSource = SignaturRepository.Current.GetUserSignaturs(((RadGridView)rNutzerGruppe).CurrentRow.Cells["ID"].Value.ToLong());
 				break;
 			case Suchbegriff.Gruppe:
 				((Control)radsBerechtigungsGruppen).BringToFront();
@@ -491,7 +491,7 @@ namespace Verwaltung.Formulare.Signaturen
 			// Only selected rows of the assigned grid count. An empty selection gives an empty
 			// list.
 			return (from x in ((RadGridView)lannenoRadGridView).SelectedRows
-				select x.Cells["Code"].Value.ToLong()).ToList();
+				select x.Cells["ID"].Value.ToLong()).ToList();
 		}
 
 		protected override void Dispose(bool disposing)
