@@ -4,7 +4,8 @@ using System.Text.Json;
 namespace MelnorioServer;
 
 // The SOAP operations of the cooperation, commission and sales jobs (issue 24): the salary levels (J46,
-// tblGehaltsStufenDaten) and the sales centre overview (J45, tblInteressentenAkquise summed per customer).
+// tblGehaltsStufenDaten), the sales centre overview (J45, tblInteressentenAkquise summed per customer) and the
+// commission settlement import (J48, Provisionsabrechnung).
 public partial interface IMelnorioService
 {
     [System.ServiceModel.OperationContract(Action = "http://tempuri.org/GetGehaltsstufen")]
@@ -34,6 +35,9 @@ public partial interface IMelnorioService
 
     [System.ServiceModel.OperationContract(Action = "http://tempuri.org/VerfuegbareAkquiseProdukteProFirmaErmitteln")]
     string VerfuegbareAkquiseProdukteProFirmaErmitteln(string firmenIdsJson);
+
+    [System.ServiceModel.OperationContract(Action = "http://tempuri.org/ProvisionImportStarten")]
+    string ProvisionImportStarten(string fileTablesJson, string cultureInfoJson);
 }
 
 public sealed partial class MelnorioSoapService
@@ -206,5 +210,84 @@ public sealed partial class MelnorioSoapService
         DataTable table = _database.Query("SELECT IDFirma, ProduktID FROM tblInteressentenAkquise WHERE IDFirma = ANY($1) GROUP BY IDFirma, ProduktID ORDER BY IDFirma, ProduktID", firmen);
         return JsonSerializer.Serialize(table.Rows.Cast<DataRow>().GroupBy(r => Convert.ToInt64(r["idfirma"]))
             .ToDictionary(g => g.Key.ToString(), g => g.Select(r => Convert.ToInt32(r["produktid"])).ToList()));
+    }
+
+    /// <summary>
+    /// The commission settlement import (as 015 ProvisionsabrechnungExcelFileImportService.Import): each table (key: the
+    /// file's sheet as JSON rows, value: its file name) row by row, ASID and AbrechnungshoeheProzent read in the given
+    /// culture and Abrechnungsdatum as a whole Excel day number; a row is refused with its 1-based number when a field
+    /// does not parse, the delivery point does not exist, the share lies outside 0..1 or exceeds 100 % with the
+    /// settlements already booked for the point; then each point's new shares together with those booked may not exceed
+    /// 100 %. The rows left are stored as created and changed by the signed-in user; the answer lists them and the report.
+    /// </summary>
+    public string ProvisionImportStarten(string fileTablesJson, string cultureInfoJson)
+    {
+        using JsonDocument kultur = JsonDocument.Parse(string.IsNullOrEmpty(cultureInfoJson) ? "null" : cultureInfoJson);
+        var culture = System.Globalization.CultureInfo.GetCultureInfo(kultur.RootElement.ValueKind == JsonValueKind.String ? kultur.RootElement.GetString()
+            : kultur.RootElement.ValueKind == JsonValueKind.Object && kultur.RootElement.TryGetProperty("Name", out JsonElement name) ? name.GetString() : "de-DE");
+        string userName = new Microsoft.AspNetCore.Http.HttpContextAccessor().HttpContext is HttpContext context
+            ? context.RequestServices.GetRequiredService<JwtIssuer>().RequestUser(context) : null;
+        long userId = _database.Query("SELECT coalesce((SELECT ID FROM tblUser WHERE UserID = $1), 0)::bigint", userName ?? "").Rows[0][0] is long u ? u : 0;
+        decimal Gebucht(int asId) => Convert.ToDecimal(_database.Query("SELECT coalesce(sum(AbrechnungshoeheProzent), 0) FROM Provisionsabrechnung WHERE ASID = $1", asId).Rows[0][0]);
+        string Zelle(JsonElement zeile, string spalte) => zeile.TryGetProperty(spalte, out JsonElement wert) && wert.ValueKind != JsonValueKind.Null
+            ? (wert.ValueKind == JsonValueKind.String ? wert.GetString() : wert.GetRawText()) : null;
+
+        var report = new List<string> { "Verarbeitung der einlesbaren Dateien..." };
+        var gueltige = new List<(int ASID, DateTime Datum, decimal Prozent)>();
+        foreach (KeyValuePair<string, string> datei in JsonSerializer.Deserialize<Dictionary<string, string>>(fileTablesJson ?? "{}") ?? new Dictionary<string, string>())
+        {
+            report.Add("Tabelle aus Datei " + datei.Value + ":");
+            using JsonDocument tabelle = JsonDocument.Parse(datei.Key);
+            int nummer = 0;
+            foreach (JsonElement zeile in tabelle.RootElement.EnumerateArray())
+            {
+                nummer++;
+                var fehler = new List<string>();
+                bool asOk = int.TryParse(Zelle(zeile, "ASID"), System.Globalization.NumberStyles.Integer, culture, out int asId);
+                if (!asOk) fehler.Add("Parse Fehler bei 'ASID'");
+                // A whole day number within the range DateTime.FromOADate takes.
+                bool datumOk = int.TryParse(Zelle(zeile, "Abrechnungsdatum"), System.Globalization.NumberStyles.Integer, culture, out int tag)
+                    && tag > -657435 && tag < 2958466;
+                DateTime datum = datumOk ? DateTime.FromOADate(tag) : default;
+                if (!datumOk) fehler.Add("Parse Fehler bei 'Abrechnungsdatum'");
+                if (!decimal.TryParse(Zelle(zeile, "AbrechnungshoeheProzent"), System.Globalization.NumberStyles.Float, culture, out decimal prozent))
+                {
+                    fehler.Add("Parse Fehler bei 'AbrechnungshoeheProzent'");
+                }
+                if (!fehler.Any())
+                {
+                    if (_database.Query("SELECT 1 FROM Abnahmestelle WHERE IDAbnahmestelle = $1", (long)asId).Rows.Count == 0)
+                        fehler.Add($"Der/Die Anwendungssystem (AS) mit ID '{asId}' wurde nicht gefunden.");
+                    if (prozent < 0) fehler.Add("AbrechnungshoeheProzent muss größer bzw. gleich 0 sein.");
+                    else if (prozent > 1) fehler.Add("AbrechnungshoeheProzent muss kleiner bzw. gleich 1 sein.");
+                    if (Gebucht(asId) + prozent > 1) fehler.Add($"Die Abrechnungshöhe ist für AS ID '{asId}' > 100%.");
+                }
+                if (fehler.Any())
+                {
+                    report.Add($"({nummer}):\t{Environment.NewLine}" + string.Concat(fehler.Select(f => "       -" + f + Environment.NewLine)));
+                    continue;
+                }
+                gueltige.Add((asId, datum, prozent));
+            }
+            report.Add("Tabelle aus Datei " + datei.Value + " abgeschlossen!");
+        }
+        var anzulegen = new List<(int ASID, DateTime Datum, decimal Prozent)>();
+        foreach (var gruppe in gueltige.GroupBy(g => g.ASID))
+        {
+            if (gruppe.Sum(g => g.Prozent) + Gebucht(gruppe.Key) > 1)
+                report.Add($"{gruppe.Key} - Prozentsatz überschreitet 100% unter Berücksichtigung der bereits angelegten Abrechungen.");
+            else
+                anzulegen.AddRange(gruppe);
+        }
+        report.Add($"Verarbeitung abgeschlossen! {anzulegen.Count} Provisionsabrechnungen bereit zum anlegen. {Environment.NewLine} übergebe an Service...");
+        var angelegt = new List<Dictionary<string, object>>();
+        foreach (var a in anzulegen)
+        {
+            angelegt.AddRange(EntityRows.List(_database.Query("INSERT INTO Provisionsabrechnung (ASID, Abrechnungsdatum, AbrechnungshoeheProzent, AngelegtAm, AngelegtVon, "
+                + "BearbeitetAm, BearbeitetVon) VALUES ($1, $2, $3, LOCALTIMESTAMP, $4, LOCALTIMESTAMP, $4) RETURNING ProvisionsabrechnungID, ASID, Abrechnungsdatum, "
+                + "AbrechnungshoeheProzent, AngelegtAm, AngelegtVon, BearbeitetAm, BearbeitetVon, StorniertAm, StorniertVon", a.ASID, a.Datum, a.Prozent, userId)));
+        }
+        report.Add("Provisionsabrechnungsdateien Importierung abgeschlossen!");
+        return JsonSerializer.Serialize(new { AngelegteProvisionsabrechnungen = angelegt, ReportLog = report }, PascalCase);
     }
 }

@@ -179,6 +179,23 @@ INSERT INTO Provisionsabrechnung (ProvisionsabrechnungID, ASID, Abrechnungsdatum
 VALUES (60001, 60001, '2026-09-30', 0.5, 1, 1, NULL, NULL), (60002, 60001, '2026-10-31', 0.5, 1, 1, NULL, NULL),
        (60003, 60002, '2026-10-31', 1, 7, 7, '2026-11-05', 1);
 SELECT setval(pg_get_serial_sequence('provisionsabrechnung', 'provisionsabrechnungid'), 60100);
+-- The names 015 ProvisionsabrechnungRepository's own SQL gives the key, the delivery point and the share (GetMany,
+-- GetAbrechnungshoeheSummiert).
+ALTER TABLE Provisionsabrechnung ADD COLUMN id bigint GENERATED ALWAYS AS (ProvisionsabrechnungID) STORED,
+    ADD COLUMN as_id integer GENERATED ALWAYS AS (ASID) STORED, ADD COLUMN abrechnungshoehe numeric(9,4) GENERATED ALWAYS AS (AbrechnungshoeheProzent) STORED;
+-- The delivery points a settlement names (w19's Abnahmestelle, S electricity), under the tables 015 ASRepository.Exists
+-- reads by the point's ID range (LannenoReference.GetASTableName: tblAS_Strom, tblAS_Erdgas), made only where no other
+-- file made them; 60003 has no settlement yet (the import's file settles it).
+INSERT INTO Abnahmestelle (IDAbnahmestelle, IDFirma, ASTyp, IDAsstatus, Stromstatus, Bemerkung) VALUES (60001, 60001, 'S', 2, 1, 'Backstube'),
+    (60002, 60002, 'S', 2, 1, 'Werkhalle'), (60003, 60003, 'S', 2, 1, 'Druckerei') ON CONFLICT (IDAbnahmestelle) DO NOTHING;
+DO $$ BEGIN
+    IF to_regclass('tblas_strom') IS NULL THEN
+        CREATE VIEW tblAS_Strom AS SELECT IDAbnahmestelle AS ID, IDFirma FROM Abnahmestelle WHERE ASTyp = 'S';
+    END IF;
+    IF to_regclass('tblas_erdgas') IS NULL THEN
+        CREATE VIEW tblAS_Erdgas AS SELECT IDAbnahmestelle AS ID, IDFirma FROM Abnahmestelle WHERE ASTyp = 'G';
+    END IF;
+END $$;
 
 -- J47 sales regions (015 Vertriebsregion: written as tblVertriebsregion, read as Vertriebsregion); the edit form reads
 -- the text lengths from information_schema under the name as written ('Vertriebsregion', columns 'Name',
