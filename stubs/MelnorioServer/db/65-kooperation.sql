@@ -119,6 +119,34 @@ INSERT INTO tblSonderkonditionProdukt VALUES (60001, 1, 'Strom'), (60001, 2, 'Ga
 UPDATE tblUserGroups SET VP = true WHERE ID IN (7, 8, 14, 17, 18);
 INSERT INTO tblSonderkonditionenUserGroup VALUES (60001, 8, 1);
 
+-- What deleting a contract (015 SonderkonditionenRepository.Delete, from the overview) removes besides its row: the
+-- power and gas surcharge periods with their surcharge tiers, the charging-technology conditions with their product
+-- and parts-list discounts, the users assigned, the editors, the commission and bank link (read there as
+-- Sonderkonditionen_Provision and Sonderkonditionen_Provision_Bank). The contract itself goes from tblSonderkonditionen.
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenStrom (SonderkonditionenStromID serial PRIMARY KEY, SonderkonditionenID integer NOT NULL, GueltigAb timestamp);
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenGas (SonderkonditionenGasID serial PRIMARY KEY, SonderkonditionenID integer NOT NULL, GueltigAb timestamp);
+CREATE TABLE IF NOT EXISTS tblLannenoAufschlag (LannenoAufschlagID serial PRIMARY KEY, SonderkonditionenStromID integer NOT NULL);
+CREATE TABLE IF NOT EXISTS tblGasLannenoAufschlag (GasLannenoAufschlagID serial PRIMARY KEY, SonderkonditionenGasID integer NOT NULL);
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenLadetechnik (SonderkonditionenLadetechnikID serial PRIMARY KEY, SonderkonditionID integer NOT NULL);
+CREATE VIEW LADETECHNIK_SONDERKONDITIONEN AS SELECT * FROM tblSonderkonditionenLadetechnik;
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenLadeProduktRabatt (SonderkonditionenLadeRabattID serial PRIMARY KEY,
+    SonderkonditionenLadetechnikID integer NOT NULL);
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenLadeStuecklisteRabatt (SonderkonditionenLadeStuecklisteRabattID serial PRIMARY KEY,
+    SonderkonditionenLadetechnikID integer NOT NULL);
+CREATE VIEW Sonderkonditionen_Provision AS SELECT * FROM tblSonderkonditionenProvision;
+CREATE VIEW Sonderkonditionen_Provision_Bank AS SELECT b.*, b.SonderkonditionenID AS SonderkonditionID FROM tblSonderkonditionenBank b;
+CREATE RULE Sonderkonditionen_loeschen AS ON DELETE TO Sonderkonditionen DO INSTEAD
+    DELETE FROM tblSonderkonditionen WHERE SonderkonditionID = OLD.SonderkonditionID;
+INSERT INTO tblSonderkonditionenStrom (SonderkonditionenStromID, SonderkonditionenID, GueltigAb) VALUES (60001, 60003, '2026-01-01');
+INSERT INTO tblLannenoAufschlag (LannenoAufschlagID, SonderkonditionenStromID) VALUES (60001, 60001), (60002, 60001);
+INSERT INTO tblSonderkonditionenGas (SonderkonditionenGasID, SonderkonditionenID, GueltigAb) VALUES (60001, 60003, '2026-01-01');
+INSERT INTO tblGasLannenoAufschlag (GasLannenoAufschlagID, SonderkonditionenGasID) VALUES (60001, 60001);
+INSERT INTO tblSonderkonditionenLadetechnik (SonderkonditionenLadetechnikID, SonderkonditionID) VALUES (60001, 60003);
+INSERT INTO tblSonderkonditionenLadeProduktRabatt (SonderkonditionenLadetechnikID) VALUES (60001);
+INSERT INTO tblSonderkonditionenBearbeiter (SonderkonditionID, IDUser, Reihenfolge) VALUES (60003, 7, 1);
+INSERT INTO tblSonderkonditionenProvision (SonderkonditionID, UStID, ProvisionCent) VALUES (60003, 'DE987654321', 0.1);
+INSERT INTO tblUserMitgliederkategorie (ad_user_id, SonderkonditionenID) VALUES (7, 60003);
+
 -- The members of a contract with their reported and settled contracts (015 ReportingRepository.GetMitglieder): the
 -- legacy customer view Kunde over Firmen (its contract as the power special condition, none for gas) and the supply
 -- contracts Eon_Vertraege of the customers.
