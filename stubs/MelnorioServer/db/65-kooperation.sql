@@ -194,8 +194,10 @@ INSERT INTO tblLadeAS (ID, IDFirma) VALUES (60001, 60001), (60002, 60002) ON CON
 INSERT INTO tblLadeOrder (ID, IDLadeAs) VALUES (60001, 60001), (60002, 60001), (60003, 60002) ON CONFLICT (ID) DO NOTHING;
 INSERT INTO tblOrderNumber (ID, IDOrder, Text) VALUES (60001, 60001, 'A-2026-0001 Wallbox'), (60002, 60002, 'A-2026-0002 Ladesäule'),
     (60003, 60003, 'A-2026-0003 Wallbox') ON CONFLICT (ID) DO NOTHING;
-INSERT INTO tblInvoiceDelivery (InvoiceNumber, IDOrderNumber, OrderNumber, Tax, DateCreated, UserCreated, DateChanged, UserChanged, NetRevenue, InvoiceDate)
-VALUES ('R-2026-00001', 60001, 1, 0.19, '2026-03-02', 1, '2026-03-02', 1, 1200.00, '2026-03-02');
+-- The invoice number as the editor forms it (015 Bestellung.CreateOrderNumber: ET, year, order number).
+INSERT INTO tblInvoiceDelivery (ID, InvoiceNumber, IDOrderNumber, OrderNumber, Tax, DateCreated, UserCreated, DateChanged, UserChanged, NetRevenue, InvoiceDate)
+VALUES (60001, 'ET202600000001', 60001, 1, 0.19, '2026-03-02', 1, '2026-03-02', 1, 1200.00, '2026-03-02');
+SELECT setval(pg_get_serial_sequence('tblinvoicedelivery', 'id'), 60100);
 
 -- J48 commission settlements (015 Provisionsabrechnung: one settlement of a delivery point, its share as a fraction the list shows in per cent).
 CREATE TABLE IF NOT EXISTS Provisionsabrechnung (ProvisionsabrechnungID bigserial PRIMARY KEY, ASID integer NOT NULL, Abrechnungsdatum timestamp NOT NULL,
