@@ -293,7 +293,7 @@ DO $$ BEGIN
     END IF;
 END $$;
 CREATE VIEW InteressentenAkquise AS
-SELECT a.*, a.InteressentenAkquiseID AS ID, a.IDFirma AS FirmenID, CASE WHEN a.EinheitID = 1 THEN 'Stück' ELSE 'kWh' END AS EinheitBezeichnung,
+SELECT a.*, a.InteressentenAkquiseID AS ID, a.IDFirma AS FirmenID, CASE a.EinheitID WHEN 1 THEN 'kWh' WHEN 2 THEN 'Stück' ELSE '' END AS EinheitBezeichnung,
        CASE a.ProduktID WHEN 1 THEN 'Strom' WHEN 2 THEN 'Gas' ELSE a.ProduktID::text END AS ProduktBeschreibung,
        CASE a.AkquiseKategorieID WHEN 1 THEN 'Interesse' WHEN 2 THEN 'Cross-Selling' WHEN 4 THEN 'Angebot' WHEN 5 THEN 'Base'
            WHEN 6 THEN 'Bonus' WHEN 7 THEN 'Telefon' ELSE '' END AS AkquiseBezeichnung,
@@ -308,10 +308,10 @@ INSERT INTO tblWahrscheinlichkeit VALUES (7, '0 %', 0), (8, '25 %', 25), (9, '50
 INSERT INTO tblScoringWahrscheinlichkeit (WahrscheinlichkeitID, Punkte) VALUES (7, 0), (8, 2), (9, 4), (10, 7), (11, 10);
 INSERT INTO tblInteressentenAkquise (InteressentenAkquiseID, IDFirma, ProduktID, AkquiseKategorieID, AkquiseStatusID, Anzahl, EinheitID, Menge,
     Wunschaufschlag, WahrscheinlichkeitID, ErstelltVon, Wiedervorlage) VALUES
-    (60001, 60001, 1, 5, 9, 2, 2, 48000, 1.5, 10, 7, '2026-12-20'),
-    (60002, 60001, 2, 6, 7, 1, 2, 90000, 0.8, 9, 7, '2026-12-20'),
-    (60003, 60002, 1, 5, 9, 3, 2, 120000, 1.2, 11, 7, '2027-01-15'),
-    (60004, 60003, 2, 5, 9, 1, 2, 60000, 0.9, 8, 7, NULL);
+    (60001, 60001, 1, 5, 9, 2, 1, 48000, 1.5, 10, 7, '2026-12-20'),
+    (60002, 60001, 2, 6, 7, 1, 1, 90000, 0.8, 9, 7, '2026-12-20'),
+    (60003, 60002, 1, 5, 9, 3, 1, 120000, 1.2, 11, 7, '2027-01-15'),
+    (60004, 60003, 2, 5, 9, 1, 1, 60000, 0.9, 8, 7, NULL);
 -- The acquiring customers' sector, status and first contact (columns of w18's Firmen).
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Branche bigint, ADD COLUMN IF NOT EXISTS Erstelldatum timestamp, ADD COLUMN IF NOT EXISTS Hausnr text,
     ADD COLUMN IF NOT EXISTS Vorname text, ADD COLUMN IF NOT EXISTS Nachname text;

@@ -330,13 +330,13 @@ namespace Verwaltung.Formulare.Vertriebscenter
             this._init = true;
             this.CB_Bezeichnung.DataSource = EnumExtensions.ToDataTableExcept(AkquiseKategorie.Angebot, new List<string> { AkquiseKategorie.Zurueckgezogen.ToString(), default(AkquiseKategorie).ToString() });
             this.CB_Bezeichnung.DisplayMember = "Description";
-            this.CB_Bezeichnung.ValueMember = "Value";
+            this.CB_Bezeichnung.ValueMember = "ID";
             this.Combo1.DataSource = EnumExtensions.ToDataTable(Einheit.Maenge);
             this.Combo1.DisplayMember = "Description";
-            this.Combo1.ValueMember = "Value";
+            this.Combo1.ValueMember = "ID";
             this.ComboStatus.DataSource = EnumExtensions.ToDataTableExcept(AkquiseStatus.Neu, new List<string> { AkquiseStatus.Abgeschlossen.ToString(), default(AkquiseStatus).ToString() });
             this.ComboStatus.DisplayMember = "Description";
-            this.ComboStatus.ValueMember = "Value";
+            this.ComboStatus.ValueMember = "ID";
             this._init = false;
         }
 
