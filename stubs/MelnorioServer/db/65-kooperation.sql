@@ -303,6 +303,8 @@ SELECT a.*, a.InteressentenAkquiseID AS ID, a.IDFirma AS FirmenID, CASE a.Einhei
            WHEN 9 THEN 'Vorhanden' ELSE '' END AS Status,
        a.Anzahl AS Abnahmestelle
 FROM tblInteressentenAkquise a LEFT JOIN tblUser u ON u.ID = a.ErstelltVon LEFT JOIN tblWahrscheinlichkeit w ON w.ID = a.WahrscheinlichkeitID;
+-- The name and key 015 InteressentAkquiseRepository.Delete writes an acquisition under (the product panel's delete).
+CREATE VIEW InteressentAkquise AS SELECT a.*, a.IDFirma AS FirmenID FROM tblInteressentenAkquise a;
 -- The probabilities under the numbers of the enum the product panels colour them by (0 % … 100 %).
 INSERT INTO tblWahrscheinlichkeit VALUES (7, '0 %', 0), (8, '25 %', 25), (9, '50 %', 50), (10, '75 %', 75), (11, '100 %', 100);
 INSERT INTO tblScoringWahrscheinlichkeit (WahrscheinlichkeitID, Punkte) VALUES (7, 0), (8, 2), (9, 4), (10, 7), (11, 10);
