@@ -56,14 +56,60 @@ namespace Lanneno.Tests
         }
 
         [Fact]
-        public void Provisionsabrechnung_OpensAndItsRepositoryReadsTheSettlements()
+        public void Provisionsabrechnung_ImportedFileStoresItsSettlements_AndRefusesAPointOver100Percent()
         {
-            using (var form = new ProvisionsabrechnungForm())
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".xlsx");
+            using (var package = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(path)))
             {
-                var abrechnungen = lanneno.Data.Repositories.Provisionen.ProvisionsabrechnungRepository.Current.GetAll().ToList();
+                var sheet = package.Workbook.Worksheets.Add("Abrechnung");
+                object[,] zellen = { { "ASID", "Abrechnungsdatum", "AbrechnungshoeheProzent" }, { 60003, 46356, "0,4" }, { 60001, 46387, "0,25" } };
+                for (int zeile = 0; zeile < 3; zeile++)
+                    for (int spalte = 0; spalte < 3; spalte++)
+                        sheet.Cells[zeile + 1, spalte + 1].Value = zellen[zeile, spalte];
+                package.Save();
+            }
+            try
+            {
+                using (var form = new ProvisionsabrechnungForm())
+                {
+                    var converter = new lanneno.Data.Services.Import.Excel.ExcelConvertService();
+                    var result = new Verwaltung.Clients.ProvisionsImport.ProvisionsImportClient().ProvisionsImportStarten(
+                        new[] { path }.ToDictionary(datei => JsonConverter.SerializeToJson(converter.ConvertExcelToDataTable(datei, true), false)));
 
-                Assert.Contains(abrechnungen, abrechnung => abrechnung.ProvisionsabrechnungID == 60003 && abrechnung.StorniertVon == 1);
-                Assert.Equal(2, abrechnungen.Count(abrechnung => abrechnung.ASID == 60001));
+                    var angelegt = result.AngelegteProvisionsabrechnungen.Single();
+                    Assert.Equal(60003, angelegt.ASID);
+                    Assert.Equal(0.4m, angelegt.AbrechnungshoeheProzent);
+                    Assert.Equal(new DateTime(2026, 11, 30), angelegt.Abrechnungsdatum);
+                    Assert.Contains(result.ReportLog, zeile => zeile.Contains("AS ID '60001' > 100%"));
+                    Assert.Equal(0.4m, lanneno.SQL.SqlAccessor.GetValue<decimal>("SELECT sum(AbrechnungshoeheProzent) FROM Provisionsabrechnung WHERE ASID = 60003"));
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM Provisionsabrechnung WHERE ASID = 60003");
+            }
+        }
+
+        [Fact]
+        public void Provisionsabrechnung_TheEditChecksSumTheOtherSharesOfThePoint_AndFindThePoint()
+        {
+            var repository = lanneno.Data.Repositories.Provisionen.ProvisionsabrechnungRepository.Current;
+
+            Assert.Equal(0.5m, repository.GetAbrechnungshoeheSummiert(60001, 60002));
+            Assert.True(lanneno.Data.Repositories.AS.ASRepository.Current.Exists(60001));
+            Assert.False(lanneno.Data.Repositories.AS.ASRepository.Current.Exists(69999));
+
+            var abrechnung = repository.Get(60002);
+            abrechnung.AbrechnungshoeheProzent = 0.3m;
+            try
+            {
+                repository.Update(abrechnung);
+                Assert.Equal(0.8m, repository.GetAbrechnungshoeheSummiert(60001, null));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("UPDATE Provisionsabrechnung SET AbrechnungshoeheProzent = 0.5 WHERE ProvisionsabrechnungID = 60002");
             }
         }
 
@@ -195,6 +241,48 @@ namespace Lanneno.Tests
                 Assert.Equal("Innung", Field<Control>(form, "blnNLrXYQpg").Text);
                 Assert.Equal("buchhaltung@baeckerinnung.example.org", Field<Control>(form, "txtEmailBezahlung").Text);
                 Assert.Equal(60001L, Field<RadDropDownList>(form, "GSFNqLBu66K").SelectedValue);
+            }
+        }
+
+        [Fact]
+        public void Kooperationsvertrag_DeletedWithItsSurchargesEditorsAndCommission()
+        {
+            lanneno.SQL.SqlAccessor.Execute("INSERT INTO tblSonderkonditionen (SonderkonditionID, Vertragsname, Firma) VALUES (60050, 'Testverband', 'Testverband')");
+            lanneno.SQL.SqlAccessor.Execute("INSERT INTO tblSonderkonditionenStrom (SonderkonditionenStromID, SonderkonditionenID) VALUES (60050, 60050)");
+            lanneno.SQL.SqlAccessor.Execute("INSERT INTO tblLannenoAufschlag (SonderkonditionenStromID) VALUES (60050)");
+            lanneno.SQL.SqlAccessor.Execute("INSERT INTO tblSonderkonditionenBearbeiter (SonderkonditionID, IDUser) VALUES (60050, 7)");
+            lanneno.SQL.SqlAccessor.Execute("INSERT INTO tblSonderkonditionenProvision (SonderkonditionID, UStID) VALUES (60050, 'DE111111111')");
+
+            lanneno.Data.Repositories.Kooperationen.SonderkonditionenRepository.Current.Delete(60050);
+
+            Assert.Equal(0, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT count(*) FROM tblSonderkonditionen WHERE SonderkonditionID = 60050"));
+            Assert.Equal(0, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT count(*) FROM tblLannenoAufschlag WHERE SonderkonditionenStromID = 60050"));
+            Assert.Equal(0, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT count(*) FROM tblSonderkonditionenBearbeiter WHERE SonderkonditionID = 60050"));
+            Assert.Equal(0, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT count(*) FROM tblSonderkonditionenProvision WHERE SonderkonditionID = 60050"));
+        }
+
+        [Fact]
+        public void AkquiseEdit_SavesTheAcquisitionOfAProduct()
+        {
+            using (var form = new Verwaltung.Formulare.Vertriebscenter.AkquiseEditForm(
+                new lanneno.Data.Entities.Vertriebscenter.InteressentenAkquise { IDFirma = 60003, ProduktID = 1 }))
+            {
+                form.Show();
+                Field<RadDropDownList>(form, "CB_Bezeichnung").SelectedIndex = 4;
+                Field<RadSpinEditor>(form, "NU_Anzahl").Value = 50000;
+                Field<RadSpinEditor>(form, "NU_Aufschlag").Value = 1.1m;
+                Field<RadDropDownList>(form, "Combo1").SelectedIndex = 0;
+                Field<RadDropDownList>(form, "ComboStatus").SelectedIndex = 7;
+                Click(form, "btnOk_Click");
+            }
+            try
+            {
+                Assert.Equal(50000L, lanneno.SQL.SqlAccessor.GetValue<long>("SELECT Menge FROM tblInteressentenAkquise WHERE IDFirma = 60003 AND ProduktID = 1"));
+                Assert.Equal(1, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT EinheitID FROM tblInteressentenAkquise WHERE IDFirma = 60003 AND ProduktID = 1"));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM tblInteressentenAkquise WHERE IDFirma = 60003 AND ProduktID = 1");
             }
         }
     }
