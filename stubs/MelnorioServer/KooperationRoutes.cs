@@ -94,6 +94,22 @@ public static class KooperationRoutes
             return Results.Ok();
         });
 
+        // The contracts a customer may be assigned for one product (frmKooperationZuweisen, from frmFirma): those offering
+        // the product and not ended; for users named (other than 0) only the contracts assigned to them for the product.
+        app.MapPost("/api/Kooperationsvertraege/GetVerfuegbareVertraege", (ZuordnungsRequest request, Database database) =>
+        {
+            long[] userIds = (request.ZuweisendeIDs ?? new long[0]).Where(id => id != 0).ToArray();
+            string zuordnungen = UserZuordnungen(request.ProduktID);
+            string nurZugewiesene = userIds.Length == 0 ? "" : zuordnungen == null ? "AND false "
+                : $"AND s.SonderkonditionID IN (SELECT SonderkonditionenID FROM {zuordnungen} WHERE ad_user_id = ANY($2)) ";
+            return new
+            {
+                Sonderkondition = EntityRows.List(database.Query("SELECT s.* FROM Sonderkonditionen s WHERE s.SonderkonditionID IN "
+                    + "(SELECT SonderkonditionID FROM tblSonderkonditionProdukt WHERE ProduktID = $1) AND (s.Vertragsende IS NULL OR s.Vertragsende >= CURRENT_DATE) "
+                    + nurZugewiesene + "ORDER BY s.Vertragsname", request.ProduktID, userIds))
+            };
+        });
+
         app.MapPost("/api/Kooperationsvertraege/GetSonderkonditionProdukte", (ZuordnungsRequest request, Database database) => new
         {
             SonderkonditionProdukte = EntityRows.List(database.Query("SELECT ProduktID AS ID, Beschreibung FROM tblSonderkonditionProdukt WHERE SonderkonditionID = $1 "

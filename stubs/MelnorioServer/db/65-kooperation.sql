@@ -87,6 +87,8 @@ INSERT INTO xls_AnredeGruessFormeln (ID, Anrede, Lieber, Grussformel, IstFeminin
     (2, 'Herr', 'Lieber', 'Sehr geehrter Herr', false) ON CONFLICT (ID) DO NOTHING;
 INSERT INTO tblSonderkonditionenBearbeiter (SonderkonditionID, IDUser, Reihenfolge) VALUES (60001, 7, 1), (60001, 60001, 2), (60002, 7, 1);
 UPDATE Firmen SET Sonderkondition = 60001 WHERE ID IN (60001, 60002);
+-- The country of the contract's customers (w18's LKZ, which frmFirma looks up).
+UPDATE Firmen SET LKZ = 'DE' WHERE ID IN (60001, 60002, 60003) AND LKZ IS NULL;
 
 -- The editor of a contract (016 frmKooperationsEdit, REST Kooperationsvertraege_*, Bankverbindung_*, Provision_*): its
 -- categories, its bank account (tblBankverbindung, linked by tblSonderkonditionenBank), its commission and invoicing
