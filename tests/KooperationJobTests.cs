@@ -285,5 +285,28 @@ namespace Lanneno.Tests
                 lanneno.SQL.SqlAccessor.Execute("DELETE FROM tblInteressentenAkquise WHERE IDFirma = 60003 AND ProduktID = 1");
             }
         }
+
+        [Fact]
+        public void KooperationZuweisen_AssignsTheCustomerAPowerAndAGasContract()
+        {
+            using (var form = new Verwaltung.Formulare.Kooperationsvertraege.Zuweisung.frmKooperationZuweisen(60002))
+            {
+                form.Changed += (sender, e) => { };
+                form.FirmaChanged += (sender, e) => { };
+                form.Show();
+                Field<RadDropDownList>(form, "drdStrom").SelectedIndex = 0;
+                Field<RadDropDownList>(form, "drdList").SelectedIndex = 1;
+                Click(form, "btnOk_Click");
+            }
+            try
+            {
+                Assert.Equal(60001, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT IDMitgliederkategorie FROM Firmen WHERE ID = 60002"));
+                Assert.Equal(60003, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT IDGasMitgliederkategorie FROM Firmen WHERE ID = 60002"));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("UPDATE Firmen SET IDMitgliederkategorie = NULL, IDGasMitgliederkategorie = NULL WHERE ID = 60002");
+            }
+        }
     }
 }
