@@ -345,9 +345,9 @@ namespace Telerik.WinControls.UI
                 }
                 else if (DataSource != null)
                 {
-                    // A value member the items lack, or no value, matches no item (Telerik selects none; Mono's list throws).
+                    // A value member the items lack matches no item (Telerik selects none; Mono's list throws).
                     object first = base.Items.Count > 0 ? base.Items[0] : null;
-                    if (value == null || first != null && !string.IsNullOrEmpty(ValueMember) && TypeDescriptor.GetProperties(first).Find(ValueMember, true) == null)
+                    if (first != null && !string.IsNullOrEmpty(ValueMember) && TypeDescriptor.GetProperties(first).Find(ValueMember, true) == null)
                     {
                         SelectedIndex = -1;
                         return;
