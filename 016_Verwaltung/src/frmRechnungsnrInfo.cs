@@ -95,11 +95,11 @@ namespace Verwaltung
             // procedure name differs.
             if (blnImport)
             {
-                strSQL = $"exec prc_Insert_RechnungsEigenschaften '{tools.yKLhrYBSb9p(descriptionTextBox.Text)}', '{tools.yKLhrYBSb9p(cboVorlieferant.SelectedValue)}', '{tools.owmhckDZDsh(txtRechnungsnr.Text)}', '{tools.yKLhrYBSb9p(txtRechperiode.Text)}', '{tools.yKLhrYBSb9p(txtGutschrift.Text)}', '{tools.yKLhrYBSb9p(richTextBoxInfo.Text)}','{SqlText(strASID)}','{einSparte}'";
+                strSQL = $"exec prc_Insert_RechnungsEigenschaften '{tools.yKLhrYBSb9p(descriptionTextBox.Text)}', '{tools.yKLhrYBSb9p(cboVorlieferant.SelectedValue)}', '{tools.yKLhrYBSb9p(txtRechnungsnr.Text)}', '{tools.yKLhrYBSb9p(txtRechperiode.Text)}', '{tools.yKLhrYBSb9p(txtGutschrift.Text)}', '{tools.yKLhrYBSb9p(richTextBoxInfo.Text)}','{SqlText(strASID)}','{einSparte}'";
             }
             else
             {
-                strSQL = $"exec prc_Update_RechnungsEigenschaften '{tools.yKLhrYBSb9p(descriptionTextBox.Text)}', '{tools.yKLhrYBSb9p(cboVorlieferant.SelectedValue)}', '{tools.owmhckDZDsh(txtRechnungsnr.Text)}', '{tools.yKLhrYBSb9p(txtRechperiode.Text)}', '{tools.yKLhrYBSb9p(txtGutschrift.Text)}', '{tools.yKLhrYBSb9p(richTextBoxInfo.Text)}','{SqlText(strASID)}','{einSparte}'";
+                strSQL = $"exec prc_Update_RechnungsEigenschaften '{tools.yKLhrYBSb9p(descriptionTextBox.Text)}', '{tools.yKLhrYBSb9p(cboVorlieferant.SelectedValue)}', '{tools.yKLhrYBSb9p(txtRechnungsnr.Text)}', '{tools.yKLhrYBSb9p(txtRechperiode.Text)}', '{tools.yKLhrYBSb9p(txtGutschrift.Text)}', '{tools.yKLhrYBSb9p(richTextBoxInfo.Text)}','{SqlText(strASID)}','{einSparte}'";
             }
 
             tools.ExecuteSQL(strSQL);
@@ -255,11 +255,10 @@ namespace Verwaltung
         private void FillVorlieferant(string pstrSuchkriterium)
         {
             FqkbithcwKrTysVE3dYG tools = new FqkbithcwKrTysVE3dYG();
-            // The filter value "-1" and the division are passed through to fill the supplier list
-            // from tblMandanten for this division only.
-            string strFilter = "-1";
+            // The supplier list from tblMandanten for this division only: names shown, IDs (the
+            // value GetVorversorger reads back) as values.
             string strSparte = einSparte.ToString();
-            tools.wpbhc0Y1Fn2(pstrSuchkriterium, "tblMandanten", "WaermeGasLieferant", strFilter, strSparte, ref cboVorlieferant, "", "", "");
+            tools.wpbhc0Y1Fn2(pstrSuchkriterium, "tblMandanten", "WaermeGasLieferant", "ID", " AND Sparte = " + strSparte, ref cboVorlieferant, "", "", "");
         }
         #endregion
 

@@ -18,6 +18,9 @@ public partial interface IMelnorioService
 
     [OperationContract(Action = "http://tempuri.org/AufschlagPruefen")]
     string AufschlagPruefen(string produktJson, int? kategorieID, long? summeJahresVerbrauch, decimal aufschlag);
+
+    [OperationContract(Action = "http://tempuri.org/GetOraDataSetAsByteArray")]
+    byte[] GetOraDataSetAsByteArray(string sql);
 }
 
 public sealed partial class MelnorioSoapService
@@ -59,4 +62,10 @@ public sealed partial class MelnorioSoapService
         decimal min = Convert.ToDecimal(grenze.Rows[0][0]), max = Convert.ToDecimal(grenze.Rows[0][1]);
         return JsonSerializer.Serialize(new { AufschlagResult = aufschlag < min || aufschlag > max ? 11 : 9, MinimalerAufschlag = min, MaximalerAufschlag = max });
     }
+
+    /// <summary>
+    /// A query on the billing (Oracle) database, as frmStromVerbrauch sends it: here its tables (tblProdukt,
+    /// tblproduktenergie, …) stand in the one PostgreSQL database, so the answer is GetDataSetAsByteArray's.
+    /// </summary>
+    public byte[] GetOraDataSetAsByteArray(string sql) => GetDataSetAsByteArray(sql);
 }

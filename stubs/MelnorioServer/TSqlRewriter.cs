@@ -6,7 +6,7 @@ namespace MelnorioServer;
 /// <summary>
 /// Rewrites the T-SQL the client sends into PostgreSQL, only as far as the covered jobs need:
 /// [brackets] (to lower-case quoted names), db..t / db.dbo.t / dbo.t (to t), WITH (NOLOCK) and
-/// (NOLOCK) (dropped; READUNCOMMITTED likewise), SELECT TOP n (to LIMIT n), GETDATE() (to LOCALTIMESTAMP), ISNULL( (to
+/// (NOLOCK) (dropped; READUNCOMMITTED likewise), SELECT TOP n (to LIMIT n), GETDATE() and Oracle's SYSDATE (to LOCALTIMESTAMP), ISNULL( (to
 /// COALESCE(), information_schema.columns (to the view information_schema_columns, which answers with SQL
 /// Server's spelling of names and lengths), EXEC[UTE] proc a, b (to SELECT * FROM proc(a, b), a bare word argument
 /// taken as text as T-SQL does), f(x, DEFAULT) after FROM (to f(x)), WITH name AS ( (to WITH RECURSIVE), a select
@@ -23,7 +23,7 @@ public static class TSqlRewriter
     private static readonly Regex Dbo = new(@"(?<![\w\].""])(\[dbo\]|dbo)\.", RegexOptions.IgnoreCase);
     private static readonly Regex Bracket = new(@"\[([^\]]*)\]");
     private static readonly Regex IsNull = new(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
-    private static readonly Regex GetDate = new(@"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
+    private static readonly Regex GetDate = new(@"\bGETDATE\s*\(\s*\)|\bSYSDATE\b", RegexOptions.IgnoreCase);
     private static readonly Regex InformationSchemaColumns = new(@"\binformation_schema\.columns\b", RegexOptions.IgnoreCase);
     private static readonly Regex Exec = new(@"^\s*EXEC(?:UTE)?\s+([\w.\[\]]+)\s*(.*?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
     private static readonly Regex ExecArgument = new(@"(?:'(?:[^']|'')*'|[^,'])+");

@@ -1398,3 +1398,66 @@ DO $$ BEGIN IF to_regclass('vertragsverwaltung_data') IS NULL THEN CREATE VIEW V
 INSERT INTO tblVertragsverwaltung_Data (VertragsverwaltungDataID, ASID, ProduktID, Laufzeit, Vertragsdauer, Vertragsverlaengerung, Kuendigungsfrist, Kuendigungsmoeglichkeit, Erstelldatum, SonderkuendigungsrechtID)
 VALUES (20102, 20102, 1, 730, '2027-12-31', 365, 90, '2027-09-30', '2025-12-01', 1) ON CONFLICT DO NOTHING;
 SELECT setval(pg_get_serial_sequence('tblVertragsverwaltung_Data', 'vertragsverwaltungdataid'), 29000);
+
+-- The invoice details of a delivery point (frmRechnungsnrInfo, the editors' btnRechText): one row per point
+-- (WaermeGasAS, the point's ID as text) and division (Sparte 1 electricity, 2 gas); written by
+-- prc_Insert_/prc_Update_RechnungsEigenschaften with the form's eight values in its order. The chosen previous supplier
+-- (an ID of tblMandanten) is kept as Vorlieferant and as Lieferkette, which the form compares the selection with.
+CREATE TABLE IF NOT EXISTS Zahlungsinformationen (ID serial PRIMARY KEY);
+ALTER TABLE Zahlungsinformationen ADD COLUMN IF NOT EXISTS WaermeGasAS text, ADD COLUMN IF NOT EXISTS Sparte integer,
+    ADD COLUMN IF NOT EXISTS Info text, ADD COLUMN IF NOT EXISTS Vorlieferant text, ADD COLUMN IF NOT EXISTS Lieferkette text,
+    ADD COLUMN IF NOT EXISTS Rechnungsnummer text, ADD COLUMN IF NOT EXISTS Rechnungsperiode text,
+    ADD COLUMN IF NOT EXISTS Gutschrift text, ADD COLUMN IF NOT EXISTS Rechnungstext text;
+INSERT INTO Zahlungsinformationen (ID, WaermeGasAS, Sparte, Info, Vorlieferant, Lieferkette, Rechnungsnummer, Rechnungsperiode, Gutschrift, Rechnungstext)
+VALUES (20102, '20102', 1, 'Sammelrechnung Filialen', '20002', '20002', 'RE-2025-0815', '01.01.2025 - 31.12.2025', '-12,50', 'Rechnung an die Zentrale')
+ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('zahlungsinformationen', 'id'), 29000);
+CREATE OR REPLACE FUNCTION prc_insert_rechnungseigenschaften(info text, vorlieferant text, rechnungsnummer text,
+    rechnungsperiode text, gutschrift text, rechnungstext text, asid text, sparte text) RETURNS void LANGUAGE sql AS $$
+    INSERT INTO Zahlungsinformationen (WaermeGasAS, Sparte, Info, Vorlieferant, Lieferkette, Rechnungsnummer, Rechnungsperiode, Gutschrift, Rechnungstext)
+    VALUES ($7, $8::integer, $1, $2, $2, $3, $4, $5, $6) $$;
+CREATE OR REPLACE FUNCTION prc_update_rechnungseigenschaften(info text, vorlieferant text, rechnungsnummer text,
+    rechnungsperiode text, gutschrift text, rechnungstext text, asid text, sparte text) RETURNS void LANGUAGE sql AS $$
+    UPDATE Zahlungsinformationen SET Info = $1, Vorlieferant = $2, Lieferkette = $2, Rechnungsnummer = $3,
+        Rechnungsperiode = $4, Gutschrift = $5, Rechnungstext = $6
+    WHERE WaermeGasAS = $7 AND Sparte = $8::integer $$;
+
+-- The previous suppliers frmRechnungsnrInfo offers (its supplier list, GetVorversorger), per division (Sparte).
+CREATE TABLE IF NOT EXISTS tblMandanten (ID bigint PRIMARY KEY);
+ALTER TABLE tblMandanten ADD COLUMN IF NOT EXISTS WaermeGasLieferant text, ADD COLUMN IF NOT EXISTS Sparte integer;
+INSERT INTO tblMandanten (ID, WaermeGasLieferant, Sparte) VALUES (20001, 'Stadtwerke Bremen', 1), (20002, 'Nordstrom AG', 1),
+    (20003, 'Hansegas GmbH', 2), (20004, 'Weser Energie', 2) ON CONFLICT DO NOTHING;
+
+-- The billing (Oracle) tables frmStromVerbrauch reads through GetOraDataSetAsByteArray and writes through ExecuteSQL, in
+-- the one PostgreSQL database; nvl as Oracle's. tblProdukt holds the journal row of a point as LoadListe reads it
+-- (produktID the product 1/2, ASID the point, joined to tblAdresse/tblNiederlassung by AdressgeberID) and the comparable
+-- consumptions the dialog adds as its insert writes them (produktID the point, produkttypid the product);
+-- tblproduktenergie the consumption history of a point (produktID the point).
+CREATE OR REPLACE FUNCTION nvl(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
+CREATE TABLE IF NOT EXISTS tblAdresse (AdressgeberID bigint PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS tblNiederlassung (AdressGeberID bigint PRIMARY KEY);
+ALTER TABLE tblNiederlassung ADD COLUMN IF NOT EXISTS name1 text, ADD COLUMN IF NOT EXISTS deleted integer NOT NULL DEFAULT 0;
+CREATE TABLE IF NOT EXISTS tblProdukt (ID serial PRIMARY KEY);
+ALTER TABLE tblProdukt ADD COLUMN IF NOT EXISTS produktID bigint, ADD COLUMN IF NOT EXISTS produkttypid integer,
+    ADD COLUMN IF NOT EXISTS ASID bigint, ADD COLUMN IF NOT EXISTS AdressgeberID bigint, ADD COLUMN IF NOT EXISTS registernummer text,
+    ADD COLUMN IF NOT EXISTS vergleichbarer_verbrauch numeric, ADD COLUMN IF NOT EXISTS vergleichb_vgh_ab timestamp,
+    ADD COLUMN IF NOT EXISTS vergleichb_vgh_bis timestamp, ADD COLUMN IF NOT EXISTS neu_jahresverbrauch numeric,
+    ADD COLUMN IF NOT EXISTS neu_vgh_nt numeric, ADD COLUMN IF NOT EXISTS updateDatum timestamp,
+    ADD COLUMN IF NOT EXISTS updateduser text, ADD COLUMN IF NOT EXISTS zielversion integer;
+CREATE TABLE IF NOT EXISTS tblproduktenergie (ID serial PRIMARY KEY);
+ALTER TABLE tblproduktenergie ADD COLUMN IF NOT EXISTS produktID bigint, ADD COLUMN IF NOT EXISTS verwendbarab timestamp,
+    ADD COLUMN IF NOT EXISTS tarifende timestamp, ADD COLUMN IF NOT EXISTS vergleichbarer_verbrauch numeric,
+    ADD COLUMN IF NOT EXISTS huell_verbrauch numeric, ADD COLUMN IF NOT EXISTS neu_jahresverbrauch numeric,
+    ADD COLUMN IF NOT EXISTS neu_vgh_nt numeric, ADD COLUMN IF NOT EXISTS neu_jahresverbrauchHausw numeric,
+    ADD COLUMN IF NOT EXISTS neu_von timestamp, ADD COLUMN IF NOT EXISTS neu_bis timestamp;
+INSERT INTO tblAdresse (AdressgeberID) VALUES (20101), (20201) ON CONFLICT DO NOTHING;
+INSERT INTO tblNiederlassung (AdressGeberID, name1, deleted) VALUES (20101, 'Bäckerei Sonnenkorn Backstube', 0),
+    (20201, 'Bäckerei Sonnenkorn Gas Backstube', 0) ON CONFLICT DO NOTHING;
+INSERT INTO tblProdukt (ID, produktID, produkttypid, ASID, AdressgeberID, registernummer, vergleichbarer_verbrauch, neu_jahresverbrauch, neu_vgh_nt) VALUES
+    (20101, 1, 1, 20101, 20101, '1.8.1', 48000, 36000, 12000),
+    (20201, 2, 2, 20201, 20201, '7.8.0', 120000, 120000, NULL) ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('tblprodukt', 'id'), 29000);
+INSERT INTO tblproduktenergie (ID, produktID, verwendbarab, tarifende, vergleichbarer_verbrauch, huell_verbrauch, neu_jahresverbrauch, neu_vgh_nt, neu_von, neu_bis) VALUES
+    (20101, 20101, '2024-01-01', '2024-12-31', 45500, 46000, 34000, 11500, '2024-01-01', '2024-12-31'),
+    (20102, 20101, '2025-01-01', '2025-12-31', 48000, 48000, 36000, 12000, '2025-01-01', '2025-12-31') ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('tblproduktenergie', 'id'), 29000);
