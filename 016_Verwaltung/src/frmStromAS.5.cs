@@ -142,11 +142,12 @@ namespace Verwaltung
             }
 
             // With no grid selection an empty array is passed, so the copy dialog gets zero IDs.
-            long[] asIDs = new long[grdAS.SelectedRows != null ? grdAS.SelectedRows.Count : 0];
+            // The IDs are those of the selected rows of the delivery point list (u74njyDtu4).
+            long[] asIDs = new long[u74njyDtu4.SelectedRows != null ? u74njyDtu4.SelectedRows.Count : 0];
 
-            for (int i = 0; i < grdAS.SelectedRows.Count; i++)
+            for (int i = 0; i < u74njyDtu4.SelectedRows.Count; i++)
             {
-                asIDs[i] = grdAS.SelectedRows[i].Cells["ID"].Value.ToLong();
+                asIDs[i] = u74njyDtu4.SelectedRows[i].Cells["IDAbnahmestelle"].Value.ToLong();
             }
 
             cmdkopieren.Enabled = false;

@@ -43,14 +43,24 @@ public static class AbnahmestellenRoutes
     private static async Task<JsonObject> Body(HttpRequest request)
         => JsonNode.Parse(await new StreamReader(request.Body).ReadToEndAsync()) as JsonObject;
 
-    // The record: its JSON with the column values laid over it; 404 for an unknown delivery point.
+    // The record; 404 for an unknown delivery point.
     private static IResult Get(Database database, string table, string zaehlpunktName, long? asid)
     {
+        JsonObject record = Record(database, table, zaehlpunktName, asid ?? 0);
+        return record == null
+            ? Results.NotFound(new { UserMessage = "Abnahmestelle " + asid + " nicht gefunden.", ExceptionMessage = "Keine Abnahmestelle " + asid })
+            : Results.Json(record);
+    }
+
+    // The record: its JSON with the column values laid over it; null for an unknown delivery point (also read by the
+    // SOAP copy of a delivery point).
+    internal static JsonObject Record(Database database, string table, string zaehlpunktName, long asid)
+    {
         DataTable rows = database.Query($"SELECT a.IDAbnahmestelle, a.IDFirma, a.IDAsstatus, a.MarktId, a.Bemerkung, p.Anlagennummer, p.Daten::text AS Daten "
-            + $"FROM Abnahmestelle a JOIN {table} p ON p.IDAbnahmestelle = a.IDAbnahmestelle WHERE a.IDAbnahmestelle = $1", asid ?? 0);
+            + $"FROM Abnahmestelle a JOIN {table} p ON p.IDAbnahmestelle = a.IDAbnahmestelle WHERE a.IDAbnahmestelle = $1", asid);
         if (rows.Rows.Count == 0)
         {
-            return Results.NotFound(new { UserMessage = "Abnahmestelle " + asid + " nicht gefunden.", ExceptionMessage = "Keine Abnahmestelle " + asid });
+            return null;
         }
         DataRow row = rows.Rows[0];
         JsonObject record = JsonNode.Parse(row["daten"] as string ?? "{}") as JsonObject ?? new JsonObject();
@@ -59,7 +69,7 @@ public static class AbnahmestellenRoutes
         record["ASStatusID"] = row["idasstatus"] == DBNull.Value ? 0 : Convert.ToInt32(row["idasstatus"]);
         record["MarktlokationsID"] = row["marktid"] as string;
         record[zaehlpunktName] = row["anlagennummer"] as string;
-        return Results.Json(record);
+        return record;
     }
 
     // Writes the record: the key columns from its members, the whole record as JSON. A new record gets the next key

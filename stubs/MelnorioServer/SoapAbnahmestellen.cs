@@ -1,6 +1,7 @@
 using System.Data;
 using System.ServiceModel;
 using System.Text.Json;
+using System.Text.Json.Nodes;
 
 namespace MelnorioServer;
 
@@ -21,6 +22,15 @@ public partial interface IMelnorioService
 
     [OperationContract(Action = "http://tempuri.org/GetOraDataSetAsByteArray")]
     byte[] GetOraDataSetAsByteArray(string sql);
+
+    [OperationContract(Action = "http://tempuri.org/GetStromGasAbnahmestelle")]
+    string GetStromGasAbnahmestelle(string zielFirmaJson, long asId, int produkt);
+
+    [OperationContract(Action = "http://tempuri.org/AbnahmestelleKopieren")]
+    void AbnahmestelleKopieren(string zielFirmaJson, long ursprungAsid, int produkt, long neueAS);
+
+    [OperationContract(Action = "http://tempuri.org/IstFirmaVorhanden")]
+    bool IstFirmaVorhanden(long idFirma);
 }
 
 public sealed partial class MelnorioSoapService
@@ -68,4 +78,31 @@ public sealed partial class MelnorioSoapService
     /// tblproduktenergie, …) stand in the one PostgreSQL database, so the answer is GetDataSetAsByteArray's.
     /// </summary>
     public byte[] GetOraDataSetAsByteArray(string sql) => GetDataSetAsByteArray(sql);
+
+    /// <summary>
+    /// A delivery point as the copy for another customer (frmAbnahmestelleKopieren): the stored record of product 1
+    /// (electricity) or 2 (gas) with the target customer (zielFirmaJson's ID) as its customer; null for an unknown point.
+    /// </summary>
+    public string GetStromGasAbnahmestelle(string zielFirmaJson, long asId, int produkt)
+    {
+        JsonObject record = produkt == 2 ? AbnahmestellenRoutes.Record(_database, "AbnahmestelleGas", "Zaehlpunkt", asId)
+            : AbnahmestellenRoutes.Record(_database, "AbnahmestelleStrom", "Zaehlpunk", asId);
+        if (record == null)
+        {
+            return null;
+        }
+        record["IDFirma"] = (long?)JsonNode.Parse(zielFirmaJson ?? "{}")?["ID"];
+        return record.ToJsonString();
+    }
+
+    /// <summary>
+    /// Links the copy (neueAS, already inserted for the target customer) to its original: it takes the original's remark
+    /// and the target customer (zielFirmaJson's ID). Without a new point (0) there is nothing to link.
+    /// </summary>
+    public void AbnahmestelleKopieren(string zielFirmaJson, long ursprungAsid, int produkt, long neueAS)
+        => _database.Query("UPDATE Abnahmestelle n SET IDFirma = $3, Bemerkung = o.Bemerkung FROM Abnahmestelle o "
+            + "WHERE n.IDAbnahmestelle = $1 AND o.IDAbnahmestelle = $2", neueAS, ursprungAsid, (long?)JsonNode.Parse(zielFirmaJson ?? "{}")?["ID"]);
+
+    /// <summary>Whether a customer (Firmen row) with the ID exists (the copy dialog's target customer).</summary>
+    public bool IstFirmaVorhanden(long idFirma) => _database.Query("SELECT 1 FROM Firmen WHERE ID = $1", idFirma).Rows.Count > 0;
 }
