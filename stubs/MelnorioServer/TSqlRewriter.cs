@@ -23,6 +23,7 @@ public static class TSqlRewriter
     private static readonly Regex Dbo = new(@"(?<![\w\].""])(\[dbo\]|dbo)\.", RegexOptions.IgnoreCase);
     private static readonly Regex Bracket = new(@"\[([^\]]*)\]");
     private static readonly Regex IsNull = new(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
+    private static readonly Regex GermanDate = new(@"^'(\d{1,2})\.(\d{1,2})\.(\d{4})((?: \d{1,2}:\d{2}(?::\d{2})?)?)'$");
     private static readonly Regex GetDate = new(@"\bGETDATE\s*\(\s*\)|\bSYSDATE\b", RegexOptions.IgnoreCase);
     private static readonly Regex InformationSchemaColumns = new(@"\binformation_schema\.columns\b", RegexOptions.IgnoreCase);
     private static readonly Regex Exec = new(@"^\s*EXEC(?:UTE)?\s+([\w.\[\]]+)\s*(.*?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
@@ -109,6 +110,8 @@ public static class TSqlRewriter
             end = Math.Min(end + 1, sql.Length);
             // A literal after AS is a column alias (AS 'Name'): it becomes a name, as a bracketed one does.
             string literal = sql.Substring(quote, end - quote);
+            // A German date literal ('31.12.2025', as a German SQL Server reads it) becomes ISO.
+            literal = GermanDate.Replace(literal, m => "'" + m.Groups[3].Value + "-" + m.Groups[2].Value.PadLeft(2, '0') + "-" + m.Groups[1].Value.PadLeft(2, '0') + m.Groups[4].Value + "'");
             result.Append(AliasBefore.IsMatch(code) && literal.Length > 1 ? "\"" + literal.Substring(1, literal.Length - 2).ToLowerInvariant() + "\"" : literal);
             i = end;
         }

@@ -1461,3 +1461,20 @@ INSERT INTO tblproduktenergie (ID, produktID, verwendbarab, tarifende, vergleich
     (20101, 20101, '2024-01-01', '2024-12-31', 45500, 46000, 34000, 11500, '2024-01-01', '2024-12-31'),
     (20102, 20101, '2025-01-01', '2025-12-31', 48000, 48000, 36000, 12000, '2025-01-01', '2025-12-31') ON CONFLICT DO NOTHING;
 SELECT setval(pg_get_serial_sequence('tblproduktenergie', 'id'), 29000);
+
+-- The monthly RLM bills of a delivery point (frmRlmMonatsrechnugen): one row per billing period and product (IDProdukt
+-- 1 electricity, 2 gas); Storno 1 marks a cancelled bill. delete_datum is text, as its check isnull(delete_datum, '')=''
+-- compares it with text (no code writes it); the consumptions are the text the dialog writes (its gas bills leave NT '').
+CREATE TABLE IF NOT EXISTS RLMABmessungenMonatsrechnungen (IDRLMReadings serial PRIMARY KEY);
+ALTER TABLE RLMABmessungenMonatsrechnungen ADD COLUMN IF NOT EXISTS IDProdukt integer, ADD COLUMN IF NOT EXISTS IDAbnahmestelle bigint,
+    ADD COLUMN IF NOT EXISTS dtAblesung_von timestamp, ADD COLUMN IF NOT EXISTS dtAblesung_bis timestamp,
+    ADD COLUMN IF NOT EXISTS Verbrauch_HT text, ADD COLUMN IF NOT EXISTS Verbrauch_NT text, ADD COLUMN IF NOT EXISTS Kosten numeric(12,2),
+    ADD COLUMN IF NOT EXISTS LSinkW numeric, ADD COLUMN IF NOT EXISTS Rechnungsnr text, ADD COLUMN IF NOT EXISTS Storno integer NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS insert_id text DEFAULT current_user, ADD COLUMN IF NOT EXISTS insert_datum timestamp DEFAULT LOCALTIMESTAMP,
+    ADD COLUMN IF NOT EXISTS delete_datum text;
+INSERT INTO RLMABmessungenMonatsrechnungen (IDRLMReadings, IDProdukt, IDAbnahmestelle, dtAblesung_von, dtAblesung_bis, Verbrauch_HT, Verbrauch_NT, Kosten, LSinkW, Rechnungsnr, Storno, insert_datum) VALUES
+    (20101, 1, 20101, '2025-10-01', '2025-10-31', 3100, 900, 1180.40, 42, 'RLM-2025-10', 0, '2025-11-05'),
+    (20102, 1, 20101, '2025-11-01', '2025-11-30', 3300, 950, 1251.10, 45, 'RLM-2025-11', 0, '2025-12-05'),
+    (20201, 2, 20202, '2025-10-01', '2025-10-31', 2400, NULL, 310.20, 18, 'RLMG-2025-10', 0, '2025-11-05'),
+    (20202, 2, 20202, '2025-11-01', '2025-11-30', 2900, NULL, 371.50, 21, 'RLMG-2025-11', 1, '2025-12-05') ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('rlmabmessungenmonatsrechnungen', 'idrlmreadings'), 29000);
