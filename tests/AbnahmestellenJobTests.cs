@@ -1,14 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
+using System.Windows.Forms;
 using lanneno.Data.User;
 using lanneno.SQL.SQLHelpers;
 using LANNENO.UI.Winforms.Authentication;
 using Lanneno.Api.Rest.Client;
 using Newtonsoft.Json;
+using Verwaltung;
 using Verwaltung.Clients.Abnahmestellen;
 using Verwaltung.Services;
 using Xunit;
+using static Lanneno.Tests.BerechtigungenJobTests;
 
 namespace Lanneno.Tests
 {
@@ -148,6 +151,71 @@ namespace Lanneno.Tests
             {
                 aenderung.AufschlagsWert = 1.2m;
                 client.InsertUpdateAbschlaege(aenderung);
+            }
+        }
+
+        [Fact]
+        public void RechnungsnrInfo_SavesTheInvoiceDetailsOfThePoint_AndReadsThemBack()
+        {
+            frmStromAS strom = null;
+            using (var info = new frmRechnungsnrInfo())
+            {
+                info.InitForm(ref strom, "20101", "20001", "");
+                Click(info, "frmRechnungsnrInfolLoad");
+                Assert.Equal("", Field<Control>(info, "txtRechnungsnr").Text);
+                Field<Control>(info, "txtRechnungsnr").Text = "RE-2026-0042";
+                Field<Control>(info, "txtGutschrift").Text = "-5,00";
+                Click(info, "btnOK_Click");
+            }
+            try
+            {
+                using (var info = new frmRechnungsnrInfo())
+                {
+                    info.InitForm(ref strom, "20101", "20001", "");
+                    Click(info, "frmRechnungsnrInfolLoad");
+                    Assert.Equal("RE-2026-0042", Field<Control>(info, "txtRechnungsnr").Text);
+                    Assert.Equal("-5,00", Field<Control>(info, "txtGutschrift").Text);
+                }
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM Zahlungsinformationen WHERE WaermeGasAS = '20101'");
+            }
+        }
+
+        [Fact]
+        public void StromVerbrauch_ListsTheBillingJournalAndHistoryOfThePoint()
+        {
+            using (var verbrauch = new frmStromVerbrauch())
+            {
+                verbrauch.InitForm("20101", 1);
+                Click(verbrauch, "frmStromVerbrauch_Load");
+                var journal = (System.Data.DataTable)((Telerik.WinControls.UI.RadGridView)Field<Control>(verbrauch, "Grp_Journal")).DataSource;
+                var historie = (System.Data.DataTable)((Telerik.WinControls.UI.RadGridView)Field<Control>(verbrauch, "Grp_Historie_Verbr")).DataSource;
+                Assert.Equal(48000m, Convert.ToDecimal(journal.Rows[0]["Ges_Ver"]));
+                Assert.Equal(new[] { "01.01.2024", "01.01.2025" }, new[] { historie.Rows[0][0], historie.Rows[1][0] });
+            }
+        }
+
+        [Fact]
+        public void AbnahmestelleKopieren_CopiesThePointToTheChosenCustomer()
+        {
+            using (var kopieren = new frmAbnahmestelleKopieren(new long[] { 20102 }, enumProduct.Strom))
+            {
+                Field<Telerik.WinControls.UI.RadSpinEditor>(kopieren, "seFirmaAuswahl").Maximum = long.MaxValue;
+                Field<Telerik.WinControls.UI.RadSpinEditor>(kopieren, "seFirmaAuswahl").Value = 20002;
+                Click(kopieren, "kundesuchenclick");
+                Click(kopieren, "btnSpeichern_Click");
+            }
+            long kopie = lanneno.SQL.SqlAccessor.GetValue<long>("SELECT MAX(IDAbnahmestelle) FROM Abnahmestelle WHERE IDFirma = 20002 AND Bemerkung = 'Filiale Markt'");
+            try
+            {
+                Assert.NotEqual(0, kopie);
+                Assert.Equal("Am Markt", new StromAbnahmestelleClient().GetStromAS(kopie).Value.Strasse);
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM AbnahmestelleStrom WHERE IDAbnahmestelle = " + kopie + "; DELETE FROM Abnahmestelle WHERE IDAbnahmestelle = " + kopie);
             }
         }
     }

@@ -1450,16 +1450,18 @@ ALTER TABLE tblproduktenergie ADD COLUMN IF NOT EXISTS produktID bigint, ADD COL
     ADD COLUMN IF NOT EXISTS huell_verbrauch numeric, ADD COLUMN IF NOT EXISTS neu_jahresverbrauch numeric,
     ADD COLUMN IF NOT EXISTS neu_vgh_nt numeric, ADD COLUMN IF NOT EXISTS neu_jahresverbrauchHausw numeric,
     ADD COLUMN IF NOT EXISTS neu_von timestamp, ADD COLUMN IF NOT EXISTS neu_bis timestamp;
-INSERT INTO tblAdresse (AdressgeberID) VALUES (20101), (20201) ON CONFLICT DO NOTHING;
+INSERT INTO tblAdresse (AdressgeberID) VALUES (20101), (20201), (20202) ON CONFLICT DO NOTHING;
 INSERT INTO tblNiederlassung (AdressGeberID, name1, deleted) VALUES (20101, 'Bäckerei Sonnenkorn Backstube', 0),
-    (20201, 'Bäckerei Sonnenkorn Gas Backstube', 0) ON CONFLICT DO NOTHING;
+    (20201, 'Bäckerei Sonnenkorn Gas Backstube', 0), (20202, 'Bäckerei Sonnenkorn Gas Filiale', 0) ON CONFLICT DO NOTHING;
 INSERT INTO tblProdukt (ID, produktID, produkttypid, ASID, AdressgeberID, registernummer, vergleichbarer_verbrauch, neu_jahresverbrauch, neu_vgh_nt) VALUES
     (20101, 1, 1, 20101, 20101, '1.8.1', 48000, 36000, 12000),
-    (20201, 2, 2, 20201, 20201, '7.8.0', 120000, 120000, NULL) ON CONFLICT DO NOTHING;
+    (20201, 2, 2, 20201, 20201, '7.8.0', 120000, 120000, NULL),
+    (20202, 2, 2, 20202, 20202, '7.8.0', 30000, 30000, NULL) ON CONFLICT DO NOTHING;
 SELECT setval(pg_get_serial_sequence('tblprodukt', 'id'), 29000);
 INSERT INTO tblproduktenergie (ID, produktID, verwendbarab, tarifende, vergleichbarer_verbrauch, huell_verbrauch, neu_jahresverbrauch, neu_vgh_nt, neu_von, neu_bis) VALUES
     (20101, 20101, '2024-01-01', '2024-12-31', 45500, 46000, 34000, 11500, '2024-01-01', '2024-12-31'),
-    (20102, 20101, '2025-01-01', '2025-12-31', 48000, 48000, 36000, 12000, '2025-01-01', '2025-12-31') ON CONFLICT DO NOTHING;
+    (20102, 20101, '2025-01-01', '2025-12-31', 48000, 48000, 36000, 12000, '2025-01-01', '2025-12-31'),
+    (20202, 20202, '2025-01-01', '2025-12-31', 30000, 31000, 30000, NULL, '2025-01-01', '2025-12-31') ON CONFLICT DO NOTHING;
 SELECT setval(pg_get_serial_sequence('tblproduktenergie', 'id'), 29000);
 
 -- The monthly RLM bills of a delivery point (frmRlmMonatsrechnugen): one row per billing period and product (IDProdukt
