@@ -1435,8 +1435,6 @@ INSERT INTO tblMandanten (ID, WaermeGasLieferant, Sparte) VALUES (20001, 'Stadtw
 -- tblproduktenergie the consumption history of a point (produktID the point).
 CREATE OR REPLACE FUNCTION nvl(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
 CREATE TABLE IF NOT EXISTS tblAdresse (AdressgeberID bigint PRIMARY KEY);
-CREATE TABLE IF NOT EXISTS tblNiederlassung (AdressGeberID bigint PRIMARY KEY);
-ALTER TABLE tblNiederlassung ADD COLUMN IF NOT EXISTS name1 text, ADD COLUMN IF NOT EXISTS deleted integer NOT NULL DEFAULT 0;
 CREATE TABLE IF NOT EXISTS tblProdukt (ID serial PRIMARY KEY);
 ALTER TABLE tblProdukt ADD COLUMN IF NOT EXISTS produktID bigint, ADD COLUMN IF NOT EXISTS produkttypid integer,
     ADD COLUMN IF NOT EXISTS ASID bigint, ADD COLUMN IF NOT EXISTS AdressgeberID bigint, ADD COLUMN IF NOT EXISTS registernummer text,
@@ -1451,8 +1449,16 @@ ALTER TABLE tblproduktenergie ADD COLUMN IF NOT EXISTS produktID bigint, ADD COL
     ADD COLUMN IF NOT EXISTS neu_vgh_nt numeric, ADD COLUMN IF NOT EXISTS neu_jahresverbrauchHausw numeric,
     ADD COLUMN IF NOT EXISTS neu_von timestamp, ADD COLUMN IF NOT EXISTS neu_bis timestamp;
 INSERT INTO tblAdresse (AdressgeberID) VALUES (20101), (20201), (20202) ON CONFLICT DO NOTHING;
-INSERT INTO tblNiederlassung (AdressGeberID, name1, deleted) VALUES (20101, 'Bäckerei Sonnenkorn Backstube', 0),
-    (20201, 'Bäckerei Sonnenkorn Gas Backstube', 0), (20202, 'Bäckerei Sonnenkorn Gas Filiale', 0) ON CONFLICT DO NOTHING;
+-- tblNiederlassung and tblGasAS, the tables of 015's StromAS and GasAS entities, are the delivery points: the editors'
+-- dialogs synchronise through their row version geaendert_am (clsSyncTblNiederlassung, clsSyncTblGasAs; here the
+-- row's transaction number, which changes with each save), and the billing journal joins tblNiederlassung by
+-- AdressGeberID (the point) for its name1 (the point's name) and deleted flag.
+CREATE OR REPLACE VIEW tblNiederlassung AS
+    SELECT p.IDAbnahmestelle AS ID, p.IDAbnahmestelle AS AdressGeberID, p.Daten->>'Name' AS name1, 0 AS deleted,
+        int8send(p.xmin::text::bigint) AS geaendert_am FROM AbnahmestelleStrom p
+    UNION ALL SELECT g.IDAbnahmestelle, g.IDAbnahmestelle, g.Daten->>'Name', 0, int8send(g.xmin::text::bigint) FROM AbnahmestelleGas g;
+CREATE OR REPLACE VIEW tblGasAS AS
+    SELECT g.IDAbnahmestelle AS ID, int8send(g.xmin::text::bigint) AS geaendert_am FROM AbnahmestelleGas g;
 INSERT INTO tblProdukt (ID, produktID, produkttypid, ASID, AdressgeberID, registernummer, vergleichbarer_verbrauch, neu_jahresverbrauch, neu_vgh_nt) VALUES
     (20101, 1, 1, 20101, 20101, '1.8.1', 48000, 36000, 12000),
     (20201, 2, 2, 20201, 20201, '7.8.0', 120000, 120000, NULL),
@@ -1480,3 +1486,7 @@ INSERT INTO RLMABmessungenMonatsrechnungen (IDRLMReadings, IDProdukt, IDAbnahmes
     (20201, 2, 20202, '2025-10-01', '2025-10-31', 2400, NULL, 310.20, 18, 'RLMG-2025-10', 0, '2025-11-05'),
     (20202, 2, 20202, '2025-11-01', '2025-11-30', 2900, NULL, 371.50, 21, 'RLMG-2025-11', 1, '2025-12-05') ON CONFLICT DO NOTHING;
 SELECT setval(pg_get_serial_sequence('rlmabmessungenmonatsrechnungen', 'idrlmreadings'), 29000);
+
+-- The debit days an electricity point's billing info offers (frmAbrechnungsinfo: value Abbuchungstag, shown Text).
+CREATE TABLE IF NOT EXISTS Abschlagsdaten_STROM (Abbuchungstag smallint PRIMARY KEY, Text text);
+INSERT INTO Abschlagsdaten_STROM VALUES (1, '1. des Monats'), (15, '15. des Monats'), (28, '28. des Monats') ON CONFLICT DO NOTHING;
