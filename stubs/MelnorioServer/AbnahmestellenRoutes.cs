@@ -17,6 +17,53 @@ public static class AbnahmestellenRoutes
         app.MapPost("/api/GasAbnahmestelle/Update", async (HttpRequest request, Database database) => Save(database, "AbnahmestelleGas", "Zaehlpunkt", (await Body(request))?["Gas"] as JsonObject, false));
         app.MapPost("/api/GasAbnahmestelle/Create", async (HttpRequest request, Database database) => Save(database, "AbnahmestelleGas", "Zaehlpunkt", (await Body(request))?["Gas"] as JsonObject, true));
         app.MapPost("/api/Aufschlag/InsertUpdateAufschlaege", async (HttpRequest request, Database database) => InsertUpdateAufschlag(database, await Body(request)));
+        foreach (var (route, table, key, wert, antwortKey, liste) in new[]
+        {
+            ("AbnahmestelleHandlingFee", "tblAbnahmestelleHandlingFee", "AbnahmestelleHandlingFeeID", "HandlingFee", "AbnahmestelleHandlingFeeID", "GetAbnahmestelleHandlingFees"),
+            ("AbnahmestelleRisikoZuschlag", "tblAbnahmestelleRisikoZuschlag", "AbnahmestelleRisikoZuschlagID", "RisikoZuschlag", "AbnahmestellRisikoZuschlagID", "GetAbnahmestelleRisikoZuschlaege"),
+        })
+        {
+            app.MapPost($"/api/{route}/{liste}", async (HttpRequest request, Database database)
+                => Results.Json(Zuschlaege(database, table, key, wert, antwortKey, (int?)(await Body(request))?["AbnahmestelleID"] ?? 0)));
+            app.MapPost($"/api/{route}/Insert{route}", async (HttpRequest request, Database database)
+                => Zuschlag(database, table, key, wert, antwortKey, await Body(request), null));
+            app.MapPost($"/api/{route}/Update{route}", async (HttpRequest request, Database database) =>
+            {
+                JsonObject body = await Body(request);
+                return Zuschlag(database, table, key, wert, antwortKey, body, (int?)body?[antwortKey] ?? 0);
+            });
+            app.MapPost($"/api/{route}/Delete{route}", async (HttpRequest request, Database database) =>
+            {
+                database.Query($"DELETE FROM {table} WHERE {key} = $1", (int?)(await Body(request))?[key] ?? 0);
+                return Results.Ok();
+            });
+        }
+    }
+
+    // The handling fees and risk surcharges of a delivery point (frmPreisliste, HandlingFeeRisikoZuschlagEditForm): its
+    // rows, newest validity first, under the response's member names.
+    private static List<JsonObject> Zuschlaege(Database database, string table, string key, string wert, string antwortKey, int asid)
+        => database.Query($"SELECT {key}, AbnahmestelleID, {wert}, GueltigVon, GueltigBis, Aktiv FROM {table} WHERE AbnahmestelleID = $1 "
+            + $"ORDER BY GueltigVon DESC, {key} DESC", asid).Rows.Cast<DataRow>().Select(r => new JsonObject
+            {
+                [antwortKey] = Convert.ToInt32(r[0]), ["AbnahmestelleID"] = Convert.ToInt32(r[1]), [wert] = Convert.ToDecimal(r[2]),
+                ["GueltigVon"] = (DateTime)r[3], ["GueltigBis"] = (DateTime)r[4], ["Aktiv"] = (bool)r[5],
+            }).ToList();
+
+    // Inserts (id null) or updates a fee or surcharge from the request and answers the stored row; 404 for an unknown
+    // row. DateTime.MaxValue (an open end) is kept to the microsecond PostgreSQL stores.
+    private static IResult Zuschlag(Database database, string table, string key, string wert, string antwortKey, JsonObject body, int? id)
+    {
+        static DateTime Datum(JsonNode node) { DateTime d = (DateTime?)node ?? DateTime.Today; return d.AddTicks(-(d.Ticks % 10)); }
+        object[] werte = { (int?)body?["AbnahmestelleID"] ?? 0, (decimal?)body?[wert] ?? 0m, Datum(body?["GueltigVon"]), Datum(body?["GueltigBis"]), (bool?)body?["Aktiv"] ?? false };
+        DataTable row = id == null
+            ? database.Query($"INSERT INTO {table} (AbnahmestelleID, {wert}, GueltigVon, GueltigBis, Aktiv) VALUES ($1, $2, $3, $4, $5) RETURNING {key}", werte)
+            : database.Query($"UPDATE {table} SET AbnahmestelleID = $1, {wert} = $2, GueltigVon = $3, GueltigBis = $4, Aktiv = $5 WHERE {key} = $6 RETURNING {key}", werte.Append(id).ToArray());
+        if (row.Rows.Count == 0)
+        {
+            return Results.NotFound(new { UserMessage = "Eintrag " + id + " nicht gefunden.", ExceptionMessage = "Kein Eintrag " + id });
+        }
+        return Results.Json(Zuschlaege(database, table, key, wert, antwortKey, (int)werte[0]).First(z => (int)z[antwortKey] == Convert.ToInt32(row.Rows[0][0])));
     }
 
     // A billing surcharge from frmPreisliste: valid from the first of GueltigAb's month; a surcharge of the delivery point

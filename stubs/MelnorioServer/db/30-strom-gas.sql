@@ -1490,3 +1490,20 @@ SELECT setval(pg_get_serial_sequence('rlmabmessungenmonatsrechnungen', 'idrlmrea
 -- The debit days an electricity point's billing info offers (frmAbrechnungsinfo: value Abbuchungstag, shown Text).
 CREATE TABLE IF NOT EXISTS Abschlagsdaten_STROM (Abbuchungstag smallint PRIMARY KEY, Text text);
 INSERT INTO Abschlagsdaten_STROM VALUES (1, '1. des Monats'), (15, '15. des Monats'), (28, '28. des Monats') ON CONFLICT DO NOTHING;
+
+-- The handling fees and risk surcharges of a delivery point (REST AbnahmestelleHandlingFee*/AbnahmestelleRisikoZuschlag*,
+-- frmPreisliste and HandlingFeeRisikoZuschlagEditForm); a new entry closes the active ones (the form does so).
+CREATE TABLE IF NOT EXISTS tblAbnahmestelleHandlingFee (AbnahmestelleHandlingFeeID serial PRIMARY KEY);
+ALTER TABLE tblAbnahmestelleHandlingFee ADD COLUMN IF NOT EXISTS AbnahmestelleID integer NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS HandlingFee numeric(12,4) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS GueltigVon timestamp NOT NULL DEFAULT LOCALTIMESTAMP,
+    ADD COLUMN IF NOT EXISTS GueltigBis timestamp NOT NULL DEFAULT '9999-12-31 23:59:59', ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true;
+CREATE TABLE IF NOT EXISTS tblAbnahmestelleRisikoZuschlag (AbnahmestelleRisikoZuschlagID serial PRIMARY KEY);
+ALTER TABLE tblAbnahmestelleRisikoZuschlag ADD COLUMN IF NOT EXISTS AbnahmestelleID integer NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS RisikoZuschlag numeric(12,4) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS GueltigVon timestamp NOT NULL DEFAULT LOCALTIMESTAMP,
+    ADD COLUMN IF NOT EXISTS GueltigBis timestamp NOT NULL DEFAULT '9999-12-31 23:59:59', ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true;
+INSERT INTO tblAbnahmestelleHandlingFee (AbnahmestelleHandlingFeeID, AbnahmestelleID, HandlingFee, GueltigVon, GueltigBis, Aktiv) VALUES
+    (20101, 20101, 2.5000, '2025-01-01', '2025-12-31 23:59:59', false), (20102, 20101, 3.0000, '2026-01-01', '9999-12-31 23:59:59', true) ON CONFLICT DO NOTHING;
+INSERT INTO tblAbnahmestelleRisikoZuschlag (AbnahmestelleRisikoZuschlagID, AbnahmestelleID, RisikoZuschlag, GueltigVon, GueltigBis, Aktiv) VALUES
+    (20101, 20101, 0.3000, '2026-01-01', '9999-12-31 23:59:59', true) ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('tblabnahmestellehandlingfee', 'abnahmestellehandlingfeeid'), 29000);
+SELECT setval(pg_get_serial_sequence('tblabnahmestellerisikozuschlag', 'abnahmestellerisikozuschlagid'), 29000);
