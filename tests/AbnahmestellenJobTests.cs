@@ -218,5 +218,29 @@ namespace Lanneno.Tests
                 lanneno.SQL.SqlAccessor.Execute("DELETE FROM AbnahmestelleStrom WHERE IDAbnahmestelle = " + kopie + "; DELETE FROM Abnahmestelle WHERE IDAbnahmestelle = " + kopie);
             }
         }
+
+        [Fact]
+        public void HandlingFee_ANewFeeClosesTheActiveOneTheSecondBeforeItStarts()
+        {
+            using (var edit = new Verwaltung.Formulare.HandlingFeeRisikoZuschlagEditForm(new Lanneno.Api.Model.Responses.HandlingFee.AbnahmestelleHandlingFeeResponse(), 20101))
+            {
+                Click(edit, "HandlingFeeRisikoZuschlagEditFormLoad");
+                Field<Telerik.WinControls.UI.RadSpinEditor>(edit, "NudtnHandlingFee").Value = 3.75m;
+                ((dynamic)Field<Control>(edit, "dtpGueltigVon")).Value = new DateTime(2026, 7, 1);
+                Click(edit, "BtnAcceptClick");
+            }
+            try
+            {
+                var fees = new AbnahmestellenHandlingFeeClient().GetHandlingFeeList(20101);
+                Assert.Equal(new[] { 3.75m, 3.0m, 2.5m }, fees.ConvertAll(f => f.HandlingFee).ToArray());
+                Assert.Equal(new[] { true, false, false }, fees.ConvertAll(f => f.Aktiv).ToArray());
+                Assert.Equal(new DateTime(2026, 6, 30, 23, 59, 59), fees[1].GueltigBis);
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM tblAbnahmestelleHandlingFee WHERE AbnahmestelleHandlingFeeID > 29000; "
+                    + "UPDATE tblAbnahmestelleHandlingFee SET Aktiv = true, GueltigBis = '9999-12-31 23:59:59' WHERE AbnahmestelleHandlingFeeID = 20102");
+            }
+        }
     }
 }
