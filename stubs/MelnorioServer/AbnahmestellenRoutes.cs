@@ -17,6 +17,53 @@ public static class AbnahmestellenRoutes
         app.MapPost("/api/GasAbnahmestelle/Update", async (HttpRequest request, Database database) => Save(database, "AbnahmestelleGas", "Zaehlpunkt", (await Body(request))?["Gas"] as JsonObject, false));
         app.MapPost("/api/GasAbnahmestelle/Create", async (HttpRequest request, Database database) => Save(database, "AbnahmestelleGas", "Zaehlpunkt", (await Body(request))?["Gas"] as JsonObject, true));
         app.MapPost("/api/Aufschlag/InsertUpdateAufschlaege", async (HttpRequest request, Database database) => InsertUpdateAufschlag(database, await Body(request)));
+        foreach (var (route, table, key, wert, antwortKey, liste) in new[]
+        {
+            ("AbnahmestelleHandlingFee", "tblAbnahmestelleHandlingFee", "AbnahmestelleHandlingFeeID", "HandlingFee", "AbnahmestelleHandlingFeeID", "GetAbnahmestelleHandlingFees"),
+            ("AbnahmestelleRisikoZuschlag", "tblAbnahmestelleRisikoZuschlag", "AbnahmestelleRisikoZuschlagID", "RisikoZuschlag", "AbnahmestellRisikoZuschlagID", "GetAbnahmestelleRisikoZuschlaege"),
+        })
+        {
+            app.MapPost($"/api/{route}/{liste}", async (HttpRequest request, Database database)
+                => Results.Json(Zuschlaege(database, table, key, wert, antwortKey, (int?)(await Body(request))?["AbnahmestelleID"] ?? 0)));
+            app.MapPost($"/api/{route}/Insert{route}", async (HttpRequest request, Database database)
+                => Zuschlag(database, table, key, wert, antwortKey, await Body(request), null));
+            app.MapPost($"/api/{route}/Update{route}", async (HttpRequest request, Database database) =>
+            {
+                JsonObject body = await Body(request);
+                return Zuschlag(database, table, key, wert, antwortKey, body, (int?)body?[antwortKey] ?? 0);
+            });
+            app.MapPost($"/api/{route}/Delete{route}", async (HttpRequest request, Database database) =>
+            {
+                database.Query($"DELETE FROM {table} WHERE {key} = $1", (int?)(await Body(request))?[key] ?? 0);
+                return Results.Ok();
+            });
+        }
+    }
+
+    // The handling fees and risk surcharges of a delivery point (frmPreisliste, HandlingFeeRisikoZuschlagEditForm): its
+    // rows, newest validity first, under the response's member names.
+    private static List<JsonObject> Zuschlaege(Database database, string table, string key, string wert, string antwortKey, int asid)
+        => database.Query($"SELECT {key}, AbnahmestelleID, {wert}, GueltigVon, GueltigBis, Aktiv FROM {table} WHERE AbnahmestelleID = $1 "
+            + $"ORDER BY GueltigVon DESC, {key} DESC", asid).Rows.Cast<DataRow>().Select(r => new JsonObject
+            {
+                [antwortKey] = Convert.ToInt32(r[0]), ["AbnahmestelleID"] = Convert.ToInt32(r[1]), [wert] = Convert.ToDecimal(r[2]),
+                ["GueltigVon"] = (DateTime)r[3], ["GueltigBis"] = (DateTime)r[4], ["Aktiv"] = (bool)r[5],
+            }).ToList();
+
+    // Inserts (id null) or updates a fee or surcharge from the request and answers the stored row; 404 for an unknown
+    // row. DateTime.MaxValue (an open end) is kept to the microsecond PostgreSQL stores.
+    private static IResult Zuschlag(Database database, string table, string key, string wert, string antwortKey, JsonObject body, int? id)
+    {
+        static DateTime Datum(JsonNode node) { DateTime d = (DateTime?)node ?? DateTime.Today; return d.AddTicks(-(d.Ticks % 10)); }
+        object[] werte = { (int?)body?["AbnahmestelleID"] ?? 0, (decimal?)body?[wert] ?? 0m, Datum(body?["GueltigVon"]), Datum(body?["GueltigBis"]), (bool?)body?["Aktiv"] ?? false };
+        DataTable row = id == null
+            ? database.Query($"INSERT INTO {table} (AbnahmestelleID, {wert}, GueltigVon, GueltigBis, Aktiv) VALUES ($1, $2, $3, $4, $5) RETURNING {key}", werte)
+            : database.Query($"UPDATE {table} SET AbnahmestelleID = $1, {wert} = $2, GueltigVon = $3, GueltigBis = $4, Aktiv = $5 WHERE {key} = $6 RETURNING {key}", werte.Append(id).ToArray());
+        if (row.Rows.Count == 0)
+        {
+            return Results.NotFound(new { UserMessage = "Eintrag " + id + " nicht gefunden.", ExceptionMessage = "Kein Eintrag " + id });
+        }
+        return Results.Json(Zuschlaege(database, table, key, wert, antwortKey, (int)werte[0]).First(z => (int)z[antwortKey] == Convert.ToInt32(row.Rows[0][0])));
     }
 
     // A billing surcharge from frmPreisliste: valid from the first of GueltigAb's month; a surcharge of the delivery point
@@ -43,14 +90,24 @@ public static class AbnahmestellenRoutes
     private static async Task<JsonObject> Body(HttpRequest request)
         => JsonNode.Parse(await new StreamReader(request.Body).ReadToEndAsync()) as JsonObject;
 
-    // The record: its JSON with the column values laid over it; 404 for an unknown delivery point.
+    // The record; 404 for an unknown delivery point.
     private static IResult Get(Database database, string table, string zaehlpunktName, long? asid)
     {
+        JsonObject record = Record(database, table, zaehlpunktName, asid ?? 0);
+        return record == null
+            ? Results.NotFound(new { UserMessage = "Abnahmestelle " + asid + " nicht gefunden.", ExceptionMessage = "Keine Abnahmestelle " + asid })
+            : Results.Json(record);
+    }
+
+    // The record: its JSON with the column values laid over it; null for an unknown delivery point (also read by the
+    // SOAP copy of a delivery point).
+    internal static JsonObject Record(Database database, string table, string zaehlpunktName, long asid)
+    {
         DataTable rows = database.Query($"SELECT a.IDAbnahmestelle, a.IDFirma, a.IDAsstatus, a.MarktId, a.Bemerkung, p.Anlagennummer, p.Daten::text AS Daten "
-            + $"FROM Abnahmestelle a JOIN {table} p ON p.IDAbnahmestelle = a.IDAbnahmestelle WHERE a.IDAbnahmestelle = $1", asid ?? 0);
+            + $"FROM Abnahmestelle a JOIN {table} p ON p.IDAbnahmestelle = a.IDAbnahmestelle WHERE a.IDAbnahmestelle = $1", asid);
         if (rows.Rows.Count == 0)
         {
-            return Results.NotFound(new { UserMessage = "Abnahmestelle " + asid + " nicht gefunden.", ExceptionMessage = "Keine Abnahmestelle " + asid });
+            return null;
         }
         DataRow row = rows.Rows[0];
         JsonObject record = JsonNode.Parse(row["daten"] as string ?? "{}") as JsonObject ?? new JsonObject();
@@ -59,7 +116,7 @@ public static class AbnahmestellenRoutes
         record["ASStatusID"] = row["idasstatus"] == DBNull.Value ? 0 : Convert.ToInt32(row["idasstatus"]);
         record["MarktlokationsID"] = row["marktid"] as string;
         record[zaehlpunktName] = row["anlagennummer"] as string;
-        return Results.Json(record);
+        return record;
     }
 
     // Writes the record: the key columns from its members, the whole record as JSON. A new record gets the next key

@@ -1398,3 +1398,112 @@ DO $$ BEGIN IF to_regclass('vertragsverwaltung_data') IS NULL THEN CREATE VIEW V
 INSERT INTO tblVertragsverwaltung_Data (VertragsverwaltungDataID, ASID, ProduktID, Laufzeit, Vertragsdauer, Vertragsverlaengerung, Kuendigungsfrist, Kuendigungsmoeglichkeit, Erstelldatum, SonderkuendigungsrechtID)
 VALUES (20102, 20102, 1, 730, '2027-12-31', 365, 90, '2027-09-30', '2025-12-01', 1) ON CONFLICT DO NOTHING;
 SELECT setval(pg_get_serial_sequence('tblVertragsverwaltung_Data', 'vertragsverwaltungdataid'), 29000);
+
+-- The invoice details of a delivery point (frmRechnungsnrInfo, the editors' btnRechText): one row per point
+-- (WaermeGasAS, the point's ID as text) and division (Sparte 1 electricity, 2 gas); written by
+-- prc_Insert_/prc_Update_RechnungsEigenschaften with the form's eight values in its order. The chosen previous supplier
+-- (an ID of tblMandanten) is kept as Vorlieferant and as Lieferkette, which the form compares the selection with.
+CREATE TABLE IF NOT EXISTS Zahlungsinformationen (ID serial PRIMARY KEY);
+ALTER TABLE Zahlungsinformationen ADD COLUMN IF NOT EXISTS WaermeGasAS text, ADD COLUMN IF NOT EXISTS Sparte integer,
+    ADD COLUMN IF NOT EXISTS Info text, ADD COLUMN IF NOT EXISTS Vorlieferant text, ADD COLUMN IF NOT EXISTS Lieferkette text,
+    ADD COLUMN IF NOT EXISTS Rechnungsnummer text, ADD COLUMN IF NOT EXISTS Rechnungsperiode text,
+    ADD COLUMN IF NOT EXISTS Gutschrift text, ADD COLUMN IF NOT EXISTS Rechnungstext text;
+INSERT INTO Zahlungsinformationen (ID, WaermeGasAS, Sparte, Info, Vorlieferant, Lieferkette, Rechnungsnummer, Rechnungsperiode, Gutschrift, Rechnungstext)
+VALUES (20102, '20102', 1, 'Sammelrechnung Filialen', '20002', '20002', 'RE-2025-0815', '01.01.2025 - 31.12.2025', '-12,50', 'Rechnung an die Zentrale')
+ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('zahlungsinformationen', 'id'), 29000);
+CREATE OR REPLACE FUNCTION prc_insert_rechnungseigenschaften(info text, vorlieferant text, rechnungsnummer text,
+    rechnungsperiode text, gutschrift text, rechnungstext text, asid text, sparte text) RETURNS void LANGUAGE sql AS $$
+    INSERT INTO Zahlungsinformationen (WaermeGasAS, Sparte, Info, Vorlieferant, Lieferkette, Rechnungsnummer, Rechnungsperiode, Gutschrift, Rechnungstext)
+    VALUES ($7, $8::integer, $1, $2, $2, $3, $4, $5, $6) $$;
+CREATE OR REPLACE FUNCTION prc_update_rechnungseigenschaften(info text, vorlieferant text, rechnungsnummer text,
+    rechnungsperiode text, gutschrift text, rechnungstext text, asid text, sparte text) RETURNS void LANGUAGE sql AS $$
+    UPDATE Zahlungsinformationen SET Info = $1, Vorlieferant = $2, Lieferkette = $2, Rechnungsnummer = $3,
+        Rechnungsperiode = $4, Gutschrift = $5, Rechnungstext = $6
+    WHERE WaermeGasAS = $7 AND Sparte = $8::integer $$;
+
+-- The previous suppliers frmRechnungsnrInfo offers (its supplier list, GetVorversorger), per division (Sparte).
+CREATE TABLE IF NOT EXISTS tblMandanten (ID bigint PRIMARY KEY);
+ALTER TABLE tblMandanten ADD COLUMN IF NOT EXISTS WaermeGasLieferant text, ADD COLUMN IF NOT EXISTS Sparte integer;
+INSERT INTO tblMandanten (ID, WaermeGasLieferant, Sparte) VALUES (20001, 'Stadtwerke Bremen', 1), (20002, 'Nordstrom AG', 1),
+    (20003, 'Hansegas GmbH', 2), (20004, 'Weser Energie', 2) ON CONFLICT DO NOTHING;
+
+-- The billing (Oracle) tables frmStromVerbrauch reads through GetOraDataSetAsByteArray and writes through ExecuteSQL, in
+-- the one PostgreSQL database; nvl as Oracle's. tblProdukt holds the journal row of a point as LoadListe reads it
+-- (produktID the product 1/2, ASID the point, joined to tblAdresse/tblNiederlassung by AdressgeberID) and the comparable
+-- consumptions the dialog adds as its insert writes them (produktID the point, produkttypid the product);
+-- tblproduktenergie the consumption history of a point (produktID the point).
+CREATE OR REPLACE FUNCTION nvl(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
+CREATE TABLE IF NOT EXISTS tblAdresse (AdressgeberID bigint PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS tblProdukt (ID serial PRIMARY KEY);
+ALTER TABLE tblProdukt ADD COLUMN IF NOT EXISTS produktID bigint, ADD COLUMN IF NOT EXISTS produkttypid integer,
+    ADD COLUMN IF NOT EXISTS ASID bigint, ADD COLUMN IF NOT EXISTS AdressgeberID bigint, ADD COLUMN IF NOT EXISTS registernummer text,
+    ADD COLUMN IF NOT EXISTS vergleichbarer_verbrauch numeric, ADD COLUMN IF NOT EXISTS vergleichb_vgh_ab timestamp,
+    ADD COLUMN IF NOT EXISTS vergleichb_vgh_bis timestamp, ADD COLUMN IF NOT EXISTS neu_jahresverbrauch numeric,
+    ADD COLUMN IF NOT EXISTS neu_vgh_nt numeric, ADD COLUMN IF NOT EXISTS updateDatum timestamp,
+    ADD COLUMN IF NOT EXISTS updateduser text, ADD COLUMN IF NOT EXISTS zielversion integer;
+CREATE TABLE IF NOT EXISTS tblproduktenergie (ID serial PRIMARY KEY);
+ALTER TABLE tblproduktenergie ADD COLUMN IF NOT EXISTS produktID bigint, ADD COLUMN IF NOT EXISTS verwendbarab timestamp,
+    ADD COLUMN IF NOT EXISTS tarifende timestamp, ADD COLUMN IF NOT EXISTS vergleichbarer_verbrauch numeric,
+    ADD COLUMN IF NOT EXISTS huell_verbrauch numeric, ADD COLUMN IF NOT EXISTS neu_jahresverbrauch numeric,
+    ADD COLUMN IF NOT EXISTS neu_vgh_nt numeric, ADD COLUMN IF NOT EXISTS neu_jahresverbrauchHausw numeric,
+    ADD COLUMN IF NOT EXISTS neu_von timestamp, ADD COLUMN IF NOT EXISTS neu_bis timestamp;
+INSERT INTO tblAdresse (AdressgeberID) VALUES (20101), (20201), (20202) ON CONFLICT DO NOTHING;
+-- tblNiederlassung and tblGasAS, the tables of 015's StromAS and GasAS entities, are the delivery points: the editors'
+-- dialogs synchronise through their row version geaendert_am (clsSyncTblNiederlassung, clsSyncTblGasAs; here the
+-- row's transaction number, which changes with each save), and the billing journal joins tblNiederlassung by
+-- AdressGeberID (the point) for its name1 (the point's name) and deleted flag.
+CREATE OR REPLACE VIEW tblNiederlassung AS
+    SELECT p.IDAbnahmestelle AS ID, p.IDAbnahmestelle AS AdressGeberID, p.Daten->>'Name' AS name1, 0 AS deleted,
+        int8send(p.xmin::text::bigint) AS geaendert_am FROM AbnahmestelleStrom p
+    UNION ALL SELECT g.IDAbnahmestelle, g.IDAbnahmestelle, g.Daten->>'Name', 0, int8send(g.xmin::text::bigint) FROM AbnahmestelleGas g;
+CREATE OR REPLACE VIEW tblGasAS AS
+    SELECT g.IDAbnahmestelle AS ID, int8send(g.xmin::text::bigint) AS geaendert_am FROM AbnahmestelleGas g;
+INSERT INTO tblProdukt (ID, produktID, produkttypid, ASID, AdressgeberID, registernummer, vergleichbarer_verbrauch, neu_jahresverbrauch, neu_vgh_nt) VALUES
+    (20101, 1, 1, 20101, 20101, '1.8.1', 48000, 36000, 12000),
+    (20201, 2, 2, 20201, 20201, '7.8.0', 120000, 120000, NULL),
+    (20202, 2, 2, 20202, 20202, '7.8.0', 30000, 30000, NULL) ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('tblprodukt', 'id'), 29000);
+INSERT INTO tblproduktenergie (ID, produktID, verwendbarab, tarifende, vergleichbarer_verbrauch, huell_verbrauch, neu_jahresverbrauch, neu_vgh_nt, neu_von, neu_bis) VALUES
+    (20101, 20101, '2024-01-01', '2024-12-31', 45500, 46000, 34000, 11500, '2024-01-01', '2024-12-31'),
+    (20102, 20101, '2025-01-01', '2025-12-31', 48000, 48000, 36000, 12000, '2025-01-01', '2025-12-31'),
+    (20202, 20202, '2025-01-01', '2025-12-31', 30000, 31000, 30000, NULL, '2025-01-01', '2025-12-31') ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('tblproduktenergie', 'id'), 29000);
+
+-- The monthly RLM bills of a delivery point (frmRlmMonatsrechnugen): one row per billing period and product (IDProdukt
+-- 1 electricity, 2 gas); Storno 1 marks a cancelled bill. delete_datum is text, as its check isnull(delete_datum, '')=''
+-- compares it with text (no code writes it); the consumptions are the text the dialog writes (its gas bills leave NT '').
+CREATE TABLE IF NOT EXISTS RLMABmessungenMonatsrechnungen (IDRLMReadings serial PRIMARY KEY);
+ALTER TABLE RLMABmessungenMonatsrechnungen ADD COLUMN IF NOT EXISTS IDProdukt integer, ADD COLUMN IF NOT EXISTS IDAbnahmestelle bigint,
+    ADD COLUMN IF NOT EXISTS dtAblesung_von timestamp, ADD COLUMN IF NOT EXISTS dtAblesung_bis timestamp,
+    ADD COLUMN IF NOT EXISTS Verbrauch_HT text, ADD COLUMN IF NOT EXISTS Verbrauch_NT text, ADD COLUMN IF NOT EXISTS Kosten numeric(12,2),
+    ADD COLUMN IF NOT EXISTS LSinkW numeric, ADD COLUMN IF NOT EXISTS Rechnungsnr text, ADD COLUMN IF NOT EXISTS Storno integer NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS insert_id text DEFAULT current_user, ADD COLUMN IF NOT EXISTS insert_datum timestamp DEFAULT LOCALTIMESTAMP,
+    ADD COLUMN IF NOT EXISTS delete_datum text;
+INSERT INTO RLMABmessungenMonatsrechnungen (IDRLMReadings, IDProdukt, IDAbnahmestelle, dtAblesung_von, dtAblesung_bis, Verbrauch_HT, Verbrauch_NT, Kosten, LSinkW, Rechnungsnr, Storno, insert_datum) VALUES
+    (20101, 1, 20101, '2025-10-01', '2025-10-31', 3100, 900, 1180.40, 42, 'RLM-2025-10', 0, '2025-11-05'),
+    (20102, 1, 20101, '2025-11-01', '2025-11-30', 3300, 950, 1251.10, 45, 'RLM-2025-11', 0, '2025-12-05'),
+    (20201, 2, 20202, '2025-10-01', '2025-10-31', 2400, NULL, 310.20, 18, 'RLMG-2025-10', 0, '2025-11-05'),
+    (20202, 2, 20202, '2025-11-01', '2025-11-30', 2900, NULL, 371.50, 21, 'RLMG-2025-11', 1, '2025-12-05') ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('rlmabmessungenmonatsrechnungen', 'idrlmreadings'), 29000);
+
+-- The debit days an electricity point's billing info offers (frmAbrechnungsinfo: value Abbuchungstag, shown Text).
+CREATE TABLE IF NOT EXISTS Abschlagsdaten_STROM (Abbuchungstag smallint PRIMARY KEY, Text text);
+INSERT INTO Abschlagsdaten_STROM VALUES (1, '1. des Monats'), (15, '15. des Monats'), (28, '28. des Monats') ON CONFLICT DO NOTHING;
+
+-- The handling fees and risk surcharges of a delivery point (REST AbnahmestelleHandlingFee*/AbnahmestelleRisikoZuschlag*,
+-- frmPreisliste and HandlingFeeRisikoZuschlagEditForm); a new entry closes the active ones (the form does so).
+CREATE TABLE IF NOT EXISTS tblAbnahmestelleHandlingFee (AbnahmestelleHandlingFeeID serial PRIMARY KEY);
+ALTER TABLE tblAbnahmestelleHandlingFee ADD COLUMN IF NOT EXISTS AbnahmestelleID integer NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS HandlingFee numeric(12,4) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS GueltigVon timestamp NOT NULL DEFAULT LOCALTIMESTAMP,
+    ADD COLUMN IF NOT EXISTS GueltigBis timestamp NOT NULL DEFAULT '9999-12-31 23:59:59', ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true;
+CREATE TABLE IF NOT EXISTS tblAbnahmestelleRisikoZuschlag (AbnahmestelleRisikoZuschlagID serial PRIMARY KEY);
+ALTER TABLE tblAbnahmestelleRisikoZuschlag ADD COLUMN IF NOT EXISTS AbnahmestelleID integer NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS RisikoZuschlag numeric(12,4) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS GueltigVon timestamp NOT NULL DEFAULT LOCALTIMESTAMP,
+    ADD COLUMN IF NOT EXISTS GueltigBis timestamp NOT NULL DEFAULT '9999-12-31 23:59:59', ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true;
+INSERT INTO tblAbnahmestelleHandlingFee (AbnahmestelleHandlingFeeID, AbnahmestelleID, HandlingFee, GueltigVon, GueltigBis, Aktiv) VALUES
+    (20101, 20101, 2.5000, '2025-01-01', '2025-12-31 23:59:59', false), (20102, 20101, 3.0000, '2026-01-01', '9999-12-31 23:59:59', true) ON CONFLICT DO NOTHING;
+INSERT INTO tblAbnahmestelleRisikoZuschlag (AbnahmestelleRisikoZuschlagID, AbnahmestelleID, RisikoZuschlag, GueltigVon, GueltigBis, Aktiv) VALUES
+    (20101, 20101, 0.3000, '2026-01-01', '9999-12-31 23:59:59', true) ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('tblabnahmestellehandlingfee', 'abnahmestellehandlingfeeid'), 29000);
+SELECT setval(pg_get_serial_sequence('tblabnahmestellerisikozuschlag', 'abnahmestellerisikozuschlagid'), 29000);
