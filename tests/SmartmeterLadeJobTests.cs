@@ -38,7 +38,7 @@ namespace Lanneno.Tests
         [Fact]
         public void SmartmeterPaket_NeuesPaketDesVertragsWirdGespeichert()
         {
-            using (var edit = new frmSMPaketEdit(null, 30001, 30010, 0))
+            using (var edit = new frmSMPaketEdit(null, 30001, 5030010, 0))
             {
                 edit.Show();
                 Feld<RadDropDownList>(edit, "IDSmartmeterpakettyp").SelectedIndex = 0;
@@ -48,7 +48,7 @@ namespace Lanneno.Tests
 
             try
             {
-                SMPaket paket = SmartmeterASRepository.GetSMPakete(30010).Single(p => p.Sonderregelungen == "Testpaket");
+                SMPaket paket = SmartmeterASRepository.GetSMPakete(5030010).Single(p => p.Sonderregelungen == "Testpaket");
                 Assert.Equal(4, paket.IDAGB);
                 Assert.Equal(30001, paket.IDPakettyp);
                 Assert.Equal(20.00m, paket.PreisproJahrnetto);

@@ -23,10 +23,7 @@ namespace Verwaltung
             // identified by iEAW_ID instead of writing the key as data.
             clsSQLGen.AddToColumnList(whereColumns, Strings.ChrW(34) + "EAW_ID" + Strings.ChrW(34), iEAW_ID);
             clsSQLGen.AddToColumnList(columns, Strings.ChrW(34) + "EAW_ICreds_User_ID" + Strings.ChrW(34), clsConvertor.SqlStr(txtBenutzerAS.Text));
-            // Unlike its neighbours, this value is passed as the control object itself rather than
-            // through clsConvertor, so whatever clsSQLGen.AddToColumnList does with a non-string
-            // value decides what lands in this column.
-            clsSQLGen.AddToColumnList(columns, Strings.ChrW(34) + "EAW_ICreds_DefaultHttpPassword" + Strings.ChrW(34), txtKennworrt);
+            clsSQLGen.AddToColumnList(columns, Strings.ChrW(34) + "EAW_ICreds_DefaultHttpPassword" + Strings.ChrW(34), clsConvertor.SqlStr(txtKennworrt.Text));
             clsSQLGen.AddToColumnList(columns, Strings.ChrW(34) + "EAW_ChangeableCredentials" + Strings.ChrW(34), clsConvertor.SqlStr(cboSmartURI.SelectedValue));
             clsSQLGen.AddToColumnList(columns, Strings.ChrW(34) + "EAW_CurriculumVitae" + Strings.ChrW(34), clsConvertor.SqlStr(txtCurriculumVitea.Text));
             // The customer name is taken as display text via GetText on the typed Company

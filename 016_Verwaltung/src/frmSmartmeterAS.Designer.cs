@@ -41,6 +41,7 @@ namespace Verwaltung
             SuspendLayout();
             // Controls the pieces use, laid out in one panel (no designer layout was handed down)
             pnlSteuerelemente = new FlowLayoutPanel();
+            pnlSteuerelemente.Name = "pnlSteuerelemente";
             pnlSteuerelemente.Dock = DockStyle.Fill;
             pnlSteuerelemente.AutoScroll = true;
             cboOrt = new ComboBox();
@@ -1475,7 +1476,13 @@ namespace Verwaltung
             liefervertrag_von.Name = "liefervertrag_von";
             pnlSteuerelemente.Controls.Add(liefervertrag_von);
             Controls.Add(pnlSteuerelemente);
+            Name = "frmSmartmeterAS";
             Load += frmSmartmeterAS_Load;
+            // The list grid under the names the pieces read it by, and the list's and the save button's handlers (no part
+            // wired them).
+            radGridView1 = gridAuftrag = PqrLpQEZgB;
+            PqrLpQEZgB.CurrentRowChanged += radGridView1_CurrentRowChanged;
+            btnSpeichern.Click += btnSpeichern_Click;
             ResumeLayout(false);
         }
 

@@ -242,7 +242,7 @@ namespace Verwaltung
         private bool lockBearbeiten;
 
         // The mode the form was last put in ("Bearbeiten" when a record is loaded for editing).
-        private string ocean;
+        private string ocean { get => dwoVBBJGKC; set => dwoVBBJGKC = value; }
 
         /// <summary>
         /// Locks (false) or unlocks (true) the action buttons, as during a save.
@@ -558,11 +558,13 @@ namespace Verwaltung
 
             /// <summary>
             /// Puts a value into a control: combo boxes are filled from the lookup table of that name
-            /// in the DataSet (f9PhcDoSBKc), other controls take the value as text.
+            /// in the DataSet (f9PhcDoSBKc), other controls, and combo boxes whose list the DataSet does not
+            /// hold, take the value as text (the database look-up the arguments name is not in the code:
+            /// Bearbeiten hands field, table, value column and a selection word, no SQL).
             /// </summary>
             public void WriteControllerEntriesToDb<T>(string value, string table, string displayMember, string valueMember, string filter, ref T control, string controlArt, System.Data.DataSet daten, string reserve1, string reserve2) where T : Control
             {
-                if (control is Verwaltung.Classes.LannenoControls.LannenoComboBox combo)
+                if (control is Verwaltung.Classes.LannenoControls.LannenoComboBox combo && daten != null && daten.Tables.Contains(table))
                 {
                     new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG().f9PhcDoSBKc(value, table, displayMember, valueMember, filter, ref combo, "", daten, reserve1, reserve2);
                     return;

@@ -45,7 +45,7 @@ namespace Verwaltung
         private DataSet dataSet = null;
         private GridViewRowInfo currentRow;
         private DataSet ds;
-        private string abnahmestellen_ID;
+        private string abnahmestellen_ID { get => abnahmestelleId; set => abnahmestelleId = value; }
 
         public ClsSyncTblSMLieferstelle SyncTblSMLieferstelle = new ClsSyncTblSMLieferstelle();
 
