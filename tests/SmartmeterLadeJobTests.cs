@@ -15,12 +15,14 @@ using Verwaltung.Formulare.LadeAS;
 using Verwaltung.Formulare.Vertragsverwaltung;
 using Verwaltung.Services;
 using Xunit;
+using Verwaltung;
 
 namespace Lanneno.Tests
 {
     /// <summary>
     /// The smart-meter and charging jobs against the running stand-in server and its seeded rows (IDs 30000–39999):
-    /// the packages of a smart-meter contract (J14, frmSMPaketEdit), the charging products (J60, frmLadeVerwaltung and
+    /// the smart-meter delivery points of a customer and the packages of a smart-meter contract (J14, frmSmartmeterAS and
+    /// frmSMPaketEdit), the charging products (J60, frmLadeVerwaltung and
     /// frmLadeEdit) and the charging stations of a customer (J15, the data frmLadeAs loads).
     /// </summary>
     [Collection("Verwaltung.ServerConnection")]
@@ -28,12 +30,31 @@ namespace Lanneno.Tests
     {
         public SmartmeterLadeJobTests()
         {
-            lanneno.ServiceFactory.LoggerFactory ??= new Microsoft.Extensions.Logging.LoggerFactory();
-            ServerConnection.Init(new AuthenticationService());
-            Assert.True(JsonConvert.DeserializeObject<LoginResult>(ServerConnection.MELNORIOProxy.LoginActiveDirectory("admin", "{}")).LoginSuccess);
+            TestSession.SignIn(new AuthenticationService(), "admin");
         }
 
         private static T Feld<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        [Fact]
+        public void SmartmeterAS_AusDerFirmaGeoeffnet_ListetDieAbnahmestellenDesKunden_UndLaedtDieGewaehlte()
+        {
+            typeof(frmFirma).Assembly.GetType("Verwaltung.Program").GetMethod("InitClients", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            using (var firma = new frmFirma())
+            {
+                firma.InitForm("30001", 0, 0);
+                firma.LoadFirma();
+                typeof(frmFirma).GetMethod("btnChangeHW_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(firma, new object[] { "", 1 });
+                using (var form = Application.OpenForms.OfType<frmSmartmeterAS>().Single())
+                {
+                    var liste = Feld<RadGridView>(form, "PqrLpQEZgB");
+                    Assert.Equal(new[] { "5030011", "5030010" }, liste.Rows.Take(2).Select(r => r.Cells["ID"].Value.ToString()).ToArray());
+                    liste.Rows[1].IsCurrent = true;
+                    Assert.Equal("Zähler im Keller", Feld<Control>(form, "txtBemerkung").Text);
+                    Assert.Equal("8500", form.txtJahresverbrach.Text);
+                    Assert.True(form.chkDirektmessung.Checked);
+                }
+            }
+        }
 
         [Fact]
         public void SmartmeterPaket_NeuesPaketDesVertragsWirdGespeichert()
