@@ -238,10 +238,35 @@ namespace Lanneno.Tests
         }
 
         [Fact]
-        public void MailBlocklist_NamesTheBlockedRecipients_AndTheRetentionKeepsTheLaterDate()
+        public void EmailVorschau_SendsTheMail_AndStoresItAsAContactOfTheCustomerWithTheSentMailAndItsAttachment()
+        {
+            var daten = new EMailData
+            {
+                Betreff = "Ihr Zählerstand", Grussformel = "Guten Tag,", Body = "bitte senden Sie uns Ihren Zählerstand.", Signatur = "",
+                Empfaenger = "einkauf@stadtwerke-muster.example", CC = "", BCC = "", Absender = "vertrieb@lanvedex.de",
+                Anhaenge = new List<LannenoMailAttachment> { new LannenoMailAttachment(new byte[] { 37, 80, 68, 70 }, "Zaehlerstand.pdf") }
+            };
+            using (var form = new Verwaltung.Formulare.frmEmailVorschau(4711, null, null, daten, "50002", "50003", enumKontaktBearbeitungStatus.None, null, false))
+            {
+                form.Show();
+                ClosingMessageBoxes(() => Click(form, "BtnEMailSenden_Click"));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+
+            long kontaktId = Count("SELECT MAX(ID) FROM tblKontakt WHERE IDFirma = 4711");
+            Assert.Equal(50003, Count("SELECT Status FROM tblKontakt WHERE ID = " + kontaktId));
+            Assert.Equal("Ihr Zählerstand", SqlAccessor.GetValue<string>("SELECT Strichwort FROM tblKontakt WHERE ID = " + kontaktId));
+            Assert.Equal("vertrieb@lanvedex.de", SqlAccessor.GetValue<string>("SELECT Absenderadresse FROM tblKontaktEmails WHERE IDKontakt = " + kontaktId));
+            Assert.Equal("Zaehlerstand.pdf", SqlAccessor.GetValue<string>("SELECT Dateiname FROM TBL_KONTAKT_DOKUMENT WHERE IDKontakt = " + kontaktId));
+        }
+
+        [Fact]
+        public void MailBlocklist_NamesTheBlockedRecipients_RefusesACustomerWhoObjected_AndTheRetentionKeepsTheLaterDate()
         {
             Assert.Equal("werbung-nein@example.org; ",
                 Verwaltung.Classes.DsgvoMailversand.CheckEmailAdressen("service@weserblick.example;werbung-nein@example.org"));
+            Assert.True(Verwaltung.Classes.DsgvoMailversand.CheckWerbeverbotBlacklist(50002, false));
+            Assert.False(Verwaltung.Classes.DsgvoMailversand.CheckWerbeverbotBlacklist(50001, false));
 
             var frist = Verwaltung.Classes.DsgvoMailversand.SetInteressentenSpeicherfrist(50002, null, new DateTime(2027, 1, 31));
             Assert.Equal(50001, frist.InteressentenSpeicherfristID);

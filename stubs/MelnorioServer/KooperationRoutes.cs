@@ -49,14 +49,15 @@ public static class KooperationRoutes
             Save(database, "tblSonderkonditionenProvision", "SonderkonditionenProvisionID", entity));
 
         // The columns of a table with their sizes (015 TableSchema), under the names the table was written with (the
-        // column's comment where it keeps that name, as in db/80-berechtigungen.sql).
+        // column's comment where it keeps that name, as in db/80-berechtigungen.sql); an entity's full class name
+        // (lanneno.Data.Entities.Geschaeftspartner.PrivatkundeStammdaten) names the table of its last part.
         app.MapGet("/api/TableSchema/GetSchema", (string tablename, Database database) => new
         {
             TableName = tablename,
             ColumnSchemas = EntityRows.List(database.Query("SELECT coalesce(col_description(lower($1)::regclass, c.ordinal_position::integer), c.column_name) AS ColumnName, c.character_maximum_length AS CharacterMaxLength, "
                 + "current_database() AS DatabaseCatalog, c.is_nullable = 'YES' AS IsNullable, c.numeric_precision AS NumericPrecision, "
                 + "c.numeric_scale AS NumericScale, c.ordinal_position AS OrdinalPosition, $1 AS TableName FROM information_schema.columns c "
-                + "WHERE c.table_name = lower($1) AND c.table_schema = 'public' ORDER BY c.ordinal_position", tablename ?? ""))
+                + "WHERE c.table_name = lower($1) AND c.table_schema = 'public' ORDER BY c.ordinal_position", tablename?.Split('.')[^1] ?? ""))
         });
 
         // The users assigned to the contract for one product (1 power, 2 gas; none for another product), and their change.
@@ -92,6 +93,22 @@ public static class KooperationRoutes
             database.Query("INSERT INTO tblSonderkonditionenUserGroup (SonderkonditionID, UserGroupID, ProduktID) SELECT DISTINCT $1, i, $2 FROM unnest($3::bigint[]) i",
                 request.SonderkonditionID, request.ProduktID, (request.ZuweisendeIDs ?? new long[0]).ToArray());
             return Results.Ok();
+        });
+
+        // The contracts a customer may be assigned for one product (frmKooperationZuweisen, from frmFirma): those offering
+        // the product and not ended; for users named (other than 0) only the contracts assigned to them for the product.
+        app.MapPost("/api/Kooperationsvertraege/GetVerfuegbareVertraege", (ZuordnungsRequest request, Database database) =>
+        {
+            long[] userIds = (request.ZuweisendeIDs ?? new long[0]).Where(id => id != 0).ToArray();
+            string zuordnungen = UserZuordnungen(request.ProduktID);
+            string nurZugewiesene = userIds.Length == 0 ? "" : zuordnungen == null ? "AND false "
+                : $"AND s.SonderkonditionID IN (SELECT SonderkonditionenID FROM {zuordnungen} WHERE ad_user_id = ANY($2)) ";
+            return new
+            {
+                Sonderkondition = EntityRows.List(database.Query("SELECT s.* FROM Sonderkonditionen s WHERE s.SonderkonditionID IN "
+                    + "(SELECT SonderkonditionID FROM tblSonderkonditionProdukt WHERE ProduktID = $1) AND (s.Vertragsende IS NULL OR s.Vertragsende >= CURRENT_DATE) "
+                    + nurZugewiesene + "ORDER BY s.Vertragsname", request.ProduktID, userIds))
+            };
         });
 
         app.MapPost("/api/Kooperationsvertraege/GetSonderkonditionProdukte", (ZuordnungsRequest request, Database database) => new

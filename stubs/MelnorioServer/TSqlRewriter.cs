@@ -13,13 +13,17 @@ namespace MelnorioServer;
 /// list of alias = column items (to column AS alias); the further rules stand at their patterns below.
 /// Text inside string literals is left alone. The saves 015 clsDataTableSaver generates: the
 /// [t].[column] qualifier of INSERT INTO [t]/UPDATE [t] (dropped), the key-type marker line, "@lastid" (to
-/// lastval()) and GO (dropped), ODBC date escapes (to casts).
+/// lastval()) and GO (dropped), ODBC date escapes (to casts). A subquery's SELECT TOP n (to LIMIT n before its closing
+/// parenthesis), a statement that follows another after an empty line without a semicolon (one is put between), and a
+/// batch of only a schema-qualified procedure name (EXEC without the keyword; to SELECT * FROM proc(), the schema dropped).
 /// </summary>
 public static class TSqlRewriter
 {
     private static readonly Regex NoLock = new(@"(\bWITH\s*)?\(\s*(NOLOCK|READUNCOMMITTED)\s*\)", RegexOptions.IgnoreCase);
     private static readonly Regex DoubleDot = new(@"(\[[^\]]*\]|[A-Za-z_]\w*)\s*\.\s*\.\s*", RegexOptions.IgnoreCase);
     private static readonly Regex DbDbo = new(@"(\[[^\]]*\]|[A-Za-z_]\w*)\.(\[dbo\]|dbo)\.", RegexOptions.IgnoreCase);
+    // A table named database.schema.table after FROM or JOIN (016 frmKontaktart: eWMS.SystemKatalog.KE_KontaktArt) to schema.table.
+    private static readonly Regex ThreePart = new(@"\b(FROM|JOIN)(\s+)[A-Za-z_]\w*\.([A-Za-z_]\w*\.[A-Za-z_]\w*)\b", RegexOptions.IgnoreCase);
     private static readonly Regex Dbo = new(@"(?<![\w\].""])(\[dbo\]|dbo)\.", RegexOptions.IgnoreCase);
     private static readonly Regex Bracket = new(@"\[([^\]]*)\]");
     private static readonly Regex IsNull = new(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
@@ -35,6 +39,9 @@ public static class TSqlRewriter
     private static readonly Regex OdbcDate = new(@"\{\s*(d|ts)\s*('[^']*')\s*\}", RegexOptions.IgnoreCase);
     // A query given as the table and its condition only (015 InteressentAkquiseRepository: " T WITH (NOLOCK) WHERE …").
     private static readonly Regex TableOnly = new(@"^\s*(?=\[?[A-Za-z_]\w*\]?\s+(?:WITH\s*\(\s*NOLOCK\s*\)|WHERE\b))(?!(?:SELECT|UPDATE|DELETE|INSERT|WITH)\b)", RegexOptions.IgnoreCase);
+    // "SELECT * FROM t WHERE … GROUP BY c HAVING …", valid in neither dialect (015 RollenZuweisungRepository,
+    // ErweiterteSucheRepository): the rows of the groups that pass HAVING.
+    private static readonly Regex StarGroupBy = new(@"^\s*SELECT\s+\*\s+FROM\s+(\w+)\s+WHERE\s+(.+?)\s+GROUP\s+BY\s+(\w+)\s+HAVING\s+(.+?)\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
     // A common table expression (PostgreSQL needs RECURSIVE for one that names itself, and takes it on any).
     private static readonly Regex With = new(@"(^\s*|[;(]\s*)WITH\s+(?=[A-Za-z_]\w*\s*(\([^()]*\))?\s*AS\s*\()", RegexOptions.IgnoreCase);
     // A select list only of "alias = column" items (T-SQL's way of naming a column; to "column AS alias").
@@ -42,6 +49,10 @@ public static class TSqlRewriter
     private static readonly Regex AliasItem = new(@"([A-Za-z_]\w*)\s*=\s*([\w.]+)");
     private static readonly Regex AliasBefore = new(@"\bAS\s*$", RegexOptions.IgnoreCase);
     private static readonly Regex Top = new(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
+    private static readonly Regex BareProcedure = new(@"^\s*(?:(?:\[[^\]]+\]|[A-Za-z_]\w*)\s*\.\s*)+(?:\[([^\]]+)\]|([A-Za-z_]\w*))\s*;?\s*$");
+    private static readonly Regex SubqueryTop = new(@"(\(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
+    // A statement begun after an empty line, the one before it ending in neither a comma, a parenthesis nor a set operator.
+    private static readonly Regex NextStatement = new(@"(?<=[^\s,(;])(?<!\b(?:UNION|ALL|EXCEPT|INTERSECT))([ \t]*\r?\n)(?=[ \t]*\r?\n\s*SELECT\b)", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
     {
@@ -53,6 +64,8 @@ public static class TSqlRewriter
         sql = OdbcDate.Replace(sql, m => "CAST(" + m.Groups[2].Value + (m.Groups[1].Value.Length == 1 ? " AS date)" : " AS timestamp)"));
 
         sql = TableOnly.Replace(sql, "SELECT * FROM ", 1);
+        sql = BareProcedure.Replace(sql, m => "EXEC " + m.Groups[1].Value + m.Groups[2].Value);
+        sql = StarGroupBy.Replace(sql, "SELECT * FROM $1 WHERE $2 AND $3 IN (SELECT $3 FROM $1 WHERE $2 GROUP BY $3 HAVING $4)");
 
         Match exec = Exec.Match(sql);
         if (exec.Success)
@@ -124,7 +137,53 @@ public static class TSqlRewriter
             }
             text = trimmed + " LIMIT " + limit + (semicolon ? ";" : "");
         }
-        return text;
+        for (Match top = SubqueryTop.Match(text); top.Success; top = SubqueryTop.Match(text))
+        {
+            int close = ClosingParenthesis(text, top.Index + 1);
+            text = text.Substring(0, close) + " LIMIT " + top.Groups[2].Value + text.Substring(close);
+            text = text.Substring(0, top.Index) + top.Groups[1].Value + text.Substring(top.Index + top.Length);
+        }
+        return NextStatement.Replace(text, m => Depth(text, m.Index) == 0 ? ";" + m.Value : m.Value);
+    }
+
+    /// <summary>The index of the parenthesis closing the one before start (string literals skipped).</summary>
+    private static int ClosingParenthesis(string text, int start)
+    {
+        int depth = 1;
+        for (int i = start; i < text.Length; i++)
+        {
+            if (text[i] == '\'')
+            {
+                i = text.IndexOf('\'', i + 1) is int end && end >= 0 ? end : text.Length;
+            }
+            else if (text[i] == '(')
+            {
+                depth++;
+            }
+            else if (text[i] == ')' && --depth == 0)
+            {
+                return i;
+            }
+        }
+        return text.Length;
+    }
+
+    /// <summary>How many parentheses are open at index (string literals skipped).</summary>
+    private static int Depth(string text, int index)
+    {
+        int depth = 0;
+        for (int i = 0; i < index; i++)
+        {
+            if (text[i] == '\'')
+            {
+                i = text.IndexOf('\'', i + 1) is int end && end >= 0 ? end : text.Length;
+            }
+            else
+            {
+                depth += text[i] == '(' ? 1 : text[i] == ')' ? -1 : 0;
+            }
+        }
+        return depth;
     }
 
     private static string RewriteCode(string code)
@@ -133,6 +192,7 @@ public static class TSqlRewriter
         code = DoubleDot.Replace(code, "");
         code = DbDbo.Replace(code, "");
         code = Dbo.Replace(code, "");
+        code = ThreePart.Replace(code, "$1$2$3");
         code = Bracket.Replace(code, m => "\"" + m.Groups[1].Value.ToLowerInvariant() + "\"");
         code = IsNull.Replace(code, "COALESCE(");
         code = GetDate.Replace(code, "LOCALTIMESTAMP");

@@ -340,6 +340,25 @@ CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Freigabe_Firma (DatenschutzFreigabe
 ALTER TABLE DSGVO_Datenschutz_Freigabe_Firma ADD COLUMN IF NOT EXISTS User_ID bigint, ADD COLUMN IF NOT EXISTS UserName text,
     ADD COLUMN IF NOT EXISTS Firma_ID bigint, ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true,
     ADD COLUMN IF NOT EXISTS FreigabeFirmaBis timestamp, ADD COLUMN IF NOT EXISTS Neuerung_Gueltig_Ab timestamp;
+-- The privacy centre (016 DatenschutzCenterForm) reads these rows into 015 DatenschutzFreigabeFirma, whose properties
+-- are FirmaID, UserID and the shown UserName, deletes them by IDDSGVOFirmaFreigabe, and writes the entity through
+-- SqlAccessor to its own table tblDatenschutzFreigabeFirma: those columns mirror the ones the repository's SQL filters
+-- on, the entity's table is a view over the same rows, a release counts from the day it is written, and the user's name
+-- is the user row's, as VdFreigabeEditForm shows it ("UserID (VP n) [Vorname Nachname]").
+ALTER TABLE DSGVO_Datenschutz_Freigabe_Firma ADD COLUMN IF NOT EXISTS FirmaID bigint GENERATED ALWAYS AS (Firma_ID) STORED,
+    ADD COLUMN IF NOT EXISTS UserID bigint GENERATED ALWAYS AS (User_ID) STORED,
+    ADD COLUMN IF NOT EXISTS IDDSGVOFirmaFreigabe integer GENERATED ALWAYS AS (DatenschutzFreigabeFirmaID) STORED,
+    ALTER COLUMN Neuerung_Gueltig_Ab SET DEFAULT CURRENT_DATE;
+CREATE VIEW tblDatenschutzFreigabeFirma AS SELECT DatenschutzFreigabeFirmaID, Aktiv, Firma_ID AS FirmaID, User_ID AS UserID, FreigabeFirmaBis
+    FROM DSGVO_Datenschutz_Freigabe_Firma;
+CREATE FUNCTION dsgvo_freigabe_username() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+    SELECT u.UserID || ' (VP ' || COALESCE(u.VPID::text, '') || ') [' || u.Vorname || ' ' || u.Nachname || ']' INTO NEW.UserName
+    FROM tblUser u WHERE u.ID = NEW.User_ID;
+    RETURN NEW;
+END $$;
+CREATE TRIGGER dsgvo_freigabe_username BEFORE INSERT OR UPDATE OF User_ID ON DSGVO_Datenschutz_Freigabe_Firma
+    FOR EACH ROW EXECUTE FUNCTION dsgvo_freigabe_username();
 -- New customers (REST Mitglied_Create) take their ID from firmen_id_seq.
 ALTER TABLE Firmen ALTER COLUMN ID SET DEFAULT nextval('firmen_id_seq');
 
@@ -401,21 +420,93 @@ INSERT INTO Beitrittserklaerung_Benutzer VALUES (4711, 1, '10501'), (4711, 1, '1
     (10001, 1, '10511');
 DO $$ BEGIN IF to_regclass('vw_hierarchie') IS NULL THEN CREATE VIEW vw_Hierarchie AS SELECT IDUser AS UserID, * FROM tblUserHierarchie; END IF; END $$;
 INSERT INTO tblUserHierarchie (IDUser, Ist_VP, IDHierarchie) SELECT 1, false, 10001 WHERE NOT EXISTS (SELECT 1 FROM tblUserHierarchie WHERE IDUser = 1);
+-- The delivery points offered above, as the customers' delivery points (the shared Abnahmestelle of 30-strom-gas.sql,
+-- its columns as defined there): electricity 10501, 10502, 10504, gas 10503 of firm 4711, electricity 10511 of 10001.
+CREATE TABLE IF NOT EXISTS Abnahmestelle (IDAbnahmestelle bigint PRIMARY KEY);
+ALTER TABLE Abnahmestelle ADD COLUMN IF NOT EXISTS IDFirma bigint, ADD COLUMN IF NOT EXISTS ASTyp text, ADD COLUMN IF NOT EXISTS IDAsstatus integer,
+    ADD COLUMN IF NOT EXISTS Bemerkung text, ADD COLUMN IF NOT EXISTS MarktId text;
+CREATE TABLE IF NOT EXISTS AbnahmestelleStrom (IDAbnahmestelle bigint PRIMARY KEY);
+ALTER TABLE AbnahmestelleStrom ADD COLUMN IF NOT EXISTS RLM boolean NOT NULL DEFAULT false, ADD COLUMN IF NOT EXISTS Anlagennummer text,
+    ADD COLUMN IF NOT EXISTS Daten jsonb NOT NULL DEFAULT '{}';
+CREATE TABLE IF NOT EXISTS AbnahmestelleGas (IDAbnahmestelle bigint PRIMARY KEY);
+ALTER TABLE AbnahmestelleGas ADD COLUMN IF NOT EXISTS RLM boolean NOT NULL DEFAULT false, ADD COLUMN IF NOT EXISTS Anlagennummer text,
+    ADD COLUMN IF NOT EXISTS Daten jsonb NOT NULL DEFAULT '{}';
+INSERT INTO Abnahmestelle (IDAbnahmestelle, IDFirma, ASTyp, IDAsstatus, Bemerkung, MarktId) VALUES
+    (10501, 4711, 'S', 2, 'Verwaltung', '50410010501'), (10502, 4711, 'S', 2, 'Wasserwerk', '50410010502'),
+    (10503, 4711, 'G', 2, 'Heizwerk', '50810010503'), (10504, 4711, 'S', 1, 'Bauhof', '50410010504'),
+    (10511, 10001, 'S', 2, 'Backstube', '50410010511') ON CONFLICT DO NOTHING;
+INSERT INTO AbnahmestelleStrom (IDAbnahmestelle, Anlagennummer, Daten) VALUES
+    (10501, 'DE0001234500000000000000000010501', '{"Name":"Stadtwerke Muster GmbH","Strasse":"Hauptstraße","Hausnr":"1","PLZ":"28195","Ort":"Bremen"}'),
+    (10502, 'DE0001234500000000000000000010502', '{"Name":"Stadtwerke Muster GmbH","Strasse":"Am Wasserwerk","Hausnr":"5","PLZ":"28195","Ort":"Bremen"}'),
+    (10504, 'DE0001234500000000000000000010504', '{"Name":"Stadtwerke Muster GmbH","Strasse":"Bauhofweg","Hausnr":"2","PLZ":"28197","Ort":"Bremen"}'),
+    (10511, 'DE0001234500000000000000000010511', '{"Name":"Bäckerei Korn KG","Strasse":"Am Markt","Hausnr":"3","PLZ":"28195","Ort":"Bremen"}')
+    ON CONFLICT DO NOTHING;
+INSERT INTO AbnahmestelleGas (IDAbnahmestelle, Anlagennummer, Daten) VALUES
+    (10503, 'DE0008765400000000000000000010503', '{"Name":"Stadtwerke Muster GmbH","Strasse":"Heizwerkstraße","Hausnr":"9","PLZ":"28195","Ort":"Bremen"}')
+    ON CONFLICT DO NOTHING;
+-- The staff a customer's notes can be handed to (015 UserRepository.GetBemerkungBearbeiterByIdUserGruppeAktiv: active
+-- users of the groups named 'EST…' in tblUserGruppe, by tblUser.IDUserGruppe); group and names chosen here.
+CREATE TABLE IF NOT EXISTS tblUserGruppe (ID integer PRIMARY KEY, IDUserGruppe integer, Name text NOT NULL);
+INSERT INTO tblUserGruppe (ID, IDUserGruppe, Name) VALUES (10001, NULL, 'EST Kundenservice') ON CONFLICT DO NOTHING;
+ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS IDUserGruppe integer;
+UPDATE tblUser SET IDUserGruppe = 10001 WHERE ID IN (1, 7);
+
+-- The customer's electricity delivery points as 015 ASRepository.GetASByINAnspruchID reads them (AS_Strom, rows of
+-- StromAS: the point, its customer, description and meter point) with the claim they are held under (IDINAnspruch, a
+-- column added here; 4 the additional agreement the notes dialog offers, frmFirmaBemerkung).
+ALTER TABLE Abnahmestelle ADD COLUMN IF NOT EXISTS IDINAnspruch integer;
+UPDATE Abnahmestelle SET IDINAnspruch = 4 WHERE IDAbnahmestelle IN (10501, 10502);
+CREATE VIEW AS_Strom AS SELECT a.IDAbnahmestelle AS ID, a.IDFirma, a.IDINAnspruch, a.Bemerkung AS Beschreibung, s.Anlagennummer AS Zaehlpunk
+    FROM Abnahmestelle a JOIN AbnahmestelleStrom s ON s.IDAbnahmestelle = a.IDAbnahmestelle;
 CREATE TABLE IF NOT EXISTS tblAbnahmestelleBank (IDAbnahmestelle bigint PRIMARY KEY, IBAN text, BIC text);
 INSERT INTO tblAbnahmestelleBank VALUES (10501, 'DE02120300000000202051', 'BYLADEM1001'), (10503, 'DE02500105170137075030', 'INGDDEFFXXX'),
     (10504, NULL, NULL) ON CONFLICT DO NOTHING;
 CREATE TABLE IF NOT EXISTS tblBeitrittserklaerung (ID serial PRIMARY KEY, IDFirma bigint NOT NULL, Art text NOT NULL,
     IDAbnahmestelle bigint NOT NULL, IDBenutzer bigint, Datum timestamp NOT NULL DEFAULT LOCALTIMESTAMP);
 
--- J09 contract documents (015 VertragsDokument, SOAP GetVertragsDokumente): a customer's documents with their type's
--- name. Table names chosen here.
+-- J09 contract documents (015 VertragsDokument, VertragsDokumentEnvelope, VirtualFile; SOAP GetVertragsDokumente,
+-- GetVertragsDokumentEnvelope, SaveEnvelope): a customer's documents, their types (numbered as the enum
+-- VertragsDokumentTyp), the delivery points each is assigned to, and the stored file (tblVirtualFile, its bytes in
+-- Daten, a column name chosen here; the file name shown is the file's OriginalFileName).
 CREATE TABLE IF NOT EXISTS tblVertragsDokumentTyp (VertragsDokumentTypID integer PRIMARY KEY, Bezeichnung text NOT NULL);
+CREATE TABLE IF NOT EXISTS tblVirtualFile (VirtualFileID serial PRIMARY KEY, CreationDate timestamp NOT NULL DEFAULT LOCALTIMESTAMP,
+    FileGuid uuid NOT NULL DEFAULT gen_random_uuid(), OriginalFileName text NOT NULL, Daten bytea NOT NULL);
 CREATE TABLE IF NOT EXISTS tblVertragsDokument (VertragsDokumentID serial PRIMARY KEY, IDFirma bigint NOT NULL,
-    VertragsDokumentTypID integer NOT NULL, VirtualFileID integer, Unterschriftsdatum timestamp, FileName text);
-INSERT INTO tblVertragsDokumentTyp VALUES (1, 'Rahmenvertrag'), (2, 'Beitrittserklärung'), (3, 'Vollmacht') ON CONFLICT DO NOTHING;
-INSERT INTO tblVertragsDokument (VertragsDokumentID, IDFirma, VertragsDokumentTypID, VirtualFileID, Unterschriftsdatum, FileName) VALUES
-    (10001, 4711, 1, 10001, '2020-03-05', 'Rahmenvertrag_4711.pdf'), (10002, 4711, 3, 10002, '2024-06-11', 'Vollmacht_4711.pdf'),
-    (10003, 10001, 2, 10003, '2022-01-10', 'Beitritt_10001.pdf');
+    VertragsDokumentTypID integer NOT NULL, VirtualFileID integer, Unterschriftsdatum timestamp);
+CREATE TABLE IF NOT EXISTS tblVertragsDokumentAsZuordnung (VertragsDokumentAsZuordnungID serial PRIMARY KEY,
+    VertragsDokumentID integer NOT NULL, ASID bigint NOT NULL);
+INSERT INTO tblVertragsDokumentTyp VALUES (1, 'Energielieferangebot'), (2, 'Anlage Abnahmestellen'), (3, 'Vertriebspartnervollmacht'),
+    (4, 'AGB'), (5, 'Tarifinformationsblatt'), (6, 'Angebot'), (7, 'EEG digitale Rechnung'), (8, 'LV/THG digitale Rechnung'), (9, 'Vertrag')
+    ON CONFLICT DO NOTHING;
+-- A one-page PDF with one line of text (for the seed files only; dropped after use).
+CREATE FUNCTION kunden_seed_pdf(zeile text) RETURNS bytea LANGUAGE plpgsql AS $$
+DECLARE
+    objekte text[] := ARRAY['<< /Type /Catalog /Pages 2 0 R >>', '<< /Type /Pages /Kids [3 0 R] /Count 1 >>',
+        '<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Contents 4 0 R /Resources << /Font << /F1 5 0 R >> >> >>',
+        '', '<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica >>'];
+    strom text := 'BT /F1 18 Tf 72 760 Td (' || zeile || ') Tj ET';
+    pdf text := E'%PDF-1.4\n';
+    xref text := E'xref\n0 6\n0000000000 65535 f \n';
+BEGIN
+    objekte[4] := '<< /Length ' || length(strom) || E' >>\nstream\n' || strom || E'\nendstream';
+    FOR i IN 1..5 LOOP
+        xref := xref || lpad(octet_length(pdf)::text, 10, '0') || E' 00000 n \n';
+        pdf := pdf || i || E' 0 obj\n' || objekte[i] || E'\nendobj\n';
+    END LOOP;
+    RETURN convert_to(pdf || xref || E'trailer\n<< /Size 6 /Root 1 0 R >>\nstartxref\n' || octet_length(pdf) || E'\n%%EOF\n', 'UTF8');
+END $$;
+INSERT INTO tblVirtualFile (VirtualFileID, CreationDate, OriginalFileName, Daten) VALUES
+    (10001, '2020-03-05', 'Energielieferangebot_4711.pdf', kunden_seed_pdf('Energielieferangebot Stadtwerke Muster GmbH')),
+    (10002, '2024-06-11', 'Vollmacht_4711.pdf', kunden_seed_pdf('Vertriebspartnervollmacht Stadtwerke Muster GmbH')),
+    (10003, '2022-01-10', 'Angebot_10001.pdf', kunden_seed_pdf('Angebot Baeckerei Korn KG'));
+DROP FUNCTION kunden_seed_pdf(text);
+SELECT setval(pg_get_serial_sequence('tblVirtualFile', 'virtualfileid'), 10100);
+INSERT INTO tblVertragsDokument (VertragsDokumentID, IDFirma, VertragsDokumentTypID, VirtualFileID, Unterschriftsdatum) VALUES
+    (10001, 4711, 1, 10001, '2020-03-05'), (10002, 4711, 3, 10002, '2024-06-11'), (10003, 10001, 6, 10003, '2022-01-10');
+SELECT setval(pg_get_serial_sequence('tblVertragsDokument', 'vertragsdokumentid'), 10100);
+INSERT INTO tblVertragsDokumentAsZuordnung (VertragsDokumentAsZuordnungID, VertragsDokumentID, ASID) VALUES (10001, 10001, 10501),
+    (10002, 10001, 10502);
+SELECT setval(pg_get_serial_sequence('tblVertragsDokumentAsZuordnung', 'vertragsdokumentaszuordnungid'), 10100);
 
 -- J04 the customer file's form data (016 frmFirma.LoadFirma through clsFirmaDaten.GetFormData and GetDropDownDaten).
 -- The columns LoadFirma reads that the customer model (REST Mitglied) has no property for, and the customer's notice
@@ -572,15 +663,35 @@ UPDATE Firmen SET GeaendertAm = NULL;
 -- IF NOT EXISTS with the columns the seed rows fill). 10005 is a private customer (type 2): the customer file refuses
 -- special conditions for it.
 CREATE TABLE IF NOT EXISTS tblSonderkonditionKunde (SonderkonditionKundeID serial PRIMARY KEY);
-ALTER TABLE tblSonderkonditionKunde ADD COLUMN IF NOT EXISTS IDFirma bigint, ADD COLUMN IF NOT EXISTS AufschlagGas numeric,
-    ADD COLUMN IF NOT EXISTS AufschlagStrom numeric, ADD COLUMN IF NOT EXISTS GueltigVon timestamp, ADD COLUMN IF NOT EXISTS GueltigBis timestamp,
+ALTER TABLE tblSonderkonditionKunde ADD COLUMN IF NOT EXISTS IDFirma bigint, ADD COLUMN IF NOT EXISTS AufschlagGas numeric(9, 4),
+    ADD COLUMN IF NOT EXISTS AufschlagStrom numeric(9, 4), ADD COLUMN IF NOT EXISTS GueltigVon timestamp, ADD COLUMN IF NOT EXISTS GueltigBis timestamp,
     ADD COLUMN IF NOT EXISTS AngelegtAm timestamp, ADD COLUMN IF NOT EXISTS AngelegtVon bigint;
 INSERT INTO tblSonderkonditionKunde (SonderkonditionKundeID, IDFirma, AufschlagStrom, AufschlagGas, GueltigVon, GueltigBis, AngelegtAm, AngelegtVon)
 VALUES (10001, 4711, 0.40, 0.20, '2025-01-01', '2025-12-31', '2024-12-15', 1), (10002, 4711, 0.35, 0.25, '2026-01-01', '2027-12-31', '2025-12-10', 1)
 ON CONFLICT DO NOTHING;
 UPDATE Firmen SET IDKundenTyp = 2 WHERE ID = 10005;
+-- The contract periods the special condition offers (015 ASVertragsFristenManager: the procedure
+-- proc_FirstSale_VF_FristenZuordnung_Vertrag_Get, its rows VertragsFristZuordnung; FristTypID as the enum VertragsFristTyp:
+-- 4 notice period, 5 remaining term, 6 extension) over the table FirstSale_VF_FristenZuordnung (a name chosen here), and
+-- the special termination rights (015 Sonderkuendigungsrecht, tblSonderkuendigungsrecht; no rows: the entity's key is a
+-- byte, which no PostgreSQL column gives the client).
+CREATE TABLE IF NOT EXISTS FirstSale_VF_FristenZuordnung (FirstSale_FX_FristenDef_FristID integer PRIMARY KEY, Bezeichnung text NOT NULL,
+    AnzahlTage integer NOT NULL, FristTypID integer NOT NULL, Sichtbar boolean NOT NULL DEFAULT true);
+INSERT INTO FirstSale_VF_FristenZuordnung VALUES (10001, '12 Monate', 365, 5, true), (10002, '24 Monate', 730, 5, true),
+    (10003, '1 Monat', 30, 4, true), (10004, '3 Monate', 90, 4, true), (10005, '12 Monate', 365, 6, true), (10006, 'keine', 0, 6, true)
+    ON CONFLICT DO NOTHING;
+CREATE OR REPLACE FUNCTION proc_FirstSale_VF_FristenZuordnung_Vertrag_Get() RETURNS SETOF FirstSale_VF_FristenZuordnung LANGUAGE sql STABLE AS
+    'SELECT * FROM FirstSale_VF_FristenZuordnung ORDER BY FristTypID, AnzahlTage';
+CREATE TABLE IF NOT EXISTS tblSonderkuendigungsrecht (SonderkuendigungsrechtID smallint PRIMARY KEY, Bezeichnung text NOT NULL, Wert integer NOT NULL DEFAULT 0);
+-- The tariff add-ons (tblTarifzusaetze, 70-preise.sql) chosen in a special condition per product and billing kind
+-- (REST Tarifzusatz/SonderkonditionKundeZuordnungen[Speichern]); a table name chosen here.
+CREATE TABLE IF NOT EXISTS tblSonderkonditionKundeTarifzusatz (SonderkonditionKundeID integer NOT NULL, ProduktID integer NOT NULL,
+    AbrechnungsartID integer NOT NULL, TarifzusatzID integer NOT NULL);
 
--- J10 privacy centre (016 DatenschutzCenterForm from frmFirma): the releases of customer 4711 to users.
-INSERT INTO DSGVO_Datenschutz_Freigabe_Firma (DatenschutzFreigabeFirmaID, User_ID, UserName, Firma_ID, Aktiv, FreigabeFirmaBis, Neuerung_Gueltig_Ab)
-VALUES (10001, 7, 'mmuster', 4711, true, '2026-12-31', '2026-01-01'), (10002, 1, 'admin', 4711, true, '2027-06-30', '2027-01-01')
+-- J10 privacy centre (016 DatenschutzCenterForm from frmFirma): the releases of customer 4711 to users; 10003 counts
+-- only from 2027 on (the delete leaves it).
+INSERT INTO DSGVO_Datenschutz_Freigabe_Firma (DatenschutzFreigabeFirmaID, User_ID, Firma_ID, Aktiv, FreigabeFirmaBis, Neuerung_Gueltig_Ab)
+VALUES (10001, 7, 4711, true, '2026-12-31', '2026-01-01'), (10002, 9, 4711, true, '2027-03-31', '2026-06-01'),
+    (10003, 1, 4711, true, '2027-06-30', '2027-01-01')
 ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('DSGVO_Datenschutz_Freigabe_Firma', 'datenschutzfreigabefirmaid'), 10100);

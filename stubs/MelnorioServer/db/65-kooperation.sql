@@ -87,6 +87,8 @@ INSERT INTO xls_AnredeGruessFormeln (ID, Anrede, Lieber, Grussformel, IstFeminin
     (2, 'Herr', 'Lieber', 'Sehr geehrter Herr', false) ON CONFLICT (ID) DO NOTHING;
 INSERT INTO tblSonderkonditionenBearbeiter (SonderkonditionID, IDUser, Reihenfolge) VALUES (60001, 7, 1), (60001, 60001, 2), (60002, 7, 1);
 UPDATE Firmen SET Sonderkondition = 60001 WHERE ID IN (60001, 60002);
+-- The country of the contract's customers (w18's LKZ, which frmFirma looks up).
+UPDATE Firmen SET LKZ = 'DE' WHERE ID IN (60001, 60002, 60003) AND LKZ IS NULL;
 
 -- The editor of a contract (016 frmKooperationsEdit, REST Kooperationsvertraege_*, Bankverbindung_*, Provision_*): its
 -- categories, its bank account (tblBankverbindung, linked by tblSonderkonditionenBank), its commission and invoicing
@@ -118,6 +120,34 @@ VALUES (60001, 'DE123456789', '60/123/45678', 0.25, NULL, false, 'buchhaltung@ba
 INSERT INTO tblSonderkonditionProdukt VALUES (60001, 1, 'Strom'), (60001, 2, 'Gas'), (60002, 1, 'Strom'), (60003, 2, 'Gas');
 UPDATE tblUserGroups SET VP = true WHERE ID IN (7, 8, 14, 17, 18);
 INSERT INTO tblSonderkonditionenUserGroup VALUES (60001, 8, 1);
+
+-- What deleting a contract (015 SonderkonditionenRepository.Delete, from the overview) removes besides its row: the
+-- power and gas surcharge periods with their surcharge tiers, the charging-technology conditions with their product
+-- and parts-list discounts, the users assigned, the editors, the commission and bank link (read there as
+-- Sonderkonditionen_Provision and Sonderkonditionen_Provision_Bank). The contract itself goes from tblSonderkonditionen.
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenStrom (SonderkonditionenStromID serial PRIMARY KEY, SonderkonditionenID integer NOT NULL, GueltigAb timestamp);
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenGas (SonderkonditionenGasID serial PRIMARY KEY, SonderkonditionenID integer NOT NULL, GueltigAb timestamp);
+CREATE TABLE IF NOT EXISTS tblLannenoAufschlag (LannenoAufschlagID serial PRIMARY KEY, SonderkonditionenStromID integer NOT NULL);
+CREATE TABLE IF NOT EXISTS tblGasLannenoAufschlag (GasLannenoAufschlagID serial PRIMARY KEY, SonderkonditionenGasID integer NOT NULL);
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenLadetechnik (SonderkonditionenLadetechnikID serial PRIMARY KEY, SonderkonditionID integer NOT NULL);
+CREATE VIEW LADETECHNIK_SONDERKONDITIONEN AS SELECT * FROM tblSonderkonditionenLadetechnik;
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenLadeProduktRabatt (SonderkonditionenLadeRabattID serial PRIMARY KEY,
+    SonderkonditionenLadetechnikID integer NOT NULL);
+CREATE TABLE IF NOT EXISTS tblSonderkonditionenLadeStuecklisteRabatt (SonderkonditionenLadeStuecklisteRabattID serial PRIMARY KEY,
+    SonderkonditionenLadetechnikID integer NOT NULL);
+CREATE VIEW Sonderkonditionen_Provision AS SELECT * FROM tblSonderkonditionenProvision;
+CREATE VIEW Sonderkonditionen_Provision_Bank AS SELECT b.*, b.SonderkonditionenID AS SonderkonditionID FROM tblSonderkonditionenBank b;
+CREATE RULE Sonderkonditionen_loeschen AS ON DELETE TO Sonderkonditionen DO INSTEAD
+    DELETE FROM tblSonderkonditionen WHERE SonderkonditionID = OLD.SonderkonditionID;
+INSERT INTO tblSonderkonditionenStrom (SonderkonditionenStromID, SonderkonditionenID, GueltigAb) VALUES (60001, 60003, '2026-01-01');
+INSERT INTO tblLannenoAufschlag (LannenoAufschlagID, SonderkonditionenStromID) VALUES (60001, 60001), (60002, 60001);
+INSERT INTO tblSonderkonditionenGas (SonderkonditionenGasID, SonderkonditionenID, GueltigAb) VALUES (60001, 60003, '2026-01-01');
+INSERT INTO tblGasLannenoAufschlag (GasLannenoAufschlagID, SonderkonditionenGasID) VALUES (60001, 60001);
+INSERT INTO tblSonderkonditionenLadetechnik (SonderkonditionenLadetechnikID, SonderkonditionID) VALUES (60001, 60003);
+INSERT INTO tblSonderkonditionenLadeProduktRabatt (SonderkonditionenLadetechnikID) VALUES (60001);
+INSERT INTO tblSonderkonditionenBearbeiter (SonderkonditionID, IDUser, Reihenfolge) VALUES (60003, 7, 1);
+INSERT INTO tblSonderkonditionenProvision (SonderkonditionID, UStID, ProvisionCent) VALUES (60003, 'DE987654321', 0.1);
+INSERT INTO tblUserMitgliederkategorie (ad_user_id, SonderkonditionenID) VALUES (7, 60003);
 
 -- The members of a contract with their reported and settled contracts (015 ReportingRepository.GetMitglieder): the
 -- legacy customer view Kunde over Firmen (its contract as the power special condition, none for gas) and the supply
@@ -166,8 +196,10 @@ INSERT INTO tblLadeAS (ID, IDFirma) VALUES (60001, 60001), (60002, 60002) ON CON
 INSERT INTO tblLadeOrder (ID, IDLadeAs) VALUES (60001, 60001), (60002, 60001), (60003, 60002) ON CONFLICT (ID) DO NOTHING;
 INSERT INTO tblOrderNumber (ID, IDOrder, Text) VALUES (60001, 60001, 'A-2026-0001 Wallbox'), (60002, 60002, 'A-2026-0002 Ladesäule'),
     (60003, 60003, 'A-2026-0003 Wallbox') ON CONFLICT (ID) DO NOTHING;
-INSERT INTO tblInvoiceDelivery (InvoiceNumber, IDOrderNumber, OrderNumber, Tax, DateCreated, UserCreated, DateChanged, UserChanged, NetRevenue, InvoiceDate)
-VALUES ('R-2026-00001', 60001, 1, 0.19, '2026-03-02', 1, '2026-03-02', 1, 1200.00, '2026-03-02');
+-- The invoice number as the editor forms it (015 Bestellung.CreateOrderNumber: ET, year, order number).
+INSERT INTO tblInvoiceDelivery (ID, InvoiceNumber, IDOrderNumber, OrderNumber, Tax, DateCreated, UserCreated, DateChanged, UserChanged, NetRevenue, InvoiceDate)
+VALUES (60001, 'ET202600000001', 60001, 1, 0.19, '2026-03-02', 1, '2026-03-02', 1, 1200.00, '2026-03-02');
+SELECT setval(pg_get_serial_sequence('tblinvoicedelivery', 'id'), 60100);
 
 -- J48 commission settlements (015 Provisionsabrechnung: one settlement of a delivery point, its share as a fraction the list shows in per cent).
 CREATE TABLE IF NOT EXISTS Provisionsabrechnung (ProvisionsabrechnungID bigserial PRIMARY KEY, ASID integer NOT NULL, Abrechnungsdatum timestamp NOT NULL,
@@ -179,6 +211,23 @@ INSERT INTO Provisionsabrechnung (ProvisionsabrechnungID, ASID, Abrechnungsdatum
 VALUES (60001, 60001, '2026-09-30', 0.5, 1, 1, NULL, NULL), (60002, 60001, '2026-10-31', 0.5, 1, 1, NULL, NULL),
        (60003, 60002, '2026-10-31', 1, 7, 7, '2026-11-05', 1);
 SELECT setval(pg_get_serial_sequence('provisionsabrechnung', 'provisionsabrechnungid'), 60100);
+-- The names 015 ProvisionsabrechnungRepository's own SQL gives the key, the delivery point and the share (GetMany,
+-- GetAbrechnungshoeheSummiert).
+ALTER TABLE Provisionsabrechnung ADD COLUMN id bigint GENERATED ALWAYS AS (ProvisionsabrechnungID) STORED,
+    ADD COLUMN as_id integer GENERATED ALWAYS AS (ASID) STORED, ADD COLUMN abrechnungshoehe numeric(9,4) GENERATED ALWAYS AS (AbrechnungshoeheProzent) STORED;
+-- The delivery points a settlement names (w19's Abnahmestelle, S electricity), under the tables 015 ASRepository.Exists
+-- reads by the point's ID range (LannenoReference.GetASTableName: tblAS_Strom, tblAS_Erdgas), made only where no other
+-- file made them; 60003 has no settlement yet (the import's file settles it).
+INSERT INTO Abnahmestelle (IDAbnahmestelle, IDFirma, ASTyp, IDAsstatus, Stromstatus, Bemerkung) VALUES (60001, 60001, 'S', 2, 1, 'Backstube'),
+    (60002, 60002, 'S', 2, 1, 'Werkhalle'), (60003, 60003, 'S', 2, 1, 'Druckerei') ON CONFLICT (IDAbnahmestelle) DO NOTHING;
+DO $$ BEGIN
+    IF to_regclass('tblas_strom') IS NULL THEN
+        CREATE VIEW tblAS_Strom AS SELECT IDAbnahmestelle AS ID, IDFirma FROM Abnahmestelle WHERE ASTyp = 'S';
+    END IF;
+    IF to_regclass('tblas_erdgas') IS NULL THEN
+        CREATE VIEW tblAS_Erdgas AS SELECT IDAbnahmestelle AS ID, IDFirma FROM Abnahmestelle WHERE ASTyp = 'G';
+    END IF;
+END $$;
 
 -- J47 sales regions (015 Vertriebsregion: written as tblVertriebsregion, read as Vertriebsregion); the edit form reads
 -- the text lengths from information_schema under the name as written ('Vertriebsregion', columns 'Name',
@@ -246,7 +295,7 @@ DO $$ BEGIN
     END IF;
 END $$;
 CREATE VIEW InteressentenAkquise AS
-SELECT a.*, a.InteressentenAkquiseID AS ID, a.IDFirma AS FirmenID, CASE WHEN a.EinheitID = 1 THEN 'Stück' ELSE 'kWh' END AS EinheitBezeichnung,
+SELECT a.*, a.InteressentenAkquiseID AS ID, a.IDFirma AS FirmenID, CASE a.EinheitID WHEN 1 THEN 'kWh' WHEN 2 THEN 'Stück' ELSE '' END AS EinheitBezeichnung,
        CASE a.ProduktID WHEN 1 THEN 'Strom' WHEN 2 THEN 'Gas' ELSE a.ProduktID::text END AS ProduktBeschreibung,
        CASE a.AkquiseKategorieID WHEN 1 THEN 'Interesse' WHEN 2 THEN 'Cross-Selling' WHEN 4 THEN 'Angebot' WHEN 5 THEN 'Base'
            WHEN 6 THEN 'Bonus' WHEN 7 THEN 'Telefon' ELSE '' END AS AkquiseBezeichnung,
@@ -256,15 +305,17 @@ SELECT a.*, a.InteressentenAkquiseID AS ID, a.IDFirma AS FirmenID, CASE WHEN a.E
            WHEN 9 THEN 'Vorhanden' ELSE '' END AS Status,
        a.Anzahl AS Abnahmestelle
 FROM tblInteressentenAkquise a LEFT JOIN tblUser u ON u.ID = a.ErstelltVon LEFT JOIN tblWahrscheinlichkeit w ON w.ID = a.WahrscheinlichkeitID;
+-- The name and key 015 InteressentAkquiseRepository.Delete writes an acquisition under (the product panel's delete).
+CREATE VIEW InteressentAkquise AS SELECT a.*, a.IDFirma AS FirmenID FROM tblInteressentenAkquise a;
 -- The probabilities under the numbers of the enum the product panels colour them by (0 % … 100 %).
 INSERT INTO tblWahrscheinlichkeit VALUES (7, '0 %', 0), (8, '25 %', 25), (9, '50 %', 50), (10, '75 %', 75), (11, '100 %', 100);
 INSERT INTO tblScoringWahrscheinlichkeit (WahrscheinlichkeitID, Punkte) VALUES (7, 0), (8, 2), (9, 4), (10, 7), (11, 10);
 INSERT INTO tblInteressentenAkquise (InteressentenAkquiseID, IDFirma, ProduktID, AkquiseKategorieID, AkquiseStatusID, Anzahl, EinheitID, Menge,
     Wunschaufschlag, WahrscheinlichkeitID, ErstelltVon, Wiedervorlage) VALUES
-    (60001, 60001, 1, 5, 9, 2, 2, 48000, 1.5, 10, 7, '2026-12-20'),
-    (60002, 60001, 2, 6, 7, 1, 2, 90000, 0.8, 9, 7, '2026-12-20'),
-    (60003, 60002, 1, 5, 9, 3, 2, 120000, 1.2, 11, 7, '2027-01-15'),
-    (60004, 60003, 2, 5, 9, 1, 2, 60000, 0.9, 8, 7, NULL);
+    (60001, 60001, 1, 5, 9, 2, 1, 48000, 1.5, 10, 7, '2026-12-20'),
+    (60002, 60001, 2, 6, 7, 1, 1, 90000, 0.8, 9, 7, '2026-12-20'),
+    (60003, 60002, 1, 5, 9, 3, 1, 120000, 1.2, 11, 7, '2027-01-15'),
+    (60004, 60003, 2, 5, 9, 1, 1, 60000, 0.9, 8, 7, NULL);
 -- The acquiring customers' sector, status and first contact (columns of w18's Firmen).
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Branche bigint, ADD COLUMN IF NOT EXISTS Erstelldatum timestamp, ADD COLUMN IF NOT EXISTS Hausnr text,
     ADD COLUMN IF NOT EXISTS Vorname text, ADD COLUMN IF NOT EXISTS Nachname text;
