@@ -139,18 +139,6 @@ CREATE TABLE IF NOT EXISTS DSGVO_Formular (ID serial PRIMARY KEY);
 ALTER TABLE DSGVO_Formular ADD COLUMN IF NOT EXISTS Name text;
 INSERT INTO DSGVO_Formular (ID, Name) VALUES (20001, 'frmStromAS'), (20002, 'frmGasAS') ON CONFLICT DO NOTHING;
 
--- The gas delivery points of a customer (016 clsConvertor.LoadListe: EXECUTE sp_GetAbnahmestellenListe firma,
--- order, value-owner filter, locked points). The three SQL fragments name a view and a table no code gives
--- (V_ZSHSM, tblAbnehmer) and are not applied; the list is ordered by place and street.
-CREATE OR REPLACE FUNCTION sp_getabnahmestellenliste(idfirma bigint, praesentation text, smexklusiv text, ausblenden text)
-RETURNS TABLE (ID bigint, IDFirma bigint, Status text, IDAsstatus integer, Zaehlernummer text, MarktlokationsID text, Name text,
-    Strasse text, Hausnr text, PLZ text, Ort text, Verbrauch bigint, Bemerkung text)
-LANGUAGE sql STABLE AS $$
-    SELECT a.IDAbnahmestelle, a.IDFirma, s.Asstatus, a.IDAsstatus, g.Anlagennummer, a.MarktId, g.Daten->>'Name', g.Daten->>'Strasse',
-           g.Daten->>'Hausnr', g.Daten->>'PLZ', g.Daten->>'Ort', (g.Daten->>'JahresverbrauchInKwh')::bigint, a.Bemerkung
-    FROM Abnahmestelle a JOIN AbnahmestelleGas g ON g.IDAbnahmestelle = a.IDAbnahmestelle LEFT JOIN Asstatus s ON s.IDAsstatus = a.IDAsstatus
-    WHERE a.IDFirma = idfirma ORDER BY g.Daten->>'Ort', g.Daten->>'Strasse', a.IDAbnahmestelle $$;
-
 -- User groups (01-schema.sql; 015 UserGroupsRepository.GetUserGroup, read by the grids' layout manager).
 INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName) VALUES (1, 'Vertrieb', 'Vertrieb'), (2, 'Administration', 'Administration') ON CONFLICT (ID) DO NOTHING;
 INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1) ON CONFLICT (UserID) DO NOTHING;

@@ -205,11 +205,11 @@ INSERT INTO smvertraglieferstelle ("EAW_ID", "EAW_IAdresse_Strasse", "EAW_IAdres
     (5030010, 'Ladestraße', 'Bremen', '28195', 'DE', '8500', '6000', '2500', 1, 0, 1, 'Zähler im Keller', '2'),
     (5030011, 'Hafenweg', 'Bremen', '28197', 'DE', '24000', '24000', '0', 0, 1, 0, 'Werkstatt', '2') ON CONFLICT DO NOTHING;
 
--- The delivery-point list (016 clsConvertor.LoadListe: EXECUTE sp_GetAbnahmestellenListe firma, …), as 30-strom-gas.sql gives
--- it for the gas points, with the smart-meter points of the customer added in the columns frmSmartmeterAS.Bearbeiten
--- and the save read from the list row (each filled from the point and its contract data where DoSave writes the field it
--- fills, otherwise empty). Replaces 30-strom-gas.sql's function, whose firm filter compared the column with itself.
-DROP FUNCTION IF EXISTS sp_getabnahmestellenliste(bigint, text, text, text);
+-- The delivery-point list of a customer (016 clsConvertor.LoadListe: EXECUTE sp_GetAbnahmestellenListe firma, order,
+-- value-owner filter, locked points; the three SQL fragments are not applied, the list is ordered by place and street):
+-- the gas points (30-strom-gas.sql) and the smart-meter points, in the columns frmSmartmeterAS.Bearbeiten and the save
+-- read from the list row (each filled from the point and its contract data where DoSave writes the field it fills,
+-- otherwise empty).
 CREATE OR REPLACE VIEW AbnahmestellenListe AS
 SELECT a.IDAbnahmestelle AS ID, a.IDFirma, s.Asstatus AS Status, a.IDAsstatus, g.Anlagennummer AS Zaehlernummer, a.MarktId AS MarktlokationsID,
        g.Daten->>'Name' AS Name, g.Daten->>'Strasse' AS Strasse, g.Daten->>'Hausnr' AS Hausnr, g.Daten->>'PLZ' AS PLZ, g.Daten->>'Ort' AS Ort,
