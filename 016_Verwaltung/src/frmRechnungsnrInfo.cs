@@ -256,9 +256,10 @@ namespace Verwaltung
         {
             FqkbithcwKrTysVE3dYG tools = new FqkbithcwKrTysVE3dYG();
             // The supplier list from tblMandanten for this division only: names shown, IDs (the
-            // value GetVorversorger reads back) as values.
+            // value GetVorversorger reads back) as values, in the holder's order (key, value and display
+            // columns, filter, combo, table).
             string strSparte = einSparte.ToString();
-            tools.wpbhc0Y1Fn2(pstrSuchkriterium, "tblMandanten", "WaermeGasLieferant", "ID", " AND Sparte = " + strSparte, ref cboVorlieferant, "", "", "");
+            tools.wpbhc0Y1Fn2(pstrSuchkriterium, "", "ID", "WaermeGasLieferant", " AND Sparte = " + strSparte, ref cboVorlieferant, "tblMandanten", "", "");
         }
         #endregion
 
