@@ -92,6 +92,36 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void ProvisionsabrechnungAnlegen_StoresOneSettlementInPerCent_AndRefusesAPointOver100Percent()
+        {
+            TestSession.SignIn(_authService, "admin");
+            new UserLogin().CheckUser(1, 0, false, true);
+            try
+            {
+                using (var form = new ProvisionsabrechnungAnlegenForm())
+                {
+                    form.Show();
+                    Field<NumericUpDown>(form, "numASID").Value = 60001;
+                    Field<NumericUpDown>(form, "numAbrechnungshoeheProzent").Value = 10;
+                    Assert.Single(ClosingMessageBoxes(() => Click(form, "btnOK_Click")));
+                    Assert.Null(form.AngelegteProvisionsabrechnung);
+
+                    Field<NumericUpDown>(form, "numASID").Value = 60003;
+                    Field<NumericUpDown>(form, "numAbrechnungshoeheProzent").Value = 40;
+                    Click(form, "btnOK_Click");
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Assert.Equal(0.4m, lanneno.SQL.SqlAccessor.GetValue<decimal>(
+                        "SELECT AbrechnungshoeheProzent FROM Provisionsabrechnung WHERE ProvisionsabrechnungID = " + form.AngelegteProvisionsabrechnung.ProvisionsabrechnungID));
+                }
+                Assert.Equal(1.0m, lanneno.SQL.SqlAccessor.GetValue<decimal>("SELECT sum(AbrechnungshoeheProzent) FROM Provisionsabrechnung WHERE ASID = 60001"));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM Provisionsabrechnung WHERE ASID = 60003");
+            }
+        }
+
+        [Fact]
         public void Provisionsabrechnung_TheEditChecksSumTheOtherSharesOfThePoint_AndFindThePoint()
         {
             var repository = lanneno.Data.Repositories.Provisionen.ProvisionsabrechnungRepository.Current;
