@@ -161,6 +161,33 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void VertriebspartnerKundenZugriff_ANewAccessTakesTheCustomerFromTheSearch_AndATakenPartnerIsRefused()
+        {
+            using (var neu = new Verwaltung.Formulare.DSGVO.VertriebspartnerKundenZugriff.VertriebspartnerKundenZugriffEditForm(null, null))
+            {
+                ClosingMessageBoxes(neu.Show);
+                var firma = Field<lanneno.UI.Forms.Controls.DescriptionRadDropDownList.FirmensucheDescriptionRadDropDownList>(neu, "FirmaITmsDescriptionRadDropDownListFirma");
+                firma.Text = "Korn";
+                firma.ApplySearch();
+                firma.SelectedIndex = 0;
+                Assert.Equal("Bäckerei Korn KG", firma.GetText());
+                var mitarbeiter = Field<Telerik.WinControls.UI.RadDropDownList>(neu, "m_odvbMitarbeiter");
+                mitarbeiter.SelectedValue = 85001L;
+                Assert.Equal(new[] { "Hinweis" }, ClosingMessageBoxes(() => Click(neu, "OK_Click")));
+                mitarbeiter.SelectedValue = 85002L;
+                Assert.Empty(ClosingMessageBoxes(() => Click(neu, "OK_Click")));
+            }
+            try
+            {
+                Assert.Contains(new Verwaltung.Clients.DSGVO.VertriebspartnerKundenZugriffClient().GetVertriebspartnerKundenZugriff(10001), zugriff => zugriff.UserID == 85002);
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM tblVertriebspartnerKundenZugriff WHERE FirmaID = 10001 AND UserID = 85002");
+            }
+        }
+
+        [Fact]
         public void ReleaseNotes_ASavedNoteIsListedUntilDeleted_AndAPublishedVersionIsNotOfferedAgain()
         {
             var verwaltung = lanneno.Data.ReleaseHandler.ReleaseSoftware.Verwaltung;

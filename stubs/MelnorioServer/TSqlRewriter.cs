@@ -29,6 +29,8 @@ public static class TSqlRewriter
     private static readonly Regex IsNull = new(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
     private static readonly Regex GermanDate = new(@"^'(\d{1,2})\.(\d{1,2})\.(\d{4})((?: \d{1,2}:\d{2}(?::\d{2})?)?)'$");
     private static readonly Regex GetDate = new(@"\bGETDATE\s*\(\s*\)|\bSYSDATE\b", RegexOptions.IgnoreCase);
+    // CONVERT(type, value) of a plain value to a cast (015 KundenRepository.SearchKunde: CONVERT(bit, 0)).
+    private static readonly Regex Convert = new(@"\bCONVERT\s*\(\s*(bit|int|bigint|date|datetime)\s*,\s*([^(),]+?)\s*\)", RegexOptions.IgnoreCase);
     private static readonly Regex InformationSchemaColumns = new(@"\binformation_schema\.columns\b", RegexOptions.IgnoreCase);
     private static readonly Regex Exec = new(@"^\s*EXEC(?:UTE)?\s+([\w.\[\]]+)\s*(.*?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
     private static readonly Regex ExecArgument = new(@"(?:'(?:[^']|'')*'|[^,'])+");
@@ -199,6 +201,8 @@ public static class TSqlRewriter
         code = Bracket.Replace(code, m => "\"" + m.Groups[1].Value.ToLowerInvariant() + "\"");
         code = IsNull.Replace(code, "COALESCE(");
         code = GetDate.Replace(code, "LOCALTIMESTAMP");
+        code = Convert.Replace(code, m => "CAST(" + m.Groups[2].Value + " AS " + m.Groups[1].Value.ToLowerInvariant() switch
+            { "bit" => "boolean", "int" => "integer", "datetime" => "timestamp", var type => type } + ")");
         code = InformationSchemaColumns.Replace(code, "information_schema_columns");
         code = DefaultArgument.Replace(code, "$1)");
         code = With.Replace(code, "$1WITH RECURSIVE ");

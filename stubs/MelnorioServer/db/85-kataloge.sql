@@ -119,3 +119,22 @@ INSERT INTO tblVertriebspartnerKundenZugriff (VertriebspartnerKundenZugriffID, F
     BearbeitetAm, BearbeitetVon) VALUES (85001, 10001, 85001, 'Betreut die Filialen', '2026-03-02', 1, '2026-03-02', 1),
     (85002, 10003, 85003, 'Vertretung', '2026-05-11', 1, '2026-06-01', 7);
 SELECT setval(pg_get_serial_sequence('tblVertriebspartnerKundenZugriff', 'vertriebspartnerkundenzugriffid'), 85100);
+-- The customer search of a new access (015 KundenRepository.SearchKunde) reads these columns of Firmen: the name
+-- (Name1), the member number and its external form (equal for a real membership), the postcode's ID, the date taken
+-- in, the sales partner's user (BenutzerID) and the test-product flag; the seeded customers with a member number get
+-- them from their own columns.
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Name1 text, ADD COLUMN IF NOT EXISTS Mitgliedsnummer integer,
+    ADD COLUMN IF NOT EXISTS MitgliedsnummerExt integer, ADD COLUMN IF NOT EXISTS IDPLZ integer,
+    ADD COLUMN IF NOT EXISTS Aufnahmedatum timestamp, ADD COLUMN IF NOT EXISTS BenutzerID bigint,
+    ADD COLUMN IF NOT EXISTS IstTestprodukt boolean NOT NULL DEFAULT false;
+UPDATE Firmen f SET Name1 = f.Firma, Mitgliedsnummer = f.Mitgliedsnr, MitgliedsnummerExt = f.Mitgliedsnr,
+    IDPLZ = CASE WHEN f.PLZ ~ '^[0-9]+$' THEN f.PLZ::integer END, Aufnahmedatum = f.DatBeitrittserk,
+    BenutzerID = (SELECT min(u.ID) FROM tblUser u WHERE u.VPID = f.VPID)
+WHERE f.Mitgliedsnr IS NOT NULL AND f.Name1 IS NULL;
+-- A customer's status as the customer search shows it: the text of 015 enumKundenStatus for Firmen.IDStatus.
+CREATE OR REPLACE FUNCTION fnGetKundenStatus(bigint) RETURNS text LANGUAGE sql STABLE AS $$
+    SELECT CASE f.IDStatus WHEN 1 THEN 'Interessent' WHEN 2 THEN 'Beitritt nicht zustande gekommen' WHEN 3 THEN 'Inaktive Kunden'
+        WHEN 5 THEN 'Aktive Kunden' WHEN 30 THEN 'Gelöscht' ELSE '' END FROM Firmen f WHERE f.ID = $1 $$;
+-- The customer (Firmen row) an entry belongs to: the one its Kunde column names, else the entry itself.
+CREATE OR REPLACE FUNCTION fnGetFirmenid(bigint) RETURNS bigint LANGUAGE sql STABLE AS $$
+    SELECT COALESCE(NULLIF(f.Kunde, 0), f.ID) FROM Firmen f WHERE f.ID = $1 $$;

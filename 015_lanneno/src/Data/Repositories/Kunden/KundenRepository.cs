@@ -384,10 +384,10 @@ namespace lanneno.Data.Repositories.Kunden
                     (SELECT TOP 1000
                                                       CONVERT(bit, 0) as ISFollower,
                                                       CONVERT(bit, 0) as IsFBlack,
-                                                      Firmen.ID as FirmaID,
+                                                      Firmen.ID as ID,
                                                       Firmen.MitgliedsnummerExt,
                                                       IsNull(NULLIF(Firmen.Mitgliedsnummer, 0), Firmen.MitgliedsnummerExt) AS Mitgliedsnummer,
-                                                      Firmen.Name1,
+                                                      Firmen.Name1 AS Firma,
                                                       Firmen.Name2,
                                                       dbo.fnGetKundenStatus(Firmen.ID) AS Statustext,
                                                       Firmen.IDPLZ as PLZID,

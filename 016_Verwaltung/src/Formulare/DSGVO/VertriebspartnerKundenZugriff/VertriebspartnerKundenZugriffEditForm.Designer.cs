@@ -90,7 +90,7 @@ namespace Verwaltung.Formulare.DSGVO.VertriebspartnerKundenZugriff
             | AnchorStyles.Right)));
          this.FirmaITmsDescriptionRadDropDownListFirma.DefaultItemsCountInDropDown = 4;
          this.FirmaITmsDescriptionRadDropDownListFirma.DescriptionFont = new Font("Segoe UI", 8.25F);
-         this.FirmaITmsDescriptionRadDropDownListFirma.DisplayMember = "Bezeichnung";
+         this.FirmaITmsDescriptionRadDropDownListFirma.DisplayMember = "Firma";
          this.FirmaITmsDescriptionRadDropDownListFirma.DropDownAnimationEnabled = true;
          this.FirmaITmsDescriptionRadDropDownListFirma.ItemHeight = 50;
          this.FirmaITmsDescriptionRadDropDownListFirma.Location = new Point(12, 36);
