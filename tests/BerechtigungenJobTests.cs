@@ -194,7 +194,7 @@ namespace Lanneno.Tests
         }
 
         [Fact]
-        public void RechteUebertragen_RefusesTheSameUser()
+        public void RechteUebertragen_RefusesTheSameUser_AndCopiesTheRolesToAnother()
         {
             using (var form = new RechteÜbertragenForm())
             {
@@ -204,7 +204,10 @@ namespace Lanneno.Tests
                 von.Rows.First(row => Convert.ToInt64(row.Cells["ID"].Value) == 9).IsCurrent = true;
                 nach.Rows.First(row => Convert.ToInt64(row.Cells["ID"].Value) == 9).IsCurrent = true;
                 Assert.Equal(new[] { "Hinweis" }, ClosingMessageBoxes(() => Click(form, "btnOk_Click")));
+                nach.Rows.First(row => Convert.ToInt64(row.Cells["ID"].Value) == 60002).IsCurrent = true;
+                ClosingMessageBoxes(() => Click(form, "btnOk_Click"));
             }
+            Assert.Equal(1, SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM tblUserRollen WHERE IDUser = 60002 AND IDRolle = 5"));
         }
 
         [Fact]

@@ -52,6 +52,8 @@ namespace Lanneno.Tests
                     Assert.Equal("Zähler im Keller", Feld<Control>(form, "txtBemerkung").Text);
                     Assert.Equal("8500", form.txtJahresverbrach.Text);
                     Assert.True(form.chkDirektmessung.Checked);
+                    // The form detaches its handler of the global partner event only in its finalizer.
+                    typeof(frmSmartmeterAS).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
                 }
             }
         }

@@ -105,7 +105,7 @@ namespace lanneno.Data.Repositories.User
 
         public DataTable Get()
         {
-            var sql = "select u.ID, u.Firma, u.Vorname + ' ' + u.Nachname as Sachbearbeiter from tblUser u";
+            var sql = "select u.ID, u.UserID, u.Vorname, u.Nachname, u.Firma, u.Vorname + ' ' + u.Nachname as Sachbearbeiter from tblUser u";
             return SqlAccessor.GetDataTable(sql);
         }
 
