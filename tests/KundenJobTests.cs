@@ -264,6 +264,38 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void DatenschutzCenter_ListsThePenaltiesWithTheFirstOnesDeliveryPoint_AndSavingWithoutOneDeletesItWithItsPoints()
+        {
+            try
+            {
+                using (var center = new Verwaltung.Formulare.DSGVO.DatenschutzCenter.DatenschutzCenterForm(4711))
+                {
+                    center.Show();
+                    var strafen = (List<lanneno.Data.Entities.DSGVO.DatenschutzVertragsstrafe>)Field(center, "_vertragsstrafen");
+                    Assert.Equal(new[] { (10001, "Vertragsstrafe Verwaltung"), (10002, "Vertragsstrafe Gesamtvertrag") },
+                        strafen.Select(s => (s.VertragsstrafeID, s.VertragsstrafeName)).OrderBy(s => s.VertragsstrafeID).ToArray());
+                    ((Telerik.WinControls.UI.RadGridView)Field(center, "vwVertragsstrafen")).Rows[strafen.FindIndex(s => s.VertragsstrafeID == 10001)].IsCurrent = true;
+                    Call(center, "vwVertragsstrafen_CurrentRowChanged", null, null);
+                    var punkte = (Telerik.WinControls.UI.RadGridView)Field(center, "vwAbnahmestellen");
+                    Assert.Equal(new[] { 10501L }, ((List<lanneno.Data.Entities.AS.Views.AbnahmestellenView>)punkte.DataSource).Select(a => a.ID).ToArray());
+                    strafen.RemoveAll(s => s.VertragsstrafeID == 10001);
+                    Call(center, "btnSave_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(0, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT count(*) FROM DSGVO_Datenschutz_Vertragsstrafe WHERE Firma_ID = 4711 AND VertragsstrafeID = 10001"));
+                Assert.Equal(0, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT count(*) FROM tblDatenschutzVertragsstrafeZuordnungAbnahmestelle WHERE VertragsstrafeID = 10001"));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("INSERT INTO DSGVO_Datenschutz_Vertragsstrafe (DSGVO_Datenschutz_Vertragsstrafe_ID, Firma_ID, VertragsstrafeName, VertragsstrafeBis) "
+                    + "VALUES (10001, 4711, 'Vertragsstrafe Verwaltung', '2027-12-31') ON CONFLICT DO NOTHING");
+                lanneno.SQL.SqlAccessor.Execute("INSERT INTO tblDatenschutzVertragsstrafeZuordnungAbnahmestelle (VertragsstrafeZuordnungID, VertragsstrafeID, AbnahmestelleID, ProduktID) "
+                    + "VALUES (10101, 10001, 10501, 1) ON CONFLICT DO NOTHING");
+                lanneno.SQL.SqlAccessor.Execute("INSERT INTO tblDatenschutzVertragsstrafeZugriffslog (DatenschutzVertragsstrafenZugriffslogID, UserID, VertragsstrafeID, Zugriffszeitpunkt) "
+                    + "VALUES (10001, 7, 10001, '2026-11-02 09:15') ON CONFLICT DO NOTHING");
+            }
+        }
+
+        [Fact]
         public void SecurityAbschlag_TheListQueryWithTopInItsSubquery_GivesTheCustomersCalculationCount()
         {
             DataTable liste = lanneno.Data.Repositories.Bonitaet.BonitaetRepository.Current.GetSecurityAbschlagAbnahmestelle(4711);

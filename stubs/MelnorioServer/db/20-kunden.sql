@@ -695,3 +695,82 @@ VALUES (10001, 7, 4711, true, '2026-12-31', '2026-01-01'), (10002, 9, 4711, true
     (10003, 1, 4711, true, '2027-06-30', '2027-01-01')
 ON CONFLICT DO NOTHING;
 SELECT setval(pg_get_serial_sequence('DSGVO_Datenschutz_Freigabe_Firma', 'datenschutzfreigabefirmaid'), 10100);
+
+-- J10 privacy centre, penalties tab (016 DatenschutzCenterForm, VertragsstrafenEditForm, VertragsstrafenWorkflow): the
+-- penalty table of 30-strom-gas.sql with the end date the entity 015 DatenschutzVertragsstrafe carries (the Stichtag
+-- parts computed from it) and a name of at most 100 characters (the edit form reads the length from the schema, which
+-- answers a column under its comment's spelling, 80-berechtigungen.sql); the
+-- repository's SQL reads the rows into the entity's properties, which mirror its columns, and SqlAccessor writes the
+-- entity to its own table tblDatenschutzVertragsstrafe, a view over the same rows.
+CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Vertragsstrafe (DSGVO_Datenschutz_Vertragsstrafe_ID serial PRIMARY KEY);
+ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Firma_ID bigint,
+    ADD COLUMN IF NOT EXISTS VertragsstrafeName varchar(100), ADD COLUMN IF NOT EXISTS VertragsstrafeBis timestamp;
+ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe
+    ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Jahr integer GENERATED ALWAYS AS (extract(year FROM VertragsstrafeBis)::integer) STORED,
+    ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Monat integer GENERATED ALWAYS AS (extract(month FROM VertragsstrafeBis)::integer) STORED,
+    ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Tag integer GENERATED ALWAYS AS (extract(day FROM VertragsstrafeBis)::integer) STORED,
+    ADD COLUMN IF NOT EXISTS VertragsstrafeID integer GENERATED ALWAYS AS (DSGVO_Datenschutz_Vertragsstrafe_ID) STORED,
+    ADD COLUMN IF NOT EXISTS FirmaID bigint GENERATED ALWAYS AS (Firma_ID) STORED;
+CREATE VIEW tblDatenschutzVertragsstrafe AS SELECT DSGVO_Datenschutz_Vertragsstrafe_ID AS VertragsstrafeID, Firma_ID AS FirmaID,
+    VertragsstrafeName, VertragsstrafeBis FROM DSGVO_Datenschutz_Vertragsstrafe;
+COMMENT ON COLUMN tblDatenschutzVertragsstrafe.VertragsstrafeName IS 'VertragsstrafeName';
+-- A penalty's delivery points (015 AbnahmestelleDatenschutzZuordnungRepository, entity
+-- DatenschutzVertragsstrafeZuordnungAbnahmestelle): its SQL filters the penalty by DSGVO_Abnahmestelle_Datensatz_ID and
+-- DSGVO_Datenschutz_Vertragsstrafe_Datensatz_ID and the product by Erfasst_Produkt_ID, mirrors of the entity's columns.
+CREATE TABLE IF NOT EXISTS tblDatenschutzVertragsstrafeZuordnungAbnahmestelle (VertragsstrafeZuordnungID serial PRIMARY KEY,
+    VertragsstrafeID integer NOT NULL, AbnahmestelleID bigint NOT NULL, ProduktID integer NOT NULL);
+ALTER TABLE tblDatenschutzVertragsstrafeZuordnungAbnahmestelle
+    ADD COLUMN IF NOT EXISTS DSGVO_Datenschutz_Vertragsstrafe_Zuordnung_Abnahmestelle_ID integer GENERATED ALWAYS AS (VertragsstrafeZuordnungID) STORED,
+    ADD COLUMN IF NOT EXISTS DSGVO_Datenschutz_Vertragsstrafe_Datensatz_ID integer GENERATED ALWAYS AS (VertragsstrafeID) STORED,
+    ADD COLUMN IF NOT EXISTS DSGVO_Abnahmestelle_Datensatz_ID integer GENERATED ALWAYS AS (VertragsstrafeID) STORED,
+    ADD COLUMN IF NOT EXISTS Erfasst_Produkt_ID integer GENERATED ALWAYS AS (ProduktID) STORED;
+CREATE VIEW DSGVO_Datenschutz_Vertragsstrafe_Zuordnung_Abnahmestelle AS SELECT * FROM tblDatenschutzVertragsstrafeZuordnungAbnahmestelle;
+-- Who opened a delivery point under a penalty (015 DatenschutzVertragsstrafeZugriffslogRepository, ZugriffslogForm; written
+-- by VertragsstrafenZuordnungWorkflow): the entity's columns, the shown user and penalty names filled on insert.
+CREATE TABLE IF NOT EXISTS tblDatenschutzVertragsstrafeZugriffslog (DatenschutzVertragsstrafenZugriffslogID serial PRIMARY KEY,
+    UserID bigint, VertragsstrafeID integer, Zugriffszeitpunkt timestamp, UserName text, VertragsstrafeName text);
+ALTER TABLE tblDatenschutzVertragsstrafeZugriffslog
+    ADD COLUMN IF NOT EXISTS Datenschutz_Vertragsstrafe_ID integer GENERATED ALWAYS AS (VertragsstrafeID) STORED;
+CREATE VIEW DSGVO_Datenschutz_Vertragsstrafe_Zugriffslog AS SELECT * FROM tblDatenschutzVertragsstrafeZugriffslog;
+CREATE FUNCTION dsgvo_zugriffslog_namen() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+    SELECT u.Vorname || ' ' || u.Nachname INTO NEW.UserName FROM tblUser u WHERE u.ID = NEW.UserID;
+    SELECT v.VertragsstrafeName INTO NEW.VertragsstrafeName FROM DSGVO_Datenschutz_Vertragsstrafe v
+    WHERE v.DSGVO_Datenschutz_Vertragsstrafe_ID = NEW.VertragsstrafeID;
+    RETURN NEW;
+END $$;
+CREATE TRIGGER dsgvo_zugriffslog_namen BEFORE INSERT ON tblDatenschutzVertragsstrafeZugriffslog
+    FOR EACH ROW EXECUTE FUNCTION dsgvo_zugriffslog_namen();
+-- A customer's delivery points as 015 ASRepository.LoadAbnahmestellen reads them (entity AbnahmestellenView; the
+-- product's point IDs in AS_Strom, AS_Gas, AS_SmartMeter, AS_ETankstelle): the points of Abnahmestelle with product
+-- (IDProduktTyp 1 electricity, 2 gas), customer and the address and meter point the product row keeps.
+CREATE VIEW V_AbnahmestelleView AS
+    SELECT a.IDAbnahmestelle AS ID, CASE a.ASTyp WHEN 'S' THEN 'Strom' ELSE 'Gas' END AS Produkt,
+        CASE a.ASTyp WHEN 'S' THEN 1 ELSE 2 END AS ProduktID, CASE a.ASTyp WHEN 'S' THEN 1 ELSE 2 END AS IDProduktTyp,
+        coalesce(a.IDAsstatus, 0) AS ASStatusID, NULL::text AS AbnahmestellenStatus, a.IDFirma, f.Firma, f.Mitgliedsnr,
+        NULL::text AS KundenStatus, p.Daten->>'Strasse' AS Strasse, p.Daten->>'Hausnr' AS Hausnr, p.Daten->>'PLZ' AS PLZ,
+        p.Daten->>'Ort' AS Ort, f.Vorname, f.Nachname, NULL::bigint AS JahresverbrauchInKwh, NULL::timestamp AS Liefertermin,
+        NULL::text AS Zaehlernummer, p.Anlagennummer AS Zaehlpunkt
+    FROM Abnahmestelle a
+    JOIN (SELECT IDAbnahmestelle, Daten, Anlagennummer FROM AbnahmestelleStrom
+          UNION ALL SELECT IDAbnahmestelle, Daten, Anlagennummer FROM AbnahmestelleGas) p ON p.IDAbnahmestelle = a.IDAbnahmestelle
+    LEFT JOIN Firmen f ON f.ID = a.IDFirma;
+DO $$ BEGIN
+    IF to_regclass('as_gas') IS NULL THEN
+        CREATE VIEW AS_Gas AS SELECT a.IDAbnahmestelle AS ID, a.IDFirma FROM Abnahmestelle a JOIN AbnahmestelleGas g ON g.IDAbnahmestelle = a.IDAbnahmestelle;
+    END IF;
+    IF to_regclass('as_smartmeter') IS NULL THEN CREATE TABLE AS_SmartMeter (ID bigint PRIMARY KEY, IDFirma bigint); END IF;
+    IF to_regclass('as_etankstelle') IS NULL THEN CREATE TABLE AS_ETankstelle (ID bigint PRIMARY KEY, IDFirma bigint); END IF;
+END $$;
+-- Customer 4711's penalties: 10001 on its electricity point 10501, 10002 for all its points (no assignment), with one
+-- access logged under 10001.
+INSERT INTO DSGVO_Datenschutz_Vertragsstrafe (DSGVO_Datenschutz_Vertragsstrafe_ID, Firma_ID, VertragsstrafeName, VertragsstrafeBis)
+VALUES (10001, 4711, 'Vertragsstrafe Verwaltung', '2027-12-31'), (10002, 4711, 'Vertragsstrafe Gesamtvertrag', '2026-06-30')
+ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('DSGVO_Datenschutz_Vertragsstrafe', 'dsgvo_datenschutz_vertragsstrafe_id'), 10100);
+INSERT INTO tblDatenschutzVertragsstrafeZuordnungAbnahmestelle (VertragsstrafeZuordnungID, VertragsstrafeID, AbnahmestelleID, ProduktID)
+VALUES (10101, 10001, 10501, 1) ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('tblDatenschutzVertragsstrafeZuordnungAbnahmestelle', 'vertragsstrafezuordnungid'), 10200);
+INSERT INTO tblDatenschutzVertragsstrafeZugriffslog (DatenschutzVertragsstrafenZugriffslogID, UserID, VertragsstrafeID, Zugriffszeitpunkt)
+VALUES (10001, 7, 10001, '2026-11-02 09:15') ON CONFLICT DO NOTHING;
+SELECT setval(pg_get_serial_sequence('tblDatenschutzVertragsstrafeZugriffslog', 'datenschutzvertragsstrafenzugriffslogid'), 10100);

@@ -528,7 +528,7 @@ select IDAbnahmestelle from as_smartmeter where idfirma = {idFirma} and pvs_inte
                 }
             }
 
-            return SqlAccessor.GetList<AbnahmestellenView>(sql);
+            return SqlAccessor.GetList<AbnahmestellenView>(sql + ")");
         }
 
         public void UpdateEMailVertraglicheUmsetzung(string tableName, long asId, bool aktiv)

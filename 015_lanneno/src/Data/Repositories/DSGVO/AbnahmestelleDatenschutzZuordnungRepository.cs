@@ -44,7 +44,7 @@ namespace lanneno.Data.Repositories.DSGVO
         {
             SqlAccessor.Execute($@"
                 DELETE FROM DSGVO_Datenschutz_Vertragsstrafe_Zuordnung_Abnahmestelle
-                WHERE DSGVO_Datenschutz_Vertragsstrafe_Zuordnung_Abnahmestelle_ID = {vertragsstrafeId}
+                WHERE DSGVO_Datenschutz_Vertragsstrafe_Datensatz_ID = {vertragsstrafeId}
             ");
         }
 
