@@ -135,3 +135,20 @@ SELECT n.*, n.IDReleaseNote AS id_release_note, n.Beschreibung AS FehlerDescr, n
        n.FreigegebenAm AS FreigegebenDatum, n.Oeffentlich AS is_public, z.ReleaseNoteStatusID AS Released, z.ReleaseID AS ReleaseId,
        z.ReleaseSoftwareID AS software, r.Version
 FROM tblReleaseNotes n JOIN tblReleaseNoteZuordnung z ON z.ReleaseNoteID = n.IDReleaseNote LEFT JOIN tblRelease r ON r.IdRelease = z.ReleaseID;
+
+-- Data-protection penalty agreements of a customer (015 DatenschutzVertragsstrafeRepository, entity
+-- DatenschutzVertragsstrafe; read by VertragsstrafenZuordnungWorkflow when an editor opens, listed by the privacy
+-- centre): the end date with its Stichtag parts computed from it, a name of at most 100 characters; the entity's own
+-- table tblDatenschutzVertragsstrafe is a view over the same rows.
+CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Vertragsstrafe (DSGVO_Datenschutz_Vertragsstrafe_ID serial PRIMARY KEY);
+ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Firma_ID bigint,
+    ADD COLUMN IF NOT EXISTS VertragsstrafeName varchar(100), ADD COLUMN IF NOT EXISTS VertragsstrafeBis timestamp;
+ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe
+    ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Jahr integer GENERATED ALWAYS AS (extract(year FROM VertragsstrafeBis)::integer) STORED,
+    ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Monat integer GENERATED ALWAYS AS (extract(month FROM VertragsstrafeBis)::integer) STORED,
+    ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Tag integer GENERATED ALWAYS AS (extract(day FROM VertragsstrafeBis)::integer) STORED,
+    ADD COLUMN IF NOT EXISTS VertragsstrafeID integer GENERATED ALWAYS AS (DSGVO_Datenschutz_Vertragsstrafe_ID) STORED,
+    ADD COLUMN IF NOT EXISTS FirmaID bigint GENERATED ALWAYS AS (Firma_ID) STORED;
+CREATE VIEW tblDatenschutzVertragsstrafe AS SELECT DSGVO_Datenschutz_Vertragsstrafe_ID AS VertragsstrafeID, Firma_ID AS FirmaID,
+    VertragsstrafeName, VertragsstrafeBis FROM DSGVO_Datenschutz_Vertragsstrafe;
+COMMENT ON COLUMN tblDatenschutzVertragsstrafe.VertragsstrafeName IS 'VertragsstrafeName';

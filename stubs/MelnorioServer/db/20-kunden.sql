@@ -697,23 +697,11 @@ ON CONFLICT DO NOTHING;
 SELECT setval(pg_get_serial_sequence('DSGVO_Datenschutz_Freigabe_Firma', 'datenschutzfreigabefirmaid'), 10100);
 
 -- J10 privacy centre, penalties tab (016 DatenschutzCenterForm, VertragsstrafenEditForm, VertragsstrafenWorkflow): the
--- penalty table of 30-strom-gas.sql with the end date the entity 015 DatenschutzVertragsstrafe carries (the Stichtag
+-- penalty table of 01-schema.sql with the end date the entity 015 DatenschutzVertragsstrafe carries (the Stichtag
 -- parts computed from it) and a name of at most 100 characters (the edit form reads the length from the schema, which
 -- answers a column under its comment's spelling, 80-berechtigungen.sql); the
 -- repository's SQL reads the rows into the entity's properties, which mirror its columns, and SqlAccessor writes the
 -- entity to its own table tblDatenschutzVertragsstrafe, a view over the same rows.
-CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Vertragsstrafe (DSGVO_Datenschutz_Vertragsstrafe_ID serial PRIMARY KEY);
-ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Firma_ID bigint,
-    ADD COLUMN IF NOT EXISTS VertragsstrafeName varchar(100), ADD COLUMN IF NOT EXISTS VertragsstrafeBis timestamp;
-ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe
-    ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Jahr integer GENERATED ALWAYS AS (extract(year FROM VertragsstrafeBis)::integer) STORED,
-    ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Monat integer GENERATED ALWAYS AS (extract(month FROM VertragsstrafeBis)::integer) STORED,
-    ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Tag integer GENERATED ALWAYS AS (extract(day FROM VertragsstrafeBis)::integer) STORED,
-    ADD COLUMN IF NOT EXISTS VertragsstrafeID integer GENERATED ALWAYS AS (DSGVO_Datenschutz_Vertragsstrafe_ID) STORED,
-    ADD COLUMN IF NOT EXISTS FirmaID bigint GENERATED ALWAYS AS (Firma_ID) STORED;
-CREATE VIEW tblDatenschutzVertragsstrafe AS SELECT DSGVO_Datenschutz_Vertragsstrafe_ID AS VertragsstrafeID, Firma_ID AS FirmaID,
-    VertragsstrafeName, VertragsstrafeBis FROM DSGVO_Datenschutz_Vertragsstrafe;
-COMMENT ON COLUMN tblDatenschutzVertragsstrafe.VertragsstrafeName IS 'VertragsstrafeName';
 -- A penalty's delivery points (015 AbnahmestelleDatenschutzZuordnungRepository, entity
 -- DatenschutzVertragsstrafeZuordnungAbnahmestelle): its SQL filters the penalty by DSGVO_Abnahmestelle_Datensatz_ID and
 -- DSGVO_Datenschutz_Vertragsstrafe_Datensatz_ID and the product by Erfasst_Produkt_ID, mirrors of the entity's columns.

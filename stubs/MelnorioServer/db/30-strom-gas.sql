@@ -10,15 +10,6 @@ INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID) VALUES (20001, 'BÃ
 -- User columns the editors read (VertragsstrafenZuordnungWorkflow: when the user accepted the penalty agreement).
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Vereinbarung_Timestamp timestamp;
 
--- Data-protection penalty agreements of a customer (015 DatenschutzVertragsstrafeRepository; read by
--- VertragsstrafenZuordnungWorkflow when an editor opens).
-CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Vertragsstrafe (DSGVO_Datenschutz_Vertragsstrafe_ID serial PRIMARY KEY);
-ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Firma_ID bigint,
-    ADD COLUMN IF NOT EXISTS VertragsstrafeName text, ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Jahr integer,
-    ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Monat integer, ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Tag integer;
-
--- The user table under the name 015's UserRepository reads ([User]); made only where no other file made it.
-DO $$ BEGIN IF to_regclass('"user"') IS NULL THEN CREATE VIEW "user" AS SELECT * FROM tblUser; END IF; END $$;
 
 -- Commission campaigns (015 ProvisionsAktionRepository, shown in the editors' ProvisionsAktionControl): the table its
 -- entity names, and f_getProvisionsAktionen(product, delivery point) giving the product's active campaigns;

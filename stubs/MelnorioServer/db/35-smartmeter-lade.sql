@@ -66,14 +66,6 @@ INSERT INTO tblOpenEntity VALUES ('3a1f0c20-0000-4000-8000-000000030001', '', 30
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Vereinbarung_Timestamp timestamp;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS VereinbarungAbgeschlossen timestamp;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS IDVpTyp integer NOT NULL DEFAULT 0;
--- Data-protection penalty agreements of a customer (015 DatenschutzVertragsstrafeRepository; read by
--- VertragsstrafenZuordnungWorkflow when an editor opens), as w19 writes them.
-CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Vertragsstrafe (DSGVO_Datenschutz_Vertragsstrafe_ID serial PRIMARY KEY);
-ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Firma_ID bigint,
-    ADD COLUMN IF NOT EXISTS VertragsstrafeName text, ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Jahr integer,
-    ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Monat integer, ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Tag integer;
--- The user table under the name 015's UserRepository reads ([User]); made only where no other file made it.
-DO $$ BEGIN IF to_regclass('"user"') IS NULL THEN CREATE VIEW "user" AS SELECT * FROM tblUser; END IF; END $$;
 -- Look-up lists of the credit check and payment terms (015 DropDownsRepository, entity DropDown: ID, Beschreibung),
 -- shown in the editors' BonitaetsControl and ZahlngsmoalitätenControl, as w19 writes them.
 DO $$
