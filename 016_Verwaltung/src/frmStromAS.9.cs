@@ -114,6 +114,8 @@ namespace Verwaltung
 			xKVFlAwoPQ.Enabled = false;
 			KaPFNUxxbM.Enabled = false;
 			Bearbeiten();
+			strActualAnalyse = Convert.ToString(u74njyDtu4.CurrentRow.Cells["IDAbnahmestelle"].Value);
+			LoadStromAS();
 			Toggle(status: true);
 			enableAllTextboxes();
 			xKVFlAwoPQ.Enabled = true;
@@ -206,6 +208,7 @@ namespace Verwaltung
 				}
 				vKFnoYuK4q.Reference = new LannenoReference(strActualAnalyse.ToLong(), (enumProduct)1);
 				Bearbeiten();
+				LoadStromAS();
 			}
 			finally
 			{

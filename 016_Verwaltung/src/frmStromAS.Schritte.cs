@@ -63,12 +63,105 @@ namespace Verwaltung
         }
 
         /// <summary>
-        /// Hands the delivery point read through stromAbnahmestelleClient on unchanged; the
-        /// controls are filled from the list row (LoadData), not from here.
+        /// Fills the controls from the delivery point read through stromAbnahmestelleClient, the
+        /// other way round to FillAbnahmestelle (which reads the same controls into the record on
+        /// save), and hands the record on.
         /// </summary>
-        private ErrorOr.ErrorOr<Lanneno.Api.Model.Models.Abnahmestelle.StromAbnahmestelle> LoadDataAndSetupControls(Lanneno.Api.Model.Models.Abnahmestelle.StromAbnahmestelle abnahmestelle)
+        private ErrorOr.ErrorOr<Lanneno.Api.Model.Models.Abnahmestelle.StromAbnahmestelle> LoadDataAndSetupControls(Lanneno.Api.Model.Models.Abnahmestelle.StromAbnahmestelle a)
         {
-            return abnahmestelle;
+            // A list refuses a null value (Mono and .NET alike): a value the record does not hold
+            // leaves the list's preset, as FillAbnahmestelle then reads it back.
+            void Auswahl(System.Windows.Forms.ListControl liste, object wert) { if (wert != null) liste.SelectedValue = wert; }
+
+            Auswahl(cboAnrede, a.IDAnrede);
+            txtTitel.Text = a.Titel;
+            txtVorname.Text = a.Vorname;
+            txtName.Text = a.Name;
+            txtAdressZusatz.Text = a.Adress_Zussatz;
+            txtStrasse.Text = a.Strasse;
+            txtHausnr.Text = a.Hausnr;
+            txtHausnr2.Text = a.Hausnr2;
+            txtPlz.Text = a.PLZ;
+            txtPostfach.Text = a.Postfach;
+            Auswahl(cboLkz, a.LKZ);
+            txtOrt.Text = a.Ort;
+            telTelefon1.Number = a.Telefon1;
+            telTelefon1.LandesvorwahlID = a.Telefon1Vorwahl;
+            telTelefon2.Number = a.Telefon2;
+            telTelefon2.LandesvorwahlID = a.Telefon2Vorwahl;
+            telFax.Number = a.Fax;
+            telFax.LandesvorwahlID = a.FaxVorwahl;
+            txtEmail.Text = a.Email;
+            txtEmailRechnungsversand.Text = a.EMailRechnungsversand;
+            txtEmailMahnungsversand.Text = a.EMailMahnungsversand;
+            txtEmailAbschlagsschreiben.Text = a.EmailAbschlagsschreiben;
+            Auswahl(cboFunktion, a.IDFunktion);
+            txtVerbrauch.NullableValue = a.JahresverbrauchInKwh;
+            txtZaehlernr.Text = a.Zählernr;
+            txtBeschreibung.Text = a.Beschreibung;
+            Auswahl(cboAltLieferant, a.AltLieferantID);
+            txtAltLieferantKundennr.Text = a.AltLieferantKundennr;
+            Auswahl(cboAltTarif, a.AltTarifID);
+            ((Telerik.WinControls.UI.RadDropDownList)AsStatusLannenoRadDropDownList).SelectedValue = a.ASStatusID;
+            txtAbgabeSherpa.Text = a.AbgabeSherpa?.ToString();
+            txtAbschlagPreis.Text = a.BasePreis?.ToString();
+            txtZaehlpunkt.Text = a.Zaehlpunk;
+            dtpLiefertermin.NullableValue = a.Liefertermin;
+            Auswahl(cboProfil, a.IDProfile);
+            Auswahl(cboTarif, a.IDTarif);
+            chkNT40.Checked = a.NT40 == 1;
+            txtRechnungsVon.NullableValue = a.RechnungVon;
+            txtRechnungsBis.NullableValue = a.RechnungBis;
+            txtStromkostenJahr.NullableValue = a.StromKostenJahr;
+            txtStromkosten.NullableValue = a.StromKostenZeitraum;
+            txtStromverbrauch.NullableValue = a.StromverbrauchZeitraum;
+            dtpLieferende.NullableValue = a.Lieferende;
+            txtSherpaBemerkungen.Text = a.SherpaBemerkungen;
+            ((Telerik.WinControls.UI.RadDropDownList)cboNetzbetreiber).SelectedValue = a.NetzbetreiberID;
+            ((Telerik.WinControls.UI.RadDropDownList)cboNetzbetreiber_WP).SelectedValue = a.WP_NetzbetreiberID;
+            ((Telerik.WinControls.UI.RadDropDownList)cboNetzbetreiber_Akt).SelectedValue = a.Akt_NetzbetreiberID;
+            txtVerbrauchHT.NullableValue = a.JahresverbrauchInKwhHT;
+            txtVerbrauchNT.NullableValue = a.JahresverbrauchInKwhNT;
+            txtStromverbrauchHT.NullableValue = a.StromverbrauchZeitraumHT;
+            txtStromverbrauchNT.NullableValue = a.StromverbrauchZeitraumNT;
+            dtpSherpaAnmeldungsdatum.NullableValue = a.SherpaAnmeldungsdatum;
+            Neueinzug = a.NeueinzugJaNein == 1;
+            chkOekostrom.Checked = a.Oekostrom == true;
+            emailVertraglicheUmsetzung.Activated = a.EMailVertraglicheUmsetzung == true;
+            txtLeistungsspitzeInkW.NullableValue = a.LeistungsspitzeInkW;
+            dtpEinreichenAb.NullableValue = a.EinreichenAb;
+            Auswahl(cboAnschlussEbene, a.AnschlussEbeneID);
+            Auswahl(cboZaehlerEbene, a.ZaehlerEbeneID);
+            chkMitUmsp.Checked = a.MitUmsp == true;
+            chkSelbstzahler.Checked = a.Selbstzahler == true;
+            Auswahl(cboBranche, a.IDBranche);
+            txtBeBemerkungen.Text = a.BE_Bemerkungen;
+            txtRechnungsnr.Text = a.AVR_Rechnr;
+            chkAvrKaVoll.Checked = a.AVR_KA_Voll == true;
+            chkGvTarif.Checked = a.GV_Tarif == true;
+            Auswahl(cboSmVerzichten, a.SMVerzichten);
+            dtpNachgereichtAm.NullableValue = a.Nachgereichtam;
+            Auswahl(cboVersandart, a.IDVersandart);
+            chkVdVersicherung.Checked = a.VD_Versicherung == true;
+            Auswahl(cboInsolvenzstatus, a.IDInsolvenzstatus);
+            dtpVertragslaufzeit.NullableValue = a.Vertragslaufzeit;
+            chkKeineAp.Checked = a.KeineAp == true;
+            chkKeineBp.Checked = a.KeineBp == true;
+            transaktionsgrund = a.Transaktionsgrund?.ToString();
+            reineNetzanmeldung = a.Reine_Netzanmeldung == true;
+            dtpWechseldatum.NullableValue = a.Wechseldatum;
+            dtpKuendigungseingang.NullableValue = a.Kuendigungseingang;
+            Auswahl(cboInAnspruch, a.INAnspruchID);
+            dtpInPruefdatum.NullableValue = a.INPruefdatum;
+            txtMarktlokationsId.Text = a.MarktlokationsID;
+            Auswahl(cboZaehlertyp, a.IDZaehlertyp);
+            chkLastgangdatenDownload.Checked = a.LastgangdatenDownload == true;
+            txtKundenReferenzId.Text = a.KundenReferenzID;
+            txtAktenzeichenKanzlei.Text = a.AktenzeichenKanzlei;
+            dtpPortalzugriffBis.NullableValue = a.PortalzugriffBis;
+            Auswahl(cboBearbeitungspauschale, a.BearbeitungspauschaleID);
+            Auswahl(SpaTypLannenoComboBox, a.IDSpaTyp);
+            return a;
         }
 
         /// <summary>
