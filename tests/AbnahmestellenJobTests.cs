@@ -63,6 +63,37 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void StromAS_OpenedFromTheCustomer_ReadsTheGivenPointAndThenTheChosenRowIntoItsFields()
+        {
+            TestSession.SignIn(_authService, "admin");
+            new UserLogin().CheckUser(1, 0, false, true);
+            lanneno.Provider.TarifzusatzClientProvider.Init(new Verwaltung.Clients.Tarif.TarifzusatzClient());
+            using (var firma = new frmFirma())
+            {
+                firma.InitForm("20001", 0, 0);
+                firma.GetType().GetMethod("btnChangeStromAS_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(firma, new object[] { "20102", 1 });
+                var strom = (frmStromAS)LANNENO.UI.Winforms.Manager.MdiManager.IsFormAlreadyOpen(typeof(frmStromAS));
+                try
+                {
+                    Click(strom, "frmStromAS_Shown");
+                    Assert.Equal("Am Markt", strom.txtStrasse.Text);
+                    Assert.Equal(9500m, strom.txtVerbrauch.NullableValue);
+
+                    var liste = Field<Telerik.WinControls.UI.RadGridView>(strom, "u74njyDtu4");
+                    liste.Rows[1].IsCurrent = true;
+                    liste.Rows[0].IsCurrent = true;
+                    Assert.Equal("Kornweg", strom.txtStrasse.Text);
+                    Assert.Equal("DE0001234500000000000000000020101", Field<Control>(strom, "txtZaehlpunkt").Text);
+                }
+                finally
+                {
+                    strom.Close();
+                }
+            }
+        }
+
+        [Fact]
         public void StromAS_NewDeliveryPoint_GetsAKeyAndIsReadBack()
         {
             var client = new StromAbnahmestelleClient();
