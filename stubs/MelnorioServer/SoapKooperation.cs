@@ -62,27 +62,8 @@ public sealed partial class MelnorioSoapService
 
     /// <summary>The columns of tblGehaltsStufenDaten with their sizes (015 TableSchema), named as the entity names them.</summary>
     public string GehaltsStufenDatenTableSchemaErmitteln()
-    {
-        string[] namen = { "ID", "Beschreibung", "GHEuro", "Provisionssatz", "AGAnteil", "SKZuschlag", "KostenJeTermin", "KostenJeOnlineLead",
-            "GueltigVon", "GueltigBis", "AngelegtAm", "AngelegtVon", "BearbeitetAm", "BearbeitetVon" };
-        DataTable columns = _database.Query("SELECT column_name, character_maximum_length, is_nullable, numeric_precision, numeric_scale, ordinal_position "
-            + "FROM information_schema.columns WHERE table_name = 'tblgehaltsstufendaten' ORDER BY ordinal_position");
-        return JsonSerializer.Serialize(new
-        {
-            TableName = "tblGehaltsStufenDaten",
-            ColumnSchemas = columns.Rows.Cast<DataRow>().Select(c => new
-            {
-                ColumnName = namen.FirstOrDefault(n => string.Equals(n, (string)c["column_name"], StringComparison.OrdinalIgnoreCase)) ?? (string)c["column_name"],
-                CharacterMaxLength = c["character_maximum_length"] == DBNull.Value ? (int?)null : Convert.ToInt32(c["character_maximum_length"]),
-                DatabaseCatalog = "melnorio",
-                IsNullable = (string)c["is_nullable"] == "YES",
-                NumericPrecision = c["numeric_precision"] == DBNull.Value ? (int?)null : Convert.ToInt32(c["numeric_precision"]),
-                NumericScale = c["numeric_scale"] == DBNull.Value ? (int?)null : Convert.ToInt32(c["numeric_scale"]),
-                OrdinalPosition = Convert.ToInt32(c["ordinal_position"]),
-                TableName = "tblGehaltsStufenDaten"
-            }).ToList()
-        }, PascalCase);
-    }
+        => Schema("tblGehaltsStufenDaten", "ID", "Beschreibung", "GHEuro", "Provisionssatz", "AGAnteil", "SKZuschlag", "KostenJeTermin",
+            "KostenJeOnlineLead", "GueltigVon", "GueltigBis", "AngelegtAm", "AngelegtVon", "BearbeitetAm", "BearbeitetVon");
 
     /// <summary>
     /// The period check of the levels of one description as they would be after the change (015 ZeitraumItemResult):
