@@ -23,7 +23,11 @@ CREATE TABLE tblUser (
     FutureActiveDate timestamp, Druck integer, KueID integer, MSAD_ID text, LiveZGW integer, Domain text,
     kasse integer, inaktv integer, sapinaktiv integer,
     -- read by 015 UserRepository.GetUser (UserEntity)
-    VPID text, AdresseOK boolean NOT NULL DEFAULT true, IDBearbeiter bigint, IDBetriebsstaette bigint
+    VPID text, AdresseOK boolean NOT NULL DEFAULT true, IDBearbeiter bigint, IDBetriebsstaette bigint,
+    -- the data-protection agreement (015 UserRepository.GetVereinbarungAbgeschlossen, VertragsstrafenZuordnungWorkflow,
+    -- the searches' GemischteAnsichtWorkflow), the sales-partner type, the lock (UserRepository.GetUserIdFullNameMapping)
+    Vereinbarung_Timestamp timestamp, VereinbarungAbgeschlossen timestamp, IDVpTyp integer NOT NULL DEFAULT 0,
+    Sperre integer NOT NULL DEFAULT 0
 );
 
 CREATE VIEW vwusers AS

@@ -1,11 +1,8 @@
 -- Customers: the customer search and the customer file (issue 18: J03–J11, frmMitglieder, frmFirma and its dialogs).
 -- Seed IDs 10000–19999; the firms 4711/4712 of 03-seed.sql are extended with the columns used here.
 
--- The data-protection agreement of a user (015 UserRepository.GetVereinbarungAbgeschlossen, DatenschutzService): a
--- concluded agreement lets the customer search query KUNDENKARTE directly (BasisWorkflow.VereinbarungAbgeschlossen).
-ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Vereinbarung_Timestamp timestamp;
-ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS VereinbarungAbgeschlossen timestamp;
-ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS IDVpTyp integer NOT NULL DEFAULT 0;
+-- The data-protection agreement of a user (tblUser, 01-schema.sql): a concluded agreement lets the customer search
+-- query KUNDENKARTE directly (BasisWorkflow.VereinbarungAbgeschlossen).
 UPDATE tblUser SET Vereinbarung_Timestamp = '2024-01-15', VereinbarungAbgeschlossen = '2024-01-15' WHERE ID IN (1, 7);
 
 -- User groups and each account's group (01-schema.sql): the search

@@ -6,11 +6,6 @@
 INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID) VALUES (20001, 'Bäckerei Sonnenkorn GmbH', '42120001', 1),
     (20002, 'Gärtnerei Grünfeld KG', '42120002', 1);
 
-
--- User columns the editors read (VertragsstrafenZuordnungWorkflow: when the user accepted the penalty agreement).
-ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Vereinbarung_Timestamp timestamp;
-
-
 -- Commission campaigns (015 ProvisionsAktionRepository, shown in the editors' ProvisionsAktionControl): the table its
 -- entity names, and f_getProvisionsAktionen(product, delivery point) giving the product's active campaigns;
 -- last_modified is the end of validity (a name chosen here), getactdate() today.

@@ -62,10 +62,6 @@ INSERT INTO tblOpenEntity VALUES ('3a1f0c20-0000-4000-8000-000000030001', '', 30
     ('3a1f0c20-0000-4000-8000-000000030002', '', 30002) ON CONFLICT DO NOTHING;
 
 -- J14 smart-meter delivery points (016 frmSmartmeterAS, opened from frmFirma).
--- What the opening workflow reads of the user (w18 writes the same columns): the data-protection agreement.
-ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Vereinbarung_Timestamp timestamp;
-ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS VereinbarungAbgeschlossen timestamp;
-ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS IDVpTyp integer NOT NULL DEFAULT 0;
 -- Look-up lists of the credit check and payment terms (015 DropDownsRepository, entity DropDown: ID, Beschreibung),
 -- shown in the editors' BonitaetsControl and ZahlngsmoalitätenControl, as w19 writes them.
 DO $$

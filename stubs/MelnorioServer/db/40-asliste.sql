@@ -106,9 +106,7 @@ ALTER TABLE VertragsUebergabeGas ADD COLUMN IF NOT EXISTS Bezeichnung text;
 INSERT INTO VertragsUebergabeGas (VertragsUebergabeGasID, Bezeichnung) VALUES (1, 'Lieferantenwechsel'), (2, 'Neueinzug')
     ON CONFLICT (VertragsUebergabeGasID) DO NOTHING;
 
--- The data-protection agreement the list's search asks for (GemischteAnsichtWorkflow; the customer group's columns).
-ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Vereinbarung_Timestamp timestamp;
-ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS VereinbarungAbgeschlossen timestamp;
+-- The data-protection agreement the list's search asks for (GemischteAnsichtWorkflow).
 UPDATE tblUser SET Vereinbarung_Timestamp = '2024-01-15', VereinbarungAbgeschlossen = '2024-01-15' WHERE ID = 1 AND Vereinbarung_Timestamp IS NULL;
 
 -- The grid columns shown per form and grid (015 RightsRepository; the customer group's definitions): the list adds a

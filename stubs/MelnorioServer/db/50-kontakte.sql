@@ -81,7 +81,6 @@ CREATE TABLE Entwurf (ID bigserial PRIMARY KEY, SignaturID bigint, UserID bigint
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Deleted integer NOT NULL DEFAULT 0;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS LetzterLogin timestamp;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS LetzteAenderung timestamp;
-ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Sperre integer NOT NULL DEFAULT 0;
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Signatur bigint;
 INSERT INTO UserGroups (ID, Hierarchiebezeichnung, Beschreibung, AppDomain) VALUES (50002, 'Vertrieb Nord', 'Vertriebsgruppe Nord', 4100)
     ON CONFLICT DO NOTHING;
@@ -165,14 +164,6 @@ CREATE TABLE KUK_KundenkontaktHistorie (ID serial PRIMARY KEY, ID_User bigint, I
 -- T-SQL's DATETIMEFROMPARTS (015 DateTimeExtensions.ToDateTimeFromPartsSqlString).
 CREATE OR REPLACE FUNCTION datetimefromparts(integer, integer, integer, integer, integer, integer, integer) RETURNS timestamp
     LANGUAGE sql IMMUTABLE AS 'SELECT make_timestamp($1, $2, $3, $4, $5, $6 + $7 / 1000.0)';
--- Data-protection penalties checked before a customer opens from the list (015
--- DatenschutzVertragsstrafeRepository; the customer group's DSGVO table: only where missing).
-CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Vertragsstrafe (ID serial PRIMARY KEY);
-ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Firma_ID bigint;
-ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Jahr integer;
-ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Monat integer;
-ALTER TABLE DSGVO_Datenschutz_Vertragsstrafe ADD COLUMN IF NOT EXISTS Vertragsstrafe_Stichtag_Tag integer;
-ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Vereinbarung_Timestamp timestamp;
 
 -- J19 letters. The cover letters of the first-sale run (015 FirstSaleAnschreiben, SOAP
 -- GetFirstSaleAnschreiben / DeleteFirstSaleAnschreiben) and the queue priority each is sent with

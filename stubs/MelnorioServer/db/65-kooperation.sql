@@ -205,8 +205,6 @@ SELECT setval(pg_get_serial_sequence('tblinvoicedelivery', 'id'), 60100);
 CREATE TABLE IF NOT EXISTS Provisionsabrechnung (ProvisionsabrechnungID bigserial PRIMARY KEY, ASID integer NOT NULL, Abrechnungsdatum timestamp NOT NULL,
     AbrechnungshoeheProzent numeric(9,4) NOT NULL, AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, AngelegtVon bigint NOT NULL DEFAULT 0,
     BearbeitetAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, BearbeitetVon bigint NOT NULL DEFAULT 0, StorniertAm timestamp, StorniertVon bigint);
--- The active users whose names the settlement list shows (015 UserRepository.GetUserIdFullNameMapping).
-ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Sperre integer NOT NULL DEFAULT 0;
 INSERT INTO Provisionsabrechnung (ProvisionsabrechnungID, ASID, Abrechnungsdatum, AbrechnungshoeheProzent, AngelegtVon, BearbeitetVon, StorniertAm, StorniertVon)
 VALUES (60001, 60001, '2026-09-30', 0.5, 1, 1, NULL, NULL), (60002, 60001, '2026-10-31', 0.5, 1, 1, NULL, NULL),
        (60003, 60002, '2026-10-31', 1, 7, 7, '2026-11-05', 1);
