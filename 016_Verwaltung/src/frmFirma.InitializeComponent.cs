@@ -20,6 +20,7 @@ namespace Verwaltung
         private System.Windows.Forms.ComboBox BASxxKmyva;
         private System.Windows.Forms.Button W7iXdfOj6h;
         private System.Windows.Forms.Button Ax7XO28J2r;
+        private System.Windows.Forms.Button btnChangeStromAS;
         private System.Windows.Forms.Label dRTXq2X45x;
         private lanneno.UI.Forms.Controls.Provision.LannenoDistributionStamp XUf4mKDdRp;
         private System.Windows.Forms.TextBox D4fxEHrHly;
@@ -271,6 +272,7 @@ namespace Verwaltung
             this.BASxxKmyva = new System.Windows.Forms.ComboBox();
             this.W7iXdfOj6h = new System.Windows.Forms.Button();
             this.Ax7XO28J2r = new System.Windows.Forms.Button();
+            this.btnChangeStromAS = new System.Windows.Forms.Button();
             this.dRTXq2X45x = new System.Windows.Forms.Label();
             this.XUf4mKDdRp = new lanneno.UI.Forms.Controls.Provision.LannenoDistributionStamp();
             this.D4fxEHrHly = new System.Windows.Forms.TextBox();
@@ -707,6 +709,9 @@ namespace Verwaltung
             this.Ax7XO28J2r.Name = "Ax7XO28J2r";
             this.Ax7XO28J2r.Text = "Ax7XO28J2r";
             this.flowLayoutPanelAS.Controls.Add(this.Ax7XO28J2r);
+            this.btnChangeStromAS.Name = "btnChangeStromAS";
+            this.btnChangeStromAS.Text = "btnChangeStromAS";
+            this.flowLayoutPanelAS.Controls.Add(this.btnChangeStromAS);
             this.dRTXq2X45x.Name = "dRTXq2X45x";
             this.dRTXq2X45x.Text = "dRTXq2X45x";
             this.flowLayoutPanelAS.Controls.Add(this.dRTXq2X45x);
@@ -1743,6 +1748,10 @@ namespace Verwaltung
             this.btnProdukt.Click += new System.EventHandler(this.btnProdukt_Click);
             this.btnUVPSuchen.Click += new System.EventHandler(this.btnUVP_Click);
             this.BVuXIZROsk.Click += (sender, e) => OpenMeldung();
+            this.btnChangeStromAS.Click += (sender, e) => btnChangeStromAS_Click("", 1);
+            this.AZNXbv5PjE.Click += (sender, e) => btnChangeAS("", 1);
+            this.Ax7XO28J2r.Click += (sender, e) => btnChangeHW_Click("", 1);
+            this.W7iXdfOj6h.Click += (sender, e) => btnLadeHardware_Click("", 1);
             this.btnKundennummer.Click += new System.EventHandler(this.btnKundennummer_Click);
             this.btnBeitrittserklaerung.Click += new System.EventHandler(this.btnBeitrittserklaerung_Click);
             this.btnEMailAdresseAendern.Click += new System.EventHandler(this.btnEMailAdresseAendern_Click);
