@@ -55,6 +55,9 @@ public static class TSqlRewriter
     private static readonly Regex BareProcedure = new(@"^\s*(?:(?:\[[^\]]+\]|[A-Za-z_]\w*)\s*\.\s*)+(?:\[([^\]]+)\]|([A-Za-z_]\w*))\s*;?\s*$");
     private static readonly Regex SubqueryTop = new(@"(\(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
     // A statement begun after an empty line, the one before it ending in neither a comma, a parenthesis nor a set operator.
+    // The database line 015 clsSQLGen puts before an insert or update given a database name ("use [Aktionsverwaltung]"):
+    // the stand-in holds one database, so the line is dropped.
+    private static readonly Regex UseDatabase = new(@"^\s*USE\s+(\[[^\]]*\]|[A-Za-z_]\w*)\s*;?[ \t]*\r?\n", RegexOptions.IgnoreCase);
     private static readonly Regex NextStatement = new(@"(?<=[^\s,(;])(?<!\b(?:UNION|ALL|EXCEPT|INTERSECT))([ \t]*\r?\n)(?=[ \t]*\r?\n\s*SELECT\b)", RegexOptions.IgnoreCase);
 
     public static string Rewrite(string sql)
@@ -66,6 +69,7 @@ public static class TSqlRewriter
         // ODBC date escapes ({d '1950-01-01'}, {ts '…'}) become casts.
         sql = OdbcDate.Replace(sql, m => "CAST(" + m.Groups[2].Value + (m.Groups[1].Value.Length == 1 ? " AS date)" : " AS timestamp)"));
 
+        sql = UseDatabase.Replace(sql, "", 1);
         sql = TableOnly.Replace(sql, "SELECT * FROM ", 1);
         sql = BareProcedure.Replace(sql, m => "EXEC " + m.Groups[1].Value + m.Groups[2].Value);
         sql = StarGroupBy.Replace(sql, "SELECT * FROM $1 WHERE $2 AND $3 IN (SELECT $3 FROM $1 WHERE $2 GROUP BY $3 HAVING $4)");
