@@ -8,23 +8,34 @@ INSERT INTO User_Fachbereiche VALUES (1, 50001), (1, 50002), (7, 50001);
 
 -- J44 text modules (015 TextbausteineDataSet / TextbausteinKategorienDataSet, saved by clsDataTableSaver
 -- under the DataSet's table names). The view Textbausteine gives each user (user_id) the modules of
--- their departments and those without one. It names the columns its SQL does not name as the DataSet
--- does (SQL Server keeps their case, PostgreSQL folds unquoted names).
+-- their departments and those without one, with their owner (saved back with the row). It names the
+-- columns its SQL does not name as the DataSet does (SQL Server keeps their case, PostgreSQL folds
+-- unquoted names).
 CREATE TABLE tblTextbausteinKategorien (ID serial PRIMARY KEY, Bezeichnung text NOT NULL);
 CREATE VIEW Textbausteinkategorien AS SELECT * FROM tblTextbausteinKategorien;
+-- The module's owner tbUserID (the choice in the mail, 015 Textbaustein.GetTextbausteine, lists the user's own) and the
+-- names the given code reads beside the DataSet's: tbFbID the department, KategorieID the category (frmTextbausteinAuswahl),
+-- textbaustein_id the key and user_id the owner (the columns of the DataSet that the loader selects).
 CREATE TABLE tblTextbaustein (ID serial PRIMARY KEY, Name text NOT NULL, TextbausteinKategorieFK integer REFERENCES tblTextbausteinKategorien,
-    FachbereichID integer, Betreff text, Beschreibung text);
+    FachbereichID integer, Betreff text, Beschreibung text, tbUserID bigint REFERENCES tblUser,
+    tbFbID integer GENERATED ALWAYS AS (FachbereichID) STORED, KategorieID integer GENERATED ALWAYS AS (TextbausteinKategorieFK) STORED,
+    textbaustein_id integer GENERATED ALWAYS AS (ID) STORED, user_id bigint GENERATED ALWAYS AS (tbUserID) STORED);
 CREATE VIEW Textbausteine AS
 SELECT t.Name AS "Name", t.ID AS "ID", t.TextbausteinKategorieFK AS "TextbausteinKategorieFK", t.FachbereichID AS "FachbereichID",
-       t.Betreff AS "Betreff", t.Beschreibung AS "Beschreibung", t.ID AS textbaustein_id, u.ID AS user_id
+       t.Betreff AS "Betreff", t.Beschreibung AS "Beschreibung", t.ID AS textbaustein_id, u.ID AS user_id, t.tbUserID AS "tbUserID"
 FROM tblTextbaustein t CROSS JOIN tblUser u
 WHERE t.FachbereichID IS NULL OR t.FachbereichID IN (SELECT IDFachbereich FROM User_Fachbereiche WHERE IDUser = u.ID);
 INSERT INTO tblTextbausteinKategorien VALUES (50001, 'Begrüßung'), (50002, 'Abschluss'), (50003, 'Vertrag');
-INSERT INTO tblTextbaustein VALUES
-    (50001, 'Anrede förmlich', 50001, NULL, NULL, 'Sehr geehrte Damen und Herren,'),
-    (50002, 'Gruß Vertrieb', 50002, 50001, NULL, 'Mit freundlichen Grüßen, Ihr Vertriebsteam'),
-    (50003, 'Vertragsbestätigung', 50003, 50002, 'Ihr Vertrag', 'hiermit bestätigen wir Ihren Vertrag.');
+INSERT INTO tblTextbaustein (ID, Name, TextbausteinKategorieFK, FachbereichID, Betreff, Beschreibung, tbUserID) VALUES
+    (50001, 'Anrede förmlich', 50001, NULL, NULL, 'Sehr geehrte Damen und Herren,', 7),
+    (50002, 'Gruß Vertrieb', 50002, 50001, NULL, 'Mit freundlichen Grüßen, Ihr Vertriebsteam', 7),
+    (50003, 'Vertragsbestätigung', 50003, 50002, 'Ihr Vertrag', 'hiermit bestätigen wir Ihren Vertrag.', 1),
+    (50004, 'Rückruf', 50002, NULL, 'Ihr Rückruf', 'vielen Dank für Ihren Anruf, wir melden uns morgen.', 1),
+    (50005, 'Anrede persönlich', 50001, NULL, NULL, 'Guten Tag,', 1);
 SELECT setval('tbltextbausteinkategorien_id_seq', 50100), setval('tbltextbaustein_id_seq', 50100);
+-- A module's attachments (015 TextbausteinAnhängeDbHandler: the keys of a module's attachments, which the mail takes
+-- along when the module is chosen); none seeded.
+CREATE TABLE TextbausteinAnhaenge (TextbausteinAnhangID serial PRIMARY KEY, TextbausteinID integer NOT NULL, FileName text, FileBytes bytea);
 
 -- The user's group (01-schema.sql), read by the grids' layout manager (015 UserGroupsRepository.GetUserGroup).
 INSERT INTO UserGroups (ID, Hierarchiebezeichnung, Beschreibung) VALUES (50001, 'Innendienst', 'Interne Mitarbeiter') ON CONFLICT DO NOTHING;

@@ -37,6 +37,11 @@ namespace lanneno.Data.Textbausteine
                 // The key and owner the loader's SQL filters on (view Textbausteine); read only, so not saved.
                 this.Columns.Add(new DataColumn("textbaustein_id", typeof(int)) { ExtendedProperties = { ["CalculatedField"] = true } });
                 this.Columns.Add(new DataColumn("user_id", typeof(long)) { ExtendedProperties = { ["CalculatedField"] = true } });
+                // The owner, department and category Textbaustein.GetTextbausteine and frmTextbausteinAuswahl filter on; the
+                // owner is saved, department and category are FachbereichID and TextbausteinKategorieFK under the names they read.
+                this.Columns.Add(new DataColumn("tbUserID", typeof(long)));
+                this.Columns.Add(new DataColumn("tbFbID", typeof(int)) { ExtendedProperties = { ["CalculatedField"] = true } });
+                this.Columns.Add(new DataColumn("KategorieID", typeof(int)) { ExtendedProperties = { ["CalculatedField"] = true } });
                 this.PrimaryKey = new[] { columnID };
             }
 
