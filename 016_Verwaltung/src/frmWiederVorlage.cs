@@ -606,13 +606,13 @@ namespace Verwaltung
         }
 
         /// <summary>
-        /// Asks for a user ID limited to the User_ID column length. Only OK and Cancel are
+        /// Asks for a user ID limited to the UserID column length. Only OK and Cancel are
         /// expected; any other dialog result throws.
         /// </summary>
         private (DialogResult _DialogResult, string _valueInput) CreateAndShowInputFormAndReturnInputFormValue(string caption)
         {
             var entity = SqlAccessor.GetSchema(EntityManager.GetTableName(typeof(lanneno.Data.Entities.User.UserEntity)));
-            using (var frm = new frmEingabeDialog(caption, "", entity.ColumnSchema("User_ID").CharacterMaxLength.Value))
+            using (var frm = new frmEingabeDialog(caption, "", entity.ColumnSchema("UserID").CharacterMaxLength.Value))
             {
                 DialogResult result = frm.ShowDialog();
                 switch (result)

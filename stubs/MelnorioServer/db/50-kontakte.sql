@@ -117,10 +117,12 @@ ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Ort text;
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS EMail text;
 -- IDOptin 2: the customer objected to advertising, no mail goes to them (016 DsgvoMailversand.CheckWerbeverbotBlacklist).
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS IDOptin integer;
-INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, IDUser, Ort, EMail, IDOptin) VALUES
-    (50001, 'Bäckerei Sonnenschein KG', '4215550101', 1, 1, 'Bremen', 'info@baeckerei-sonnenschein.example', 1),
-    (50002, 'Autohaus Weserblick GmbH', '4215550202', 1, 1, 'Bremen', 'service@weserblick.example', 2),
-    (50003, 'Hotel Alpenrose', '5125550303', 2, 7, 'Innsbruck', 'rezeption@alpenrose.example', NULL);
+-- LKZ and IDStatus: the country code and status the customer file reads when a resubmission opens it (frmFirma's
+-- LadeFirmainfos looks the country up by the code, Berechtigungen reads the chosen status), as 20-kunden.sql gives its customers.
+INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, IDUser, Ort, EMail, IDOptin, LKZ, IDStatus) VALUES
+    (50001, 'Bäckerei Sonnenschein KG', '4215550101', 1, 1, 'Bremen', 'info@baeckerei-sonnenschein.example', 1, 'DE', 1),
+    (50002, 'Autohaus Weserblick GmbH', '4215550202', 1, 1, 'Bremen', 'service@weserblick.example', 2, 'DE', 1),
+    (50003, 'Hotel Alpenrose', '5125550303', 2, 7, 'Innsbruck', 'rezeption@alpenrose.example', NULL, 'AT', 1);
 -- The customer number (frmSQL.CountKunden counts tblFirma.Mitgliedsnr): only where the customer group
 -- made none.
 DO $do$ BEGIN
@@ -170,6 +172,9 @@ INSERT INTO KUK_Wiedervorlage VALUES
     (50002, 50002, 1, '2026-12-12 14:30', 'Angebot Gas nachfassen', 50002, 50003, NULL, NULL),
     (50003, 50003, 7, '2026-12-11 10:00', 'Vertragsende besprechen', 50002, 50004, NULL, NULL),
     (50004, 50001, 1, '2027-01-15 08:00', 'Jahresgespräch', NULL, NULL, NULL, NULL);
+-- The login name's column under the spelling of 015 UserEntity, whose length frmWiederVorlage's input dialog reads
+-- (SqlAccessor.GetSchema, 80-berechtigungen.sql).
+COMMENT ON COLUMN tblUser.UserID IS 'UserID';
 -- What frmWiederVorlage logs when a customer gets a new responsible user.
 CREATE TABLE KUK_KundenkontaktHistorie (ID serial PRIMARY KEY, ID_User bigint, ID_Kunde bigint, Kommentar text, Datum timestamp NOT NULL DEFAULT LOCALTIMESTAMP);
 -- T-SQL's DATETIMEFROMPARTS (015 DateTimeExtensions.ToDateTimeFromPartsSqlString).
