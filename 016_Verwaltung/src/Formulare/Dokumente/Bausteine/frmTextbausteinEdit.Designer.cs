@@ -77,6 +77,7 @@ namespace Verwaltung.Formulare.Dokumente.Bausteine
             this.rtbBaustein.Name = "rtbBaustein";
             this.rtbBaustein.Size = new System.Drawing.Size(450, 162);
             this.rtbBaustein.TabIndex = 5;
+            this.rtbBaustein.TextChanged += new System.EventHandler(this.OnControl_ValueChanged);
             // 
             // txbTitel
             // 
@@ -84,6 +85,7 @@ namespace Verwaltung.Formulare.Dokumente.Bausteine
             this.txbTitel.Name = "txbTitel";
             this.txbTitel.Size = new System.Drawing.Size(449, 20);
             this.txbTitel.TabIndex = 1;
+            this.txbTitel.TextChanged += new System.EventHandler(this.OnControl_ValueChanged);
             // 
             // lblText
             // 
@@ -100,6 +102,7 @@ namespace Verwaltung.Formulare.Dokumente.Bausteine
             this.txbPlatzhalter.Name = "txbPlatzhalter";
             this.txbPlatzhalter.Size = new System.Drawing.Size(246, 20);
             this.txbPlatzhalter.TabIndex = 3;
+            this.txbPlatzhalter.TextChanged += new System.EventHandler(this.OnControl_ValueChanged);
             // 
             // lblSchluessel
             // 
@@ -119,6 +122,7 @@ namespace Verwaltung.Formulare.Dokumente.Bausteine
             this.chbAbsatzKopieren.TabIndex = 6;
             this.chbAbsatzKopieren.Text = "Nachfolgenden Absatz";
             this.chbAbsatzKopieren.UseVisualStyleBackColor = true;
+            this.chbAbsatzKopieren.CheckedChanged += new System.EventHandler(this.OnControl_ValueChanged);
             // 
             // frmTextbausteinEdit
             // 
