@@ -150,8 +150,8 @@ namespace Verwaltung.Formulare.Benutzer
         private void SetDataSource()
         {
             this.tbnPraefix.DataSource = UserKontoPraefix.Standard.ToDataTable();
-            this.tbnPraefix.DisplayMember = "bezeichnung";
-            this.tbnPraefix.ValueMember = "wert";
+            this.tbnPraefix.DisplayMember = "Description";
+            this.tbnPraefix.ValueMember = "ID";
         }
 
         private void SetLimits()

@@ -278,8 +278,8 @@ public partial class GeschaeftspartnerZuAbnahmestelleEditForm : Form
     {
         // Börse, NurMengenprognose and Unbekannt cannot be selected.
         radDropDownListPublicEnumObjektArt1.DataSource = EnumExtensions.ToDataTableExcept(enumProduct.Unbekannt, new List<string>() { enumProduct.Börse.ToString(), enumProduct.NurMengenprognose.ToString(), enumProduct.Unbekannt.ToString() });
-        radDropDownListPublicEnumObjektArt1.DisplayMember = "Text";
-        radDropDownListPublicEnumObjektArt1.ValueMember = "Wert";
+        radDropDownListPublicEnumObjektArt1.DisplayMember = "Description";
+        radDropDownListPublicEnumObjektArt1.ValueMember = "ID";
     }
 
     //SpinEditor-Einstellungen

@@ -335,7 +335,7 @@ namespace Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration
         {
             // Offers every customer type except Keine.
             var kundenTypen = enumKundentyp.Invalid.ToDataTableExcept(new List<string> { enumKundentyp.Invalid.ToString() });
-            ddlKundenTyp.SetDataSourceAndDisplayValueMember(kundenTypen, "DisplayValue", "Value");
+            ddlKundenTyp.SetDataSourceAndDisplayValueMember(kundenTypen, "Description", "ID");
 
             _produktList = _risikoKategorieClient.GetBonitaetProdukt();
             ddlBonitaetProdukt.SetDataSourceAndResetSelectedValue(_produktList, DisplayMember: "Bezeichnung", ValueMember: "BonitaetProduktID");

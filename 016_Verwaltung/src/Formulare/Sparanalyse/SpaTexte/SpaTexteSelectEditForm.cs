@@ -185,7 +185,7 @@ namespace Verwaltung.Formulare.Sparanalyse.SpaTexte
                 }
             );
 
-            ddlProdukt.SetDataSourceAndResetSelectedValue(produkt, "DisplayName", "Value");
+            ddlProdukt.SetDataSourceAndResetSelectedValue(produkt, "Description", "ID");
 
             var profil = EnumExtensions.ToDataTableExcept(enumRechnungsturnus.Keinerechnungsturnus,
                 new List<string>
@@ -194,7 +194,7 @@ namespace Verwaltung.Formulare.Sparanalyse.SpaTexte
                 }
             );
 
-            ddlProfil.SetDataSourceAndResetSelectedValue(profil, "DisplayName", "Value");
+            ddlProfil.SetDataSourceAndResetSelectedValue(profil, "Description", "ID");
 
             // Only active modes are offered.
             var spaModus = _spaModusClient.Get()
@@ -209,7 +209,7 @@ namespace Verwaltung.Formulare.Sparanalyse.SpaTexte
                 }
             );
 
-            ddlSpaTyp.SetDataSourceAndResetSelectedValue(spaTyp, "DisplayName", "Value");
+            ddlSpaTyp.SetDataSourceAndResetSelectedValue(spaTyp, "Description", "ID");
 
             var spaTextClient = new SpaTextClient();
             List<SpaText> textbausteinChangedAt = spaTextClient.AlleDatenErmitteln();

@@ -184,11 +184,11 @@ namespace Verwaltung.Formulare.Vertriebscenter.Scoring
         {
             // The product list leaves out None and the four listed products.
             selectProdukt.DataSource = EnumExtensions.ToDataTableExcept(enumProduct.None, new List<string> { enumProduct.MobilfunkZuhause.ToString(), enumProduct.VoIP.ToString(), enumProduct.Strom.ToString(), enumProduct.Gas.ToString() });
-            selectProdukt.DisplayMember = "Display";
-            selectProdukt.ValueMember = "Value";
+            selectProdukt.DisplayMember = "Description";
+            selectProdukt.ValueMember = "ID";
             selectKennzahl.DataSource = ScoringKennzahl.GewichtungKennzahl.ToDataTable();
-            selectKennzahl.DisplayMember = "Display";
-            selectKennzahl.ValueMember = "Value";
+            selectKennzahl.DisplayMember = "Description";
+            selectKennzahl.ValueMember = "ID";
         }
 
         private bool WriteData()

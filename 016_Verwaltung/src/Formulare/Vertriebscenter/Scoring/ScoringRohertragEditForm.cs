@@ -236,8 +236,8 @@ namespace Verwaltung.Formulare.Vertriebscenter.Scoring
                           enumProduct.SEPA.ToString()
                      });
 
-            ((RadDropDownList)ScoringRohertragProducktCB).DisplayMember = "Label";
-            ((RadDropDownList)ScoringRohertragProducktCB).ValueMember = "Value";
+            ((RadDropDownList)ScoringRohertragProducktCB).DisplayMember = "Description";
+            ((RadDropDownList)ScoringRohertragProducktCB).ValueMember = "ID";
         }
 
         private bool WriteData()
