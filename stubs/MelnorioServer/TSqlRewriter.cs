@@ -42,9 +42,6 @@ public static class TSqlRewriter
     private static readonly Regex OdbcDate = new(@"\{\s*(d|ts)\s*('[^']*')\s*\}", RegexOptions.IgnoreCase);
     // A query given as the table and its condition only (015 InteressentAkquiseRepository: " T WITH (NOLOCK) WHERE …").
     private static readonly Regex TableOnly = new(@"^\s*(?=\[?[A-Za-z_]\w*\]?\s+(?:WITH\s*\(\s*NOLOCK\s*\)|WHERE\b))(?!(?:SELECT|UPDATE|DELETE|INSERT|WITH)\b)", RegexOptions.IgnoreCase);
-    // "SELECT * FROM t WHERE … GROUP BY c HAVING …", valid in neither dialect (015 RollenZuweisungRepository,
-    // ErweiterteSucheRepository): the rows of the groups that pass HAVING.
-    private static readonly Regex StarGroupBy = new(@"^\s*SELECT\s+\*\s+FROM\s+(\w+)\s+WHERE\s+(.+?)\s+GROUP\s+BY\s+(\w+)\s+HAVING\s+(.+?)\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
     // A common table expression (PostgreSQL needs RECURSIVE for one that names itself, and takes it on any).
     private static readonly Regex With = new(@"(^\s*|[;(]\s*)WITH\s+(?=[A-Za-z_]\w*\s*(\([^()]*\))?\s*AS\s*\()", RegexOptions.IgnoreCase);
     // A select list only of "alias = column" items (T-SQL's way of naming a column; to "column AS alias").
@@ -68,7 +65,6 @@ public static class TSqlRewriter
 
         sql = TableOnly.Replace(sql, "SELECT * FROM ", 1);
         sql = BareProcedure.Replace(sql, m => "EXEC " + m.Groups[1].Value + m.Groups[2].Value);
-        sql = StarGroupBy.Replace(sql, "SELECT * FROM $1 WHERE $2 AND $3 IN (SELECT $3 FROM $1 WHERE $2 GROUP BY $3 HAVING $4)");
 
         Match exec = Exec.Match(sql);
         if (exec.Success)
