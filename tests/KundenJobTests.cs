@@ -299,6 +299,8 @@ namespace Lanneno.Tests
         public void SecurityAbschlag_TheListQueryWithTopInItsSubquery_GivesTheCustomersCalculationCount()
         {
             DataTable liste = lanneno.Data.Repositories.Bonitaet.BonitaetRepository.Current.GetSecurityAbschlagAbnahmestelle(4711);
+            // Its SQL repeats the SELECT; the first result is the table read, with the customer's one row.
+            Assert.Single(liste.Rows.Cast<DataRow>());
             Assert.Equal(1, Convert.ToInt32(liste.Rows[0]["AnzCalcs"]));
             Assert.Equal(0, Convert.ToInt32(liste.Rows[0]["SecurityTyp1"]));
         }

@@ -22,9 +22,9 @@ public sealed class Database
     }
 
     /// <summary>
-    /// Runs the client's SQL and returns its first result as a DataSet ("NewDataSet", table
-    /// "Table", as SqlDataAdapter.Fill names them); the rows of further results of the same shape (one
-    /// key a saved row) follow.
+    /// Runs the client's SQL and returns its results as a DataSet ("NewDataSet", tables "Table", "Table1",
+    /// …, one a result with columns, as SqlDataAdapter.Fill names them); the saver's batch (015
+    /// clsDataTableSaver, read row by row: one key a saved row) is answered as one table of its results' rows.
     /// </summary>
     public DataSet QueryClientSql(string sql)
     {
@@ -40,19 +40,32 @@ public sealed class Database
         using var command = new NpgsqlCommand(pgSql, connection);
         using NpgsqlDataReader reader = command.ExecuteReader();
         var dataSet = new DataSet("NewDataSet");
+        bool saver = TSqlRewriter.SaverMarker.IsMatch(sql);
         DataTable table = null;
         do
         {
-            if (reader.FieldCount > 0 && (table == null || table.Columns.Count == reader.FieldCount))
+            if (reader.FieldCount > 0 && (table == null || !saver || table.Columns.Count == reader.FieldCount))
             {
                 DataTable next = ReadTable(reader);
-                if (table == null) table = next; else table.Merge(next);
+                if (table == null || !saver)
+                {
+                    table = next;
+                    table.TableName = dataSet.Tables.Count == 0 ? "Table" : "Table" + dataSet.Tables.Count;
+                    dataSet.Tables.Add(table);
+                }
+                else
+                {
+                    table.Merge(next);
+                }
             }
         } while (reader.NextResult());
-        table ??= new DataTable("Table");
+        if (table == null)
+        {
+            dataSet.Tables.Add(new DataTable("Table"));
+        }
         // A column PostgreSQL folded to lower case gets the spelling of the client's SQL, as SQL Server
         // keeps it (typed DataSets merge the loaded columns by their exact names).
-        foreach (DataColumn column in table.Columns)
+        foreach (DataColumn column in dataSet.Tables.Cast<DataTable>().SelectMany(t => t.Columns.Cast<DataColumn>()))
         {
             Match written = Regex.Match(sql, @"(?<![\w""@#$])" + Regex.Escape(column.ColumnName) + @"(?![\w""])", RegexOptions.IgnoreCase);
             if (column.ColumnName == column.ColumnName.ToLowerInvariant() && written.Success)
@@ -60,7 +73,6 @@ public sealed class Database
                 column.ColumnName = written.Value;
             }
         }
-        dataSet.Tables.Add(table);
         return dataSet;
     }
 

@@ -38,7 +38,8 @@ public static class TSqlRewriter
     // A table-valued function called with DEFAULT for a trailing argument (PostgreSQL takes the default when it is left out).
     private static readonly Regex DefaultArgument = new(@"(\bFROM\s+[\w.""]+\s*\([^()']*?)\s*,\s*DEFAULT\s*\)", RegexOptions.IgnoreCase);
     private static readonly Regex SavedTable = new(@"\b(?:INSERT\s+INTO|UPDATE)\s+\[([^\]]+)\]", RegexOptions.IgnoreCase);
-    private static readonly Regex SaverMarker = new(@"</\w+/><\w+>|@lastid\b|^\s*GO\s*$", RegexOptions.IgnoreCase | RegexOptions.Multiline);
+    // Also read by Database: a batch carrying it is the saver's, answered as one table.
+    internal static readonly Regex SaverMarker = new(@"</\w+/><\w+>|@lastid\b|^\s*GO\s*$", RegexOptions.IgnoreCase | RegexOptions.Multiline);
     private static readonly Regex OdbcDate = new(@"\{\s*(d|ts)\s*('[^']*')\s*\}", RegexOptions.IgnoreCase);
     // A query given as the table and its condition only (015 InteressentAkquiseRepository: " T WITH (NOLOCK) WHERE …").
     private static readonly Regex TableOnly = new(@"^\s*(?=\[?[A-Za-z_]\w*\]?\s+(?:WITH\s*\(\s*NOLOCK\s*\)|WHERE\b))(?!(?:SELECT|UPDATE|DELETE|INSERT|WITH)\b)", RegexOptions.IgnoreCase);
