@@ -202,6 +202,7 @@ namespace Lanneno.Tests
             lanneno.Data.Repositories.ReleaseNotes.ReleaseNotesRepository.Delete(gespeichert.IDReleaseNote);
 
             Assert.DoesNotContain(lanneno.Data.Repositories.ReleaseNotes.ReleaseNotesRepository.Get(verwaltung), row => row.Titel == "Testnotiz");
+            Assert.Equal(0, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM tblReleaseNotes WHERE IDReleaseNote = " + gespeichert.IDReleaseNote));
             Assert.Equal(lanneno.enums.ReleaseNotes.SoftwareVersionStatus.VersionBereitsVorhanden,
                 LANNENO.UI.Winforms.UI.Forms.ReleaseNotes.ReleaseNotesWorkflow.CheckSoftwareVersion("2.11.0", verwaltung));
         }

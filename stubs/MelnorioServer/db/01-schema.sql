@@ -121,8 +121,8 @@ COMMENT ON COLUMN tblFachbereich.Bezeichnung IS 'Bezeichnung';
 
 -- Releases and their notes (015 Release, ReleaseNote, ReleaseNoteZuordnung: written as tblRelease, tblReleaseNotes,
 -- tblReleaseNoteZuordnung) and the views the repositories read: release_notes_release (a release with its status
--- Released, a ReleaseNoteStatus, and its software) and release_notes (a note in each software and release it is
--- assigned to, under the column names the repositories' SQL gives).
+-- Released, a ReleaseNoteStatus, and its software) and release_notes (the note itself, whether or not it is assigned, in
+-- each software and release it is assigned to, under the column names the repositories' SQL gives).
 CREATE TABLE tblRelease (IdRelease serial PRIMARY KEY, IdReleaseSoftware integer NOT NULL, Version text NOT NULL,
     CreateDate timestamp DEFAULT LOCALTIMESTAMP, UpdateRequired boolean, MaintenanceFrom timestamp, MaintenanceTo timestamp,
     UpdateAnnouncementFrom timestamp, UpdateAnnouncementMessage text, UpdateMessage text, Released integer, GeloeschtDurch bigint,
@@ -138,7 +138,7 @@ CREATE VIEW release_notes AS
 SELECT n.*, n.IDReleaseNote AS id_release_note, n.Beschreibung AS FehlerDescr, n.FreigegebenUser AS FreigegebenUserId,
        n.FreigegebenAm AS FreigegebenDatum, n.Oeffentlich AS is_public, z.ReleaseNoteStatusID AS Released, z.ReleaseID AS ReleaseId,
        z.ReleaseSoftwareID AS software, r.Version
-FROM tblReleaseNotes n JOIN tblReleaseNoteZuordnung z ON z.ReleaseNoteID = n.IDReleaseNote LEFT JOIN tblRelease r ON r.IdRelease = z.ReleaseID;
+FROM tblReleaseNotes n LEFT JOIN tblReleaseNoteZuordnung z ON z.ReleaseNoteID = n.IDReleaseNote LEFT JOIN tblRelease r ON r.IdRelease = z.ReleaseID;
 
 -- Data-protection penalty agreements of a customer (015 DatenschutzVertragsstrafeRepository, entity
 -- DatenschutzVertragsstrafe; read by VertragsstrafenZuordnungWorkflow when an editor opens, listed by the privacy

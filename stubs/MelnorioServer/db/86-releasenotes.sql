@@ -49,7 +49,8 @@ RETURNS void LANGUAGE sql AS $$
     WHERE z.ReleaseNoteID = n.IDReleaseNote AND z.ReleaseNoteStatusID = p_erstellt AND n.Hotfix;
 $$;
 
--- A note deleted through the view (its assignments are deleted first) leaves its table.
+-- A note deleted through the view leaves its table (the given delete removes its assignments first; the view still holds
+-- the unassigned note).
 CREATE RULE release_notes_delete AS ON DELETE TO release_notes DO INSTEAD DELETE FROM tblReleaseNotes WHERE IDReleaseNote = OLD.IDReleaseNote;
 
 -- A note approved and waiting for publication, and one just written.
