@@ -105,6 +105,24 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void Textbausteinauswahl_ListsTheUsersOwnModules_AndTheCategoryNarrowsThem()
+        {
+            using (var form = new frmTextbausteinAuswahl())
+            {
+                ClosingMessageBoxes(form.Show);
+                var grid = Field<Telerik.WinControls.UI.RadGridView>(form, "gridTextbausteine");
+                // mmuster owns 50001 (no department) and 50002 (department 50001, not his client's); admin's are not his.
+                Assert.Equal(new[] { "Anrede förmlich" }, ((DataView)grid.DataSource).Cast<DataRowView>().Select(row => row["Name"]).ToArray());
+                Assert.Equal("Sehr geehrte Damen und Herren,", form.TextbausteinText);
+
+                var kategorie = Field<Telerik.WinControls.UI.RadDropDownList>(form, "ddlKategorie");
+                kategorie.SelectedIndex = kategorie.Items.IndexOf(kategorie.Items.First(item => item.Text == "Abschluss"));
+                Assert.Empty(((DataView)grid.DataSource).Cast<DataRowView>());
+                Assert.Null(form.TextbausteinText);
+            }
+        }
+
+        [Fact]
         public void TextbausteinSave_WritesOnlyWhatChanged_AfterALoad()
         {
             var handler = new TextbausteineDataHandler();
@@ -209,6 +227,69 @@ namespace Lanneno.Tests
             finally
             {
                 System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void WiederVorlage_AnEntryGetsAnotherEmployee_AndIsHandedOver_AnUnknownUserIsRefused()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            var texts = new List<string>();
+            // Answers the input dialog with the next name and each question with Yes; closes other message boxes.
+            var eingaben = new Queue<string>();
+            void Antworten(object sender, EventArgs e)
+            {
+                foreach (Form offen in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (offen is Verwaltung.Formulare.Allgemein.frmEingabeDialog && eingaben.Count > 0)
+                    {
+                        Field<Control>(offen, "txtEingabe").Text = eingaben.Dequeue();
+                        Click(offen, "btnOk_Click");
+                    }
+                    else if (offen.GetType().Name == "MessageBoxForm" || offen.GetType().Name == "ExceptionDialog")
+                    {
+                        texts.Add(offen.Text);
+                        var ja = offen.Controls.OfType<Button>().FirstOrDefault(button => button.DialogResult == DialogResult.Yes || button.Text.Replace("&", "") == "Yes");
+                        if (ja != null) ja.PerformClick(); else offen.Close();
+                    }
+                }
+            }
+            try
+            {
+                using (var timer = new Timer { Interval = 100 })
+                using (var form = new frmWiederVorlage())
+                {
+                    timer.Tick += Antworten;
+                    timer.Start();
+                    form.Show();
+                    var grid = Field<Telerik.WinControls.UI.RadGridView>(form, "dgvWVList");
+                    Field<CheckBox>(form, "grbKunde").Checked = true;
+                    Click(form, "btn_DelClick");
+                    // mmuster's entry of the customer 50003, whose contact 50003 is admin's.
+                    grid.Rows.Single().IsSelected = true;
+
+                    eingaben.Enqueue("niemand");
+                    Field<ToolStripMenuItem>(form, "cmWVListGridMA").PerformClick();
+                    Assert.Equal(new[] { "Hinweis" }, texts);
+                    Assert.Equal(1, Count("SELECT MitarbeiterID FROM tblKontakt WHERE ID = 50003"));
+                    eingaben.Enqueue("mmuster");
+                    Field<ToolStripMenuItem>(form, "cmWVListGridMA").PerformClick();
+                    Assert.Equal(7, Count("SELECT MitarbeiterID FROM tblKontakt WHERE ID = 50003"));
+
+                    grid.Rows.Single().IsSelected = true;
+                    eingaben.Enqueue("admin");
+                    Field<ToolStripMenuItem>(form, "moveToolStripMenuItem").PerformClick();
+                    Assert.Equal("admin", SqlAccessor.GetValue<string>("SELECT VPID FROM Firmen WHERE ID = 50003"));
+                    Assert.Equal(1, Count("SELECT COUNT(*) FROM KUK_KundenkontaktHistorie WHERE ID_Kunde = 50003"));
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                SqlAccessor.ExecuteSQL("UPDATE tblKontakt SET MitarbeiterID = 1 WHERE ID = 50003");
+                SqlAccessor.ExecuteSQL("UPDATE Firmen SET VPID = NULL, UVPID = NULL WHERE ID = 50003");
+                SqlAccessor.ExecuteSQL("DELETE FROM KUK_KundenkontaktHistorie WHERE ID_Kunde = 50003");
             }
         }
 

@@ -172,6 +172,8 @@ INSERT INTO KUK_Wiedervorlage VALUES
     (50002, 50002, 1, '2026-12-12 14:30', 'Angebot Gas nachfassen', 50002, 50003, NULL, NULL),
     (50003, 50003, 7, '2026-12-11 10:00', 'Vertragsende besprechen', 50002, 50004, NULL, NULL),
     (50004, 50001, 1, '2027-01-15 08:00', 'Jahresgespräch', NULL, NULL, NULL, NULL);
+-- mmuster may give his resubmissions' contacts another employee and hand them over (Rolle User_ReNoPflege, User_ReNoTeilen).
+INSERT INTO tbl_UserRollen (IDUser, IDRolle) VALUES (7, 755), (7, 756);
 -- The login name's column under the spelling of 015 UserEntity, whose length frmWiederVorlage's input dialog reads
 -- (SqlAccessor.GetSchema, 80-berechtigungen.sql).
 COMMENT ON COLUMN tblUser.UserID IS 'UserID';
