@@ -262,7 +262,7 @@ namespace Verwaltung
           {
             this.btnDokumente.Enabled = false;
             Cursor.Current = Cursors.WaitCursor;
-            using (frmVorlage frmVorlage1 = new frmVorlage(DokumentenZuordnung.Kontakte))
+            using (frmVorlage frmVorlage1 = new frmVorlage(DokumentenZuordnung.UserKontakt))
             {
               frmVorlage1.InitForm(this.strKontaktID.ToLong());
               frmVorlage1.ShowDialog((IWin32Window) this);

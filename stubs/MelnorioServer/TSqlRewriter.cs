@@ -35,6 +35,7 @@ public static class TSqlRewriter
     private static readonly Regex Exec = new(@"^\s*EXEC(?:UTE)?\s+([\w.\[\]]+)\s*(.*?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
     private static readonly Regex ExecArgument = new(@"(?:'(?:[^']|'')*'|[^,'])+");
     private static readonly Regex BareWord = new(@"^[A-Za-z_]\w*$");
+    private static readonly Regex NamedArgument = new(@"(^|,)\s*@(\w+)\s*=\s*");
     // A table-valued function called with DEFAULT for a trailing argument (PostgreSQL takes the default when it is left out).
     private static readonly Regex DefaultArgument = new(@"(\bFROM\s+[\w.""]+\s*\([^()']*?)\s*,\s*DEFAULT\s*\)", RegexOptions.IgnoreCase);
     private static readonly Regex SavedTable = new(@"\b(?:INSERT\s+INTO|UPDATE)\s+\[([^\]]+)\]", RegexOptions.IgnoreCase);
@@ -73,7 +74,8 @@ public static class TSqlRewriter
         Match exec = Exec.Match(sql);
         if (exec.Success)
         {
-            string arguments = ExecArgument.Replace(exec.Groups[2].Value,
+            // Named arguments (@name = value) to PostgreSQL's named notation (name => value).
+            string arguments = ExecArgument.Replace(NamedArgument.Replace(exec.Groups[2].Value, "$1$2 => "),
                 m => BareWord.IsMatch(m.Value.Trim()) && !m.Value.Trim().Equals("NULL", StringComparison.OrdinalIgnoreCase) ? "'" + m.Value.Trim() + "'" : m.Value);
             sql = "SELECT * FROM " + exec.Groups[1].Value + "(" + arguments + ")";
         }

@@ -27,7 +27,5 @@ namespace lanneno.DokumentenZuordnung
         UserKontakt = 4,
         // Added for callers in 014/016; the number is the next free one, not taken from the database.
         DeliveryPointChargingStation = 5,
-        Kontakte = 6,
-        LadeAS = 7,
     }
 }

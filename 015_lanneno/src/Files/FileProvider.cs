@@ -19,8 +19,7 @@ namespace lanneno.Files
             {
                 info.FileContent = File.ReadAllBytes(fileName);
                 FileHandler handler = new FileHandler(info.FileContent, Path.GetFileName(fileName));
-                handler.SaveFile(targetFolder);
-                info.NewFileName = handler.FileName;
+                info.NewFileName = Path.GetFileName(handler.SaveFile(targetFolder));
                 info.Success = true;
             }
             catch (Exception e)

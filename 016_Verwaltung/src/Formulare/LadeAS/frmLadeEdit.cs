@@ -48,7 +48,7 @@ namespace Verwaltung.Formulare.LadeAS
 
         private void DokumentAuswaehlenRadButton_Click(object sender, EventArgs e)
         {
-            using (var vorlageForm = new frmVorlage(DokumentenZuordnung.LadeAS))
+            using (var vorlageForm = new frmVorlage(DokumentenZuordnung.LadeProdukt))
             {
                 vorlageForm.InitForm(_produkt.ID);
                 vorlageForm.ShowDialog(this);
