@@ -50,7 +50,7 @@ namespace Verwaltung.Formulare.Vertriebsstempel
         /// </summary>
         private void txtFirmenIds_TextChanged(object sender, EventArgs e)
         {
-            string erste = txtFirmenIds.Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).FirstOrDefault()?.Trim();
+            string erste = txtFirmenIds.Text.Split((char[])null, StringSplitOptions.RemoveEmptyEntries).FirstOrDefault();
             if (long.TryParse(erste, out long firmaId) && firmaId > 0 && distributionStamp.Reference?.RefId != firmaId)
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -71,7 +71,8 @@ namespace Verwaltung.Formulare.Vertriebsstempel
         private void StempelSetzen(Func<IEnumerable<long>, long, List<long>> setzen)
         {
             List<long> firmenIds = new List<long>();
-            foreach (string zeile in txtFirmenIds.Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(z => z.Trim()).Where(z => z.Length > 0))
+            // One ID a line; blanks separate them as well.
+            foreach (string zeile in txtFirmenIds.Text.Split((char[])null, StringSplitOptions.RemoveEmptyEntries))
             {
                 if (!long.TryParse(zeile, out long firmaId))
                 {

@@ -63,7 +63,8 @@ LEFT JOIN tblUserAgreementLevel l4 ON l4.ID = l3.IDParent AND l3.IDParent <> l3.
 
 -- The stamp search of frmDistributionStampSet and the stamp of one level (LannenoDistributionStamp.RaiseOldStampEvent):
 -- by id the stamp of that level; by search the stamps whose own VPID is the one searched (with searchInChilds also
--- those below it), only selectable ones unless asked, and with searchOnlyChildsVPID only those below that VPID.
+-- those below it), only selectable ones unless asked, and with a searchOnlyChildsVPID only those below that VPID (an
+-- empty one, the control's default, restricts nothing).
 CREATE FUNCTION spSearchInDistributionStamp2020(search text DEFAULT NULL, searchInChilds integer DEFAULT 0,
     searchOnlyAvailableContracts integer DEFAULT 1, searchOnlyChildsVPID text DEFAULT NULL, id bigint DEFAULT NULL)
 RETURNS SETOF UserStampView LANGUAGE sql STABLE AS $$
@@ -72,7 +73,7 @@ RETURNS SETOF UserStampView LANGUAGE sql STABLE AS $$
       AND (id IS NOT NULL OR search IS NULL OR search = '' OR u.VPID1 = search
            OR (searchInChilds = 1 AND search IN (u.VPID2, u.VPID3, u.VPID4)))
       AND (id IS NOT NULL OR searchOnlyAvailableContracts = 0 OR u.DateSelectableTill1 IS NULL OR u.DateSelectableTill1 >= CURRENT_DATE)
-      AND (searchOnlyChildsVPID IS NULL OR searchOnlyChildsVPID IN (u.VPID1, u.VPID2, u.VPID3, u.VPID4))
+      AND (COALESCE(searchOnlyChildsVPID, '') = '' OR searchOnlyChildsVPID IN (u.VPID1, u.VPID2, u.VPID3, u.VPID4))
     ORDER BY u.LevelAgreementID
 $$;
 
