@@ -15,18 +15,13 @@ SELECT setval(pg_get_serial_sequence('tblLadeASDocs', 'ladeasdocid'), 88100);
 SELECT setval(pg_get_serial_sequence('tblSonderkonditionKundeAnhang', 'sonderkonditionkundeanhangid'), 88100);
 SELECT setval(pg_get_serial_sequence('tblUserKontaktDocs', 'id'), 88100);
 
--- Seed documents: two of the charging product 30001, two of the special condition 10001 (customer 4711), their files stored.
+-- Seed documents: two of the charging product 30001, their files stored.
 INSERT INTO tblVirtualFile (VirtualFileID, CreationDate, OriginalFileName, Daten) VALUES
     (88001, '2026-10-01', 'Datenblatt_WB-11.txt', convert_to('Datenblatt Wallbox 11 kW', 'UTF8')),
-    (88002, '2026-10-02', 'Montageanleitung_WB-11.txt', convert_to('Montageanleitung Wallbox 11 kW', 'UTF8')),
-    (88003, '2025-01-10', 'Vereinbarung_Sonderkondition.txt', convert_to('Vereinbarung Sonderkondition 10001', 'UTF8')),
-    (88004, '2025-01-11', 'Preisblatt_Sonderkondition.txt', convert_to('Preisblatt Sonderkondition 10001', 'UTF8'));
+    (88002, '2026-10-02', 'Montageanleitung_WB-11.txt', convert_to('Montageanleitung Wallbox 11 kW', 'UTF8'));
 INSERT INTO tblLadeASDocs (LadeAsDocID, LadeProduktID, Dateiname, DateiTyp, VirtualFileID, Datum) VALUES
     (88001, 30001, 'Datenblatt_WB-11.txt', NULL, 88001, '2026-10-01'),
     (88002, 30001, 'Montageanleitung_WB-11.txt', NULL, 88002, '2026-10-02');
-INSERT INTO tblSonderkonditionKundeAnhang (SonderkonditionKundeAnhangID, SonderkonditionKundeID, Dateiname, VirtualFileID, UploadZeitpunkt, UploadUserID)
-VALUES (88001, 10001, 'Vereinbarung_Sonderkondition.txt', 88003, '2025-01-10', 1),
-       (88002, 10001, 'Preisblatt_Sonderkondition.txt', 88004, '2025-01-11', 1);
 
 -- Sales stamps. The agreement levels (014 UserAgreementDs.tblUserAgreementLevel: ID, IDParent, IDLevel the level type
 -- 015 UserAgreementLevelType, VPID) with DateSelectableTill (015 UserStampView; a level past it is no available
