@@ -450,6 +450,27 @@ namespace Telerik.WinControls.UI
             SelectedIndexChanged?.Invoke(this, new PositionChangedEventArgs());
         }
 
+        /// <summary>Raised before the selection moves to another entry; a handler that cancels keeps the current one.</summary>
+        public event PositionChangingEventHandler SelectedIndexChanging;
+
+        public override int SelectedIndex
+        {
+            get => base.SelectedIndex;
+            set
+            {
+                if (value != base.SelectedIndex && SelectedIndexChanging != null)
+                {
+                    var args = new PositionChangingCancelEventArgs();
+                    SelectedIndexChanging(this, args);
+                    if (args.Cancel)
+                    {
+                        return;
+                    }
+                }
+                base.SelectedIndex = value;
+            }
+        }
+
         protected override void OnSelectedValueChanged(EventArgs e)
         {
             base.OnSelectedValueChanged(new ValueChangedEventArgs(SelectedValue));

@@ -1,0 +1,38 @@
+-- The gas editor opened from the customer file (issue 34: frmGasAS and the jobs its buttons start): a customer of its
+-- own, found by the customer search, with two gas points, and the editor's controls the data-protection workflow
+-- shows. Tables and views of the points are in 30-strom-gas.sql. Seed IDs 32000–32999.
+INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, Mitgliedsnr, IDStatus, Strasse, Hausnr, PLZ, Ort, LKZ, Email, VPID,
+    IDMandant, WIEDERVORDATUM, LETZTERANRUF, Erstelldatum, IDKundenTyp) VALUES
+    (32001, 'Brauerei Hopfengold GmbH', '42132001', 1, 32001, 1, 'Braugasse', '7', '28199', 'Bremen', 'D', 'hopfengold@example.org',
+     'VP100', 1, '2026-12-11', '2026-11-20', '2021-03-15', 1)
+ON CONFLICT DO NOTHING;
+UPDATE Firmen SET LfdNr = 1, IDNiederlassung = 20001, MitgliedstypID = 1, Name = COALESCE(Name, Firma), IDMitgliederkategorie = 301,
+    IDGasMitgliederkategorie = 302 WHERE ID = 32001;
+
+INSERT INTO Abnahmestelle (IDAbnahmestelle, IDFirma, ASTyp, IDAsstatus, Stromstatus, Bemerkung, MarktId) VALUES
+    (32201, 32001, 'G', 2, NULL, 'Sudhaus', '50832001201'), (32202, 32001, 'G', 1, NULL, 'Lager Hafen', '50832001202')
+ON CONFLICT DO NOTHING;
+INSERT INTO AbnahmestelleGas (IDAbnahmestelle, RLM, Anlagennummer, Daten) VALUES
+    (32201, true, 'DE0008765400000000000000000032201', '{"Name":"Brauerei Hopfengold GmbH","Strasse":"Braugasse","Hausnr":"7","PLZ":"28199","Ort":"Bremen","JahresverbrauchInKwh":850000}'),
+    (32202, false, 'DE0008765400000000000000000032202', '{"Name":"Brauerei Hopfengold GmbH","Strasse":"Hafenkante","Hausnr":"2","PLZ":"28217","Ort":"Bremen","JahresverbrauchInKwh":42000}')
+ON CONFLICT DO NOTHING;
+
+-- The controls joined for issue 34, shown by the data-protection workflow in every state (see 30-strom-gas.sql).
+INSERT INTO DSGVO_Formularelement (Formular_ID, ElementName, ParentName, Content_ID)
+SELECT 20002, n, 'flowLayoutPanelAS', 0
+FROM unnest(ARRAY['btnSuchen', 'btnAktualisieren', 'btnZusatzdaten', 'btnBericht', 'btnSync', 'btnZaehlerFinden', 'btn_Export',
+    'btnNegativListe', 'btnSDaten_AM', 'btnConfigFragebogen', 'btnCalcHochrechnen_And_Day', 'btnNKeinZaehlerwerte_AM',
+    'btnAuswahlZuruecksetzen', 'btnKundenkarte', 'btnSpeichernSchliessen', 'Spot_Hot', 'btnAdressdatenFuellen', 'btnDuplikatspruefung',
+    'btnMehrereAbnahmestellen']) AS n
+WHERE NOT EXISTS (SELECT 1 FROM DSGVO_Formularelement e WHERE e.Formular_ID = 20002 AND e.ElementName = n);
+
+-- The contract partner of a delivery point (015 VertragspartnerRepository: tB_Zusatzadressen_Vertragsparter by point
+-- and product 1 electricity / 2 gas), read when frmGasAS opens frmVertragspartner.
+CREATE TABLE IF NOT EXISTS tB_Zusatzadressen_Vertragsparter (ID serial PRIMARY KEY);
+ALTER TABLE tB_Zusatzadressen_Vertragsparter ADD COLUMN IF NOT EXISTS ProduktID integer, ADD COLUMN IF NOT EXISTS IDAbnahmestelle bigint,
+    ADD COLUMN IF NOT EXISTS PLZ text, ADD COLUMN IF NOT EXISTS Ort text, ADD COLUMN IF NOT EXISTS Strasse text, ADD COLUMN IF NOT EXISTS Hausnr text,
+    ADD COLUMN IF NOT EXISTS Vorname text, ADD COLUMN IF NOT EXISTS Nachname text, ADD COLUMN IF NOT EXISTS Anrede integer,
+    ADD COLUMN IF NOT EXISTS Firma text, ADD COLUMN IF NOT EXISTS Adress_Zussatz text, ADD COLUMN IF NOT EXISTS Titel text,
+    ADD COLUMN IF NOT EXISTS Erstelldatum timestamp DEFAULT now();
+INSERT INTO tB_Zusatzadressen_Vertragsparter (ID, ProduktID, IDAbnahmestelle, PLZ, Ort, Strasse, Hausnr, Vorname, Nachname, Anrede, Firma)
+VALUES (32201, 2, 32201, '28199', 'Bremen', 'Braugasse', '7', 'Hanna', 'Malz', 1, 'Brauerei Hopfengold GmbH') ON CONFLICT DO NOTHING;
