@@ -78,6 +78,7 @@ namespace Verwaltung
         this.InitSubControls();
         this.ucDokumente.ASID = asid;
         this.ucNotizen.ASID = asid;
+        this.preisblattControl.ASID = asid;
         this.lblASID.Text = StringTable.Get(-110112592 ^ -382116640 ^ 274014132) + this.currentAbnahmestelleId;
         // The dataset is fetched by AS ID, a second row value and the member's customer type. All
         // lookup tables used by FillComboBox and cboZahlungsart below come from this dataset, so
