@@ -122,6 +122,30 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void MehrereAbnahmestellen_MarksTheLinkButtonOfAPointWithBusinessPartners()
+        {
+            MitGasAS(gas =>
+            {
+                var verknuepfung = Field<Button>(gas, "btnVerknuepfung");
+                Field<Button>(gas, "btnMehrereAbnahmestellen").PerformClick();
+                Assert.Equal(System.Drawing.Color.LightGreen, verknuepfung.BackColor);
+            });
+        }
+
+        [Fact]
+        public void Marktlokation_TurnsGreenForAValidIdOnly()
+        {
+            MitGasAS(gas =>
+            {
+                var feld = Field<TextBox>(gas, "txtMarktlokationsID");
+                feld.Text = "50832001205";
+                Assert.Equal(System.Drawing.Color.GreenYellow, feld.BackColor);
+                feld.Text = "50832001201";
+                Assert.Equal(System.Drawing.Color.FromArgb(255, 255, 224, 192), feld.BackColor);
+            });
+        }
+
+        [Fact]
         public void Hochrechnen_ProjectsConsumptionAndCostsOfTheBillingPeriodToAYear()
         {
             MitGasAS(gas =>

@@ -48,3 +48,8 @@ INSERT INTO tblVariablenWert (VariableID, GueltigAb, GueltigBis, WertJson)
 SELECT VariableID, '2020-01-01', '2099-12-31', CASE Name WHEN 'max_abschlagspreis' THEN '{"Typ":2,"Wert":10}' ELSE '{"Typ":2,"Wert":5}' END
 FROM tblVariable WHERE Name IN ('max_abschlagspreis', 'max_abschlagspreis_premium')
     AND NOT EXISTS (SELECT 1 FROM tblVariablenWert w WHERE w.VariableID = tblVariable.VariableID);
+
+-- A business partner assigned to the first gas point (tblGeschaeftspartnerZuAbnahmestelle of 20-kunden.sql, product 2),
+-- which frmGasAS's link button shows.
+INSERT INTO tblGeschaeftspartnerZuAbnahmestelle (GeschaeftspartnerZuAbnahmestelleID, ASID, ProduktID, GeschaeftspartnerID, GueltigVon)
+VALUES (32201, 32201, 2, 60001, '2025-01-01') ON CONFLICT DO NOTHING;
