@@ -29,30 +29,42 @@ namespace Lanneno.Tests
 
         /// <summary>
         /// Opens the customer file of customer 32001 and its gas editor by the gas button, runs the test on the editor
-        /// and closes every window it opened. The editor's Load stops at the hidden cell names of Bearbeiten (error
-        /// report), after the list is read.
+        /// and closes every window it opened. The editor's Load stops at the hidden cell names of Bearbeiten after the
+        /// list is read; the exceptions of the windows' Load go to the handler the program installs for them.
         /// </summary>
         private static void MitGasAS(Action<frmGasAS> test)
         {
-            using (var firma = new frmFirma())
+            var fehler = new System.Collections.Generic.List<Exception>();
+            System.Threading.ThreadExceptionEventHandler merken = (sender, e) => fehler.Add(e.Exception);
+            Application.ThreadException += merken;
+            try
             {
-                firma.InitForm("32001", 0, 0);
-                ClosingMessageBoxes(firma.Show);
-                ClosingMessageBoxes(Field<Button>(firma, "AZNXbv5PjE").PerformClick);
-                var gas = Application.OpenForms.OfType<frmGasAS>().Single();
-                try
+                using (var firma = new frmFirma())
                 {
-                    test(gas);
-                }
-                finally
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form != firma).ToList())
+                    firma.InitForm("32001", 0, 0);
+                    ClosingMessageBoxes(firma.Show);
+                    fehler.Clear();
+                    ClosingMessageBoxes(Field<Button>(firma, "AZNXbv5PjE").PerformClick);
+                    var gas = Application.OpenForms.OfType<frmGasAS>().Single();
+                    try
                     {
-                        form.Close();
+                        Assert.Contains(fehler, f => f.StackTrace.Contains("frmGasAS.Bearbeiten"));
+                        test(gas);
                     }
-                    // The form detaches its handler of the global partner event only in its finalizer.
-                    typeof(frmGasAS).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(gas, null);
+                    finally
+                    {
+                        foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form != firma).ToList())
+                        {
+                            form.Close();
+                        }
+                        // The form detaches its handler of the global partner event only in its finalizer.
+                        typeof(frmGasAS).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(gas, null);
+                    }
                 }
+            }
+            finally
+            {
+                Application.ThreadException -= merken;
             }
         }
 
