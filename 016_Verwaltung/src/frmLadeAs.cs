@@ -183,6 +183,12 @@ public partial class frmLadeAs : Form
         _gesperrteAbnahmestellen = gesperrteAbnahmestellen;
         _idFirma = idFirma;
         _objFirma = objForm;
+        // The customer file's contact data are taken over when it is closed and when its phone, fax and e-mail boxes are left.
+        _objFirma.FormClosed += CompanyData_Close;
+        _objFirma.FaxNrControl.Leave += Fax_Changed;
+        _objFirma.TelefonNr3Control.Leave += TelefonAnsprech_Changed;
+        _objFirma.TelefonNr1Control.Leave += Tel_KD_Changed;
+        _objFirma.EmailLannenoEmailTextbox.Leave += VPI_KundenBetreuer_Closed;
 
         // Only German firm addresses ("DE") can download the supplier directory for the firm.
         btnDownloadLieferantenverzeichnis_Firma.Enabled = _objFirma.AdresseControl.Adresse.LKZ == "DE";

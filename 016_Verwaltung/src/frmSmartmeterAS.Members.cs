@@ -465,6 +465,119 @@ namespace Verwaltung
         {
             YMPPa74EDF();
             LadeUmbauzeit();
+            VertragsdatenLaden();
+        }
+
+        /// <summary>
+        /// The contract data of the loaded point (smvertraglieferstelle, the row DoSave writes) into the fields the save
+        /// reads and the list row does not fill, each in the form the save reads it back, so a save of an unchanged point
+        /// writes back what it read (an empty date stays empty instead of today).
+        /// </summary>
+        private void VertragsdatenLaden()
+        {
+            System.Data.DataTable tabelle = lanneno.SQL.SqlAccessor.GetTable(string.Format(System.Globalization.CultureInfo.InvariantCulture, "SELECT * FROM smvertraglieferstelle WHERE \"EAW_ID\" = {0}", lanneno.Extensions.StringExtensions.ToLong(iEAW_ID)));
+            if (tabelle.Rows.Count == 0)
+            {
+                return;
+            }
+            System.Data.DataRow vertrag = tabelle.Rows[0];
+            _abstellungen clsOB = new _abstellungen();
+            System.Func<string, string> text = spalte => clsOB.EmNq(vertrag[spalte]);
+            System.Func<string, System.DateTime?> datum = spalte => lanneno.Extensions.ObjectExtensions.ToDateTimeNullableAware(vertrag[spalte]);
+            System.Func<string, long?> zahl = spalte => lanneno.Extensions.ObjectExtensions.ToLongNullableAware(vertrag[spalte]);
+            txtBenutzerAS.Text = text("EAW_ICreds_User_ID");
+            txtKennworrt.Text = text("EAW_ICreds_DefaultHttpPassword");
+            txtCurriculumVitea.Text = text("EAW_CurriculumVitae");
+            txtStockwerk.Text = text("EAW_IAdresse_Stockwerk");
+            txtAdresszeile1.Text = text("COLUMN_PLACEHOLDER_1");
+            txtAdresszeile2.Text = text("COLUMN_PLACEHOLDER_2");
+            txtOrtsteil.Text = text("EAW_IAdresse_Ortsteil");
+            txtStaat.Text = text("EAW_IAdresse_Staat");
+            txtLandesvorwahlTEL.Text = text("EAW_ITelefon_LandesvorwahlText");
+            txtTel.LandesvorwahlID = zahl("EAW_ITelefon_LandesvorwahlID");
+            txtTel.Number = text("EAW_ITelefon_Nummer");
+            txtFAX.LandesvorwahlID = zahl("EAW_IFax_LandesvorwahlID");
+            txtFAX.Number = text("EAW_IFax_Nummer");
+            txtHandy.LandesvorwahlID = zahl("EAW_IMobil_LandesvorwahlID");
+            txtHandy.Number = text("EAW_IMobil_Nummer");
+            txtEMAILFirma.Text = text("EAW_IEMail_Firma");
+            txtEMailPerson.Text = text("EAW_IEMail_Person");
+            txtMPANNummer.Text = text("EAW_ChangableCredentials_MPANNumber");
+            txtGasMarktlokationNR.Text = text("EAW_GasMarktlokationsnummer");
+            txtMSB.Text = text("EAW_MSB");
+            txtMSBVorjahr.Text = text("EAW_MSBVorjahr");
+            txtMesspreisVorjahr.Text = text("EAW_MesspreisVorjahr");
+            txtNetzentgeltVorjahr.Text = text("EAW_NetzentgeltVorjahr");
+            txtZusatzwert.Text = text("COLUMN_PLACEHOLDER_6");
+            txtDatenuebertragungWP.Text = text("EAW_DatenuebertragungWP");
+            txtDatenuebertragungWPVorjahr.Text = text("EAW_DatenuebertragungWPVorjahr");
+            txtErstanmeldungssperre.Text = datum("EAW_Erstanmeldungssperre")?.ToShortDateString() ?? "";
+            txtPhotovoltaikanlagegeplantLeistung.Text = clsOB.MoneyToAddZeroKommaAndMaxLength(vertrag["EAW_PVEEGLEISTUNG"]);
+            txtBHKWgeplantLeistung.Text = clsOB.MoneyToAddZeroKommaAndMaxLength(vertrag["EAW_WPLEISTUNG"]);
+            txtaktuelleKWHPA.Text = clsOB.MoneyToAddZeroKommaAndMaxLength(vertrag["EAW_UMSTELLUNGMESSTECHNIK2025"]);
+            txtMasterIDAusgezogenerKunde.Text = text("EAW_MASTERID_AUSGEZOGENER_KUNDE");
+            ((Control)cboRechnungsempfaenger).Text = text("EAW_Rechnungsempfaenger");
+            dtpBeleg.Text = text("EAW_BELEGNUMMER_KUNDE");
+            dtpBelegMesstechnik.Text = text("EAW_BELEGNUMMER_MESSTECHNIK");
+            dtpVeraequendeLieferungVom.NullableValue = datum("EAW_Vertragsbeginn");
+            dtpVeraequendeLieferungBis.NullableValue = datum("EAW_Vertragsende");
+            dtpBeendingungsdatum.NullableValue = datum("EAW_Beendingungsdatum");
+            dtVertragsbeginn.NullableValue = datum("EAW_Vertragsbeginn_NEWOK");
+            dtpAltlieferantLaufzeitende.NullableValue = datum("EAW_ALTLIEFERANT_LAUFZEITENDE");
+            dtpUmbaudatum.NullableValue = datum("EAW_MESSTBAUSTATT2025_DATUM");
+            chkAenderungAutomatischBeauftragen.Checked = clsOB.ToBoolean(vertrag["EAW_AenderungAutomatischBeauftragen"]);
+            chkSonderVertragVorhanden.Checked = clsOB.ToBoolean(vertrag["EAW_SondervertragVorhanden"]);
+            chkBriefkuvertversand.Checked = clsOB.ToBoolean(vertrag["EAW_Briefkuvertversand"]);
+            chkMMSCH.Checked = clsOB.ToBoolean(vertrag["EAW_MMSCHGEPLANT"]);
+            chkUmbau2025.Activated = clsOB.ToBoolean(vertrag["EAW_MESSTBAUSTATT2025"]);
+            WertWaehlen(cboSmartURI, vertrag["EAW_ChangeableCredentials"]);
+            WertWaehlen(cboLand, vertrag["EAW_IAdresse_LKZ"]);
+            WertWaehlen(cboChangableCredentialsMSB, vertrag["EAW_ChangableCredentials_MSB_Id"]);
+            WertWaehlen(cboZusatzauswahl, vertrag["COLUMN_PLACEHOLDER_7"]);
+            WertWaehlen(cboSonderkundenart, vertrag["EAW_SonderkundenartId"]);
+            WertWaehlen(cboPhotovoltaikDrehstromwechselstrom, vertrag["EAW_PVEEGTYP"]);
+            WertWaehlen(cboPhotovoltaikEigenverbrauch, vertrag["EAW_PVEEGETYP"]);
+            WertWaehlen(cboBilanzierungsart, vertrag["EAW_Bilanzierungsart"]);
+            WertWaehlen(cboAktMessstellenbetreiber, vertrag["EAW_MessdienstleisterVorjahr"]);
+            WertWaehlen(cboAnschlussEbene, vertrag["EAW_AnschlussEbeneTitelId"]);
+            WertWaehlen(cboZaehlerEbene, vertrag["EAW_ZaehlerEbeneTitelId"]);
+            WertWaehlen(cboNetzbetreiber_WP, vertrag["COLUMN_PLACEHOLDER_4"]);
+            WertWaehlen(cboAltlieferant, vertrag["COLUMN_PLACEHOLDER_5"]);
+        }
+
+        /// <summary>
+        /// Selects the stored value in a box whose list the code fills only from hidden look-ups: a value the list does not
+        /// hold becomes an entry of its own, so the box shows it and its SelectedValue gives it back; no value selects none.
+        /// </summary>
+        private static void WertWaehlen(ComboBox box, object wert)
+        {
+            if (wert == null || wert == System.DBNull.Value)
+            {
+                box.SelectedIndex = -1;
+                return;
+            }
+            System.Collections.Generic.List<object> werte = box.DataSource as System.Collections.Generic.List<object> ?? new System.Collections.Generic.List<object>();
+            if (!werte.Contains(wert))
+            {
+                werte.Add(wert);
+                box.DataSource = null;
+                box.DataSource = werte;
+            }
+            box.SelectedItem = wert;
+        }
+
+        private static void WertWaehlen(RadDropDownList liste, object wert)
+        {
+            if (wert == null || wert == System.DBNull.Value)
+            {
+                liste.SelectedIndex = -1;
+                return;
+            }
+            if (!System.Linq.Enumerable.Any(liste.Items, item => Equals(item.Value, wert)))
+            {
+                liste.Items.Add(new RadListDataItem(System.Convert.ToString(wert), wert));
+            }
+            liste.SelectedValue = wert;
         }
 
         /// <summary>
