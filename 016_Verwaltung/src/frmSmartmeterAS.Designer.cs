@@ -1475,8 +1475,9 @@ namespace Verwaltung
             liefervertrag_von = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
             liefervertrag_von.Name = "liefervertrag_von";
             pnlSteuerelemente.Controls.Add(liefervertrag_von);
-            // The buttons the given handlers serve (no designer part created them), named after their handler, or after the
-            // window they open where the handler's name is obfuscated or a method's (Save, ShowAddress, ShowPaketDialog).
+            // The buttons the given handlers serve (no designer part created them), named after their handler (with btn before
+            // the handlers named like methods: Save, ShowAddress, ShowPaketDialog), or after the window they open where the
+            // handler's name is obfuscated (btnStromAS, btnMassenimportStromAS).
             btnAltlieferantLeeren = new Button();
             btnAltlieferantLeeren.Name = "btnAltlieferantLeeren";
             btnAltlieferantLeeren.Text = "btnAltlieferantLeeren";
@@ -1628,6 +1629,8 @@ namespace Verwaltung
             txtMarktlokationsID.TextChanged += MarktlokationsID_TextChanged;
             uYnq82utL9.TextChanged += MarktlokationsID_TextChanged;
             Ux2SfdPE9B.TextChanged += txtZaehlpunkt_TextChanged;
+            // The obfuscated buttons (created as buttons) whose handlers disable them while they open their window, and the one
+            // shown while a point is edited, whose handler leaves editing.
             HexL2BG67p.Click += XTcP8bunfm;
             jU6Vs5691X.Click += btnBAST_Click;
             xqxq9YxmIl.Click += btnGestasMeldenHausmeister_Click;
