@@ -99,7 +99,7 @@ namespace Lanneno.Tests
         private static DataRow Vertrag(long punkt) => SqlAccessor.GetTable("SELECT * FROM smvertraglieferstelle WHERE \"EAW_ID\" = " + punkt).Rows[0];
 
         private static readonly string[] UnveraenderteSpalten = { "EAW_Vertragsbeginn", "EAW_Vertragsende", "EAW_Beendingungsdatum", "EAW_Vertragsbeginn_NEWOK",
-            "EAW_ALTLIEFERANT_LAUFZEITENDE", "EAW_MESSTBAUSTATT2025_DATUM", "EAW_BELEGNUMMER_KUNDE", "EAW_BELEGNUMMER_MESSTECHNIK", "EAW_IAdresse_LKZ", "EAW_Bilanzierungsart" };
+            "EAW_ALTLIEFERANT_LAUFZEITENDE", "EAW_MESSTBAUSTATT2025_DATUM", "EAW_Erstanmeldungssperre", "EAW_BELEGNUMMER_KUNDE", "EAW_BELEGNUMMER_MESSTECHNIK", "EAW_IAdresse_LKZ", "EAW_Bilanzierungsart" };
 
         [Fact]
         public void Speichern_DieGeaenderteBemerkungUndDerVerbrauchWerdenGespeichert()

@@ -511,7 +511,8 @@ namespace Verwaltung
             txtZusatzwert.Text = text("COLUMN_PLACEHOLDER_6");
             txtDatenuebertragungWP.Text = text("EAW_DatenuebertragungWP");
             txtDatenuebertragungWPVorjahr.Text = text("EAW_DatenuebertragungWPVorjahr");
-            txtErstanmeldungssperre.Text = datum("EAW_Erstanmeldungssperre")?.ToShortDateString() ?? "";
+            // A text box the save reads as a date: written the way any culture and the database read it back.
+            txtErstanmeldungssperre.Text = datum("EAW_Erstanmeldungssperre")?.ToString("yyyy-MM-dd") ?? "";
             txtPhotovoltaikanlagegeplantLeistung.Text = clsOB.MoneyToAddZeroKommaAndMaxLength(vertrag["EAW_PVEEGLEISTUNG"]);
             txtBHKWgeplantLeistung.Text = clsOB.MoneyToAddZeroKommaAndMaxLength(vertrag["EAW_WPLEISTUNG"]);
             txtaktuelleKWHPA.Text = clsOB.MoneyToAddZeroKommaAndMaxLength(vertrag["EAW_UMSTELLUNGMESSTECHNIK2025"]);

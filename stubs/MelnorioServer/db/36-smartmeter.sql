@@ -14,9 +14,9 @@ INSERT INTO smvertraglieferstelle ("EAW_ID", "EAW_IAdresse_Strasse", "EAW_IAdres
     "EAW_JAHRESVERBRAUCH", "EAW_JAHRESVERBRAUCHHT", "EAW_JAHRESVERBRAUCHNT", "EAW_DIREKTMESSUNG", "EAW_WANDLERMESSUNG", "EAW_PVEEGVORHANDEN",
     "EAW_BEMERKUNG", "EAW_Bilanzierungsart", "EAW_Vertragsbeginn", "EAW_Vertragsende", "EAW_Beendingungsdatum", "EAW_Vertragsbeginn_NEWOK",
     "EAW_ALTLIEFERANT_LAUFZEITENDE", "EAW_MESSTBAUSTATT2025_DATUM", "EAW_BELEGNUMMER_KUNDE", "EAW_BELEGNUMMER_MESSTECHNIK", "EAW_MSB",
-    "EAW_IEMail_Firma") VALUES
+    "EAW_IEMail_Firma", "EAW_Erstanmeldungssperre") VALUES
     (5030012, 'Zollweg', 'Bremen', '28195', 'DE', '12000', '9000', '3000', 0, 1, 0, 'Waschstraße', '2', '2025-01-01', '2027-12-31',
-     '2027-09-30', '2025-02-01', '2024-12-31', '2025-03-15', 'BK-30012', 'BM-30012', 'Messstelle Nord', 'wasch@lademann.example')
+     '2027-09-30', '2025-02-01', '2024-12-31', '2025-03-15', 'BK-30012', 'BM-30012', 'Messstelle Nord', 'wasch@lademann.example', '2025-06-30')
     ON CONFLICT DO NOTHING;
 
 -- The market and metering locations the save's duplicate check reads for a smart-meter point (015
