@@ -1477,7 +1477,8 @@ namespace Verwaltung
             pnlSteuerelemente.Controls.Add(liefervertrag_von);
             // The buttons the given handlers serve (no designer part created them), named after their handler (with btn before
             // the handlers named like methods: Save, ShowAddress, ShowPaketDialog), or after the window they open where the
-            // handler's name is obfuscated (btnStromAS, btnMassenimportStromAS).
+            // handler's name is obfuscated (btnStromAS, btnMassenimportStromAS) or a prefix of unknown meaning
+            // (btnModifiedDateUpdate: takes the point's stored state as the one the save compares with).
             btnAltlieferantLeeren = new Button();
             btnAltlieferantLeeren.Name = "btnAltlieferantLeeren";
             btnAltlieferantLeeren.Text = "btnAltlieferantLeeren";
@@ -1608,6 +1609,11 @@ namespace Verwaltung
             btnMassenimportStromAS.Text = "btnMassenimportStromAS";
             pnlSteuerelemente.Controls.Add(btnMassenimportStromAS);
             btnMassenimportStromAS.Click += OhnP4LKwaP;
+            btnModifiedDateUpdate = new Button();
+            btnModifiedDateUpdate.Name = "btnModifiedDateUpdate";
+            btnModifiedDateUpdate.Text = "btnModifiedDateUpdate";
+            pnlSteuerelemente.Controls.Add(btnModifiedDateUpdate);
+            btnModifiedDateUpdate.Click += mBModifiedDateUpdate;
             // The given handlers of controls that exist: the consumption boxes total HT and NT when left and take digits only,
             // the calendar writes its picked day into the date box chosen before and hides when left, the post code is checked
             // and the town resolved, the form's tabs are drawn by the form (constructor: OwnerDrawFixed).
@@ -1648,7 +1654,6 @@ namespace Verwaltung
             chkPhotovoltaikanlagegeplant.CheckedChanged += chkPhotovoltaikanlagegeplant_CheckedChanged;
             chkPhotovoltaikanlageVorhanden.CheckedChanged += chkPhotovoltaikanlageVorhanden_CheckedChanged;
             chkKeinEnergiereport.MouseHover += chkKeinEnergiereort_CheckedBoxToolTip;
-            Activated += mBModifiedDateUpdate;
             FormClosed += frmSmartmeterAS_FormClosed;
             Controls.Add(pnlSteuerelemente);
             Name = "frmSmartmeterAS";
@@ -1955,6 +1960,7 @@ namespace Verwaltung
         private Button btnShowPaketDialog;
         private Button btnStromAS;
         private Button btnMassenimportStromAS;
+        private Button btnModifiedDateUpdate;
         private FlowLayoutPanel pnlSteuerelemente;
     }
 }

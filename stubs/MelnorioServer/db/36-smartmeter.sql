@@ -62,7 +62,8 @@ INSERT INTO DSGVO_Formularelement (Formular_ID, ElementName, ParentName, Content
 (30001, 'SucheNachBegriff', 'pnlSteuerelemente', 0), (30001, 'SucheNachKunde', 'pnlSteuerelemente', 0),
 (30001, 'SucheNachMalo', 'pnlSteuerelemente', 0), (30001, 'btnSave', 'pnlSteuerelemente', 0),
 (30001, 'btnShowAddress', 'pnlSteuerelemente', 0), (30001, 'btnShowPaketDialog', 'pnlSteuerelemente', 0),
-(30001, 'btnStromAS', 'pnlSteuerelemente', 0), (30001, 'btnMassenimportStromAS', 'pnlSteuerelemente', 0);
+(30001, 'btnStromAS', 'pnlSteuerelemente', 0), (30001, 'btnMassenimportStromAS', 'pnlSteuerelemente', 0),
+(30001, 'btnModifiedDateUpdate', 'pnlSteuerelemente', 0);
 
 -- The contract partner of a delivery point (015 VertragspartnerRepository: read by point and product, written with the
 -- columns its INSERT names), which the editor's contract-partner window loads; none seeded.
