@@ -27,14 +27,8 @@ FROM unnest(ARRAY['btnSuchen', 'btnAktualisieren', 'btnZusatzdaten', 'btnBericht
     'btnMehrereAbnahmestellen']) AS n
 WHERE NOT EXISTS (SELECT 1 FROM DSGVO_Formularelement e WHERE e.Formular_ID = 20002 AND e.ElementName = n);
 
--- The contract partner of a delivery point (015 VertragspartnerRepository: tB_Zusatzadressen_Vertragsparter by point
--- and product 1 electricity / 2 gas), read when frmGasAS opens frmVertragspartner.
-CREATE TABLE IF NOT EXISTS tB_Zusatzadressen_Vertragsparter (ID serial PRIMARY KEY);
-ALTER TABLE tB_Zusatzadressen_Vertragsparter ADD COLUMN IF NOT EXISTS ProduktID integer, ADD COLUMN IF NOT EXISTS IDAbnahmestelle bigint,
-    ADD COLUMN IF NOT EXISTS PLZ text, ADD COLUMN IF NOT EXISTS Ort text, ADD COLUMN IF NOT EXISTS Strasse text, ADD COLUMN IF NOT EXISTS Hausnr text,
-    ADD COLUMN IF NOT EXISTS Vorname text, ADD COLUMN IF NOT EXISTS Nachname text, ADD COLUMN IF NOT EXISTS Anrede integer,
-    ADD COLUMN IF NOT EXISTS Firma text, ADD COLUMN IF NOT EXISTS Adress_Zussatz text, ADD COLUMN IF NOT EXISTS Titel text,
-    ADD COLUMN IF NOT EXISTS Erstelldatum timestamp DEFAULT now();
+-- The contract partner of gas point 32201 (tB_Zusatzadressen_Vertragsparter, 01-schema.sql), read when frmGasAS opens
+-- frmVertragspartner.
 INSERT INTO tB_Zusatzadressen_Vertragsparter (ID, ProduktID, IDAbnahmestelle, PLZ, Ort, Strasse, Hausnr, Vorname, Nachname, Anrede, Firma)
 VALUES (32201, 2, 32201, '28199', 'Bremen', 'Braugasse', '7', 'Hanna', 'Malz', 1, 'Brauerei Hopfengold GmbH') ON CONFLICT DO NOTHING;
 
