@@ -42,6 +42,8 @@ public static class TSqlRewriter
     private static readonly Regex OdbcDate = new(@"\{\s*(d|ts)\s*('[^']*')\s*\}", RegexOptions.IgnoreCase);
     // A query given as the table and its condition only (015 InteressentAkquiseRepository: " T WITH (NOLOCK) WHERE …").
     private static readonly Regex TableOnly = new(@"^\s*(?=\[?[A-Za-z_]\w*\]?\s+(?:WITH\s*\(\s*NOLOCK\s*\)|WHERE\b))(?!(?:SELECT|UPDATE|DELETE|INSERT|WITH)\b)", RegexOptions.IgnoreCase);
+    // T-SQL's DELETE without FROM (015 InsolvenzRepository.Delete: "DELETE RA_Insolvenz WHERE ID = …").
+    private static readonly Regex DeleteWithoutFrom = new(@"^(\s*DELETE\s+)(?!FROM\b)(?=\[?[A-Za-z_]\w*\]?\s+WHERE\b)", RegexOptions.IgnoreCase);
     // "SELECT * FROM t WHERE … GROUP BY c HAVING …", valid in neither dialect (015 RollenZuweisungRepository,
     // ErweiterteSucheRepository): the rows of the groups that pass HAVING.
     private static readonly Regex StarGroupBy = new(@"^\s*SELECT\s+\*\s+FROM\s+(\w+)\s+WHERE\s+(.+?)\s+GROUP\s+BY\s+(\w+)\s+HAVING\s+(.+?)\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
@@ -67,6 +69,7 @@ public static class TSqlRewriter
         sql = OdbcDate.Replace(sql, m => "CAST(" + m.Groups[2].Value + (m.Groups[1].Value.Length == 1 ? " AS date)" : " AS timestamp)"));
 
         sql = TableOnly.Replace(sql, "SELECT * FROM ", 1);
+        sql = DeleteWithoutFrom.Replace(sql, "$1FROM ", 1);
         sql = BareProcedure.Replace(sql, m => "EXEC " + m.Groups[1].Value + m.Groups[2].Value);
         sql = StarGroupBy.Replace(sql, "SELECT * FROM $1 WHERE $2 AND $3 IN (SELECT $3 FROM $1 WHERE $2 GROUP BY $3 HAVING $4)");
 
