@@ -71,16 +71,21 @@ namespace Lanneno.Tests
             using (var firma = new frmFirma())
             {
                 firma.InitForm("20001", 0, 0);
-                firma.GetType().GetMethod("btnChangeStromAS_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(firma, new object[] { "20102", 1 });
+                // The customer file is shown (its Load stops at SetFirmennameMaxLength, README) and its button clicked.
+                System.Threading.ThreadExceptionEventHandler beimLaden = (sender, e) => { };
+                Application.ThreadException += beimLaden;
+                firma.Show();
+                Application.ThreadException -= beimLaden;
+                ((Button)firma.Controls.Find("btnChangeStromAS", true)[0]).PerformClick();
                 var strom = (frmStromAS)LANNENO.UI.Winforms.Manager.MdiManager.IsFormAlreadyOpen(typeof(frmStromAS));
                 try
                 {
                     Click(strom, "frmStromAS_Shown");
+                    var liste = Field<Telerik.WinControls.UI.RadGridView>(strom, "u74njyDtu4");
+                    System.Linq.Enumerable.Single(liste.Rows, row => Convert.ToInt64(row.Cells["IDAbnahmestelle"].Value) == 20102).IsCurrent = true;
                     Assert.Equal("Am Markt", strom.txtStrasse.Text);
                     Assert.Equal(9500m, strom.txtVerbrauch.NullableValue);
 
-                    var liste = Field<Telerik.WinControls.UI.RadGridView>(strom, "u74njyDtu4");
                     liste.Rows[1].IsCurrent = true;
                     liste.Rows[0].IsCurrent = true;
                     Assert.Equal("Kornweg", strom.txtStrasse.Text);

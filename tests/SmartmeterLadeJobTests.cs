@@ -43,7 +43,12 @@ namespace Lanneno.Tests
             {
                 firma.InitForm("30001", 0, 0);
                 firma.LoadFirma();
-                typeof(frmFirma).GetMethod("btnChangeHW_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(firma, new object[] { "", 1 });
+                // The customer file is shown (its Load stops at SetFirmennameMaxLength, README) and its button clicked.
+                System.Threading.ThreadExceptionEventHandler beimLaden = (sender, e) => { };
+                Application.ThreadException += beimLaden;
+                firma.Show();
+                Application.ThreadException -= beimLaden;
+                ((Button)firma.Controls.Find("Ax7XO28J2r", true)[0]).PerformClick();
                 using (var form = Application.OpenForms.OfType<frmSmartmeterAS>().Single())
                 {
                     var liste = Feld<RadGridView>(form, "PqrLpQEZgB");

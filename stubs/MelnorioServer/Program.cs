@@ -139,6 +139,7 @@ app.MapKooperation();
 app.MapKontakte();
 app.MapSession();
 app.MapBenutzer();
+app.MapFirmaHandler();
 app.Run();
 
 record ZuordnungsRequest(IEnumerable<long> ZuweisendeIDs, int SonderkonditionID, int ProduktID);

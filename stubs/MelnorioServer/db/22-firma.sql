@@ -9,24 +9,21 @@ INSERT INTO DSGVO_FormularElement (Formular_ID, ElementName, ParentName) SELECT 
     'btnKonto', 'btnAdressePruefen', 'btnFillAddress', 'btnAnsprechpartnerNeu', 'btnDuplikatssuche', 'SpaTypSpeichern',
     'InternetOeffnen', 'btnInsolvenzen', 'lnkVerknuepfung1', 'lnkVerknuepfung2', 'lnkVerknuepfung3', 'chkWF']) AS n;
 
--- A customer to open from the search.
-INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, Mitgliedsnr, IDStatus, Strasse, Hausnr, PLZ, Ort, LKZ, Email, VPID,
-    IDMandant, Erstelldatum, IDKundenTyp, WIEDERVORDATUM, LETZTERANRUF) VALUES
-    (32001, 'Schreinerei Holzwurm GmbH', '4213200100', 1, 32001, 1, 'Sägeweg', '7', '28217', 'Bremen', 'DE', 'holzwurm@example.org',
-     'VP100', 1, '2024-02-01', 1, '2026-01-05', '2025-12-01'),
-    (32002, 'Fischhandel Möwe KG', '4213200200', 1, 32002, 1, 'Kaje', '2', '27572', 'Bremerhaven', 'DE', NULL, 'VP200', 1,
-     '2024-05-10', 1, '2026-01-05', '2025-12-01');
+-- The opt-in a customer carries (CALLCENTEROPTINTELEFON, 0 "keine Angabe"): the customer file's opt-in check
+-- (cboOptin_SelectedIndexChanged, joined now) reads the chosen entry while LoadFirma fills the list, and a customer without
+-- one would leave none chosen.
+ALTER TABLE Firmen ALTER COLUMN IDOptin SET DEFAULT 0;
+UPDATE Firmen SET IDOptin = 0 WHERE IDOptin IS NULL;
 
--- The customer's history (btnHistorie → frmHistorie.InitForm(customer ID): dvw_Historie rows whose VMA_FIRMA starts
--- with it; 75-werkzeuge.sql holds the table).
-INSERT INTO tblVorgangshistorie (ID, ID_Position, L_JAHR, VMA_FIRMA, ER_NACHNAME, VP_ART, VP_STATUS, TAB_NAME, HI_TEXT, AF_ANZ, GM,
-    WD_DATUM, INSERT_DATE) VALUES
-    (32001, '32001', '2026', '32001', 'Admin', '75002', 'erledigt', 'Firmen', 'Anschrift auf Sägeweg 7 geändert', 1, 'N',
-     '2026-03-02 09:30', '2026-03-02 09:30'),
-    (32002, '32001', '2026', '32001', 'Muster', '75001', 'offen', 'tblVertrag', 'Vertrag zum 01.07.2026 angefragt', 1, 'N',
-     '2026-05-11 14:00', '2026-05-11 14:00'),
-    (32003, '32002', '2026', '32002', 'Muster', '75001', 'erledigt', 'tblVertrag', 'Vertrag verlängert', 1, 'N',
-     '2026-04-01 08:00', '2026-04-01 08:00');
+-- Two customers to open from the search; the sales partner, regional and sales director of the first are the seeded
+-- users' IDs (60-benutzer.sql), as the customer file opens a user window with them; the second has the address of the
+-- business partner 60002 (60-benutzer.sql), which the duplicate search finds.
+INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, Mitgliedsnr, IDStatus, Strasse, Hausnr, PLZ, Ort, LKZ, Email, VPID,
+    IDMandant, Erstelldatum, IDKundenTyp, WIEDERVORDATUM, LETZTERANRUF, KundenkategorieID, RDID, VDID) VALUES
+    (32001, 'Schreinerei Holzwurm GmbH', '4213200100', 1, 32001, 1, 'Sägeweg', '7', '28217', 'Bremen', 'DE', 'holzwurm@example.org',
+     '85003', 1, '2024-02-01', 1, '2026-01-05', '2025-12-01', 1, '85002', '85001'),
+    (32002, 'Fischhandel Möwe KG', '4213200200', 1, 32002, 1, 'Elbchaussee', '7', '22763', 'Hamburg', 'DE', NULL, 'VP200', 1,
+     '2024-05-10', 1, '2026-01-05', '2025-12-01', 1, NULL, NULL);
 
 -- Insolvencies of a customer (btnInsolvenzen → frmInsolvenzÜbersicht; 015 InsolvenzRepository: RA_Insolvenz by
 -- Firma_ID, deleted by ID, and RA_Insolvenzstatus). The entity RAInsolvenz (table tblRA_Insolvenz) reads its rows
@@ -50,6 +47,6 @@ INSERT INTO tblRA_Insolvenz (InsolvenzID, IDFirma, ErstelltVon, Firma, Strasse, 
      true, false, '2026-04-01', '2026-05-15', 12450.80, true, 32002),
     (32002, 32001, 'admin', 'Schreinerei Holzwurm GmbH', 'Sägeweg', '7', '28217', 'Bremen', '40 IN 7/25', 'Amtsgericht Bremen',
      false, true, '2025-02-10', '2025-03-31', 980.00, false, 32003),
-    (32003, 32002, 'admin', 'Fischhandel Möwe KG', 'Kaje', '2', '27572', 'Bremerhaven', '11 IN 55/26', 'Amtsgericht Bremerhaven',
+    (32003, 32002, 'admin', 'Fischhandel Möwe KG', 'Elbchaussee', '7', '22763', 'Hamburg', '11 IN 55/26', 'Amtsgericht Hamburg',
      true, false, '2026-06-01', '2026-07-15', 3100.00, true, 32001);
 SELECT setval(pg_get_serial_sequence('tblRA_Insolvenz', 'insolvenzid'), 32100);
