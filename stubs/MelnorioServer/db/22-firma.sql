@@ -50,3 +50,8 @@ INSERT INTO tblRA_Insolvenz (InsolvenzID, IDFirma, ErstelltVon, Firma, Strasse, 
     (32003, 32002, 'admin', 'Fischhandel Möwe KG', 'Elbchaussee', '7', '22763', 'Hamburg', '11 IN 55/26', 'Amtsgericht Hamburg',
      true, false, '2026-06-01', '2026-07-15', 3100.00, true, 32001);
 SELECT setval(pg_get_serial_sequence('tblRA_Insolvenz', 'insolvenzid'), 32100);
+
+-- The customer file's save of the SPA type (SpaTypSpeichern → 015 SpaTypRepository.UpdateSpaTyp: Firmen.SpaTyp by NKDNr
+-- and the cache ITProCustomerCache by Firmenkundennr), for the contact ID m_KontaktID.
+ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS SpaTyp integer, ADD COLUMN IF NOT EXISTS NKDNr bigint;
+CREATE TABLE IF NOT EXISTS ITProCustomerCache (Firmenkundennr bigint PRIMARY KEY, SpaTypID integer);
