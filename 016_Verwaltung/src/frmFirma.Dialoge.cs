@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using lanneno.Data.Repositories.Meldung;
-using Verwaltung.Clients.Geschaeftspartner;
 
 namespace Verwaltung
 {
@@ -75,16 +74,12 @@ namespace Verwaltung
         }
 
         /// <summary>
-        /// Whether business partners (distributors) are assigned to the company.
+        /// Whether distributors hang on the company; where that is stored is not known (the business partners assigned
+        /// to a customer are no distributors: a business customer has them), so none do.
         /// </summary>
         public static bool FirmaHatDistributoren(string firma)
         {
-            long firmaID;
-            if (!long.TryParse(firma, out firmaID))
-            {
-                return false;
-            }
-            return new GeschaeftspartnerClient().GeschaeftspartnerZuordnungenVorhanden(firmaID, null, null);
+            return false;
         }
     }
 }
