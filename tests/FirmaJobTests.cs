@@ -261,6 +261,32 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void Iban_LeavingTheField_FillsBankCodeAndAccount_AnUnparsableOneIsRefused()
+        {
+            frmFirma firma = OpenFromSearch(32001);
+            try
+            {
+                Control iban = Field<Control>(firma, "txtIBAN");
+                var eingabe = Field<Control>(iban, "valueTextbox");
+                Raise(eingabe, "OnEnter");
+                eingabe.Text = "DE89370400440532013000";
+                Raise(eingabe, "OnLeave");
+                Assert.Equal("37040044", Field<Control>(firma, "txtBLZ").Text);
+                Assert.Equal("0532013000", Field<Control>(firma, "txtKonto").Text);
+
+                Raise(eingabe, "OnEnter");
+                eingabe.Text = "XX12";
+                Assert.Equal(1, Answering("OK", () => Raise(eingabe, "OnLeave")));
+                Assert.Equal("DE89370400440532013000", iban.Text);
+                Assert.Equal("37040044", Field<Control>(firma, "txtBLZ").Text);
+            }
+            finally
+            {
+                CloseAll();
+            }
+        }
+
+        [Fact]
         public void BankdatenLoeschen_ClearsTheBankFieldsOnlyAfterYes()
         {
             frmFirma firma = OpenFromSearch(32001);
