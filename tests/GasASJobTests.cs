@@ -14,7 +14,7 @@ namespace Lanneno.Tests
 {
     /// <summary>
     /// The gas editor (J13 frmGasAS) as the customer file opens it (frmFirma's gas button), and the jobs its buttons
-    /// start for the listed points, against the running stand-in and its seed rows (db/32-gas.sql: customer 32001 with
+    /// start for the listed points, against the running stand-in and its seed rows (db/32-gas.sql: customer 32101 with
     /// the gas points 32201 and 32202).
     /// </summary>
     [Collection("Verwaltung.ServerConnection")]
@@ -28,7 +28,7 @@ namespace Lanneno.Tests
         }
 
         /// <summary>
-        /// Opens the customer file of customer 32001 and its gas editor by the gas button, runs the test on the editor
+        /// Opens the customer file of customer 32101 and its gas editor by the gas button, runs the test on the editor
         /// and closes every window it opened. The editor's Load stops at the hidden cell names of Bearbeiten after the
         /// list is read; the exceptions of the windows' Load go to the handler the program installs for them.
         /// </summary>
@@ -41,7 +41,7 @@ namespace Lanneno.Tests
             {
                 using (var firma = new frmFirma())
                 {
-                    firma.InitForm("32001", 0, 0);
+                    firma.InitForm("32101", 0, 0);
                     ClosingMessageBoxes(firma.Show);
                     fehler.Clear();
                     ClosingMessageBoxes(Field<Button>(firma, "AZNXbv5PjE").PerformClick);

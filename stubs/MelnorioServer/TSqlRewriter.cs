@@ -44,6 +44,8 @@ public static class TSqlRewriter
     private static readonly Regex OdbcDate = new(@"\{\s*(d|ts)\s*('[^']*')\s*\}", RegexOptions.IgnoreCase);
     // A query given as the table and its condition only (015 InteressentAkquiseRepository: " T WITH (NOLOCK) WHERE …").
     private static readonly Regex TableOnly = new(@"^\s*(?=\[?[A-Za-z_]\w*\]?\s+(?:WITH\s*\(\s*NOLOCK\s*\)|WHERE\b))(?!(?:SELECT|UPDATE|DELETE|INSERT|WITH)\b)", RegexOptions.IgnoreCase);
+    // T-SQL's DELETE without FROM (015 InsolvenzRepository.Delete: "DELETE RA_Insolvenz WHERE ID = …").
+    private static readonly Regex DeleteWithoutFrom = new(@"^(\s*DELETE\s+)(?!FROM\b)(?=\[?[A-Za-z_]\w*\]?\s+WHERE\b)", RegexOptions.IgnoreCase);
     // A common table expression (PostgreSQL needs RECURSIVE for one that names itself, and takes it on any).
     private static readonly Regex With = new(@"(^\s*|[;(]\s*)WITH\s+(?=[A-Za-z_]\w*\s*(\([^()]*\))?\s*AS\s*\()", RegexOptions.IgnoreCase);
     // A select list only of "alias = column" items (T-SQL's way of naming a column; to "column AS alias").
@@ -70,6 +72,7 @@ public static class TSqlRewriter
 
         sql = UseDatabase.Replace(sql, "", 1);
         sql = TableOnly.Replace(sql, "SELECT * FROM ", 1);
+        sql = DeleteWithoutFrom.Replace(sql, "$1FROM ", 1);
         sql = BareProcedure.Replace(sql, m => "EXEC " + m.Groups[1].Value + m.Groups[2].Value);
 
         Match exec = Exec.Match(sql);

@@ -3,15 +3,15 @@
 -- shows. Tables and views of the points are in 30-strom-gas.sql. Seed IDs 32000–32999.
 INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, Mitgliedsnr, IDStatus, Strasse, Hausnr, PLZ, Ort, LKZ, Email, VPID,
     IDMandant, WIEDERVORDATUM, LETZTERANRUF, Erstelldatum, IDKundenTyp) VALUES
-    (32001, 'Brauerei Hopfengold GmbH', '42132001', 1, 32001, 1, 'Braugasse', '7', '28199', 'Bremen', 'DE', 'hopfengold@example.org',
+    (32101, 'Brauerei Hopfengold GmbH', '42132001', 1, 32101, 1, 'Braugasse', '7', '28199', 'Bremen', 'DE', 'hopfengold@example.org',
      'VP100', 1, '2026-12-11', '2026-11-20', '2021-03-15', 1)
 ON CONFLICT DO NOTHING;
 UPDATE Firmen SET LfdNr = 1, IDNiederlassung = 20001, MitgliedstypID = 1, Name = COALESCE(Name, Firma), IDMitgliederkategorie = 301,
     IDGasMitgliederkategorie = 302, KundenkategorieID = 1, KeineGasBP = true, IDAnrede = 3, IDFunktion = 1, IDVersandart = 1, IDOptin = 1,
-    IDSpaModus = 1, IDGasSpaModus = 1, IDSpaTyp = 1, CompanyCategoryID = 1, IDBonitaet = 1, ZusatzvereinbarungID = 1 WHERE ID = 32001;
+    IDSpaModus = 1, IDGasSpaModus = 1, IDSpaTyp = 1, CompanyCategoryID = 1, IDBonitaet = 1, ZusatzvereinbarungID = 1 WHERE ID = 32101;
 
 INSERT INTO Abnahmestelle (IDAbnahmestelle, IDFirma, ASTyp, IDAsstatus, Stromstatus, Bemerkung, MarktId) VALUES
-    (32201, 32001, 'G', 2, NULL, 'Sudhaus', '50832001201'), (32202, 32001, 'G', 1, NULL, 'Lager Hafen', '50832001202')
+    (32201, 32101, 'G', 2, NULL, 'Sudhaus', '50832001201'), (32202, 32101, 'G', 1, NULL, 'Lager Hafen', '50832001202')
 ON CONFLICT DO NOTHING;
 INSERT INTO AbnahmestelleGas (IDAbnahmestelle, RLM, Anlagennummer, Daten) VALUES
     (32201, true, 'DE0008765400000000000000000032201', '{"Name":"Brauerei Hopfengold GmbH","Strasse":"Braugasse","Hausnr":"7","PLZ":"28199","Ort":"Bremen","JahresverbrauchInKwh":850000}'),
