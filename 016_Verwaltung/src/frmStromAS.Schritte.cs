@@ -161,6 +161,8 @@ namespace Verwaltung
             dtpPortalzugriffBis.NullableValue = a.PortalzugriffBis;
             Auswahl(cboBearbeitungspauschale, a.BearbeitungspauschaleID);
             Auswahl(SpaTypLannenoComboBox, a.IDSpaTyp);
+            // The price sheet of the point, as the sibling controls are given it (archivControl, historieControl).
+            preisblattControl.ASID = a.ID;
             return a;
         }
 

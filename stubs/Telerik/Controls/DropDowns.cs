@@ -371,6 +371,9 @@ namespace Telerik.WinControls.UI
 
         public event CancelEventHandler PopupOpening;
 
+        /// <summary>Raised before the user picks an entry: here when the list opens (a cancel keeps it closed, as read-only does).</summary>
+        public event PositionChangingEventHandler SelectedIndexChanging;
+
         public event ToolTipTextNeededEventHandler ToolTipTextNeeded
         {
             add => toolTipTextNeeded += value;
@@ -457,7 +460,9 @@ namespace Telerik.WinControls.UI
 
         protected override void OnDropDown(EventArgs e)
         {
-            var args = new CancelEventArgs();
+            var changing = new PositionChangingCancelEventArgs();
+            SelectedIndexChanging?.Invoke(this, changing);
+            var args = new CancelEventArgs { Cancel = changing.Cancel };
             PopupOpening?.Invoke(DropDownListElement, args);
             if (readOnly || args.Cancel)
             {

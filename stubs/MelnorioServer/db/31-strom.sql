@@ -1,0 +1,53 @@
+-- The electricity delivery-point editor's jobs (issue 33: frmStromAS's buttons, menu entries and checks, and its
+-- price sheet). Seed IDs 33000–33999; the tables the editor shares with the gas editor stand in 30-strom-gas.sql.
+
+-- A customer the customer search lists (KUNDENKARTE over Firmen), with two electricity points.
+INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, Mitgliedsnr, IDStatus, Strasse, Hausnr, PLZ, Ort, LKZ, Email, VPID,
+    IDMandant, WIEDERVORDATUM, LETZTERANRUF, Erstelldatum, IDKundenTyp, KundenkategorieID, LfdNr, IDNiederlassung, MitgliedstypID,
+    IDMitgliederkategorie, IDGasMitgliederkategorie, Name) VALUES
+    (33001, 'Elektro Funke GmbH', '4213301', 1, 33001, 1, 'Voltastraße', '7', '28199', 'Bremen', 'D', 'funke@example.org', 'VP100',
+     1, '2026-12-11', '2026-12-01', '2024-03-01', 1, 1, 1, 20001, 1, 301, 302, 'Elektro Funke GmbH')
+ON CONFLICT DO NOTHING;
+
+INSERT INTO Abnahmestelle (IDAbnahmestelle, IDFirma, ASTyp, IDAsstatus, Stromstatus, Bemerkung, MarktId) VALUES
+    (33101, 33001, 'S', 2, 1, 'Werkstatt', '50410033101'), (33102, 33001, 'S', 1, 1, 'Lager Hafen', '50410033102')
+ON CONFLICT DO NOTHING;
+INSERT INTO AbnahmestelleStrom (IDAbnahmestelle, RLM, Anlagennummer, LastYearServed, Daten) VALUES
+    (33101, false, 'DE0001234500000000000000000033101', 2025, '{"Name":"Elektro Funke GmbH","Strasse":"Voltastraße","Hausnr":"7","PLZ":"28199","Ort":"Bremen","JahresverbrauchInKwh":36000,"StromKostenJahr":9720,"Beschreibung":"Werkstatt"}'),
+    (33102, false, 'DE0001234500000000000000000033102', 2025, '{"Name":"Elektro Funke GmbH","Strasse":"Hafenkante","Hausnr":"21","PLZ":"28217","Ort":"Bremen","JahresverbrauchInKwh":12000,"Beschreibung":"Lager"}')
+ON CONFLICT DO NOTHING;
+
+-- The price sheets of FirstSale (015 PreisblätterRepository over lanneno.EREF_*, read through GetOraDataSetAsByteArray):
+-- a sheet (EREF_REFERENCE_MODEL) names its process, status and the billing variation it belongs to; the billing variation
+-- (ABNAHMESTELLE_ABRECHNUNGSVARIATION) names the delivery point (ID). Its subqueries name EREF_REFERENCE and
+-- EREF_KEY_TABLE_ENTRY without a schema, the billing database's own schema: views in the default schema stand for them.
+CREATE TABLE IF NOT EXISTS lanneno.EREF_PROCESS_NAME_MODEL (ID bigint PRIMARY KEY, ENTITY text);
+CREATE TABLE IF NOT EXISTS lanneno.TC_STATUS_ENTRY (ID bigint PRIMARY KEY, NAME text);
+CREATE TABLE IF NOT EXISTS lanneno.ABNAHMESTELLE_ABRECHNUNGSVARIATION (ID bigint, ABRECHNUNGSVARIATION_REF_ENT_ID bigint,
+    PRIMARY KEY (ID, ABRECHNUNGSVARIATION_REF_ENT_ID));
+CREATE TABLE IF NOT EXISTS lanneno.EREF_REFERENCE_MODEL (ID bigint PRIMARY KEY, PROCESS_NAME_ID bigint, STATUS_ENTRY_ID bigint,
+    REF_BD_ENTITY_ID bigint, AID text, PB_ZUORDNUNG_VON timestamp, PB_ZUORDNUNG_BIS timestamp, PREISBLATT_GRUPPE text,
+    PREISBLATT_NAME text, PREISGKLASSEID numeric, STATUS text, TARIF text, VERTRAGSBEGINN timestamp, VERTRAGSENDE timestamp,
+    VERTRAGSVERSION text);
+CREATE TABLE IF NOT EXISTS lanneno.EREF_KEY_TABLE_ENTRY (ID bigint PRIMARY KEY, NAME text);
+CREATE TABLE IF NOT EXISTS lanneno.EREF_REFERENCE (ID bigserial PRIMARY KEY, ENTITY_ID bigint, REF_BD_ENTITY_ID bigint,
+    VALID_FROM timestamp, VALID_TO timestamp);
+CREATE OR REPLACE VIEW EREF_KEY_TABLE_ENTRY AS SELECT * FROM lanneno.EREF_KEY_TABLE_ENTRY;
+CREATE OR REPLACE VIEW EREF_REFERENCE AS SELECT * FROM lanneno.EREF_REFERENCE;
+
+INSERT INTO lanneno.EREF_PROCESS_NAME_MODEL VALUES (33001, 'Angebot') ON CONFLICT DO NOTHING;
+INSERT INTO lanneno.TC_STATUS_ENTRY VALUES (33001, 'Aktiv'), (33002, 'Inaktiv') ON CONFLICT DO NOTHING;
+INSERT INTO lanneno.ABNAHMESTELLE_ABRECHNUNGSVARIATION VALUES (33101, 33501), (33102, 33502) ON CONFLICT DO NOTHING;
+-- Point 33101 has two active sheets and an inactive old one; point 33102 only an inactive one.
+INSERT INTO lanneno.EREF_REFERENCE_MODEL VALUES
+    (33601, 33001, 33001, 33501, 'A-33601', '2026-01-01', '2027-12-31', 'Gewerbe', 'PB Gewerbe 2026', 1, 'Aktiv', 'Strom Gewerbe', '2026-01-01', '2027-12-31', '1'),
+    (33602, 33001, 33001, 33501, 'A-33602', '2026-01-01', '2027-12-31', 'Gewerbe', 'PB Nacht 2026', 1, 'Aktiv', 'Strom Nacht', '2026-01-01', '2027-12-31', '1'),
+    (33603, 33001, 33002, 33501, 'A-33603', '2024-01-01', '2025-12-31', 'Gewerbe', 'PB Gewerbe 2024', 1, 'Inaktiv', 'Strom Gewerbe', '2024-01-01', '2025-12-31', '1'),
+    (33604, 33001, 33002, 33502, 'A-33604', '2024-01-01', '2025-12-31', 'Gewerbe', 'PB Lager 2024', 1, 'Inaktiv', 'Strom Gewerbe', '2024-01-01', '2025-12-31', '1')
+ON CONFLICT DO NOTHING;
+
+-- The customer file shows only the elements listed for it (20-kunden.sql); its electricity button, joined after that list
+-- was written, is shown as the others are (unless another file lists it already).
+INSERT INTO DSGVO_FormularElement (Formular_ID, ElementName, ParentName)
+SELECT 10001, 'btnChangeStromAS', 'flowLayoutPanelAS'
+WHERE NOT EXISTS (SELECT 1 FROM DSGVO_FormularElement WHERE Formular_ID = 10001 AND ElementName = 'btnChangeStromAS');
