@@ -4,9 +4,10 @@
 -- A customer the customer search lists (KUNDENKARTE over Firmen), with two electricity points.
 INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, Mitgliedsnr, IDStatus, Strasse, Hausnr, PLZ, Ort, LKZ, Email, VPID,
     IDMandant, WIEDERVORDATUM, LETZTERANRUF, Erstelldatum, IDKundenTyp, KundenkategorieID, LfdNr, IDNiederlassung, MitgliedstypID,
-    IDMitgliederkategorie, IDGasMitgliederkategorie, Name) VALUES
-    (33001, 'Elektro Funke GmbH', '4213301', 1, 33001, 1, 'Voltastraße', '7', '28199', 'Bremen', 'D', 'funke@example.org', 'VP100',
-     1, '2026-12-11', '2026-12-01', '2024-03-01', 1, 1, 1, 20001, 1, 301, 302, 'Elektro Funke GmbH')
+    IDMitgliederkategorie, IDGasMitgliederkategorie, Name, IDAnrede, IDFunktion, IDVersandart, IDOptin, IDSpaModus, IDSpaTyp,
+    IDGasSpaModus, Prioritaet, Telefax, FaxVorwahl) VALUES
+    (33001, 'Elektro Funke GmbH', '4213301', 1, 33001, 1, 'Voltastraße', '7', '28199', 'Bremen', 'DE', 'funke@example.org', 'VP100',
+     1, '2026-12-11', '2026-12-01', '2024-03-01', 1, 1, 1, 20001, 1, 301, 302, 'Elektro Funke GmbH', 3, 1, 1, 1, 1, 1, 1, 1, '4213309', 1)
 ON CONFLICT DO NOTHING;
 
 INSERT INTO Abnahmestelle (IDAbnahmestelle, IDFirma, ASTyp, IDAsstatus, Stromstatus, Bemerkung, MarktId) VALUES
@@ -51,3 +52,13 @@ ON CONFLICT DO NOTHING;
 INSERT INTO DSGVO_FormularElement (Formular_ID, ElementName, ParentName)
 SELECT 10001, 'btnChangeStromAS', 'flowLayoutPanelAS'
 WHERE NOT EXISTS (SELECT 1 FROM DSGVO_FormularElement WHERE Formular_ID = 10001 AND ElementName = 'btnChangeStromAS');
+
+-- The controls written for frmStromAS's given handlers (issue 33), shown as the editor's other elements are
+-- (30-strom-gas.sql; the data-protection workflow first hides every control).
+INSERT INTO DSGVO_Formularelement (Formular_ID, ElementName, ParentName, Content_ID)
+SELECT 20001, n, 'flowLayoutPanelAS', 0 FROM unnest(ARRAY['btnAdressdaten', 'btnBearbeiten', 'btnGehezuPreis', 'btnKontakt',
+    'btnNBFinden', 'btnPlz', 'btnSchliessen', 'cmdAufwandsentschaedigungÄndern', 'cmdAusrechnen', 'cmdEmail', 'cmdErmitteln',
+    'cmdFaxUebernehmen', 'cmdFirma', 'cmdSMMessungen', 'cmdSemail', 'cmdVerbrauch', 'cmdbStammdatenanfordern', 'grpStammAdresse',
+    'txtUebermittlungsformReklamation', 'txtUebermittlungsformBilliga', 'txtUebermittlungsformEnergiewirtschaft',
+    'ZusatzThreeState']) AS n
+WHERE NOT EXISTS (SELECT 1 FROM DSGVO_Formularelement e WHERE e.Formular_ID = 20001 AND e.ElementName = n);

@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using LANNENO.UI.Winforms.Authentication;
+using Verwaltung;
+using Xunit;
+using static Lanneno.Tests.BerechtigungenJobTests;
+
+namespace Lanneno.Tests
+{
+    /// <summary>
+    /// The jobs of the electricity delivery-point editor (issue 33, frmStromAS) started by the controls written for its
+    /// given handlers: the editor opened from the customer file (frmFirma's btnChangeStromAS) for customer 33001 and its
+    /// points 33101/33102, against the running stand-in and its seed rows (db/31-strom.sql).
+    /// </summary>
+    [Collection("Verwaltung.ServerConnection")]
+    public class StromASJobTests
+    {
+        private readonly AuthenticationService _authService = new AuthenticationService();
+
+        public StromASJobTests()
+        {
+            TestSession.SignIn(_authService, "admin");
+            new UserLogin().CheckUser(1, 0, false, true);
+            lanneno.Provider.TarifzusatzClientProvider.Init(new Verwaltung.Clients.Tarif.TarifzusatzClient());
+        }
+
+        /// <summary>
+        /// Opens the customer file of 33001 and, through its electricity button, the editor (which loads the first point
+        /// of the list); runs the job and closes both.
+        /// </summary>
+        private static void MitEditor(Action<frmFirma, frmStromAS> job)
+        {
+            using (var firma = new frmFirma())
+            {
+                firma.InitForm("33001", 0, 0);
+                ClosingMessageBoxes(firma.Show);
+                frmStromAS strom = null;
+                try
+                {
+                    ClosingMessageBoxes(() =>
+                    {
+                        Field<Button>(firma, "btnChangeStromAS").PerformClick();
+                        Application.DoEvents();
+                    });
+                    strom = (frmStromAS)LANNENO.UI.Winforms.Manager.MdiManager.IsFormAlreadyOpen(typeof(frmStromAS));
+                    Assert.NotNull(strom);
+                    job(firma, strom);
+                }
+                finally
+                {
+                    strom?.Dispose();
+                    firma.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void Preisblatt_ShowsTheActiveSheetsOfTheLoadedPoint_AndNoneForAPointWithOnlyAnInactiveOne()
+        {
+            MitEditor((firma, strom) =>
+            {
+                var preisblatt = Field<Control>(strom, "preisblattControl");
+                Func<string> text = () => ((Control)preisblatt.GetType().GetField("PreisblattTextBox", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(preisblatt)).Text;
+                Assert.Equal("33101", Field<string>(strom, "strActualAnalyse"));
+                Assert.Equal("PB Gewerbe 2026, PB Nacht 2026", text());
+
+                var liste = Field<Telerik.WinControls.UI.RadGridView>(strom, "u74njyDtu4");
+                ClosingMessageBoxes(() => liste.Rows[1].IsCurrent = true);
+                Assert.Equal("33102", Field<string>(strom, "strActualAnalyse"));
+                Assert.Equal("", text());
+            });
+        }
+
+        [Fact]
+        public void Firma_TakesTheCustomersAddressIntoThePoint()
+        {
+            MitEditor((firma, strom) =>
+            {
+                strom.txtPlz.Text = "";
+                strom.txtStrasse.Text = "";
+                ClosingMessageBoxes(Field<Button>(strom, "cmdFirma").PerformClick);
+                Assert.Equal("28199", strom.txtPlz.Text);
+                Assert.Equal("Voltastraße", strom.txtStrasse.Text);
+                Assert.True(Field<bool>(strom, "blKundenadresse_Wird_Verwendet"));
+            });
+        }
+
+        [Fact]
+        public void Verbrauch_WithoutAPoint_IsRefused()
+        {
+            MitEditor((firma, strom) =>
+            {
+                strom.GetType().GetField("strActualAnalyse", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(strom, "");
+                var meldungen = ClosingMessageBoxes(Field<Button>(strom, "cmdVerbrauch").PerformClick);
+                Assert.NotEmpty(meldungen);
+                Assert.Null(LANNENO.UI.Winforms.Manager.MdiManager.IsFormAlreadyOpen(typeof(frmStromVerbrauch)));
+            });
+        }
+
+        [Fact]
+        public void Verbrauch_KeyPress_TakesDigitsAndControlKeysOnly()
+        {
+            MitEditor((firma, strom) =>
+            {
+                foreach (var (zeichen, abgewiesen) in new[] { ('7', false), ('\b', false), ('x', true), (',', true) })
+                {
+                    var e = new KeyPressEventArgs(zeichen);
+                    strom.GetType().GetMethod("txtVerbrauch_KeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(strom, new object[] { strom.txtVerbrauch, e });
+                    Assert.Equal(abgewiesen, e.Handled);
+                }
+            });
+        }
+    }
+}
