@@ -27,6 +27,30 @@ namespace Lanneno.Tests
         }
 
         /// <summary>
+        /// Runs the action, closing each message the editor shows (the message boxes and error reports, and the plain
+        /// window of MessageBoxLanneno.ShowFlexibleWarningMessage), and gives back their texts.
+        /// </summary>
+        private static List<string> Meldungen(Action action)
+        {
+            var texts = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType() == typeof(Form)
+                        || form.GetType().Name == "MessageBoxForm" || form.GetType().Name == "ExceptionDialog").ToList())
+                    {
+                        texts.Add(box.Text + ": " + string.Join(" ", box.Controls.OfType<TextBox>().Select(t => t.Text)));
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        /// <summary>
         /// Opens the customer file of 33001 and, through its electricity button, the editor (which loads the first point
         /// of the list); runs the job and closes both.
         /// </summary>
@@ -84,6 +108,41 @@ namespace Lanneno.Tests
                 Assert.Equal("28199", strom.txtPlz.Text);
                 Assert.Equal("Voltastraße", strom.txtStrasse.Text);
                 Assert.True(Field<bool>(strom, "blKundenadresse_Wird_Verwendet"));
+            });
+        }
+
+        [Fact]
+        public void Ausrechnen_ProjectsThePeriodsConsumptionAndCostsOntoAYear()
+        {
+            MitEditor((firma, strom) =>
+            {
+                strom.txtRechnungsVon.NullableValue = new DateTime(2026, 1, 1);
+                strom.txtRechnungsBis.NullableValue = new DateTime(2026, 6, 30);
+                strom.txtStromverbrauch.Value = 18000;
+                strom.txtStromkosten.Value = 5400;
+                Meldungen(Field<Button>(strom, "cmdAusrechnen").PerformClick);
+                int tage = (int)(strom.txtRechnungsBis.NullableValue.Value - strom.txtRechnungsVon.NullableValue.Value).TotalDays;
+                Assert.InRange(strom.txtVerbrauch.Value, 18000m * 365 / (tage + 1) - 1, 18000m * 365 / tage + 1);
+                Assert.Equal("30", strom.txtAbschlagPreis.Text);
+            });
+        }
+
+        [Fact]
+        public void Ausrechnen_WithoutAPeriodOrWithoutCosts_ComputesNothing()
+        {
+            MitEditor((firma, strom) =>
+            {
+                strom.txtVerbrauch.Value = 36000;
+                var meldungen = Meldungen(Field<Button>(strom, "cmdAusrechnen").PerformClick);
+                Assert.Contains(meldungen, m => m.Contains("Rechnungszeitraum"));
+                Assert.Equal(36000m, strom.txtVerbrauch.Value);
+
+                strom.txtRechnungsVon.NullableValue = new DateTime(2026, 1, 1);
+                strom.txtRechnungsBis.NullableValue = new DateTime(2026, 6, 30);
+                strom.txtStromverbrauch.Value = 18000;
+                strom.txtStromkosten.Value = 0;
+                Assert.Contains(Meldungen(Field<Button>(strom, "cmdAusrechnen").PerformClick), m => m.Contains("nicht 0 sein"));
+                Assert.Equal(0m, strom.txtVerbrauch.Value);
             });
         }
 
