@@ -112,6 +112,18 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void FaxUebernehmen_TakesTheCustomersFaxNumber()
+        {
+            MitEditor((firma, strom) =>
+            {
+                var fax = Field<LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl>(strom, "FaxNrControl");
+                Assert.Equal("", fax.Number);
+                ClosingMessageBoxes(Field<Button>(strom, "cmdFaxUebernehmen").PerformClick);
+                Assert.Equal("4213309", fax.Number);
+            });
+        }
+
+        [Fact]
         public void Ausrechnen_ProjectsThePeriodsConsumptionAndCostsOntoAYear()
         {
             MitEditor((firma, strom) =>
