@@ -124,6 +124,42 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void PvAnlage_ShowsThePointsSystem_AndSavesAChange()
+        {
+            var client = new Verwaltung.Clients.PhotovoltaikAnlage.PhotovoltaikAnlageClient();
+            MitEditor((firma, strom) =>
+            {
+                string gelesen = null;
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    timer.Tick += (sender, e) =>
+                    {
+                        var dialog = Application.OpenForms.OfType<frmPvAnlage>().FirstOrDefault();
+                        if (dialog == null) return;
+                        timer.Stop();
+                        var info = Field<lanneno.Data.Entities.PVAnlage.PVAnlageInfo>(dialog, "pvAnlageInfo");
+                        gelesen = info.EMS_bez;
+                        info.EMS_bez = "Batteriespeicher 10 kWh";
+                        Field<Button>(dialog, "btnSpeichern").PerformClick();
+                    };
+                    timer.Start();
+                    Meldungen(Field<Button>(strom, "btnPvAnlage").PerformClick);
+                }
+                try
+                {
+                    Assert.Equal("Hausspeicher", gelesen);
+                    Assert.Equal("Batteriespeicher 10 kWh", client.GetPhotovoltaikAnlage(33101, 2).EMS_bez);
+                }
+                finally
+                {
+                    var info = client.GetPhotovoltaikAnlage(33101, 2);
+                    info.EMS_bez = "Hausspeicher";
+                    client.SavePhotovoltaikAnlage(info);
+                }
+            });
+        }
+
+        [Fact]
         public void Ausrechnen_ProjectsThePeriodsConsumptionAndCostsOntoAYear()
         {
             MitEditor((firma, strom) =>

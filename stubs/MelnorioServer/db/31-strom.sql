@@ -62,3 +62,10 @@ SELECT 20001, n, 'flowLayoutPanelAS', 0 FROM unnest(ARRAY['btnAdressdaten', 'btn
     'txtUebermittlungsformReklamation', 'txtUebermittlungsformBilliga', 'txtUebermittlungsformEnergiewirtschaft',
     'ZusatzThreeState']) AS n
 WHERE NOT EXISTS (SELECT 1 FROM DSGVO_Formularelement e WHERE e.Formular_ID = 20001 AND e.ElementName = n);
+
+-- Photovoltaic systems (015 PVAnlageInfo: tblPV_Anlage_Info, one per record RefID/Reftype; SOAP Get/SavePhotovoltaikAnlage in
+-- StromRoutes.cs): the entity's other fields stand in Daten. Point 33101 (Reftype 2, electricity) has one.
+CREATE TABLE IF NOT EXISTS tblPV_Anlage_Info (ID serial PRIMARY KEY, RefID bigint NOT NULL, Reftype integer NOT NULL,
+    Daten jsonb NOT NULL DEFAULT '{}', IDUser bigint, GeaendertAm timestamp, UNIQUE (RefID, Reftype));
+INSERT INTO tblPV_Anlage_Info (RefID, Reftype, Daten) VALUES (33101, 2, '{"EMS":1,"EMS_bez":"Hausspeicher","Weitere_Erz":0}')
+ON CONFLICT DO NOTHING;
