@@ -15,11 +15,11 @@ namespace Lanneno.Api.Model.Validation.Geschaeftspartner
             // With type 1 only the commercial data is validated and the private block is ignored,
             // whatever it holds.
             When(x => x.KundenTypID == 1
-                , () => { RuleFor(x => x.GewerbekundeStammdaten).SetValidator(new GewerbekundeStammdatenValidator()); });
+                , () => { RuleFor(x => x.GewerbekundeStammdaten).NotNull().SetValidator(new GewerbekundeStammdatenValidator()); });
             // With type 2 only the private data is validated; an out-of-range type validates
             // neither block.
             When(x => x.KundenTypID == 2
-                , () => { RuleFor(x => x.PrivatkundeStammdaten).SetValidator(new PrivatkundeStammdatenValidator());});
+                , () => { RuleFor(x => x.PrivatkundeStammdaten).NotNull().SetValidator(new PrivatkundeStammdatenValidator());});
         }
     }
 
