@@ -31,8 +31,8 @@ namespace Lanneno.Common.Validation.Email
         private static void InitializeRegex()
         {
             // Requires two dot-terminated segments followed by a final segment that may be empty.
-            // The first two segments do not allow '_' or '-', while the last one does.
-            jwtTokenRegex = new Regex("^([a-zA-Z0-9=+\\/]+\\.){2}([a-zA-Z0-9_\\-\\+\\/=]*)$");
+            // All three segments allow '_' and '-'.
+            jwtTokenRegex = new Regex("^([a-zA-Z0-9_\\-=+\\/]+\\.){2}([a-zA-Z0-9_\\-\\+\\/=]*)$");
         }
 
         /// <summary>
