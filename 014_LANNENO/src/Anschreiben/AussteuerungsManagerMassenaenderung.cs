@@ -175,10 +175,15 @@ namespace lanneno.Anschreiben
 				.Select(a => a.ID)
 				.ToList();
 
-			// An exclusion for a letter counts if it exists for any targeted point, so a letter
-			// off at one point only is listed as already off for all.
+			// A letter counts as already off only if it is excluded at every targeted point; for
+			// switching back on, an exclusion at any targeted point suffices.
 			var aussteuerungen = FirstSaleAnschreibenAussteuernRepository.Current.Get(asIDs, anschreibenIDs);
 			var bestehendeAussteuerungenAnschreibenIDs = aussteuerungen.Select(a => a.IDFirstSaleAnschreiben);
+			var vollstaendigAusgesteuertIDs = aussteuerungen
+				.GroupBy(a => a.IDFirstSaleAnschreiben)
+				.Where(g => asIDs.All(asID => g.Any(a => a.ASID == asID)))
+				.Select(g => g.Key)
+				.ToList();
 
 			var auszusteuernIDs = aktiveAnschreiben
 				.Where(a => a.Selected == ToggleState.On)
@@ -190,8 +195,8 @@ namespace lanneno.Anschreiben
 
 			// These are deferred queries over the grid rows and are re-evaluated on every
 			// enumeration, so editing selections after Init changes what Run does.
-			auszusteuern = auszusteuernIDs.Where(a => !bestehendeAussteuerungenAnschreibenIDs.Contains(a));
-			nichtAuszusteuern = auszusteuernIDs.Where(a => bestehendeAussteuerungenAnschreibenIDs.Contains(a));
+			auszusteuern = auszusteuernIDs.Where(a => !vollstaendigAusgesteuertIDs.Contains(a));
+			nichtAuszusteuern = auszusteuernIDs.Where(a => vollstaendigAusgesteuertIDs.Contains(a));
 
 			einzusteuern = einzusteuernIDs.Where(a => bestehendeAussteuerungenAnschreibenIDs.Contains(a));
 			nichtEinzusteuern = einzusteuernIDs.Where(a => !bestehendeAussteuerungenAnschreibenIDs.Contains(a));
@@ -211,12 +216,21 @@ namespace lanneno.Anschreiben
 
 		public void Run()
 		{
-			// Inserts one exclusion for each point and letter pair; pairs already present are not
-			// filtered per point here.
+			// Inserts one exclusion for each point and letter pair; pairs already present are
+			// skipped.
+			var bestehendeAussteuerungen = FirstSaleAnschreibenAussteuernRepository.Current.Get(asIDs, auszusteuern)
+				.Select(a => new { a.ASID, a.IDFirstSaleAnschreiben })
+				.ToList();
+
 			foreach (var asID in asIDs)
 			{
 				foreach (var anschreibenID in auszusteuern)
 				{
+					if (bestehendeAussteuerungen.Any(b => b.ASID == asID && b.IDFirstSaleAnschreiben == anschreibenID))
+					{
+						continue;
+					}
+
 					SqlAccessor.Insert(new FirstSaleAnschreibenAussteuern
 					{
 						ASID = asID,
