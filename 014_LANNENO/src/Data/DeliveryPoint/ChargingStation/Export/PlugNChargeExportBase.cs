@@ -131,8 +131,8 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation.Export
             }
 
             dataRow[ColStrasse] = _addressRow.Strasse;
-            // Nr and PLZ are int columns, so the assignment throws if the value cannot be
-            // converted to int.
+            // Nr and PLZ are string columns, so letter suffixes and leading zeros are kept as
+            // they are.
             dataRow[ColHausnummer] = _addressRow.Hausnummer;
             dataRow[ColPLZ] = _addressRow.PLZ;
             dataRow[ColOrt] = _addressRow.Ort;
@@ -174,8 +174,8 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation.Export
                     { "Name", typeof(string) },
                     { "Unternehmen", typeof(string) },
                     { "Strasse", typeof(string) },
-                    { "Nr", typeof(int) },
-                    { "PLZ", typeof(int) },
+                    { "Nr", typeof(string) },
+                    { "PLZ", typeof(string) },
                     { "Ort", typeof(string) },
                     { "Kommission", typeof(string) },
                     { "Produktnummer", typeof(string) },
@@ -219,18 +219,18 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation.Export
         }
 
         /// <summary>
-        /// Returns "nein" when any child position of this product has product ID 11 (the literal
-        /// equals ProduktIDKundenbranding), otherwise "ja".
+        /// Returns "ja" when any child position of this product has product ID 11 (the literal
+        /// equals ProduktIDKundenbranding), otherwise "nein".
         /// </summary>
         private string GetKundenbranding(tblLadeOrderPositionRow positionRow)
         {
             if (_chargingStationDataSet.tblLadeOrderPosition.Where((tblLadeOrderPositionRow item) => item.IDProductParent == positionRow.IDProdukt).Select((tblLadeOrderPositionRow item) => item.IDProdukt).ToList()
                 .Contains(11L))
             {
-                return "nein";
+                return "ja";
             }
 
-            return "ja";
+            return "nein";
         }
 
         private string GetSonderKw(tblLadeOrderPositionRow positionRow)
