@@ -54,8 +54,9 @@ public static class DataGridViewTableExtensions
 
         foreach (DataGridViewRow row in dgv.Rows)
         {
-            // A null cell value throws; text that does not parse gives id 0, which can then match
+            // A row with a null cell value is skipped; text that does not parse gives id 0, which can then match
             // a lookup row whose key is 0.
+            if (row.Cells[dataPropertyName].Value == null) continue;
             long.TryParse(row.Cells[dataPropertyName].Value.ToString(), out long id);
 
             // Field<long> throws if the key column is not Int64 or holds DBNull.
