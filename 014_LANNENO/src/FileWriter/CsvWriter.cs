@@ -60,9 +60,9 @@ public class CsvWriter
         set
         {
             _fileInfo = value;
-            // Setting the path opens the file at once with FileMode.Create, cutting an existing
-            // file to zero length whatever Append says.
-            Stream = new FileStream(value.FullName, FileMode.Create);
+            // Setting the path opens the file at once; with Append set the existing content is
+            // kept and new data goes at its end, otherwise the file is cut to zero length.
+            Stream = new FileStream(value.FullName, Append ? FileMode.Append : FileMode.Create);
         }
     }
 
@@ -246,32 +246,32 @@ public class CsvWriter
 
     public CsvWriter(FileInfo file, string seperator, bool append)
     {
+        Append = append;
         FilePath = file;
         Separator = seperator;
-        Append = append;
     }
 
     public CsvWriter(FileInfo file, string seperator, bool append, bool overrideProtection)
     {
+        Append = append;
         FilePath = file;
         Separator = seperator;
-        Append = append;
         OverrideProtection = overrideProtection;
     }
 
     public CsvWriter(FileInfo file, string seperator, bool append, Encoding textEncoding)
     {
+        Append = append;
         FilePath = file;
         Separator = seperator;
-        Append = append;
         TextEncoding = textEncoding;
     }
 
     public CsvWriter(FileInfo file, string seperator, bool append, Encoding textEncoding, bool overrideProtection)
     {
+        Append = append;
         FilePath = file;
         Separator = seperator;
-        Append = append;
         TextEncoding = textEncoding;
         OverrideProtection = overrideProtection;
     }
@@ -348,10 +348,9 @@ public class CsvWriter
 
         for (var i = 1; i <= dt.Rows.Count; i++)
         {
-            // Booleans become 1 and 0 by text replacement, so any value containing "True" or
-            // "False" is changed too; apostrophes are removed and tabs become four spaces.
+            // Boolean fields become 1 and 0; tabs become four spaces.
             var fieldValues = dt.Rows[i - 1].ItemArray.Select(field =>
-                field.ToString().Replace("True", "1").Replace("False", "0").Replace("'", "")
+                (field is bool b ? (b ? "1" : "0") : field.ToString())
                     .Replace("\t", "    ").Replace("\r\n", " "));
             sBuilder.AppendLine(string.Join(separator, fieldValues));
             // A batch is also written at the last row so the tail smaller than linesPerWrite is
