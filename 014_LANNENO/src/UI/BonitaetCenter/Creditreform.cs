@@ -66,8 +66,12 @@ namespace lanneno.UI.BonitaetCenter
                 {
                     foreach (var c in Controls)
                     {
-                        ((Control)c).Enabled = !ReadOnly;
+                        ((Control)c).Enabled = false;
                     }
+                }
+                else
+                {
+                    SetControlsEnabledWhenNotReadOnly();
                 }
             }
         }
