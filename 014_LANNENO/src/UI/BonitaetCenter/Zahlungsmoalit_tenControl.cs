@@ -234,6 +234,7 @@ namespace lanneno.UI.BonitaetCenter
                     // entry with ID 1.
                     this.cmbZahlungssziel.SelectedValue = 1;
                     this.cmbAbsclag.SelectedValue = 1;
+                    this.cmbFMKennzeichen.SelectedValue = 0;
 
                     this.cbBearbeitungspauschale.Checked = false;
                     this.cbSecurityAbschlag.Checked = false;
