@@ -194,6 +194,8 @@ namespace lanneno.UI.ConsumptionControl
         private void InfoButton_Click(object sender, EventArgs e)
         {
             // Opens a modal dialog with the per-site consumptions.
+            if (ConsumptionCustomer == null)
+                return;
             KapitalInfo kapitalInfo = new KapitalInfo(ConsumptionCustomer.AbnahmestellenVerbräuche);
             kapitalInfo.ShowDialog();
         }
