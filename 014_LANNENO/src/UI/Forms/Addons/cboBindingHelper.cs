@@ -140,9 +140,8 @@ namespace lanneno.UI.Forms.Addons
             // the order and which rows are included.
             foreach (DataRowView drView in dTable.DefaultView)
             {
-                // Cells are looked up by Caption, so this fails if a caption differs from the
-                // column name.
-                var kvp = new KeyValuePair<object, object>(drView[ValueColumn.Caption], drView[DisplayColumn.Caption]);
+                // Cells are looked up by column name.
+                var kvp = new KeyValuePair<object, object>(drView[ValueColumn.ColumnName], drView[DisplayColumn.ColumnName]);
                 list.Add(kvp);
             }
 
