@@ -15,6 +15,7 @@ namespace lanneno.UI.Forms.Addons
         private static readonly ILogger logger = ServiceFactory.LoggerFactory.CreateLogger<clsResize>();
         
         private readonly List<Rectangle> _arr_control_storage = new();
+        private readonly List<float> _arr_font_storage = new();
         private IEnumerable<Control> _controls;
 
         private float fontsizeOrg { get; }
@@ -65,7 +66,7 @@ namespace lanneno.UI.Forms.Addons
                     // gives factors 2 and 1.5, so a 9pt font becomes 13.5pt. A new Font object is
                     // created for each control on every resize.
                     cont.Font = new Font(cont.Font.FontFamily,
-                        (float)(Convert.ToDouble(fontsizeOrg) * (lx > ly ? ly : lx)), cont.Font.Style);
+                        (float)(Convert.ToDouble(_arr_font_storage[c]) * (lx > ly ? ly : lx)), cont.Font.Style);
                 }
             }
             catch (Exception e)
@@ -83,7 +84,11 @@ namespace lanneno.UI.Forms.Addons
             // stored bounds no longer line up with the controls.
             _controls = Get_all_controls(frmForm);
 
-            foreach (var cont in _controls) _arr_control_storage.Add(cont.Bounds);
+            foreach (var cont in _controls)
+            {
+                _arr_control_storage.Add(cont.Bounds);
+                _arr_font_storage.Add(cont.Font.Size);
+            }
         }
 
         /// <summary>
