@@ -35,15 +35,15 @@ namespace lanneno.UI.Forms.Addons
                     break;
                 }
 
-                // These checks use binding.DataSource as bound, not the unwrapped object, and give
+                // These checks use the unwrapped object and give
                 // a generic text.
-                if (binding.DataSource is DataTable && ((DataTable)binding.DataSource).HasErrors)
+                if (boundObject is DataTable && ((DataTable)boundObject).HasErrors)
                 {
                     errMsg = "Ein Teil der Daten ist ungültig. (DataTable-Fehler)";
                     break;
                 }
 
-                if (binding.DataSource is DataSet && ((DataSet)binding.DataSource).HasErrors)
+                if (boundObject is DataSet && ((DataSet)boundObject).HasErrors)
                 {
                     errMsg = "Ein Teil der Daten ist ungültig. (DataSet-Fehler)";
                     break;
