@@ -56,11 +56,11 @@ namespace lanneno.UI.Forms.Charts
             var colorIndex = 0;
             foreach (var dataPointInfo in points)
             {
-                // More tracked series than the ten palette entries would index past the end of
+                // More tracked series than the ten palette entries wrap around to the start of
                 // GlobalEntries.
                 var color = Chart
                     .Area.View.Palette
-                    .GlobalEntries[colorIndex]
+                    .GlobalEntries[colorIndex % Chart.Area.View.Palette.GlobalEntries.Count]
                     .Fill;
 
                 text += $@"<color={color.ToArgb()}>•";
