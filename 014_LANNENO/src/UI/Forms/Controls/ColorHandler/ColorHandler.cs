@@ -159,8 +159,7 @@ namespace lanneno.UI.Forms.Controls.ColorHandler
         private void LannenoControlColorHandler_ReadOnlyChanged(object sender, System.EventArgs e)
         {
             // Only the read-only color is refreshed here. Clearing read-only restores the initial
-            // color even if a required value is still missing, until the next text or validation
-            // event.
+            // color, or the required color if a required value is still missing.
             setReadOnlyColor();
         }
 
@@ -183,6 +182,10 @@ namespace lanneno.UI.Forms.Controls.ColorHandler
                 else
                 {
                     _colorhandler.ApplyInitialColor(_ctrl);
+                    if (!((IReadOnly)_ctrl).ReadOnly)
+                    {
+                        setRequiredColor();
+                    }
                 }
             }
         }
