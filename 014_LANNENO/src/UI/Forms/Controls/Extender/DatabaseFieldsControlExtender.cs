@@ -128,7 +128,7 @@ namespace lanneno.UI.Forms.Controls.Extender
             foreach (var item in controls)
             {
                 var tableName = _tableNames[item];
-                var fieldName = _fieldNames[item];
+                var fieldName = GetDatabaseFieldName(item);
 
                 // Prüfen ob für den jeweiligen Benutzer der Wert einsehbar sein soll
                 if (!assignedFields.Any(p => p.TableName == tableName && p.FieldName == fieldName))
