@@ -35,6 +35,7 @@ namespace lanneno.UI.Forms.Controls.Grid.CustomColumn
             // left over from a previous row.
             if (hinterlegteProdukteFuerFirma.ContainsKey(firmenID) && hinterlegteProdukteFuerFirma.ContainsValue(hinterlegteProdukteFuerFirma[firmenID]))
             {
+                VisualElementsLeeren();
                 foreach (int Produkt in hinterlegteProdukteFuerFirma[firmenID])
                 {
                     ProduktImages produktBild = new ProduktImages((enumProduct)Produkt.ToInt());
