@@ -28,7 +28,7 @@ namespace lanneno.UI.Forms.Controls.Grid
 		private bool _allowExport;
 		private readonly bool _isDesignMode;
 		private bool _showAssignedColumnsOnly;
-		private bool _showCheckColumn;
+		private bool _showCheckColumn = true;
 		private bool _showRowNumbers;
 		private string _systemFilter;
 		private string _userFilterString;
@@ -820,7 +820,13 @@ namespace lanneno.UI.Forms.Controls.Grid
 
 		private void ApplyFilterForBindingSource()
 		{
-			((BindingSource)DataSource).Filter = _userFilterString;
+			string systemFilter = _systemFilter ?? string.Empty;
+			string filterString = systemFilter.Length > 2 ? "(" + systemFilter + ")" : string.Empty;
+			if (systemFilter.Length > 2 && _userFilterString.Length > 2)
+				filterString = filterString + " AND ";
+			if (_userFilterString.Length > 2)
+				filterString = filterString + _userFilterString;
+			((BindingSource)DataSource).Filter = filterString;
 		}
 
 		/// <summary>
@@ -862,6 +868,16 @@ namespace lanneno.UI.Forms.Controls.Grid
 			{
 				query = query.Where(row => row.Cells[item.ColumnName].ToStringNullableAware() != item.Value);
 			}
+
+			var visibleRows = new HashSet<DataGridViewRow>(query);
+			BindingManagerBase bindingManager = BindingContext[DataSource];
+			bindingManager.SuspendBinding();
+			foreach (DataGridViewRow row in Rows)
+			{
+				if (!row.IsNewRow)
+					row.Visible = visibleRows.Contains(row);
+			}
+			bindingManager.ResumeBinding();
 		}
 
 		/// <summary>
@@ -1182,9 +1198,20 @@ namespace lanneno.UI.Forms.Controls.Grid
 
         private void SetDesign()
         {
-            // Without a design there is nothing to apply; this runs on every DataSource change, so
-            // a grid without a layout keeps the generated columns as they are.
-            if (_design == null) return;
+            // Without a design only the assigned-column check is applied; this runs on every
+            // DataSource change, so a grid without a layout otherwise keeps the generated columns.
+            if (_design == null)
+            {
+                if (ShowAssignedColumnsOnly)
+                {
+                    foreach (DataGridViewColumn gridColumn in Columns)
+                    {
+                        if (gridColumn.Name != SelectionColumnName && !AssignedColumns.Any(field => field.ColumnName == gridColumn.Name))
+                            gridColumn.Visible = false;
+                    }
+                }
+                return;
+            }
 
             ShowCheckColumn = _design.ShowCheckColumn;
             RowHeadersWidth = _design.RowHeaderWidth;
