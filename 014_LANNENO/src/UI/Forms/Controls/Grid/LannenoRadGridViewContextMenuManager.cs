@@ -33,7 +33,7 @@ namespace lanneno.UI.Forms.Controls.Grid
 		private RadMenuItem meinStartLayoutFestlegenMenuItem;
 		private RadMenuItem standardLayoutLadenMenuItem;
 		private RadMenuItem standardlayoutSpeichernMenuItem;
-		private readonly RadMenuItem[] layoutMenuItems;
+		private RadMenuItem[] layoutMenuItems;
 		private readonly lanneno.Rollen.RollenManager rollenManager;
 		private readonly GridLayoutService gridLayoutService;
 
@@ -121,6 +121,8 @@ namespace lanneno.UI.Forms.Controls.Grid
 					this.standardlayoutSpeichernMenuItem = new RadMenuItem("Standard-Layout speichern...");
 					this.standardlayoutSpeichernMenuItem.Click += this.standardlayoutSpeichernMenuItem_Click;
 					this.standardlayoutSpeichernMenuItem.ForeColor = Color.RoyalBlue;
+
+					this.layoutMenuItems = new RadMenuItem[] { this.persönlichesLayoutLadenMenuItem, this.persönlichesLayoutSpeichernMenuItem, this.meinStartLayoutFestlegenMenuItem, this.standardLayoutLadenMenuItem, this.standardlayoutSpeichernMenuItem };
 
                     layoutMenuItem.Items.Add(spaltenAutomatischEinpassenMenuItem);
 					layoutMenuItem.Items.Add(new RadMenuSeparatorItem());
