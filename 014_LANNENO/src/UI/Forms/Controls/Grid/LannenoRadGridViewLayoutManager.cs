@@ -87,8 +87,14 @@ public class LannenoRadGridViewLayoutManager
 
     public void LoadLayout(int gridLayoutID)
     {
-        // The ID is not checked here. A null result from Get goes straight into SetLayoutXml.
-        currentLayout = GridLayoutRepository.Current.Get(gridLayoutID);
+        // When no layout exists for the ID, the current layout and the grid stay as they are.
+        var layout = GridLayoutRepository.Current.Get(gridLayoutID);
+        if (layout == null)
+        {
+            return;
+        }
+
+        currentLayout = layout;
         SetLayoutXml(currentLayout);
     }
 
