@@ -32,5 +32,16 @@ namespace lanneno.UI.Forms.Controls.Grid.Layout
         {
             return Name == other.Name;
         }
+
+        public override bool Equals(object obj)
+        {
+            var other = obj as GridColumn;
+            return other != null && Equals(other);
+        }
+
+        public override int GetHashCode()
+        {
+            return Name == null ? 0 : Name.GetHashCode();
+        }
     }
 }
