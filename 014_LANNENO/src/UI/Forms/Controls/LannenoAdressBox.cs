@@ -134,7 +134,7 @@ namespace lanneno.UI.Forms.Controls
             set
             {
                 _strasse = value;
-                NotifyPropertyChanged("Straße");
+                NotifyPropertyChanged("Strasse");
             }
         }
 
@@ -170,7 +170,7 @@ namespace lanneno.UI.Forms.Controls
             set
             {
                 _hausnummerZusatz = value;
-                NotifyPropertyChanged("Hausnummer-Zusatz");
+                NotifyPropertyChanged("HausnummerZusatz");
             }
         }
 
@@ -190,7 +190,7 @@ namespace lanneno.UI.Forms.Controls
             set
             {
                 _adressZusatz = value;
-                NotifyPropertyChanged("Adress-Zusatz");
+                NotifyPropertyChanged("AdressZusatz");
             }
         }
     }
