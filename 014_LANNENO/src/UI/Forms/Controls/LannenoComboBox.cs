@@ -50,8 +50,9 @@ namespace lanneno.UI.Forms.Controls
                     oldValue = SelectedValue.ToInt();
                 }
 
-                // Rows[0] throws when the filter leaves no rows; the first column of the first row
-                // is the fallback value.
+                // When the filter leaves no rows there is nothing to select; otherwise the first
+                // column of the first row is the fallback value.
+                if (dv.Count == 0) { return; }
                 var      dr            = dv.ToTable().Rows[0];
                 var      selBindingDM  = DataBindings[0].BindingMemberInfo.BindingMember;
                 var      selBindingMbr = dr[0].ToInt();
@@ -73,6 +74,7 @@ namespace lanneno.UI.Forms.Controls
             // Read after InitializeComponent so the stored height is the control's initial value.
             _orgDropDownHeight =  DropDownHeight;
             MouseWheel += LannenoComboBox_MouseWheel;
+            KeyPress += LannenoComboBox_KeyPress;
             Validating += LannenoComboBox_Validating;
             Validated += LannenoComboBox_Validated;
             txtReadOnly.Location = new System.Drawing.Point(0, 0);
