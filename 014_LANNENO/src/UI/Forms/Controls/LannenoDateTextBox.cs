@@ -379,12 +379,16 @@ public partial class LannenoDateTextBox : UserControl, INotifyPropertyChanged
     {
         Cursor.Current = Cursors.WaitCursor;
 
-        // Blank text empties the value and returns before the checks, so it passes even when
-        // Required is set. No PropertyChanged is raised here.
+        // Blank text empties the value and only runs the required check. No PropertyChanged is
+        // raised here.
         if (string.IsNullOrWhiteSpace(InnerTextBox.Text))
         {
             InnerTextBox.Text = null;
             _value = null;
+            if (!CheckRequired())
+            {
+                e.Cancel = true;
+            }
             return;
         }
 
@@ -396,7 +400,7 @@ public partial class LannenoDateTextBox : UserControl, INotifyPropertyChanged
         }
 
         // The checks short-circuit, so only the first failing one shows its warning. e.Cancel
-        // keeps focus in the box until the input is fixed or blanked.
+        // keeps focus in the box until the input is fixed or, unless Required, blanked.
         if (!CheckData() || !CheckRequired() || !CheckDateRange())
         {
             e.Cancel = true;
