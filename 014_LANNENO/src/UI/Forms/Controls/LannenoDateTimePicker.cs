@@ -26,11 +26,11 @@ namespace lanneno.UI.Forms.Controls
             {
                 if (nullValue != null)
                 {
-                    // Formatting is switched on only when a non-empty format string is given;
-                    // otherwise the value is bound unformatted.
+                    // Formatting is switched on so the null substitute applies;
+                    // the format string is passed only when it is non-empty.
                     if (formatString != null && formatString.Length > 0)
                         DataBindings.Add("Value", dataSource, dataMember, true, DataSourceUpdateMode.OnValidation, nullValue, formatString);
-                    else DataBindings.Add("Value", dataSource, dataMember, false, DataSourceUpdateMode.OnValidation, nullValue);
+                    else DataBindings.Add("Value", dataSource, dataMember, true, DataSourceUpdateMode.OnValidation, nullValue);
                 }
                 else
                 {
