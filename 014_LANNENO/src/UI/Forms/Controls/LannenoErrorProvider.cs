@@ -95,7 +95,7 @@ namespace lanneno.UI.Forms.Controls
 
         private void RecallControlColors()
         {
-            if (lastControl != null)
+            if (lastControl != null && errorIsSet)
             {
                 lastControl.BackColor = lastControlBackColor;
                 lastControl.ForeColor = lastControlForeColor;
