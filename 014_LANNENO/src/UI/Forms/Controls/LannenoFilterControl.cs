@@ -109,7 +109,7 @@ namespace lanneno.UI.Forms.Controls
             {
                 for (int i = 0; i < this.lannenoCheckedListBox1.Items.Count; i++)
                 {
-                    if (this.lannenoCheckedListBox1.Items[i] == (object)item.Value)
+                    if ((this.lannenoCheckedListBox1.Items[i] as string) == item.Value)
                     {
                         this.lannenoCheckedListBox1.SetItemChecked(i, true);
                     }
