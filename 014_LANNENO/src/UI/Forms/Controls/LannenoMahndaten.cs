@@ -35,13 +35,15 @@ namespace lanneno.UI.Forms.Controls
         }
 
         /// <summary>
-        /// Zero means no company: the control shows "none" and returns, leaving the earlier id and
-        /// loaded rows untouched.
+        /// Zero means no company: the control shows "none" and returns after clearing the earlier id
+        /// and loaded rows.
         /// </summary>
         public void Init(long idFirma)
         {
             if (idFirma == 0)
             {
+                _idFirma = 0;
+                dSet.Clear();
                 this.MahndatenVorhanden = false;
                 return;
             }
