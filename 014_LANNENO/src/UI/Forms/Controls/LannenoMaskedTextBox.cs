@@ -89,7 +89,8 @@ namespace lanneno.UI.Forms.Controls
         }
         private void LannenoMaskedTextBox_Validating(object sender, CancelEventArgs e)
         {
-            ErrorProvider.Clear();
+            // Type validation runs before this handler; keep its marker when it cancelled.
+            if (!e.Cancel) ErrorProvider.Clear();
         }
 
         private void LannenoMaskedTextBox_Validated(object sender, EventArgs e)
