@@ -40,6 +40,12 @@ namespace lanneno.UI.Forms.Controls
                 {
                     return dTime.Month;
                 }
+                set
+                {
+                    dTime = new DateTime(Year,value,1);
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Month"));
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("DateTimeValue"));
+                }
             }
             public int Year
             {
