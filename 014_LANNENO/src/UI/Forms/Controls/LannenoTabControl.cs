@@ -140,7 +140,7 @@ namespace lanneno.UI.Forms.Controls
 
                 // SelectedTab can be null, for example when only the add tab exists, since it
                 // cannot be selected.
-                tabTabpage.Show();
+                if (tabTabpage != null) tabTabpage.Show();
 
                 if (frm != null) clsFormOptimations.EndUpdate(frm);
             }
