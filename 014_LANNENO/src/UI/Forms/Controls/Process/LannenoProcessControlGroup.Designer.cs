@@ -14,6 +14,7 @@ namespace lanneno.UI.Forms.Controls.Process {
             InitializeComponent();
 
             tmpGoupSize = this.Size;
+            tmpPanelSize = scProcessControlGroup.Panel1.Size;
         }
 
         public void AddProcess(LannenoProcessControl processControl) {
