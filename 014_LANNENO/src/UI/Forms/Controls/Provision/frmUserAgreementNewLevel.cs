@@ -54,8 +54,8 @@ namespace lanneno.UI.Forms.Controls.Provision
             set
             {
                 _allowUserToShowNotAvailableContracts = value;
-                cbShowNotAvailableContracts.Visible = true;
-                cbShowNotAvailableContracts.Enabled = true;
+                cbShowNotAvailableContracts.Visible = value;
+                cbShowNotAvailableContracts.Enabled = value;
             }
         }
 
@@ -264,9 +264,14 @@ namespace lanneno.UI.Forms.Controls.Provision
 
         private UserAgreementLevelType GetLevelTypeFromSelectedLevel()
         {
-            // Returns 0 when the selected item is not a DataRowView; callers read 0 as no level
-            // chosen and stop.
+            // Returns 0 when no item is selected or the selected item is not a DataRowView;
+            // callers read 0 as no level chosen and stop.
             var returnValue = default(UserAgreementLevelType);
+            if (cboLevel.SelectedItem == null)
+            {
+                return returnValue;
+            }
+
             if (cboLevel.SelectedItem.GetType() == typeof(DataRowView))
             {
                 returnValue = (UserAgreementLevelType)((UserAgreementDs.tblUserAgreementLevelTypeRow)((DataRowView)cboLevel.SelectedItem).Row).ID;
