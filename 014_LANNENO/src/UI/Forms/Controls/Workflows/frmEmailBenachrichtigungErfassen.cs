@@ -165,7 +165,7 @@ namespace lanneno.UI.Forms.Controls.Workflows
             {
                 if (abnahmestellenView.Count == 1)
                 {
-                    if (email.IsNewRow)
+                    if (email.IsNewRow && email.Visible)
                     {
                         SqlAccessor.Insert(email.EmpfaengerBenachrichtigung);
                         abnahmestelleService.UpdateAndSetHistoryEMailVertraglicheUmsetzung(true, email.EmpfaengerBenachrichtigung.IDAbnahmestelle, (enumProduct)email.EmpfaengerBenachrichtigung.IDProdukt);
@@ -175,7 +175,7 @@ namespace lanneno.UI.Forms.Controls.Workflows
                     {
                         SqlAccessor.Update(email.EmpfaengerBenachrichtigung);
                     }
-                    else if (!email.Visible)
+                    else if (!email.IsNewRow && !email.Visible)
                     {
                         EmpfaengerBenachrichtigungRepository.Delete(email.EmpfaengerBenachrichtigung.ID);
                     }
