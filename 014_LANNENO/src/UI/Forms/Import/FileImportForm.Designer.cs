@@ -67,7 +67,7 @@ namespace lanneno.UI.Forms.Import
             // UebernehmenRadButton
             // 
             this.UebernehmenRadButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.UebernehmenRadButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.UebernehmenRadButton.DialogResult = System.Windows.Forms.DialogResult.None;
             this.UebernehmenRadButton.Location = new System.Drawing.Point(580, 518);
             this.UebernehmenRadButton.Name = "UebernehmenRadButton";
             this.UebernehmenRadButton.Size = new System.Drawing.Size(116, 32);
