@@ -57,8 +57,8 @@ namespace lanneno.UI.Kontakte
         protected override void CreateChildElements()
         {
             base.CreateChildElements();
-            // Subscribed here and never removed, so the global event keeps every created item
-            // alive and calls it for each change.
+            // Subscribed here and removed in DisposeManagedResources, so the global event only
+            // reaches items that are still alive.
             lanneno.Events.GlobalEvents.DocListChanged += GlobalEvents_KontaktDocListChanged;
 
             _stackLayout = new StackLayoutPanel
@@ -196,6 +196,12 @@ namespace lanneno.UI.Kontakte
         /// needs no theme of its own.
         /// </summary>
         protected override Type ThemeEffectiveType => typeof(SimpleListViewVisualItem);
+
+        protected override void DisposeManagedResources()
+        {
+            lanneno.Events.GlobalEvents.DocListChanged -= GlobalEvents_KontaktDocListChanged;
+            base.DisposeManagedResources();
+        }
 
         /// <summary>
         /// Children pass mouse input up to the list item, so clicks on a label or icon still select
