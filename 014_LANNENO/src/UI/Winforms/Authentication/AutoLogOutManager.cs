@@ -150,7 +150,7 @@ namespace LANNENO.UI.Winforms.Authentication
         }
 
         /// <summary>
-        /// Without a visible login form, loginFormType needs a public parameterless constructor.
+        /// Without a hidden login form to reuse, loginFormType needs a public parameterless constructor.
         /// </summary>
         private void FensterDeaktivierenUndLoginAnzeigen()
         {
@@ -160,10 +160,11 @@ namespace LANNENO.UI.Winforms.Authentication
             MessageBoxLanneno.ShowWarningMessage("Sie wurden aus Sicherheitsgründen automatisch abgemeldet.\n\nBitte melden Sie sich erneut an, sonst wird die Anwendung geschlossen.");
 
             //ggf. vorhandenes Loginfenster verwenden
-            var loginForm = Application.OpenForms[loginFormName]?.Visible ?? false
-                ? Application.OpenForms[loginFormName]
+            var loginForm = Application.OpenForms[loginFormName] is Form { Visible: false } existingLoginForm
+                ? existingLoginForm
                 : (Form)loginFormType.GetConstructor([])!.Invoke([]);
 
+            loginForm.Enabled = true;
             loginForm!.ShowDialog();
 
             //Hat der Benutzer sich erfolgreich angemeldet, kann im Hintergrund die Anwendung weiter genutzt werden.
