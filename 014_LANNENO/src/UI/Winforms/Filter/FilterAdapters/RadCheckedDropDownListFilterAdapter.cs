@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
@@ -32,8 +33,8 @@ namespace LANNENO.UI.Winforms.Filter.FilterAdapters
             // them.
             radCheckedDropDownList.CheckedItems.Clear();
 
-            // Values come back as JSON-deserialized objects, for example numbers as Int64. Equals
-            // against item values of another type then fails, and those items stay unchecked.
+            // Values come back as JSON-deserialized objects, for example numbers as Int64. They are
+            // converted to the item value's type before comparing.
             var item = (object[])Deserialize(filterCondition, serializationType);
 
             for (int i = 0; i < item.Length; i++)
@@ -42,13 +43,31 @@ namespace LANNENO.UI.Winforms.Filter.FilterAdapters
 
                 // SingleOrDefault throws when two items share a value. Saved values with no
                 // matching item are skipped.
-                var itemFilterToApply = radCheckedDropDownList.Items.SingleOrDefault(i => i.Value.Equals(itemValue));
+                var itemFilterToApply = radCheckedDropDownList.Items.SingleOrDefault(i => ValueMatches(i.Value, itemValue));
 
                 if (itemFilterToApply != null)
                 {
                     radCheckedDropDownList
                         .Items[radCheckedDropDownList.Items.IndexOf(itemFilterToApply)].Checked = true;
                 }
+            }
+        }
+
+        private static bool ValueMatches(object itemValue, object savedValue)
+        {
+            if (object.Equals(itemValue, savedValue))
+                return true;
+
+            if (!(itemValue is IConvertible) || !(savedValue is IConvertible))
+                return false;
+
+            try
+            {
+                return object.Equals(itemValue, Convert.ChangeType(savedValue, itemValue.GetType(), CultureInfo.InvariantCulture));
+            }
+            catch (Exception ex) when (ex is InvalidCastException || ex is FormatException || ex is OverflowException)
+            {
+                return false;
             }
         }
     }
