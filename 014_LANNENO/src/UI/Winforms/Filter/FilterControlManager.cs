@@ -28,8 +28,8 @@ namespace LANNENO.UI.Winforms.Filter
         {
             control.Check4ArgumentNull(nameof(control));
 
-            // Accepts subclasses of mapped types, but GetFilterAdapter needs the exact type, so a
-            // subclass can pass this check and then fail there.
+            // Accepts subclasses of mapped types; GetFilterAdapter resolves them to the adapter of
+            // their nearest mapped base type.
             return FilterAdapterControlMapping.Dictionary
                 .Select(item => item.Key)
                 .Any(t => t.IsAssignableFrom(control.GetType()));
@@ -58,15 +58,22 @@ namespace LANNENO.UI.Winforms.Filter
         public IFilterAdapter GetFilterAdapter(Control control)
         {
             Type controlType = control.GetType();
+            var mapping = FilterAdapterControlMapping.Dictionary;
 
-            // Exact type lookup: a derived control type throws here even though CanUse returns
-            // true for it.
-            if (!FilterAdapterControlMapping.Dictionary.ContainsKey(controlType))
+            // Looks up the type, then its base types, so a control derived from a mapped type
+            // (which CanUse accepts) gets the adapter of its nearest mapped base type.
+            Type mappedType = controlType;
+            while (mappedType != null && !mapping.ContainsKey(mappedType))
+            {
+                mappedType = mappedType.BaseType;
+            }
+
+            if (mappedType == null)
             {
                 throw new InvalidOperationException($"Fehlendes Adapter-Mapping für Steuerelement des Typs {controlType.FullName}.");
             }
 
-            return FilterAdapterControlMapping.Dictionary[controlType];
+            return mapping[mappedType];
         }
 
         public void Save(List<lanneno.Data.Entities.FilterCondition.FilterCondition> entities)
