@@ -303,7 +303,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Adresse
 
                     OrtLannenoRadDropDownList.SelectedValue = id;
                     SetEingabePruefenLabel(false, EingabeOrtPruefungRadLabel, ortFehlerToolTip);
-                    Adresse.Ort = datasource.FirstOrDefault()?.Ort;
+                    Adresse.Ort = datasource.FirstOrDefault(o => o.IDALORT == id)?.Ort;
                 }
                 else
                 {
