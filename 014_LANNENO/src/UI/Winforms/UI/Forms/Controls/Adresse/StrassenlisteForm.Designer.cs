@@ -100,7 +100,7 @@ public class StrassenlisteForm : AdressSelectionForm
     {
         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
-        if (!StrassenLannenoRadGridView.Rows.Any() || string.IsNullOrEmpty(StrasseRadTextBox.Text))
+        if (strassen is null || string.IsNullOrEmpty(StrasseRadTextBox.Text))
         {
             StrassenLannenoRadGridView.DataSource = strassen;
             return;
