@@ -180,7 +180,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Telefon
             }
 
             //Bei Deutschland den Zahlencode 0 entfernen
-            if (newText.StartsWith("0") && LandesvorwahlID == laenderkennzeichen.Single(l => l.LKZ == "DE").ID)
+            if (newText.StartsWith("0") && LandesvorwahlLKZ?.ID == laenderkennzeichen.Single(l => l.LKZ == "DE").ID)
             {
                 newText = newText.Remove(0, 1);
             }
