@@ -155,7 +155,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
         private void txt_notes_LinkClicked(object sender, LinkClickedEventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            Process.Start(e.LinkText);
+            Process.Start(new ProcessStartInfo(e.LinkText) { UseShellExecute = true });
         }
 
 
