@@ -145,7 +145,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
 
         private void ReleaseVeröffentlichenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (var form = new ReleaseNotesVeroeffentlichungForm(softwareLoad, userId))
+            using (var form = new ReleaseNotesVeroeffentlichungForm(GetSelectedSoftware(), userId))
             {
                 var result = form.ShowDialog();
 
