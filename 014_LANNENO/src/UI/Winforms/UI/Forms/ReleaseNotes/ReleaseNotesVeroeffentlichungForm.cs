@@ -26,6 +26,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
         /// </summary>
         private bool BearbeitungAktiv;
         private long? ReleaseID;
+        private Release originalRelease;
 
 
 
@@ -45,6 +46,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
         {
             InitializeComponent();
             this.ReleaseID = release.IdRelease;
+            this.originalRelease = release;
             this.Text = "Release bearbeiten";
             this.VeroeffentlichenRadButton.Text = "Speichern";
             software = (ReleaseSoftware)release.IdReleaseSoftware;
@@ -287,9 +289,12 @@ namespace LANNENO.UI.Winforms.UI.Forms.ReleaseNotes
                 return false;
             }
 
-            // The fields also set CreateDate, AngelegtVon and AngelegtAm to the current time and
-            // user when editing.
+            // The fields set CreateDate, AngelegtVon and AngelegtAm to the current time and user;
+            // the original values of the loaded release are kept when editing.
             var release = CreateReleaseFromFields();
+            release.CreateDate = this.originalRelease.CreateDate;
+            release.AngelegtVon = this.originalRelease.AngelegtVon;
+            release.AngelegtAm = this.originalRelease.AngelegtAm;
             // ReleaseID is set only by the edit constructor, the same one that sets
             // BearbeitungAktiv to true.
             release.IdRelease = this.ReleaseID.Value;
