@@ -203,6 +203,7 @@ namespace LANNENO.UI.Winforms.UI.Forms
             // AnzahlDatensätzeSpinEditor
             // 
             AnzahlDatensätzeSpinEditor.Location = new System.Drawing.Point(107, 97);
+            AnzahlDatensätzeSpinEditor.Maximum = int.MaxValue;
             AnzahlDatensätzeSpinEditor.Name = "AnzahlDatensätzeSpinEditor";
             AnzahlDatensätzeSpinEditor.ShowUpDownButtons = false;
             AnzahlDatensätzeSpinEditor.Size = new System.Drawing.Size(68, 20);
