@@ -218,8 +218,8 @@ namespace lanneno.Abnahmestellen
             HistorieEintragen(idUser, alteFirmaID, logTxtAlt, "Kontakt Vertrag gelöscht", null);
 
             logTxtNeu = vertraege.ToString() + $"Kontakt Vertrag: Firma (ID:{neueFirmaID}) übernimmt von Firma (ID:{alteFirmaID})";
-            // This entry is also filed under alteFirmaID, not neueFirmaID.
-            HistorieEintragen(idUser, alteFirmaID, logTxtNeu, "Kontakt Vertrag hinzugefügt", null);
+            // This entry is filed under neueFirmaID.
+            HistorieEintragen(idUser, neueFirmaID, logTxtNeu, "Kontakt Vertrag hinzugefügt", null);
         }
 
 
