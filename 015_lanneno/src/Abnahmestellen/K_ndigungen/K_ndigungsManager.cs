@@ -3,6 +3,7 @@ using lanneno.Data.Repositories.FirstSale.Kündigungen;
 using lanneno.Extensions;
 using System.Data;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace lanneno.Abnahmestellen.Kündigungen
 {
@@ -26,9 +27,9 @@ namespace lanneno.Abnahmestellen.Kündigungen
             {
                 var neu = row["AID"].ToLong();
 
-                // This is a substring match on "_" followed by the AID. When several cancellations
+                // This matches "_" followed by the AID and no further digit. When several cancellations
                 // match, the one with the earliest KUENDIGUNGSEINGANG wins.
-                var aktuelleKündigung = kündigungen.Where(n => n.AID.Contains($"_{neu}"))
+                var aktuelleKündigung = kündigungen.Where(n => Regex.IsMatch(n.AID, $"_{neu}(?!\\d)"))
                     .OrderBy(k => k.KUENDIGUNGSEINGANG)
                     .FirstOrDefault();
 
