@@ -198,7 +198,7 @@ namespace lanneno.ComponentModel.BackgroundWorker
         /// </summary>
         public void Start()
         {
-            if (IsRunning && RemainingRuns != 0)
+            if (IsRunning)
                 return;
             _backgroundWorker.RunWorkerAsync();
         }
