@@ -90,7 +90,6 @@ namespace lanneno.ComponentModel.BackgroundWorker
                     {
                         // Priority 0 workers are started regardless of BgwMax.
                         RunBgBw(bgw);
-                        BgwCount++;
                     }
             }
             // For example, BgwMax 8 with 5 counted leaves 3 slots; zero or a negative result skips
@@ -119,8 +118,8 @@ namespace lanneno.ComponentModel.BackgroundWorker
 
         /// <summary>
         /// Each round takes the first idle, unfinished worker not yet chosen, then swaps it for any
-        /// non-running worker with higher Priority, or with equal Priority and higher Order. A pick
-        /// already in the list is not added again, so a round can add nothing. Afterwards every
+        /// idle, unfinished worker not yet chosen with higher Priority, or with equal Priority and
+        /// higher Order. A round adds nothing once no such worker remains. Afterwards every
         /// chosen worker with Order 0 pulls in all Order 0 workers of its Priority, which can
         /// exceed freeSlots.
         /// </summary>
@@ -141,7 +140,8 @@ namespace lanneno.ComponentModel.BackgroundWorker
 
                         // find max
                         foreach (BackgroundWorker other in bgwList.Values)
-                            if (!other.IsRunning && actual != other)
+                            if (!other.IsRunning && actual != other && other.RemainingRuns != 0 &&
+                                !sortedList.Contains(other))
                                 if (actual.Priority == other.Priority)
                                 {
                                     if (actual.Order < other.Order)
