@@ -72,15 +72,24 @@ namespace lanneno.Data.Components.DataHandler
         {
             // Übernimmt die Listener der HandlerBase als Silent Listeners für den DbHandler
             this.dbHandler.BeginSaveTable += OnBeginSaveTable;
-            // These handlers are attached on every call and never detached, so each later save
-            // raises every event once more per earlier save.
+            // These handlers are attached for the duration of this save and detached afterwards.
             this.dbHandler.EndSaveTable += OnEndSaveTable;
             this.dbHandler.DataSetSaveProgress += OnDataSetSaveProgress;
             this.dbHandler.PrimaryKeyUpdated += OnPrimaryKeyUpdated;
 
             // The save uses this handler's DatabaseName, not whatever the caller's data set
             // carries.
-            return this.dbHandler.SaveDataSet(dSet, DatabaseName);
+            try
+            {
+                return this.dbHandler.SaveDataSet(dSet, DatabaseName);
+            }
+            finally
+            {
+                this.dbHandler.BeginSaveTable -= OnBeginSaveTable;
+                this.dbHandler.EndSaveTable -= OnEndSaveTable;
+                this.dbHandler.DataSetSaveProgress -= OnDataSetSaveProgress;
+                this.dbHandler.PrimaryKeyUpdated -= OnPrimaryKeyUpdated;
+            }
         }
 
         /// <summary>
