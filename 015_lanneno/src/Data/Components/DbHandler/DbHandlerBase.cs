@@ -68,8 +68,7 @@ namespace lanneno.Data.Components.DbHandler
 
             foreach (DataTable dTable in dSet.Tables)
             {
-                // A failed load is logged and yields an empty table, so that table is then cleared
-                // with no rows.
+                // A failed load is logged and rethrown, so the table is not cleared.
                 DataTable dTableFilled = LoadDataTable(dTable);
                 dTableFilled.TableName = dTable.TableName;
                 FillTable(dSet, dTableFilled);
@@ -172,7 +171,7 @@ namespace lanneno.Data.Components.DbHandler
 
             var lSaveOrder = clsDbHandler.GetDataSetSaveOrder(dSet);
             // The handlers are only forwarded when a subscriber exists at call time; subscriptions
-            // on the static saver are added per call and never removed.
+            // on the static saver are added per call and removed when the save ends.
             if (DataSetSaveProgress != null)
             {
                 clsDataTableSaver.DataSetSaveProgress += Handle_DataSetSaveProgress;
@@ -183,15 +182,23 @@ namespace lanneno.Data.Components.DbHandler
                 clsDataTableSaver.PrimaryKeyUpdated += Handle_PrimaryKeyUpdated;
             }
 
-            foreach (string tName in lSaveOrder)
+            try
             {
-                
-                OnBeginSaveTable(tName);
-                // Add throws on a duplicate table name; the last argument 256 is passed to the
-                // saver as is.
-                sResult.ReplacedIdDictDict.Add(tName, clsDataTableSaver.SaveDataTable(dSet.Tables[tName], dbName, 256));
-                OnEndSaveTable(tName);
+                foreach (string tName in lSaveOrder)
+                {
+                    
+                    OnBeginSaveTable(tName);
+                    // Add throws on a duplicate table name; the last argument 256 is passed to the
+                    // saver as is.
+                    sResult.ReplacedIdDictDict.Add(tName, clsDataTableSaver.SaveDataTable(dSet.Tables[tName], dbName, 256));
+                    OnEndSaveTable(tName);
 
+                }
+            }
+            finally
+            {
+                clsDataTableSaver.DataSetSaveProgress -= Handle_DataSetSaveProgress;
+                clsDataTableSaver.PrimaryKeyUpdated -= Handle_PrimaryKeyUpdated;
             }
 
             // Only reached when every table saved; an exception from the saver leaves changes
@@ -237,9 +244,10 @@ namespace lanneno.Data.Components.DbHandler
             catch (Exception ex)
             {
                 mLogger.LogError(ex, "LoadDataTable failed {e}", ex.Message);
+                throw;
             }
 
-            // The name is set again because a failed load returns an unnamed empty table.
+            // The name is set again because the loaded table may be unnamed.
             dRes.TableName = dTable.TableName;
 
             return dRes;
