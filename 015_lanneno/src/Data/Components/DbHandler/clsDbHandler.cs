@@ -33,8 +33,8 @@ namespace lanneno.Data.Components.DbHandler
                         // itself.
                         if (dRel.ChildTable.TableName == tTableName && dRel.ParentTable.TableName != tTableName)
                         {
-                            // A parent not yet listed gives -1, so the child stays at 0; parents
-                            // met later are not re-sorted.
+                            // A parent not yet listed gives -1, so the child stays at 0; it is
+                            // moved behind that parent once the parent is listed.
                             var fIndex = lRes.FindIndex(x => x == dRel.ParentTable.TableName);
 
                             // Example: parents at indexes 1 and 3 place the table at 4.
@@ -48,12 +48,35 @@ namespace lanneno.Data.Components.DbHandler
 
                 //inser into list
                 lRes.Insert(tPos, tTableName);
+                MoveChildrenAfter(dSet, lRes, tTableName, new HashSet<string>());
 
             }
 
 
             return lRes;
 
+        }
+
+        private static void MoveChildrenAfter(DataSet dSet, List<string> lRes, string pName, HashSet<string> path)
+        {
+            path.Add(pName);
+            foreach (DataRelation dRel in dSet.Relations)
+            {
+                var cName = dRel.ChildTable.TableName;
+                if (dRel.ParentTable.TableName != pName || path.Contains(cName))
+                {
+                    continue;
+                }
+                var pIndex = lRes.IndexOf(pName);
+                var cIndex = lRes.IndexOf(cName);
+                if (cIndex >= 0 && cIndex < pIndex)
+                {
+                    lRes.RemoveAt(cIndex);
+                    lRes.Insert(pIndex, cName);
+                    MoveChildrenAfter(dSet, lRes, cName, path);
+                }
+            }
+            path.Remove(pName);
         }
     }
 
