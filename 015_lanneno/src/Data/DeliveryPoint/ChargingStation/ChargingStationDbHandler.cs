@@ -133,10 +133,10 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation
                                          WHERE IDOrderPosition IN (")
                       .Append(string.Join(",", orderPositionIds)).Append(");");
 
-            SqlAccessor.GetDataTable(sqlCommand.ToString());
-            dataTableOrderPositions.TableName = dSet.tblLadeOrderPosition.TableName;
+            var dataTableOrderPositionLeistung = SqlAccessor.GetDataTable(sqlCommand.ToString());
+            dataTableOrderPositionLeistung.TableName = dSet.tblLadeOrderPositionLeistung.TableName;
 
-            MergeTable(dSet, dataTableOrderPositions);
+            MergeTable(dSet, dataTableOrderPositionLeistung);
 
             sqlCommand = new StringBuilder();
 
