@@ -121,8 +121,12 @@ namespace lanneno.Data.DeliveryPoint
                 sbTmp.Append(" " + columnName + "=").Append(clsConvertor.SqlStr(maloID)).Append("");
             }
 
-            // If no location filter applies, this yields "(asID=...) AND ()", an empty
-            // parenthesised group.
+            // If no location filter applies, this yields "(asID=...) AND ( 1=1)", so only the
+            // asID filter takes effect.
+            if (sbTmp.Length == 0)
+            {
+                sbTmp.Append(" 1=1");
+            }
             sqlWhere.Append(sbTmp);
             sqlWhere.Append(")");
 
