@@ -113,7 +113,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
                 base.Columns.Add(this.columnCommodityDailyConsumptionPrognoseValidFrom);
                 this.columnCommodityDailyConsumptionPrognoseValidTo = new global::System.Data.DataColumn("CommodityDailyConsumptionPrognoseValidTo", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCommodityDailyConsumptionPrognoseValidTo);
-                this.columnCustomerTypeId = new global::System.Data.DataColumn("CustomerTypeId", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnCustomerTypeId = new global::System.Data.DataColumn("CustomerTypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCustomerTypeId);
                 this.columnCustomerFixed = new global::System.Data.DataColumn("CustomerFixed", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCustomerFixed);
