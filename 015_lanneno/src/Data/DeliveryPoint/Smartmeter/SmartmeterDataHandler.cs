@@ -20,7 +20,7 @@ namespace lanneno.Data.DeliveryPoint.Smartmeter
         public SmartmeterDs LoadDataSetById(long id, long range, string columns = "*", string groupByColumn = "", string orderByColumn = "")
         {
             // The id is a long, so this filter is always numeric text.
-            string abrechnungID = $"AbrechnungID={id}";
+            string abrechnungID = $"ID={id}";
 
             return dbHandler.LoadDataSet(range, columns, abrechnungID, groupByColumn, orderByColumn);
         }
