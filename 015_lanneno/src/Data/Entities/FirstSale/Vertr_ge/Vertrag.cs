@@ -31,7 +31,7 @@ namespace lanneno.Data.Entities.FirstSale.Verträge
 		/// <summary>
 		/// Aktennummer.
 		/// </summary>
-		public long ASID => Convert.ToInt64(Regex.Match(FS1, @"[\d]+").Value.Replace("0", null));
+		public long ASID => Convert.ToInt64(Regex.Match(FS1, @"[\d]+").Value.TrimStart('0'));
 		
 		public string Firma { get; set; }
 
