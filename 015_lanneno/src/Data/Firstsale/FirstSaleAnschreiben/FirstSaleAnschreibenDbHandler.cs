@@ -23,7 +23,7 @@ namespace lanneno.Data.Firstsale.FirstSaleAnschreiben
             // Contract types are joined by text match on the JSON column. A form whose JSON
             // mentions several type ids yields one row per matching type.
             sqlBuilder.Append(@"
-select ff.FirstSaleFormularIDGuid gfs, distinct t.VertragsartID vertragsart, KK.Kundennr kundennr, K.Firma firma, FF.Calfosname namePartner, FF.Vorname vornamePartner, 
+select distinct ff.FirstSaleFormularIDGuid gfs, t.VertragsartID vertragsart, KK.Kundennr kundennr, K.Firma firma, FF.Calfosname namePartner, FF.Vorname vornamePartner, 
 FF.Nachname nachnamePartner, fsFlowState.flowstate stateFs, ff.AWMitarbeiterID, FF.AbschlussFrist, GlasFaserWochen, ff.Geb,
 ka.AnspID, ka.Nachname nameAnsprechpartner, ka.Vorname vornameAnsprechpartner, ff.GlasFaserWochen
  from ff 
