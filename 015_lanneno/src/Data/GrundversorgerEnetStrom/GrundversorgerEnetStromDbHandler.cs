@@ -42,12 +42,12 @@ namespace lanneno.Data.GrundversorgerEnetStrom
 
         /// <summary>
         /// Returns a filter fragment that starts with "and" so it can be appended to the WHERE
-        /// clause. oddOrEven is 1 for even numbers and 0 for odd ones. For example, 12 gives 1 and
-        /// 7 gives 0.
+        /// clause. oddOrEven is 0 for even numbers and 1 for odd ones. For example, 12 gives 0 and
+        /// 7 gives 1.
         /// </summary>
         private static string BuildHausnr(int hausnr) {
-            var oddOrEven = hausnr % 2 == 0 ? 1 : 0;
-            return string.Format("and ({0} between hausnrVon and hausnrBis1) or ({1} > hausnrVon and ({1} % 2) = {2} )", hausnr, hausnr, oddOrEven);
+            var oddOrEven = hausnr % 2 == 0 ? 0 : 1;
+            return string.Format("and (({0} between hausnrVon and hausnrBis1) or ({1} > hausnrVon and (hausnrVon % 2) = {2} ))", hausnr, hausnr, oddOrEven);
         }
 
         private static string EscapeSqlValue(string value)
@@ -75,7 +75,7 @@ namespace lanneno.Data.GrundversorgerEnetStrom
                 hausnrVon2,
                 hausnrBis3,
                 ID3,
-                (hausnrVon2) hausnrVon3,
+                hausnrVon3,
                 hausnrBis4,
                 ID4,
                 hausnrVon4,
