@@ -24,7 +24,7 @@ namespace lanneno.Data.Gruppen
                 if (tbl.TableName == "DATA__CONVERT")
                 {
                     sSql.Clear();
-                    sSql.Append("SELECT * FROM ").Append(tbl.TableName).Append(" WHERE ").Append(whereColumn).Append(whereValue);
+                    sSql.Append("SELECT * FROM ").Append(tbl.TableName).Append(" WHERE ").Append(whereColumn).Append(" = ").Append(whereValue);
                     DataTable dataTable = lanneno.SQL.SqlAccessor.GetDataTable(sSql.ToString());
                     // The name is set before merging so the rows land in the matching table.
                     dataTable.TableName = tbl.TableName;
