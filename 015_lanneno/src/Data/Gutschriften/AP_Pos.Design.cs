@@ -53,6 +53,7 @@ MONTH(Eigeneumsätze_Vorauszahlung_View.Ats) AS Monat,
 Eigeneumsätze_Vorauszahlung_View.PositionsPrämie, 
 Eigeneumsätze_Vorauszahlung_View.StornoZahltag, 
 0 AS bexported, 
+Eigeneumsätze_Vorauszahlung_View.KundenID, 
 CONvERT(varchar,{0}) as ProduktId
 into #temp_tblEigeneumsätze_Vorauszahlung
 FROM init_Stornogruende 
@@ -123,6 +124,7 @@ MONTH(Eigeneumsätze_Vorauszahlung_View.Ats) AS Monat,
 Eigeneumsätze_Vorauszahlung_View.PositionsPrämie, 
 Eigeneumsätze_Vorauszahlung_View.StornoZahltag, 
 0 AS bexported, 
+Eigeneumsätze_Vorauszahlung_View.FirstSalesID, 
 4 as ProduktId
 into #temp_tblEigeneumsätze_Vorauszahlung
 FROM IDGutschriften 
