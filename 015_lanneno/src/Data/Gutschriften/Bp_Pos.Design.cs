@@ -123,7 +123,7 @@ SELECT * FROM #temp_tblEigeneumsätze_Gutschrift", new object[] {
             SqlAccessor.isInitialized(true);
             // The UPDATE and the final SELECT work on #temp_tblEigeneumsätze_Gutschrift, which
             // this batch does not create. The temp table must already exist in the session for
-            // them to run. Stornogrund2 is cast with Int before it is matched against
+            // them to run. Stornogrund2 is cast to int before it is matched against
             // id_Stornogruende.
             string strSQL = string.Format(@"
 SELECT Eigeneumsaetze_Kommunikation_View.IDProvPosition, 
@@ -157,7 +157,7 @@ IDGutschriften.IDGutschrift = Eigeneumsaetze_Kommunikation_View.IDGutschrift)
 ON Init_Abrechnungsarten.id_init_abr = IDGutschriften.Abr_ArtzuRZ_ID) 
 ON init_Stornogruende.id_Stornogruende = Eigeneumsaetze_Kommunikation_View.Stornogrund1 
 LEFT OUTER JOIN init_Stornogruende AS init_Stornogruende_1 
-ON Int(Eigeneumsaetze_Kommunikation_View.Stornogrund2) = init_Stornogruende_1.id_Stornogruende 
+ON CAST(Eigeneumsaetze_Kommunikation_View.Stornogrund2 AS int) = init_Stornogruende_1.id_Stornogruende 
 WHERE (Eigeneumsaetze_Kommunikation_View.IDGutschrift={0}) 
 AND (Eigeneumsaetze_Kommunikation_View.IDGutschrift 
 NOT IN (SELECT Fp_rueckstand.ehem_IDGut FROM Fp_rueckstand, IDGutschriften 
