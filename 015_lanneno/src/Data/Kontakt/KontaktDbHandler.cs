@@ -86,10 +86,10 @@ namespace lanneno.Data.Kontakt
             SqlAccessor.isInitialized(true);
 
             System.Text.StringBuilder sqlStatement = new System.Text.StringBuilder();
-            sqlStatement.Append(" SELECT ID FROM");
-            sqlStatement.Append(" tblKontakt");
-            sqlStatement.Append(" WHERE kundnr =  ");
-            sqlStatement.Append(idContact); sqlStatement.Append(" ) ");
+            sqlStatement.Append(" SELECT * FROM");
+            sqlStatement.Append(" v_Kontakt");
+            sqlStatement.Append(" WHERE ID =  ");
+            sqlStatement.Append(idContact);
 
             System.Data.DataTable tblKontakt = SqlAccessor.GetDataTable(sqlStatement.ToString());
             tblKontakt.TableName = "tblKontakt";
@@ -157,7 +157,6 @@ namespace lanneno.Data.Kontakt
             sqlStatement.Append(" tblKontakt");
             sqlStatement.Append(" WHERE kundnr =  ");
             sqlStatement.Append(custID);
-            sqlStatement.Append(" ORDER BY Erstelldatum DESC");
             sqlStatement.Append(" ) ");
 
             System.Data.DataTable tblKontaktDocs = SqlAccessor.GetDataTable(sqlStatement.ToString());
