@@ -83,7 +83,7 @@ namespace lanneno.Data.LannenoSurcharge
                        .AppendLine("")
                        .AppendLine("SELECT")
                        .AppendLine($"\t@RefId = {reference.RefId}")
-                       .Append("\t,@ParentLevel = ").Append(parentLevel > 0 ? "-1 * " + parentLevel.ToString() : "")
+                       .Append("\t,@ParentLevel = ").Append(parentLevel > 0 ? "-1 * " + parentLevel.ToString() : parentLevel.ToString())
                        .AppendLine("")
                        .AppendLine($"	,@RefType = {(int)reference.RefType}")
                        .AppendLine("")
