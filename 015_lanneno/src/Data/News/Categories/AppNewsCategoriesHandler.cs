@@ -58,7 +58,7 @@ namespace lanneno.Data.News.Categories
                 if (t.TableName == "AppNewsKategorien")
                 {
                     sb.Clear();
-                    sb.Append("select * from ").Append(t.TableName).Append(" where ").Append(appNewsKategorieID);
+                    sb.Append("select * from ").Append(t.TableName).Append(" where AppNewsKategorieID = ").Append(appNewsKategorieID);
                     DataTable singleLoadTable = SqlAccessor.GetDataTable(sb.ToString());
                     // The loaded table is renamed to match the dataset table so the merge lands on
                     // the right table.
