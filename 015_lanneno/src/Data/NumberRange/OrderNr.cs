@@ -21,9 +21,8 @@ namespace lanneno.Data.NumberRange
             ShortProductType = "PF";
             Year = 1900;
             OrderState = orderState;
-            // The year argument is never used, so Year is always the current year here; the 1900
-            // default set above is overwritten.
-            Year = DateTime.Now.Year;
+            // The year argument overwrites the 1900 default set above.
+            Year = year;
             Number = number;
             ShortProductType = shortProductType;
         }
