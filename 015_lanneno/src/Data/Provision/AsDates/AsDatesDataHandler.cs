@@ -131,6 +131,9 @@ namespace lanneno.Data.Provision.AsDates {
         public AsDatesDataHandler() {
             // Each handler gets its own accessor, so two handlers share no accessor state.
             dbHandler = new DbAccess.AsDatesDbHandler();
+            dbHandler.BeginSaveTable += OnBeginSaveTable;
+            dbHandler.EndSaveTable += OnEndSaveTable;
+            dbHandler.DataSetSaveProgress += OnDataSetSaveProgress;
         }
     }
     namespace DbAccess {
