@@ -29,7 +29,7 @@ namespace lanneno.Data.ProvisionRecord
         }
 
         /// <summary>
-        /// Sums ProvisionsbetragZeitraum per ProvisionTyp over every row in the table, including
+        /// Sums ProvisionsbetragZeitraum per ProvisionTyp over every row in the table, except
         /// deleted rows. An empty table yields an empty dictionary, not one with zero entries.
         /// </summary>
         public provisionCumuDictionary CumulateProvisionRecords(ProvisionRecordDs.tblProvisionRecordDataTable dTable)
@@ -38,6 +38,8 @@ namespace lanneno.Data.ProvisionRecord
 
             foreach (ProvisionRecordDs.tblProvisionRecordRow r in dTable.Rows)
             {
+                if (r.RowState == DataRowState.Deleted)
+                    continue;
                 enumProvisionTyp ProvisionTyp = (enumProvisionTyp)r.ProvisionTyp;
 
                 decimal ProvisionCumuBetragExp;//hier wird die bereits vorhandene kumulierte Provision vom festgelegten Typ gehalten
