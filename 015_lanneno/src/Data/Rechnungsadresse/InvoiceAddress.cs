@@ -40,10 +40,11 @@ namespace lanneno.Data.Rechnungsadresse
 
 			if (!string.IsNullOrEmpty(rowAdr.Straße))
 				sb.Append(rowAdr.Straße).Append(" ");
-			// Without a house number the street line gets no break, so the city follows on the
-			// same line.
+			// Without a house number the street line still ends with a break.
 			if (!string.IsNullOrEmpty(rowAdr.Hausnr))
 				sb.Append(rowAdr.Hausnr).AppendLineBreak(lineBreak);
+			else if (!string.IsNullOrEmpty(rowAdr.Straße))
+				sb.AppendLineBreak(lineBreak);
 
 			StringBuilder sbCity = new StringBuilder();
 			string city;
