@@ -38,7 +38,7 @@ namespace lanneno.Data.Repositories.AS
 	                ASID,
 	                Eingegeben,
 	                Benutzer)
-                SELECT({idFirma}, ID, GetDate(), 1)
+                SELECT {idFirma}, ID, GetDate(), 1
                 FROM AS.dbo.Vertragsteile WITH (NOLOCK)
                 WHERE ID IN ({string.Join(",", stromASIds)})");
                 // Failures are logged and turned into false instead of being thrown, so callers
