@@ -48,8 +48,8 @@ namespace lanneno.Data.Repositories.Abrechnung
     }
 
     /// <summary>
-    /// Returns the latest released (Freigegeben = 1) period that has already started; note it
-    /// filters on basMarktpartnerID, not ASID.
+    /// Returns the latest released (Freigegeben = 1) period that has already started; it
+    /// filters on ASID.
     /// </summary>
     public AbrechnungsaufschlagEntity GetAktivenAbrechnungsaufschlag(long asId)
     {
@@ -58,7 +58,7 @@ namespace lanneno.Data.Repositories.Abrechnung
         $@"
       SELECT TOP 1 *
       FROM [{tablename}] 
-      WHERE basMarktpartnerID= {asId}
+      WHERE ASID= {asId}
         AND Freigegeben = 1 
         AND GueltigVon <= GETDATE() 
       ORDER BY GueltigVon DESC";
