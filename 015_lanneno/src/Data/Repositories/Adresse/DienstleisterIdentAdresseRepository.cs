@@ -57,12 +57,11 @@ namespace lanneno.Data.Repositories.Adresse
 		}
 
 		/// <summary>
-		/// The entity's key selects the row to delete; the extra condition also keeps rows with ID
-		/// 0 or below from ever being deleted.
+		/// The entity's primary key selects the row to delete, in the default database.
 		/// </summary>
 		public void Delete(LannenoDienstleisterIdentAdresse adresse)
         {
-			SqlAccessor.Delete(adresse, " WHERE ID > 0");
+			SqlAccessor.Delete(adresse);
         }
 	}
 }
