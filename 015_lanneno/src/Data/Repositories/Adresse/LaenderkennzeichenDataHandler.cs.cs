@@ -113,8 +113,6 @@ namespace lanneno.Data.Repositories.Adresse
                           SELECT COUNT(*) as anzahl from Adresse AP where ap.LKZ in ({ids})
                               UNION
                           SELECT COUNT(*) as anzahl from AdresseOF where adresseOF.LKZ in ({ids})
-                              UNION
-                          SELECT COUNT(*) as anzahl from Laenderkennzeichen Where Laenderkennzeichen.LKZ in ({ids})
                          )T";
 
       int count = SqlAccessor.GetValue<int>(sql);
