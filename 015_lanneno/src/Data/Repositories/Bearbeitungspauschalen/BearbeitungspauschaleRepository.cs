@@ -82,7 +82,7 @@ namespace lanneno.Data.Repositories.Bearbeitungspauschalen
             const string sql = 
                 @"SELECT * FROM dbo.[BEARBEITUNGSPAUSCHALEN]
                 WHERE Beschreibung = {0} AND NOT(BEARBEITUNGSPAUSCHALE_ID = {1}) AND 
-                (({2} > GUELTIG_VON AND {3} < GUELTIG_BIS) OR ({4} > GUELTIG_VON And {5} > GUELTIG_BIS))";
+                (({2} > GUELTIG_VON AND {3} < GUELTIG_BIS) OR ({4} > GUELTIG_VON And {4} < GUELTIG_BIS And {5} > GUELTIG_BIS))";
 
             return SqlAccessor.GetList<Bearbeitungspauschale>(string.Format(sql, clsConvertor.SqlStr( bearbeitungspauschale.Beschreibung), 
                 bearbeitungspauschale.BearbeitungspauschaleID, clsConvertor.SqlDateTime2(bearbeitungspauschale.GueltigVon), 
@@ -103,12 +103,13 @@ namespace lanneno.Data.Repositories.Bearbeitungspauschalen
         }
 
         /// <summary>
-        /// TOP(1) without ORDER BY, so which earlier row comes back is left to the database.
+        /// Ordered by GUELTIG_VON descending, so this is the nearest row starting before the given
+        /// GueltigVon.
         /// </summary>
         public Bearbeitungspauschale GetVorherige(Bearbeitungspauschale bearbeitungspauschale)
         {
             const string sql = @"SELECT TOP(1) * FROM [BEARBEITUNGSPAUSCHALEN] 
-                WHERE {0} > GUELTIG_VON AND Beschreibung = {1} AND NOT(BEARBEITUNGSPAUSCHALE_ID = {2})";
+                WHERE {0} > GUELTIG_VON AND Beschreibung = {1} AND NOT(BEARBEITUNGSPAUSCHALE_ID = {2}) ORDER BY GUELTIG_VON DESC";
 
             return SqlAccessor.GetEntity<Bearbeitungspauschale>(string.Format(sql, clsConvertor.SqlDateTime2(bearbeitungspauschale.GueltigVon), 
                 clsConvertor.SqlStr(bearbeitungspauschale.Beschreibung), bearbeitungspauschale.BearbeitungspauschaleID));
@@ -171,7 +172,8 @@ namespace lanneno.Data.Repositories.Bearbeitungspauschalen
             else
                 where.Add("GueltigBis < GETDATE()");
 
-            // The conditions are appended straight after the FROM clause as text.
+            // The conditions are appended after a WHERE keyword as text.
+            sqlCommand.Append(" WHERE ");
             sqlCommand.Append(string.Join(" AND ", where));
 
             if (filter.Beschreibung != null)
