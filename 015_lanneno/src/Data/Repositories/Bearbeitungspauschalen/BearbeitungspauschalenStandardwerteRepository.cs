@@ -52,8 +52,8 @@ public class BearbeitungspauschalenStandardwerteRepository :
             SELECT
                 *
             FROM
-                dbo.BearbeitungspauschalenStandardwert LEFT JOIN
-                dbo.Bearbeitungspauschale poBP ON bearbeitungspauschaleid = poBP.BearbeitungspauschaleID");
+                dbo.BearbeitungspauschalenStandardwert poBS LEFT JOIN
+                dbo.Bearbeitungspauschale poBP ON poBS.bearbeitungspauschaleid = poBP.BearbeitungspauschaleID");
     }
 
     /// <summary>
@@ -157,9 +157,8 @@ public class BearbeitungspauschalenStandardwerteRepository :
         BearbeitungspauschalenStandardwert bearbeitungspauschalenStandardwert
     )
     {
-        // A row is returned if the new range's start or end falls inside it. A range that fully
-        // encloses an existing one, for example January to December around March to May, matches
-        // neither test and is not returned.
+        // A row is returned if the new range's start or end falls inside it, or if its start falls
+        // inside the new range, so a range that fully encloses an existing one is returned too.
         return SqlAccessor
             .GetList<BearbeitungspauschalenStandardwert>($@"SELECT
                 *
@@ -169,7 +168,7 @@ public class BearbeitungspauschalenStandardwerteRepository :
                 ProduktID = {bearbeitungspauschalenStandardwert.ProduktID} AND
                 ProfilID = {bearbeitungspauschalenStandardwert.ProfilID} AND
                 BearbeitungspauschaleStandardwertID != {bearbeitungspauschalenStandardwert.BearbeitungspauschaleStandardwertID} AND
-                (({clsConvertor.SqlDateTime2(bearbeitungspauschalenStandardwert.GueltigVon)} BETWEEN GueltigVon AND GueltigBis) OR ({clsConvertor.SqlDateTime2(bearbeitungspauschalenStandardwert.GueltigBis)} BETWEEN GueltigVon AND GueltigBis))");
+                (({clsConvertor.SqlDateTime2(bearbeitungspauschalenStandardwert.GueltigVon)} BETWEEN GueltigVon AND GueltigBis) OR ({clsConvertor.SqlDateTime2(bearbeitungspauschalenStandardwert.GueltigBis)} BETWEEN GueltigVon AND GueltigBis) OR (GueltigVon BETWEEN {clsConvertor.SqlDateTime2(bearbeitungspauschalenStandardwert.GueltigVon)} AND {clsConvertor.SqlDateTime2(bearbeitungspauschalenStandardwert.GueltigBis)}))");
     }
 
     /// <summary>
@@ -247,15 +246,15 @@ public class BearbeitungspauschalenStandardwerteRepository :
         BearbeitungspauschalenStandardwert bearbeitungspauschalenStandardwert
     )
     {
-        // The match is on GueltigVon equal to this row's own GueltigVon, not on its GueltigBis, so
-        // only a different row with the same start date is found.
+        // The match is on GueltigVon equal to this row's GueltigBis, so the entry starting where
+        // this one ends is found.
         return SqlAccessor
             .GetEntity<BearbeitungspauschalenStandardwert>($@"SELECT TOP 1
                 *
             FROM
                 dbo.BearbeitungspauschalenStandardwert
             WHERE
-                GueltigVon = {clsConvertor.SqlDateTime2(bearbeitungspauschalenStandardwert.GueltigVon)} AND
+                GueltigVon = {clsConvertor.SqlDateTime2(bearbeitungspauschalenStandardwert.GueltigBis)} AND
                 ProduktID = {bearbeitungspauschalenStandardwert.ProduktID} AND
                 ProfilID = {bearbeitungspauschalenStandardwert.ProfilID} AND
                 BearbeitungspauschaleStandardwertID != {bearbeitungspauschalenStandardwert.BearbeitungspauschaleStandardwertID}");
