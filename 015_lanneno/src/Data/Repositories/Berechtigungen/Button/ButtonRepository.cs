@@ -78,9 +78,9 @@ namespace lanneno.Data.Repositories.Berechtigungen.Button
         public void Delete<IButtonZuweisung>(IEnumerable<IButtonZuweisung> entfernen) where IButtonZuweisung : IAssignment
         {
             // Each assignment becomes its own DELETE statement, so a failure part way through
-            // leaves the earlier rows already removed. IDForeignKey is written in as a column
-            // name, not as a value.
-            foreach (string it in entfernen.Select(zuweisung => $@"DELETE FROM dbo.{TableName} WHERE {zuweisung.IDForeignKey} = {IDZuweisungName} AND {IDZuweisungName} = {zuweisung.IDAssignment}"))
+            // leaves the earlier rows already removed. IDForeignKey is matched against the
+            // FormButtonID column.
+            foreach (string it in entfernen.Select(zuweisung => $@"DELETE FROM dbo.{TableName} WHERE FormButtonID = {zuweisung.IDForeignKey} AND {IDZuweisungName} = {zuweisung.IDAssignment}"))
             {
                 // One round trip per assignment; an empty collection issues no statements.
                 SqlAccessor.Execute(it);
@@ -98,8 +98,8 @@ namespace lanneno.Data.Repositories.Berechtigungen.Button
         /// </returns>
         public List<FormButton> GetAssignedElements(IEnumerable<int> ids)
         {
-            // Returns only buttons shared by every given owner: grouping per owner and button
-            // gives one row each, and HAVING keeps counts equal to the number of ids. For example,
+            // Returns only buttons shared by every given owner: grouping per button counts its
+            // matching owners, and HAVING keeps counts equal to the number of ids. For example,
             // with ids 3 and 7, a button assigned to both yields count 2 and is kept. Duplicate
             // ids raise the required count without adding matches, and an empty ids list produces
             // "IN ()", which SQL Server rejects.
@@ -114,7 +114,6 @@ FROM
 WHERE 
     {IDZuweisungName} IN ({string.Join(",", ids)}) 
 GROUP BY 
-    {IDZuweisungName}, 
     FormButtonID, 
     FormName, 
     ButtonName, 
@@ -150,7 +149,6 @@ SELECT
 FROM
     (SELECT fb.*, ugb.{IDZuweisungName} FROM dbo.FormButtonView fb LEFT JOIN dbo.{TableName} ugb ON ugb.FormButtonID = fb.FormButtonID AND ugb.{IDZuweisungName} IN ({string.Join(",", ids)}) ) a
 GROUP BY 
-    {IDZuweisungName}, 
     FormButtonID, 
     FormName, 
     ButtonName, 
@@ -158,8 +156,7 @@ GROUP BY
 HAVING 
     COUNT({IDZuweisungName}) != {ids.Count()}";
 
-            // Because the owner column is part of the GROUP BY, a button may come back more than
-            // once, once per differing owner value.
+            // Grouping is per button only, so each button comes back at most once.
             return SqlAccessor.GetList<FormButton>(query);
         }
     }
