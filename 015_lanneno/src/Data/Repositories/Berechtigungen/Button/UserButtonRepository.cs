@@ -37,8 +37,8 @@ namespace lanneno.Data.Repositories.Berechtigungen.Button
         public List<FormButton> GetUserButton(long idUser, long? userGruppe, int? fachbereichID)
         {
             // The three ids are written into the SQL as given; a null group or department id
-            // becomes empty text in the statement.
-            return SqlAccessor.GetList<FormButton>(@$"SELECT * FROM dbo.FormButtonView WHERE FormButtonID IN ((SELECT FormButtonID FROM dbo.UserButton WHERE UserID = {idUser}) FULL OUTER JOIN (SELECT FormButtonID FROM dbo.UserGruppeButton WHERE UserGroupID = {userGruppe}) FULL OUTER JOIN (SELECT FormButtonID FROM dbo.FachbereichButton WHERE FachbereichID = {fachbereichID}))");
+            // becomes NULL in the statement and matches no rows.
+            return SqlAccessor.GetList<FormButton>(@$"SELECT * FROM dbo.FormButtonView WHERE FormButtonID IN (SELECT FormButtonID FROM dbo.UserButton WHERE UserID = {idUser} UNION SELECT FormButtonID FROM dbo.UserGruppeButton WHERE UserGroupID = {userGruppe?.ToString() ?? "NULL"} UNION SELECT FormButtonID FROM dbo.FachbereichButton WHERE FachbereichID = {fachbereichID?.ToString() ?? "NULL"})");
         }
 
         #endregion
