@@ -60,8 +60,8 @@ namespace lanneno.Data.Repositories.Berechtigungen.ErweiterteSuche
         {
             return SqlAccessor.GetList<AbfrageSpeziell>($@"select * from tbl_ErweiterteSuche
                                         where ID in (select IDErwSu from tbl_ErweiterteSucheBenutzer where IDUser = {idUser}
-                                                        union select IDErwSu from tbl_ErweiterteSucheGruppe where IDUserGroup = {idGruppe}
-                                                        union select IDErwSu from tbl_ErweiterteSucheFachbereich where IDFachbereich  = {idFachbereich})");
+                                                        union select IDErwSu from tbl_ErweiterteSucheGruppe where IDUserGroup = {(idGruppe?.ToString() ?? "NULL")}
+                                                        union select IDErwSu from tbl_ErweiterteSucheFachbereich where IDFachbereich  = {(idFachbereich?.ToString() ?? "NULL")})");
         }
 
         public void Delete(long abfrageId)
