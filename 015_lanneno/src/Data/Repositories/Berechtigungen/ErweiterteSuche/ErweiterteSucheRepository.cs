@@ -48,12 +48,12 @@ namespace lanneno.Data.Repositories.Berechtigungen.ErweiterteSuche
 
         public List<AbfrageSpeziell> GetAssignedElements(IEnumerable<int> ids)
         {
-            return SqlAccessor.GetList<AbfrageSpeziell>($"select * from {TableName} where {ZuweisungIDName} in ({string.Join(",", ids)}) group by {ZuweisungIDName} having count({ZuweisungIDName}) = {ids.Count()}");
+            return SqlAccessor.GetList<AbfrageSpeziell>($"select * from tbl_ErweiterteSuche where ID in (select IDErwSu from {TableName} where {ZuweisungIDName} in ({string.Join(",", ids)}) group by IDErwSu having count(distinct {ZuweisungIDName}) = {ids.Distinct().Count()})");
         }
 
         public List<AbfrageSpeziell> GetUnassignedElements(IEnumerable<int> ids)
         {
-            return SqlAccessor.GetList<AbfrageSpeziell>($"select * from {TableName} where {ZuweisungIDName} not in ({string.Join(",", ids)}) group by {ZuweisungIDName} having count({ZuweisungIDName}) = {ids.Count()}");
+            return SqlAccessor.GetList<AbfrageSpeziell>($"select * from tbl_ErweiterteSuche where ID not in (select IDErwSu from {TableName} where {ZuweisungIDName} in ({string.Join(",", ids)}) group by IDErwSu having count(distinct {ZuweisungIDName}) = {ids.Distinct().Count()})");
         }
     }
 }
