@@ -42,7 +42,7 @@ namespace lanneno.Data.Repositories.EmailAdressen
             // Only placeholders 1 and 5 through 11 are used; the rest are ignored. Example for
             // Gas: FROM Gas ea ... GasZuordnungFirmaProdukt ... zf.Gas = ea.ID ...
             // GasMessgesellschaft pkt.
-            string sql = string.Format(@"SELECT {1} as EmailAttribut, ea.EmailAdresse FROM
+            string sql = string.Format(@"SELECT '{1}' as EmailAttribut, ea.EmailAdresse FROM
                             {5} ea 
                             INNER JOIN {6}ZuordnungFirmaProdukt zf on zf.{9} = ea.ID
                             INNER JOIN Firma f on f.Id = zf.FirmaID
