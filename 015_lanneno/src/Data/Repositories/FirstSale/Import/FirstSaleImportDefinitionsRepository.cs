@@ -66,8 +66,8 @@ namespace lanneno.Data.Repositories.FirstSale.Import
         }
 
         /// <summary>
-        /// Writes the definition's dates and first-sale table settings. The statement has no WHERE
-        /// clause, so it applies to every row of ImportAnforderungen.
+        /// Writes the definition's dates and first-sale table settings. The statement applies only
+        /// to the row of ImportAnforderungen with the definition's ID.
         /// </summary>
         public void SetImportDates(ImportDefinition definition)
         {
@@ -78,7 +78,8 @@ namespace lanneno.Data.Repositories.FirstSale.Import
             (
                 @" Created = '{0}', LastChange = '{1}'", definition.Created, definition.LastChange) +
                             @", FirstSaleTableName = '" + definition.FirstSaleTableName?.Replace("'", "''") + @"'" +
-                            @", FirstSaleTablePrimaryKey = '" + definition.FirstSaleTablePrimaryKey?.Replace("'", "''") + @"'");
+                            @", FirstSaleTablePrimaryKey = '" + definition.FirstSaleTablePrimaryKey?.Replace("'", "''") + @"'" +
+                            string.Format(@" WHERE ID = '{0}'", definition.ImportDefinitionID));
         }
     }
 }
