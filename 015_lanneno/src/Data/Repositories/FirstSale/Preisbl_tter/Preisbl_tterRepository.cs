@@ -111,6 +111,8 @@ $@"{BaseSql}
             }
 
             where.Append(')');
+            where.Append(@"
+  AND TSE.NAME != 'Inaktiv'");
 
             List<Preisblatt> tmp = null;
             try
