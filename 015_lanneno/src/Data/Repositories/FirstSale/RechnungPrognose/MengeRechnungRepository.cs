@@ -27,7 +27,7 @@ namespace lanneno.Data.Repositories.FirstSale.RechnungPrognose
         /// <returns>the specific entity</returns>
         public MengeRechnung Get(int mitgliedsnummer, long asid, string rechnungsnummer, int rechnungsTypId)
         {
-            return SqlAccessor.GetEntity<MengeRechnung>(string.Format(@"SELECT mg.* FROM bill_prognose mg where  mg.Rechnungsnummer = {0}", mitgliedsnummer, asid, rechnungsnummer?.Replace("'", "''"), rechnungsTypId));
+            return SqlAccessor.GetEntity<MengeRechnung>(string.Format(@"SELECT mg.* FROM bill_prognose mg where  mg.Mitgliedsnummer = {0} AND mg.ASID = {1} AND mg.Rechnungsnummer = '{2}' AND mg.RechnungstypID = {3}", mitgliedsnummer, asid, rechnungsnummer?.Replace("'", "''"), rechnungsTypId));
         }
 
         /// <summary>
