@@ -68,7 +68,8 @@ public class GehaltRepository
         return SqlAccessor.GetEntity<Gehaltsstufe>(string.Format(@"SELECT TOP 1 * FROM gehaltsstufe WITH (NOLOCK)
                                                                     WHERE gueltig_von >= '{0}-{1}-{2}'
                                                                     AND beschreibung = {3}
-                                                                    AND {4} != id", 
+                                                                    AND {4} != id
+                                                                    ORDER BY gueltig_von asc", 
             gehaltsstufe.GueltigVon.Year,
             gehaltsstufe.GueltigVon.Month,
             gehaltsstufe.GueltigVon.Day,
