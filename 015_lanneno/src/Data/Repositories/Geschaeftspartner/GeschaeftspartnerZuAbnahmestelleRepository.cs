@@ -187,8 +187,8 @@ namespace lanneno.Data.Repositories.Geschaeftspartner
 				WITH (NOLOCK)
 				WHERE ASID ={asid}
 				AND Loeschdatum IS NULL
-				AND GueltigVon <= CAST('{clsConvertor.SqlDateFromParts(DateTime.Now)}' AS DATE)
-				AND (GueltigBis > CAST('{clsConvertor.SqlDateFromParts(DateTime.Now)}' AS DATE) OR GueltigBis IS NULL)");
+				AND GueltigVon <= CAST({clsConvertor.SqlDateFromParts(DateTime.Now)} AS DATE)
+				AND (GueltigBis > CAST({clsConvertor.SqlDateFromParts(DateTime.Now)} AS DATE) OR GueltigBis IS NULL)");
 		}
 
 		/// <summary>
@@ -213,11 +213,11 @@ namespace lanneno.Data.Repositories.Geschaeftspartner
 		{
 			string strTableName = AbnahmestelleRepositoryService.GetTableNameForProdukt(sparte);
 
-			// eTankstelle ignores the restriction and the link and role joins, so it returns every
-			// undeleted row of its table whatever partner or ASID was asked for.
+			// eTankstelle skips the link and role joins and applies the restriction through a
+			// subquery on the links with role 78 instead.
 			if (sparte == enumProduct.eTankstelle)
 			{
-				return $"SELECT *, {(int)sparte} AS sparte FROM LANNENO.dbo.{strTableName} AS ab WITH (NOLOCK) WHERE ab.LoeschDatum is null";
+				return $"SELECT *, {(int)sparte} AS sparte FROM LANNENO.dbo.{strTableName} AS ab WITH (NOLOCK) WHERE ab.LoeschDatum is null AND EXISTS (SELECT 1 FROM LANNENO.dbo.LannenoGeschaeftspartnerZuAbnahmestelle AS eza WITH (NOLOCK) WHERE eza.ASID = ab.ASID AND eza.GeschaeftspartnerRolleID = 78 AND {abnahmestellenEinschraenkung})";
 			}
 
 			// Strom and Gas keep this builder; SmartMeter replaces it with its own select list
