@@ -34,7 +34,7 @@ namespace lanneno.Data.Repositories.Gutschrift
 
         public decimal GetSumme(long idGutschrift, string typ)
         {
-            return SqlAccessor.GetValue<decimal>(string.Format("EXEC dbo.spGetGutschriftSumme @idGutschrift = {0}, @typ = {1}", idGutschrift, typ));
+            return SqlAccessor.GetValue<decimal>(string.Format("EXEC dbo.spGetGutschriftSumme @idGutschrift = {0}, @typ = {1}", idGutschrift, clsSQLGen.CreateSqlValue(typ)));
         }
     }
 }
