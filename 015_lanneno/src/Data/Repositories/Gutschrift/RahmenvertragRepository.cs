@@ -38,7 +38,7 @@ namespace lanneno.Data.Repositories.Gutschrift
 
         public void SetGutschriftNummer(int idKonfig, string prefix)
         {
-            string sql = string.Format("EXEC dbo.spSetNextRahmenvertraggutschrift @prefix = {0}, @idKonfig = {1}", prefix, idKonfig);
+            string sql = string.Format("EXEC dbo.spSetNextRahmenvertraggutschrift @prefix = N'{0}', @idKonfig = {1}", prefix.Replace("'", "''"), idKonfig);
             SqlAccessor.ExecuteSQL(sql);
         }
 
