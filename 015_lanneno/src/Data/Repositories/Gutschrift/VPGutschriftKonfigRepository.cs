@@ -25,7 +25,7 @@ namespace lanneno.Data.Repositories.Gutschrift
 
         public int GetIDKonfig(string typ)
         {
-            return SqlAccessor.GetEntity<int>("EXEC dbo.spGetVPGutschriftIDKonfig @Gutschriftart = " + typ + ", @festgeschrieben = 0");
+            return SqlAccessor.GetEntity<int>("EXEC dbo.spGetVPGutschriftIDKonfig @Gutschriftart = N'" + (typ ?? string.Empty).Replace("'", "''") + "', @festgeschrieben = 0");
         }
 
         public VPGutschriftKonfig Get(int id)
