@@ -27,7 +27,7 @@ namespace lanneno.Data.Repositories.Gutschrift
 
         public decimal GetSumme(long idGutschrift, string typ)
         {
-            return SqlAccessor.GetValue<decimal>(string.Format("EXEC dbo.spGetGutschriftSummeVG @idGutschrift = {0}, @typ = {1}", idGutschrift, typ));
+            return SqlAccessor.GetValue<decimal>(string.Format("EXEC dbo.spGetGutschriftSummeVG @idGutschrift = {0}, @typ = N'{1}'", idGutschrift, typ.Replace("'", "''")));
         }
     }
 }
