@@ -99,9 +99,9 @@ namespace lanneno.Data.Repositories.Gutschrift
 
         public void SetGutschriftNummer(int gutschriftsart, int idKonfig, int idPartner, string prefix)
         {
-            string sql = string.Format("EXEC dbo.spSetNextVPGutschrift @prefix = {0}, @gutschriftsart = {1}, @idKonfig = {2}, @idPartner = {3}", new object[]
+            string sql = string.Format("EXEC dbo.spSetNextVPGutschrift @prefix = '{0}', @gutschriftsart = {1}, @idKonfig = {2}, @idPartner = {3}", new object[]
             {
-                prefix,
+                prefix?.Replace("'", "''"),
                 gutschriftsart,
                 idKonfig,
                 idPartner
@@ -145,14 +145,14 @@ namespace lanneno.Data.Repositories.Gutschrift
 
         public decimal UpdateFirmaGutschrift(int gutschriftsart, int idKonfig, long idFirma, int idProdukt, decimal betrag, int rowCount, string gutschriftTyp)
         {
-            return SqlAccessor.GetValue<decimal>(string.Format("IF ( {0} > 0 ) BEGIN UPDATE tblFirma SET dcAktuellesGutschriftsumme = {1} WHERE ID = {6} END ELSE BEGIN EXEC dbo.spGetFirmaGutschriftByID @gutschriftsart = {2}, @idProdukt = {3}, @idKonfig = {4}, @idFirma = {6}, @typ= {5} END", new object[]
+            return SqlAccessor.GetValue<decimal>(string.Format("IF ( {0} > 0 ) BEGIN UPDATE tblFirma SET dcAktuellesGutschriftsumme = {1} WHERE ID = {6} END ELSE BEGIN EXEC dbo.spGetFirmaGutschriftByID @gutschriftsart = {2}, @idProdukt = {3}, @idKonfig = {4}, @idFirma = {6}, @typ= '{5}' END", new object[]
             {
                 rowCount,
                 betrag.ToString(CultureInfo.InvariantCulture),
                 gutschriftsart,
                 idProdukt,
                 idKonfig,
-                gutschriftTyp,
+                gutschriftTyp?.Replace("'", "''"),
                 idFirma
             }));
         }
@@ -165,7 +165,7 @@ namespace lanneno.Data.Repositories.Gutschrift
         public List<ZahlungseingangEntity> GetRAListe(string mwstindex)
         {
             mwstindex = clsSQLGen.CreateSqlValue(mwstindex);
-            return SqlAccessor.GetList<ZahlungseingangEntity>("SELECT A.*, B.dcBetrag FROM tblVPGutschrift A JOIN tblVPGutschriftPos B ON A.ID = B.tblVPGutschrift_ID AND A.tblVPGutschriftStatus_ID = 2 AND A.tblblnAuszahlung_ID = 2 AND tblMWSTKennzeichen_ID = " + mwstindex + " AND B.tblMWSTKennzeichen_ID = " + mwstindex + " JOIN tblTippGeber C ON A.tblFirma_ID = C.ID JOIN tblKontakt D ON C.tblKontakt_ID = D.ID " + "UNION " + "SELECT A.*, B.dcBetrag FROM tblVPGutschrift A JOIN tblVPGutschriftPos B ON A.ID = B.tblVPGutschrift_ID AND A.tblVPGutschriftStatus_ID = 2 AND A.tblblnAuszahlung_ID = 2 AND tblMWSTKennzeichen_ID = " + mwstindex + " AND B.tblMWSTKennzeichen_ID = " + mwstindex + " JOIN tblFirma C ON A.tblFirma_ID = C.ID JOIN tblKontakt D ON C.tblKontakt_ID = D.ID ");
+            return SqlAccessor.GetList<ZahlungseingangEntity>("SELECT A.*, B.dcBetrag FROM tblVPGutschrift A JOIN tblVPGutschriftPos B ON A.ID = B.tblVPGutschrift_ID AND A.tblVPGutschriftStatus_ID = 2 AND A.tblblnAuszahlung_ID = 2 AND A.tblMWSTKennzeichen_ID = " + mwstindex + " AND B.tblMWSTKennzeichen_ID = " + mwstindex + " JOIN tblTippGeber C ON A.tblFirma_ID = C.ID JOIN tblKontakt D ON C.tblKontakt_ID = D.ID " + "UNION " + "SELECT A.*, B.dcBetrag FROM tblVPGutschrift A JOIN tblVPGutschriftPos B ON A.ID = B.tblVPGutschrift_ID AND A.tblVPGutschriftStatus_ID = 2 AND A.tblblnAuszahlung_ID = 2 AND A.tblMWSTKennzeichen_ID = " + mwstindex + " AND B.tblMWSTKennzeichen_ID = " + mwstindex + " JOIN tblFirma C ON A.tblFirma_ID = C.ID JOIN tblKontakt D ON C.tblKontakt_ID = D.ID ");
         }
 
         public void SetFaktoren()
