@@ -40,12 +40,13 @@ WHERE u.UserRechteArtID=1 AND u.UserGruppeID={userGruppeID} AND u.UserID={userID
             // Same exception filter as for the visible types, so both lists exclude the same IDs.
             string kontaktartIDs = kontaktartIDAusnahmen != null && kontaktartIDAusnahmen.Any() ? "AND k.kontaktartid NOT IN (" + string.Join(",", kontaktartIDAusnahmen) + ")" : "";
             // The selected type sorts first with key 0 and all others follow by name with key 1;
-            // it appears only if the rights and exceptions filters already admit it.
+            // it is always included, even if the rights or exceptions filters would not admit it.
             string sql = $@"SELECT tab.kontaktartid AS ID, tab.kontaktart AS Kurz_beschreibung, tab.rgb AS Farbe
 FROM (SELECT k.kontaktartid, k.kontaktart, k.rgb
 FROM kontaktarten k inner join kontaktkategorien kk on k.KontaktKategorieID=kk.KontaktKategorieID inner join userrechte u 
 on kk.kontaktkategorieID=u.entityid
-WHERE u.UserRechteArtID=1 AND u.UserGruppeID={userGruppeID} AND u.UserID={userID} {kontaktartIDs}) tab
+WHERE u.UserRechteArtID=1 AND u.UserGruppeID={userGruppeID} AND u.UserID={userID} {kontaktartIDs}
+UNION SELECT k.kontaktartid, k.kontaktart, k.rgb FROM kontaktarten k WHERE k.kontaktartid={selectedKontaktartID}) tab
  ORDER BY If(tab.kontaktartid={selectedKontaktartID},0,1), tab.kontaktart";
             return SqlAccessor.GetList<Kontaktart>(sql);
         }
