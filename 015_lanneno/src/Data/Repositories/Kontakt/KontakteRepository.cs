@@ -102,7 +102,7 @@ WITH  HLvl (KontaktID, ID, VaterID, Vorgaenger) AS  (
 	                            {0} AS Firma,
 	                            K.Kontaktart,
 	                            Mana.Fullname AS MitarbeiterName,
-	                            SUM(CASE WHEN Ver.ID IS NULL THEN 0 ELSE 1 END) AS VeranstaltungAnzahl,
+	                            (SELECT COUNT(*) FROM VeranstaltungFirma AS VF INNER JOIN Veranstaltung AS V ON VF.VeranstaltungID = V.ID WHERE VF.Teilgenommen = 1 AND VF.FirmaID = K.FirmaID) AS VeranstaltungAnzahl,
 	                            S.Bezeichnung AS Status,
 	                            K.ID AS StammDaten,
 	                            S.FarbeRGB,
@@ -284,7 +284,7 @@ WITH  HLvl (KontaktID, ID, VaterID, Vorgaenger) AS  (
 	                            ORTG.datum AS OptOutRueckDatum
                      FROM         dbo.Kontakt AS K
                      INNER JOIN   dbo.Kontaktart AS A ON K.Kontaktart = A.ID
-                     LEFT OUTER JOIN (SELECT TOP 1 * FROM ZusatzDatenKontakt WHERE ZusatzDatenKontakt.DatenName = 'PIN') AS M ON K.Id = M.KontaktID
+                     OUTER APPLY (SELECT TOP 1 * FROM ZusatzDatenKontakt WHERE ZusatzDatenKontakt.DatenName = 'PIN' AND ZusatzDatenKontakt.KontaktID = K.Id) AS M
                      LEFT OUTER JOIN dbo.Mitarbeiter AS Mana ON K.MitarbeiterID = Mana.ID
                      LEFT JOIN    (SELECT   V.ID, VF.FirmaID
 		                            FROM     VeranstaltungFirma AS VF INNER JOIN
@@ -385,10 +385,6 @@ WITH  HLvl (KontaktID, ID, VaterID, Vorgaenger) AS  (
         public static List<Entities.Kontakt.Kontakt> GetPreviousKontaktIDListe(long? previousId)
         {
             return SqlAccessor.GetList<Entities.Kontakt.Kontakt>(string.Format(@"
-                                SELECT * FROM Kontakt WHERE ID = {0}
-				                UNION ALL
-				                SELECT * FROM Kontakt WHERE ID IN
-                 (
 					                WITH Vorgaenger
 					                AS
 					                (
@@ -405,15 +401,8 @@ WITH  HLvl (KontaktID, ID, VaterID, Vorgaenger) AS  (
                                         INNER JOIN [kontakt] k
 								            on k.id = p.id
 								            and o.kontaktart = k.kontaktart
-					                )
-					                SELECT
-						                [ID] --, [Vorgaenger], [VaterID]
-					                FROM [Vorgaenger]
-				                )
-                                 union all
-                                  SELECT * FROM Kontakt WHERE ID IN
-                 (
-					                WITH Vorgaenger
+					                ),
+					                NachfolgerMitUpdate
 					                AS
 					                (
 						                SELECT
@@ -424,21 +413,14 @@ WITH  HLvl (KontaktID, ID, VaterID, Vorgaenger) AS  (
 						                SELECT
 							                o.[ID], o.[Vorgaenger], o.[VaterID]
 						                FROM [Kontakt] o
-						                INNER JOIN [Vorgaenger] p
+						                INNER JOIN [NachfolgerMitUpdate] p
 							                ON o.Vorgaenger = p.ID
                                         INNER JOIN [kontakt] k
 								            on k.id = p.id
 								            and o.kontaktart = k.kontaktart
                                         WHERE o.performupdate = 1
-					                )
-					                SELECT
-						                [ID] --, [Vorgaenger], [VaterID]
-					                FROM [Vorgaenger]
-				                )
-                                 union all
-                                  SELECT * FROM Kontakt WHERE ID IN
-                 (
-					                WITH Vorgaenger
+					                ),
+					                NachfolgerOhneUpdate
 					                AS
 					                (
 						                SELECT
@@ -449,16 +431,34 @@ WITH  HLvl (KontaktID, ID, VaterID, Vorgaenger) AS  (
 						                SELECT
 							                o.[ID], o.[Vorgaenger], o.[VaterID]
 						                FROM [Kontakt] o
-						                INNER JOIN [Vorgaenger] p
+						                INNER JOIN [NachfolgerOhneUpdate] p
 							                ON o.Vorgaenger = p.ID
                                         INNER JOIN [kontakt] k
 								            on k.id = p.id
 								            and o.kontaktart = k.kontaktart
                                         WHERE o.performupdate = 0
 					                )
+                                SELECT * FROM Kontakt WHERE ID = {0}
+				                UNION ALL
+				                SELECT * FROM Kontakt WHERE ID IN
+                 (
 					                SELECT
 						                [ID] --, [Vorgaenger], [VaterID]
 					                FROM [Vorgaenger]
+				                )
+                                 union all
+                                  SELECT * FROM Kontakt WHERE ID IN
+                 (
+					                SELECT
+						                [ID] --, [Vorgaenger], [VaterID]
+					                FROM [NachfolgerMitUpdate]
+				                )
+                                 union all
+                                  SELECT * FROM Kontakt WHERE ID IN
+                 (
+					                SELECT
+						                [ID] --, [Vorgaenger], [VaterID]
+					                FROM [NachfolgerOhneUpdate]
 				                )", previousId));
         }
 
@@ -481,7 +481,7 @@ WITH  HLvl (KontaktID, ID, VaterID, Vorgaenger) AS  (
 	                            K.FirmaID AS Firma,
 	                            K.Kontaktart,
 	                            Mana.Fullname AS MitarbeiterName,
-	                            SUM(CASE WHEN Ver.ID IS NULL THEN 0 ELSE 1 END) AS VeranstaltungAnzahl,
+	                            (SELECT COUNT(*) FROM VeranstaltungFirma AS VF INNER JOIN Veranstaltung AS V ON VF.VeranstaltungID = V.ID WHERE VF.Teilgenommen = 1 AND VF.FirmaID = K.FirmaID) AS VeranstaltungAnzahl,
 	                            S.Bezeichnung AS Status,
 	                            K.ID AS StammDaten,
 	                            S.FarbeRGB,
@@ -663,7 +663,7 @@ WITH  HLvl (KontaktID, ID, VaterID, Vorgaenger) AS  (
 	                            ORTG.datum AS OptOutRueckDatum
                      FROM         dbo.Kontakt AS K
                      INNER JOIN   dbo.Kontaktart AS A ON K.Kontaktart = A.ID
-                     LEFT OUTER JOIN (SELECT TOP 1 * FROM ZusatzDatenKontakt WHERE ZusatzDatenKontakt.DatenName = 'PIN') AS M ON K.Id = M.KontaktID
+                     OUTER APPLY (SELECT TOP 1 * FROM ZusatzDatenKontakt WHERE ZusatzDatenKontakt.DatenName = 'PIN' AND ZusatzDatenKontakt.KontaktID = K.Id) AS M
                      LEFT OUTER JOIN dbo.Mitarbeiter AS Mana ON K.MitarbeiterID = Mana.ID
                      LEFT JOIN    (SELECT   V.ID, VF.FirmaID
 		                            FROM     VeranstaltungFirma AS VF INNER JOIN
@@ -805,8 +805,8 @@ WITH  HLvl (KontaktID, ID, VaterID, Vorgaenger) AS  (
                     kundendaten = "Kundendaten";
                     break;
                 case KontaktTyp.Geschaeftspartner:
-                    kontaktTabelle = @",
-        Kontakt";
+                    kontaktTabelle = @"
+                     INNER JOIN   dbo.Kontakt ON Kontakt.ID = K.ID";
                     kundendaten = "Kontakt";
                     break;
                 default:
