@@ -2,6 +2,7 @@ using lanneno.Data.Entities.Kooperationen.Interfaces;
 using lanneno.SQL;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace lanneno.Data.Repositories.Kooperationen.BasisRepositories
 {
@@ -34,7 +35,7 @@ namespace lanneno.Data.Repositories.Kooperationen.BasisRepositories
         public int ReturnPrimaryKey(int sonderkonditionID, DateTime gueltigAb)
         {
             // CONVERT to date drops the stored time part, so any time on the same day matches.
-            return SqlAccessor.GetValue<int>($"SELECT {PrimaryKey} FROM {TableName} WHERE SonderkonditionenID = {sonderkonditionID} AND CONVERT(date,GueltigAb) = '{ gueltigAb }' ");
+            return SqlAccessor.GetValue<int>($"SELECT {PrimaryKey} FROM {TableName} WHERE SonderkonditionenID = {sonderkonditionID} AND CONVERT(date,GueltigAb) = '{ gueltigAb.ToString("yyyyMMdd", CultureInfo.InvariantCulture) }' ");
         }
 
         /// <summary>
