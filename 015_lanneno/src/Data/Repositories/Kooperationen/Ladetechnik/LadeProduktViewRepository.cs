@@ -28,9 +28,9 @@ namespace lanneno.Data.Repositories.Kooperationen.Ladetechnik
                             FROM 
 	                            V_LADETECHNIK_PRODUKT KTRAB 
 	                            LEFT OUTER JOIN LADETECHNIK_SONDERKONDITIONEN_PRODUKT_RABATT SONK 
-		                            ON KTRAB.LadeProduktID = SONK.LadeProduktID AND SON.SonderkonditionenID = {sonderkonditionID}
+		                            ON KTRAB.LadeProduktID = SONK.LadeProduktID AND SONK.SonderkonditionenID = {sonderkonditionID}
                             WHERE 
-	                            GueltigAb BETWEEN '{gueltigAb}' AND DATEADD(month, 2,'{gueltigAb}') 
+	                            GueltigAb BETWEEN '{gueltigAb:s}' AND DATEADD(month, 2,'{gueltigAb:s}') 
             
                             UNION
                             SELECT 
@@ -38,10 +38,10 @@ namespace lanneno.Data.Repositories.Kooperationen.Ladetechnik
                             FROM 
 	                            V_LADETECHNIK_PRODUKT KTRAB 
 	                            LEFT OUTER JOIN LADETECHNIK_SONDERKONDITIONEN_PRODUKT_RABATT SONK 
-		                            ON KTRAB.LadeProduktID = SONK.LadeProduktID AND SON.SonderkonditionenID = {sonderkonditionID}
+		                            ON KTRAB.LadeProduktID = SONK.LadeProduktID AND SONK.SonderkonditionenID = {sonderkonditionID}
                             WHERE 
-	                            GueltigAb < '{gueltigAb}'  
-	                            AND LadeProduktID not in (SELECT LadeProduktID FROM V_LADETECHNIK_PRODUKT WHERE GueltigAb BETWEEN '{gueltigAb}' AND DATEADD(month, 2,'{gueltigAb}'))
+	                            GueltigAb < '{gueltigAb:s}'  
+	                            AND KTRAB.LadeProduktID not in (SELECT LadeProduktID FROM V_LADETECHNIK_PRODUKT WHERE GueltigAb BETWEEN '{gueltigAb:s}' AND DATEADD(month, 2,'{gueltigAb:s}'))
                             ) PROD 
                             ");
         }
@@ -64,10 +64,10 @@ namespace lanneno.Data.Repositories.Kooperationen.Ladetechnik
                             FROM 
 	                            V_LADETECHNIK_PRODUKT_STUECKLISTE KTRAB 
 	                             LEFT OUTER JOIN LADETECHNIK_SONDERKONDITIONEN_STUECKLISTE_RABATT  SONK 
-		                            ON 	KTRAB.ProduktStuecklisteId = SONK.ProduktStuecklisteId AND SON.SonderkonditionenID = {sonderkonditionID}
+		                            ON 	KTRAB.ProduktStuecklisteId = SONK.ProduktStuecklisteId AND SONK.SonderkonditionenID = {sonderkonditionID}
                             WHERE 
 	                            keyProduktStuecklisteId = {produktStuecklisteId}
-	                            AND GueltigAb BETWEEN '{gueltigAb}' AND DATEADD(month, 2,'{gueltigAb}') 
+	                            AND GueltigAb BETWEEN '{gueltigAb:s}' AND DATEADD(month, 2,'{gueltigAb:s}') 
 	                        
                             UNION
 
@@ -76,13 +76,13 @@ namespace lanneno.Data.Repositories.Kooperationen.Ladetechnik
                             FROM 
 	                            MAITRE_KONTER_LADETECHNIK_STUECKLISTE_TO_RABATT_VIEW KTRAB
 	                             LEFT OUTER JOIN LADETECHNIK_SONDERKONDITIONEN_STUECKLISTE_RABATT  SONK 
-		                            ON 	KTRAB.ProduktStuecklisteId = SONK.ProduktStuecklisteId AND SON.SonderkonditionenID = {sonderkonditionID} 
+		                            ON 	KTRAB.ProduktStuecklisteId = SONK.ProduktStuecklisteId AND SONK.SonderkonditionenID = {sonderkonditionID} 
                             WHERE 
 	                            keyProduktStuecklisteId = {produktStuecklisteId}
-	                            AND GueltigAb < '{gueltigAb}' 
-	                            AND ProduktStuecklisteId not in (SELECT ProduktStuecklisteId FROM V_LADETECHNIK_PRODUKT_STUECKLISTE 
+	                            AND GueltigAb < '{gueltigAb:s}' 
+	                            AND KTRAB.ProduktStuecklisteId not in (SELECT ProduktStuecklisteId FROM V_LADETECHNIK_PRODUKT_STUECKLISTE 
                                                                  WHERE 
-                                                                    GueltigAb BETWEEN '{gueltigAb}' AND DATEADD(month, 2,'{gueltigAb}'))
+                                                                    GueltigAb BETWEEN '{gueltigAb:s}' AND DATEADD(month, 2,'{gueltigAb:s}'))
                             ) PROD 
                             ");
         }
