@@ -2,6 +2,7 @@ using lanneno.Data.Entities.Kooperationen.Ladetechnik;
 using lanneno.SQL;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace lanneno.Data.Repositories.Kooperationen.Ladetechnik
 {
@@ -58,7 +59,7 @@ namespace lanneno.Data.Repositories.Kooperationen.Ladetechnik
         public static int ReturnPrimaryKey(int sonderkonditionID, DateTime gueltigAb)
         {
             return SqlAccessor.GetValue<int>($@"
-                   SELECT SonderkonditionenLadetechnikID FROM LADETECHNIK_SONDERKONDITIONEN WHERE SonderkonditionID = {sonderkonditionID} AND GueltigAb = '{gueltigAb}'
+                   SELECT SonderkonditionenLadetechnikID FROM LADETECHNIK_SONDERKONDITIONEN WHERE SonderkonditionID = {sonderkonditionID} AND GueltigAb = '{gueltigAb.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture)}'
                 ");
         }
     }
