@@ -55,7 +55,7 @@ namespace lanneno.Data.Repositories.Kooperationen.Reporting
 
             // The ORDER BY applies to the whole UNION, so it can only use column names the SELECT
             // lists produce.
-            var query = queryStrom + " UNION " + queryGas + " ORDER BY Zählpunktbezeichnung, Zählernummer, Mitgliedsnummer ";
+            var query = queryStrom + " UNION " + queryGas + " ORDER BY Zählernummer, flKdkundennummer ";
 
             return SqlAccessor.GetDataTable(query);
         }
@@ -241,9 +241,9 @@ namespace lanneno.Data.Repositories.Kooperationen.Reporting
         private string GetQueryAbnahmestelle(string vertragsart, int sonderkonditionId, IReadOnlyCollection<string> filter, enumProduct produkt)
         {
             var filterPrefix = "";
-            // The " AND " prefix is added only when no filter is empty; an empty list also gets
-            // it, which leaves "WHERE 1 = 1 AND ".
-            if (!filter.Any(string.IsNullOrEmpty))
+            // The " AND " prefix is added only when no filter is empty; an empty list does not
+            // get it, which leaves "WHERE 1 = 1".
+            if (filter.Any() && !filter.Any(string.IsNullOrEmpty))
             {
                 filterPrefix = " AND ";
             }
