@@ -92,10 +92,10 @@ namespace lanneno.Data.Repositories.LadeAS
 			                        LO.KopMail IS NOT NULL AND
 			                        (LO.LadeOrderKundenId IS NULL OR  LO.LadeOrderProduktId IS NULL)
 		                        GROUP BY LO.KopMail, LO.LadeOrderKundenId, LO.LadeOrderProduktId
-	                        ) AS AesFirstSaleOrderId
+	                        )
 	                        GROUP BY LO.KopMail, LO.LadeOrderKundenId, LO.LadeOrderProduktId
-			                        ) A
-                        WHERE KopMail IN
+			                        )
+                        AND KopMail IN
                         (
                          SELECT KopMail
                          FROM 
