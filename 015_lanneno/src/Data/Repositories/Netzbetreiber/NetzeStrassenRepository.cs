@@ -89,8 +89,8 @@ WHERE
         }
 
         /// <summary>
-        /// Both conditions together keep only a row whose GueltigkeitVon equals gueltigkeitDatum,
-        /// because it must be no later than and no earlier than that date.
+        /// Returns the GueltigkeitVon of the row whose validity period contains gueltigkeitDatum,
+        /// because it must be no later than that date.
         /// </summary>
         public System.DateTime? GetNetzeStrassenGueltigSeit(string plz, string strasse, System.DateTime? gueltigkeitDatum)
         {
@@ -105,7 +105,7 @@ INNER JOIN
 	fNetzMarktgebiete_v3 b ON v.IDVerteilzone = b.IDVerteilzone
 WHERE 
 	po.PLZ = " + SqlStr(plz) + @" AND
-	b.StrassenKurz = " + SqlStr(strasse) + $" AND {SqlDateFromParts(gueltigkeitDatum)} BETWEEN b.GueltigkeitVon AND b.GueltigkeitBis AND GueltigkeitVon >= {SqlDateFromParts(gueltigkeitDatum)}");
+	b.StrassenKurz = " + SqlStr(strasse) + $" AND {SqlDateFromParts(gueltigkeitDatum)} BETWEEN b.GueltigkeitVon AND b.GueltigkeitBis AND GueltigkeitVon <= {SqlDateFromParts(gueltigkeitDatum)}");
         }
     }
 }
