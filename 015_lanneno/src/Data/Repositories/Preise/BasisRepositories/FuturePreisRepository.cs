@@ -48,14 +48,13 @@ namespace lanneno.Data.Repositories.Preise.BasisRepositories
         public List<TFuturePreis> GetLatestEntryForEachYear<TFuturePreis>() where TFuturePreis : IFuturePreis
         {
             // Takes years after the current year only, with the newest _validfrom per year. The
-            // join matches on _validfrom alone, so a row from another year that has the same
-            // timestamp is also returned.
+            // join matches on Jahr and _validfrom, so each row belongs to its own year.
             return SqlAccessor.GetList<TFuturePreis>("SELECT f1.* FROM " + TableName + " f1 INNER JOIN (" +
                 "SELECT Jahr, MAX(_validfrom) AS _validfrom " +
                 "FROM " + TableName +
                 " WHERE Jahr > YEAR(GETDATE())" +
                 " GROUP BY Jahr" +
-                ") f2 ON f2._validfrom = f1._validfrom");
+                ") f2 ON f2.Jahr = f1.Jahr AND f2._validfrom = f1._validfrom");
         }
 
         public void Delete(List<int> ids)
