@@ -139,16 +139,16 @@ namespace lanneno.Data.Repositories.Provisionen.CleanEnergie
                 INNER JOIN vt_condition as km 
                     ON km.id = 1 and km.vt_id = v.id and km.name ='{7}' 
                 OUTER APPLY (
-                    SELECT 1 wert , convert(datetime, lk.date_value, 104) as stempel
+                    SELECT 1 wert , getdate() as stempel
                     WHERE LOWER(lk.date_value) = 'direkt'
                     UNION
-                    SELECT 2, convert(datetime, km.date_value, 104)
+                    SELECT 2, getdate()
                     WHERE LOWER(km.date_value) = 'direkt'
                     UNION
-                    SELECT 3 ,convert(datetime, ip.date_value, 104) as stempel
+                    SELECT 3 ,getdate() as stempel
                     WHERE LOWER(ip.date_value) = 'direkt'
                     UNION
-                    SELECT 4, convert(datetime, ii.date_value, 104)
+                    SELECT 4, getdate()
                     WHERE LOWER(ii.date_value) = 'direkt'
                 
                 ) sub";
