@@ -99,7 +99,7 @@ namespace lanneno.Data.Repositories.Provisionen.GasBonus
 		                              DATEADD(day, -3, gueltigbis) < DATEADD ( month , 1 , getDATE()))) 
                                 and (a.betrag - (SELECT isnull(sum(reg.vp_reward),0) FROM  provision_gasbonus2 reg
 	                              WHERE reg.id_konfig = {1} 
-                	               AND (reg.external_id in (select geworbener_ext_id from [192.168.100.64].[database_core_de].daldaren.werber w where t.id_personaldata = w.id_personaldata))
+                	               AND (reg.external_id in (select geworbener_ext_id from [192.168.100.64].[database_core_de].daldaren.werber w where a.id_persdata = w.id_personaldata))
 	                              AND ( (reg.wattage >= 22 and CONVERT(Date, DATEADD ( month , 1 , getDATE())) = CONVERT(Date, '2021.07.01') ) or
 		                              (((DATEDIFF(day, gueltigvon, gueltigbis) >=21 and DATEDIFF (month, gueltigvon, gueltigbis) < 2 ) and reg.wattage >= 22) or ((DATEDIFF(day, gueltigvon, gueltigbis) < 21 or DATEDIFF (month, gueltigvon, gueltigbis) >= 2 ) and reg.wattage >= 25)) )
 	                              ) ) + a.vp_reward  < 25)
@@ -119,7 +119,7 @@ namespace lanneno.Data.Repositories.Provisionen.GasBonus
 		                              DATEADD(day, -3, gueltigbis) < DATEADD ( month , 1 , getDATE()))) 
                                 and (a.betrag - (SELECT isnull(sum(reg.vp_reward),0) FROM provision_gasbonus2 reg
 	                              WHERE reg.id_konfig = {1} 
-                	               AND (reg.external_id in (select geworbener_ext_id from [192.168.100.64].[database_core_de].daldaren.werber w where t.id_personaldata = w.id_personaldata))
+                	               AND (reg.external_id in (select geworbener_ext_id from [192.168.100.64].[database_core_de].daldaren.werber w where a.id_persdata = w.id_personaldata))
 	                              AND ( (reg.wattage >= 22 and CONVERT(Date, DATEADD ( month , 1 , getDATE())) = CONVERT(Date, '2021.07.01') ) or
 		                              (((DATEDIFF(day, gueltigvon, gueltigbis) >=21 and DATEDIFF (month, gueltigvon, gueltigbis) < 2 ) and reg.wattage >= 22) or ((DATEDIFF(day, gueltigvon, gueltigbis) < 21 or DATEDIFF (month, gueltigvon, gueltigbis) >= 2 ) and reg.wattage >= 25)) )
 	                              ) ) + a.vp_reward  >= 25)   ";
@@ -165,7 +165,7 @@ namespace lanneno.Data.Repositories.Provisionen.GasBonus
 		                              DATEADD(day, -3, gueltigbis) < DATEADD ( month , 1 , getDATE()))) 
                                 and (a.betrag - (SELECT isnull(sum(reg.vp_reward),0) FROM provision_gasbonus2 reg
 	                              WHERE reg.id_konfig = {1} 
-                	               AND (reg.external_id in (select geworbener_ext_id from [192.168.100.64].[database_core_de].daldaren.werber w where t.id_personaldata = w.id_personaldata))
+                	               AND (reg.external_id in (select geworbener_ext_id from [192.168.100.64].[database_core_de].daldaren.werber w where a.id_persdata = w.id_personaldata))
 	                              AND ( (reg.wattage >= 22 and CONVERT(Date, DATEADD ( month , 1 , getDATE())) = CONVERT(Date, '2021.07.01') ) or
 		                              (((DATEDIFF(day, gueltigvon, gueltigbis) >=21 and DATEDIFF (month, gueltigvon, gueltigbis) < 2 ) and reg.wattage >= 22) or ((DATEDIFF(day, gueltigvon, gueltigbis) < 21 or DATEDIFF (month, gueltigvon, gueltigbis) >= 2 ) and reg.wattage >= 25)) )
 	                              ) ) + a.vp_reward  < 25)
@@ -186,7 +186,7 @@ namespace lanneno.Data.Repositories.Provisionen.GasBonus
 		                              DATEADD(day, -3, gueltigbis) < DATEADD ( month , 1 , getDATE()))) 
                                 and (a.betrag - (SELECT isnull(sum(reg.vp_reward),0) FROM provision_gasbonus2 reg
 	                              WHERE reg.id_konfig = {1} 
-                	               AND (reg.external_id in (select geworbener_ext_id from [192.168.100.64].[database_core_de].daldaren.werber w where t.id_personaldata = w.id_personaldata))
+                	               AND (reg.external_id in (select geworbener_ext_id from [192.168.100.64].[database_core_de].daldaren.werber w where a.id_persdata = w.id_personaldata))
 	                              AND ( (reg.wattage >= 22 and CONVERT(Date, DATEADD ( month , 1 , getDATE())) = CONVERT(Date, '2021.07.01') ) or
 		                              (((DATEDIFF(day, gueltigvon, gueltigbis) >=21 and DATEDIFF (month, gueltigvon, gueltigbis) < 2 ) and reg.wattage >= 22) or ((DATEDIFF(day, gueltigvon, gueltigbis) < 21 or DATEDIFF (month, gueltigvon, gueltigbis) >= 2 ) and reg.wattage >= 25)) )
 	                              ) ) + a.vp_reward  >= 25)  ";
