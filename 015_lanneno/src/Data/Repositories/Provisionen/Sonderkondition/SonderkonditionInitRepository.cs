@@ -35,9 +35,9 @@ namespace lanneno.Data.Repositories.Provisionen.Sonderkondition
         /// </summary>
         public void InitSonderkondition(int idKonfig, int idProdukt)
         {
-            // Only rows with this product are removed. The rows from KSO, BO and Betrag carry
-            // other product ids or none, so calling this twice for one configuration adds those
-            // rows a second time.
+            // Rows with this product and the rows from KSO, BO and Betrag (partners 6, 7 and 5)
+            // are removed, so calling this twice for one configuration does not add those rows
+            // a second time.
             Delete(idKonfig, idProdukt);
             InitFuerVP(idKonfig, idProdukt);
             InitFuerVM(idKonfig, idProdukt);
@@ -51,7 +51,7 @@ namespace lanneno.Data.Repositories.Provisionen.Sonderkondition
         private void Delete(int idKonfig, int idProdukt)
         {
             // Both ids are ints formatted into the statement, so no quoting is involved.
-            string sql = " DELETE FROM provision_sonderkondition WHERE id_provision_konfig = {0}  AND id_produkt = {1}";
+            string sql = " DELETE FROM provision_sonderkondition WHERE id_provision_konfig = {0}  AND (id_produkt = {1} OR id_provision_partner IN (5, 6, 7))";
             sql = string.Format(sql, idKonfig, idProdukt);
 
             SqlAccessor.Execute(sql);
@@ -179,7 +179,7 @@ namespace lanneno.Data.Repositories.Provisionen.Sonderkondition
         private void InitFuerBetrag(int idProvisionKonfig)
         {
             // Inserts a single partner-5 row with no id, group or product columns. It is therefore
-            // not tied to any contract and is not removed by Delete.
+            // not tied to any contract and is removed by Delete through its partner id.
             string sql = @" INSERT INTO provision_sonderkondition
                             (id_provision_konfig, id_provision_partner, id_provision_range, id_provision_zahlweise,
                               stufe, bewerber, gesamt_prozent, gesamt_betrag, aktiv, erstellt )
