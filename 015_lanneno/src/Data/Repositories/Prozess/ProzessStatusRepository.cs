@@ -72,7 +72,7 @@ namespace lanneno.Data.Repositories.Prozess
         public bool NameInProzessVorhanden(string bezeichnung, int prozessID, int prozessStatusID)
         {
             return SqlAccessor.GetValue<int>(string.Format("SELECT COUNT(PSART.ProzessStatusartBezeichnung) FROM PROZESSSTATUS PS INNER JOIN [dbo].PROZESSSTATUSART PSART ON PSART.ProzessStatusArtID = PS.ProzessStatusArtID" +
-                    " WHERE PS.Geloescht = 0 AND PS.ProzessStatusartBezeichnung = {0}" +
+                    " WHERE PS.Geloescht = 0 AND PS.Bezeichnung = {0}" +
                     " AND PS.ProzessID = {1} " +
                     " AND PS.ProzessStatusID != {2}", clsConvertor.SqlStr(bezeichnung), prozessID, prozessStatusID)) > 0;
         }
