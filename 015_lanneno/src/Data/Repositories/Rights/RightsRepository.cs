@@ -103,6 +103,7 @@ namespace lanneno.Data.Repositories.Rights
             // A null user, group or department column in an assignment matches any value. The
             // result is the DataGridID of the first matching row, and it counts only when it is
             // greater than 0.
+            var user = UserRepository.Current.Get(userID);
             return SqlAccessor.GetValue<int>(string.Format(
                 @"select dg.DataGridID
                 from tblDataGrid_ as dg
@@ -111,7 +112,7 @@ namespace lanneno.Data.Repositories.Rights
                     and (dgr.UserID is null or dgr.UserID = {2})
                     and (dgr.UserGroupID is null or dgr.UserGroupID = {3})
                     and (dgr.FachbereichID is null or dgr.FachbereichID = {4})
-                where dg.Grid = '{0}' and dg.GridName = '{1}'", EscapeSqlString(formName), EscapeSqlString(gridName), userID, userID, userID)) > 0;
+                where dg.Grid = '{0}' and dg.GridName = '{1}'", EscapeSqlString(formName), EscapeSqlString(gridName), userID, user.UserGruppe, user.FachbereichID)) > 0;
         }
 
         /// <summary> Erstellt einen Eintrag in der tblDataGrid mit dem entsprechenden Grids und Gridname </summary>
@@ -313,7 +314,7 @@ namespace lanneno.Data.Repositories.Rights
             // join creates for columns with several assignments.
             var addWhereString = @"
                 select
-                    distinct gc.*
+                    distinct gc.GridColumnID
                 from tblGridColumn as gc
                 left outer join tblGridColumnAssignment as gca on 
                     gca.GridColumnID = gc.GridColumnID
