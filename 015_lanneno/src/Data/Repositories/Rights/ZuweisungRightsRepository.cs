@@ -38,9 +38,9 @@ namespace lanneno.Data.Repositories.Rights
                     @"delete from [{0}_{1}]
                     where
                         {1} = {2}
-                        and {3}
-                        and {4}
-                        and {5}",
+                        and (UserID = {3} or ({3} is null and UserID is null))
+                        and (UserGroupID = {4} or ({4} is null and UserGroupID is null))
+                        and (FachbereichID = {5} or ({5} is null and FachbereichID is null))",
                     TableName, ZuweisungElementIDName, zuweisungRight.ZuweisungID,                      
                     SQLHelpers.clsConvertor.GetSqlValueOrSqlNull(zuweisungRight.UserID),
                     SQLHelpers.clsConvertor.GetSqlValueOrSqlNull(zuweisungRight.UserGroupID),
