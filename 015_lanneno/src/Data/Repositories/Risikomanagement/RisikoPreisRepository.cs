@@ -44,9 +44,8 @@ namespace lanneno.Data.Repositories.Risikomanagement
         {
             int inaktivFilter = inaktiv ? 1 : 0;
 
-            // inaktivFilter has no placeholder in the format string, so every row is returned
-            // whatever the argument is.
-            string query = string.Format(@"SELECT * FROM Admin.RisikoPreis", inaktivFilter);
+            // inaktivFilter restricts the rows to those whose Inaktiv flag matches the argument.
+            string query = string.Format(@"SELECT * FROM Admin.RisikoPreis WHERE Inaktiv = {0}", inaktivFilter);
 
             return SqlAccessor.GetList<RisikoPreis>(query);
         }
