@@ -25,7 +25,9 @@ SELECT * FROM Signatur WHERE UserID = {userId}
     public Signatur GetStandardGroupSignatur(long groupId)
     {
         return SqlAccessor.GetEntity<Signatur>($@"
-SELECT * FROM Signatur WHERE GroupID = {groupId}
+SELECT s.* FROM Signatur s 
+JOIN GroupSignatur g ON s.SignaturID = g.SignaturID AND g.GroupID = {groupId} 
+WHERE g.IstStandard = 1
 ");
     }
 
