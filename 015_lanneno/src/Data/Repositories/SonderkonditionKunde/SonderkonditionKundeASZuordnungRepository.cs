@@ -80,7 +80,7 @@ WHERE AbnahmestellenID = {asID}
             foreach (var chunks in asIDs.SplitList(5000))
             {
                 // The condition is appended after WHERE 1 = 1, so it must start with its own AND.
-                string splittedInCondition = clsSQLGen.CreateSplittedInList(chunks, "IDAbnahmestelle", 1000, false, false);
+                string splittedInCondition = clsSQLGen.CreateSplittedInList(chunks, "sk.AbnahmestellenID", 1000, false, false);
                 var sonderkonditionKundeASZuordnungen = SqlAccessor.GetList<SonderkonditionKundeASZuordnung>(@"
 SELECT sk.* FROM SonderkonditionKundeASZuordnung sk
 WHERE 1 = 1 " + splittedInCondition);
