@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using lanneno.Data.Entities.Bearbeitungspauschalen;
 using lanneno.Data.Entities.SpaAnalyse;
@@ -33,14 +34,14 @@ namespace lanneno.Data.Repositories.SpaAnalyse
         /// </summary>
         public SpaAnalyseAbrechnungsGeb GetAbrechnungsGebuehr(int produktId, int profilId, int bearbeitungspauschaleId, double verbrauch)
         {
-            // verbrauch is interpolated as a double, so its string form follows the current
-            // culture; a decimal comma would break the statement.
+            // verbrauch is formatted with the invariant culture, so the statement always gets a
+            // decimal point.
             var sql = $@"SELECT TOP 1 *
 							FROM[dbo].[SpaAnalyseAbrechnungsGeb] ag
 							where ag.IDProdukt = {produktId} 
 							and ag.IDProfil = {profilId}
 							and ag.BearbeitungspauschaleID = {bearbeitungspauschaleId}
-							and ag.Verbrauch_Bis > {verbrauch}
+							and ag.Verbrauch_Bis > {verbrauch.ToString(CultureInfo.InvariantCulture)}
 							ORDER BY Verbrauch_Bis";
 
             return SqlAccessor.GetEntity<SpaAnalyseAbrechnungsGeb>(sql);
@@ -99,7 +100,7 @@ namespace lanneno.Data.Repositories.SpaAnalyse
 								where IDProdukt = {{0}}
 								and IDProfil = {{1}}
 								and BearbeitungspauschaleID = {{2}}
-								and (GueltigVon is null and {{5}} is null
+								and (GueltigVon is null and {{4}} is null
 									or 
 											({gueltig}))
 								and {ColumnNames.Id} != {{3}}";
