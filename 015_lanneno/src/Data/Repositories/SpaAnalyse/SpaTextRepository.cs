@@ -63,10 +63,10 @@ namespace lanneno.Data.Repositories.SpaAnalyse
                 ? $@"and IDProfil={profil}"
                 : "";
 
-            // This condition is true exactly when IDProfil is not null, so price analyses exclude
+            // This condition is true when IDProfil is null or 0, so price analyses use only
             // texts without a profile.
             var analyseTypBedingung = analyseTyp == AnalyseTyp.Preisanaylse
-                ? "and (IDProfil is not null or IDProfil = 0)"
+                ? "and (IDProfil is null or IDProfil = 0)"
                 : "";
 
             // Null or empty spaTypen means every type; the IDs are ints, so joining them produces
