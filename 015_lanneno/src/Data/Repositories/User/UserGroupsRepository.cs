@@ -192,9 +192,9 @@ namespace lanneno.Data.Repositories.User
         /// </summary>
         public List<UserGroupsEntity> GetVpUserGroupsExcept(List<long> ids)
         {
-            // An empty id list returns an empty list, so no filtering happens against an empty
+            // An empty id list returns all VP groups, so no filtering happens against an empty
             // set.
-            if (!ids.Any()) return new List<UserGroupsEntity>();
+            if (!ids.Any()) return GetVpUserGroups();
 
             return SqlAccessor.GetList<UserGroupsEntity>
                 (@"select * from [dbo].[UserGroups] Where [AppDomain] = 4500 and [ID] not in (" + string.Join(",", ids) + @")");
@@ -235,8 +235,8 @@ namespace lanneno.Data.Repositories.User
         /// </summary>
         public List<UserGroupsEntity> GetAktiveVpUserGroups(IEnumerable<long> ids, bool except)
         {
-            // An empty id list returns an empty list for both values of except.
-            if (!ids.Any()) return new List<UserGroupsEntity>();
+            // An empty id list returns all active VP groups when except is set, otherwise an empty list.
+            if (!ids.Any()) return except ? GetAktiveVpUserGroups() : new List<UserGroupsEntity>();
 
             // except == true selects the active VP groups outside ids. Otherwise it selects only
             // the groups inside ids.
