@@ -88,9 +88,9 @@ namespace lanneno.Data.Repositories.User
 
             vpidLike = vpidLike?.Replace("'", "''");
 
-            return SqlAccessor.GetList<string>("SELECT TOP 1 u.VPID FROM dbo.tblUser as u where u.VPID like '" + vpidLike + "' UNION SELECT TOP 1 t.Vpid FROM dbo.tblTippgeberVertriebspartner AS t WHERE t.Vpid like '" + vpidLike + "' " +
-                                               deleted + " UNION SELECT TOP 1 tt.Vpid FROM dbo.tblTippgeber AS tt WHERE tt.Vpid like '" +
-                                               vpidLike + "' " + deleted + " ");
+            return SqlAccessor.GetList<string>("SELECT TOP 1 u.VPID FROM dbo.tblUser as u where u.VPID like '" + vpidLike + "' " + deleted + " UNION SELECT TOP 1 t.Vpid FROM dbo.tblTippgeberVertriebspartner AS t WHERE t.Vpid like '" + vpidLike + "' " +
+                                               " UNION SELECT TOP 1 tt.Vpid FROM dbo.tblTippgeber AS tt WHERE tt.Vpid like '" +
+                                               vpidLike + "' ");
         }
 
         /// <summary>
@@ -230,10 +230,13 @@ namespace lanneno.Data.Repositories.User
         public List<UserEntity> GetUserFuerSignatur(long signaturId, bool zugeordnet)
         {
             var where = zugeordnet ? string.Empty : $"AND a.Signatur IS NULL";
+            // Assigned users are those with a UserSignatur row for the signature, the rows the
+            // assignment window inserts and deletes; zugeordnet == false inserts NOT.
+            var istNichtText = zugeordnet ? string.Empty : "NOT";
 
             var sql = $@"
                 SELECT a.ID, a.Vorname, a.Nachname, a.Email, a.Deleted, a.LetzterLogin, a.LetzteAenderung, a.Sperre, a.VPID  FROM dbo.tblUser a WITH (NOLOCK)
-                WHERE a.Deleted = 0 {where} AND a.ID = {signaturId}";
+                WHERE a.Deleted = 0 {where} AND a.ID {istNichtText} IN (SELECT UserID FROM UserSignatur WHERE SignaturID = {signaturId})";
 
             return SqlAccessor.GetList<UserEntity>(sql);
         }
@@ -391,7 +394,7 @@ namespace lanneno.Data.Repositories.User
 SELECT COUNT(*) cn FROM dbo.tblTippgeberVertriebspartner f WITH (NOLOCK) 
 INNER JOIN dbo.tblTippgeberFreischaltung f2 WITH (NOLOCK) ON f.ID = f2.IDTippgeberVertriebspartner AND f2.Aktiv = 1
 WHERE '" + vpid?.Replace("'", "''") + "' IN (SELECT vf.VPID FROM dbo.tblTippgeberVertriebspartnerVertriebsFirma vf WITH (NOLOCK) WHERE vf.IDTippgeberVertriebspartner = f.ID)";
-            return !SqlAccessor.GetValue<bool>(sql);
+            return SqlAccessor.GetValue<int>(sql) > 0;
         }
 
         public UserEntity Update(UserEntity userEntity)
