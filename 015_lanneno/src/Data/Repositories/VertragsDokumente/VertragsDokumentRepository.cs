@@ -38,7 +38,7 @@ namespace lanneno.Data.Repositories.VertragsDokumente
         {
             return SqlAccessor.GetList<VertragsDokument>(
                 GetSQLExpression(idFirma) +
-                " AND [VertragsDokumentTypID] IN (" + string.Join(",", vertragsDokumentTypIDs) + ") " +
+                " WHERE [VertragsDokumentTypID] IN (" + string.Join(",", vertragsDokumentTypIDs) + ") " +
                 "ORDER BY [Ablagedatum] DESC");
         }
 
