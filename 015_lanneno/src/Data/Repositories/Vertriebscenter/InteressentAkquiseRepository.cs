@@ -81,12 +81,16 @@ namespace lanneno.Data.Repositories.Vertriebscenter
         /// <returns></returns>
         public int GetAnzahlInteressenten(enumProduct produkt, string wahrscheinlichkeitBezeichnung, IEnumerable<long> firmenIds)
         {
-            // An empty firmenIds produces "IN ()", which is invalid SQL. ProduktWahl yields
-            // "(1,2)"-style lists for Strom_Gas, which do not fit after "=".
+            // Returns early because an empty firmenIds would produce "IN ()", which is invalid SQL. ProduktWahl yields
+            // "1,2"-style lists for Strom_Gas, so the product IDs are placed in an IN list.
+            if (!firmenIds.Any())
+            {
+                return 0;
+            }
             var query = @"SELECT COUNT(id) FROM[dbo].[InteressentenAkquise] WITH (NOLOCK) WHERE FirmenId IN (" +
                         string.Join(",", firmenIds) +
                         @")
-                      AND ProduktId = " + VertriebscenterAuswahl.ProduktWahl(produkt) + @"
+                      AND ProduktId IN (" + VertriebscenterAuswahl.ProduktWahl(produkt) + @")
                       AND Wahrscheinlichkeit = '" + wahrscheinlichkeitBezeichnung?.Replace("'", "''") + @"'";
 
             return SqlAccessor.GetValue<int>(query);
@@ -102,10 +106,14 @@ namespace lanneno.Data.Repositories.Vertriebscenter
         public int GetSummeAbnahmestellen(enumProduct produkt, string wahrscheinlichkeitBezeichnung, List<long> firmenIds)
         {
             // SUM over no matching rows returns NULL, not 0.
+            if (!firmenIds.Any())
+            {
+                return 0;
+            }
             var query = @"SELECT SUM(Abnahmestelle) FROM[dbo].[InteressentenAkquise] WITH (NOLOCK) WHERE FirmenId IN (" +
                         string.Join(",", firmenIds) +
                         @")
-                      AND ProduktId = " + VertriebscenterAuswahl.ProduktWahl(produkt) + @"
+                      AND ProduktId IN (" + VertriebscenterAuswahl.ProduktWahl(produkt) + @")
                       AND Wahrscheinlichkeit = '" + wahrscheinlichkeitBezeichnung?.Replace("'", "''") + @"'";
 
             return SqlAccessor.GetValue<int>(query);
