@@ -28,14 +28,14 @@ namespace lanneno.Data.Repositories.Vertriebscenter
         {
             switch (produkt)
             {
-                // NotSet yields an empty string, which leaves "ProduktId = " without a value in
-                // the queries that use it.
+                // NotSet yields an empty string, which leaves an empty product list in the
+                // queries that use it.
                 case enumProduct.Invalid:
                     return ""; 
                 case enumProduct.Strom_Gas:
-                    // "D" formats the enum as its number, giving a parenthesised list of both
+                    // "D" formats the enum as its number, giving a comma-separated list of both
                     // product IDs.
-                    return "(" + enumProduct.Strom.ToString("D") + "," + enumProduct.Gas.ToString("D") + ")";
+                    return enumProduct.Strom.ToString("D") + "," + enumProduct.Gas.ToString("D");
                 default:
                     return ((int)produkt).ToString();
             }
