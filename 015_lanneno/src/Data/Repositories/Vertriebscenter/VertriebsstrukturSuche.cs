@@ -87,11 +87,11 @@ namespace lanneno.Data.Repositories.Vertriebscenter
             {
                 i++;
                 // The LIKE pattern has a leading wildcard only, so it matches a structure that
-                // ends with the value.
-                anhaengeLiker += $"{suffix} or untergeordneteStruktur like '%{sqlValue}'";
-                // A comma is placed between entries but not after the last one.
+                // ends with the value followed by the suffix.
+                anhaengeLiker += $"untergeordneteStruktur like '%{sqlValue}{suffix}'";
+                // An OR is placed between entries but not after the last one.
                 if (suffixes.Count() != i)
-                    anhaengeLiker += ",";
+                    anhaengeLiker += " or ";
             }
             anhaengeLiker += ")) ";
             return anhaengeLiker;
