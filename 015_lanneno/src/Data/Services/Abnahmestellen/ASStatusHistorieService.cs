@@ -45,9 +45,8 @@ namespace lanneno.Data.Services.Abnahmestellen
         /// <param name="neuerStatus">aktueller Status des AS</param>
         public void Insert(long asid, int alterStatus, enumProduct produkt, int neuerStatus)
         {
-            // The existence check uses neuerStatus, but the stored row takes alterStatus. A new
-            // status that is already recorded therefore suppresses writing the old one.
-            if (!this.repository.CheckIfASStatusVorhanden(asid, neuerStatus))
+            // The existence check uses alterStatus, the same status that the stored row takes.
+            if (!this.repository.CheckIfASStatusVorhanden(asid, alterStatus))
             {
                 // Statusdatum takes the local server time when the call is made, not a time passed
                 // in by the caller.
