@@ -151,16 +151,16 @@ namespace lanneno.Data.Services.Abnahmestellen.Aufschlaege
             if (aktiverAufschlag != null)
             {
                 aktiverAufschlag.Aktiv = false;
-                // If the old row started today it ends today, so Bis never falls before Von.
-                // Otherwise it ends yesterday, so the old row and a new one starting today do not
-                // overlap.
-                if (aktiverAufschlag.Von == DateTime.Today)
+                // If the old row started on the new start date it ends on that date, so Bis never
+                // falls before Von. Otherwise it ends the day before, so the old row and the new
+                // one do not overlap.
+                if (aktiverAufschlag.Von == von)
                 {
-                    aktiverAufschlag.Bis = DateTime.Today;
+                    aktiverAufschlag.Bis = von;
                 }
                 else
                 {
-                    aktiverAufschlag.Bis = DateTime.Today.AddDays(-1);
+                    aktiverAufschlag.Bis = von.AddDays(-1);
                 }
 
                 SqlAccessor.Update(aktiverAufschlag);
