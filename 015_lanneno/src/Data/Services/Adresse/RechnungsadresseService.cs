@@ -108,15 +108,23 @@ namespace lanneno.Data.Services.Adresse
             // IDFirma must have a value, otherwise .Value throws before anything is written.
             var abnahmestellenVonFirma = _asRepositoryService.GetFirmaASStatusNotIn(rechnungsadresse.IDFirma.Value, produkt, statusToIgnore);
             var alleRechnungsadressen = _rechnungsadresseRepository.Get(abnahmestellenVonFirma);
+            var originalID = rechnungsadresse.ID;
+            var originalIDAbnahmestelle = rechnungsadresse.IDAbnahmestelle;
+            var originalAngelegtAm = rechnungsadresse.AngelegtAm;
+            var originalAngelegtVon = rechnungsadresse.AngelegtVon;
+            var originalBearbeitetAm = rechnungsadresse.BearbeitetAm;
+            var originalBearbeitetVon = rechnungsadresse.BearbeitetVon;
 
             foreach (var adresse in alleRechnungsadressen)
             {
                 // The same object is reused for each save, so its ID and delivery point change
-                // with every iteration and end up holding the last record written.
-                if (adresse.ID != rechnungsadresse.ID)
+                // with every iteration; its own values are restored after the last save.
+                if (adresse.ID != originalID)
                 {
                     rechnungsadresse.ID = adresse.ID;
                     rechnungsadresse.IDAbnahmestelle = adresse.IDAbnahmestelle;
+                    rechnungsadresse.AngelegtAm = adresse.AngelegtAm;
+                    rechnungsadresse.AngelegtVon = adresse.AngelegtVon;
                     Save(rechnungsadresse, validator);
                 }
             }
@@ -138,6 +146,13 @@ namespace lanneno.Data.Services.Adresse
                     }
                 }
             }
+
+            rechnungsadresse.ID = originalID;
+            rechnungsadresse.IDAbnahmestelle = originalIDAbnahmestelle;
+            rechnungsadresse.AngelegtAm = originalAngelegtAm;
+            rechnungsadresse.AngelegtVon = originalAngelegtVon;
+            rechnungsadresse.BearbeitetAm = originalBearbeitetAm;
+            rechnungsadresse.BearbeitetVon = originalBearbeitetVon;
         }
 
         public SQL.Entities.TableSchema GetSchema()
