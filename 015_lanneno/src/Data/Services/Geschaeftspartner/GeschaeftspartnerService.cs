@@ -103,7 +103,7 @@ namespace lanneno.Data.Services.Geschaeftspartner
 
                 updatedGeschaeftspartner = _geschaeftspartnerRepo.Insert(geschaeftspartner);
                 //Stammdaten müssen noch neu gelesen werden! (Wichtig für Messaging)
-                updatedGeschaeftspartner = _geschaeftspartnerRepo.GetOhneStammdaten(updatedGeschaeftspartner.GeschaeftspartnerID);
+                updatedGeschaeftspartner = _geschaeftspartnerRepo.Get(updatedGeschaeftspartner.GeschaeftspartnerID);
             }
             else // Update
             {
