@@ -169,9 +169,9 @@ namespace lanneno.Data.Services.Geschaeftspartner
         public LannenoGeschaeftspartnerZuAbnahmestelle ZuordnungAufheben(LannenoGeschaeftspartnerZuAbnahmestelle geschaeftspartnerZuAbnahmestelle, long userID)
         {
             geschaeftspartnerZuAbnahmestelle.Inaktiv = true;
-            // This compares full date and time against midnight, so the same-day branch applies
-            // only when GueltigVon holds exactly midnight today.
-            geschaeftspartnerZuAbnahmestelle.GueltigBis = geschaeftspartnerZuAbnahmestelle.GueltigVon == DateTime.Today ? DateTime.Now : DateTime.Now.AddDays(-1);
+            // This compares only the date part, so the same-day branch applies whenever
+            // GueltigVon falls on today.
+            geschaeftspartnerZuAbnahmestelle.GueltigBis = geschaeftspartnerZuAbnahmestelle.GueltigVon.Date == DateTime.Today ? DateTime.Now : DateTime.Now.AddDays(-1);
             return Save(geschaeftspartnerZuAbnahmestelle, userID);
         }
 
