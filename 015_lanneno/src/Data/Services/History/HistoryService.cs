@@ -64,6 +64,8 @@ namespace lanneno.Data.Services.History
             stringBuilder.Append(bezeichungWert);
             stringBuilder.Append("='");
             stringBuilder.Append(neuerWert);
+            stringBuilder.Append("'");
+            stringBuilder.Append(endung);
 
             return stringBuilder.ToString();
         }
