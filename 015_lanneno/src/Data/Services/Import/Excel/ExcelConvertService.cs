@@ -24,9 +24,10 @@ namespace lanneno.Data.Services.Import.Excel
 
                 // The first row of the first sheet supplies the column names. A sheet with no rows
                 // throws here.
-                foreach (Cell cell in sheetRows.ElementAt(0))
+                foreach (var cell in GetRowValues(document, sheetRows.ElementAt(0)))
                 {
-                    result.Columns.Add(GetValue(document, cell));
+                    while (result.Columns.Count < cell.columnIndex) result.Columns.Add();
+                    result.Columns.Add(cell.value);
                 }
 
                 // Data rows start after the header row.
@@ -41,6 +42,7 @@ namespace lanneno.Data.Services.Import.Excel
                         continue;
                     }
 
+                    while (values.Length > 0 && result.Columns.Count <= values.Max(v => v.columnIndex)) result.Columns.Add();
                     var rowData = result.NewRow();
 
                     // Cells are placed by their reference, not their position, so cells missing
