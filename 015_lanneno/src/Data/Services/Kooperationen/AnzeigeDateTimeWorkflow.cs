@@ -37,15 +37,15 @@ namespace lanneno.Data.Services.Kooperationen
             switch (anzeige)
             {
                 case ReportingAnzeige.Tag:
-                    // The lower bound is exclusive, so a row stamped exactly at midnight of
-                    // dateIterate falls into the previous day's period.
-                    return $"{datumSpalte} > #{dateIterate.ToShortDateString()}# and {datumSpalte} <= #{dateIterate.AddDays(1)}#";
+                    // The lower bound is inclusive and the upper bound exclusive, so a row stamped
+                    // exactly at midnight of dateIterate falls into dateIterate's period.
+                    return $"{datumSpalte} >= #{dateIterate.ToShortDateString()}# and {datumSpalte} < #{dateIterate.AddDays(1)}#";
                 case ReportingAnzeige.Monat:
                     return $"{datumSpalte} >= #{dateIterate.FirstDayOfMonth()}# and {datumSpalte} <= #{dateIterate.LastDayOfMonth().ToShortDateString()}#";
                 case ReportingAnzeige.Jahr:
-                    // Only the year is compared, so this filter holds when dateIterate is 1
-                    // January, as GetYearsBetween yields.
-                    return $"{datumSpalte} > #{dateIterate.ToShortDateString()}# and Year({datumSpalte})={dateIterate.Year}";
+                    // The lower bound is inclusive, so this filter covers the whole year when
+                    // dateIterate is 1 January, as GetYearsBetween yields.
+                    return $"{datumSpalte} >= #{dateIterate.ToShortDateString()}# and Year({datumSpalte})={dateIterate.Year}";
                 case ReportingAnzeige.Quartal:
                     // Covers three calendar months from the month of dateIterate, e.g. 01.04.
                     // gives 01.04. to 30.06.
