@@ -40,12 +40,11 @@ namespace lanneno.Data.Services.Kooperationen
 
             switch (anzeige)
             {
-                // The Tag range reaches 23:59 of the following day, so it covers two calendar
-                // days.
+                // The Tag range reaches 23:59 of the same day, so it covers one calendar
+                // day.
                 case ReportingAnzeige.Tag:
                     retValVon = dateIterate;
                     retValBis = dateIterate;
-                    retValBis = retValBis.AddDays(1);
                     retValBis = retValBis.AddHours(23);
                     retValBis = retValBis.AddMinutes(59);
                     break;
