@@ -89,8 +89,15 @@ namespace lanneno.Data.Services.Partner
       // Use task for not locking UI process
       new Task(() =>
       {
-        var entities = _partnerAbnahmestellenModelConversionService.ConvertModelsToEntities(partnerAbnahmestellen, partnerUploadSession.PartnerUploadSessionID);
-        save(entities, transactionTimeout);
+        try
+        {
+          var entities = _partnerAbnahmestellenModelConversionService.ConvertModelsToEntities(partnerAbnahmestellen, partnerUploadSession.PartnerUploadSessionID);
+          save(entities, transactionTimeout);
+        }
+        catch (Exception exc)
+        {
+          _loggerPartnerAbnahmestelle.LogError(exc, "{Methode} Speichern der Partnerabnahmestellen fehlgeschlagen. Dateiname: {uploadFilename}, Meldung: {Message}", "Import", result.FileName, exc.Message);
+        }
       }).Start();
       return result;
     }
