@@ -249,10 +249,10 @@ namespace lanneno.Data.Services.Risikomanagement
                             foreach (var kategorie in eintraege.Skip(1))
                             {
                                 // The gap is reported only when the next lower bound lies more
-                                // than 1 above the previous upper bound, and it is stated in cent
+                                // than 0.01 above the previous upper bound, and it is stated in cent
                                 // steps. For example, one band ends at 500.00 and the next starts
                                 // at 750.00, so the gap is 500.01 to 749.99.
-                                if (kategorie.RisikoBetragVon - vorgangerEnde > 1)
+                                if (kategorie.RisikoBetragVon - vorgangerEnde > 0.01M)
                                 {
                                     var start = vorgangerEnde + 0.01M;
                                     var end = kategorie.RisikoBetragVon - 0.01M;
