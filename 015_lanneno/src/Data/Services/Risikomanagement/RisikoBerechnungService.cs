@@ -568,9 +568,9 @@ namespace lanneno.Data.Services.Risikomanagement
             // Partners with no current supply-point mappings but with existing supply-point
             // assessments still get an overview entry with an empty mapping list, so their old
             // assessments can be processed.
-            if (!asZuordnungenGeschaeftspartner.Any() && bestehendeAbnahmestellenBewertungen.Any())
+            foreach (var bestehend in bestehendeAbnahmestellenBewertungen.Where(b => !asZuordnungenGeschaeftspartner.ContainsKey(b.Key)).ToList())
             {
-                asZuordnungenGeschaeftspartner = bestehendeAbnahmestellenBewertungen.ToDictionary(toDict => toDict.Key, toDict => new List<LannenoGeschaeftspartnerZuAbnahmestelle>());
+                asZuordnungenGeschaeftspartner.Add(bestehend.Key, new List<LannenoGeschaeftspartnerZuAbnahmestelle>());
             }
 
             var bestehendeGeaschaeftspartnerBewertungen = geschaeftspartnerRisikoBewertungService.GetRisikoBewertungen(geschaeftspartner);
@@ -580,7 +580,7 @@ namespace lanneno.Data.Services.Risikomanagement
                 var bgu = new BerechnungGeschaeftspartnerUebersicht()
                 {
                     GeschaeftspartnerID = gepa.Key,
-                    KundenTyp = abnahmestellenInfos.Any() ? abnahmestellenInfos[0].IDKundenTyp : 0,
+                    KundenTyp = abnahmestellenInfos.Where(i => gepa.Value.Any(z => z.ASID == i.ASID)).Select(i => i.IDKundenTyp).FirstOrDefault(),
                 };
 
                 var listgp = bestehendeGeaschaeftspartnerBewertungen.Where(gepaGb => gepaGb.Key == gepa.Key).Select(list => list.Value).FirstOrDefault();
