@@ -111,15 +111,15 @@ namespace lanneno.Data.Services.Sonderkonditionen
         }
 
         /// <summary>
-        /// Closes the company's condition with the highest ID other than this one, then saves this
-        /// one.
+        /// For a new condition, closes the company's condition with the highest ID other than this
+        /// one, then saves this one.
         /// </summary>
         public void Save(SonderkonditionKunde sonderkonditionKunde)
         {
 
             var nächstePriorität = _repository.Get(IDFirma)?.Where(s => s.SonderkonditionKundeID != sonderkonditionKunde.SonderkonditionKundeID);
 
-            if (nächstePriorität != null && nächstePriorität.Any())
+            if (sonderkonditionKunde.SonderkonditionKundeID == 0 && nächstePriorität != null && nächstePriorität.Any())
             {
                 var max = nächstePriorität.Max(s => s.SonderkonditionKundeID);
                 // The highest ID is unique, so this finds at most that single entry.
