@@ -38,11 +38,13 @@ public class ButtonSqlScriptService : SqlScriptService, ISqlScriptGenerator<Form
         {
             query.AppendLine("-- Nachfolgend DELETE der FormButton-Rollen für '" + _primaryKey + "' '" + _tableName + "' '" + row.FormName + "' '" + row.Button + "'");
             // Role rows in the user group, user and department tables are deleted before the
-            // button itself, so no role row is left pointing to a removed button.
-            Delete(query, EntityManager.GetTableName(typeof(UserGroupButton)), "FormButtonID", "FormName + '-' + Button", true);
-            Delete(query, EntityManager.GetTableName(typeof(UserButton)), "FormButtonID", "FormName + '-' + Button", true);
-            Delete(query, EntityManager.GetTableName(typeof(FachbereichButton)), "FormButtonID", "FormName + '-' + Button", true);
-            Delete(query, _tableName, _primaryKey, "FormName + '-' + Button", true);
+            // button itself, so no role row is left pointing to a removed button. The key is looked
+            // up by FormName and Button, because ids differ between source and target database.
+            string buttonKey = "(SELECT " + _primaryKey + " FROM " + _tableName + " WHERE FormName = " + SQLHelpers.clsConvertor.SqlStr(row.FormName) + " AND Button = " + SQLHelpers.clsConvertor.SqlStr(row.Button) + ")";
+            Delete(query, EntityManager.GetTableName(typeof(UserGroupButton)), "FormButtonID", buttonKey, true);
+            Delete(query, EntityManager.GetTableName(typeof(UserButton)), "FormButtonID", buttonKey, true);
+            Delete(query, EntityManager.GetTableName(typeof(FachbereichButton)), "FormButtonID", buttonKey, true);
+            Delete(query, _tableName, _primaryKey, buttonKey, true);
             query.AppendLine();
         }
         EndWithCommit(query);
@@ -77,10 +79,10 @@ public class ButtonSqlScriptService : SqlScriptService, ISqlScriptGenerator<Form
         foreach (var row in entities)
         {
             object[] checkValues = [row.FormName, row.Button];
-            // In normal mode the WHERE compares the FormName column to the Button value; in rename
+            // In normal mode the WHERE compares the FormName and Button columns to the row's values; in rename
             // mode it compares the primary key to [FormName] + '-' + [Button].
-            string PrimaryKeyValue = !replaceWhereValue ? (SQLHelpers.clsConvertor.SqlStr(row.Button)) : ("[FormName] + '-' + [Button]");
-            string PrimaryKeyName = !replaceWhereValue ? (SQLHelpers.clsConvertor.SqlStr(row.FormName)) : (_primaryKey);
+            string PrimaryKeyValue = !replaceWhereValue ? (SQLHelpers.clsConvertor.SqlStr(row.FormName) + " AND [Button] = " + SQLHelpers.clsConvertor.SqlStr(row.Button)) : ("[FormName] + '-' + [Button]");
+            string PrimaryKeyName = !replaceWhereValue ? ("FormName") : (_primaryKey);
             string where = "[" + PrimaryKeyName + "] = " + PrimaryKeyValue;
             string selectForGetKey = "SELECT * FROM " + _tableName + " WHERE " + where + ")" + " BEGIN";
             UpdateWithIf(query, selectForGetKey, _tableName, _keys, checkValues, where);
