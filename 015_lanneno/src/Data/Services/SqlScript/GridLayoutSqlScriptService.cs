@@ -98,9 +98,9 @@ namespace lanneno.Data.Services.SqlScript
 };
                 // With replaceWhereValue the WHERE value becomes the placeholder "{0}", so the
                 // script must be passed through string.Format before it can run; otherwise the
-                // source GridLayoutID is used.
+                // row is matched on FormName plus GridName, as in the insert script.
                 var value = replaceWhereValue ? "{0}" : entity.GridLayoutID.ToString();
-                var whereBedingung = primaryColumnName + " = " + value;
+                var whereBedingung = replaceWhereValue ? primaryColumnName + " = " + value : "FormName = " + clsConvertor.SqlStr(entity.FormName) + " AND GridName = " + clsConvertor.SqlStr(entity.GridName);
                 // Only this table's existence check reads WITH(NOLOCK), so it may see uncommitted
                 // rows.
                 var ifExists = "IF EXISTS (SELECT 1 FROM " + tableName + " WITH(NOLOCK) WHERE " + whereBedingung + ")";
