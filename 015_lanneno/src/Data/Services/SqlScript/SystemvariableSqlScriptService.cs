@@ -55,10 +55,12 @@ namespace lanneno.Data.Services.SqlScript
             StringBuilder sb = BeginWithTransaction();
 
             sb.AppendLine("-- Systemvariablen");
+            sb.AppendLine("DECLARE @_VariableID INT");
 
             foreach (Variable item in entities)
             {
                 sb.AppendLine("--" + _primaryKeyName + ": " + _tableName + " : " + item.Name);
+                sb.AppendLine("SET @_VariableID = (SELECT " + _primaryKeyName + " FROM " + _tableName + " WHERE Name = " + item.Name.SqlStr() + ")");
                 // The key is referenced through the script variable @_VariableID rather than a
                 // literal id, because ids differ between source and target database.
                 Delete(sb, EntityManager.GetTableName(typeof(VariablenWert)), "VariableID", "@_VariableID", true);
