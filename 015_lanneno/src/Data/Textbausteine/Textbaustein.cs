@@ -22,7 +22,7 @@ namespace lanneno.Data.Textbausteine {
             if (fachbereichId != 0)
                 Filter += string.Format("(tbFbID = {0} OR tbFbID IS NULL)", fachbereichId);
 
-            Filter += string.Format(" AND tbUserID = {0}", userID);
+            Filter += string.Format("{0}tbUserID = {1}", Filter.Length > 0 ? " AND " : "", userID);
 
             // The filter is set on the default view of a freshly loaded data set, so each call
             // starts from unfiltered rows.
