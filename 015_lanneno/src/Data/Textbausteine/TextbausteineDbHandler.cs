@@ -15,7 +15,7 @@ public class TextbausteineDbHandler : DbHandlerBase<TextbausteineDataSet>
 {
     public TextbausteineDataSet LoadDataSetById(int id)
     {
-        return this.LoadDataSet("SELECT * FROM Textbausteine", id);
+        return this.LoadDataSet(string.Empty, id);
     }
 
     private TextbausteineDataSet LoadDataSet(string sqlCommand, int id)
