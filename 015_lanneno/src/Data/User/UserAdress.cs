@@ -41,7 +41,7 @@ namespace lanneno.Data.User
                 test = GetLineNameWithTitle(Row);
                 if (!string.IsNullOrEmpty(test))
                 {
-                    sb.Append(test).Append(""); //kommt mit StreetCompany
+                    sb.Append(test).Append(", "); // wie bei Firma
                 }
             }
 
@@ -57,7 +57,7 @@ namespace lanneno.Data.User
                 test = GetLineStreet(Row);
                 if (!string.IsNullOrEmpty(test))
                 {
-                    sb.Append(test).Append(""); // kommt mit CityCompany
+                    sb.Append(test).Append(" | "); // wie bei Strasse Firma
                 }
             }
 
