@@ -95,7 +95,7 @@ namespace lanneno.Data.User
                         ret.IdUser = row.ID;
                     }
 
-                    if (!row.IsPasswordHashNull())
+                    if (!row.IsAktivNull() && row.Aktiv != 0 && !row.LoginSperren && !row.IsPasswordHashNull())
                     {
                         ret.LoginSuccess = BCrypt.Net.BCrypt.Verify(password, row.PasswordHash);
                         if (ret.LoginSuccess)
@@ -148,7 +148,7 @@ namespace lanneno.Data.User
                 {
                     UserDs.tblUserRow row = (UserDs.tblUserRow)dSet.tblUser.Rows[0];
 
-                    if (!row.IsAktivNull() && row.Aktiv != 0)
+                    if (!row.IsAktivNull() && row.Aktiv != 0 && !row.LoginSperren)
                     {
                         ret.LoginSuccess = true;
                         ret.IdUser = row.ID;
