@@ -108,9 +108,9 @@ namespace lanneno.Data.UserAgreement
                                                            levelAgreement.IDAgencyAgreement);
 
             agreementLevel.IDAgencyAgreement = agencyAgreement.ID;
-            if (agencyAgreement.IsEffectiveFromNull())
+            if (!agencyAgreement.IsEffectiveFromNull())
             {
-                agreementLevel.EffectiveFrom = new DateTime(2010, 1, 1);
+                agreementLevel.EffectiveFrom = agencyAgreement.EffectiveFrom;
             }
             if (!agencyAgreement.IsEffectiveTillNull())
             {
@@ -421,10 +421,7 @@ namespace lanneno.Data.UserAgreement
                         .AppendLine(" IS NULL")
                         .Append(" AND u.VPID").AppendLine(i.ToString())
                         .Append(" IS NULL AND l").Append(i - 1).Append(".ID = u.IDLevel");
-                if (i != 2)
-                {
-                    sbSelect.Append(i - 1);
-                }
+                sbSelect.Append(i - 1);
 
                 sbSelect.Append(" WHERE l").Append(i).Append(".ID = u.VPID").AppendLine(i.ToString())
                         .Append(" AND l").Append(i).AppendLine(".IDLevel IS NOT NULL")
