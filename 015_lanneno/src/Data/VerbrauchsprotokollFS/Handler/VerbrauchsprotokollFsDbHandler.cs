@@ -31,6 +31,7 @@ namespace lanneno.Data.VerbrauchsprotokollFS.Handler
                     sb.Append(" FROM ");
                     sb.Append(dt.TableName);
                     sb.Append(" (nolock)  WHERE ");
+                    sb.Append(dt.PrimaryKey[0].ColumnName).Append(" = ");
                     sb.Append(id);
                     if (!string.IsNullOrWhiteSpace(condition))
                     {
