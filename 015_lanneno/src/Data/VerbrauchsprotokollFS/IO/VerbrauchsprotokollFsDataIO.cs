@@ -22,7 +22,7 @@ namespace lanneno.Data.VerbrauchsprotokollFS.IO
         }
         public VerbrauchsprotokollFsDs LoadPreview(long id)
         {
-            return dbHandler.LoadData(id, 12, "", "", "");
+            return dbHandler.LoadData(id, 12, "*", "", "");
         }
 		public void FillDataSet(VerbrauchsprotokollFsDs dataSet)
 		{
