@@ -46,7 +46,7 @@ public static class DataTableExtensions
 
         foreach (PropertyInfo inf in infos)
         {
-            tbl.Columns.Add(inf.Name, inf.PropertyType);
+            tbl.Columns.Add(inf.Name, Nullable.GetUnderlyingType(inf.PropertyType) ?? inf.PropertyType);
         }
 
         DataRow Row;
@@ -55,7 +55,7 @@ public static class DataTableExtensions
             Row = tbl.NewRow();
             foreach (PropertyInfo inf in infos)
             {
-                Row[inf.Name] = inf.GetValue(item, null);
+                Row[inf.Name] = inf.GetValue(item, null) ?? DBNull.Value;
             }
             tbl.Rows.Add(Row);
         }
