@@ -229,8 +229,9 @@ namespace lanneno.Documents.LaTeX
                 bool blnReturn = false;
                 try
                 {
+                    bool blnExisted = System.IO.File.Exists(FileName);
                     System.IO.File.Open(FileName, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite, System.IO.FileShare.None).Close();
-                    System.IO.File.Delete(FileName);
+                    if (!blnExisted) System.IO.File.Delete(FileName);
                 }
                 catch
                 {
@@ -257,7 +258,7 @@ namespace lanneno.Documents.LaTeX
                 s = new  System.IO.FileInfo(FileName);
             }
 
-            if (CheckFileNameExists)
+            if (!CheckFileNameExists)
             {
                 return FileName;
             }
@@ -276,7 +277,7 @@ namespace lanneno.Documents.LaTeX
                 alternativeFileName = string.Format("{0}_copy[{1}]{2}", alternativeFileNameBasic, i, s.Extension);
                 // FileName is overwritten with each candidate, so it keeps the name that was
                 // returned.
-                FileName = alternativeFileName;
+                FileName = System.IO.Path.Combine(path.FullName, alternativeFileName);
                 if (!CheckFileNameExists)
                 {
                     return FileName;
