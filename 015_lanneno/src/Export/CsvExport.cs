@@ -116,7 +116,8 @@ public class CsvExport
 	public string ExportToString(IEnumerable data)
 	{
 		byte[] bytes = ExportToByteArray(data);
-		return Encoding.UTF8.GetString(bytes);
+		string text = Encoding.UTF8.GetString(bytes);
+		return text.Length > 0 && text[0] == '\uFEFF' ? text.Substring(1) : text;
 	}
 
 	private void PerformExport(IEnumerable data, Stream stream)
