@@ -52,7 +52,7 @@ namespace Telerik.WinControls
         }
     }
 
-    public class RadElement
+    public class RadElement : IDisposable
     {
         private readonly Dictionary<RadProperty, object> localValues = new Dictionary<RadProperty, object>();
 
@@ -120,6 +120,14 @@ namespace Telerik.WinControls
 
         protected virtual void CreateChildElements()
         {
+        }
+
+        /// <summary>Releases the element and its children; subclasses drop what they hold in DisposeManagedResources.</summary>
+        public void Dispose() => DisposeManagedResources();
+
+        protected virtual void DisposeManagedResources()
+        {
+            foreach (var child in Children) child.Dispose();
         }
 
         /// <summary>Drops the local value, so the default (the theme's) applies again.</summary>

@@ -114,8 +114,9 @@ namespace Telerik.WinControls.UI
 
         private void Rebind()
         {
-            if (dataSource == null) { if (base.Items.Count > 0 && base.Items.Cast<object>().Any(i => ((ListViewDataItem)i).DataBoundItem != null)) base.Items.Clear(); return; }
+            if (dataSource == null) { if (base.Items.Count > 0 && base.Items.Cast<object>().Any(i => ((ListViewDataItem)i).DataBoundItem != null)) { DisposeVisualItems(); base.Items.Clear(); } return; }
             BeginUpdate();
+            DisposeVisualItems();
             base.Items.Clear();
             if (dataSource is IEnumerable list)
                 foreach (var o in list)
@@ -127,6 +128,18 @@ namespace Telerik.WinControls.UI
                 }
             EndUpdate();
             lastSelected = SelectedItem;
+        }
+
+        /// <summary>Visual items of discarded entries are disposed, as Telerik does with the elements it drops.</summary>
+        private void DisposeVisualItems()
+        {
+            foreach (ListViewDataItem item in base.Items) { item.VisualItem?.Dispose(); item.VisualItem = null; }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) DisposeVisualItems();
+            base.Dispose(disposing);
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
