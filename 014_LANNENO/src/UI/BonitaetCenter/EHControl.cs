@@ -70,11 +70,13 @@ namespace lanneno.UI.BonitaetCenter
             {
                 _reference = value;
 
-                // The enabled state is reapplied only when the reference is cleared. Assigning a
-                // reference leaves it unchanged.
+                // Clearing the reference disables all fields; assigning one enables them again
+                // unless the control is read-only.
                 if (_reference == null)
                     foreach (Control c in Controls)
-                        c.Enabled = !ReadOnly;
+                        c.Enabled = false;
+                else
+                    SetControlsEnabledWhenNotReadOnly();
             }
             get { return _reference; }
         }
