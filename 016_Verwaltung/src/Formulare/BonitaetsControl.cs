@@ -347,6 +347,7 @@ namespace Verwaltung.Formulare
                     this.txEHID.Text = "";
                     this.cbZahlungsziel.SelectedValue = 0;
                     this.cbAbschlagfaelligkeit.SelectedValue = 0;
+                    this.cbFMKennzeichen.SelectedValue = 0;
                     this.cbBearbeitungspauschale.Checked = false;
                     this.cbSecurityAbschlag.Checked = false;
                     this.cbServiceAbschlag.Checked = false;
