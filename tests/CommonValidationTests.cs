@@ -58,7 +58,7 @@ namespace Lanneno.Tests
         [Theory]
         [InlineData(" eyJh.eyJz.c2ln-_ ", true)] // surrounding blanks are trimmed; '-' and '_' allowed in the last part
         [InlineData("eyJh.eyJz", false)]         // two parts only
-        [InlineData("ey_h.eyJz.c2ln", false)]    // '_' in the header part
+        [InlineData("ey_h.eyJz.c2ln", true)]     // base64url allows '_' and '-' in the header part too
         [InlineData("", false)]
         public void JwtToken(string value, bool valid)
         {
