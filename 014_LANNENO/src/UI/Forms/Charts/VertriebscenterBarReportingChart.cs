@@ -46,11 +46,11 @@ namespace lanneno.UI.Forms.Charts
             var colorIndex = 0;
             foreach (var dataPointInfo in points)
             {
-                // Bullet colours are taken by position from the palette, in the same way as in
-                // LineReportingChart.
+                // Bullet colours are taken by position from the palette, wrapping around past its
+                // last entry, in the same way as in LineReportingChart.
                 var color = Chart
                     .Area.View.Palette
-                    .GlobalEntries[colorIndex]
+                    .GlobalEntries[colorIndex % Chart.Area.View.Palette.GlobalEntries.Count]
                     .Fill;
 
                 text += $@"<color={color.ToArgb()}>•";
