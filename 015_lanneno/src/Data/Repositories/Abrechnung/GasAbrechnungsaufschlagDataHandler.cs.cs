@@ -30,7 +30,7 @@ namespace lanneno.Data.Repositories.Abrechnung
       var sql = $@"
       SELECT TOP 1 * 
         FROM Gasausaufschlagszeitraum 
-        WHERE basMarktpartnerID= {asId}
+        WHERE ASID= {asId}
         ORDER BY GueltigVon DESC";
 
       return SqlAccessor.GetEntity<GasAbrechnungsaufschlag>(sql);
