@@ -142,8 +142,8 @@ namespace lanneno.Data.Repositories.Geschaeftspartner
 				WITH (NOLOCK)
 				WHERE FirmaID = {firmaID}
 				AND Loeschdatum IS NULL
-				AND GueltigVon <= CAST('{clsConvertor.SqlDateFromParts(System.DateTime.Now)}' AS DATE)
-				AND (GueltigBis > CAST('{clsConvertor.SqlDateFromParts(System.DateTime.Now)}' AS DATE) OR GueltigBis IS NULL)");
+				AND GueltigVon <= CAST({clsConvertor.SqlDateFromParts(System.DateTime.Now)} AS DATE)
+				AND (GueltigBis > CAST({clsConvertor.SqlDateFromParts(System.DateTime.Now)} AS DATE) OR GueltigBis IS NULL)");
 
 		}
 
