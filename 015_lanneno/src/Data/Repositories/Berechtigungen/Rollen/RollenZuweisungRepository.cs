@@ -41,12 +41,12 @@ namespace lanneno.Data.Repositories.Berechtigungen.Rollen
 
         public List<Rolle> GetAssignedElements (IEnumerable<int> ids)
         {
-            return SqlAccessor.GetList<Rolle>($"select * from {TableName} where {IDZuweisungName} in ({string.Join(",", ids)}) group by {IDZuweisungName} having count({IDZuweisungName}) = {ids.Count()}");
+            return SqlAccessor.GetList<Rolle>($"select * from tbl_Rollen where ID in (select IDRolle from {TableName} where {IDZuweisungName} in ({string.Join(",", ids)}) group by IDRolle having count(distinct {IDZuweisungName}) = {ids.Distinct().Count()})");
         }
 
         public List<Rolle> GetUnassignedElements(IEnumerable<int> ids)
         {
-            return SqlAccessor.GetList<Rolle>($"select * from {TableName} where {IDZuweisungName} not in ({string.Join(",", ids)}) group by {IDZuweisungName} having count({IDZuweisungName}) = {ids.Count()}");
+            return SqlAccessor.GetList<Rolle>($"select * from tbl_Rollen where ID not in (select IDRolle from {TableName} where {IDZuweisungName} in ({string.Join(",", ids)}) group by IDRolle having count(distinct {IDZuweisungName}) = {ids.Distinct().Count()})");
         }
     }
 }
