@@ -148,6 +148,26 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void Buttons_ABothGroupsHoldIsAssigned_TheOthersAreAvailable()
+        {
+            Assert.Equal(new[] { 80001 }, UserGroupButtonRepository.Current.GetAssignedElements(new[] { 1, 2 }).Select(button => button.FormButtonID).ToArray());
+            Assert.Equal(new[] { 80002, 80003 }, UserGroupButtonRepository.Current.GetUnassignedElements(new[] { 1, 2 })
+                .Select(button => button.FormButtonID).Where(id => id >= 80001 && id <= 80003).OrderBy(id => id).ToArray());
+        }
+
+        [Fact]
+        public void SavedSearches_OneBothGroupsHoldIsAssigned()
+        {
+            Assert.Equal(new long[] { 80001 }, GruppenErweiterteSucheRepository.Current.GetAssignedElements(new[] { 1, 2 }).Select(abfrage => abfrage.ID).ToArray());
+        }
+
+        [Fact]
+        public void UserButtons_ListWhatTheUserHisGroupOrDepartmentHolds()
+        {
+            Assert.Equal(new[] { 80001, 80002 }, UserButtonRepository.Current.GetUserButton(9, 80003, 80002).Select(button => button.FormButtonID).OrderBy(id => id).ToArray());
+        }
+
+        [Fact]
         public void KontaktartUsers_ListsTheEditors_AndAnEditorsValues()
         {
             using (var form = new frmKontaktartUsers())
