@@ -191,6 +191,21 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void Signaturen_AGroupsStandardIsTheOneItsAssignmentMarks()
+        {
+            // Group 1 is assigned 50001 as its standard and 50002 beside it; no signature is owned by the group.
+            Assert.Equal((long?)50001, lanneno.Data.Repositories.Signaturen.SignaturRepository.Current.GetStandardGroupSignatur(1)?.SignaturID);
+        }
+
+        [Fact]
+        public void Kontaktarten_AContactsOwnTypeIsOffered_EvenToAUserWithoutTheRightToChooseIt()
+        {
+            // User 9 of group 2 holds no category right; the contact's type 50002 still stands in its list.
+            Assert.Equal(new long[] { 50002 }, lanneno.Data.Repositories.Kontakt.KontaktartenRepository
+                .GetZugeordneteKontaktartenMitAusnahme(new List<int> { 0 }, 50002, 9, 2).Select(art => art.ID).ToArray());
+        }
+
+        [Fact]
         public void FirstSaleAnschreiben_AreListedWithTheirPriority_AndDeleted()
         {
             SqlAccessor.ExecuteSQL("INSERT INTO tblFirstSaleAnschreiben (ID, Stichwort, VersandPrioritaet) VALUES (50090, 'Test Anschreiben', 3)");
