@@ -123,6 +123,15 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void Textbausteine_WithoutASubjectArea_ListTheUsersOwnModules()
+        {
+            // Subject area 0 sets no area restriction; the owner filter alone must stand.
+            var namen = Textbaustein.GetTextbausteine(0, 7).Cast<DataRowView>().Select(row => (string)row["Name"]).ToList();
+            Assert.Contains("Anrede förmlich", namen);
+            Assert.DoesNotContain("Rückruf", namen);
+        }
+
+        [Fact]
         public void TextbausteinSave_WritesOnlyWhatChanged_AfterALoad()
         {
             var handler = new TextbausteineDataHandler();
