@@ -239,6 +239,27 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void Sonderkondition_SavingAnExistingOneAgain_LeavesTheEarlierOnesEndDate()
+        {
+            var repository = lanneno.Data.Repositories.SonderkonditionKunde.SonderkonditionKundeRepository.Current;
+            var service = new lanneno.Data.Services.Sonderkonditionen.SonderkonditionKundeService(4711, repository,
+                lanneno.Data.Repositories.SonderkonditionKunde.SonderkonditionKundeASZuordnungRepository.Current,
+                lanneno.Data.Repositories.SonderkonditionKunde.SonderkonditionKundeAnhangRepository.Current,
+                lanneno.Data.Repositories.VirtualFile.VirtualFileRepository.Current);
+            try
+            {
+                // What the edit window's save does with the stored condition 10002 (2026–2027).
+                service.Save(repository.Get(10002));
+                Assert.Equal(new DateTime(2025, 12, 31), repository.Get(10001).GueltigBis);
+                Assert.Equal(new DateTime(2027, 12, 31), repository.Get(10002).GueltigBis);
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("UPDATE tblSonderkonditionKunde SET GueltigBis = '2025-12-31', Inaktiv = false WHERE SonderkonditionKundeID = 10001");
+            }
+        }
+
+        [Fact]
         public void DatenschutzCenter_ListsTheCustomersReleasesWithTheirUsers_AndSavesADeactivatedOne()
         {
             try
