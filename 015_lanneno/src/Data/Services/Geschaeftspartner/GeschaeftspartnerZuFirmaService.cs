@@ -112,9 +112,9 @@ namespace lanneno.Data.Services.Geschaeftspartner
         public LannenoGeschaeftspartnerZuFirma ZuordnungAufheben(LannenoGeschaeftspartnerZuFirma geschaeftspartnerZuFirma, long userID)
         {
             geschaeftspartnerZuFirma.Inaktiv = true;
-            // This compares the full value with today's midnight, so it only matches when the
-            // start date has no time part. Otherwise the end is yesterday at the current time.
-            geschaeftspartnerZuFirma.GueltigBis = geschaeftspartnerZuFirma.GueltigVon == DateTime.Today
+            // This compares only the date part, so the same-day branch applies whenever
+            // GueltigVon falls on today. Otherwise the end is yesterday at the current time.
+            geschaeftspartnerZuFirma.GueltigBis = geschaeftspartnerZuFirma.GueltigVon.Date == DateTime.Today
                 ? DateTime.Now
                 : DateTime.Now.AddDays(-1);
 
