@@ -215,6 +215,23 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void SignaturZuweisung_ShowsTheUsersAssignedToTheSignature()
+        {
+            using (var form = new SignaturZuweisungForm())
+            {
+                ClosingMessageBoxes(form.Show);
+                Field<Telerik.WinControls.UI.RadPageView>(form, "radPageView1").SelectedPage = Field<Telerik.WinControls.UI.RadPageViewPage>(form, "RadPPZuordnung");
+                Field<Telerik.WinControls.UI.RadPageView>(form, "radPageView2").SelectedPage = Field<Telerik.WinControls.UI.RadPageViewPage>(form, "RadPPAppRechte");
+                var signaturen = Field<Telerik.WinControls.UI.RadGridView>(form, "rGV_Signaturen");
+                signaturen.CurrentRow = signaturen.Rows.Single(row => ((Signatur)row.DataBoundItem).SignaturID == 50001);
+
+                // User 7 holds signature 50001 (tblUserSignatur).
+                var zugeordnet = (IEnumerable<lanneno.Data.Entities.User.UserEntity>)Field<Telerik.WinControls.UI.RadGridView>(form, "rGV_DB_Alle").DataSource;
+                Assert.Equal(new long[] { 7 }, zugeordnet.Select(user => user.ID).ToArray());
+            }
+        }
+
+        [Fact]
         public void FirstSaleAnschreiben_AreListedWithTheirPriority_AndDeleted()
         {
             SqlAccessor.ExecuteSQL("INSERT INTO tblFirstSaleAnschreiben (ID, Stichwort, VersandPrioritaet) VALUES (50090, 'Test Anschreiben', 3)");
