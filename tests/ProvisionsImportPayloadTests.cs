@@ -61,6 +61,32 @@ namespace Lanneno.Tests
             }
         }
 
+        [Fact]
+        public void A_header_with_an_empty_cell_keeps_the_values_under_their_own_headers()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xlsx");
+            using (var package = new ExcelPackage(new FileInfo(path)))
+            {
+                var sheet = package.Workbook.Worksheets.Add("Abrechnung");
+                sheet.Cells[1, 1].Value = "VPID";
+                sheet.Cells[1, 3].Value = "Betrag";
+                sheet.Cells[2, 1].Value = "V-100";
+                sheet.Cells[2, 3].Value = 12.5;
+                package.Save();
+            }
+
+            try
+            {
+                DataTable table = new ExcelConvertService().ConvertExcelToDataTable(path, true);
+                Assert.Equal("V-100", table.Rows[0]["VPID"]);
+                Assert.Equal("12.5", table.Rows[0]["Betrag"]);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
         /// <summary>
         /// The request the form's import worker sends: ProvisionImportStarten with the dictionary
         /// and the German culture as JSON; the server's JSON answer becomes the import result.
