@@ -188,6 +188,22 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void MehrfachLoeschen_MehrAlsHundertDatensaetze_LassenSichMitIhrerAnzahlBestaetigen()
+        {
+            // The confirmation the overviews (variables, blacklist, release notes) ask before deleting several rows.
+            using (var abfrage = new LANNENO.UI.Winforms.UI.Forms.frmMehrfachLöschenAbfrage(150))
+            {
+                ClosingMessageBoxes(abfrage.Show);
+                // The count is typed, and the editor takes it as it does when the focus leaves it.
+                var anzahl = Field<Telerik.WinControls.UI.RadSpinEditor>(abfrage, "AnzahlDatensätzeSpinEditor");
+                anzahl.Text = "150";
+                typeof(UpDownBase).GetMethod("ValidateEditText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(anzahl, null);
+                Assert.Empty(ClosingMessageBoxes(() => Click(abfrage, "BestätigenButton_Click")));
+                Assert.Equal(DialogResult.OK, abfrage.DialogResult);
+            }
+        }
+
+        [Fact]
         public void ReleaseNotes_ASavedNoteIsListedUntilDeleted_AndAPublishedVersionIsNotOfferedAgain()
         {
             var verwaltung = lanneno.Data.ReleaseHandler.ReleaseSoftware.Verwaltung;
