@@ -257,5 +257,24 @@ namespace Lanneno.Tests
                 Assert.Contains("frmStromAS", offen);
             });
         }
+
+        [Fact]
+        public void Strassenliste_EinFilterOhneTreffer_ZeigtAuchNachDerNaechstenTasteKeineStrasse()
+        {
+            // The street list the point's street button opens, for the postal code 28195 (db/85-kataloge.sql).
+            using (var liste = new LANNENO.UI.Winforms.UI.Forms.Controls.Adresse.StrassenlisteForm(
+                new lanneno.Data.Services.Adresse.DHLOrteService(lanneno.Data.Repositories.DHL.DHLOrteRepository.Current),
+                new lanneno.Data.Services.Adresse.DHLStrasseService(lanneno.Data.Repositories.DHL.DHLStrasseRepository.Current)) { PLZ = "28195", Ort = "Bremen" })
+            {
+                MitDialogen(liste.Show);
+                var strasse = Feld<Control>(liste, "StrasseRadTextBox");
+                var grid = Feld<RadGridView>(liste, "StrassenLannenoRadGridView");
+                Assert.Equal(2, grid.Rows.Count);
+                strasse.Text = "Wall";
+                Assert.Equal(0, grid.Rows.Count);
+                strasse.Text = "Walle";
+                Assert.Equal(0, grid.Rows.Count);
+            }
+        }
     }
 }
