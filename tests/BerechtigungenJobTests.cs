@@ -187,8 +187,7 @@ namespace Lanneno.Tests
             using (var form = new BerechtigungszuweisungForm(Suchbegriff.Fachbereiche, new List<long>(), new List<long>(), new List<int> { 80001 },
                 new List<int>(), new List<long>(), new List<int>(), Suchbegriff.Button))
             {
-                // Opened on the buttons tab: the roles and saved-search tabs stop at their given SQL (SELECT * … GROUP BY,
-                // which SQL Server refuses).
+                // Opened on the buttons tab through the constructor with owners and tab, which no caller in the code uses.
                 ClosingMessageBoxes(form.Show);
                 Field<Telerik.WinControls.UI.RadGridView>(form, "gvButtons").Rows.Single(row => ((FormButton)row.DataBoundItem).FormButtonID == 80003).IsCurrent = true;
                 ClosingMessageBoxes(() => Click(form, "btnLowerAssign_Click"));
