@@ -10,7 +10,7 @@ namespace lanneno.Extensions
         {
             // Uses non-public framework internals via reflection; if the type, constructor or Send
             // method is not found, the calls fail at run time with a null reference.
-            var type = typeof(SmtpClient).Assembly.GetType("System.Net.Mail.SmtpReplyReader");
+            var type = typeof(SmtpClient).Assembly.GetType("System.Net.Mail.MailWriter");
             using (var memoryStream = new MemoryStream())
             {
                 var targetInstance = type.GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Stream) }, null).Invoke(new object[] { memoryStream });
