@@ -66,15 +66,15 @@ namespace lanneno.FirstSale
                     {
                         try
                         {
-                            // The original exception is not rethrown or logged here, so Run
-                            // returns normally after a rolled-back import; only a failing rollback
-                            // is logged.
+                            // The original exception is rethrown after the rollback, so the caller
+                            // sees the failure; only a failing rollback is logged here.
                             tran.Rollback();
                         }
                         catch (Exception subEx)
                         {
                             _logger.LogError(subEx, "Fehler bei Invoke Import in @First Sale Datenbank. Subexception: {0}", subEx.Message);
                         }
+                        throw;
                     }
                 }
             }
