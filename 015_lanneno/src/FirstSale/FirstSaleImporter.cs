@@ -415,6 +415,7 @@ namespace lanneno.FirstSale
 				string dataTypeD = data_type.ToLower();
 				switch (dataTypeD)
 				{
+					case "tinyint":
 					case "int":
 					case "bigint":
 						cols.Add("TRY_CAST(" + col_name + " AS " + data_type + ") AS " + col_name);
@@ -427,9 +428,9 @@ namespace lanneno.FirstSale
 						break;
 					case "date":
 					case "datetime":
-						// Dates are parsed with the culture given to the constructor, for example
-						// de-DE, so the text must follow that culture's date format.
-						cols.Add("TRY_PARSE(" + col_name + " AS " + data_type + " USING '" + EscapeSqlText(local_date_culture) + "') AS " + col_name);
+						// Dates are parsed with the culture the CSV was written with in ImportBlock
+						// (1033, en-US), so the text follows that culture's date format.
+						cols.Add("TRY_PARSE(" + col_name + " AS " + data_type + " USING '" + EscapeSqlText(new CultureInfo(1033).Name) + "') AS " + col_name);
 						break;
 					case "bit":
 						cols.Add("TRY_CAST(" + col_name + " AS bit) AS " + col_name);
@@ -533,11 +534,11 @@ namespace lanneno.FirstSale
 						case "numeric":
 							if (dataScale.ToString() == "0")
 							{
-								if (dataPrecision.ToString() == "11-38-0")
+								if (dataPrecision.ToString().ToInt() >= 3 && dataPrecision.ToString().ToInt() < 10)
 								{
 									definitionText = columnName + " [int]";
 								}
-								else if (dataPrecision.ToString().ToInt() < 11)
+								else if (dataPrecision.ToString().ToInt() < 3)
 								{
 									definitionText = columnName + " [tinyint]";
 								}
