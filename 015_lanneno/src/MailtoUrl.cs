@@ -19,9 +19,9 @@ public static class MailtoUrl
     /// </param>
     public static string GenUrl(this MailMessage message)
     {
-        // Every token after the address list is joined with "?", so a second query parameter gets
-        // "?" where the mailto form expects "&".
-        return "mailto:" + string.Join("?", message.GenTokens());
+        // The address list is followed by "?" and the header tokens, which are joined with "&".
+        var headers = message.GenTokens().Skip(message.To.Any() ? 1 : 0).ToList();
+        return "mailto:" + Convert(message.To) + (headers.Any() ? "?" + string.Join("&", headers) : "");
     }
 
     /// <summary>
@@ -38,8 +38,7 @@ public static class MailtoUrl
 
     private static IEnumerable<string> GenTokens(this MailMessage message)
     {
-        // With no To recipients, the first token is a header such as "cc=…", which comes straight
-        // after "mailto:".
+        // With no To recipients, the first token is a header such as "cc=…".
         if (message.To.Any())
         {
             yield return Convert(message.To);
