@@ -20,6 +20,7 @@ namespace lanneno.Manager.UserAgreement
             // One row needs no change; any other count throws.
             if (changingAgreements.Count == 2)
             {
+                changingAgreements.Sort((a, b) => b.EffectiveFrom.CompareTo(a.EffectiveFrom));
                 var effectiveFrom = changingAgreements[0];
                 var newVersionAgreement = changingAgreements[1];
                 newVersionAgreement.EffectiveTill = newVersionAgreement.EffectiveTill ==
