@@ -169,9 +169,9 @@ namespace lanneno
             string SQLBase = "execute spGetProvisionForOpen {0} ";
             string APP_IN = "'pvApp'";
 
-            // The arguments are positional. Each optional filter below is appended only when it is
-            // set, so the procedure gets between two and nine arguments, with 'pvApp' always first
-            // after the id and always last.
+            // The arguments are positional. Each optional filter below is appended when it is set,
+            // otherwise DEFAULT holds its place, so every filter keeps its position, with 'pvApp'
+            // always first after the id and always last.
             string sql = string.Format(SQLBase, provisioningId) + " , " + APP_IN;
 
             string whereExtPvSql = "";
@@ -180,32 +180,39 @@ namespace lanneno
             {
                 whereExtPvSql += " , '" + EscapeSql(provisionBriefTypText) + "'";
             }
+            else whereExtPvSql += " , DEFAULT";
             if (!string.IsNullOrWhiteSpace(provisionBriefLieferTypText))
             {
                 whereExtPvSql += " , '" + EscapeSql(provisionBriefLieferTypText) + "'";
             }
+            else whereExtPvSql += " , DEFAULT";
             if (!string.IsNullOrWhiteSpace(provisionBriefrechnungsartText))
             {
                 whereExtPvSql += " , '" + EscapeSql(provisionBriefrechnungsartText) + "'";
             }
+            else whereExtPvSql += " , DEFAULT";
             // Zero means "no filter" for the three numeric filters, so a real value of 0 can never
             // be passed to the procedure.
             if (provisionErgebnisTyp != 0)
             {
                 whereExtPvSql += " , " + provisionErgebnisTyp;
             }
+            else whereExtPvSql += " , DEFAULT";
             if (provisionBriefAuftraggeberTypId != 0)
             {
                 whereExtPvSql += " , " + provisionBriefAuftraggeberTypId;
             }
+            else whereExtPvSql += " , DEFAULT";
             if (provisionBriefMediaTypId != 0)
             {
                 whereExtPvSql += " , " + provisionBriefMediaTypId;
             }
+            else whereExtPvSql += " , DEFAULT";
             if (!string.IsNullOrWhiteSpace(provisionBriefAppId))
             {
                 whereExtPvSql += " , '" + EscapeSql(provisionBriefAppId) + "'";
             }
+            else whereExtPvSql += " , DEFAULT";
 
             sql = sql + whereExtPvSql + " , 'pvApp' ";
 
