@@ -31,7 +31,7 @@ namespace lanneno.SQL.Pagination
 
         private int GetCurrentTotalItems()
         {
-            var queryBuilder = new QueryBuilder("SELECT Count(*) FROM " + primaryKeyName + "," + viewOrTableName);
+            var queryBuilder = new QueryBuilder("SELECT Count(*) FROM " + viewOrTableName);
             ApplyFilteringParameters(queryBuilder);
             return SqlAccessor.GetValue<int>(queryBuilder.GetSQL());
         }
