@@ -42,7 +42,7 @@ namespace lanneno.SQL.SQLHelpers
         }
         public static String GenerateWhereConditionByPrimaryKeys(SqlGenColumnValueList ColumnValueList)
         {
-            var tempStr = ColumnValueList.items.Where(x => x.isPrimaryKey).Select(x => x.ColumnName + " = " + x.ColumnValue?.ToString()).Aggregate((x, y) => x + " AND " + y);
+            var tempStr = ColumnValueList.items.Where(x => x.isPrimaryKey).Select(x => x.ColumnName + " = " + x.ColumnValue?.ToString()).DefaultIfEmpty("").Aggregate((x, y) => x + " AND " + y);
             if (ColumnValueList.items.Where(x => x.isPrimaryKey).Count() > 0)
                 tempStr = " WHERE " + tempStr;
             return tempStr;
