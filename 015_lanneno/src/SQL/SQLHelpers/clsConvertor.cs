@@ -48,7 +48,7 @@ namespace lanneno.SQL.SQLHelpers
         public static string ADOByteArray(byte[] value)
         {
             IEnumerable<string> inValues = value.Select(item => item.ToString("X2"));
-            return "0x" + string.Join("", inValues) + "'";
+            return "0x" + string.Join("", inValues);
         }
 
         public static string SqlByteArray(object value)
@@ -463,6 +463,14 @@ namespace lanneno.SQL.SQLHelpers
             else if (value is byte[] special)
             {
                 return sqlValue + ADOByteArray(special);
+            }
+            else if (value is bool boolValue)
+            {
+                return sqlValue + SqlBool(boolValue);
+            }
+            else if (value is Guid)
+            {
+                return sqlValue + SqlStr(value);
             }
             else
             {
