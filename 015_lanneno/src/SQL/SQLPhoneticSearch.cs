@@ -68,7 +68,7 @@ namespace lanneno.SQL
         private string SQLSearchString(string searchText)
         {
             searchText = clsConvertor.SqlStr(searchText);
-            return "select * from dbo.StringScore(" + searchText + ") ";
+            return "select * from dbo.StringScore(" + searchText + ") WHERE 1 = 1 ";
         }
     }
 }
