@@ -136,6 +136,18 @@ namespace lanneno.SQL
 			PrimaryKeyInfo primaryKeyInfo = EntityManager.GetPrimaryKeyInfo(type);
 			return GetValue<int>("SELECT COUNT(*) FROM " + tableName + " WHERE " + string.Format("[{0}] = {1}", primaryKeyName.Replace("]", "]]"), SQLHelpers.clsSQLGen.CreateSqlValue(primaryKeyInfo.Property.GetValue(entity)))) > 0;
 		}
+		private static bool EntityExists<T>(T entity, string databaseName)
+		{
+			if (string.IsNullOrEmpty(databaseName))
+			{
+				return EntityExists(entity);
+			}
+			System.Type type = entity.GetType();
+			string tableName = EntityManager.GetTableName(type);
+			string primaryKeyName = EntityManager.GetPrimaryKeyName(type);
+			PrimaryKeyInfo primaryKeyInfo = EntityManager.GetPrimaryKeyInfo(type);
+			return GetValue<int>("SELECT COUNT(*) FROM [" + databaseName.Replace("]", "]]") + "]..[" + tableName.Replace("]", "]]") + "] WHERE " + string.Format("[{0}] = {1}", primaryKeyName.Replace("]", "]]"), SQLHelpers.clsSQLGen.CreateSqlValue(primaryKeyInfo.Property.GetValue(entity)))) > 0;
+		}
 		public static void Execute(string sql)
 		{
 			Execute(sql, null, null);
@@ -367,14 +379,14 @@ namespace lanneno.SQL
 			switch (primaryKeyInfo.PrimaryKeyType)
 			{
 				// A caller-supplied key gives no hint whether the row exists, so the database is
-				// asked first. Both Update and Insert then drop databaseName.
+				// asked first. Both Update and Insert then use databaseName.
 				case PrimaryKeyType.IdentityOnly:
-					if (EntityExists(entity))
+					if (EntityExists(entity, databaseName))
 					{
-						Update(entity);
+						Update(entity, databaseName);
 						return;
 					}
-					Insert(entity);
+					Insert(entity, databaseName);
 					return;
 				// A non-default auto-increment key can only have come from the database, so the
 				// row is updated without an existence check.
