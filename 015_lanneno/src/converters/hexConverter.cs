@@ -56,8 +56,8 @@ namespace lanneno.converters
         }
 
         /// <summary>
-        /// Each char is written with no padding ("{0:X}"), so '\n' gives "A" and not "0A"; the
-        /// result cannot always be read back by fromHexString.
+        /// Each char is written with at least two digits ("{0:X2}"), so '\n' gives "0A"; chars above
+        /// 0xFF take more digits and cannot be read back by fromHexString.
         /// </summary>
         public static string toHexString(string strValue)
         {
@@ -86,7 +86,7 @@ namespace lanneno.converters
 
         public static string toHexString(int value)
         {
-            return string.Format("{0:X}", value);
+            return string.Format("{0:X2}", value);
         }
     }
 }
