@@ -28,9 +28,15 @@ namespace Verwaltung.Classes.Abnahmestellen
 
             GrundversorgerEnetStromDataHandler grundversorgerDataHandle = new();
             string hausnummerConverted = HausnrBereinigen(hausnummer);
+            if (!int.TryParse(hausnummerConverted, out int hausnummerZahl))
+            {
+                MessageBoxLanneno.ShowExclamationMessage("Bitte geben Sie eine gültige Hausnummer ein!");
+
+                return marktrolleID;
+            }
             // Only the digits of the house number are used, as a number. For example, "12a"
             // becomes 12.
-            GrundversorgerEnetStrom? grundversorger = grundversorgerDataHandle.LoadByPLZ(produktId, plz, ort, strasse, int.Parse(hausnummerConverted));
+            GrundversorgerEnetStrom? grundversorger = grundversorgerDataHandle.LoadByPLZ(produktId, plz, ort, strasse, hausnummerZahl);
 
             if (grundversorger is null || grundversorger.Marktrolle is null || grundversorger.Marktrolle.Rows.Count == 0)
             {
