@@ -161,7 +161,7 @@ namespace Verwaltung.Classes
                 {
                     // Substring match so a blocked address is also found inside a "Name <address>"
                     // entry.
-                    if (item2.EmailAdresse == item1 || item1.Contains(item2.EmailAdresse))
+                    if (string.Equals(item2.EmailAdresse, item1, StringComparison.OrdinalIgnoreCase) || item1.IndexOf(item2.EmailAdresse, StringComparison.OrdinalIgnoreCase) >= 0)
                     {
                         empfängerSperrliste += item1 + "; ";
                     }
