@@ -56,12 +56,13 @@ namespace Verwaltung.Classes.LannenoControls
             // come with a negative row index.
             if (e.ColumnIndex != 0 || e.RowIndex < 0) return;
             // A fresh cell holds null, which counts as unticked.
-            var selected = (bool?)lannenoRadGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value ?? false;
-            lannenoRadGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = !selected;
-            // Relies on row index equal to list index; sorting or filtering the grid would break
-            // that pairing.
-            _mailAdresses[e.RowIndex].Selected = !selected;
-            OnRowSelected(_mailAdresses[e.RowIndex], !selected);
+            var selected = (bool?)e.Row.Cells[e.ColumnIndex].Value ?? false;
+            e.Row.Cells[e.ColumnIndex].Value = !selected;
+            // The position in the Rows collection is independent of sorting and filtering and
+            // matches the list index.
+            var listIndex = lannenoRadGridView1.Rows.IndexOf(e.Row);
+            _mailAdresses[listIndex].Selected = !selected;
+            OnRowSelected(_mailAdresses[listIndex], !selected);
         }
 
         private void AddColumns()
@@ -118,8 +119,8 @@ namespace Verwaltung.Classes.LannenoControls
                 newRow.Cells[1].Value = mailAdress.Name;
                 // The Lanneno address wins when present; otherwise the plain e-mail address is shown.
                 newRow.Cells[2].Value = string.IsNullOrWhiteSpace(mailAdress.LannenoMailAdresse)? mailAdress.EMailAdress : mailAdress.LannenoMailAdresse;
-                newRow.Cells[3].Value = mailAdress.Description;
-                newRow.Cells[4].Value = mailAdress.Geschlecht.ToString();
+                newRow.Cells[3].Value = mailAdress.Geschlecht.ToString();
+                newRow.Cells[4].Value = mailAdress.Description;
             }
             if (e.Action == NotifyCollectionChangedAction.Reset)
             {
