@@ -100,7 +100,7 @@ namespace Verwaltung.Classes.LannenoControls
 				{
 					// A type mismatch only replaces the hint text; validation is not cancelled and
 					// the error is still cleared.
-					if (!this.EvaluationType.IsAssignableFrom(value))
+					if (!this.EvaluationType.IsAssignableFrom(value) && !CanWiden(value, this.EvaluationType))
 					{
 						// This overwrites the stored hint, so later validations keep showing the
 						// format message.
@@ -115,6 +115,27 @@ namespace Verwaltung.Classes.LannenoControls
 
 				errorProvider.Clear();
 			}
+		}
+
+		// true when a value of the narrower parsed type is also valid for the wider target type
+		private static bool CanWiden(Type from, Type to)
+		{
+			if (to == typeof(string))
+			{
+				return true;
+			}
+
+			if (to == typeof(long))
+			{
+				return from == typeof(int);
+			}
+
+			if (to == typeof(decimal))
+			{
+				return from == typeof(int) || from == typeof(long);
+			}
+
+			return false;
 		}
 
 		// get most specific DataType possible for a (given raw) string from user-Input
