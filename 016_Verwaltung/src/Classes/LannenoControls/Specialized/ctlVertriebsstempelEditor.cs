@@ -502,6 +502,7 @@ namespace Verwaltung.Classes.LannenoControls.Specialized
             set
             {
                 validFrom_get();
+                SetupBinding();
                 _privateRStempel = value;
                 CreateBinding();
             }
