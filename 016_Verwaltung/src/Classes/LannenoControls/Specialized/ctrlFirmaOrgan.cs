@@ -100,12 +100,12 @@ namespace Verwaltung.Classes.LannenoControls.Specialized
 
             Data = data;
 
-            // Only direct TextBox children are hooked, so the combo boxes and the date picker
+            // Only direct TextBox children and the date picker are hooked, so the combo boxes
             // never trigger txt_Leave.
             foreach (var c in Controls)
             {
-                if (c is TextBox)
-                    ((TextBox)c).Leave += txt_Leave;
+                if (c is TextBox || c is DateTimePicker)
+                    ((Control)c).Leave += txt_Leave;
             }
         }
 
@@ -135,20 +135,21 @@ namespace Verwaltung.Classes.LannenoControls.Specialized
 
         private void txt_Leave(object sender, EventArgs e)
         {
-            // Only the four name fields are compared, so editing just the birth date never marks
-            // the data changed.
+            // A blank picker stands for no birth date.
+            DateTime? geburtsdatum = dtpGeburtsdatum.CustomFormat == " " ? (DateTime?)null : dtpGeburtsdatum.Value;
+            // The four name fields and the birth date are compared.
             if (Data.Titel == txtTitel.Text
                 && Data.TitelZusatz == TxtTitelZusatz.Text
                 && Data.Vorname == txtVorname.Text
-                && Data.Nachname == txtNachname.Text) return;
+                && Data.Nachname == txtNachname.Text
+                && Data.Geburtsdatum == geburtsdatum) return;
 
             Data.Titel = txtTitel.Text;
             Data.TitelZusatz = TxtTitelZusatz.Text;
             Data.Vorname = txtVorname.Text;
             Data.Nachname = txtNachname.Text;
-            // Stores the picker's Value even when it is blanked, so a cleared date is written back
-            // as a real date.
-            Data.Geburtsdatum = dtpGeburtsdatum.Value;
+            // Stores no date when the picker is blanked.
+            Data.Geburtsdatum = geburtsdatum;
             // Setting Changed also raises the clsOrgan event before the host is notified here.
             Data.Changed = true;
             OnDataChanged(this, new EventArgs());
