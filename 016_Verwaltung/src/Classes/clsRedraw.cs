@@ -24,8 +24,10 @@ namespace Verwaltung.Classes
         public static void ResumeDrawing(Form frm)
         {
             SendMessage(frm.Handle, WM_SETREDRAW, new IntPtr(1), new IntPtr(0));
-            // Throws when the form has no parent, for example a top-level window.
-            frm.Parent.Invalidate(true);
+            // Repaints the form and, when it has one, its parent.
+            frm.Invalidate(true);
+            if (frm.Parent != null)
+                frm.Parent.Invalidate(true);
         }
     }
 }
