@@ -56,9 +56,11 @@ namespace Verwaltung.Classes
             // apart.
             if (All.Count == 0) return null;
 
-            // Because the list is sorted by GueltigVon ascending, the last entry is the one that
-            // starts latest, even if that start date is still in the future.
-            return All[All.Count - 1];
+            // Because the list is sorted by GueltigVon ascending, the last entry that has already
+            // started is the one valid today; stamps starting in the future are skipped.
+            for (int i = All.Count - 1; i >= 0; i--)
+                if (All[i].GueltigVon <= DateTime.Today) return All[i];
+            return null;
         }
 
         /// <summary>
