@@ -88,6 +88,7 @@ namespace Verwaltung.Classes
                     && strIBAN.Length != 20
                     && strIBAN.Length != 21
                     && strIBAN.Length != 24
+                    && strIBAN.Length != 27
                     && strIBAN.Length != 28
                     && strIBAN.Length != 31)
                     return 2;
@@ -350,7 +351,7 @@ namespace Verwaltung.Classes
 
 
             // Only the listed prefixes are accepted, and any other country returns false. FR
-            // expects 27 characters, which CheckSepaBankinfo's length set does not include.
+            // expects 27 characters.
             switch (strIBAN.Substring(0, 2).ToUpper())
             {
                 case "DE":
