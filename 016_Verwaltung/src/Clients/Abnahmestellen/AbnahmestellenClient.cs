@@ -103,9 +103,9 @@ namespace Verwaltung.Clients.Abnahmestellen
         {
             try
             {
-                // The tuple order is (call result, true), so the API's answer lands in isSuccess
-                // and true in existiert.
-                return (_apiClient.Abnahmestelle_AbnahmestelleExistiert(firmaID: firmaID, aSID: aSID, isDeleted: isDeleted), true);
+                // The tuple order is (true, call result), so success lands in isSuccess
+                // and the API's answer in existiert.
+                return (true, _apiClient.Abnahmestelle_AbnahmestelleExistiert(firmaID: firmaID, aSID: aSID, isDeleted: isDeleted));
             }
             catch (System.ComponentModel.DataAnnotations.ValidationException ex)
             {
