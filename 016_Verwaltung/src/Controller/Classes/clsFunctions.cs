@@ -138,7 +138,7 @@ namespace Verwaltung.Controller.Classes
                 {
                     strSQL = "Update tblgewinnanteil Set bis='" + objSQL.ToSqlDate(modFunctions.GetFirstDayOfMonth(DateTime.Now)) + "' Where firmaid=" + SqlNumber(strFirma) + " And Coalesce(bis,'')='' and produktid=2";
                     objSQL.ExecuteSQL(strSQL);
-                    strSQL = "Delete tblgewinnanteil Where firmaid=" + SqlNumber(strFirma) + " And Coalesce(bis,'')=''";
+                    strSQL = "Delete tblgewinnanteil Where firmaid=" + SqlNumber(strFirma) + " And Coalesce(bis,'')='' and produktid=2";
                     objSQL.ExecuteSQL(strSQL);
                     List<int> SzList = new List<int>() { 5 };
                     strSQL = "Select * From tblakquisestufe Where statusid <> 3 And firmaid=" + SqlNumber(strFirma) + " And statusid Not In (" + String.Join(",", SzList) + ")";
@@ -739,12 +739,12 @@ namespace Verwaltung.Controller.Classes
             string strSQL = "";
             try
             {
-                strSQL = "Insert Into tblGutschrift(DatumVon,DatumBis,Betrag,BetragMwSt,BetragBrutto,Abgerechnet,ZahlAbgerechnetDatum,Zahlart,Verwendung,exportiert,exportiertam,exportvon) " +
+                strSQL = "Insert Into tblGutschrift(FirmaID,Betrag,BetragMwSt,BetragBrutto) " +
                          "Values(" + SqlNumber(strFirma) + ",'" + objSQL.ToSqlDecimal((object)dblGutNetto) + "'," + objSQL.ToSqlDecimal((object)dblGutMwSt) + ",'" + objSQL.ToSqlDecimal((object)dblGutBrutto) + "'); Select SCOPE_IDENTITY();";
                 tbl = lanneno.SQL.SqlAccessor.GetDataTable(strSQL);
-                strSQL = "insert into tblAbnahmestelle_Gut (tblAbnahmestelle_Gut_ID , DatumVon,DatumBis,FirmaID,AbnahmestellenID,Betrag,BetragMwSt,BetragBrutto) values(" + objSQL.ToStr(tbl.Rows[0][0]) + ",getdate() ,'" + SqlText(strFirma) + "','" + SqlText(strIDAbnahmestelle) + "'," +
+                strSQL = "insert into tblAbnahmestelle_Gut (tblAbnahmestelle_Gut_ID , DatumVon,DatumBis,FirmaID,AbnahmestellenID,Betrag,BetragMwSt,BetragBrutto) values(" + objSQL.ToStr(tbl.Rows[0][0]) + ",getdate() ,getdate() ,'" + SqlText(strFirma) + "','" + SqlText(strIDAbnahmestelle) + "'," +
                     "'" + objSQL.ToSqlDecimal((object)dblGutNetto) + "','" + objSQL.ToSqlDecimal((object)dblGutMwSt) + "','" + objSQL.ToSqlDecimal((object)dblGutBrutto) + "')";
-                tbl = lanneno.SQL.SqlAccessor.GetDataTable(strSQL);
+                objSQL.ExecuteSQL(strSQL);
                 string strCode;
 
                 if (strIDAbnahmestelle == "0")
@@ -788,10 +788,10 @@ namespace Verwaltung.Controller.Classes
             {
                 if (bFragen)
                 {
-                    if (lanneno.Manager.MessageBoxLanneno.ShowQuestionMessage("" + objFunctions.GetUserAdresse("users.keyuser", strVPID, "") + ",\n" + "ist der Kundenbetreuer / Handelsvertreter zuständig?") != DialogResult.Yes) { return false; }
+                    if (lanneno.Manager.MessageBoxLanneno.ShowQuestionMessage("" + objFunctions.GetUserAdresse("keyuser", strVPID, "") + ",\n" + "ist der Kundenbetreuer / Handelsvertreter zuständig?") != DialogResult.Yes) { return false; }
                 }
 
-                string strEMail = objFunctions.GetUserAdresse("users.keyuser", strVPID, "Email");
+                string strEMail = objFunctions.GetUserAdresse("keyuser", strVPID, "Email");
                 long IDUser = lanneno.User.UserProviderService.Instance.GetUserId();
                 if (strEMail != "")
                 {
