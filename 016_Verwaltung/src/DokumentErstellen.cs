@@ -340,10 +340,9 @@ namespace Verwaltung
 
                 if (bDatenbank == true)
                 {
-                    // The MWStPflicht value is passed in the BearbeiterID position of
-                    // SyncEintragen, and GutID in the Kundennummer position. Type "VP-GU" marks a
-                    // standard credit note.
-                    SyncEintragen(strDatei, System.IO.Path.GetFileName(strVorlage), Clsbase.CheckString(dt1.Rows[0]["MWStPflicht"]), "VP-GU", strGutID);
+                    // The user ID is passed as BearbeiterID to SyncEintragen, and GutID in the
+                    // Kundennummer position. Type "VP-GU" marks a standard credit note.
+                    SyncEintragen(strDatei, System.IO.Path.GetFileName(strVorlage), strIDUser, "VP-GU", strGutID);
                 }
 
                 // Returns only the file name, not the path. Callers resolve it against the shared
@@ -353,6 +352,7 @@ namespace Verwaltung
             catch (Exception ex)
             {
                 logger.LogError(ex, "{Text} {Error}", "Vorlage konnte nicht erstellt werden!", ex.Message);
+                WordSchliessen(aDoc, wordApplication);
                 return "";
 
             }
@@ -616,7 +616,7 @@ namespace Verwaltung
 
                 if (bDatenbank == true)
                 {
-                    SyncEintragen(strDatei, System.IO.Path.GetFileName(strVorlage), Clsbase.CheckString(dt1.Rows[0]["MWStPflicht"]), "VP-GULD", strGutID);
+                    SyncEintragen(strDatei, System.IO.Path.GetFileName(strVorlage), strIDUser, "VP-GULD", strGutID);
                 }
 
                 return strDatei;
@@ -624,6 +624,7 @@ namespace Verwaltung
             catch (Exception ex)
             {
                 logger.LogError(ex, "{Text} {Error}", "Vorlage konnte nicht erstellt werden!", ex.Message);
+                WordSchliessen(aDoc, wordApplication);
                 return "";
 
             }
@@ -795,6 +796,7 @@ namespace Verwaltung
             catch (Exception ex)
             {
                 logger.LogError(ex, "{Text} {Error}", "Vorlage konnte nicht erstellt werden!", ex.Message);
+                WordSchliessen(aDoc, wordApplication);
                 return "";
 
             }
@@ -818,6 +820,7 @@ namespace Verwaltung
             object DocTemplate = strDoc;
             object missingValue = System.Reflection.Missing.Value;
             string strSaveAs = "";
+            bool bErstellt = false;
 
 
             try
@@ -859,13 +862,14 @@ namespace Verwaltung
 
                 // strSaveAs stays "" until this point. If the open fails, bOeffnen has nothing to
                 // launch.
-                strSaveAs = strDoc.Replace(".doc", ".pdf");
+                strSaveAs = strDoc.Substring(0, strDoc.Length - 3) + "pdf";
 
                 if (aDoc != null)
                 {
                     aDoc.ExportAsFixedFormat(strSaveAs, (WdExportFormat)eWFormat, eCheck, (WdExportOptimizeFor)eBookmarks,
                     (WdExportRange)eBookmarks2, (int)eBookmarks3, (int)eBookmarks4, (WdExportItem)eBookmarks5, (bool)eBookmarks6,
                     (bool)eBookmarks7, (WdExportCreateBookmarks)eBookmarks8, (bool)eBookmarks9, (bool)eBookmarks10, (bool)eBookmarks11, ref missingValue);
+                    bErstellt = true;
                 }
                 //***** Speichern unter Ende
 
@@ -889,15 +893,15 @@ namespace Verwaltung
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
 
-                // These steps run in finally, so after a failed export the rename and delete still
-                // happen and the exception then propagates. The delete path joins strDoc to the
+                // These steps run in finally, but the rename and delete happen only after a
+                // successful export. The delete path joins strDoc to the
                 // shared folder, which assumes strDoc is a bare file name.
-                if (bEntfernen == true)
+                if (bEntfernen == true && bErstellt)
                 {
                     DateinameAktualisieren(strDoc);
                 }
 
-                if (bDokumentLoeschen == true)
+                if (bDokumentLoeschen == true && bErstellt)
                 {
                     System.IO.File.Delete(Verwaltung.Properties.Settings.Default.Dokumente + "\\" + strDoc);
                 }
@@ -921,12 +925,40 @@ namespace Verwaltung
             string strSQL;
             Base.ClsBase Clsbase = new Base.ClsBase();
             strSQL = "";
-            strSQL = "update tmpVariable set var = " + Clsbase.SqlString(strDoc.Replace(".doc", ".pdf")) + " where var = " + Clsbase.SqlString(strDoc);
+            strSQL = "update tmpVariable set var = " + Clsbase.SqlString(strDoc.Substring(0, strDoc.Length - 3) + "pdf") + " where var = " + Clsbase.SqlString(strDoc);
             Clsbase.ExecuteSQL(strSQL);
         }
 
 
 
+
+        private void WordSchliessen(Word.Document aDoc, Word.ApplicationClass wordApplication)
+        {
+            object bSpeichern = false;
+            object missingValue = System.Reflection.Missing.Value;
+            try
+            {
+                if (aDoc != null)
+                {
+                    aDoc.Close(ref bSpeichern, ref missingValue, ref missingValue);
+                }
+            }
+            catch (Exception ex)
+            {
+                logger.LogError(ex, "{Methode}, {Error}", "WordSchliessen", ex.Message);
+            }
+            try
+            {
+                if (wordApplication != null)
+                {
+                    wordApplication.Quit(ref bSpeichern, ref missingValue, ref missingValue);
+                }
+            }
+            catch (Exception ex)
+            {
+                logger.LogError(ex, "{Methode}, {Error}", "WordSchliessen", ex.Message);
+            }
+        }
 
         /// <summary>
         /// Records one generated document in VP_Sync. All values are bound as SQL strings by
