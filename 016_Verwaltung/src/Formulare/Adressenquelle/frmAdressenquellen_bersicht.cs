@@ -173,7 +173,7 @@ namespace Verwaltung.Formulare.Adressenquelle
             // rebuilds the rows. It is restored only when exactly one row was selected.
             if (this.dgvAdressenquelle.SelectedRows.Count == 1)
             {
-                AdressenquelleId = this.GetSelectedAdressenquelle().ID;
+                AdressenquelleId = this.GetSelectedAdressenquelle()?.ID;
             }
 
             this.dgvAdressenquelle.DataSource = AdressenquelleRepository.Current.GetExcept(new[] { 1 });
