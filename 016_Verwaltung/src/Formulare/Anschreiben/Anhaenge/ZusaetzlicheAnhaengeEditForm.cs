@@ -240,7 +240,7 @@ namespace Verwaltung.Formulare.Anschreiben.Anhaenge
             _firstSaleAnschreibenAnhang.GueltigVon = _gueltigVonPicker.Value;
             _firstSaleAnschreibenAnhang.GueltigBis = _gueltigBisPicker.Value;
 
-            if (!_geloeschteAnhaenge.Any())
+            if (!IsNewRow && !_geloeschteAnhaenge.Any())
             {
                 _geloeschteAnhaenge.Add(_firstSaleAnschreibenAnhang);
             }
