@@ -172,14 +172,14 @@ public class VersandKonfigCtrl : UserControl
             // selects the private-address entry and fills the box with that address.
             if (DropDownValues.Contains(value))
             {
-                // A new item is assigned here instead of one taken from the list; the enabled
-                // state of the address box then depends on the SelectedValueChanged handler.
-                aNschreibenKonfigTypBox.SelectedItem = new RadListDataItem(value);
+                // The matching entry of the list is selected; the enabled state of the address box
+                // then depends on the SelectedValueChanged handler.
+                aNschreibenKonfigTypBox.SelectedIndex = DropDownValues.IndexOf(value);
 
                 return;
             }
 
-            aNschreibenKonfigTypBox.SelectedItem = new RadListDataItem(AnschreibenDropDownValues.PrivateEMail);
+            aNschreibenKonfigTypBox.SelectedIndex = DropDownValues.IndexOf(AnschreibenDropDownValues.PrivateEMail);
             // The address is written after the selection, so it is in place once the selection has
             // enabled the box.
             EmpfängerMail.Text = value;
