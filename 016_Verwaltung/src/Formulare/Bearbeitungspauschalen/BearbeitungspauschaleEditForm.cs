@@ -106,7 +106,12 @@ namespace Verwaltung.Formulare.Bearbeitungspauschalen
                     case DialogResult.Yes:
                         // A failed validation or refused period keeps the form open, so the
                         // entered data is not lost.
-                        return WriteData();
+                        if (!WriteData())
+                        {
+                            return false;
+                        }
+                        DialogResult = DialogResult.OK;
+                        return true;
                     case DialogResult.No:
                         return true;
                     case DialogResult.Cancel:
