@@ -434,6 +434,7 @@ namespace Verwaltung.Formulare.Bearbeitungspauschalen
             this.cbProduct.Required = false;
             this.cbProduct.Size = new Size(339, 18);
             this.cbProduct.TabIndex = 1;
+            this.cbProduct.SelectedValueChanged += new EventHandler(this.ValueChanged_ControlChanged);
             // 
             // cbProfile
             // 
@@ -445,6 +446,7 @@ namespace Verwaltung.Formulare.Bearbeitungspauschalen
             this.cbProfile.Required = false;
             this.cbProfile.Size = new Size(339, 18);
             this.cbProfile.TabIndex = 3;
+            this.cbProfile.SelectedValueChanged += new EventHandler(this.ValueChanged_ControlChanged);
             // 
             // lblBearbeitungspauschale
             // 
@@ -471,6 +473,7 @@ namespace Verwaltung.Formulare.Bearbeitungspauschalen
             this.rsepampunValueValue.Size = new Size(304, 20);
             this.rsepampunValueValue.TabIndex = 10;
             this.rsepampunValueValue.TextAlignment = HorizontalAlignment.Right;
+            this.rsepampunValueValue.ValueChanged += new EventHandler(this.ValueChanged_ControlChanged);
             // 
             // lblAbrechnungsGebEinheit
             // 
@@ -498,6 +501,7 @@ namespace Verwaltung.Formulare.Bearbeitungspauschalen
             this.rsepampunValue.Size = new Size(304, 20);
             this.rsepampunValue.TabIndex = 7;
             this.rsepampunValue.TextAlignment = HorizontalAlignment.Right;
+            this.rsepampunValue.ValueChanged += new EventHandler(this.ValueChanged_ControlChanged);
             // 
             // lblVerbrauchEinheit
             // 
@@ -521,6 +525,7 @@ namespace Verwaltung.Formulare.Bearbeitungspauschalen
             this.cbBearbeitungspauschale.TabIndex = 5;
             this.cbBearbeitungspauschale.TextFont = new Font("Segoe UI", 8.25F);
             this.cbBearbeitungspauschale.ValueMember = "BearbeitungspauschaleID";
+            this.cbBearbeitungspauschale.TextChanged += new EventHandler(this.ValueChanged_ControlChanged);
             // 
             // SparanalysenAbrechnungsgebuehrenEditForm
             // 
