@@ -54,7 +54,7 @@ public class RechteÜbertragenForm : Form
 
 	private bool ValidateSelection()
 	{
-		if (grdVon.SelectedRows == null || grdNach.SelectedRows == null)
+		if (grdVon.CurrentRow == null || grdNach.CurrentRow == null)
 		{
 			MessageBoxLanneno.ShowExclamationMessage("Die Rechte können nicht übertragen werden - nicht alle Kopfzeilen wurden ausgewählt.");
 			return false;
