@@ -383,7 +383,7 @@ namespace Verwaltung.Formulare
                     this.cbServiceAbschlag.Checked = BonitaetDaten.ServiceAbschlag;
 
                     var userCreator = UserRepository.Current.GetUser(BonitaetDaten.UserCreated.ToLong());
-                    lbZeitpunktÄnderung.Text = userCreator.UserID;
+                    lbUserAnlage.Text = userCreator.UserID;
                     lbZeitpunktErstellung.Text = BonitaetDaten.DateCreated.ToString();
 
                     // A record that was never changed has no UserChanged, so no user lookup is
@@ -398,7 +398,7 @@ namespace Verwaltung.Formulare
                         lbUserÄnderung.Text = userChanged.UserID;
                     }
 
-                    lbUserAnlage.Text = BonitaetDaten.DateChanged.ToString();
+                    lbZeitpunktÄnderung.Text = BonitaetDaten.DateChanged.ToString();
                 }
             }
             finally
