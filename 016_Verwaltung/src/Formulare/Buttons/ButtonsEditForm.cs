@@ -244,6 +244,7 @@ namespace Verwaltung.Formulare.Buttons {
             txtName.Name = "txtName";
             txtName.Size = new System.Drawing.Size(144, 20);
             txtName.TabIndex = 1;
+            txtName.TextChanged += new System.EventHandler(Changed);
             // 
             // lblName
             // 
@@ -267,6 +268,7 @@ namespace Verwaltung.Formulare.Buttons {
             txtFormular.Name = "txtFormular";
             txtFormular.Size = new System.Drawing.Size(144, 20);
             txtFormular.TabIndex = 3;
+            txtFormular.TextChanged += new System.EventHandler(Changed);
             // 
             // ButtonsEditForm
             // 
