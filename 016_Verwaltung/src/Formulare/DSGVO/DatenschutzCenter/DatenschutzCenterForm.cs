@@ -247,6 +247,7 @@ namespace Verwaltung.Formulare.DSGVO.DatenschutzCenter
 
             // Only the first selected row is deactivated. The grid row index is used as the list
             // index, which holds only while the grid shows _zugriffErlaubtList in list order.
+            if (vwFreigabeFirma.SelectedRows.Count == 0) return;
             var selectedRow = vwFreigabeFirma.SelectedRows[0];
             var indexRowNr = selectedRow.Index;
             _zugriffErlaubtList[indexRowNr].Aktiv = false;
@@ -263,7 +264,7 @@ namespace Verwaltung.Formulare.DSGVO.DatenschutzCenter
 
             // WriteData saves only the penalties and the approvals, so Save is disabled on the
             // sales-partner tab.
-            btnCommit.Enabled = tabcontrol.SelectedPage != tabpageVdercAufgabe;
+            btnCommit.Enabled = tabcontrol.SelectedPage != tabpageVdercAufgabe && _rollen.HatRolle(Rolle.Datenschutz);
         }
 
 
@@ -504,6 +505,9 @@ namespace Verwaltung.Formulare.DSGVO.DatenschutzCenter
 
         private void SaveFreigabe()
         {
+            // The approvals are loaded only when their tab is shown.
+            if (!tabcontrol.Pages.Contains(tabpageVdFreigabe)) return;
+
             // Deletes stored approvals of this company whose ID is no longer in
             // _zugriffErlaubtList, and only then inserts or updates. For example, if the database
             // holds IDs 5, 7 and 9 and the list holds 5, 9 and one new entry with ID 0, then 7 is
