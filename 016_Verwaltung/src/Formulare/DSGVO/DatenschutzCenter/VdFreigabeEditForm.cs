@@ -164,7 +164,13 @@ namespace Verwaltung.Formulare.DSGVO.DatenschutzCenter
                 {
                     case DialogResult.Yes:
                         // If the input is invalid, the save fails and the close is cancelled.
-                        return TryGetEntity();
+                        if (!TryGetEntity())
+                        {
+                            return false;
+                        }
+
+                        DialogResult = DialogResult.OK;
+                        return true;
                     case DialogResult.No:
                         return true;
                     case DialogResult.Cancel:
