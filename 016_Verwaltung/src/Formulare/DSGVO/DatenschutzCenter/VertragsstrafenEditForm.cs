@@ -160,7 +160,7 @@ namespace Verwaltung.Formulare.DSGVO.DatenschutzCenter
             }
 
             if (!VertragsstrafenWorkflow.CheckVertragsstrafe(previousAbschlaege, radDateTimePickerVertragsstrafeBis.Value,
-                kundenAbnahmestellenAuswahlControl.MitgliedAbnahmestelleDropDownAuswahl, _abnahmestellen.Select(x => x.ID).ToList()))
+                kundenAbnahmestellenAuswahlControl.MitgliedAbnahmestelleDropDownAuswahl, kundenAbnahmestellenAuswahlControl.Abnahmestellen.Select(x => x.ID).ToList()))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Für diese Kombination von Laufzeit und Abnahmestelle gibt es bereits eine aktive Vertragsstrafe.");
                 radDateTimePickerVertragsstrafeBis.Focus();
@@ -180,7 +180,12 @@ namespace Verwaltung.Formulare.DSGVO.DatenschutzCenter
                     case DialogResult.Yes:
                         // If validation fails here, false cancels the close so the user can
                         // correct the input.
-                        return ValidateAndSaveData();
+                        if (!ValidateAndSaveData())
+                        {
+                            return false;
+                        }
+                        DialogResult = DialogResult.OK;
+                        return true;
                     case DialogResult.No:
                         return true;
                     case DialogResult.Cancel:
