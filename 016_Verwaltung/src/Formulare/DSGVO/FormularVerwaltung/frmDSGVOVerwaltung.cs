@@ -189,7 +189,7 @@ namespace Verwaltung.Formulare.DSGVO.FormularVerwaltung
             Cursor.Current = Cursors.WaitCursor;
             // An empty result for the selected form name leaves the previous function list in
             // place.
-            if (gridDatenbankobjekte.CurrentRow.Index > -1)
+            if (HatAktuelleZeile(gridDatenbankobjekte))
             {
                 var gridColumn =
                     RightsRepository.GetGridNamesForForm(gridDatenbankobjekte.GetSelectedEntityOfType<lanneno.Data.Entities.Rights.DataGrid>()
@@ -879,7 +879,7 @@ namespace Verwaltung.Formulare.DSGVO.FormularVerwaltung
                 n.Parent.Expand();
                 if (null != n.Parent.Parent)
                 {
-                    ElternAufklappen(n.Parent.Parent);
+                    ElternAufklappen(n.Parent);
                 }
             }
         }
