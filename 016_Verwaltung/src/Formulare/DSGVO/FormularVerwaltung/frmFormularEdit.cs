@@ -101,9 +101,10 @@ namespace Verwaltung.Formulare.DSGVO.FormularVerwaltung
                 return false;
             }
 
-            // Uniqueness is only checked for new entries (ID 0). A nonzero ID from the lookup
-            // means the name is already taken.
-            if (_dataRow.ID == 0 && FormulareRepository.Current.GetFormularId(UxFormName.Text) != 0)
+            // A nonzero ID from the lookup that differs from this row's ID means the name is
+            // already taken by another entry.
+            var existingId = FormulareRepository.Current.GetFormularId(UxFormName.Text);
+            if (existingId != 0 && existingId != _dataRow.ID)
             {
                 MessageBoxLanneno.ShowExclamationMessage("FormularNamensfehler");
                 UxFormName.Focus();
