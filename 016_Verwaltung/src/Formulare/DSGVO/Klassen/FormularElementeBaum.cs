@@ -131,12 +131,12 @@ maxTiefe = 0;
 TiefeErmitteln(forms, 0);
 string display = "ElementText";
 string child = "Children";
-// One ".Children" segment per level of depth; with depth 2 the display member becomes
-// "ElementText.Children.Children".
+// One further level segment per level of depth; with depth 2 the display member becomes
+// "ElementText\ElementText\ElementText".
 for (int i = maxTiefe; i >= 1; i--)
 {
-display += ".Children";
-child += ".Children";
+display += "\\ElementText";
+child += "\\Children";
 }
 return (display, child);
 }
@@ -144,12 +144,10 @@ private void TiefeErmitteln(List<FormularElementView> elements, int tiefe)
 {
 foreach (var element in elements.Where(f => f.Children != null).Where(f => f.Children.Any()))
 {
-tiefe++;
-TiefeErmitteln(element.Children, tiefe);
-if (tiefe > maxTiefe)
+TiefeErmitteln(element.Children, tiefe + 1);
+if (tiefe + 1 > maxTiefe)
 {
-maxTiefe = tiefe;
-tiefe = 0;
+maxTiefe = tiefe + 1;
 }
 }
 }
