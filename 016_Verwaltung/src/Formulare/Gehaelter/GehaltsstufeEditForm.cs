@@ -456,6 +456,14 @@ namespace Verwaltung.Formulare.Gehaelter
 			this.txtBeschreibung.Size = new Size(215, 20);
 			this.txtBeschreibung.TabIndex = 1;
 			this.txtBeschreibung.TextChanged += new EventHandler(this.InputChanged);
+			this.nmrGHKosten.ValueChanged += new EventHandler(this.InputChanged);
+			this.nmrProvisionssatz.ValueChanged += new EventHandler(this.InputChanged);
+			this.nmrAGAnteil.ValueChanged += new EventHandler(this.InputChanged);
+			this.nmrSKZuschlag.ValueChanged += new EventHandler(this.InputChanged);
+			this.nmrKostenJeTermin.ValueChanged += new EventHandler(this.InputChanged);
+			this.nmrKostenJeOnlineLead.ValueChanged += new EventHandler(this.InputChanged);
+			this.dtpGueltigVon.ValueChanged += new EventHandler(this.InputChanged);
+			this.dtpGueltigBis.ValueChanged += new EventHandler(this.InputChanged);
 			// 
 			// gbStammdaten
 			// 
