@@ -95,9 +95,15 @@ namespace Verwaltung.Formulare.Gehaelter
 
 		private void OnDgrd_MouseDoubleClick(object sender, GridViewCellEventArgs e)
 		{
+			var gehaltsstufe = this.GridView.GetSelectedEntityOfType<Gehaltsstufe>();
+			if (gehaltsstufe == null || !this.Menu_AendereGehaltsstufe.Enabled)
+			{
+				return;
+			}
+
 			Cursor.Current = Cursors.WaitCursor;
 
-			this.OeffneGehaltsstufeForm(this.GridView.GetSelectedEntityOfType<Gehaltsstufe>());
+			this.OeffneGehaltsstufeForm(gehaltsstufe);
 		}
 
 		private void OnDgrd_SelectionChanged(object sender, EventArgs e)
