@@ -42,6 +42,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner.Controls
         private readonly ExternApplicationService _externApplicationsService;
         private readonly GeschaeftspartnerControlBezeichnung _bezeichnung;
         private bool _mitFilter;
+        private SearchGeschaeftspartnerRequest _filterRequest;
         private readonly RollenManager _rollenManager;
 
         private System.ComponentModel.IContainer components;
@@ -89,7 +90,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner.Controls
         private void AktualisierenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            ReadData();
+            if (_mitFilter) ReadData(_filterRequest); else ReadData();
         }
 
         protected virtual void LannenoRadGridView_SelectionChanged(object sender, EventArgs e)
@@ -138,6 +139,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner.Controls
         public void Init(SearchGeschaeftspartnerRequest request)
         {
             _mitFilter = true;
+            _filterRequest = request;
             InitRolle();
             ReadData(request);
             SetButtonActivation();
