@@ -506,7 +506,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner
 
         private void GeschaeftspartnerEditForm_SetKundentypDropDownEnabled()
         {
-            stammdatenControlLANNENORdl1.SetKundentypDropDown(m_grzacas.Any() == false && m_grfs.Any() == false);
+            stammdatenControlLANNENORdl1.SetKundentypDropDown(m_grzacas.Any(a => !a.Geloescht) == false && m_grfs.Any(a => !a.Geloescht) == false);
         }
 
         private void GeschaeftspartnerEditForm_SetMaxLengthAdresse()
