@@ -140,9 +140,9 @@ namespace Verwaltung.Formulare.Geschaeftspartner
 
             var (maximaleZuordnungenABnahmeStelle, maximalZuordnungFirma) = NichtZukuenftigeZuordnungenabrufen();
             
-            // The new date may not lie before the earliest GueltigVon of any source link. For
-            // example, links starting 2020-03-01 and 2021-05-01 give 2020-03-01, so 2020-02-15 is
-            // rejected and 2020-04-01 is accepted. With no links of a kind, the bound is
+            // The new date may not lie before the latest GueltigVon of any source link. For
+            // example, links starting 2020-03-01 and 2021-05-01 give 2021-05-01, so 2020-04-01 is
+            // rejected and 2021-06-01 is accepted. With no links of a kind, the bound is
             // DateTime.MinValue and any date passes.
             if (dateTimePickerGueltigAb.Value < maximalZuordnungFirma || dateTimePickerGueltigAb.Value < maximaleZuordnungenABnahmeStelle)
             {
@@ -295,7 +295,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner
         }
 
         /// <summary>
-        /// Returns the earliest GueltigVon per link kind, delivery points first and companies
+        /// Returns the latest GueltigVon per link kind, delivery points first and companies
         /// second. An empty kind yields DateTime.MinValue.
         /// </summary>
         private (DateTime maximaleZuordnungenABnahmeStelle, DateTime maximalZuordnungFirma) NichtZukuenftigeZuordnungenabrufen()
@@ -308,12 +308,12 @@ namespace Verwaltung.Formulare.Geschaeftspartner
 
             if (punktZuordnungenZukuenftig.Any())
             {
-                maximalZuordnungFirma = punktZuordnungenZukuenftig.Min(e => e.GueltigVon);
+                maximalZuordnungFirma = punktZuordnungenZukuenftig.Max(e => e.GueltigVon);
             }
 
             if (linienZuordnungenZukuenftig.Any())
             {
-                maximaleZuordnungenABnahmeStelle = linienZuordnungenZukuenftig.Min(e => e.GueltigVon);
+                maximaleZuordnungenABnahmeStelle = linienZuordnungenZukuenftig.Max(e => e.GueltigVon);
             }
 
             return (maximaleZuordnungenABnahmeStelle,maximalZuordnungFirma);
