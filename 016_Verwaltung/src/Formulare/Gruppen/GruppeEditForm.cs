@@ -192,7 +192,15 @@ public class GruppeEditForm : Form
             // The ID is taken from the editor only for new groups; for existing groups a changed
             // value is not saved.
             gruppe.ID = IDSpinEditor.Value.ToLong();
-            groupsClient.UserGroupHinzufuegen(gruppe);
+            try
+            {
+                groupsClient.UserGroupHinzufuegen(gruppe);
+            }
+            catch
+            {
+                gruppe.ID = 0;
+                throw;
+            }
         }
         else
         {
