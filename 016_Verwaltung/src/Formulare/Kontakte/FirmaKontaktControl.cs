@@ -235,6 +235,7 @@ namespace Verwaltung.Formulare.Kontakte
                         var updatedResult = this.kundeClient.UpdateFirma(kundeResult.Value);
                         if (!updatedResult.IsError)
                         {
+                            this.kunde = kundeResult.Value;
                             GlobalEvents.RaiseFirmaGeaendert(this.KontaktFilter.PrimaryKeyFilter, this);
                             this.AktionenDurchfuehren(this.KontaktartDropDown.SelectedValue.ToInt(), this.StatusDropDown.SelectedValue.ToInt());
                         }
@@ -274,7 +275,7 @@ namespace Verwaltung.Formulare.Kontakte
         {
             // Both conditions must hold for the e-mail button to be locked. The company must be
             // qualified through its action, and the chosen Kontaktart and status must be a
-            // qualification contact for a VP. It reads the kunde loaded in ReadData, so it must
+            // qualification contact for a VP. It reads the kunde field that ReadData loads, so it must
             // not run before ReadData has succeeded.
             var ergebnis = this.letzteQualifizierungService.FirmaDurchAktionQualifiziert(
                     kunde.IDAktion,
