@@ -63,6 +63,16 @@ namespace Verwaltung.Formulare.Kontakte
         protected bool changeIntern;
 
         /// <summary>
+        /// Anzahl der laufenden Ladevorgänge von <see cref="ReadData"/>.
+        /// </summary>
+        private int readDataAktiv;
+
+        /// <summary>
+        /// Der Wert von <see cref="changeIntern"/> vor dem ersten laufenden Ladevorgang.
+        /// </summary>
+        private bool readDataChangeInternBuffer;
+
+        /// <summary>
         /// Gibt den aktuell angemeldeten Benutzer aus der Datenbank (über Id) zurück.
         /// </summary>
         protected UserEntity currentUser;
@@ -131,11 +141,6 @@ namespace Verwaltung.Formulare.Kontakte
         /// Hilfsstring, in dem das Stichwort des vorherigen Kontakts gemerkt wird, das beim Überarbeiten verwendet wird.
         /// </summary>
         private string stichwortText;
-
-        /// <summary>
-        /// Der Text, der beim BZ-Stempel hinter der Markierung eingefügt wird.
-        /// </summary>
-        private static readonly string rtbText;
 
         /// <summary>
         /// Der Manager für Kontakte und Kontaktarten
@@ -416,7 +421,7 @@ namespace Verwaltung.Formulare.Kontakte
             this.isInDesignMode = this.IsDesignMode();
 
             // The handler is registered before the design-mode check, so it also exists in the
-            // designer. It is never removed in Dispose.
+            // designer. It is removed again in Dispose.
             GlobalEvents.DocListChanged += this.GlobalEvents_DocListChanged;
 
             if (this.isInDesignMode)
@@ -457,20 +462,20 @@ namespace Verwaltung.Formulare.Kontakte
             // short date and time formats.
             var str = "/b_" + DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString() + "_" + this.currentUser.UserID + "_b/";
             int selectionLength = this.RichTextEditor.SelectionLength;
+            int selectionStart = this.RichTextEditor.SelectionStart;
             int sptLength = this.markierteTextLaenge;
-            // The stamp is inserted at an index equal to the selection length, not the selection
-            // start. Replacing Text also resets the caret, so SelectionStart is set again
-            // afterwards.
-            this.RichTextEditor.Text = this.RichTextEditor.Text.Insert(selectionLength, str);
+            // The stamp is inserted at the selection start. Replacing Text also resets the caret,
+            // so SelectionStart is set again afterwards.
+            this.RichTextEditor.Text = this.RichTextEditor.Text.Insert(selectionStart, str);
             // The caret is placed after the stamp and the remembered selection length. For
-            // example, a selection of 5, a stamp of 30 characters and a remembered length of 5
-            // give position 40.
-            this.RichTextEditor.SelectionStart = selectionLength + str.Length + sptLength;
-            // rtbText is inserted at the caret. It is built once in the static constructor, so its
-            // date and time are those of the first use of this type in the process.
-            this.RichTextEditor.Text = this.RichTextEditor.Text.Insert(this.RichTextEditor.SelectionStart, rtbText);
+            // example, a selection starting at 5, a stamp of 30 characters and a remembered length
+            // of 5 give position 40.
+            this.RichTextEditor.SelectionStart = selectionStart + str.Length + sptLength;
+            // The end marker is inserted at the caret, with the date and time of this click.
+            var endText = "/e_" + DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString() + "_e/";
+            this.RichTextEditor.Text = this.RichTextEditor.Text.Insert(this.RichTextEditor.SelectionStart, endText);
             this.RichTextEditor.Focus();
-            this.RichTextEditor.SelectionStart = selectionLength + str.Length + sptLength;
+            this.RichTextEditor.SelectionStart = selectionStart + str.Length + sptLength;
         }
 
         /// <summary>
@@ -1103,10 +1108,14 @@ namespace Verwaltung.Formulare.Kontakte
         /// </summary>
         protected virtual async void ReadData()
         {
-            // The caller's changeIntern value is saved and restored in finally, so ReadData can be
+            // The caller's changeIntern value is saved by the first of overlapping loads and
+            // restored in finally when the last one finishes, so ReadData can be
             // nested inside other internal updates without switching the control back to reactive
             // too early.
-            bool changeInternBuffer = this.changeIntern;
+            if (this.readDataAktiv++ == 0)
+            {
+                this.readDataChangeInternBuffer = this.changeIntern;
+            }
 
             try
             {
@@ -1211,9 +1220,8 @@ namespace Verwaltung.Formulare.Kontakte
 
                     this.RichTextEditor.Text = editorText;
                     // The read-only flag is decided only from who created the contact.
-                    // ReadOnlyModusSetzen disables the inputs but never enables them again. A
-                    // later editable contact keeps them disabled unless something else re-enables
-                    // them.
+                    // ReadOnlyModusSetzen disables the inputs and ReadOnlyModusAufheben enables
+                    // them again for an editable contact.
                     this.IsReadOnly = lanneno.Manager.Kontakte.KontaktHelper.KontaktIsLANREVIOReadonlyKontakt(this.kontakt.AngelegtVon);
                     this.isHTML = lanneno.Manager.Kontakte.KontaktHelper.KontaktIsHTMLKontakt(this.kontakt.Info, this.kontakt.AngelegtVon);
 
@@ -1221,6 +1229,10 @@ namespace Verwaltung.Formulare.Kontakte
                     if (this.IsReadOnly)
                     {
                         this.ReadOnlyModusSetzen();
+                    }
+                    else
+                    {
+                        this.ReadOnlyModusAufheben();
                     }
                 }
 
@@ -1250,7 +1262,10 @@ namespace Verwaltung.Formulare.Kontakte
             {
                 // This runs when the async method finishes or throws, not when the caller's
                 // KontaktID assignment returns.
-                this.changeIntern = changeInternBuffer;
+                if (--this.readDataAktiv == 0)
+                {
+                    this.changeIntern = this.readDataChangeInternBuffer;
+                }
             }
         }
 
@@ -1282,6 +1297,27 @@ namespace Verwaltung.Formulare.Kontakte
             this.EMailSendenToolStripButton.Enabled = false;
             this.KontaktHinzufuegenToolStripButton.Enabled = false;
             this.SetSpeichernButtonActivation();
+        }
+
+        /// <summary>
+        /// Hebt den ReadOnly-Status der Steuerelemente wieder auf
+        /// </summary>
+        private void ReadOnlyModusAufheben()
+        {
+            this.HinweisExternerTeilnehmerCheckBox.Enabled = true;
+            this.HinweisMitarbeiterCheckBox.Enabled = true;
+            this.WVZeitpunktDateTimePicker.Enabled = true;
+            this.WVArtDropDown.Enabled = true;
+            this.OnlineJaRadioButton.Enabled = true;
+            this.StichwortTextBox.Enabled = true;
+            this.BearbeitungsstatusDropDown.Enabled = true;
+            this.KorrespondenztypDropDown.Enabled = true;
+            this.BZStempelEinfuegenButton.Enabled = true;
+            this.HtmlTextEditor.IsReadOnly = false;
+            this.LoeschenToolStripButton.Enabled = true;
+            this.EMailSendenToolStripButton.Enabled = true;
+            this.KontaktHinzufuegenToolStripButton.Enabled = true;
+            this.ApplyUserRights();
         }
 
         /// <summary>
@@ -1657,9 +1693,9 @@ namespace Verwaltung.Formulare.Kontakte
                 this.SpeichernToolStripButton.Enabled = !this.IsReadOnly;
             }
 
-            // The final Enabled state depends only on whether a Kontaktart is selected, and the
-            // tooltip is always the hint text.
-            this.SpeichernToolStripButton.Enabled = this.Kontaktart.HasValue;
+            // The final Enabled state depends on read-only mode, the write role and whether a
+            // Kontaktart is selected, and the tooltip is always the hint text.
+            this.SpeichernToolStripButton.Enabled = !this.IsReadOnly && this.Kontaktart.HasValue && this.rollenManager?.HatRolle(Rolle.HatKontaktBerechtigungSchreibErweitert, false) == true;
             this.SpeichernToolStripButton.ToolTipText = "Es muss eine Kontaktart gewählt sein";
         }
 
@@ -1738,6 +1774,11 @@ namespace Verwaltung.Formulare.Kontakte
         /// </param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                GlobalEvents.DocListChanged -= this.GlobalEvents_DocListChanged;
+            }
+
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
@@ -2492,13 +2533,6 @@ namespace Verwaltung.Formulare.Kontakte
         }
 
         #endregion
-
-        static KontaktControl()
-        {
-            // The static constructor runs once per application domain, so this end marker keeps
-            // the time from that first use.
-            rtbText = "/e_" + DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString() + "_e/";
-        }
 
         #region E-Mail
 
