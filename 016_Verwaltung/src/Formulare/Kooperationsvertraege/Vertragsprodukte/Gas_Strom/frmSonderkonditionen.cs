@@ -416,6 +416,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege.Vertragsprodukte.Gas_Strom
                     foreach (var value in aufschlag.Value)
                     {
                         // Child surcharges need the period's new ID before they are inserted.
+                        value.IDKategorie = _konditionenPaket.SonderkonditionID;
                         value.SonderkonditionenProduktID = stromkondid;
                         SqlAccessor.Insert(value);
                     }
@@ -576,9 +577,9 @@ namespace Verwaltung.Formulare.Kooperationsvertraege.Vertragsprodukte.Gas_Strom
 
         private bool isDataValid()
         {
-            // The empty check looks at the surcharge grid of the current period; the zero check
-            // below covers the lists of all periods.
-            if (gridZeitraum.Rows.Count > 0 && gridAufschlag.Rows.Count == 0)
+            // The empty check looks at the surcharge grid of the current period and at the lists
+            // of all periods; the zero check below covers the lists of all periods.
+            if ((gridZeitraum.Rows.Count > 0 && gridAufschlag.Rows.Count == 0) || _lannenoAufschlaege.Values.Any(liste => liste.Count == 0))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Bitte Aufschläge für jede Sonderkondition hinterlegen!");
                 return false;
