@@ -264,7 +264,7 @@ public partial class frmKooperationZuweisen : Form
 
         drdStrom.SelectedValue = _entity.IDMitgliederkategorie;
         drdList.SelectedValue = _entity.IDGasMitgliederkategorie;
-        drdLadetechnik.SelectedValue = 1;
+        drdLadetechnik.SelectedValue = _entity.IDLadetechnikMitgliederkategorie;
     }
 
     private List<Sonderkondition> GetAvailableVertraege(int? mitgliederkategorie, int sparte)
