@@ -73,6 +73,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         private void BearbeitenClick()
         {
             Sonderkondition selected = GetGridSelecedKondition();
+            if (selected == null) return;
             ShowKooperationsvertragForm(selected);
         }
 
@@ -160,7 +161,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             long? id = null;
             if (grdKooperationen.SelectedRows.Count > 0)
             {
-                id = GetGridSelecedKondition().SonderkonditionID;
+                id = GetGridSelecedKondition()?.SonderkonditionID;
             }
 
             // The argument is true when the user lacks the show-all role, so such users get the
