@@ -228,7 +228,7 @@ namespace Verwaltung.Formulare.LadeAS.LadeLeistung
             // btnOk
             // 
             btnOk.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            btnOk.DialogResult = DialogResult.Cancel;
+            btnOk.DialogResult = DialogResult.None;
             btnOk.Location = new System.Drawing.Point(13, 135);
             btnOk.Name = "btnOk";
             btnOk.Size = new System.Drawing.Size(90, 32);
@@ -280,6 +280,7 @@ namespace Verwaltung.Formulare.LadeAS.LadeLeistung
             cboLeistung.Size = new System.Drawing.Size(189, 20);
             cboLeistung.TabIndex = 3;
             cboLeistung.ValueMember = "ID";
+            cboLeistung.SelectedValueChanged += ValueChanged;
             // 
             // frmLadeLeistungEdit
             // 
