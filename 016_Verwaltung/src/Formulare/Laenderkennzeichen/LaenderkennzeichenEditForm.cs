@@ -40,6 +40,11 @@ namespace Verwaltung.Formulare.Laenderkennzeichen
         public LaenderkennzeichenEditForm(lanneno.Data.Entities.Adresse.Laenderkennzeichen laenderkennzeichen)
         {
             InitializeComponent();
+            tbKennzeichen.TextChanged += Child_ValueChanged;
+            tbLand.TextChanged += Child_ValueChanged;
+            tbKurz.TextChanged += Child_ValueChanged;
+            seUstIdStellen.ValueChanged += Child_ValueChanged;
+            tbLandesvorwahl.TextChanged += Child_ValueChanged;
 
             // The title is chosen from the raw argument, before null is replaced by a new entity.
             Text = laenderkennzeichen == null ? StringResources.Eintrag_Anlegen : StringResources.Eintrag_Bearbeiten;
