@@ -23,7 +23,7 @@ namespace Verwaltung.Formulare.Loeschdatum
                        SELECT FirmenID FROM Firma WHERE Wechseldatum <= GETUTCDATE() 
                            AND Firma.KundennummerBefristet = t.KundennummerBefristet
                      UNION
-                       SELECT FirmenID FROM Firma WHERE (SELECT COUNT(FirmenID) FROM Firma WHERE Firma.Adressart IN ({(int)Adressart.Abnahmestelle}) AND Firma.KundennummerBefristet = t.KundennummerBefristet) < 2
+                       SELECT FirmenID FROM Firma WHERE (SELECT COUNT(FirmenID) FROM Firma WHERE Firma.Adressart IN ({(int)Adressart.Abnahmestelle}) AND Firma.KundennummerBefristet = t.KundennummerBefristet) >= 2
                  )
             )";
         }
