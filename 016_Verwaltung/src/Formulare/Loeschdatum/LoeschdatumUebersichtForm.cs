@@ -48,7 +48,7 @@ namespace Verwaltung.Formulare.Loeschdatum
             // type, without the workflow.
             if (!workflow.VereinbarungAbgeschlossen.HasValue)
             {
-                sql += " Where user_agreement.is_running=true and user_agreement_type.user_agreement_reference_type_id = " + name;
+                sql += " and user_agreement.is_running=true and user_agreement_type.user_agreement_reference_type_id = " + (int)type;
                 gridview.DataSource = SqlAccessor.GetDataTable(sql);
                 return;
             }
