@@ -175,10 +175,10 @@ namespace Verwaltung.Formulare.MSB.Branchen
         private void EnableControls()
         {
             // Rollen holen
-            loeschenToolStripMenuItem.Visible = mRollenManager.HatRolle(Rolle.BranchenmatrixExcelImport, false);
+            loeschenToolStripMenuItem.Visible = mRollenManager.HatRolle(Rolle.BranchenmatrixBearbeiten, false);
 
             var lVerzeichnisBearbeitenRecht = mRollenManager.HatRolle(Rolle.BranchenmatrixBearbeiten, false);
-            excelImportToolStripMenuItem.Visible = lVerzeichnisBearbeitenRecht;
+            excelImportToolStripMenuItem.Visible = mRollenManager.HatRolle(Rolle.BranchenmatrixExcelImport, false);
             idVerzeichnisToolStripMenuItem.Visible = lVerzeichnisBearbeitenRecht;
         }
 
