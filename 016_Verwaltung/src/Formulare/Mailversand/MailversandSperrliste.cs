@@ -96,6 +96,8 @@ namespace Verwaltung.Formulare.Mailversand
             // The delete item is only enabled while a row is selected, so a current entry is
             // expected here; its address is used in the confirmation text.
             MailversandSperrAdresse aktuelleSperrAdresse =  GetCurrentMailversandSperrAdresse();
+            if (aktuelleSperrAdresse == null)
+                return;
 
             result = MessageBoxLanneno.ShowQuestionMessage("Soll die Adresse'" + aktuelleSperrAdresse.EmailAdresse + "' von der Sperrliste entfernt werden?");
             // Both Yes and OK count as confirmation, so either button layout of the question
@@ -204,7 +206,7 @@ namespace Verwaltung.Formulare.Mailversand
             if (rGrid.SelectedRows.Count > 0)
             {
                 //Welche MailversandSperrAdresseID ist ausgewählt?
-                selectedId = GetCurrentMailversandSperrAdresse().MailversandSperrAdresseID;
+                selectedId = GetCurrentMailversandSperrAdresse()?.MailversandSperrAdresseID;
             }
 
 
