@@ -24,7 +24,7 @@ namespace Verwaltung.Formulare.Mailversand
     {
       InitializeComponent();
 
-      ProzessAbgebrochen = false;
+      ProzessAbgebrochen = true;
 
       Label_Sachbearbeiter.Text = Label_Sachbearbeiter.Text + userName + ".";
       // DatumsFeld starts at the current time, so it holds a value even when the dialog is
@@ -85,7 +85,7 @@ namespace Verwaltung.Formulare.Mailversand
     {
       Cursor.Current = Cursors.WaitCursor;
       Close();
-      // This is the only place that sets ProzessAbgebrochen to true; DatumsFeld then keeps its
+      // ProzessAbgebrochen stays true unless Weiter accepts a date; DatumsFeld then keeps its
       // start value.
       ProzessAbgebrochen = true;
     }
@@ -98,6 +98,7 @@ namespace Verwaltung.Formulare.Mailversand
       if (((int)DSGVOKontaktStatus.AllePersonenMailn) == _statusId)
       {
         DatumsFeld = LannenoRadDateTimePickerDatum.Value;
+        ProzessAbgebrochen = false;
         Close();
       }
       else
@@ -107,6 +108,7 @@ namespace Verwaltung.Formulare.Mailversand
         if (string.IsNullOrEmpty(_message))
         {
           DatumsFeld = LannenoRadDateTimePickerDatum.Value;
+          ProzessAbgebrochen = false;
           Close();
         }
         else
