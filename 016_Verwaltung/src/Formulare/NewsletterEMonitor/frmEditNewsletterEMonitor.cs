@@ -80,6 +80,12 @@ namespace Verwaltung.Formulare.NewsletterEMonitor
 			_vorname = vorname;
 			_nachname = nachname;
 			_email = email;
+
+			_entity.IDAnrede = Convert.ToInt32(idAnrede);
+			_entity.Titel = titel;
+			_entity.Vorname = vorname;
+			_entity.Nachname = nachname;
+			_entity.Email = email;
 		}
 
 		#endregion
@@ -118,6 +124,11 @@ namespace Verwaltung.Formulare.NewsletterEMonitor
 		}
 
 		private void ddlAnrede_SelectedValueChanged(object sender, EventArgs e)
+		{
+			setHasChanged();
+		}
+
+		private void tb_TextChanged(object sender, EventArgs e)
 		{
 			setHasChanged();
 		}
@@ -325,6 +336,7 @@ namespace Verwaltung.Formulare.NewsletterEMonitor
 			ddlAnrede.Name = "ddlAnrede";
 			ddlAnrede.Size = new System.Drawing.Size(128, 20);
 			ddlAnrede.TabIndex = 3;
+			ddlAnrede.SelectedValueChanged += ddlAnrede_SelectedValueChanged;
 			// 
 			// lblAnrede
 			// 
@@ -357,6 +369,7 @@ namespace Verwaltung.Formulare.NewsletterEMonitor
 			tbTitel.Name = "tbTitel";
 			tbTitel.Size = new System.Drawing.Size(76, 20);
 			tbTitel.TabIndex = 5;
+			tbTitel.TextChanged += tb_TextChanged;
 			// 
 			// lblTitel
 			// 
@@ -373,6 +386,7 @@ namespace Verwaltung.Formulare.NewsletterEMonitor
 			tbVorname.Name = "tbVorname";
 			tbVorname.Size = new System.Drawing.Size(128, 20);
 			tbVorname.TabIndex = 7;
+			tbVorname.TextChanged += tb_TextChanged;
 			// 
 			// lblVorname
 			// 
@@ -389,6 +403,7 @@ namespace Verwaltung.Formulare.NewsletterEMonitor
 			tbNachname.Name = "tbNachname";
 			tbNachname.Size = new System.Drawing.Size(128, 20);
 			tbNachname.TabIndex = 9;
+			tbNachname.TextChanged += tb_TextChanged;
 			// 
 			// lblNachname
 			// 
@@ -416,6 +431,7 @@ namespace Verwaltung.Formulare.NewsletterEMonitor
 			tbEMail.Name = "tbEMail";
 			tbEMail.Size = new System.Drawing.Size(200, 20);
 			tbEMail.TabIndex = 11;
+			tbEMail.TextChanged += tb_TextChanged;
 			// 
 			// frmEditNewsletterEMonitor
 			// 
