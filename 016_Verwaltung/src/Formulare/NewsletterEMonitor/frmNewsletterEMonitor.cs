@@ -179,10 +179,10 @@ public partial class frmNewsletterEMonitor : Form
         // ID des zuletzt aktuell ausgewählten Elementes in der Liste ermitteln
         long? idNewsletter = null;
         // SelectedRows can be non-empty while CurrentRow is null, in which case _GetItemFromGrid
-        // returns null and reading ID would throw; the check is on the selection, not on the
+        // returns null and no ID is kept; the check is on the selection, not on the
         // current row.
         if (grdNewsletterMonitor.SelectedRows.Count > 0)
-            idNewsletter = _GetItemFromGrid().ID;
+            idNewsletter = _GetItemFromGrid()?.ID;
 
         // Datenquelle setzen
         grdNewsletterMonitor.DataSource = NewsletterMonitorRepository.GetNewsletterMonitors(_idFirma);
