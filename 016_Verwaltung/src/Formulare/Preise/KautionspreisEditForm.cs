@@ -149,7 +149,12 @@ namespace Verwaltung.Formulare.Preise
                 {
                     case DialogResult.Yes:
                         // If the check fails, this returns false and the close is cancelled.
-                        return SoftCheckAndSave();
+                        if (!SoftCheckAndSave())
+                        {
+                            return false;
+                        }
+                        DialogResult = DialogResult.OK;
+                        return true;
                     case DialogResult.No:
                         return true;
                     case DialogResult.Cancel:
@@ -352,6 +357,7 @@ namespace Verwaltung.Formulare.Preise
             dpGueltigAb.TabStop = false;
             dpGueltigAb.Text = "09.11.2021";
             dpGueltigAb.Value = new DateTime(2021, 11, 9, 12, 24, 58, 779);
+            dpGueltigAb.ValueChanged += new EventHandler(Control_ValueChanged);
             // 
             // dpGueltigBis
             // 
@@ -364,6 +370,7 @@ namespace Verwaltung.Formulare.Preise
             dpGueltigBis.TabStop = false;
             dpGueltigBis.Text = "09.11.2021";
             dpGueltigBis.Value = new DateTime(2021, 11, 9, 12, 24, 58, 779);
+            dpGueltigBis.ValueChanged += new EventHandler(Control_ValueChanged);
             // 
             // lblGueltigAb
             // 
