@@ -151,7 +151,11 @@ namespace Verwaltung.Formulare.Preise
             switch (result)
             {
                 // If validation fails during saving, the close is cancelled.
-                case DialogResult.Yes: return SetzePreis();
+                case DialogResult.Yes:
+                    if (SetzePreis() == false)
+                        return false;
+                    DialogResult = DialogResult.OK;
+                    return true;
                 case DialogResult.No: return true;
                 case DialogResult.Cancel: return false;
                 default: throw new UnhandledEnumValueException(result);
