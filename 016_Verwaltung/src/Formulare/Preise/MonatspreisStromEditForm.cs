@@ -127,7 +127,9 @@ namespace Verwaltung.Formulare.Preise
                 {
                     case DialogResult.Yes:
                         // If validation fails, the close is cancelled and the dialog stays open.
-                        return SetValues();
+                        if (!SetValues()) return false;
+                        DialogResult = DialogResult.OK;
+                        return true;
                     case DialogResult.No:
                         return true;
                     case DialogResult.Cancel:
