@@ -586,7 +586,7 @@ namespace Verwaltung.Formulare.Preise
         }
 
         /// <summary>
-        /// Unlike the other editors, this one does not call SetNotSave. Entries that changed are
+        /// Like the other editors, this one calls SetNotSave on OK. Entries that changed are
         /// flagged through their own Changed property.
         /// </summary>
         private void EditKautionspreis(KautionPreis preis, enumProduct product)
@@ -653,6 +653,7 @@ namespace Verwaltung.Formulare.Preise
 
                         throw new UnhandledEnumValueException(product);
                 }
+                SetNotSave(true);
             }
             UpdateKautionspreiseMenu();
         }
