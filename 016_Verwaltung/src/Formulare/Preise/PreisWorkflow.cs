@@ -8,6 +8,7 @@ using lanneno.Extensions;
 using lanneno.SQL;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Verwaltung.Clients.Sparanalyse;
 
@@ -108,7 +109,7 @@ namespace Verwaltung.Formulare.Preise {
     /// </summary>
     public static void UpdateSpaText() {
       // Template for the script line written into the description; {0} takes the percentage as
-      // produced by double.ToString, so its decimal separator follows the current culture.
+      // produced by double.ToString with the invariant culture, so its decimal separator is a point.
       const string changeHTML = "$state.nationalClubRabatt.bonus = {0};";
 
       var client = new SpaTextClient();
@@ -118,13 +119,13 @@ namespace Verwaltung.Formulare.Preise {
       // division yield infinity or NaN, and that text is written as the bonus value.
       var gasTarifkundenspredingrate = Math.Round(1 - gasFuturePreise.EK_Spot_dynamisch.ToDouble()
                                          / gasFuturePreise.EK_Termin.ToDouble(), 2) * 100;
-      client.BeschreibungAktualisieren(string.Format(changeHTML, gasTarifkundenspredingrate.ToString()), 111);
+      client.BeschreibungAktualisieren(string.Format(changeHTML, Math.Round(gasTarifkundenspredingrate, 2).ToString(CultureInfo.InvariantCulture)), 111);
 
       // Same calculation for electricity, written to description 91.
       var stromFuturePreise = new StromFuturePreisRepository().GetAktuell<StromFuturePreis>();
       var stromTarifkundenspredingrate = Math.Round(1 - stromFuturePreise.EK_Spot_dynamisch.ToDouble()
                                           / stromFuturePreise.EK_Termin.ToDouble(), 2) * 100;
-      client.BeschreibungAktualisieren(String.Format(changeHTML, stromTarifkundenspredingrate.ToString()), 91);
+      client.BeschreibungAktualisieren(String.Format(changeHTML, Math.Round(stromTarifkundenspredingrate, 2).ToString(CultureInfo.InvariantCulture)), 91);
     }
   }
 }
