@@ -162,6 +162,15 @@ namespace Verwaltung.Formulare.Provisionen
             if (m_gridProvisionsabrechnungen.CurrentRow is GridViewFilteringRowInfo)
             { return; }
 
+            if (m_worker_SpeichereProvisionsabrechnung.IsBusy)
+            {
+                MessageBoxLanneno.ShowExclamationMessage(
+                    "Die Provisionsabrechnung wird noch gespeichert. Bitte warten.");
+
+                e.Cancel = true;
+                return;
+            }
+
             (bool erlaubt, string meldung) =
                 m_service.ProvisionsabrechnungBearbeitenErlaubt();
 
@@ -201,8 +210,8 @@ namespace Verwaltung.Formulare.Provisionen
 
             var viewModel = e.Row.DataBoundItem as ProvisionsabrechnungViewModel;
 
-            // Every committed cell change starts a save; a second change while a save is still
-            // running would hit an already busy worker.
+            // Every committed cell change starts a save; editing is refused in CellBeginEdit
+            // while a save is still running.
             m_worker_SpeichereProvisionsabrechnung.RunWorkerAsync(viewModel);
         }
 
@@ -374,8 +383,9 @@ namespace Verwaltung.Formulare.Provisionen
 
             var converter = new lanneno.Data.Services.Import.Excel.ExcelConvertService();
 
-            // Each file path becomes a dictionary key with its sheet, converted to a table and
-            // serialised to JSON, as the value; duplicate paths would throw.
+            // Each file's sheet, converted to a table and serialised to JSON, becomes a dictionary
+            // key with the file path as the value, as the import service expects; two files with
+            // the same content would throw.
             var jsons = fileNames
                 .ToDictionary(path =>
                     JsonConverter.SerializeToJson(converter.ConvertExcelToDataTable(path, true), false));
