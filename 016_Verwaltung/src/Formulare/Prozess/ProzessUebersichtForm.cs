@@ -184,7 +184,7 @@ namespace Verwaltung.Formulare.Prozess
 
             // With no process rows, the status grid keeps its previous DataSource instead of being
             // cleared.
-            if (RadGridView_Prozess.Rows.Count > 0)
+            if (RadGridView_Prozess.Rows.Count > 0 && RadGridView_Prozess.GetSelectedEntityOfType<LannenoEntProzess>() != null)
             {
                 RadGridView_ProzessStatus.DataSource = proClient.GetProzessStatus(RadGridView_Prozess.GetSelectedEntityOfType<LannenoEntProzess>().ProzessID);
             }
