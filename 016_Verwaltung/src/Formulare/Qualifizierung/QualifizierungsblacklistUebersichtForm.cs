@@ -102,13 +102,13 @@ namespace Verwaltung.Formulare.Qualifizierung
             if (count > 1)
             {
                 // Two or more selected rows get the count dialog. Otherwise the question names the
-                // company of the current row.
+                // company of the selected row.
                 using (var dlg = new frmMehrfachLöschenAbfrage(count))
                     result = dlg.ShowDialog(this);
             }
             else
             {
-                var excludedCompany = GetSelectedExcludedCompany();
+                var excludedCompany = (NichtQualifizierte)gridView.SelectedRows[0].DataBoundItem;
 
                 result = lanneno.Manager.MessageBoxLanneno.ShowQuestionMessage(
                     $"Möchten Sie die Firma {excludedCompany.IDFirma} wirklich von der Qualifizierungs-Blacklist entfernen?");
@@ -201,7 +201,7 @@ namespace Verwaltung.Formulare.Qualifizierung
 
             if (hasSelectedRow)
             {
-                selectedId = GetSelectedExcludedCompany().ID;
+                selectedId = GetSelectedExcludedCompany()?.ID;
             }
 
             gridView.DataSource = NichtQualifizierteRepository.Current.Get();
