@@ -203,8 +203,10 @@ namespace Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration
             }
 
             // Only the first non-empty overlap result is acted on. The later queries are not run,
-            // so their lists keep their previous contents and _zukuenftigeKategorienKorrigieren
-            // stays false.
+            // so their lists stay empty and _zukuenftigeKategorienKorrigieren stays false.
+            _kategorienInEinklang = new List<RisikoKategorie>();
+            _zukuenftigeKategorien = new List<RisikoKategorie>();
+            _zukuenftigeKategorienKorrigieren = false;
             _zeitraumKategorien = _risikoKategorieClient.UeberschneidungenVerbrauchErmitteln(riskKategorieRequest);
             if (_zeitraumKategorien.Any())
             {
@@ -366,6 +368,7 @@ namespace Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration
             }
 
             _risikoKategorie.KundenTypID = ddlKundenTyp.SelectedValue.ToInt();
+            _risikoKategorie.DienstleisterID = ddlArtDesEngagements.SelectedValue.ToInt();
             _risikoKategorie.BonitaetProduktID = ddlBonitaetProdukt.SelectedValue.ToInt();
             _risikoKategorie.RisikoBetragVon = numRisikoBetragVon.Value;
             _risikoKategorie.RisikoBetragBis = numRisikoBetragBis.Value;
