@@ -112,6 +112,11 @@ namespace Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration
             0,
             0});
             BravovioUbsNumDezVon.Location = new System.Drawing.Point(12, 204);
+            BravovioUbsNumDezVon.Maximum = new decimal(new int[] {
+            100000,
+            0,
+            0,
+            0});
             BravovioUbsNumDezVon.Name = "BravovioUbsNumDezVon";
             BravovioUbsNumDezVon.Size = new System.Drawing.Size(177, 20);
             BravovioUbsNumDezVon.TabIndex = 7;
