@@ -191,6 +191,9 @@ namespace Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration
             }
 
             RisikoPreisClient helper = new RisikoPreisClient();
+            _ueberschneidungenZeitraum = new List<RisikoPreis>();
+            _preisErhoehungAnbieten = new List<RisikoPreis>();
+            _weitereAnpassen = false;
 
             // The duplicate check includes the net price, so a different price for the same band
             // and period passes here and is caught by the overlap checks.
