@@ -219,6 +219,7 @@ namespace Verwaltung.Formulare.Risikomanagement.RisikoKonfiguration
             if (!resultTuple.Item1)
             {
                 MessageBoxLanneno.ShowErrorMessage("Es ist ein Datenbank-Fehler aufgetreten. Die Änderungen konnten nicht gespeichert werden.\n" + resultTuple.Item2);
+                return false;
             }
             SetDataUnsaved(false);
             return true;
