@@ -212,6 +212,7 @@ namespace Verwaltung.Formulare.Signaturen
 			SpalteNameDropDownList.Name = "SpalteNameDropDownList";
 			SpalteNameDropDownList.Size = new Size(273, 20);
 			SpalteNameDropDownList.TabIndex = 3;
+			SpalteNameDropDownList.SelectedValueChanged += NeedsSaving;
 			// 
 			// SignaturPlatzhalterEditForm
 			// 
