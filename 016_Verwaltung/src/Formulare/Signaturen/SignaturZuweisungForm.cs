@@ -360,8 +360,8 @@ namespace Verwaltung.Formulare.Signaturen
 
 		/// <summary>
 		/// Returns false, so WriteData writes nothing, when no signature is current or the assigned
-		/// grid of the shown page has as many rows as are stored. Example: 3 rows against 3 stored
-		/// means no write.
+		/// grid of the shown page holds exactly the stored entries. Example: the same 3 entries as
+		/// stored means no write.
 		/// </summary>
 		private bool CheckButtonSpeichern()
 		{
@@ -370,12 +370,12 @@ namespace Verwaltung.Formulare.Signaturen
 				return false;
 			}
 			List<UserEntity> userFuerSignatur = UserRepository.Current.GetUserFuerSignatur(currentSignatur.SignaturID, true);
-			if (((RadPageView)radPageView2).SelectedPage == RadPPAppRechte && ((RadGridView)rGV_DB_Alle).Rows.Count == userFuerSignatur.Count)
+			if (((RadPageView)radPageView2).SelectedPage == RadPPAppRechte && ((RadGridView)rGV_DB_Alle).Rows.Count == userFuerSignatur.Count && ((RadGridView)rGV_DB_Alle).Rows.All((GridViewRowInfo row) => userFuerSignatur.Any((UserEntity user) => user.ID == ((UserEntity)row.DataBoundItem).ID)))
 			{
 				return false;
 			}
 			List<UserGroupsEntity> userGroupFuerSignatur = UserGroupsRepository.Current.GetUserGroupFuerSignatur(currentSignatur.SignaturID, true);
-			if (((RadPageView)radPageView2).SelectedPage == RPPZuordnung && ((RadGridView)DBMandaten).Rows.Count == userGroupFuerSignatur.Count)
+			if (((RadPageView)radPageView2).SelectedPage == RPPZuordnung && ((RadGridView)DBMandaten).Rows.Count == userGroupFuerSignatur.Count && ((RadGridView)DBMandaten).Rows.All((GridViewRowInfo row) => userGroupFuerSignatur.Any((UserGroupsEntity group) => group.ID == ((UserGroupsEntity)row.DataBoundItem).ID)))
 			{
 				return false;
 			}
