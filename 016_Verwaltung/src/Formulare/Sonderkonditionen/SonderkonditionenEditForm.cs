@@ -297,7 +297,9 @@ namespace Verwaltung.Formulare.Sonderkonditionen
             {
                 // This saves the entity as last loaded or written, not the current control values.
                 // It fires for any document change; the document id is not used.
+                var ungespeicherteAenderungen = _ungespeicherteAenderungen;
                 WriteData(false);
+                SetUngespeicherteAenderungen(ungespeicherteAenderungen);
             }
         }
 
@@ -383,7 +385,7 @@ namespace Verwaltung.Formulare.Sonderkonditionen
                 switch (answer)
                 {
                     case DialogResult.Yes:
-                        return WriteData();
+                        return SpeichernUndNeuLaden();
 
                     case DialogResult.No:
                         return true;
