@@ -276,10 +276,16 @@ public partial class GasUmlagenUebersichtForm : Form
 
     private void AuswahlDatenDetailAnzeigen(GasUmlage? auswahl)
     {
-        // The selected type's ID is cast to the enum, so a type row must be selected before this
-        // is called.
+        // The selected type's ID is cast to the enum, so nothing is shown while no type row is
+        // selected.
+        var typ = grdUebersicht.GetSelectedEntityOfType<GasUmlageTyp>();
+        if (typ is null)
+        {
+            return;
+        }
+
         using var frmAnzeigen = new GasUmlageEditForm(auswahl,
-            (lanneno.enums.Spa.GasUmlageTyp)grdUebersicht.GetSelectedEntityOfType<GasUmlageTyp>().GasUmlageTypID);
+            (lanneno.enums.Spa.GasUmlageTyp)typ.GasUmlageTypID);
         var result = frmAnzeigen.ShowDialog(this);
         Cursor.Current = Cursors.WaitCursor;
         if (result == DialogResult.OK)
