@@ -211,6 +211,8 @@ namespace Verwaltung.Formulare.Strasse
             // Cleared first so a town never outlives a changed PLZ. With no PLZ or no match it
             // stays empty, and validation then reports the missing town while teOrt is shown.
             teOrt.Text = string.Empty;
+            ddlOrt.Visible = false;
+            teOrt.Visible = true;
             if (string.IsNullOrWhiteSpace(wePLZ.Text))
                 return;
             var orte = DHLOrteRepository.Current.Get(wePLZ.Text);
