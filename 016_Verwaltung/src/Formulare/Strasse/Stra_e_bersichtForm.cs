@@ -100,8 +100,8 @@ namespace Verwaltung.Formulare.Strasse
             else
             {
                 // The question text is built from the current row. With rows selected but no
-                // current row, e would be null here.
-                DHLStrasse e = ActiveDHLStrasse();
+                // current row, the first selected row is used instead.
+                DHLStrasse e = ActiveDHLStrasse() ?? (DHLStrasse)grdÜbersicht.SelectedRows[0].DataBoundItem;
                 h = MessageBoxLanneno.ShowQuestionMessage(Resources.frm_StraßeÜbersicht_MenueLoeschen_Click_Möchten_Sie_den_Datensatz_ + e.Strasse + Resources.frm_StraßeÜbersicht_MenueLoeschen_Click__mit_der_PLZ__ + e.PLZ + Resources.frm_StraßeÜbersicht_MenueLoeschen_Click__löschen__);
             }
             // OK is accepted as well as Yes, because the multi-delete dialog and the message box
@@ -220,7 +220,7 @@ namespace Verwaltung.Formulare.Strasse
             // new list creates new rows and the selection would otherwise be lost.
             long? b = null;
             if (grdÜbersicht.SelectedRows.Count > 0)
-                b = ActiveDHLStrasse().ID;
+                b = ActiveDHLStrasse()?.ID;
 
             List<DHLStrasse> list;
             // Both fields filled searches by postal code and town. Only a town searches every
