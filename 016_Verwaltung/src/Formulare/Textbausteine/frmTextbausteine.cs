@@ -86,6 +86,8 @@ namespace Verwaltung.Formulare.Textbausteine
       Cursor.Current = Cursors.WaitCursor;
 
       TextbausteineDataSet.tblTextbausteinRow rowToDelete = GetCurrentRowOfTextbausteinDataSet();
+      if (rowToDelete == null)
+        return;
 
       if (MessageBoxLanneno.ShowQuestionMessage("Wollen Sie den Textbaustein: " + rowToDelete.Name + " wirklich entfernen?") == DialogResult.Yes)
       {
@@ -212,7 +214,7 @@ namespace Verwaltung.Formulare.Textbausteine
       // the current row. The lookup goes through the freshly loaded dataset via FindByID, so it
       // resolves the old selection by ID, not by row object.
       if (grdTextbausteine.CurrentRow?.DataBoundItem != null)
-        selectedID = GetCurrentRowOfTextbausteinDataSet().ID;
+        selectedID = GetCurrentRowOfTextbausteinDataSet()?.ID;
 
       // Binds the grid to the new dataset's view and reapplies the current drop-down filters, so a
       // reload keeps the same filtered list.
@@ -550,6 +552,7 @@ namespace Verwaltung.Formulare.Textbausteine
       grdTextbausteine.TabIndex = 2;
       grdTextbausteine.TitleText = "Textbausteine";
       grdTextbausteine.CellDoubleClick += grdTextbausteine_CellDoubleClick;
+      grdTextbausteine.SelectionChanged += grdTextbausteine_SelectionChanged;
       //
       // frmTextbausteine
       //
