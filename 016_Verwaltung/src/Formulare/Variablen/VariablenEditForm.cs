@@ -21,6 +21,7 @@ namespace Verwaltung.Formulare.Variablen
   {
     private readonly List<VariablenWert> _geloeschteWerte = new List<VariablenWert>();
     private readonly Variable _item;
+    private string _geladenerName;
     private bool _dataChanged = default;
     private bool _isLoading = default;
     private ObservableCollection<VariablenWert> _variablenWerte;
@@ -107,6 +108,7 @@ namespace Verwaltung.Formulare.Variablen
       Cursor.Current = Cursors.WaitCursor;
 
       // Reloading from the database replaces the in-memory list and discards unsaved value edits.
+      _geloeschteWerte.Clear();
       LoadWerte(true);
     }
 
@@ -135,6 +137,7 @@ namespace Verwaltung.Formulare.Variablen
       _geloeschteWerte.Add(wert);
 
       LoadWerte(false);
+      SetChanged();
     }
 
     private bool CheckData()
@@ -151,7 +154,7 @@ namespace Verwaltung.Formulare.Variablen
         MessageBoxLanneno.ShowExclamationMessage(LanguageManager.Current.GetText(1549294150));
         return false;
       }
-      if (IsNewRow || _item.Name != VariableTb.Text)
+      if (IsNewRow || _geladenerName != VariableTb.Text)
       {
         if (VariableRepository.Current.Exists(VariableTb.Text))
         {
@@ -225,6 +228,7 @@ namespace Verwaltung.Formulare.Variablen
 
           LoadWerte(false);
           SetCounter();
+          SetChanged();
         }
       }
     }
@@ -244,6 +248,7 @@ namespace Verwaltung.Formulare.Variablen
       try
       {
         VariableTb.Text = _item.Name;
+        _geladenerName = _item.Name;
         DescriptionTb.Text = _item.Beschreibung;
         InactiveChb.Checked = _item.Inaktiv;
 
@@ -414,6 +419,7 @@ namespace Verwaltung.Formulare.Variablen
       VariableTb.Name = "VariableTb";
       VariableTb.Size = new System.Drawing.Size(437, 20);
       VariableTb.TabIndex = 1;
+      VariableTb.TextChanged += new EventHandler(TextBoxes_TextChanged);
       //
       // NameLbl
       //
@@ -440,6 +446,7 @@ namespace Verwaltung.Formulare.Variablen
       DescriptionTb.Name = "DescriptionTb";
       DescriptionTb.Size = new System.Drawing.Size(437, 105);
       DescriptionTb.TabIndex = 4;
+      DescriptionTb.TextChanged += new EventHandler(TextBoxes_TextChanged);
       //
       // InactiveChb
       //
