@@ -361,23 +361,24 @@ namespace Verwaltung.Formulare.Variablen
             return false;
          }
 
+         // doOverwrite is set only by validate, when the user agrees to overwrite an
+         // overlapping period.
+         if (doOverwrite)
+         {
+            var existingWert = getOtherValues().FirstOrDefault(_ =>
+                                                                _.GueltigBis.Date ==
+                                                                DateTime.MaxValue.Date &&
+                                                                _.GueltigAb < variablenWert.GueltigAb);
+            if (existingWert != null)
+            {
+               // The open-ended entry is ended one second before the new one starts, so the two
+               // periods do not touch. For example, a new start of 08:00:00 gives the earlier
+               // entry an end of 07:59:59.
+               existingWert.GueltigBis = variablenWert.GueltigAb.AddSeconds(-1);
+            }
+         }
          if (isCreating)
          {
-            // doOverwrite is set only by validate, when the user agrees to overwrite an
-            // overlapping period. Existing entries are changed only while creating.
-            if (doOverwrite)
-            {
-               var existingWert = variablenWerte.FirstOrDefault(_ =>
-                                                                   _.GueltigBis.Date ==
-                                                                   DateTime.MaxValue.Date);
-               if (existingWert != null)
-               {
-                  // The open-ended entry is ended one second before the new one starts, so the two
-                  // periods do not touch. For example, a new start of 08:00:00 gives the earlier
-                  // entry an end of 07:59:59.
-                  existingWert.GueltigBis = variablenWert.GueltigAb.AddSeconds(-1);
-               }
-            }
             variablenWerte.Add(variablenWert);
          }
          // The changed flag is cleared so that the closing check after OK does not ask again.
