@@ -198,9 +198,9 @@ public class VertragsDokumenteUebersichtForm : Form
         bool vertragsunterlageRollenPresent = _rollenManager.HatRolle (Rolle.VERTRAGS_DOKUMENT_BEARBEITEN, false);
 
         CreateToolStripMenuItem.Enabled = createVertragsunterlageRollePresent;
-        // Edit is enabled by the create role, not the edit role, while Delete depends on
+        // Edit and Delete both depend on
         // VERTRAGS_DOKUMENT_BEARBEITEN.
-        EditToolStripMenuItem.Enabled = rowSelected && createVertragsunterlageRollePresent;
+        EditToolStripMenuItem.Enabled = rowSelected && vertragsunterlageRollenPresent;
         DeleteToolStripMenuItem.Enabled = rowSelected && vertragsunterlageRollenPresent;
     }
 
