@@ -291,7 +291,7 @@ namespace Verwaltung.Formulare.Vertriebscenter
 
                 if (IsNewRow)
                 {
-                    this.CB_Bezeichnung.SelectedValue = (int)enumProduct.Rohstoff;
+                    this.CB_Bezeichnung.SelectedValue = (int)AkquiseKategorie.Angebot;
                     this.NU_Anzahl.Value = 1.0m;
                     this.NU_Umfang.Value = 1.0m;
                     this.ComboStatus.SelectedValue = (int)AkquiseStatus.Neu;
