@@ -232,6 +232,7 @@ namespace Verwaltung.Formulare.Vertriebscenter.Scoring
                 if (result == DialogResult.OK)
                 {
                     AktualisiereDaten();
+                    AendereAenderungenDurchgefuehrt(aenderungenDurchgefuehrt: true);
                     AktualisiereFormularZustand();
                 }
             }
@@ -250,6 +251,7 @@ namespace Verwaltung.Formulare.Vertriebscenter.Scoring
                 if (result == DialogResult.OK)
                 {
                     AktualisiereDaten();
+                    AendereAenderungenDurchgefuehrt(aenderungenDurchgefuehrt: true);
                     AktualisiereFormularZustand();
                 }
             }
@@ -268,6 +270,7 @@ namespace Verwaltung.Formulare.Vertriebscenter.Scoring
                 if (result == DialogResult.OK)
                 {
                     AktualisiereDaten();
+                    AendereAenderungenDurchgefuehrt(aenderungenDurchgefuehrt: true);
                     AktualisiereFormularZustand();
                 }
             }
@@ -296,7 +299,7 @@ namespace Verwaltung.Formulare.Vertriebscenter.Scoring
                 _aktualisierungLaeuft = vorherigerAufrufZustand;
             }
             // This runs after the flag is restored. Outside a nested reload, it resets
-            // _aenderungenDurchgefuehrt to false after every load, edit and delete.
+            // _aenderungenDurchgefuehrt to false after every reload; edits and deletes set it again afterwards.
             AendereAenderungenDurchgefuehrt(aenderungenDurchgefuehrt: false);
         }
 
@@ -357,6 +360,7 @@ namespace Verwaltung.Formulare.Vertriebscenter.Scoring
                 return;
             }
             AktualisiereDaten();
+            AendereAenderungenDurchgefuehrt(aenderungenDurchgefuehrt: true);
             AktualisiereFormularZustand();
         }
 
