@@ -161,13 +161,13 @@ namespace Verwaltung.Formulare.Vertriebscenter
             {
                 case AkquiseStatus.Vorhanden:
                     bt_KategorieStatusAendern.Image = Resources.minus_square_duotone_48;
-                    // In display-only mode the delete button is hidden for existing products, but
-                    // for missing products it stays visible and still opens the edit dialog.
+                    // In display-only mode the delete button is hidden for existing products, and
+                    // for missing products the edit button is hidden as well.
                     bt_KategorieStatusAendern.Visible = !_nurAnzeigen;
                     break;
                 case AkquiseStatus.FehltNoch:
                     bt_KategorieStatusAendern.Image = Resources.check_square_duotone_48;
-                    bt_KategorieStatusAendern.Visible = true;
+                    bt_KategorieStatusAendern.Visible = !_nurAnzeigen;
                     break;
                 default:
                     // This branch passes the category, not the status, into the exception.
