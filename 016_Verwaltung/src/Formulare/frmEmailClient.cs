@@ -242,6 +242,7 @@ namespace Verwaltung.Formulare {
                         // unsent text and does not ask for confirmation after a successful send.
                         emailBody = null;
                         Close();
+                        return;
                     }
                     // When the preview is left without sending, its edited body is kept. A later
                     // close then asks before discarding it.
