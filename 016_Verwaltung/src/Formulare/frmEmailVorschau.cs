@@ -177,11 +177,11 @@ namespace Verwaltung.Formulare
                 // Qualifizierung aktualisieren
                 var kundeClient = new KundeClient();
                 var firma = kundeClient.GetFirma(FirmaParent);
-                if (!firma.IsError)
+                if (!firma.IsError && firma.Value.IDStatus.HasValue)
                 {
                     var letzteQualifizierungService = new LetzteQualifizierungService(FirmaParent);
                     // Recomputes LetzteQualifizierung from status, dates and action and writes it
-                    // back; IDStatus.Value throws if the company has no status. Failures from
+                    // back; companies without a status are skipped. Failures from
                     // GetFirma or UpdateFirma are skipped silently because the mail and contact
                     // are already stored at this point.
                     firma.Value.LetzteQualifizierung = letzteQualifizierungService.GetLetzteQualifizierung(
