@@ -168,8 +168,7 @@ namespace Verwaltung.Formulare
             {
                 // Modes 1 and 2 total the deposits with treuhand false. Modes 3 and 4 total with
                 // treuhand true and also sum the advance payments. Mode 5 only sums advance
-                // payments and does not assign bruttosumme here, so it keeps whatever value it
-                // already had. Any other value throws.
+                // payments and sets bruttosumme to zero. Any other value throws.
                 case 1:
                     this.listZaehlerstellen = KautionManager.RechnenZahlungsbetrag(this.listZaehlerstellen, treuhand: false, berechnungsmodus);
                     this.bruttosumme = KautionManager.GetGesamtsKaution(this.listZaehlerstellen, treuhand: false);
@@ -195,16 +194,20 @@ namespace Verwaltung.Formulare
                     break;
                 case 5:
                     this.listZaehlerstellen = KautionManager.RechnenKautionVorauszahlung(this.listZaehlerstellen, 1, 5);
+                    this.bruttosumme = decimal.Zero;
                     this.vorauszahlungen = KautionManager.GetVorauszahlungenSumme(this.listZaehlerstellen);
                     this._dicVorParam = KautionManager.VorauszahlungsListe;
                     break;
                 default: throw new UnhandledEnumValueException((Berechnungsmodus)berechnungsmodus);
             }
-            // gesamtSumme is only assigned when MSB rows are selected. Otherwise it keeps its
-            // previous value, which is then displayed and possibly booked.
+            // gesamtSumme is the MSB total and is zero when no MSB rows are selected.
             if (this.listMsbTeil?.Count > 0)
             {
                 this.gesamtSumme = KautionManager.GetGesamtsKaution(this.listMsbTeil, treuhand: false);
+            }
+            else
+            {
+                this.gesamtSumme = decimal.Zero;
             }
         }
 
@@ -396,7 +399,7 @@ namespace Verwaltung.Formulare
         }
         private void btnAbort_Click(object sender, EventArgs e)
         {
-            if (MessageBoxLanneno.ShowQuestionMessage("Möchten Sie die Kautionsbuchung abbrechen?") != DialogResult.Yes)
+            if (MessageBoxLanneno.ShowQuestionMessage("Möchten Sie die Kautionsbuchung abbrechen?") == DialogResult.Yes)
             {
                 Close();
             }
