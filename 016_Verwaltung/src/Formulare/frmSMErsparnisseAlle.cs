@@ -200,11 +200,15 @@ namespace Verwaltung.Formulare
         private void btnMSBPauschale_Click(object sender, EventArgs e)
         {
             // Only the customer list is rebuilt. The provider list from the last calculation stays
-            // as it is, and the KA used comes from mKaData as the last Berechnen call left it.
+            // as it is, and the KA of each point is computed again here the same way as in Berechnen.
             this.ExtraKundenKostenListe = new List<clsASExtraKosten>();
 
             foreach (GridViewRowInfo dr in grdGewaehlt.Rows)
             {
+                mKaData = new MsbKaData(0.0, 0.0, 0, 0.0);
+                mKaData.KA = (KAHandler.GetVollKA(Convert.ToInt64(dr.Cells["ID"].Value)) *
+                              (double)Convert.ToInt64(dr.Cells["Verbrauch"].Value)) / 100;
+
                 this.MSBPauschale(Convert.ToInt64(dr.Cells["ID"].Value), Convert.ToInt64(dr.Cells["Verbrauch"].Value),
                     Convert.ToInt64(dr.Cells["Jahresbrauch"].Value));
             }
@@ -236,7 +240,6 @@ namespace Verwaltung.Formulare
             else
                 xAsExtra.Kosten = mKaData.KA;
 
-            xAsExtra.Kosten = mKaData.KA;
             this.ExtraKundenKostenListe.Add(xAsExtra);
 
             xAsExtra = new clsASExtraKosten {ASID = pID, Beschreibung = "Evsavex Pausch√§le"};
