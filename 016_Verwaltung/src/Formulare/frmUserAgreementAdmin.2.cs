@@ -275,14 +275,14 @@ public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged
     #endregion
 
     /// <summary>
-    /// When a group row gets its final key after saving, product and provision step rows still
+    /// When a level row gets its final key after saving, product and provision step rows still
     /// holding the old temporary key are moved to the new one so they stay linked.
     /// </summary>
     private void FK_IDAgency_PrimaryKeyUpdated(
         object sender,
         PrimaryKeyUpdatedEventArgs e)
     {
-        if (e.tableName == b3FNpOv6LSn.tblUserAgreementGroup.TableName)
+        if (e.tableName == b3FNpOv6LSn.tblUserAgreementLevel.TableName)
         {
             foreach (var row in s0sN7jTPSky.tblUserAgreementProduct.Where(row => row.IDLevelAgreement == e.oldPkID))
                 row.IDLevelAgreement = e.newPkID;
