@@ -589,7 +589,7 @@ namespace Verwaltung.Formulare
             // txtSignedBy
             // 
             this.txtSignedBy.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
-            this.txtSignedBy.EvaluationType = System.TypeCode.DateTime;
+            this.txtSignedBy.EvaluationType = System.TypeCode.Empty;
             this.txtSignedBy.ExtendedTextBoxFormSize = new System.Drawing.Size(0, 0);
             this.txtSignedBy.LeftMargin = 100;
             this.txtSignedBy.Location = new System.Drawing.Point(6, 107);
@@ -608,7 +608,7 @@ namespace Verwaltung.Formulare
             // txtSignerName
             // 
             this.txtSignerName.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
-            this.txtSignerName.EvaluationType = System.TypeCode.DateTime;
+            this.txtSignerName.EvaluationType = System.TypeCode.Empty;
             this.txtSignerName.ExtendedTextBoxFormSize = new System.Drawing.Size(0, 0);
             this.txtSignerName.LeftMargin = 100;
             this.txtSignerName.Location = new System.Drawing.Point(6, 81);
@@ -627,7 +627,7 @@ namespace Verwaltung.Formulare
             // txtSignerEmail
             // 
             this.txtSignerEmail.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
-            this.txtSignerEmail.EvaluationType = System.TypeCode.DateTime;
+            this.txtSignerEmail.EvaluationType = System.TypeCode.Empty;
             this.txtSignerEmail.ExtendedTextBoxFormSize = new System.Drawing.Size(0, 0);
             this.txtSignerEmail.LeftMargin = 100;
             this.txtSignerEmail.Location = new System.Drawing.Point(6, 55);
