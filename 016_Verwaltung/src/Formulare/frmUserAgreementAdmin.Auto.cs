@@ -152,7 +152,9 @@ namespace Verwaltung.Formulare {
 		/// dialog then opens for that agency.
 		/// </summary>
 		private void btnNewStandardAgreement_Click(object sender, System.EventArgs e) {
+			int agencyCount = userAgreementDs.tblUserAgreementAgency.Rows.Count;
 			btnAddAgency_Click(sender, e);
+			if (userAgreementDs.tblUserAgreementAgency.Rows.Count == agencyCount) return;
 			// This reads the first selected grid row, not the CurrencyManager position used
 			// elsewhere.
 			var agencyRow = (UserAgreementDs.tblUserAgreementAgencyRow)((DataRowView)gridAgencies.SelectedRows[0].DataBoundItem).Row;
@@ -251,11 +253,12 @@ namespace Verwaltung.Formulare {
 					return;
 				}
 				userAgreementDataHandler.PrimaryKeyUpdated -= KCRN7nqU0Rh;
-				// A failed product save is reported, but the form still closes and the agreement
-				// data stays saved.
+				// A failed product save is reported and the form stays open; the agreement data
+				// stays saved.
 				saveResult = new UserAgreementProductDataHandler().SaveDataSet(userAgreementProductDs);
 				if (!saveResult.Success) {
 					MessageBoxLanneno.ShowErrorMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(623820) + saveResult.Error.Message);
+					return;
 				}
 				Close();
 			}
