@@ -93,11 +93,10 @@ namespace Verwaltung.Formulare
                     }
                     else
                     {
-                        // On cancel the edited row is swapped for the snapshot row, which is added
-                        // as a new row. The table ends up with the prior values, but the restored
-                        // row is in the Added state, not its original state.
-                        this.ProductDs.tblUserAgreementProvisionStepPercentage.Rows.Remove(provision);
-                        this.ProductDs.tblUserAgreementProvisionStepPercentage.AddtblUserAgreementProvisionStepPercentageRow(newProv);
+                        // On cancel the snapshot values are copied back into the edited row, so
+                        // the table keeps the same row with its prior values.
+                        provision.ItemArray = newProv.ItemArray;
+                        provision.EndEdit();
                     }
                 }
             }
