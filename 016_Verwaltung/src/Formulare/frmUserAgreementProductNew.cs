@@ -74,6 +74,13 @@ namespace Verwaltung.Formulare
 
             InitializeComponent();
 
+            // Closing the window by any route puts the saved filter back on the shared view.
+            FormClosed += (s, e) =>
+            {
+                if (ProductDs != null)
+                    ((BindingContext[ProductDs.tblUserAgreementProvisionStepPercentage] as CurrencyManager).List as DataView).RowFilter = AdditionalDataSearchExpressionBackup;
+            };
+
             // The year list runs from the current year Y through Y+5, which is six entries. A row
             // whose year falls outside that range gets no selection on load.
             int Year = DateTime.Now.Year;
