@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Lanneno.Api.Model;
@@ -74,11 +75,11 @@ namespace Verwaltung.Formulare
             // reading stamped exactly at From.
             DateTime DtFrom = From.AddSeconds(-1);
 
-            string strSQL = "SELECT * FROM V_INST_ZAWERK_STAND_ENDE WHERE ZP_ID = " + string.Format("{0}", ZpID) + string.Format(" AND TIME_BIS < {0}", DtTill) + string.Format("AND TIME_BIS > {0}", DtFrom);
+            string strSQL = "SELECT * FROM V_INST_ZAWERK_STAND_ENDE WHERE ZP_ID = " + string.Format("{0}", ZpID) + string.Format(CultureInfo.InvariantCulture, " AND TIME_BIS < TO_DATE('{0:yyyy-MM-dd HH:mm:ss}', 'YYYY-MM-DD HH24:MI:SS')", DtTill) + string.Format(CultureInfo.InvariantCulture, " AND TIME_BIS > TO_DATE('{0:yyyy-MM-dd HH:mm:ss}', 'YYYY-MM-DD HH24:MI:SS')", DtFrom);
             DataTable dtInst = SqlAccessor.GetOraDataTable(strSQL, false);
             grdInst.DataSource = dtInst;
 
-            strSQL = "SELECT * FROM V_INST_ZAWERK_STAND_KRGNG WHERE ZP_ID = " + string.Format("{0}", ZpID) + string.Format(" AND TIME_BIS < {0}", DtTill) + string.Format("AND TIME_BIS > {0}", DtFrom);
+            strSQL = "SELECT * FROM V_INST_ZAWERK_STAND_KRGNG WHERE ZP_ID = " + string.Format("{0}", ZpID) + string.Format(CultureInfo.InvariantCulture, " AND TIME_BIS < TO_DATE('{0:yyyy-MM-dd HH:mm:ss}', 'YYYY-MM-DD HH24:MI:SS')", DtTill) + string.Format(CultureInfo.InvariantCulture, " AND TIME_BIS > TO_DATE('{0:yyyy-MM-dd HH:mm:ss}', 'YYYY-MM-DD HH24:MI:SS')", DtFrom);
             DataTable dtKrgng = SqlAccessor.GetOraDataTable(strSQL, false);
             grdKrgng.DataSource = dtKrgng;
         }
