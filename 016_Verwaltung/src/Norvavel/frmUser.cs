@@ -167,13 +167,14 @@ public partial class frmUser : Form
 		if (this.nNsMFEUZOH.SelectedValue != null && this.UserStatusHasChanged())
 		{
 			// A change from 0 to 1 is accepted silently. From 1 to 2 the user gets a warning and
-			// the handler returns without restoring the old value. Any other change shows the
+			// the list is reset to the stored status before returning. Any other change shows the
 			// message and resets the list to the stored status in d5gRtW4a7C.
 			if ((this.d5gRtW4a7C == 0) && (SQLHelpers.clsConvertor.ADOInt(this.nNsMFEUZOH.SelectedValue) == 1))
 				return;
 			if ((this.d5gRtW4a7C == 1) && (SQLHelpers.clsConvertor.ADOInt(this.nNsMFEUZOH.SelectedValue) == 2))
 			{
 				MessageBoxLanneno.ShowExclamationMessage("Inaktiv kann nicht aktiv gesetzt werden");
+				this.nNsMFEUZOH.SelectedValue = this.d5gRtW4a7C;
 				return;
 			}
 			MessageBoxLanneno.ShowExclamationMessage("Der User wurde von inaktiv auf " + this.nNsMFEUZOH.Text + " gesetzt.");
@@ -183,9 +184,8 @@ public partial class frmUser : Form
 
 	private void BtnVp_Click(object sender, EventArgs e)
 	{
-		// Convert.ToInt64 throws on empty or non-numeric text, while the other handlers use ToLong
-		// and compare with 0.
-		var intUserId = Convert.ToInt64(this.User);
+		// Like the other handlers, this uses ToLong, so an unsaved user gives a value below 1.
+		var intUserId = this.User.ToLong();
 		if (intUserId < 1L)
 		{
 			MessageBoxLanneno.ShowExclamationMessage("Der User wurde noch nicht angelegt.");
