@@ -50,9 +50,9 @@ namespace Verwaltung.Security.Classes
             string outsidefreigabe = "";
             if (!nachträglichfür)
             {
-                outsidefreigabe = " AND v.companybusinessrelationship_id_FK IN (" + string.Join(",", freigabentfallraus) + ")";
+                outsidefreigabe = " AND v.companybusinessrelationship_id_FK IN (" + (freigabentfallraus.Count > 0 ? string.Join(",", freigabentfallraus) : "NULL") + ")";
             }
-            sql = "SELECT v.id_PK as ID,v.func_Anzeigename as Name, v.ValidFrom as von, v.ValidTo as bis, CONCAT(CASE WHEN workflow.status = 1 THEN 'in Bearbeitung' " + _hideUndoConfirmBtn + " ELSE CASE WHEN workflow.status = 2 THEN 'Abgeschlossen' WHEN workflow.status = 3 THEN 'Abgelehnt' WHEN workflow.status = 4 THEN 'Widerruf angefragt' WHEN workflow.status = 5 THEN 'Widerrufen' WHEN workflow.status = 6 THEN 'automatisch abgelehnt' WHEN workflow.status = 8 THEN 'in Prüfung bei IXRENEX' END END,'') as Status   FROM " + table + " v left join " + workflowgroup + " workflow on v.id_PK = workflow.Workflowreferenz where v.ID_PK = " + kkPassend + workflowwhere + outsidefreigabe;
+            sql = "SELECT v.id_PK as ID,v.func_Anzeigename as Name, v.ValidFrom as von, v.ValidTo as bis, CONCAT(CASE WHEN workflow.status = 1 THEN 'in Bearbeitung" + _hideUndoConfirmBtn + "' ELSE CASE WHEN workflow.status = 2 THEN 'Abgeschlossen' WHEN workflow.status = 3 THEN 'Abgelehnt' WHEN workflow.status = 4 THEN 'Widerruf angefragt' WHEN workflow.status = 5 THEN 'Widerrufen' WHEN workflow.status = 6 THEN 'automatisch abgelehnt' WHEN workflow.status = 8 THEN 'in Prüfung bei IXRENEX' END END,'') as Status   FROM " + table + " v left join " + workflowgroup + " workflow on v.id_PK = workflow.Workflowreferenz where v.ID_PK = " + kkPassend + workflowwhere + outsidefreigabe;
             var workflow = new Verwaltung.Classes.DSGVO.GemischteAnsichtWorkflow(workflowgroup, table);
             var verfüberKK = Verwaltung.Classes.DSGVO.BasisWorkflow.IstKooperationZugewiesen(kkPassend, lanneno.Classes.CurrentUser.GetIDUser());
             if (workflow.VereinbarungAbgeschlossen == null || workflow.VereinbarungAbgeschlossen.GetValueOrDefault() || verfüberKK)
@@ -122,7 +122,7 @@ namespace Verwaltung.Security.Classes
             }
             else
             {
-                strings[7][1] = "CompanyBusinessRelationship_ID_PK in (Select companybusinessrelationship.CompanyBusinessrelationship_ID_PK from companybusinessrelationship";
+                strings[7][1] = "CompanyBusinessRelationship_ID_PK in (Select companybusinessrelationship.CompanyBusinessrelationship_ID_PK from companybusinessrelationship)";
             }
             strings[7][2] = "CompanyBusinessrelationship_ID_PK as ID, func_AnzeigeName as Name";
             strings[7][3] = "";
@@ -181,7 +181,7 @@ namespace Verwaltung.Security.Classes
             strings[13][3] = "meteringpoint ";
 
             strings[14][0] = "cboAggregated";
-            strings[14][1] = "CompanyBusinessrelationship_ID_PK in (Select balancingcirclehistory.CompanyBusinessrelationship_FK from balancingcirclehistory WHERE balancingcirclehistory.CompanyRole_AT_Company_ID_FK = " + (int)lanneno.cstMarktRolle.iAnbieter + " and balancingcirclehistory.BalancingCircle_ID_FK = " + gasDayTimeZone + ") AND ";
+            strings[14][1] = "CompanyBusinessrelationship_ID_PK in (Select balancingcirclehistory.CompanyBusinessrelationship_FK from balancingcirclehistory WHERE balancingcirclehistory.CompanyRole_AT_Company_ID_FK = " + (int)lanneno.cstMarktRolle.iAnbieter + " and balancingcirclehistory.BalancingCircle_ID_FK = " + balancingCircleId + ") AND ";
             strings[14][2] = "CompanyBusinessrelationship_ID_PK as ID,func_AnzeigeName as Name";
             strings[14][3] = "companybusinessrelationship";
 
@@ -213,12 +213,12 @@ namespace Verwaltung.Security.Classes
             strings[20][0] = "DispoGasSelected";
             strings[20][1] = "";
             strings[20][2] = " SellingLan_FK_1 as ID";
-            strings[20][3] = " `s3sdelivery_desktop`.companybusinessrelationship AS cbr INNER JOIN `s3sdelivery_desktop`.meteringpoint ON `s3sdelivery_desktop`.meteringpoint.CompanyBusinessRelationship_FK = cbr.CompanyBusinessRelationship_ID_PK INNER JOIN `s3sdelivery_desktop`.balancingcirclehistory AS bcrh ON bcrh.CompanyBusinessRelationship_FK = cbr.CompanyBusinessRelationship_ID_PK WHERE (bcrh.BalancingCircle_ID_FK = " + balancingCircleId + ") AND ((bcrh.CompanyRole_AT_Company_ID_FK = " + (int)lanneno.cstMarktRolle.iBilanzkreisverantwortlicher + ")) AND (meteringpoint.Product_FK = " + (int)enumProduct.Gas + ") GROUP BY BalancingCircle_FK, meteringPoint.SellingLan_FK_1";
+            strings[20][3] = " `s3sdelivery_desktop`.companybusinessrelationship AS cbr INNER JOIN `s3sdelivery_desktop`.meteringpoint ON `s3sdelivery_desktop`.meteringpoint.CompanyBusinessRelationship_FK = cbr.CompanyBusinessRelationship_ID_PK INNER JOIN `s3sdelivery_desktop`.balancingcirclehistory AS bcrh ON bcrh.CompanyBusinessRelationship_FK = cbr.CompanyBusinessRelationship_ID_PK WHERE (bcrh.BalancingCircle_ID_FK = " + (balancingCircleId != "" ? balancingCircleId : "NULL") + ") AND ((bcrh.CompanyRole_AT_Company_ID_FK = " + (int)lanneno.cstMarktRolle.iBilanzkreisverantwortlicher + ")) AND (meteringpoint.Product_FK = " + (int)enumProduct.Gas + ") GROUP BY BalancingCircle_FK, meteringPoint.SellingLan_FK_1";
 
             strings[21][0] = "DispoStromSelected";
             strings[21][1] = "";
             strings[21][2] = " SellingLan_FK_1 as ID";
-            strings[21][3] = " `s3sdelivery_desktop`.companybusinessrelationship AS cbr INNER JOIN `s3sdelivery_desktop`.meteringpoint ON `s3sdelivery_desktop`.meteringpoint.CompanyBusinessRelationship_FK = cbr.CompanyBusinessRelationship_ID_PK INNER JOIN `s3sdelivery_desktop`.balancingcirclehistory AS bcrh ON bcrh.CompanyBusinessRelationship_FK = cbr.CompanyBusinessRelationship_ID_PK WHERE (bcrh.BalancingCircle_ID_FK = " + balancingCircleId + ") AND ((bcrh.CompanyRole_AT_Company_ID_FK = " + (int)lanneno.cstMarktRolle.iBilanzkreisverantwortlicher + ")) AND (meteringpoint.Product_FK = " + (int)enumProduct.Electricity + ") GROUP BY BalancingCircle_FK, meteringPoint.SellingLan_FK_1";
+            strings[21][3] = " `s3sdelivery_desktop`.companybusinessrelationship AS cbr INNER JOIN `s3sdelivery_desktop`.meteringpoint ON `s3sdelivery_desktop`.meteringpoint.CompanyBusinessRelationship_FK = cbr.CompanyBusinessRelationship_ID_PK INNER JOIN `s3sdelivery_desktop`.balancingcirclehistory AS bcrh ON bcrh.CompanyBusinessRelationship_FK = cbr.CompanyBusinessRelationship_ID_PK WHERE (bcrh.BalancingCircle_ID_FK = " + (balancingCircleId != "" ? balancingCircleId : "NULL") + ") AND ((bcrh.CompanyRole_AT_Company_ID_FK = " + (int)lanneno.cstMarktRolle.iBilanzkreisverantwortlicher + ")) AND (meteringpoint.Product_FK = " + (int)enumProduct.Electricity + ") GROUP BY BalancingCircle_FK, meteringPoint.SellingLan_FK_1";
 
             strings[22][0] = "cboAggregatedGesamt";
             strings[22][1] = "";
