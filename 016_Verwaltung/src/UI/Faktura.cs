@@ -64,7 +64,7 @@ namespace Verwaltung.UI
             try
             {
                 // Only rows flagged with sonderregel_1 = -1 count as the special rule.
-                strSQLString = "SELECT ID FROM tblnetzentgelte WHERE MinJahresverbrauchStrom <= " + lngJahresverbrauchInKwhHT.ToString() + " AND MaxJahresverbrauchStrom > " + SqlZahl(strPLZ) + " AND sonderregel_1 = -1";
+                strSQLString = "SELECT ID FROM tblnetzentgelte WHERE MinJahresverbrauchStrom <= " + lngJahresverbrauchInKwhHT.ToString() + " AND MaxJahresverbrauchStrom > " + lngJahresverbrauchInKwhHT.ToString() + " AND sonderregel_1 = -1";
                 if (olDB.GetDataTable(strSQLString).Rows.Count > 0)
                 {
                     return true;
