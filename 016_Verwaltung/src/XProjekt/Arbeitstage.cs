@@ -19,8 +19,8 @@ namespace XProjekt
 				num = -1 * b;
 				num2 = -1;
 			}
-			DataTable b2 = LoadHolidays(dateTime, dateTime.AddYears(2));
-			while (true)
+			DataTable b2 = LoadHolidays(num2 < 0 ? dateTime.AddYears(-2) : dateTime, num2 < 0 ? dateTime : dateTime.AddYears(2));
+			while (num > 0)
 			{
 				if (IsWorkdayInTable(dateTime, ref b2))
 				{
@@ -51,18 +51,19 @@ namespace XProjekt
 				num = -1 * b;
 				num2 = -1;
 			}
-			DataTable b2 = LoadHolidays(dateTime, dateTime.AddYears(2));
-			while (true)
+			DataTable b2 = LoadHolidays(num2 < 0 ? dateTime.AddYears(-2) : dateTime, num2 < 0 ? dateTime : dateTime.AddYears(2));
+			while (num > 0)
 			{
 				if (IsWorkdayInTable(dateTime, ref b2))
 				{
+					list.Add(dateTime);
 					num--;
 					if (num == 0)
 					{
 						break;
 					}
 				}
-				list.Add(dateTime = dateTime.AddDays(num2));
+				dateTime = dateTime.AddDays(num2);
 			}
 			return list;
 		}
