@@ -113,7 +113,7 @@ namespace Verwaltung
       FunctionsLib functionsLib = new FunctionsLib();
       if (!this.isNew)
       {
-        this.aenderungsdatum = new DateTime?();
+        this.aenderungsdatum = new DateTime?(lanneno.Data.Kontakt.UserKontakt.GetÄnderungsdatum(Convert.ToInt64(this.strKontaktID)));
         this.CheckDokumente();
         this.CurrentKontakt = this.kontaktClient.Get(this.strKontaktID.ToLong(), this.strIDUser.ToLong());
         if (this.CurrentKontakt != null)
@@ -130,7 +130,7 @@ namespace Verwaltung
           this.txtInfo.Text = functionsLib.ToStr(this.CurrentKontakt.Info);
           pstrSQLString = " SELECT b.bezeichnung FROM [BENUTZER KONTAKTE] a, KONTAKTART b WHERE a.IDKONTAKTART = b.IDKONTAKTART AND a.IDUSER = " + Program.GetIDMitarbeiter().ToString() + "   AND a.ISTKOSTENINFO = 0";
           functionsLib.FillComboBox(functionsLib.ToStr((object) this.CurrentKontakt.Kontaktart), "Kontaktart", "BEZEICHNUNG", "IDKONTAKTART", pstrSQLString, ref this.cboKontaktart, "Kontaktart", "", "");
-          pstrSQLString = " SELECT     b.BEZEICHNUNG FROM         KONTAKTART_KATEGORIE_ZUORDNUNG AS a INNER JOIN KONTAKTART AS b ON a.IDKONTAKTART_KATEGORIE = b.IDKONTAKTART_KATEGORIE INNER JOIN KONTAKTART_KATEGORIE AS c ON b.IDKONTAKTART_KATEGORIE = c.IDKONTAKTART_KATEGORIE INNER JOIN [BENUTZER KONTAKTE] AS d ON a.IDKONTAKTART = d.IDKONTAKTART WHERE d.IDUSER = " + functionsLib.ToInt((object) this.CurrentKontakt.Kontaktart).ToString() + " AND      d.IDUSER = " + Program.GetIDMitarbeiter().ToString() + " ORDER BY b.BEZEICHNUNG";
+          pstrSQLString = " SELECT     b.BEZEICHNUNG FROM         KONTAKTART_KATEGORIE_ZUORDNUNG AS a INNER JOIN KONTAKTART AS b ON a.IDKONTAKTART_KATEGORIE = b.IDKONTAKTART_KATEGORIE INNER JOIN KONTAKTART_KATEGORIE AS c ON b.IDKONTAKTART_KATEGORIE = c.IDKONTAKTART_KATEGORIE INNER JOIN [BENUTZER KONTAKTE] AS d ON a.IDKONTAKTART = d.IDKONTAKTART WHERE d.IDKONTAKTART = " + functionsLib.ToInt((object) this.CurrentKontakt.Kontaktart).ToString() + " AND      d.IDUSER = " + Program.GetIDMitarbeiter().ToString() + " ORDER BY b.BEZEICHNUNG";
           functionsLib.FillComboBox(functionsLib.ToStr((object) this.CurrentKontakt.Status), "Kontakt", "BEZEICHNUNG", "IDKONTAKT", pstrSQLString, ref this.cboKontakt, "Kontakt", "", "");
           this.berechtigt = frmUserKontakt.Berechtigung(functionsLib.ToStr((object) this.CurrentKontakt.Kontaktart));
           this.btnOK.Enabled = this.berechtigt;
@@ -298,7 +298,7 @@ namespace Verwaltung
       FunctionsLib functionsLib = new FunctionsLib();
       if (this.cboKontaktart.SelectedValue == null)
         return;
-      string pstrSQLString = " SELECT b.BEZEICHNUNG FROM KONTAKTART_KATEGORIE_ZUORDNUNG AS a INNER JOIN KONTAKTART AS b ON a.IDKONTAKTART_KATEGORIE = b.IDKONTAKTART_KATEGORIE INNER JOIN KONTAKTART_KATEGORIE AS c ON b.IDKONTAKTART_KATEGORIE = c.IDKONTAKTART_KATEGORIE INNER JOIN [BENUTZER KONTAKTE] AS d ON a.IDKONTAKTART = d.IDKONTAKTART WHERE d.IDUSER = " + (long.TryParse(this.cboKontaktart.SelectedValue?.ToString(), out long idKontaktart) ? idKontaktart.ToString() : "NULL");
+      string pstrSQLString = " SELECT b.BEZEICHNUNG FROM KONTAKTART_KATEGORIE_ZUORDNUNG AS a INNER JOIN KONTAKTART AS b ON a.IDKONTAKTART_KATEGORIE = b.IDKONTAKTART_KATEGORIE INNER JOIN KONTAKTART_KATEGORIE AS c ON b.IDKONTAKTART_KATEGORIE = c.IDKONTAKTART_KATEGORIE INNER JOIN [BENUTZER KONTAKTE] AS d ON a.IDKONTAKTART = d.IDKONTAKTART WHERE d.IDKONTAKTART = " + (long.TryParse(this.cboKontaktart.SelectedValue?.ToString(), out long idKontaktart) ? idKontaktart.ToString() : "NULL");
       functionsLib.FillComboBox("0", "Kontakt", "BEZEICHNUNG", "IDKONTAKT", pstrSQLString, ref this.cboKontakt, "Kontakt", "", "");
       this.berechtigt = frmUserKontakt.Berechtigung(this.cboKontaktart.SelectedValue.ToString());
       this.btnOK.Enabled = this.berechtigt;
@@ -511,14 +511,14 @@ namespace Verwaltung
             this.rbNichtErledigt.Name = "RB nEine nEine nErledigt";
             this.rbNichtErledigt.Size = new Size(47, 17);
             this.rbNichtErledigt.TabIndex = 1;
-            this.rbNichtErledigt.Text = "Ja";
+            this.rbNichtErledigt.Text = "Nein";
             this.rbNichtErledigt.UseVisualStyleBackColor = true;
             this.rbErledigt.AutoSize = true;
             this.rbErledigt.Location = new Point(6, 15);
             this.rbErledigt.Name = "RB Erledigt";
             this.rbErledigt.Size = new Size(36, 17);
             this.rbErledigt.TabIndex = 0;
-            this.rbErledigt.Text = "Nein";
+            this.rbErledigt.Text = "Ja";
             this.rbErledigt.UseVisualStyleBackColor = true;
             this.btnLoeschen.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnLoeschen.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
