@@ -396,7 +396,7 @@ namespace Verwaltung
 
                 // Keeps only the digits of the house number, for example "12a" becomes "12",
                 // because the operator lookup takes only the number.
-                Regex Regex = new Regex("[^0-9]");
+                Regex Regex = new Regex("[0-9]");
 
                 string strNummerNetz = string.Empty;
                 MatchCollection Matches = Regex.Matches(strHausnr);
@@ -405,10 +405,10 @@ namespace Verwaltung
 
 
                 // The lookup is done for today's date. Its result is turned into a string and
-                // tested against "", so a numeric 0 result does not take the manual branch.
+                // tested against "" and "0", so a numeric 0 result takes the manual branch.
                 string NB = new Verwaltung.Clients.Netzbetreiber.NetzbetreiberClient().GetNB(strPLZ, strOrt, strStrasse, strNummerNetz, BHandler.ConvertToIntDate(DateTime.Now.ToShortDateString()), "0").ToString();
 
-                if (NB == "")
+                if (NB == "" || NB == "0")
                 {
                     // Only user types 1, 9 and 13 may pick an operator by hand; anyone else gets
                     // the message and nothing is set.
@@ -471,7 +471,7 @@ namespace Verwaltung
 
 
             string strNummerNetz = string.Empty;
-            Regex Regex = new Regex("[^0-9]");
+            Regex Regex = new Regex("[0-9]");
             MatchCollection Matches = Regex.Matches(strHausnr);
             foreach (Match Match in Matches)
                 strNummerNetz += Match.Value;
@@ -532,6 +532,7 @@ namespace Verwaltung
                     if (row.Vorname == "" && row.Nachname == "" && row.Telefonnummer == "")
                     {
                         dsUmbauAnsp.tblSMUmbauAnsp.Rows[0]["IDSMGSV"] = gsv;
+                        dsUmbauAnsp.tblSMUmbauAnsp.Rows[0]["Vorname"] = vorname;
                         dsUmbauAnsp.tblSMUmbauAnsp.Rows[0]["Nachname"] = nachname;
                         dsUmbauAnsp.tblSMUmbauAnsp.Rows[0]["Telefonnummer"] = telefon;
                         dsUmbauAnsp.tblSMUmbauAnsp.Rows[0]["Email"] = email;
