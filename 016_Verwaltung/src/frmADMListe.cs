@@ -369,7 +369,7 @@ namespace Verwaltung
                             return;
                         }
 
-                        if (clsConvertor.ADOBool(gridListe.Rows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(999572213 ^ 999715489)].Value))
+                        if (clsConvertor.ADOBool(gridListe.SelectedRows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(999572213 ^ 999715489)].Value))
                         {
                             txtVPID.BackColor = Color.Magenta;
                             toolTip.SetToolTip(txtVPID, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~905709725 ^ -905859946));
