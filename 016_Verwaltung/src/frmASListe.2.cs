@@ -159,7 +159,7 @@ namespace Verwaltung
 
         /// <summary>
         /// Builds the filter fragment for the site view. Here the contract type comes from the
-        /// selected value and the text, not a fixed 1.
+        /// selected values, not a fixed 1.
         /// </summary>
         private string GetStandortFilter(bool a)
         {
@@ -198,7 +198,7 @@ namespace Verwaltung
                 b = b + " and asliste.EAA_ID_asart=" + clsConvertor.ADOInt(dPOBKsEb97.SelectedValue).ToString();
             if (!string.IsNullOrEmpty(JdwBwSNYoV.Text))
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Vertragsart"))
-                    b = b + " and asliste.EAA_ID_asart=" + clsConvertor.DbString(JdwBwSNYoV.Text);
+                    b = b + " and asliste.EAA_ID_asart=" + clsConvertor.ADOInt(JdwBwSNYoV.SelectedValue).ToString();
             if (!string.IsNullOrWhiteSpace(TsSBSEGuTD.Text.Trim()))
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Zeitraum"))
                     b = b + " and ASL_ZEITRAUM=" + clsConvertor.DbString(TsSBSEGuTD.Text.Trim());
