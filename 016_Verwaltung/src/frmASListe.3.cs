@@ -94,10 +94,12 @@ namespace Verwaltung
 				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34963")))
 				{
 					// The phone number goes through ToLikeValue with a trailing % appended. The
-					// country-code id is nullable and is inserted as it stands.
+					// country-code id is nullable and is compared only when it is set.
 					string number = likeHelper.ToLikeValue(this.lUPBeJ5LDG.Number + "%");
 					long? landvorwahlId = this.lUPBeJ5LDG.LandesvorwahlID;
-					whereJoin += $" AND (contact.Phone = {number} AND contact.IdLandesvorwahl = {landvorwahlId})";
+					whereJoin += landvorwahlId.HasValue
+						? $" AND (contact.Phone LIKE {number} ESCAPE '\\' AND contact.IdLandesvorwahl = {landvorwahlId})"
+						: $" AND (contact.Phone LIKE {number} ESCAPE '\\')";
 				}
 			}
 			if (this.b61piTkgij.Text.Trim() != "")
@@ -118,11 +120,11 @@ namespace Verwaltung
 				(this._rollenManager.HatRolle(lanneno.Rollen.Rolle.ROLLE_107, false)
 				|| this._rollenManager.HatRolle(lanneno.Rollen.Rolle.GutschriftExportAlsCSV, false)))
 			{
-				whereJoin += "adequateVersions.LayoutState !=  'Mobile'";
+				whereJoin += " AND adequateVersions.LayoutState !=  'Mobile'";
 			}
 			if (this.CRx2hJDmdx.Text.Trim() != "")
 			{
-				whereJoin = whereJoin + "AND projectsCustomerNumber" + SQLHelpers.clsConvertor.SqlStr(this.CRx2hJDmdx.Text.Trim());
+				whereJoin = whereJoin + " AND projectsCustomerNumber = " + SQLHelpers.clsConvertor.SqlStr(this.CRx2hJDmdx.Text.Trim());
 			}
 			if (this.yKcBD38X9q.CheckedItems.Count > 0 && 
 				Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34949")))
