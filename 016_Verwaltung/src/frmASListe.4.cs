@@ -205,16 +205,16 @@ namespace Verwaltung
                 }
 
                 if (vorFilter == "")
-                    vorFilter = "1 = 1";
+                    vorFilter = "1 = 0";
 
-                strdynFilter = strdynFilter + vorFilter + ")";
+                strdynFilter = strdynFilter + vorFilter;
             }
 
             // This group is added whenever first-name text is entered, with no column-visibility
-            // check. It is ANDed with the first-name group above, so a row must match both.
+            // check. It is ORed into the first-name group above and closes that group.
             if (txtVOR.Text.Trim() != "")
             {
-                strdynFilter = strdynFilter + " AND ( zusatzvorname like " + abfrageHelper.CleanedUp(txtVOR.Text.Trim());
+                strdynFilter = strdynFilter + " OR zusatzvorname like " + abfrageHelper.CleanedUp(txtVOR.Text.Trim());
                 strdynFilter = strdynFilter + " OR zusatzvorname2 like " + abfrageHelper.CleanedUp(txtVOR.Text.Trim());
                 strdynFilter = strdynFilter + " OR zusatzvorname3 like " + abfrageHelper.CleanedUp(txtVOR.Text.Trim());
                 strdynFilter = strdynFilter + " OR zusatzvorname4 like " + abfrageHelper.CleanedUp(txtVOR.Text.Trim()) + ") ";
@@ -283,7 +283,7 @@ namespace Verwaltung
             }
             if (!string.IsNullOrWhiteSpace(tbAenderungTage.Text))
             {
-                strdynFilter += string.Format(" AND MID IN (SELECT MID FROM kom202 WHERE TimeStamp > '{0:yyyy-MM-dd}')", lanneno.Extensions.StringExtensions.ToInt(tbAenderungTage.Text));
+                strdynFilter += string.Format(" AND MID IN (SELECT MID FROM kom202 WHERE TimeStamp > '{0:yyyy-MM-dd}')", DateTime.Today.AddDays(-lanneno.Extensions.StringExtensions.ToInt(tbAenderungTage.Text)));
             }
 
             return strdynFilter;
