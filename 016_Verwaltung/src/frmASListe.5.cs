@@ -98,34 +98,35 @@ namespace Verwaltung
                 }
             }
             // The postcode conditions are wrapped in one bracket and joined by OR, so a postcode
-            // matches any of the shown postcode columns. The opening bracket comes before
-            // strValue, so the keyword lands inside the bracket.
+            // matches any of the shown postcode columns. strValue comes before the opening
+            // bracket, so the keyword joins the whole group.
             if (Lykpg6E2hj.Text.Trim() != "")
             {
-                strWhere += "(";
+                int plzStart = strWhere.Length;
+                strWhere += " " + strValue + " (";
                 if (columns.Exists(col => col.ColumnName == "PLZ"))
                 {
-                    strWhere += " " + strValue + " v.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
+                    strWhere += " v.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
                     strWhere += " OR ";
                 }
                 if (columns.Exists(col => col.ColumnName == "PLZ Abrechnung"))
                 {
-                    strWhere += " " + strValue + " vbr.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
+                    strWhere += " vbr.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
                     strWhere += " OR ";
                 }
                 if (columns.Exists(col => col.ColumnName == "PLZ VS"))
                 {
-                    strWhere += " " + strValue + " vgf.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
+                    strWhere += " vgf.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
                     strWhere += " OR ";
                 }
                 // The supplier postcode is added only when strValue is not "WHERE", and it is the
                 // only branch that adds no trailing " OR ".
                 if (columns.Exists(col => col.ColumnName == "PLZ Lieferant") && "WHERE" != strValue)
                 {
-                    strWhere += " " + strValue + " gf.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
+                    strWhere += " gf.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
                 }
                 // Removes the last trailing " OR " and closes the bracket. If no postcode column
-                // exists, the else branch closes the bracket around nothing.
+                // exists, the else branch drops the empty bracket.
                 if (strWhere.EndsWith(" OR "))
                 {
                     strWhere = strWhere.Remove(strWhere.Length - " OR ".Length, " OR ".Length);
@@ -137,7 +138,7 @@ namespace Verwaltung
                 }
                 else
                 {
-                    strWhere += ")";
+                    strWhere = strWhere.EndsWith("(") ? strWhere.Substring(0, plzStart) : strWhere + ")";
                 }
             }
             if (lUPBeJ5LDG.Number != "")
