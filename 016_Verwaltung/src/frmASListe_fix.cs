@@ -115,8 +115,8 @@ namespace Verwaltung
 				// next open with identical parameters skips GetcboDaten.
 				clsSQLCache.insertDataSet(Parameters, cacheDataSet);
 			}
-			// For types 12 and 23, cboStatus is filled once here, then filled again by the call
-			// below with other arguments. After that it is locked, so the user cannot change the
+			// For types 12 and 23, cboStatus is filled only here, and the general call below is
+			// skipped. After that it is locked, so the user cannot change the
 			// status filter.
 			if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 12 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 23)
 			{
@@ -138,8 +138,9 @@ namespace Verwaltung
 				cboStatus.Enabled = false;
 				yKcBD38X9q.Enabled = false;
 			}
-			// This runs for every client type, including after the special branches above, so
-			// cboStatus always ends up with the rows from this call.
+			// This runs for every client type other than 12, 23 and 10, so the restricted
+			// lists from the branches above are kept.
+			else
 			unchecked
 			{
 				clsDataDetail.f9PhcDoSBKc(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1792243225 ^ 1792276923), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-607679885 ^ -607714457), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1147584280 - -72898055 ^ -1074716775), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1763631792 - -536826639 ^ -1994474211), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1056074804 ^ -1056105308), ref cboStatus, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1773337807 + 187918662 ^ -1585388549), cacheDataSet, "", "");
