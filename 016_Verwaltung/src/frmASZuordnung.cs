@@ -222,18 +222,14 @@ namespace Verwaltung
             long asId_Soll = NTB_ASID.Value.ToLong();
 
             // Eingabe setzt die Quell-Firma auf einen anderen Wert als die geladene
-            if (txt_FirmaNr.Value.ToLong() != FirmaID_Ist)
+            if (txt_FirmaNr.Value.ToLong() != FirmaID_Ist || asId_Soll != ASID_Soll)
             {
                 btn_SpeichernClick.Enabled = false;
                 return;
             }
 
             // Eingabe entspricht der geladenen Abnahmestelle, aktiviert den Daten übernehmen Button.
-            if (asId_Soll == ASID_Soll)
-            {
-                btn_SpeichernClick.Enabled = true;
-                return;
-            }
+            btn_SpeichernClick.Enabled = gv_Kontoliste.Rows.Count > 0 || gv_KontaktListe.Rows.Count > 0;
         }
 
         /// <summary>
