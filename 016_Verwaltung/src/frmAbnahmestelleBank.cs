@@ -106,6 +106,7 @@ namespace Verwaltung
 			if (!string.IsNullOrEmpty(returnMsg))
 			{
 				lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage(returnMsg);
+				return;
 			}
 
 			var liInsertColumns = new List<lanneno.SQL.SQLHelpers.SQLColumns>();
@@ -121,6 +122,7 @@ namespace Verwaltung
 				if (txtKtoInh.Text.Trim() == "")
 				{
 					lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage("Bitte Kontoinhaber eingeben");
+					return;
 				}
 				
 				sqlExecutor.ExecuteSQL(lanneno.SQL.SQLHelpers.clsSQLGen.GenerateUpdateQuery("abnahmestelle_bank", liInsertColumns, liUpdateColumns));
@@ -270,8 +272,8 @@ namespace Verwaltung
 				txtIBAN.Behaviour = Verwaltung.Classes.ctrlXTextbox.enumXBehaviour.Masked;
 				txtKontonr.Behaviour = Verwaltung.Classes.ctrlXTextbox.enumXBehaviour.Masked;
 			}
-			// Changeable runs last so its visibility for btnLoeschenFinal overrides the one set by
-			// the user group check above.
+			// Changeable runs last and shows btnLoeschenFinal only when both the status and the
+			// user group check above allow it.
 			Changeable();
 		}
 		
@@ -280,11 +282,11 @@ namespace Verwaltung
 		/// </summary>
 		private void Changeable()
 		{
-			// Editing, saving and deleting are enabled only when the status is not in
+			// Editing, saving and deleting are enabled only when the status is in
 			// _SaveableStatus; otherwise the info label shows the lock message instead.
-			bool flag = !_SaveableStatus.Contains((AbnahmestellenStatus)_iStatus);
+			bool flag = _SaveableStatus.Contains((AbnahmestellenStatus)_iStatus);
 			GroupBox2.Enabled = flag;
-			btnLoeschenFinal.Visible = flag;
+			btnLoeschenFinal.Visible = flag && (Classes.modGlobal.GetIDUserGroup() == 1 || Classes.modGlobal.GetIDUserGroup() == 9 || Classes.modGlobal.GetIDUserGroup() == 13);
 			btnSpeichern.Visible = flag;
 			lblMessageBox.Visible = !flag;
 			lblMessageBox.Text = _meldungClient.GetMeldung(lanneno.enums.Meldung.Meldung.KeineBearbeitungNachTeilkuende);
