@@ -57,7 +57,19 @@ namespace Verwaltung
         private void btnSpeichern_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            AbnahmestelleKopieren();
+            try
+            {
+                AbnahmestelleKopieren();
+            }
+            catch (Exception exc)
+            {
+                logger.LogError(exc, "Fehler beim Kopieren Abnahmestelle.Message:{err}", exc.Message);
+                SetZeigeFehlerBeiSuche();
+            }
+            finally
+            {
+                Cursor.Current = Cursors.Default;
+            }
             // The dialog closes after the copy whatever the outcome, and no success message is
             // shown.
             this.Close();
