@@ -144,32 +144,32 @@ public partial class frmAbrechnungsinfo : Form
         // changed, one line per field.
         if (old != current)
         {
-            workingTempString = workingTempString + "UPDATE AS_Strom SET NichtAbbuchenVon = DATEADD(hh, 2, CONVERT(datetime, '" + this.m_strAbnahmestelleID + "', 20)) WHERE AbnahmestelleID=" + historyClient.ObjectToSql(this.dtppruefungnichtab.Text) + " " + "\r\n";
+            workingTempString = workingTempString + "UPDATE AS_Strom SET NichtAbbuchenVon = DATEADD(hh, 2, CONVERT(datetime, " + historyClient.ObjectToSql(this.dtppruefungnichtab.Text) + ", 20)) WHERE AbnahmestelleID=" + this.m_strAbnahmestelleID + " " + "\r\n";
         }
         if (historyClient.ObjectToSql(this.m_dbisOldKeinePruefungBis) != historyClient.ObjectToSql(this.dtpPruefungnichtabBis.Text))
         {
-            workingTempString = workingTempString + "UPDATE AS_Strom SET NichtAbbuchenBis = DATEADD(hh, 2, CONVERT(datetime, '" + this.m_strAbnahmestelleID + "', 20)) WHERE AbnahmestelleID=" + historyClient.ObjectToSql(this.dtpPruefungnichtabBis.Text) + "" + "\r\n";
+            workingTempString = workingTempString + "UPDATE AS_Strom SET NichtAbbuchenBis = DATEADD(hh, 2, CONVERT(datetime, " + historyClient.ObjectToSql(this.dtpPruefungnichtabBis.Text) + ", 20)) WHERE AbnahmestelleID=" + this.m_strAbnahmestelleID + "" + "\r\n";
         }
         var abschlagstag = this.m_ibisOldAbbuchungsTag;
         var newAbschlagstag = this.cbAbschlagstag.SelectedValue.ToShortNullableAware();
         if (abschlagstag != newAbschlagstag)
         {
-            workingTempString = string.Concat(new string[] { workingTempString, "UPDATE AS_Strom SET Abbuchungstag = ", this.m_strAbnahmestelleID, " WHERE AbnahmestelleID = ", this.m_ibisOldAbbuchungsTag.ToString(), "" + "\r\n" });
+            workingTempString = string.Concat(new string[] { workingTempString, "UPDATE AS_Strom SET Abbuchungstag = ", newAbschlagstag.ToString(), " WHERE AbnahmestelleID = ", this.m_strAbnahmestelleID, "" + "\r\n" });
         }
         if (this.m_bisOldKA011 != this.cbKA011.Checked)
         {
-            workingTempString = workingTempString + "UPDATE AS_Strom SET KA011 = " + this.m_strAbnahmestelleID + " WHERE AbnahmestelleID = " + this.m_bisOldKA011 + "" + "\r\n";
+            workingTempString = workingTempString + "UPDATE AS_Strom SET KA011 = " + this.cbKA011.Checked + " WHERE AbnahmestelleID = " + this.m_strAbnahmestelleID + "" + "\r\n";
         }
         if (this.m_bisOldKA011Abschlag != this.cbKA011Abschlag.Checked)
         {
-            workingTempString = workingTempString + "UPDATE AS_Strom SET KA011_Abschlag = " + this.m_strAbnahmestelleID + " WHERE AbnahmestelleID = " + this.m_bisOldKA011Abschlag + "" + "\r\n";
+            workingTempString = workingTempString + "UPDATE AS_Strom SET KA011_Abschlag = " + this.cbKA011Abschlag.Checked + " WHERE AbnahmestelleID = " + this.m_strAbnahmestelleID + "" + "\r\n";
         }
 
         old = this.m_dtbisOldKeineAbrechnungBis;
         current = this.dtpUntilNotToBill.NullableValue;
         if (old != current)
         {
-            workingTempString = workingTempString + "UPDATE AS_Strom SET KeineAbrechnungBis = " + this.m_strAbnahmestelleID + " WHERE AbnahmestelleID = " + this.dtpUntilNotToBill.Text + "" + "\r\n";
+            workingTempString = workingTempString + "UPDATE AS_Strom SET KeineAbrechnungBis = " + this.dtpUntilNotToBill.Text + " WHERE AbnahmestelleID = " + this.m_strAbnahmestelleID + "" + "\r\n";
         }
 
         // No history entry is written when no field differs from its loaded value.
