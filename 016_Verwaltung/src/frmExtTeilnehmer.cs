@@ -122,7 +122,7 @@ namespace Verwaltung
                 return;
             }
             string strbla = lView.SelectedItem.ToString();
-            string strBearbeiter = strbla.Substring(strbla.IndexOf("-") + 1, strbla.Length - strbla.IndexOf("-") - 2);
+            string strBearbeiter = strbla.Substring(strbla.LastIndexOf(" - ") + 3).TrimEnd(' ', ',');
 
             _result = lanneno.Data.Repositories.User.UserRepository.Current.GetUserByUserID(strBearbeiter);
 
