@@ -467,7 +467,7 @@ public partial class frmFirma
 			firmaModel.IDFunktion = cboFunktionen.SelectedValue.ToIntNullableAware();
 			// The status date is set to now whenever the selected status differs from the one
 			// stored in W2hd7IJcGG; otherwise the date in the field is kept.
-			firmaModel.StatusDatum = W2hd7IJcGG != cboStatus.SelectedValue.ToString()
+			firmaModel.StatusDatum = W2hd7IJcGG != cboStatus.SelectedValue?.ToString()
 				? DateTime.Now
 				: SsGxIoNBSK.NullableValue;
 			firmaModel.FreiText = XN5xFCZ8Uw.Text;
