@@ -629,17 +629,14 @@ namespace Verwaltung
                     vRWdVFFmPd = this.i1R4YDcGbT.Checked;
                 }
             }
-            // This entry starts with VermerkTrennzeichen instead of a FormatNN_1 label. The
-            // assignment is guarded by the old value of the compared field, not by bInsert, and it
-            // writes a different field. The compared baseline itself is never updated here, so
-            // once this check box differs from it, the entry reappears on every call until that
-            // field changes elsewhere.
+            // This entry starts with VermerkTrennzeichen instead of a FormatNN_1 label. Like the
+            // other blocks, the baseline is updated only when bInsert is true.
             if (ydMdPFulbC != this.RiMXDVgJLK.Checked)
             {
                 checkChanges += Constants.enumm.VermerkTrennzeichen + ydMdPFulbC.ToString() + Constants.enumm.Format4_2;
-                if (ydMdPFulbC)
+                if (bInsert)
                 {
-                    hGkdK24gbt = this.RiMXDVgJLK.Checked;
+                    ydMdPFulbC = this.RiMXDVgJLK.Checked;
                 }
             }
 
