@@ -165,9 +165,9 @@ namespace Verwaltung
 				  btnKundeLoeschen.Visible = false;
 			 }
 
-			 // This reads cboStatus.SelectedValue without first testing it for null, unlike the
-			 // blocks that follow. The form must have a status selected before this runs.
-			 if (UserContext.Current.GetBenutzertyp() == 5 && cboStatus.SelectedValue.ToString() != StringResources.Default.Get(-1243378169 ^ -1243414171))
+			 // This tests cboStatus.SelectedValue for null before reading it, like the blocks that
+			 // follow. With no status selected, nothing is unlocked here.
+			 if (UserContext.Current.GetBenutzertyp() == 5 && cboStatus.SelectedValue != null && cboStatus.SelectedValue.ToString() != StringResources.Default.Get(-1243378169 ^ -1243414171))
 			 {
 				  txtUVP.ReadOnly = false;
 				  cboUntervermittler.Enabled = true;
@@ -430,13 +430,13 @@ namespace Verwaltung
 			 }
 
 			 // Type 22 matches the login agent number against txtRL_S instead of txtVPNr. The _S
-			 // fields are then opened only for one particular status. This first condition calls
-			 // ToString on SelectedValue before the null check further down.
+			 // fields are then opened only for one particular status. This first condition tests
+			 // SelectedValue for null before calling ToString.
 			 if (UserContext.Current.GetBenutzertyp() == 22)
 			 {
 				  // Both parts must hold: the login agent number equals txtRL_S, and the status
 				  // equals this value.
-				  if (UserContext.Current.GetVpNr() == txtRL_S.Text && cboStatus.SelectedValue.ToString() == StringResources.Default.Get(unchecked(-(1006452533)) ^ -1006481495))
+				  if (UserContext.Current.GetVpNr() == txtRL_S.Text && cboStatus.SelectedValue != null && cboStatus.SelectedValue.ToString() == StringResources.Default.Get(unchecked(-(1006452533)) ^ -1006481495))
 				  {
 						txtTG_S.Enabled = true;
 						txtRA_S.Enabled = true;
@@ -484,7 +484,7 @@ namespace Verwaltung
 			 // the login agent number and the status matches.
 			 if (UserContext.Current.GetBenutzertyp() == 2)
 			 {
-				  if (UserContext.Current.GetVpNr() == txtVPNr.Text && cboStatus.SelectedValue.ToString() == StringResources.Default.Get(999572213 ^ 999607703))
+				  if (UserContext.Current.GetVpNr() == txtVPNr.Text && cboStatus.SelectedValue != null && cboStatus.SelectedValue.ToString() == StringResources.Default.Get(999572213 ^ 999607703))
 				  {
 						txtUVP.ReadOnly = false;
 						cboUntervermittler.Enabled = true;
@@ -872,9 +872,10 @@ namespace Verwaltung
 			 // 1, unless the user has the group-editing role. Example: status 1 keeps the right;
 			 // status 2 without the role loses it; status 2 with the role keeps it.
 			 ctlDistributionStamp.Rights |= DistributionStampRights.EnabledInKonzern;
-			 // The cast unboxes SelectedValue, so the status value must be a boxed int at this
-			 // point. The string comparisons above only use ToString.
-			 if ((int)cboStatus.SelectedValue != 1)
+			 // The cast unboxes SelectedValue, so a selected status value must be a boxed int at
+			 // this point; no selection counts as a status other than 1. The string comparisons
+			 // above only use ToString.
+			 if (cboStatus.SelectedValue == null || (int)cboStatus.SelectedValue != 1)
 			 {
 				  ctlDistributionStamp.Rights &= ~DistributionStampRights.EnabledInKonzern;
 				  if (rollenService.HatRolle(lanneno.Rollen.Rolle.KonzernBearbeiten, false))
