@@ -443,7 +443,7 @@ namespace Verwaltung
                 fFirma.FillDropDown("5", "ShortText", "TINYINT", "Anrede", "", ref cboAnrede, "INSERT_FIRMA_NEUEINGABE_DROPDOWN_SALUTATION", dsBIK, "", "");
                 fFirma.FillDropDown("1", "companycategory_id", "SmallInt", "Firma", "", ref this.cboFirmenart, "FIRMENART", dsBIK, "", "");
                 cboFirmentyp.SetDataSourceAndResetSelectedValue(SqlAccessor.GetDataTable("SELECT KT.* FROM Kundentyp KT WHERE 1 = 1"), "Display", "ID");
-                fFirma.FillDropDown("2", "CallcenterReportStatus", "TinyInt", "CallcenterReportStatus", string.Format(" OR CallcenterReportStatus IN({0})", 30), ref this.cboStatus, "CallcenterReportStatus", dsBIK, "", "");
+                fFirma.FillDropDown("2", "CallcenterReportStatus", "TinyInt", "CallcenterReportStatus", "1 = 1" + string.Format(" OR CallcenterReportStatus IN({0})", 30), ref this.cboStatus, "CallcenterReportStatus", dsBIK, "", "");
                 fFirma.FillDropDown("1", "IDVIP", "SmallInt", "Firma", "", ref this.cboVIP, "VIP", dsBIK, "", "");
                 fFirma.FillDropDown("1", "VersandartID", "SmallInt", "Firma", "", ref this.cboVersandart, "VERSANDART", dsBIK, "", "");
                 fFirma.FillDropDown("1", "OptinTelefon", "TinyInt", "Firma", "", ref this.cboOptin, "CALLCENTEROPTINTELEFON", dsBIK, "", "");
