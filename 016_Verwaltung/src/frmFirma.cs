@@ -361,6 +361,7 @@ faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
             GlobalEvents.SonderkonditionGespeichert += GlobalEvents_SonderkonditionGespeichert;
             GlobalEvents.VertragsunterlagenGeaendert += GlobalEvents_VertragsunterlagenGeaendert;
             GlobalEvents.GeschaeftspartnerAktualisieren += GlobalEvents_GeschaeftspartnerAktualisieren;
+            Disposed += frmFirma_Disposed;
             m_RollenManager = new RollenManager();
             m_MdiManager = new MdiManager();
             m_DienstleisterClient = new DienstleisterClient();
@@ -380,6 +381,16 @@ faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
             // checks for the button and for the rest of the form agree.
             m_GeschaeftspartnerButtonManager = new Verwaltung.Classes.GeschaeftspartnerZuordnung.GeschaeftspartnerZuordnungHelper(m_RollenManager, geschaeftspartnerClient);
             m_VertragsverwaltungsManager = new Verwaltung.Classes.Abnahmestellen.VertragsverwaltungsManager();
+        }
+        private void frmFirma_Disposed(object sender, System.EventArgs e)
+        {
+            GlobalEvents.FirmaGeaendert -= Firma_FirmaGeaendert;
+            GlobalEvents.KontaktGeloescht -= FirmaKontakt_KontaktGeloescht;
+            GlobalEvents.KontaktGespeichert -= FirmaKontakt_KontaktGespeichert;
+            GlobalEvents.SonderkonditionGeloescht -= GlobalEvents_SonderkonditionGeloescht;
+            GlobalEvents.SonderkonditionGespeichert -= GlobalEvents_SonderkonditionGespeichert;
+            GlobalEvents.VertragsunterlagenGeaendert -= GlobalEvents_VertragsunterlagenGeaendert;
+            GlobalEvents.GeschaeftspartnerAktualisieren -= GlobalEvents_GeschaeftspartnerAktualisieren;
         }
         /// <summary>
         /// The finalizer disposes the child windows that are still open and removes the global
