@@ -192,7 +192,10 @@ namespace Verwaltung
                 firmaResult.Value.Originalbeitritt = cBOriginalBeitritt.Checked;
                 firmaResult.Value.KeineVPRechMahnRA = cBKeineVPRechMahnRA.Checked;
                 firmaResult.Value.KeinLeistungsentgeltBis = DPKeinLeistungsentgeltBis.NullableValue;
-                firmaResult.Value.KundenkategorieID = (int)cbKundenkategorie.SelectedValue;
+                if (cbKundenkategorie.SelectedValue != null)
+                {
+                    firmaResult.Value.KundenkategorieID = (int)cbKundenkategorie.SelectedValue;
+                }
                 firmaResult.Value.KeineGasBPKoop = cBKeineBPKoopGas.Checked;
                 firmaResult.Value.KeineStromBPKoop = cBKeineBPKoopStrom.Checked;
 
