@@ -34,75 +34,75 @@ namespace Verwaltung
                 str = "";
                 // The label holds the customer number as shown, and it is compared as text with
                 // the grid cell.
-                if (lblKundennr2.Text != _lastSelectedRow.Cells["Kundennr"].Value.ToString())
+                if (lblKundennr2.Text != Convert.ToString(_lastSelectedRow.Cells["Kundennr"].Value))
                     str += "Kundennr geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Kundennr"].Value?.ToString() + Environment.NewLine;
-                if (txtAnrede.Text != _lastSelectedRow.Cells["Anrede"].Value.ToString())
+                if (txtAnrede.Text != Convert.ToString(_lastSelectedRow.Cells["Anrede"].Value))
                     str += "Anrede: geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Anrede"].Value?.ToString() + Environment.NewLine;
-                if (txtName.Text != _lastSelectedRow.Cells["Name"].Value.ToString())
+                if (txtName.Text != Convert.ToString(_lastSelectedRow.Cells["Name"].Value))
                     str += "Name: geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Name"].Value?.ToString() + Environment.NewLine;
-                if (txtName2.Text != _lastSelectedRow.Cells["weiterer_Vorname_Firma"].Value.ToString())
+                if (txtName2.Text != Convert.ToString(_lastSelectedRow.Cells["weiterer_Vorname_Firma"].Value))
                     str += "weiterer Vorname/Firma geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["weiterer_Vorname_Firma"].Value?.ToString() + Environment.NewLine;
-                if (txtNamenszusatz.Text != _lastSelectedRow.Cells["Namenszusatz"].Value.ToString())
+                if (txtNamenszusatz.Text != Convert.ToString(_lastSelectedRow.Cells["Namenszusatz"].Value))
                     str += "Namenszusatz geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Namenszusatz"].Value?.ToString() + Environment.NewLine;
-                if (txtStrasse.Text != _lastSelectedRow.Cells["Strasse"].Value.ToString())
+                if (txtStrasse.Text != Convert.ToString(_lastSelectedRow.Cells["Strasse"].Value))
                     str += "Strasse: geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Strasse"].Value?.ToString() + Environment.NewLine;
                 // The user name appears twice in this line and in the Postfach line, unlike all
                 // the other lines.
-                if (cbVollmacht.Text != _lastSelectedRow.Cells["VollmachtOrt"].Value.ToString())
+                if (cbVollmacht.Text != Convert.ToString(_lastSelectedRow.Cells["VollmachtOrt"].Value))
                     str += "Vollmacht Ort: geändert von " + _benutzer + " / " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["VollmachtOrt"].Value?.ToString() + Environment.NewLine;
-                if (txtPostfach.Text != _lastSelectedRow.Cells["Postfach"].Value.ToString())
+                if (txtPostfach.Text != Convert.ToString(_lastSelectedRow.Cells["Postfach"].Value))
                     str += "Postfach geändert von " + _benutzer + " / " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Postfach"].Value?.ToString() + Environment.NewLine;
-                if (txtRechnungsnr.Text != _lastSelectedRow.Cells["RechnungsNr"].Value.ToString())
+                if (txtRechnungsnr.Text != Convert.ToString(_lastSelectedRow.Cells["RechnungsNr"].Value))
                     str += "RechnungsNr: geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["RechnungsNr"].Value?.ToString() + Environment.NewLine;
-                if (txtPlz.Text != _lastSelectedRow.Cells["PLZ"].Value.ToString())
+                if (txtPlz.Text != Convert.ToString(_lastSelectedRow.Cells["PLZ"].Value))
                     str += "PLZ: geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["PLZ"].Value?.ToString() + Environment.NewLine;
-                if (txtOrt.Text != _lastSelectedRow.Cells["Ort"].Value.ToString())
+                if (txtOrt.Text != Convert.ToString(_lastSelectedRow.Cells["Ort"].Value))
                     str += "Ort: geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Ort"].Value?.ToString() + Environment.NewLine;
-                if (txtWohnort.Text != _lastSelectedRow.Cells["Wohnort"].Value.ToString())
+                if (txtWohnort.Text != Convert.ToString(_lastSelectedRow.Cells["Wohnort"].Value))
                     str += "Wohnort: geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Wohnort"].Value?.ToString() + Environment.NewLine;
                 // A phone number counts as changed when either the number or the country-code ID
                 // differs. The old value logged is only the number, so a change to the country
                 // code alone produces a line whose old value looks the same as the new one.
-                if (emlTelefon.Number != _lastSelectedRow.Cells["Telefon"].Value.ToString() ||
+                if (emlTelefon.Number != Convert.ToString(_lastSelectedRow.Cells["Telefon"].Value) ||
                     emlTelefon.LandesvorwahlID != _lastSelectedRow.Cells["LandesvorwahlTelefonID"].Value.ToLongNullableAware())
                     str += "Telefon geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Telefon"].Value?.ToString() + Environment.NewLine;
-                if (elMobil.Number != _lastSelectedRow.Cells["Mobil"].Value.ToString() ||
+                if (elMobil.Number != Convert.ToString(_lastSelectedRow.Cells["Mobil"].Value) ||
                     elMobil.LandesvorwahlID != _lastSelectedRow.Cells["LandesvorwahlMobilID"].Value.ToLongNullableAware())
                     str += "Mobil geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Mobil"].Value?.ToString() + Environment.NewLine;
-                if (elFax.Number != _lastSelectedRow.Cells["Fax"].Value.ToString() ||
+                if (elFax.Number != Convert.ToString(_lastSelectedRow.Cells["Fax"].Value) ||
                     elFax.LandesvorwahlID != _lastSelectedRow.Cells["LandesvorwahlFaxID"].Value.ToLongNullableAware())
                     str += "Fax geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Fax"].Value?.ToString() + Environment.NewLine;
-                if (txtEmail.Text != _lastSelectedRow.Cells["eMail"].Value.ToString())
+                if (txtEmail.Text != Convert.ToString(_lastSelectedRow.Cells["eMail"].Value))
                     str += "eMail: geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["eMail"].Value?.ToString() + Environment.NewLine;
-                if (txtAnsprechpartner.Text != _lastSelectedRow.Cells["Ansprechpartner"].Value.ToString())
+                if (txtAnsprechpartner.Text != Convert.ToString(_lastSelectedRow.Cells["Ansprechpartner"].Value))
                     str += "Ansprechpartner geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Ansprechpartner"].Value?.ToString() + Environment.NewLine;
-                if (txtAbteilung.Text != _lastSelectedRow.Cells["Abteilung"].Value.ToString())
+                if (txtAbteilung.Text != Convert.ToString(_lastSelectedRow.Cells["Abteilung"].Value))
                     str += "Abteilung geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Abteilung"].Value?.ToString() + Environment.NewLine;
-                if (txtHomepage.Text != _lastSelectedRow.Cells["Homepage"].Value.ToString())
+                if (txtHomepage.Text != Convert.ToString(_lastSelectedRow.Cells["Homepage"].Value))
                     str += "Homepage geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Homepage"].Value?.ToString() + Environment.NewLine;
-                if (txtSteuernummer.Text != _lastSelectedRow.Cells["Steuernummer"].Value.ToString())
+                if (txtSteuernummer.Text != Convert.ToString(_lastSelectedRow.Cells["Steuernummer"].Value))
                     str += "Steuernummer geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Steuernummer"].Value?.ToString() + Environment.NewLine;
-                if (rxtBemerkung.Text != _lastSelectedRow.Cells["Bemerkung"].Value.ToString())
+                if (rxtBemerkung.Text != Convert.ToString(_lastSelectedRow.Cells["Bemerkung"].Value))
                     str += "Bemerkung: geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Bemerkung"].Value?.ToString() + Environment.NewLine;
 
@@ -146,10 +146,10 @@ namespace Verwaltung
                     objHelp.bKonvertString(cboAnredeID.SelectedValue))
                     str += "Anrede geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["AnredeID"].Value?.ToString() + Environment.NewLine;
-                if (txtZaehlernummer.Text != _lastSelectedRow.Cells["Zaehlernummer"].Value.ToString())
+                if (txtZaehlernummer.Text != Convert.ToString(_lastSelectedRow.Cells["Zaehlernummer"].Value))
                     str += "Zählernummer geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Zaehlernummer"].Value?.ToString() + Environment.NewLine;
-                if (txtMarktlokation.Text != _lastSelectedRow.Cells["Marktlokation"].Value.ToString())
+                if (txtMarktlokation.Text != Convert.ToString(_lastSelectedRow.Cells["Marktlokation"].Value))
                     str += "Marktlokation geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Marktlokation"].Value?.ToString() + Environment.NewLine;
                 if (dtpLieferbeginn.NullableValue !=
@@ -168,14 +168,14 @@ namespace Verwaltung
                     _lastSelectedRow.Cells["Vertragsende"].Value.ToDateTimeNullableAware())
                     str += "Vertragsende geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Vertragsende"].Value?.ToString() + Environment.NewLine;
-                if (txtVorversorgerKundenNummer.Text != _lastSelectedRow.Cells["kundennummer_vorversorger"].Value.ToString())
+                if (txtVorversorgerKundenNummer.Text != Convert.ToString(_lastSelectedRow.Cells["kundennummer_vorversorger"].Value))
                     str += "Vorv. KND-NR geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["kundennummer_vorversorger"].Value?.ToString() + Environment.NewLine;
                 // Both IBANs go through sBereinigen before the comparison, so differences that the
                 // helper strips out do not count as a change. The old value is logged as stored in
                 // the grid, without cleaning.
                 if (objHelp.sBereinigen(txtIban.Text) !=
-                    objHelp.sBereinigen(_lastSelectedRow.Cells["IBAN"].Value.ToString()))
+                    objHelp.sBereinigen(Convert.ToString(_lastSelectedRow.Cells["IBAN"].Value)))
                     str += "IBAN geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["IBAN"].Value?.ToString() + Environment.NewLine;
                 // The instalment is compared as a nullable decimal, so 10 and 10.00 count as
@@ -209,7 +209,7 @@ namespace Verwaltung
                     // for the same edit logs the change twice, and the log is written even if the
                     // caller later discards the text.
                     objHelpGui.LogAsStatusAenderung(objHelp.iKonvertInt(_lastSelectedRow.Cells["KundenID"].Value),
-                        objHelp.sBereinigen(_lastSelectedRow.Cells["Referenz"].Value.ToString()), 2,
+                        objHelp.sBereinigen(Convert.ToString(_lastSelectedRow.Cells["Referenz"].Value)), 2,
                         objHelp.bKonvertString(_benutzer));
                 }
 
@@ -227,11 +227,11 @@ namespace Verwaltung
                 if (objHelp.bKonvertString(_lastSelectedRow.Cells["vbNr"].Value) !=
                     objHelp.bKonvertString(cboVbNr.SelectedValue))
                     str += "VB NR geändert von " + _benutzer + ", vorher: " +
-                           objHelp.GetBerater(_lastSelectedRow.Cells["vbNr"].Value.ToString()) + Environment.NewLine;
+                           objHelp.GetBerater(Convert.ToString(_lastSelectedRow.Cells["vbNr"].Value)) + Environment.NewLine;
                 if (objHelp.bKonvertString(_lastSelectedRow.Cells["Tarif_Lanneno_ID"].Value) !=
                     objHelp.bKonvertString(cboTarifLanneno.SelectedValue))
                     str += "LANNENO-Tarif geändert von " + _benutzer + ", vorher: " +
-                           objHelp.GetTarif_Lanneno(_lastSelectedRow.Cells["Tarif_Lanneno_ID"].Value.ToString()) +
+                           objHelp.GetTarif_Lanneno(Convert.ToString(_lastSelectedRow.Cells["Tarif_Lanneno_ID"].Value)) +
                            Environment.NewLine;
 
                 // Surcharge assignments are also compared against a snapshot taken when editing
@@ -246,28 +246,28 @@ namespace Verwaltung
                 // LANNENO tariff above.
                 if (_lastSelectedRow.Cells["GasTarifID"].Value.ToInt() != cboGasTarif.SelectedValue.ToInt())
                     str += "Tarif geändert von " + _benutzer + ", vorher: " +
-                           objHelp.GetTarif_Lanneno(_lastSelectedRow.Cells["GasTarifID"].Value.ToString()) +
+                           objHelp.GetTarif_Lanneno(Convert.ToString(_lastSelectedRow.Cells["GasTarifID"].Value)) +
                            Environment.NewLine;
 
                 if (objHelp.bKonvertString(_lastSelectedRow.Cells["NetzbetreiberID"].Value) !=
                     objHelp.bKonvertString(cboNetzbetreiber.SelectedValue))
                     str += "Netzbetreiber geändert von " + _benutzer + ", vorher: " +
-                           objHelp.GetNetzbetreiber(_lastSelectedRow.Cells["NetzbetreiberID"].Value.ToString()) +
+                           objHelp.GetNetzbetreiber(Convert.ToString(_lastSelectedRow.Cells["NetzbetreiberID"].Value)) +
                            Environment.NewLine;
                 if (objHelp.bKonvertString(_lastSelectedRow.Cells["WP_Netzbetreiber_Lanneno_ID"].Value) !=
                     objHelp.bKonvertString(cboWP_Netzbetreiber.SelectedValue))
                     str += "LANNENO-TV-Netzbetreiber geändert von " + _benutzer + ", vorher: " +
-                           objHelp.GetNetzbetreiber(_lastSelectedRow.Cells["WP_Netzbetreiber_Lanneno_ID"].Value.ToString()) +
+                           objHelp.GetNetzbetreiber(Convert.ToString(_lastSelectedRow.Cells["WP_Netzbetreiber_Lanneno_ID"].Value)) +
                            Environment.NewLine;
                 if (objHelp.bKonvertString(_lastSelectedRow.Cells["Abw_Netzbetreiber_VNBID"].Value) !=
                     objHelp.bKonvertString(cboAkt_Netzbetreiber.SelectedValue))
                     str += "Abw. Netzbetreiber geändert von " + _benutzer + ", vorher: " +
-                           objHelp.GetNetzbetreiber(_lastSelectedRow.Cells["Abw_Netzbetreiber_VNBID"].Value.ToString()) +
+                           objHelp.GetNetzbetreiber(Convert.ToString(_lastSelectedRow.Cells["Abw_Netzbetreiber_VNBID"].Value)) +
                            Environment.NewLine;
                 if (objHelp.bKonvertString(_lastSelectedRow.Cells["Abw_Versorger_VNBID"].Value) !=
                     objHelp.bKonvertString(cboAktiverVorversorger.SelectedValue))
                     str += "Abw. Vorversorger geändert von " + _benutzer + ", vorher: " +
-                           objHelp.GetVorversorger(_lastSelectedRow.Cells["Abw_Versorger_VNBID"].Value.ToString(), 2) +
+                           objHelp.GetVorversorger(Convert.ToString(_lastSelectedRow.Cells["Abw_Versorger_VNBID"].Value), 2) +
                            Environment.NewLine;
                 if (objHelp.bKonvertString(_lastSelectedRow.Cells["KundenherkunftID"].Value) !=
                     objHelp.bKonvertString(cboKundenherkunft.SelectedValue))
@@ -339,7 +339,7 @@ namespace Verwaltung
                            _lastSelectedRow.Cells["KuendigungseingangStrom"].Value?.ToString() + Environment.NewLine;
                 // The checkbox caption text is compared with the stored value, so the form and the
                 // grid must use the same spelling for this to match.
-                if (!string.Equals(chkUmwelt.Text, _lastSelectedRow.Cells["Umwelt"].Value.ToString()))
+                if (!string.Equals(chkUmwelt.Text, Convert.ToString(_lastSelectedRow.Cells["Umwelt"].Value)))
                     str += "Umwelt geändert von " + _benutzer + ", vorher: " +
                            _lastSelectedRow.Cells["Umwelt"].Value?.ToString() + Environment.NewLine;
 
@@ -347,10 +347,9 @@ namespace Verwaltung
             }
             catch (Exception exc)
             {
-                // Any exception drops every line collected so far. A single null grid cell reached
-                // by Value.ToString() on the left side of a comparison is enough, because only the
-                // old-value part uses the null-conditional operator. The error is logged and the
-                // method then reports no changes at all.
+                // Any exception drops every line collected so far. Grid cells are read through
+                // Convert.ToString, so a null cell alone does not end up here. The error is logged
+                // and the method then reports no changes at all.
                 logger.LogError(exc, "p_strFileName: {strFileName}," +
                     " Message: {Message}", nameof(CheckChanges), exc.Message);
                 // Empty, not a partial list, so a failed check looks exactly like an unchanged
