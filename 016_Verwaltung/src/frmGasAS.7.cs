@@ -426,8 +426,8 @@ namespace Verwaltung
             }
             else
                 str3 += string.Format(str1 + "{0})", (object)string.Join(",", (IEnumerable<int>)allowedSparten));
-            // When the current row is null, ToInt is applied to a null value.
-            if (_isGasHauptAgenda)
+            // The product-line equality is only added when a current row exists.
+            if (_isGasHauptAgenda && _currentAsRow != null)
                 str3 += string.Format(str2, (object)_currentAsRow?.Cells["Sparte"].Value.ToInt());
             return str3;
         }
