@@ -112,13 +112,14 @@ namespace Verwaltung
                 ,round(Gebühr, 2) AS Laufzeit
                 ,Notiz2 AS Anlage2
                 ,ID
-                ,DATNAME(MONTH, DATEADD(MONTH, MONTH(Gutschriftsdatum), - 1)) AS Monat
+                ,DATENAME(MONTH, DATEADD(MONTH, MONTH(Gutschriftsdatum), - 1)) AS Monat
                 ,DATEPART(YEAR, Gutschriftsdatum) AS _Jahr
             FROM Gutschriften WITH (NOLOCK)
             WHERE GutschriftsNr = {gutschriften}";
             DataTable tb = lanneno.SQL.SqlAccessor.GetDataTable(strSQL);
             var csvwriter = new lanneno.FileWriter.CsvWriter();
             csvwriter.DataTable = tb;
+            csvwriter.GenerateCsvByDialog();
         }
 
         private void btnGutschriftDetails_Click(object sender, System.EventArgs e)
