@@ -194,7 +194,7 @@ namespace Verwaltung
                 // An empty selection falls back to 1000 rows, the same default that Load and
                 // Zurücksetzen select. The top limit applies before the Arbeitsort rows are
                 // removed, so fewer rows than chosen can be shown.
-                select_top = " Top " + (this.cboAnzahl.Text != "" ? this.cboAnzahl.Text : "1000") + " ";
+                select_top = " Top " + (int.TryParse(this.cboAnzahl.Text, out int anzahl) && anzahl > 0 ? anzahl.ToString() : "1000") + " ";
             }
 
             string sql = "Select " + select_top + "* From dbo.dvw_Historie Where 1=1 " + nebensatz + " Order by wd_datum desc";
