@@ -86,10 +86,14 @@ namespace Verwaltung
 		private void Bearbeiten()
 		{
 			row = rgvMain.CurrentRow;
+			if (row == null)
+			{
+				return ;
+			}
 			clsFunctions clsFunctions = new clsFunctions();
 			
 			// Every cell is read with Value.ToString(), so a null cell in the current row throws
-			// here, and so does an empty grid, because CurrentRow is then null.
+			// here.
 			txtBetrag.Text = clsFunctions.FormatNumber(clsFunctions.dblValue(row.Cells[("4. Betrag")].Value.ToString()));
 			txtDatum.Text = clsFunctions.FormatDate(row.Cells[("2. Datum")].Value.ToString());
 			clsFunctions.FillCombo(row.Cells[("5. Status")].Value.ToString(), "Bezeichnung", "ID", "status", "1 = 1", ref cboStatus, "Bezeichnung", "", "");
@@ -244,7 +248,7 @@ namespace Verwaltung
 			// Saving an edit uses the current grid row, so the selection must not move between
 			// Bearbeiten and Speichern. The row's old values are still there when the history row
 			// is built, because the grid reloads only after both statements have run.
-			strSQL = "UPDATE BEWERBER_KAUTION SET BE_VAL = " + clsFunctions.SqlNumber(txtBetrag.Text) + ",BE_DATUM = " + clsFunctions.SqlDate(txtDatum.Text) + ",BE_STATUS = " + clsFunctions.intValue(cboStatus.SelectedValue).ToString() + ",BE_STATUSDATUM = " + clsFunctions.SqlDate(txtStatusDatum.Text) + "," + " BE_VALMONTH = " + clsFunctions.SqlNumber(txtBetragMonat.Text) + "," + " BE_FWBIS = " + clsFunctions.SqlDate(txtFreiwilligDatum.Text) + "," + " BE_ERHOEHT = " + Convert.ToInt32(chkErhoeht.Checked) + "," + " BE_NOTICE = " + clsFunctions.SqlString(txtBemerkung.Text) + " WHERE ID = " + row.Cells[("ID")].Value?.ToString();
+			strSQL = "UPDATE BEWERBER_KAUTION SET BE_VAL = " + clsFunctions.SqlNumber(txtBetrag.Text) + ",BE_DATUM = " + clsFunctions.SqlDate(txtDatum.Text) + ",BE_STATUS = " + clsFunctions.intValue(cboStatus.SelectedValue).ToString() + ",BE_STATUSDATUM = " + clsFunctions.SqlDate(txtStatusDatum.Text) + "," + " BE_VALMONTH = " + clsFunctions.SqlNumber(txtBetragMonat.Text) + "," + " BE_FWBIS = " + clsFunctions.SqlDate(txtFreiwilligDatum.Text) + "," + " BE_ERHOEHT = " + Convert.ToInt32(chkErhoeht.Checked) + "," + " BE_NOTICE = " + clsFunctions.SqlString(txtBemerkung.Text) + " WHERE ID = " + row.Cells[("1. ID")].Value?.ToString();
 			clsFunctions.ExecuteSQL(strSQL);
 			// The history row is built from the grid cells, not from the text boxes, so it records
 			// the values as they were before this update. It must run after the UPDATE but before
