@@ -360,7 +360,7 @@ namespace Verwaltung
 			}
             if (cbInterneKundenNr.SelectedIndex >= 0)
             {
-                filter = filter + " AND C_KUNDEN_NUMMER.C_KUNDEN_BEZEICHNUNG = " + sql.SqlNumber(cbInterneKundenNr.SelectedValue).ToString() + lanneno.Types.StringResources.NextLine;
+                filter = filter + " AND C_KUNDEN_NUMMER.C_PRIMARY = " + sql.SqlNumber(cbInterneKundenNr.SelectedValue).ToString() + lanneno.Types.StringResources.NextLine;
             }
             if (txtSonstige.Text != "")
 			{
