@@ -197,6 +197,10 @@ namespace Verwaltung
             var U = new clsKalkulation();
             SQL = "";
             string intWert = "";
+            if (Kontaktart_ID == "" || Bearbeiter_ID == "")
+            {
+                return;
+            }
 
 
             SQL = "DELETE FROM eopdb.tblbearbeiterpersprofil where PersProfilWertID in (";
@@ -219,7 +223,7 @@ namespace Verwaltung
             for (var i = 0; i < SelectedValuesListBox.Items.Count; i++)
             {
                 intWert = SelectedValuesListBox.Items[i].ToString();
-                intWert = intWert.Substring((intWert.IndexOf("(") + 1), intWert.Length - intWert.IndexOf(")") - 2);
+                intWert = intWert.Substring(intWert.LastIndexOf(",") + 1).Trim();
 
                 SQL = "SELECT intWert FROM eopdb.tblbearbeiterpersprofilwert where ID in (";
                 SQL += intWert + ")";
@@ -394,7 +398,7 @@ namespace Verwaltung
         {
             var SQL = "";
             new clsKalkulation();
-            if (ListBoxKontakterarten.SelectedItem == null)
+            if (ListBoxKontakterarten.SelectedItem == null || ListBoxBearbeiter.SelectedItem == null)
             {
                 return;
             }
@@ -404,6 +408,10 @@ namespace Verwaltung
             SQL = SQL + " AND BearbeiterID in (";
             SQL = SQL + Convert.ToString(ListBoxBearbeiter.SelectedItem) + ") ";
             var dt = SqlAccessor.GetDataTable(SQL);
+            if (dt.Rows.Count == 0)
+            {
+                return;
+            }
             Bearbeiter_ID = Convert.ToString(dt.Rows[0]["BearbeiterID"]);
 
             SQL = "SELECT intWert FROM eopdb.tblbearbeiterpersprofilwert where BearbeiterID in (";
@@ -442,10 +450,14 @@ namespace Verwaltung
 
             long lngCnt;
             var SearchResults = "";
+            if (Kontaktart_ID == "")
+            {
+                return;
+            }
             if (textBox1.Text.Trim() != "")
             {
                 SearchString =
-                    " AND (SearchResults like '%" + textBox1.Text.Trim().Replace("\\", "\\\\").Replace("'", "''") +
+                    " AND (CONCAT(strName,' ' , strVorName) like '%" + textBox1.Text.Trim().Replace("\\", "\\\\").Replace("'", "''") +
                     "%') ";
             }
 
