@@ -193,7 +193,8 @@ namespace Verwaltung
                 btnSpeichern.Enabled = false;
 								
 				//SQL-BEfehl zusammen bauen
-                strSQL = "UPDATE tblLDGutschrift SET LDG_GAText = '" + mf.yKLhrYBSb9p(LDGText.Text) + "',GeaendertVon = '" + SqlText(strUser) + "'";
+                strSQL = "UPDATE tblLDGutschrift SET LDG_GAText = '" + mf.yKLhrYBSb9p(LDGText.Text) + "',GeaendertVon = '" + SqlText(strUser) + "'" +
+                    " WHERE LDQuartalID = " + aktuellRow.Cells["ID"].Value?.ToString();
 				
                 //der eigentliche SQL-Befehl
                 mf.ExecuteSQL(strSQL);
