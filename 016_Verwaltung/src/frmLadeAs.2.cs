@@ -35,7 +35,7 @@ namespace Verwaltung
       textBoxAddress3.DataBindings.Add("Text", GetSelectedEntry().Address, "Hausnummer", false, DataSourceUpdateMode.OnPropertyChanged);
       textBoxAddress4.DataBindings.Add("Text", GetSelectedEntry().Address, "Ort", false, DataSourceUpdateMode.OnPropertyChanged);
       comboSalutation.DataBindings.Add("Text", GetSelectedEntry().Address, "Personenanrede", false, DataSourceUpdateMode.OnPropertyChanged);
-      textBoxeMailAdresse.DataBindings.Add("Text", GetSelectedEntry().LadeAs, "Postfach", false, DataSourceUpdateMode.OnPropertyChanged);
+      textBoxeMailAdresse.DataBindings.Add("Text", GetSelectedEntry().LadeAs, "EMail", false, DataSourceUpdateMode.OnPropertyChanged);
       // The phone controls are not data-bound. They are copied here and written back in
       // btnSave_Click, with null columns mapped to null.
       telephone1.Number = GetSelectedEntry().LadeAs.IsTelefon1Null() ? null : GetSelectedEntry().LadeAs.Telefon1;
