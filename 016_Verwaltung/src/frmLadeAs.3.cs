@@ -186,12 +186,13 @@ namespace Verwaltung
 			{
 				// The status is set to Inactive before the history entry is written, so the entry
 				// records the new status of the order row.
+				var alterStatus = (AbnahmestellenStatus)fJQJfqq4Af.tblLadeOrder.First(fCkyYeCLAo).ASStatusID;
 				QBL98E7Lx6(AbnahmestellenStatus.Inaktiv);
 
-				// The status passed as the old status is the selected grid row's Id cast to
-				// AbnahmestellenStatus, and 2 is recorded as the change source of this history
+				// The status passed as the old status is the order row's status before it was set
+				// to Inactive, and 2 is recorded as the change source of this history
 				// entry.
-				ChangeChargingStationStatus(fJQJfqq4Af.tblLadeOrder.First(fCkyYeCLAo), (AbnahmestellenStatus)lbID, 2);
+				ChangeChargingStationStatus(fJQJfqq4Af.tblLadeOrder.First(fCkyYeCLAo), alterStatus, 2);
 				MessageBoxLanneno.ShowInfoMessage("Die Rechnung wurde erfolgreich auf \"Versendet\" gesetzt!");
 			}
 		}
