@@ -177,7 +177,7 @@ namespace Verwaltung
             {
                 // Only users with this role are asked before an offer is created again. All other
                 // users go on to a fresh offer without a prompt.
-                if (alkUserData.HatRolle(Rolle.ESFG_Password_change_request, false))
+                if (alkUserData.HatRolle(Rolle.Offer_create_execution, false))
                 {
                     if (MessageBoxLanneno.ShowQuestionMessage("Unter der Bestellung wurde bereits ein Angebot erstellt. Möchten Sie es erneut erstellen?") == DialogResult.No)
                     {
@@ -300,11 +300,16 @@ namespace Verwaltung
 
 
         /// <summary>
-        /// A double click opens the edit view without the selection check used by the insert
+        /// A double click opens the edit view with the same selection check used by the insert
         /// button.
         /// </summary>
         private void BestellteLadeASgrid_CellDoubleClick(object sender, GridViewCellEventArgs e)
         {
+            if (LadeASViewGrid.SelectedRows.Count == 0)
+            {
+                MessageBoxLanneno.ShowExclamationMessage("Bitte wählen Sie eine Lade-AS in der Tabelle aus");
+                return;
+            }
             Cursor.Current = Cursors.WaitCursor;
             TabbedLadeAS(true);
         }
