@@ -117,9 +117,10 @@ public partial class frmLadeAs : Form
         viewAsDataTable = new ChargingStationDs.viewAsDataTable();
         MinWidthAnzeigeWarn = 150;
 
-        // Every instance subscribes, whichever constructor is used. The only removal in this class
-        // is in the finalizer.
+        // Every instance subscribes, whichever constructor is used. The handler is removed when the
+        // form closes.
         GlobalEvents.GeschaeftspartnerAktualisieren += GlobalEvents_GeschaeftspartnerAktualisieren;
+        FormClosed += (s, e) => GlobalEvents.GeschaeftspartnerAktualisieren -= GlobalEvents_GeschaeftspartnerAktualisieren;
     }
 
     public frmLadeAs(DienstleisterClient dienstleisterClient) : this()
@@ -287,7 +288,11 @@ public partial class frmLadeAs : Form
         {
             MessageBoxLanneno.ShowInfoMessage("Mail wurde erfolgreich verschickt!");
         }
-        // Both status updates run whether or not a PDF file name came back.
+        // Both status updates run only when a PDF file name came back.
+        if (string.IsNullOrEmpty(strFilenamePdf))
+        {
+            return;
+        }
         UpdateBestellungsStatus(AbnahmestellenStatus.MeldefristabgelaufenAnVKU);
         // First throws if no row in tblLadeOrder matches IstAktuelleBestellung.
         UpdateLadeOrderStatus(_chargingStationDs.tblLadeOrder.First(IstAktuelleBestellung), (AbnahmestellenStatus)idStatus, 2);
