@@ -73,9 +73,8 @@ namespace Verwaltung
 
             // The three statements run as one batch in a single ExecuteSQL call. Customer data
             // comes first, then the partner, then the delivery point.
-            string sSQL = string.Format("UPDATE CRM_AuftragDatenPrivat SET BriefAnrede={0}, Vorname1={1}, Name1={2}, Vorname2={3}, Name2={4}, Kundennummer={5}, Weblogin={6}, Webpasswort={7}, Email={8} WHERE IDAuftragDatenAb={9}; ", new object[]
+            string sSQL = string.Format("UPDATE CRM_AuftragDatenPrivat SET BriefAnrede={0}, Vorname1={1}, Name1={2}, Vorname2={3}, Name2={4}, Kundennummer={5}, Weblogin={6}, Webpasswort={7} WHERE IDAuftragDatenAb={8}; ", new object[]
                 {
-                    dg.RetDB(this.zkWHx5pGb5.Text),
                     dg.RetDB(this.bGiHva3u7f.SelectedValue),
                     dg.RetDB(this.ETpHbTUxhv.Text),
                     dg.RetDB(this.CAdHOP5685.Text),
