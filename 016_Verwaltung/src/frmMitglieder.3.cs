@@ -230,12 +230,12 @@ public partial class frmMitglieder : Form
                 }
                 else
                 {
-                    statusString = statusString + mandantString + " AND KUNDENKARTE.VERWSTATUS = " + stringHelper.RyshcFjixJg(cboStatus.SelectedValue);
+                    statusString = statusString + " AND KUNDENKARTE.VERWSTATUS = " + stringHelper.RyshcFjixJg(cboStatus.SelectedValue) + mandantString;
                 }
             }
             else
             {
-                rollenString = mandantString + " AND KUNDENKARTE.VERWSTATUS NOT IN (2, 4)";
+                rollenString = " AND KUNDENKARTE.VERWSTATUS NOT IN (2, 4)" + mandantString;
             }
         }
         else
