@@ -266,8 +266,11 @@ namespace Verwaltung
             if (lanneno.Manager.MessageBoxLanneno.ShowQuestionMessage(TextStore.Get(unchecked(-819934822 - 1201321893) ^ -2021325961)) == DialogResult.No) {
                 return;
             }
-            // Takes the member number from the current grid row; this assumes a row is selected,
-            // since CurrentRow is read without a check.
+            // Takes the member number from the current grid row; without a selected row nothing
+            // is changed.
+            if (dgSelect.CurrentRow == null) {
+                return;
+            }
             long intCiKdNr = dgSelect.CurrentRow.Cells[TextStore.Get(-1762705775 ^ -1762674713)].Value.ToLong();
             ErrorOr<Lanneno.Api.Model.Models.Firma.Firma> firma = _kundeClient.GetFirma(intCiKdNr);
             // When loading the member fails, nothing is changed and the list is not refreshed.
@@ -304,8 +307,11 @@ namespace Verwaltung
         private void ToolStripKundenportal_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            // Opens the customer portal for the member in the current row; as with deletion, a
-            // selected row is assumed.
+            // Opens the customer portal for the member in the current row; as with deletion,
+            // nothing happens without a selected row.
+            if (dgSelect.CurrentRow == null) {
+                return;
+            }
             Verwaltung.Classes.Kundenportal.KundenportalManager portalManager = new Verwaltung.Classes.Kundenportal.KundenportalManager(dgSelect.CurrentRow.Cells[TextStore.Get(-941472520 ^ -941437554)].Value.ToLong(), null);
             portalManager.PortalOeffnen(false);
         }
