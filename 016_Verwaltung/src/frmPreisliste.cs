@@ -373,7 +373,8 @@ public class frmPreisliste<TEntity> : Form
 		btnLoeschen.Visible = _rollenManager.HatRolle(Rolle.AufschlaegeLoeschen, false);
 		mnuHandlingFeeLoeschen.Visible = _rollenManager.HatRolle(Rolle.HandlingFeeRisikoZuschlagLoeschen, false);
 		mnuRisikoZuschlagLoeschen.Visible = _rollenManager.HatRolle(Rolle.HandlingFeeRisikoZuschlagLoeschen, false);
-		mnuHandlingFeeLoeschen.Visible = _rollenManager.HatRolle(Rolle.HandlingFeeRisikoZuschlagLoeschen, false);
+		mnuHandlingFeeHinzufuegen.Visible = _rollenManager.HatRolle(Rolle.HandlingFeeRisikoZuschlagBearbeiten, false);
+		mnuRisikoZuschlagHinzufuegen.Visible = _rollenManager.HatRolle(Rolle.HandlingFeeRisikoZuschlagBearbeiten, false);
 		menuHandlingFee.Enabled = _rollenManager.HatRolle(Rolle.HandlingFeeRisikoZuschlagBearbeiten, false);
 		menuRisikoZuschlag.Enabled = _rollenManager.HatRolle(Rolle.HandlingFeeRisikoZuschlagBearbeiten, false);
 		btnLeistungsentgelt.Visible = _rollenManager.HatRolle(Rolle.LeistungsentgeltVariantenAnzeigen, false)
@@ -584,6 +585,10 @@ public class frmPreisliste<TEntity> : Form
 					stromAs.Value.LeistungsentgeltArtID = lannenoRadDropDownListLeistungsentgeltart.SelectedValue.ToIntNullableAware();
 					result = _stromAbnahmestellenService.UpdateStromAS(stromAs.Value);
 				}
+				else
+				{
+					result = stromAs.Errors;
+				}
 
 				break;
 			case enumProduct.Gas:
@@ -592,6 +597,10 @@ public class frmPreisliste<TEntity> : Form
 				{
 					gasAs.Value.LeistungsentgeltArtID = lannenoRadDropDownListLeistungsentgeltart.SelectedValue.ToIntNullableAware();
 					result = _gasAbnahmestellenService.UpdateGasAS(gasAs.Value);
+				}
+				else
+				{
+					result = gasAs.Errors;
 				}
 
 				break;
@@ -928,7 +937,7 @@ public class frmPreisliste<TEntity> : Form
 		// btnLoeschen
 		// 
 		btnLoeschen.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-		btnLoeschen.DialogResult = DialogResult.Cancel;
+		btnLoeschen.DialogResult = DialogResult.None;
 		btnLoeschen.Location = new Point(175, 684);
 		btnLoeschen.Name = "btnLoeschen";
 		btnLoeschen.Size = new Size(100, 32);
