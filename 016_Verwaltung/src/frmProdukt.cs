@@ -86,6 +86,10 @@ namespace Verwaltung
 			if (MessageBoxLanneno.ShowQuestionMessage(StringDecryptor.Decrypt(1341592662 >> 2 ^ 335203509)) != DialogResult.No)
 			{
 				GridViewRowInfo currentRow = gridProdukte.CurrentRow;
+				if (currentRow == null)
+				{
+					return;
+				}
 				DbHelper helper = new DbHelper();
 				string text = "";
 				string text2 = "";
