@@ -173,6 +173,10 @@ namespace Verwaltung
 
         private void grdUser_CellDoubleClick(object Sender, GridViewCellEventArgs e)
         {
+            if (!btnBearbeiten.Visible || !btnBearbeiten.Enabled)
+            {
+                return;
+            }
             // Bearbeiten sets the wait cursor itself and resets it when done.
             Cursor.Current = Cursors.WaitCursor;
             Bearbeiten();
