@@ -76,7 +76,7 @@ namespace Verwaltung
             if (oForm == null)
             {
                 oForm = new frmVPDokumente() { MdiParent = this.MdiParent };
-                oForm.InitForm(strUser, "Rahmenvertrag", _selectedGridViewRowInfo.Cells["Lieferung"].Value.ToString());
+                oForm.InitForm(strUser, "Rahmenvertrag", _selectedGridViewRowInfo.Cells["IDRV"].Value.ToString());
                 oForm.Show();
                 return;
             }
@@ -104,6 +104,7 @@ namespace Verwaltung
             catch (Exception ex)
             {
                 _logger.LogError(ex, "Error when saving {Event} message: {Message}", "btnSpeichern_Click", ex.Message);
+                MessageBoxLanneno.ShowExclamationMessage("The credit note number could not be saved");
                 this.btnSpeichern.Enabled = true;
 
             }
