@@ -27,6 +27,10 @@ namespace Verwaltung
 
         private void grdView_CellDoubleClick(object sender, Telerik.WinControls.UI.GridViewCellEventArgs e)
         {
+            if (!(e.Row is Telerik.WinControls.UI.GridViewDataRowInfo))
+            {
+                return;
+            }
             Cursor.Current = Cursors.WaitCursor;
             // Setting DialogResult closes the modal dialog, just as the select button does through
             // its designer-assigned DialogResult.
