@@ -88,7 +88,6 @@ namespace Verwaltung
 		private void btnSenden_Click(object a, EventArgs b)
 		{
 			this.Insert(_produktId);
-			this.FelderLeeren();
 		}
 
 		private void btnKalenderBis_Click(object a, EventArgs b)
@@ -132,8 +131,8 @@ namespace Verwaltung
 			clsSQL c = new clsSQL();
 
 			GridViewRowInfo row = radGrid1.CurrentRow;
-			// The row is chosen by delivery point and the product of the current grid row.
-			string strSQL = "Update RLMABmessungenMonatsrechnungen Set Storno = 1 where IDAbnahmestelle = " + this._idAbnahmestelle.ToString() + " and IDProdukt = " + c.StringToSQL(row.Cells["colIDProdukt"].Value);
+			// The row is chosen by delivery point, the product and the ID of the current grid row.
+			string strSQL = "Update RLMABmessungenMonatsrechnungen Set Storno = 1 where IDAbnahmestelle = " + this._idAbnahmestelle.ToString() + " and IDProdukt = " + c.StringToSQL(row.Cells["colIDProdukt"].Value) + " and IDRLMReadings = " + ((DataRowView)row.DataBoundItem)["IDRLMReadings"].ToString();
 			c.ExecuteSQL(strSQL);
 			this._geaendert = true;
 			this.LoadListe();
@@ -316,13 +315,14 @@ namespace Verwaltung
 			else
 			{
 				GridViewRowInfo row = radGrid1.CurrentRow;
-				strSQL = "Update RLMABmessungenMonatsrechnungen Set dtAblesung_von = " + c.DateToSQL(txtVon.Text) + ", dtAblesung_bis = " + c.DateToSQL(txtBis.Text) + ", Verbrauch_HT = " + c.StringToSQL(txtverbrauchHT.Text) + ", Verbrauch_NT = " + c.StringToSQL(txtverbrauchNT.Text) + ", Kosten = " + c.NumberToSQL(txtStromkosten.Text) + ", Rechnungsnr = " + c.StringToSQL(txtRechnr.Text) + ", LSinkW = " + c.NumberToSQL(txtLS.Text) + " where IDAbnahmestelle = " + this._idAbnahmestelle.ToString() + " and IDProdukt = " + c.StringToSQL(row.Cells["colIDProdukt"].Value);
+				strSQL = "Update RLMABmessungenMonatsrechnungen Set dtAblesung_von = " + c.DateToSQL(txtVon.Text) + ", dtAblesung_bis = " + c.DateToSQL(txtBis.Text) + ", Verbrauch_HT = " + c.StringToSQL(txtverbrauchHT.Text) + ", Verbrauch_NT = " + c.StringToSQL(txtverbrauchNT.Text) + ", Kosten = " + c.NumberToSQL(txtStromkosten.Text) + ", Rechnungsnr = " + c.StringToSQL(txtRechnr.Text) + ", LSinkW = " + c.NumberToSQL(txtLS.Text) + " where IDAbnahmestelle = " + this._idAbnahmestelle.ToString() + " and IDProdukt = " + c.StringToSQL(row.Cells["colIDProdukt"].Value) + " and IDRLMReadings = " + ((DataRowView)row.DataBoundItem)["IDRLMReadings"].ToString();
 			}
 			c.ExecuteSQL(strSQL);
 			// The flag lets btnDatenUebernehmen ask before transferring; the list is reloaded so
 			// the grid shows the stored state.
 			this._geaendert = true;
 			this.LoadListe();
+			this.FelderLeeren();
 		}
 
 		private void LoadListe()
@@ -429,7 +429,7 @@ namespace Verwaltung
 			long li_Abrechnungszeitraum;
 			long li_naechsteAblesung;
 			DataTable l;
-			string SQL = "Select dtAblesung_von, dtAblesung_bis from RLMABmessungenMonatsrechnungen where isnull(delete_datum, '')='' and IDProdukt = " + this._produktId.ToString() + " and IDAbnahmestelle = " + this._idAbnahmestelle.ToString() + " and Rechnungsnr != '' and storno = 1 ";
+			string SQL = "Select dtAblesung_von, dtAblesung_bis from RLMABmessungenMonatsrechnungen where isnull(delete_datum, '')='' and IDProdukt = " + this._produktId.ToString() + " and IDAbnahmestelle = " + this._idAbnahmestelle.ToString() + " and Rechnungsnr != '' and storno = 1 order by dtAblesung_von, dtAblesung_bis";
 			l = SqlAccessor.GetDataTable(SQL);
 			if (l.Rows.Count == 0)
 			{
@@ -447,7 +447,7 @@ namespace Verwaltung
 			li_naechsteAblesung = li_Abrechnungszeitraum;
 			DateTime lDt_Ablesung_von = default(DateTime);
 			DateTime lDt_Ablesung_bis = default(DateTime);
-			// Rows are taken in the order the query returns them. A row starting before the
+			// Rows are taken in order of their start date. A row starting before the
 			// current end plus three days extends the current span; any other row starts a new
 			// span. For example, a span of 01.01.–31.01. is extended by a row from 02.02. (before
 			// 03.02.) but not by one from 05.02.
