@@ -21,17 +21,17 @@ namespace Verwaltung
 		{
 			bool b = false;
 			// The skip flag is read only when the connection id is set and differs from a fixed
-			// protected value; otherwise b stays false and the import always runs.
+			// protected value; otherwise the import is not run.
 			if (!string.IsNullOrWhiteSpace(_anschlussId) && _anschlussId != ProtectedStrings.Get(unchecked(-27016850 - 1381121662) ^ -1408168634))
 			{
 				// Convert.ToInt64 throws a FormatException when the id is not numeric, so the id
 				// must hold digits once it gets past the guard.
 				_planDataImportSkipped.TryGetValue(Convert.ToInt64(_anschlussId), out b);
 			}
-			if (!b)
+			if (!b && !string.IsNullOrWhiteSpace(_anschlussId) && _anschlussId != ProtectedStrings.Get(unchecked(-27016850 - 1381121662) ^ -1408168634))
 			{
-				// This call is not behind the guard above, so a blank id reaches Convert.ToInt64
-				// here as well.
+				// This call uses the same guard as above, so a blank id never reaches
+				// Convert.ToInt64 here.
 				List<string[]> list = SmartmeterRepository.GetPlanData(Convert.ToInt64(_anschlussId));
 				if (list.Count > 0)
 				{
