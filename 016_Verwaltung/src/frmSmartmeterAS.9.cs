@@ -197,7 +197,7 @@ namespace Verwaltung
                 ((lanneno.Data.Entities.Geschaeftspartner.LannenoGeschaeftspartnerZuAbnahmestelle)zuordnung).Lieferende = DewS0tBRuf.Text.ToDateTimeNullableAware();
                 zuordnung.Zaehlernummer = IahSFA1o23.Text;
                 zuordnung.Zaehlpunkt = Ux2SfdPE9B.Text;
-                zuordnung.AbnahmestellenStatus = cboDLStatus.SelectedText;
+                zuordnung.AbnahmestellenStatus = cboDLStatus.Text;
                 // The filter is built only after the form values have been written into zuordnung,
                 // so the search uses what was entered rather than the stored row values.
                 var duplikatsFilter = rGnVCJQM5j.YH1h5gKakJU(zuordnung, enumProduct.AddEntnahmestellen, rechnungsadresse, rechnungsadresse.IDAnrede, ((Control)pZbSsojR0P).Text);
