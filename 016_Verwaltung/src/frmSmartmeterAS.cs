@@ -339,6 +339,13 @@ namespace Verwaltung
             // Every constructor subscribes this handler, because the other two constructors chain
             // to this one.
             GlobalEvents.GeschaeftspartnerAktualisieren += OnGeschaeftspartnerAktualisieren;
+            Disposed += frmSmartmeterAS_Disposed;
+        }
+
+        private void frmSmartmeterAS_Disposed(object sender, EventArgs e)
+        {
+            GlobalEvents.GeschaeftspartnerAktualisieren -= OnGeschaeftspartnerAktualisieren;
+            GlobalEvents.AbnahmestellenDatenGeaendert -= OnAbnahmestellenDatenGeaendert;
         }
 
         public frmSmartmeterAS(DienstleisterClient dienstleisterClient)
