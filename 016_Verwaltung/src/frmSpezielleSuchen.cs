@@ -72,12 +72,16 @@ namespace Verwaltung
 			{
 				return;
 			}
-			Match match = Regex.Match(sqlAbfrage, gWA7w6rZflW(-852842979 << 3 ^ 1767297726));
-			if (match.Success)
+			MatchCollection match = Regex.Matches(sqlAbfrage, gWA7w6rZflW(-852842979 << 3 ^ 1767297726));
+			if (match.Count > 0)
 			{
-				CaptureCollection captures = match.Captures;
+				MatchCollection captures = match;
 				foreach (Capture item in captures)
 				{
+					if (!sqlAbfrage.Contains(item.Value))
+					{
+						continue;
+					}
 					string response = item.Value.Replace(gWA7w6rZflW(1683024670 ^ 1683163508), null).Replace(gWA7w6rZflW(1952683120 ^ 1952478720), null);
 					using (InputBox inputBox = new InputBox(gWA7w6rZflW(~-122598561 ^ 122509014) + response + gWA7w6rZflW(unchecked(-27016850 - 1381121662) ^ -1408081884), "", false, "", -1, -1))
 					{
