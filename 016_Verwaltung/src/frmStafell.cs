@@ -79,9 +79,8 @@ namespace Verwaltung
             {
                 gf = row.Cells[0].Value.ToLong();
                 bis = row.Cells[1].Value.ToLong();
-                // The rate goes through ToLong before being stored in a double, so any fractional
-                // part of the rate is not kept.
-                satz = row.Cells[2].Value.ToLong();
+                // The rate is parsed as a double, so any fractional part of the rate is kept.
+                double.TryParse(Convert.ToString(row.Cells[2].Value), out satz);
 
                 // Only the part of each band that lies below the amount counts: a band fully below
                 // it adds its whole width times its rate, a band the amount falls inside adds just
