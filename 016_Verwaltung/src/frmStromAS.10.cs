@@ -268,7 +268,7 @@ namespace Verwaltung
 				else if (((RadDropDownList)this.AsStatusLannenoRadDropDownList).SelectedValue.ToString() != StringTable.Get(-180419838 >> 3 ^ -22592324) && ((RadDropDownList)this.AsStatusLannenoRadDropDownList).SelectedValue.ToString() != StringTable.Get(unchecked(1455473089 + 1010079440) ^ -1829382339))
 				{
 					UiHelper.ValuesReport(text.ToInt(), StringTable.Get(unchecked(-53737618 - 572014427) ^ -625785043), StringTable.Get(unchecked(2094382130 + 1232118235) ^ -968437471), StringTable.Get(-282746935 ^ 1886413205 ^ -1621790392), "", StringTable.Get(243779243 - -1557094154 ^ 1800907403), this.cboNetzbetreiber, "", "");
-					UiHelper.ValuesReport(b.ToInt(), StringTable.Get(2070718311 ^ 2070685785), StringTable.Get(~-122598561 ^ 122567564), StringTable.Get(-1909248522 ^ -1909218590), "", StringTable.Get(-749648984 >> 3 ^ -93673653), this.cboNetzbetreiber_WP, "", "");
+					UiHelper.ValuesReport(text.ToInt(), StringTable.Get(2070718311 ^ 2070685785), StringTable.Get(~-122598561 ^ 122567564), StringTable.Get(-1909248522 ^ -1909218590), "", StringTable.Get(-749648984 >> 3 ^ -93673653), this.cboNetzbetreiber_WP, "", "");
 					UiHelper.ValuesReport(text2.ToInt(), StringTable.Get(2135622901 ^ 2135657419), StringTable.Get(-(-653186460) ^ 653154992), StringTable.Get(-837716897 << 3 ^ 1888169452), "", StringTable.Get(967810959 << 4 ^ -1694926898), this.cboNetzbetreiber_Akt, "", "");
 				}
 				else
