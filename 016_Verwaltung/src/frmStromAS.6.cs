@@ -392,11 +392,11 @@ namespace Verwaltung
 
         /// <summary>
         /// The tariff is remembered on Enter so that SpotTarifPruefen can restore it when staff
-        /// turn down a suggested change. The direct cast throws if no tariff is selected.
+        /// turn down a suggested change.
         /// </summary>
         private void cboLannenoTarif_Enter(object a, System.EventArgs b)
         {
-            _iLetzterTarif = (int)cboLannenoTarif.SelectedValue;
+            _iLetzterTarif = clsConvertor.ADOInt(cboLannenoTarif.SelectedValue);
         }
 
         private void cboLannenoTarif_SelectionChangeCommitted(object sender, System.EventArgs e)
