@@ -338,5 +338,30 @@ namespace Lanneno.Tests
                 lanneno.SQL.SqlAccessor.Execute("UPDATE Firmen SET IDMitgliederkategorie = NULL, IDGasMitgliederkategorie = NULL WHERE ID = 60002");
             }
         }
+
+        [Fact]
+        public void KooperationZuweisen_KeepsTheCustomersStoredChargingContract()
+        {
+            lanneno.SQL.SqlAccessor.Execute("INSERT INTO tblSonderkonditionProdukt VALUES (60001, 4, 'Ladetechnik'); "
+                + "UPDATE Firmen SET IDLadetechnikMitgliederkategorie = 60001 WHERE ID = 60002");
+            try
+            {
+                using (var form = new Verwaltung.Formulare.Kooperationsvertraege.Zuweisung.frmKooperationZuweisen(60002))
+                {
+                    form.Changed += (sender, e) => { };
+                    form.FirmaChanged += (sender, e) => { };
+                    form.Show();
+                    Field<RadDropDownList>(form, "drdStrom").SelectedIndex = 0;
+                    Field<RadDropDownList>(form, "drdList").SelectedIndex = 1;
+                    Click(form, "btnOk_Click");
+                }
+                Assert.Equal(60001, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT IDLadetechnikMitgliederkategorie FROM Firmen WHERE ID = 60002"));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM tblSonderkonditionProdukt WHERE SonderkonditionID = 60001 AND ProduktID = 4; "
+                    + "UPDATE Firmen SET IDMitgliederkategorie = NULL, IDGasMitgliederkategorie = NULL, IDLadetechnikMitgliederkategorie = NULL WHERE ID = 60002");
+            }
+        }
     }
 }
