@@ -133,6 +133,26 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void FormularEdit_RefusesRenamingAStoredFormToAnotherFormsName()
+        {
+            var kontaktFormular = lanneno.Data.Repositories.DSGVO.FormulareRepository.Current.Get().Single(formular => formular.ID == 85002);
+            try
+            {
+                using (var edit = new Verwaltung.Formulare.DSGVO.FormularVerwaltung.frmFormularEdit(kontaktFormular))
+                {
+                    ClosingMessageBoxes(edit.Show);
+                    Field<Control>(edit, "UxFormName").Text = "DatenschutzCenterForm";
+                    Assert.Equal(new[] { "Hinweis" }, ClosingMessageBoxes(() => Click(edit, "UxSave_Click")));
+                }
+                Assert.Equal("frmKontakt", lanneno.SQL.SqlAccessor.GetValue<string>("SELECT Name FROM DSGVO_Formular WHERE ID = 85002"));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("UPDATE DSGVO_Formular SET Name = 'frmKontakt' WHERE ID = 85002");
+            }
+        }
+
+        [Fact]
         public void VertriebspartnerKundenZugriff_ListsTheAccesses_AndSavesAChangedRemark()
         {
             List<lanneno.Data.Entities.VPKundenZugriff.VertriebspartnerKundenZugriff> zugriffe;
