@@ -396,6 +396,13 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void MailBlocklist_NamesABlockedRecipientWrittenInOtherLetterCase()
+        {
+            Assert.Equal("Werbung-Nein@Example.org; ",
+                Verwaltung.Classes.DsgvoMailversand.CheckEmailAdressen("Werbung-Nein@Example.org"));
+        }
+
+        [Fact]
         public void Kontakt_NewContactOfACustomer_IsStoredAndReadBackThroughTheKontaktApi()
         {
             var api = new lanneno.Data.Services.Kontakte.KontaktApiService(lanneno.HelperClass.ClientFactory, 7);
