@@ -53,6 +53,17 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void InsertWritesABinaryValueAsAHexLiteral()
+        {
+            var table = new DataTable("tblDokument");
+            table.Columns.Add("Inhalt", typeof(byte[]));
+            table.Rows.Add(new object[] { new byte[] { 37, 80 } });
+
+            var sql = clsSQLGen.GenerateInsertQuery(table.Rows[0], null, "tblDokument", new List<string>());
+            Assert.Equal("insert into tblDokument(Inhalt) values(0x2550)" + Environment.NewLine, sql);
+        }
+
+        [Fact]
         public void InsertAndUpdateQueryObjectsFromDataRow()
         {
             var row = Row(7, "Meier");
