@@ -123,9 +123,9 @@ namespace Verwaltung
                 // whatever H8LbTuGECL holds.
                 if (GlobalStore.GetVPID() == H8LbTuGECL == true && GlobalStore.GetVPID() == ElibcESDm9 == true || GlobalStore.GetVPID() == ElibcESDm9 == true)
                 {
-                    // cboStatus.SelectedValue is dereferenced without a null check, so this throws
-                    // if no status is selected.
-                    if ((cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("12"))) == false)
+                    // With no status selected, SelectedValue is null and compares unequal to every
+                    // status here.
+                    if ((cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("12"))) == false)
                     {
                         return true;
                     }
@@ -137,7 +137,7 @@ namespace Verwaltung
                 // rTvbU9taZs decides this condition.
                 if (GlobalStore.GetVPID() == R8FbgQrbig == true & GlobalStore.GetVPID() == rTvbU9taZs == true || GlobalStore.GetVPID() == rTvbU9taZs == true)
                 {
-                    if ((cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("17"))) == false)
+                    if ((cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("17"))) == false)
                     {
                         return true;
                     }
@@ -146,14 +146,14 @@ namespace Verwaltung
 
             else if (GlobalStore.GetKostentraeger() == 12 || GlobalStore.GetKostentraeger() == 23)
             {
-                if (cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("18")) != true)
+                if (cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("18")) != true)
                 {
                     return true;
                 }
             }
             else if (GlobalStore.GetKostentraeger() == 19)
             {
-                if (cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("19")) != true)
+                if (cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("19")) != true)
                 {
                     return true;
                 }
@@ -164,14 +164,14 @@ namespace Verwaltung
                 // frqb5s0N5w is handled by the next check.
                 if (GlobalStore.GetVPID() == frqb5s0N5w == true & GlobalStore.GetVPID() == MUfbmNd43v == true || GlobalStore.GetVPID() == MUfbmNd43v == true)
                 {
-                    if ((cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("13"))) == false)
+                    if ((cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("13"))) == false)
                     {
                         return true;
                     }
                 }
                 // This grants editing for the frqb5s0N5w user exactly in the status the check
                 // above excludes.
-                if (GlobalStore.GetVPID() == frqb5s0N5w == true && cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("17")))
+                if (GlobalStore.GetVPID() == frqb5s0N5w == true && cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("17")))
                 {
                     return true;
                 }
@@ -179,28 +179,28 @@ namespace Verwaltung
 
             else if (GlobalStore.GetKostentraeger() == 8)
             {
-                if (GlobalStore.GetVPID() == ElibcESDm9 == true && cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("12")) != true)
+                if (GlobalStore.GetVPID() == ElibcESDm9 == true && cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("12")) != true)
                 {
                     return true;
                 }
             }
             else if (GlobalStore.GetKostentraeger() == 21)
             {
-                if (GlobalStore.GetVPID() == rTvbU9taZs == true && cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("18")) != true)
+                if (GlobalStore.GetVPID() == rTvbU9taZs == true && cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("18")) != true)
                 {
                     return true;
                 }
             }
             else if (GlobalStore.GetKostentraeger() == 18)
             {
-                if (GlobalStore.GetVPID() == MUfbmNd43v == true && cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("19")) != true)
+                if (GlobalStore.GetVPID() == MUfbmNd43v == true && cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("19")) != true)
                 {
                     return true;
                 }
             }
             else if (GlobalStore.GetKostentraeger() == 16)
             {
-                if (GlobalStore.GetVPID() == GNEbeHcme2 == true && cboStatus.SelectedValue.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("19")) != true)
+                if (GlobalStore.GetVPID() == GNEbeHcme2 == true && cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("19")) != true)
                 {
                     return true;
                 }
@@ -227,7 +227,7 @@ namespace Verwaltung
 
                 // Any status other than this one allows editing for this cost unit, regardless of
                 // the VP ID.
-                if (cboStatus.SelectedValue.ToString() != ziNg21spAXLsTT641ibh(Conversions.ToLong("6")) == true)
+                if (cboStatus.SelectedValue?.ToString() != ziNg21spAXLsTT641ibh(Conversions.ToLong("6")) == true)
                 {
                     return true;
                 }
@@ -257,7 +257,7 @@ namespace Verwaltung
                     return true;
                 }
 
-                if (cboStatus.SelectedValue.ToString() != ziNg21spAXLsTT641ibh(Conversions.ToLong("6")))
+                if (cboStatus.SelectedValue?.ToString() != ziNg21spAXLsTT641ibh(Conversions.ToLong("6")))
                 {
                     return true;
                 }
@@ -287,7 +287,7 @@ namespace Verwaltung
                     return true;
                 }
 
-                if (cboStatus.SelectedValue.ToString() != ziNg21spAXLsTT641ibh(Conversions.ToLong("6")))
+                if (cboStatus.SelectedValue?.ToString() != ziNg21spAXLsTT641ibh(Conversions.ToLong("6")))
                 {
                     return true;
                 }
