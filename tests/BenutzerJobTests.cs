@@ -99,6 +99,30 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void LDGutschriftListe_SavesTheTextOnlyForTheChosenQuarter()
+        {
+            frmUserListe liste = null;
+            try
+            {
+                using (var form = new frmLDGutschriftListe())
+                {
+                    form.InitForm(ref liste, "LD-60002");
+                    form.Show();
+                    var quartale = Field<RadGridView>(form, "dgvRVHVersand");
+                    quartale.CurrentRow = quartale.Rows.Single(row => Convert.ToInt64(row.Cells["ID"].Value) == 60002);
+                    Field<Control>(form, "LDGText").Text = "Test LD Text";
+                    typeof(frmLDGutschriftListe).GetMethod("btnSpeichern_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                }
+                var gespeichert = lanneno.SQL.SqlAccessor.GetDataTable("SELECT ID FROM tblLDGutschrift WHERE LDG_GAText = 'Test LD Text' ORDER BY ID");
+                Assert.Equal(new long[] { 60001, 60002 }, gespeichert.Rows.Cast<DataRow>().Select(row => Convert.ToInt64(row["ID"])).ToArray());
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("UPDATE tblLDGutschrift SET LDG_GAText = NULL, GeaendertVon = NULL");
+            }
+        }
+
+        [Fact]
         public void Adressenquellen_LeaveOutTheExcludedSource()
         {
             var quellen = AdressenquelleRepository.Current.GetExcept(new[] { 1, 2 });
