@@ -181,6 +181,19 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void KontaktartUsers_TheSearchBoxNarrowsTheEditorsValuesByName()
+        {
+            using (var form = new frmKontaktartUsers())
+            {
+                ClosingMessageBoxes(form.Show);
+                Field<ListBox>(form, "ListBoxKontakterarten").SelectedIndex = 0;
+                Field<Control>(form, "textBox1").Text = "Kaiser";
+                form.GetType().GetMethod("keyUpSearch", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, new KeyEventArgs(Keys.R) });
+                Assert.Equal(new object[] { "Kaiser Anna, a.kaiser@example.org, 80001" }, Field<ListBox>(form, "ExistingValuesListBox").Items.Cast<object>().ToArray());
+            }
+        }
+
+        [Fact]
         public void Berechtigungszuweisung_SavesADepartmentsButton()
         {
             SqlAccessor.Execute("DELETE FROM tblFachbereichButton WHERE FachbereichID = 80001 AND FormButtonID = 80003");
