@@ -180,6 +180,19 @@ namespace Lanneno.Tests
     
 
         [Fact]
+        public void FrmKaution_EditWithAnEmptyList_LeavesTheFieldsLocked()
+        {
+            frmFirma firma = null;
+            using (var kaution = new frmKaution())
+            {
+                kaution.InitForm("32001", ref firma);
+                kaution.Show();
+                Call(kaution, "btnBearbeiten_Click", null, EventArgs.Empty);
+                Assert.False(((Control)Field(kaution, "grpPanel")).Enabled);
+            }
+        }
+
+        [Fact]
         public void FrmBeitrittserklaerung_RefusesAnEmptyChoice_AndSendsTheChosenDeliveryPoints()
         {
             var firma = new frmFirma();
