@@ -232,6 +232,43 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void SignaturZuweisung_SwappingTheAssignedUserForAnother_StoresTheSwap()
+        {
+            try
+            {
+                long neu;
+                using (var form = new SignaturZuweisungForm())
+                {
+                    ClosingMessageBoxes(form.Show);
+                    Field<Telerik.WinControls.UI.RadPageView>(form, "radPageView1").SelectedPage = Field<Telerik.WinControls.UI.RadPageViewPage>(form, "RadPPZuordnung");
+                    Field<Telerik.WinControls.UI.RadPageView>(form, "radPageView2").SelectedPage = Field<Telerik.WinControls.UI.RadPageViewPage>(form, "RadPPAppRechte");
+                    var signaturen = Field<Telerik.WinControls.UI.RadGridView>(form, "rGV_Signaturen");
+                    signaturen.CurrentRow = signaturen.Rows.Single(row => ((Signatur)row.DataBoundItem).SignaturID == 50001);
+
+                    // User 7 out of the assigned grid, another user in (the arrow between the grids): as many
+                    // assigned rows as stored, but not the same.
+                    var zugeordnet = Field<Telerik.WinControls.UI.RadGridView>(form, "rGV_DB_Alle");
+                    zugeordnet.CurrentRow = zugeordnet.Rows.Single(row => ((lanneno.Data.Entities.User.UserEntity)row.DataBoundItem).ID == 7);
+                    Click(form, "radButton_Anlagen_App_Click");
+                    var frei = Field<Telerik.WinControls.UI.RadGridView>(form, "rGV_DDB_Alle");
+                    var zeile = frei.Rows.First(row => ((lanneno.Data.Entities.User.UserEntity)row.DataBoundItem).ID != 7);
+                    frei.ClearSelection();
+                    zeile.IsSelected = true;
+                    neu = ((lanneno.Data.Entities.User.UserEntity)zeile.DataBoundItem).ID;
+                    Click(form, "radButton_Entfernen_App_Click");
+                    ClosingMessageBoxes(() => Click(form, "radBSpeichernSchliesen_Click"));
+                }
+
+                Assert.Equal(new[] { neu }, lanneno.Data.Repositories.User.UserRepository.Current.GetUserFuerSignatur(50001, true).Select(user => user.ID).ToArray());
+            }
+            finally
+            {
+                SqlAccessor.ExecuteSQL("DELETE FROM tblUserSignatur WHERE SignaturID = 50001");
+                SqlAccessor.ExecuteSQL("INSERT INTO tblUserSignatur (SignaturID, UserID, StandardSignatur) VALUES (50001, 7, true)");
+            }
+        }
+
+        [Fact]
         public void FirstSaleAnschreiben_AreListedWithTheirPriority_AndDeleted()
         {
             SqlAccessor.ExecuteSQL("INSERT INTO tblFirstSaleAnschreiben (ID, Stichwort, VersandPrioritaet) VALUES (50090, 'Test Anschreiben', 3)");
