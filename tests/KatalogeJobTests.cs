@@ -50,6 +50,25 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void Variablen_RenamingAVariableToTheNameOfAnother_IsRefused()
+        {
+            try
+            {
+                using (var edit = new VariablenEditForm(VariableRepository.Current.Get(85003)))
+                {
+                    ClosingMessageBoxes(edit.Show);
+                    Field<Control>(edit, "VariableTb").Text = "Zahlungsziel";
+                    Assert.Equal(new[] { "Hinweis" }, ClosingMessageBoxes(() => Click(edit, "ButtonOk_Click")));
+                }
+                Assert.Equal("AlterBonus", VariableRepository.Current.Get(85003).Name);
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("UPDATE tblVariable SET Name = 'AlterBonus' WHERE VariableID = 85003");
+            }
+        }
+
+        [Fact]
         public void Feiertagskalender_ShowsTheHolidaysAndEmployeesOfTheChosenYearAndState()
         {
             using (var form = new frmFeiertagskalender())
