@@ -69,6 +69,32 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void Strassen_APostalCodeWithoutTownAfterOneWithSeveral_IsRefusedForTheMissingTown()
+        {
+            // 28195 gets a second town, so the edit form offers its towns in the drop-down.
+            lanneno.SQL.SqlAccessor.Execute("INSERT INTO DHLOrte (ID, PLZ, Ort, IDALORT) VALUES (85090, '28195', 'Bremen-Mitte', '85090')");
+            try
+            {
+                using (var edit = new Verwaltung.Formulare.Strasse.StraßeEditForm(null))
+                {
+                    ClosingMessageBoxes(edit.Show);
+                    Field<Control>(edit, "tbStraße").Text = "Testweg";
+                    Field<Control>(edit, "wePLZ").Text = "28195";
+                    Click(edit, "PLZ_Leave");
+                    Field<Control>(edit, "wePLZ").Text = "28999";
+                    Click(edit, "PLZ_Leave");
+                    Assert.Equal(new[] { "Hinweis" }, ClosingMessageBoxes(() => Click(edit, "OK_Click")));
+                }
+                Assert.Equal(0, lanneno.SQL.SqlAccessor.GetValue<long>("SELECT COUNT(*) FROM DHLStrasse WHERE Strasse = 'Testweg'"));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM DHLStrasse WHERE Strasse = 'Testweg'");
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM DHLOrte WHERE ID = 85090");
+            }
+        }
+
+        [Fact]
         public void Feiertagskalender_ShowsTheHolidaysAndEmployeesOfTheChosenYearAndState()
         {
             using (var form = new frmFeiertagskalender())
