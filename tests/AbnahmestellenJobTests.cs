@@ -166,6 +166,18 @@ namespace Lanneno.Tests
     
 
         [Fact]
+        public void Bankdaten_OfAnActivePoint_CanBeEdited()
+        {
+            TestSession.SignIn(_authService, "mmuster", 7);
+            using (var bank = new frmAbnahmestelleBank())
+            {
+                bank.InitForm("20101", 1, (int)lanneno.enums.AS.AbnahmestellenStatus.Aktiv);
+                Click(bank, "frmAbnahmestelleBank_Load");
+                Assert.True(Field<Control>(bank, "GroupBox2").Enabled);
+            }
+        }
+
+        [Fact]
         public void Preisliste_ListsChecksAndSavesTheSurchargeOfThePoint()
         {
             var client = new AufschlagClient();
