@@ -27,6 +27,7 @@ namespace Lanneno.Tests
         private readonly IKonfigurationService _konfigurationVorher = KonfigurationService.Instance;
         private readonly List<string> _abfragen = new List<string>();
         private bool _perSuchknopf;
+        private readonly Dictionary<string, string> _eingaben = new Dictionary<string, string>();
 
         private class Auth : IAuthenticationService
         {
@@ -99,6 +100,8 @@ namespace Lanneno.Tests
             using (var form = new frmASListe())
             {
                 ((Control)typeof(frmASListe).GetField("txtAnzahl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text = anzahl;
+                foreach (var eingabe in _eingaben)
+                    ((Control)typeof(frmASListe).GetField(eingabe.Key, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text = eingabe.Value;
                 _abfragen.Clear();
                 if (_perSuchknopf)
                     typeof(frmASListe).GetMethod("SucheRadButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
@@ -121,6 +124,13 @@ namespace Lanneno.Tests
         {
             _perSuchknopf = true;
             Assert.StartsWith("SELECT TOP 50 ", Suche(9104, "50", Rolle.KundenUndASSucheDarfDatenAllerVPsSehen));
+        }
+
+        [Fact]
+        public void TheCustomerNumberFilterComparesWithTheNumber()
+        {
+            _eingaben["CRx2hJDmdx"] = "K-4711";
+            Assert.Contains(" AND projectsCustomerNumber = 'K-4711'", Suche(9105, "", Rolle.KundenUndASSucheDarfDatenAllerVPsSehen));
         }
 
         [Fact]
