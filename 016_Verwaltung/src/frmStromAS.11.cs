@@ -442,7 +442,7 @@ abnahmestelle.Liefertermin = txtBelieferungVon.Text.ToDateTimeNullableAware();
 abnahmestelle.Lieferende = txtBelieferungBis.Text.ToDateTimeNullableAware(); 
 abnahmestelle.Zaehlernummer = txtStromzaehlFabrikNummer.Text; 
 abnahmestelle.Zaehlpunkt = editorzaehlpunkt.Text; 
-abnahmestelle.AbnahmestellenStatus = AsStatusLannenoRadDropDownList.SelectedText; 
+abnahmestelle.AbnahmestellenStatus = AsStatusLannenoRadDropDownList.Text; 
 var filter = rechnungsadresseManager.ErstelleDuplikatsFilterFuerAbnahmestelle(abnahmestelle, enumProduct.Strom, rechnungsadresse, rechnungsadresse.IDAnrede, cboEmail.Text); 
 rechnungsadresseManager.DuplikatssucheOeffnen(MdiParent, this, filter); // GeschaeftspartnerFormOpener / ...DuplicatesChecker: twins in GeschaeftspartnerZuordnungHelper (as frmGasAS) 
 } 
