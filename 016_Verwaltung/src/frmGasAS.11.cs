@@ -335,7 +335,7 @@ namespace Verwaltung
             ((LannenoGeschaeftspartnerZuAbnahmestelle)abnahmestelle).Lieferende = dtpLieferende.Text.ToDateTimeNullableAware();
             abnahmestelle.Zaehlernummer = txtZaehlernr.Text;
             abnahmestelle.Zaehlpunkt = txtMesslokation.Text;
-            abnahmestelle.AbnahmestellenStatus = AsStatusLannenoRadDropDownList.SelectedText;
+            abnahmestelle.AbnahmestellenStatus = AsStatusLannenoRadDropDownList.Text;
             GeschaeftspartnerDuplikatsFilter duplikatsCheckFilter = 
                 rechnungsadresseManager.ErstelleDuplikatsFilterFuerAbnahmestelle(
                     abnahmestelle, 
