@@ -775,6 +775,7 @@ namespace Verwaltung
 			// This is a static event, so it keeps a reference to this form. The form stays
 			// reachable and keeps receiving the event until the handler is removed.
 			lanneno.Events.GlobalEvents.GeschaeftspartnerAktualisieren += GlobalEvents_GeschaeftspartnerAktualisieren;
+			Disposed += (sender, e) => lanneno.Events.GlobalEvents.GeschaeftspartnerAktualisieren -= GlobalEvents_GeschaeftspartnerAktualisieren;
 		}
 
 		/// <summary>
