@@ -648,6 +648,7 @@ namespace Verwaltung
 			// Subscribes to a static event, so every instance stays registered with GlobalEvents
 			// until it unsubscribes.
 			GlobalEvents.GeschaeftspartnerAktualisieren += new EventHandler(OnGeschaeftspartnerAktualisieren);
+			Disposed += (sender, e) => GlobalEvents.GeschaeftspartnerAktualisieren -= new EventHandler(OnGeschaeftspartnerAktualisieren);
 		}
 
 		/// <summary>
