@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using lanneno.Data.User;
@@ -228,6 +229,33 @@ namespace Lanneno.Tests
             finally
             {
                 lanneno.SQL.SqlAccessor.Execute("DELETE FROM Zahlungsinformationen WHERE WaermeGasAS = '20101'");
+            }
+        }
+
+        [Fact]
+        public void RlmMonatsrechnungen_StornoCancelsOnlyTheSelectedBill()
+        {
+            frmStromAS strom = null;
+            long gewaehlt;
+            using (var rlm = new frmRlmMonatsrechnugen())
+            {
+                rlm.InitForm(ref strom, 20101);
+                rlm.Show();
+                var grid = Field<Telerik.WinControls.UI.RadGridView>(rlm, "radGrid1");
+                // The window reads the product by the column name its stored grid layout gives it.
+                grid.Columns["IDProdukt"].Name = "colIDProdukt";
+                grid.CurrentRow = grid.Rows[0];
+                gewaehlt = Convert.ToInt64(((System.Data.DataRowView)grid.CurrentRow.DataBoundItem)["IDRLMReadings"]);
+                Click(rlm, "Storno");
+            }
+            try
+            {
+                var storniert = lanneno.SQL.SqlAccessor.GetDataTable("SELECT IDRLMReadings FROM RLMABmessungenMonatsrechnungen WHERE IDAbnahmestelle = 20101 AND Storno = 1");
+                Assert.Equal(new[] { gewaehlt }, storniert.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt64(r[0])).ToArray());
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("UPDATE RLMABmessungenMonatsrechnungen SET Storno = 0 WHERE IDAbnahmestelle = 20101");
             }
         }
 
