@@ -50,5 +50,12 @@ namespace Lanneno.Tests
             // only the first band counts fully: 100·10 over 300; the band from 400 is above the amount
             Assert.Equal(1000.0 / 300, Durchschnitt("300", new[] { "0", "100", "10" }, new[] { "400", "500", "50" }), 6);
         }
+
+        [Fact]
+        public void AFractionalRateKeepsItsFraction()
+        {
+            // 100·2,5 over 100
+            Assert.Equal(2.5, Durchschnitt("100", new[] { "0", "100", 2.5.ToString() }), 6);
+        }
     }
 }
