@@ -57,7 +57,7 @@ namespace Lanneno.Tests
                         {
                             form.Close();
                         }
-                        // The form detaches its handler of the global partner event only in its finalizer.
+                        // Detaches the form's handler of the global partner event, as its finalizer does, should the form stay undisposed.
                         typeof(frmGasAS).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(gas, null);
                     }
                 }
