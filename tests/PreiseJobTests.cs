@@ -90,6 +90,35 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void DepositPrice_OnlyTheEndDateChanged_ClosingAsksToSave_AndYesHandsTheEditBack()
+        {
+            var preis = new lanneno.Data.Entities.Kaution.KautionPreis { KautionPreisID = 70002, ProduktID = 1, ProfileID = 2, Preis = 400m,
+                GueltigAb = new DateTime(2026, 1, 1), GueltigBis = new DateTime(2099, 12, 31) };
+            int fragen = 0;
+            using (var form = new KautionspreisEditForm(preis, enumProduct.Strom))
+            using (var timer = new Timer { Interval = 100 })
+            {
+                form.Show();
+                Field<RadDateTimePicker>(form, "dpGueltigBis").Value = new DateTime(2030, 6, 30);
+                // The window is closed without saving; the save question is answered with Yes.
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        fragen++;
+                        var ja = box.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text.Replace("&", "") == "Yes");
+                        if (ja != null) ja.PerformClick(); else box.Close();
+                    }
+                };
+                timer.Start();
+                form.Close();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Equal(1, fragen);
+            Assert.Equal(new DateTime(2030, 6, 30), preis.GueltigBis.Date);
+        }
+
+        [Fact]
         public void SavingsAnalysisTexts_SaveAnEditedText_AndANewTextNeedsAFreeID()
         {
             var client = new SpaTextClient();
