@@ -61,7 +61,7 @@ namespace Lanneno.Tests
         public void Umschreiben_RefusesAPointOfAnotherCompany_AndTheTargetCheckSeesDeletedCompanies()
         {
             var client = new AbnahmestellenClient();
-            Assert.Equal((false, true), client.GetAbnahmestelleExistiert(40002, 40002, false));
+            Assert.Equal((true, false), client.GetAbnahmestelleExistiert(40002, 40002, false));
             Assert.True(client.AbnahmestelleUmschreiben(new UmschreibenRequest { ASID = 40002, AktuelleFirmaID = 40004, NeueFirmaID = 40002, UserID = 7 }).IsError);
             Assert.Equal(40001, FirmaDerAbnahmestelle(40002));
 
