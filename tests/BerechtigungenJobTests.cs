@@ -240,6 +240,18 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void RechteUebertragen_WithNoRowOnOneSide_SaysSoInsteadOfFailing()
+        {
+            using (var form = new RechteÜbertragenForm())
+            {
+                ClosingMessageBoxes(form.Show);
+                Field<Telerik.WinControls.UI.RadGridView>(form, "grdVon").Rows.First(row => Convert.ToInt64(row.Cells["ID"].Value) == 9).IsCurrent = true;
+                Field<Telerik.WinControls.UI.RadGridView>(form, "grdNach").CurrentRow = null;
+                Assert.Equal(new[] { "Hinweis" }, ClosingMessageBoxes(() => Click(form, "btnOk_Click")));
+            }
+        }
+
+        [Fact]
         public void VerKontaktart_ListsTheContactTypes_AsFrmKontaktartReadsThem()
         {
             using (var form = new frmVerKontaktart())
