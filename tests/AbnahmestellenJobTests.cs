@@ -179,6 +179,12 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void BankCheck_AcceptsAFrenchIban()
+        {
+            Assert.Null(Verwaltung.Classes.modFunctions.CheckSepaBankInfoWithMsg("BNPAFRPPXXX", "FR7630006000011234567890189", "Marie Dupont"));
+        }
+
+        [Fact]
         public void Preisliste_ListsChecksAndSavesTheSurchargeOfThePoint()
         {
             var client = new AufschlagClient();
