@@ -898,7 +898,7 @@ namespace Verwaltung
                 // shared folder, which assumes strDoc is a bare file name.
                 if (bEntfernen == true && bErstellt)
                 {
-                    DateinameAktualisieren(strDoc);
+                    DateinameAktualisieren(strDoc, strSaveAs);
                 }
 
                 if (bDokumentLoeschen == true && bErstellt)
@@ -920,12 +920,12 @@ namespace Verwaltung
         /// Swaps a recorded .doc name for its .pdf name in tmpVariable. Rows are matched exactly,
         /// so only entries holding the bare name are changed.
         /// </summary>
-        private void DateinameAktualisieren(string strDoc)
+        private void DateinameAktualisieren(string strDoc, string strPdf)
         {
             string strSQL;
             Base.ClsBase Clsbase = new Base.ClsBase();
             strSQL = "";
-            strSQL = "update tmpVariable set var = " + Clsbase.SqlString(strDoc.Substring(0, strDoc.Length - 3) + "pdf") + " where var = " + Clsbase.SqlString(strDoc);
+            strSQL = "update tmpVariable set var = " + Clsbase.SqlString(strPdf) + " where var = " + Clsbase.SqlString(strDoc);
             Clsbase.ExecuteSQL(strSQL);
         }
 

@@ -130,23 +130,19 @@ namespace lanneno.SQL
 		/// </summary>
 		public static bool EntityExists<T>(T entity)
 		{
-			System.Type type = entity.GetType();
-			string tableName = EntityManager.GetTableName(type);
-			string primaryKeyName = EntityManager.GetPrimaryKeyName(type);
-			PrimaryKeyInfo primaryKeyInfo = EntityManager.GetPrimaryKeyInfo(type);
-			return GetValue<int>("SELECT COUNT(*) FROM " + tableName + " WHERE " + string.Format("[{0}] = {1}", primaryKeyName.Replace("]", "]]"), SQLHelpers.clsSQLGen.CreateSqlValue(primaryKeyInfo.Property.GetValue(entity)))) > 0;
+			return EntityExists(entity, null);
 		}
 		private static bool EntityExists<T>(T entity, string databaseName)
 		{
-			if (string.IsNullOrEmpty(databaseName))
-			{
-				return EntityExists(entity);
-			}
 			System.Type type = entity.GetType();
 			string tableName = EntityManager.GetTableName(type);
 			string primaryKeyName = EntityManager.GetPrimaryKeyName(type);
 			PrimaryKeyInfo primaryKeyInfo = EntityManager.GetPrimaryKeyInfo(type);
-			return GetValue<int>("SELECT COUNT(*) FROM [" + databaseName.Replace("]", "]]") + "]..[" + tableName.Replace("]", "]]") + "] WHERE " + string.Format("[{0}] = {1}", primaryKeyName.Replace("]", "]]"), SQLHelpers.clsSQLGen.CreateSqlValue(primaryKeyInfo.Property.GetValue(entity)))) > 0;
+			if (!string.IsNullOrEmpty(databaseName))
+			{
+				tableName = "[" + databaseName.Replace("]", "]]") + "]..[" + tableName.Replace("]", "]]") + "]";
+			}
+			return GetValue<int>("SELECT COUNT(*) FROM " + tableName + " WHERE " + string.Format("[{0}] = {1}", primaryKeyName.Replace("]", "]]"), SQLHelpers.clsSQLGen.CreateSqlValue(primaryKeyInfo.Property.GetValue(entity)))) > 0;
 		}
 		public static void Execute(string sql)
 		{
