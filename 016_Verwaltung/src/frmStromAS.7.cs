@@ -29,7 +29,7 @@ namespace Verwaltung
                 else if (intRechte < 6)
                 {
                     btnClose.Enabled = true;
-                    dbdatBeginn.Enabled = false;
+                    dbdatBeginn.Enabled = true;
                     dbdatEnde.Enabled = true;
                 }
 
