@@ -168,6 +168,11 @@ public partial class frmStromAS : System.Windows.Forms.Form
 
 		getResult = LoadDataAndSetupControls(getResult.Value);
 
+		if (getResult.IsError)
+		{
+			return getResult.Errors;
+		}
+
 		return getResult.Value;
 	}
 }
