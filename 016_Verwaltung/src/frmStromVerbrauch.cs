@@ -230,7 +230,7 @@ namespace Verwaltung
                 "from tblprodukt Abnahmestelle inner join tblAdresse Adresse " +
                 "on (Abnahmestelle.AdressgeberID = Adresse.AdressgeberID) inner join tblNiederlassung " +
                 "on (Abnahmestelle.AdressGeberID = tblNiederlassung.AdressGeberID) " +
-                "where Abnahmestelle.produktID = " + _ProduktID.ToString() + " and abnahmestelle.ASID = " + ToSqlId(_ASID) + " and tblNiederlassung.deleted = 0";
+                "where Abnahmestelle.produktID = " + ToSqlId(_ASID) + " and Abnahmestelle.produkttypid = " + _ProduktID.ToString() + " and tblNiederlassung.deleted = 0";
             Classes.clsOraDbAccess LcDBConn = new Classes.clsOraDbAccess();
             DataTable data = LcDBConn.GetDataTable(sql);
             Grp_Journal.DataSource = data;

@@ -1404,14 +1404,14 @@ INSERT INTO tblMandanten (ID, WaermeGasLieferant, Sparte) VALUES (20001, 'Stadtw
 
 -- The billing (Oracle) tables frmStromVerbrauch reads through GetOraDataSetAsByteArray and writes through ExecuteSQL, in
 -- the one PostgreSQL database; nvl as Oracle's. tblProdukt holds the journal row of a point as LoadListe reads it
--- (produktID the product 1/2, ASID the point, joined to tblAdresse/tblNiederlassung by AdressgeberID) and the comparable
--- consumptions the dialog adds as its insert writes them (produktID the point, produkttypid the product);
+-- (produktID the point, produkttypid the product 1/2, joined to tblAdresse/tblNiederlassung by AdressgeberID) and the
+-- comparable consumptions the dialog adds as its insert writes them (produktID and produkttypid alike);
 -- tblproduktenergie the consumption history of a point (produktID the point).
 CREATE OR REPLACE FUNCTION nvl(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
 CREATE TABLE IF NOT EXISTS tblAdresse (AdressgeberID bigint PRIMARY KEY);
 CREATE TABLE IF NOT EXISTS tblProdukt (ID serial PRIMARY KEY);
 ALTER TABLE tblProdukt ADD COLUMN IF NOT EXISTS produktID bigint, ADD COLUMN IF NOT EXISTS produkttypid integer,
-    ADD COLUMN IF NOT EXISTS ASID bigint, ADD COLUMN IF NOT EXISTS AdressgeberID bigint, ADD COLUMN IF NOT EXISTS registernummer text,
+    ADD COLUMN IF NOT EXISTS AdressgeberID bigint, ADD COLUMN IF NOT EXISTS registernummer text,
     ADD COLUMN IF NOT EXISTS vergleichbarer_verbrauch numeric, ADD COLUMN IF NOT EXISTS vergleichb_vgh_ab timestamp,
     ADD COLUMN IF NOT EXISTS vergleichb_vgh_bis timestamp, ADD COLUMN IF NOT EXISTS neu_jahresverbrauch numeric,
     ADD COLUMN IF NOT EXISTS neu_vgh_nt numeric, ADD COLUMN IF NOT EXISTS updateDatum timestamp,
@@ -1433,10 +1433,10 @@ CREATE OR REPLACE VIEW tblNiederlassung AS
     UNION ALL SELECT g.IDAbnahmestelle, g.IDAbnahmestelle, g.Daten->>'Name', 0, int8send(g.xmin::text::bigint) FROM AbnahmestelleGas g;
 CREATE OR REPLACE VIEW tblGasAS AS
     SELECT g.IDAbnahmestelle AS ID, int8send(g.xmin::text::bigint) AS geaendert_am FROM AbnahmestelleGas g;
-INSERT INTO tblProdukt (ID, produktID, produkttypid, ASID, AdressgeberID, registernummer, vergleichbarer_verbrauch, neu_jahresverbrauch, neu_vgh_nt) VALUES
-    (20101, 1, 1, 20101, 20101, '1.8.1', 48000, 36000, 12000),
-    (20201, 2, 2, 20201, 20201, '7.8.0', 120000, 120000, NULL),
-    (20202, 2, 2, 20202, 20202, '7.8.0', 30000, 30000, NULL) ON CONFLICT DO NOTHING;
+INSERT INTO tblProdukt (ID, produktID, produkttypid, AdressgeberID, registernummer, vergleichbarer_verbrauch, neu_jahresverbrauch, neu_vgh_nt) VALUES
+    (20101, 20101, 1, 20101, '1.8.1', 48000, 36000, 12000),
+    (20201, 20201, 2, 20201, '7.8.0', 120000, 120000, NULL),
+    (20202, 20202, 2, 20202, '7.8.0', 30000, 30000, NULL) ON CONFLICT DO NOTHING;
 SELECT setval(pg_get_serial_sequence('tblprodukt', 'id'), 29000);
 INSERT INTO tblproduktenergie (ID, produktID, verwendbarab, tarifende, vergleichbarer_verbrauch, huell_verbrauch, neu_jahresverbrauch, neu_vgh_nt, neu_von, neu_bis) VALUES
     (20101, 20101, '2024-01-01', '2024-12-31', 45500, 46000, 34000, 11500, '2024-01-01', '2024-12-31'),
