@@ -26,6 +26,7 @@ namespace Verwaltung
         private bool _changed;
         private string _sorting;
         private DataTable recAdressen;
+        private object _editID;
 
         private System.ComponentModel.IContainer components;
         public Telerik.WinControls.UI.RadTextBox txtSortID;
@@ -60,6 +61,8 @@ namespace Verwaltung
             clsSQL recSQL = new clsSQL();
             string strSQL = "";
             GridViewRowInfo row = gridAdressen.CurrentRow;
+            if (row == null)
+                return;
 
             strSQL = "DELETE FROM telefonliste WHERE ID = " + recSQL.NoApostroph(row.Cells["ID"].Value);
             recSQL.ExecuteSQL(strSQL);
@@ -99,6 +102,7 @@ namespace Verwaltung
             numTelefon.LandesvorwahlID = row.Cells["landesvorwahlID"].Value.ToLongNullableAware();
             numTelefon.Number = recSQL.NoNull(row.Cells["nummer"].Value);
             txtSortID.Text = recSQL.NoNull(row.Cells["sortierung"].Value);
+            _editID = row.Cells["ID"].Value;
             _sorting = "bearbeiten";
             btnInsert.Text = "Bearbeiten";
         }
@@ -159,7 +163,7 @@ namespace Verwaltung
                     "nummer = " + recSQL.NoApostroph(numTelefon.Number) + ", " +
                     "landesvorwahlID = " + lanneno.SQL.SQLHelpers.clsConvertor.SqlNumber(numTelefon.LandesvorwahlID) + ", " +
                     "sortierung = " + recSQL.ToNumber(txtSortID.Text).ToString() + " " +
-                    "WHERE ID = " + recSQL.NoApostroph(row.Cells["ID"].Value);
+                    "WHERE ID = " + recSQL.NoApostroph(_editID);
             }
 
             recSQL.ExecuteSQL(strSQL);
@@ -181,7 +185,9 @@ namespace Verwaltung
                 var cleanTel = recSQL.NoApostroph(numTelefonFilter.Number + "");
                 var landesvorwahlID = numTelefonFilter.LandesvorwahlID;
 
-                strWhere += $" AND ([nummer] = {cleanTel} OR landesvorwahlID = {landesvorwahlID})";
+                strWhere += $" AND [nummer] = {cleanTel}";
+                if (landesvorwahlID != null)
+                    strWhere += " AND landesvorwahlID = " + lanneno.SQL.SQLHelpers.clsConvertor.SqlNumber(landesvorwahlID);
             }
 
             strSQL = "SELECT ID, vorname, nachname, nummer, landesvorwahlID, ticketMAID, sortierung, [text]= CAST(IIF((vorname IS NULL OR TRIM(ISNULL(vorname,'')) = ''), '', CONCAT(vorname, ' ')) + nachname + ' ' + nummer AS VARCHAR(600)) FROM telefonliste WHERE ticketMAID = " + Globals.GetIDUser().ToString() + strWhere + " ORDER BY sortierung, vorname, nachname";
