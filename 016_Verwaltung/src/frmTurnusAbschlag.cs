@@ -172,10 +172,12 @@ namespace Verwaltung
                     sql = CsDeCrypt.adec("ADFEBC3ACB188AD3FE9892C90D2DC099DA8570CA1FE84E26FDC07CEA0371477D808F21B") + DBconn.SqlValue(dx.Rows[0][CsDeCrypt.adec("0D34EA4BC24EEF447E99BF87BF65")]) + CsDeCrypt.adec("DB97D2222C8222B79F77EC2D25161501E");
                     main = DBconn.GetDataTable(sql);
 
-                    // This assumes the payment query returns at least one row. An empty result
-                    // throws here and is not caught.
-                    txtzahlung.Text = DBconn.ToStr(main.Rows[0][CsDeCrypt.adec("4BB15BF45382ACE9E30EBBAF3B68F95D")]);
-                    txtzahlungkz.Text = DBconn.ToStr(main.Rows[0][CsDeCrypt.adec("8CA4A15E5A2410F8264B5A0E2A9C9CC5")]);
+                    // If the payment query returns no rows, the payment boxes stay empty.
+                    if (main.Rows.Count > 0)
+                    {
+                        txtzahlung.Text = DBconn.ToStr(main.Rows[0][CsDeCrypt.adec("4BB15BF45382ACE9E30EBBAF3B68F95D")]);
+                        txtzahlungkz.Text = DBconn.ToStr(main.Rows[0][CsDeCrypt.adec("8CA4A15E5A2410F8264B5A0E2A9C9CC5")]);
+                    }
                     sql = CsDeCrypt.adec("D4EA7ECE434424CE2F358902093FA77A1AB0B6") + DBconn.SqlValue(dx.Rows[0][CsDeCrypt.adec("0D34EA4BC24EEF447E99BF87BF65")]) + CsDeCrypt.adec("74A136C76EC5909D0B5CFF754A69E523F2F3A1E6BC812FC45EC31BE9CD6110DF325213B6") + DBconn.SqlValue(txtTurnusID.Text.Trim()) + CsDeCrypt.adec("2EDDE502E23E380F04BF0E61B3C2");
                     main = DBconn.GetDataTable(sql);
 
