@@ -391,13 +391,13 @@ namespace Verwaltung
         private static long GetAsIDFromDatainame(string dataname)
         {
             long asId = 0;
-            int aufNummerCalcIndex = 4;
+            int aufNummerCalcIndex = 5;
             int i = dataname.IndexOf("NEAS-");
 
             if (i <= -1)
             {
                 i = dataname.IndexOf("nepos-");
-                aufNummerCalcIndex = 5;
+                aufNummerCalcIndex = 6;
             }
 
             if (i > -1)
