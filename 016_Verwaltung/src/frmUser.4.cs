@@ -210,7 +210,7 @@ namespace Verwaltung
                         "N'" + _sqlPara.GetSQLDateTime(((RadDateTimePicker)dtpUKServiceCenter).NullableValue) + "', " + //UK_EndbenutzerkundenServiceCenter
                         "N'" + (((CheckBox)chkUKEndbenutzerAuskunft).Checked == true ? 1 : 0).ToString() + "', " + //UK_EndbenutzerkundenMinovikAuskunft
                         "N'" + clsSQLGen.CreateSqlValue(_admBy) + "', " + //AdmUserName
-                        "N'" + clsConvertor.SqlDateFromParts(((RadDateTimePicker)dtpVIPBis).NullableValue) + "')"; //MADP_KundenID
+                        "N'" + clsConvertor.SqlDateFromParts(((RadDateTimePicker)dtpVIPBis).NullableValue) + "'); select SCOPE_IDENTITY()"; //MADP_KundenID
 
                 dt = SqlAccessor.GetDataTable(strSQL);
                 User = _sqlPara.GetString(dt.Rows[0][0]);
@@ -225,14 +225,14 @@ namespace Verwaltung
             }
             else
             {
-                strSQL = "update Tbl_Kunden set  Adr_BriefAnrede = '" + _sqlPara.GetSQLString(txtUserID.Text) + "'" +
-                    ", AnredeID = '" + _sqlPara.GetSQLString(cboAnrede.SelectedValue) + "'" +
-                    ", Name1 = '" + _sqlPara.GetSQLString(txtName1.Text) + "'" +
-                    ", Name2 = '" + _sqlPara.GetSQLString(txtName2.Text) + "'" +
-                    ", Name3 = '" + _sqlPara.GetSQLString(txtName3.Text) + "'" +
-                    ", Name4 = '" + _sqlPara.GetSQLString(txtName4.Text) + "'" +
-                    ", Name5 = '" + _sqlPara.GetSQLString(txtName5.Text) + "'" +
-                    ", Name6 = '" + _sqlPara.GetSQLString(txtName6.Text) + "'" +
+                strSQL = "update Tbl_Kunden set  Adr_BriefAnrede = N'" + _sqlPara.GetSQLString(txtUserID.Text) + "'" +
+                    ", AnredeID = N'" + _sqlPara.GetSQLString(cboAnrede.SelectedValue) + "'" +
+                    ", Name1 = N'" + _sqlPara.GetSQLString(txtName1.Text) + "'" +
+                    ", Name2 = N'" + _sqlPara.GetSQLString(txtName2.Text) + "'" +
+                    ", Name3 = N'" + _sqlPara.GetSQLString(txtName3.Text) + "'" +
+                    ", Name4 = N'" + _sqlPara.GetSQLString(txtName4.Text) + "'" +
+                    ", Name5 = N'" + _sqlPara.GetSQLString(txtName5.Text) + "'" +
+                    ", Name6 = N'" + _sqlPara.GetSQLString(txtName6.Text) + "'" +
                     ", Strasse = '" + _sqlPara.GetSQLString(txtStrasse.Text) + "'" +
                     ", PLZ = '" + _sqlPara.GetSQLString(txtPLZ.Text) + "'" +
                     ", Ort = '" + _sqlPara.GetSQLString(txtOrt.Text) + "'" +
