@@ -48,7 +48,7 @@ namespace Verwaltung
                     retval = $"{strName} muss ein gültiges Datum sein!" + Environment.NewLine;
                 }
             }
-            else if (!strOld.Equals(text.Text))
+            else if (!string.Equals(strOld ?? "", text.Text))
             {
                 retval = $"{strName} kann nicht verändert werden!" + Environment.NewLine;
                 text.Text = strOld;
