@@ -309,10 +309,15 @@ namespace Verwaltung
             }
 
             DataTable ds = lanneno.SQL.SqlAccessor.GetDataTable(sql);
-            // Takes the first EaPaId in ascending order. An empty result makes Rows[0] throw.
+            // Takes the first EaPaId in ascending order. An empty result stops the change.
+            if (ds.Rows.Count == 0)
+            {
+                MessageBoxLanneno.ShowExclamationMessage("Keine EaPaId gefunden");
+                return;
+            }
             string nEaPaId = _schaden.GetDBStr(ds.Rows[0][0]);
-            // The update matches every 'NEU' row, not just those of the old customer number.
-            sql = "Update KdInfo set EaPaId =" + (nEaPaId) + " Where Kuerzel=N'NEU'";
+            // The update matches only the 'NEU' rows of the old customer number.
+            sql = "Update KdInfo set EaPaId =" + (nEaPaId) + " Where Kuerzel=N'NEU' AND KdNr =" + (kdnr.ToInt());
 
             _schaden.ExecuteSQL(sql);
         }
