@@ -118,8 +118,12 @@ namespace Verwaltung
 				// O'Neil stays one literal.
 				strSQL = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759457439 ^ -1758923496) + lstAllowed.Items[i]?.ToString()?.Replace("'", "''") + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1557102546 ^ -1557099694);
 				dtbl = lanneno.SQL.SqlAccessor.GetDataTable(strSQL);
-				// The value comes from the first row of the lookup, so each listed entry needs a
-				// matching row in that table.
+				// The value comes from the first row of the lookup; a listed entry without a
+				// matching row in that table is skipped.
+				if (dtbl.Rows.Count == 0)
+				{
+					continue;
+				}
 				strSQL = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1901846550 ^ 901357267 ^ -1156203571) + strIDUser + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2064226405 ^ 2064183621) + dtbl.Rows[0][liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(558261242)) ^ -558295696)]?.ToString() + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-911223397 ^ -911253679);
 				iSQLAccess.ExecuteSQL(strSQL);
 			}
