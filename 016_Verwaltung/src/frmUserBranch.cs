@@ -91,6 +91,8 @@ namespace Verwaltung
 				// Quotes are doubled so that a name containing an apostrophe still matches.
 				sSQL = "SELECT * FROM TBBRANCH WHERE NAME = '" + lstRight.Items[i]?.ToString().Replace("'", "''") + "'";
 				DataTable = lanneno.SQL.SqlAccessor.GetDataTable(sSQL);
+				if (DataTable.Rows.Count == 0)
+					continue;
 				parentForm.txtBranch.Text = parentForm.txtBranch.Text + objDB.GetString(DataTable.Rows[0]["IDBranch"]) + ";";
 
 				sSQL = "INSERT INTO TBBRANCHUSER(IDUSER, IDBRANCH) VALUES('" + idUser + "','" + DataTable.Rows[0]["IDBranch"]?.ToString() + "');";
@@ -105,7 +107,7 @@ namespace Verwaltung
 			string sSQL = "";
 			clsDatabase objDB = new clsDatabase();
 
-			sSQL = "SELECT * FROM TBBRANCH Where IdUser NOT IN('" + idUser + "');";
+			sSQL = "SELECT * FROM TBBRANCH Where IDBRANCH NOT IN(SELECT IDBRANCH FROM OneDataDBO.TBBRANCHUSER Where IdUser IN('" + idUser + "'));";
 			System.Data.DataTable DataTable = lanneno.SQL.SqlAccessor.GetDataTable(sSQL);
 			long lMax = DataTable.Rows.Count;
 			for (int i = 0; i < lMax; i++)
