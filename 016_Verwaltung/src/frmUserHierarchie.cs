@@ -108,17 +108,20 @@ namespace Verwaltung
             SqlExecuter SQL = new SqlExecuter();
             DataTable dt;
 
-            // Mitglied löschen
-            string sSQL = @"DELETE FROM Tbl_Mitglieder WHERE VPID=" + SQL.SQLString(strVIPD);
-            SQL.ExecuteSQL(sSQL);
+            string sSQL;
 
             // Alte VPIKD holen für Prüfung
             if (strMode == "Hinzufuegen")
             {
                 sSQL = @"SELECT VPID FROM Tbl_Mitglieder WHERE IDUser=" + SQL.SQLString(strVIPD);
                 dt = SqlAccessor.GetDataTable(sSQL);
-                strCurrToVPID = SQL.ToStr(dt.Rows[0][0]);
+                if (dt.Rows.Count > 0)
+                    strCurrToVPID = SQL.ToStr(dt.Rows[0][0]);
             }
+
+            // Mitglied löschen
+            sSQL = @"DELETE FROM Tbl_Mitglieder WHERE VPID=" + SQL.SQLString(strVIPD);
+            SQL.ExecuteSQL(sSQL);
 
             // The values go in by position in the SELECT, so the fragments below must stay in the
             // same order as this column list; the names before "=" only act as column aliases.
