@@ -169,7 +169,7 @@ namespace Verwaltung
                 strBenAnzeigen += " AND Benutzer_ID LIKE " + clsS.SafeSql(tbUserID.Text.Trim() + "%");
             if (tbFvpName.Text.Trim() != "")
             {
-                strBenAnzeigen += " AND (" + clsS.SafeSql(tbFvpName.Text.Trim() + "%");
+                strBenAnzeigen += " AND (WI_FVP.Name LIKE " + clsS.SafeSql(tbFvpName.Text.Trim() + "%");
                 strBenAnzeigen += " OR [Benutzer_matchcode_alt] LIKE " + clsS.SafeSql(tbFvpName.Text.Trim() + "%");
                 strBenAnzeigen += " OR [Nutzer_für] = " + clsS.SafeSql(tbFvpName.Text.Trim() + "%");
                 strBenAnzeigen += " OR [Benutzer_Matchcode] LIKE " + clsS.SafeSql(tbFvpName.Text.Trim() + "%") + ")";
@@ -415,7 +415,7 @@ namespace Verwaltung
 
             // Only the first matching department in this else-if chain fills cboPP again.
             // Departments 7, 20 and 14 are handled in the separate ifs above.
-            if (InformationHelper.GetAbteilungsindex() == 15)
+            else if (InformationHelper.GetAbteilungsindex() == 15)
             {
                 ExtraFilter = "abteilungsnummer = 15";
                 clsS.CreateCBO("CodePp", "PpCode", "Name", "PpCode Name", ExtraFilter, ref cboPP, "PpCode", "", "");
