@@ -46,6 +46,10 @@ namespace Verwaltung
         {
             string strSQL = "";
             MSDatabase.Database.MSDatabase mDatabase = new MSDatabase.Database.MSDatabase();
+            strSQL = "DELETE FROM BERECH_MAIL WHERE IDRECH = 55 AND IDMAIL = " + strIDUser + " AND ART = 55";
+            mDatabase.ExecuteSQL(strSQL);
+            strSQL = "DELETE FROM BERECH_ANHANG WHERE IDRECH = 55 AND IDDOC = " + strIDUser + " AND ART = 55 AND ADMO = 55";
+            mDatabase.ExecuteSQL(strSQL);
             strSQL = "INSERT INTO BERECH_MAIL(IDRECH,IDMAIL,ART) VALUES(55," + strIDUser + ",55)";
             mDatabase.ExecuteSQL(strSQL);
             // Single quotes are doubled so the signature stays one SQL string literal. With no
