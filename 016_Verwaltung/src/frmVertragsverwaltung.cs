@@ -298,8 +298,8 @@ namespace Verwaltung
         /// </summary>
         private void MaskFilteredValues(Telerik.WinControls.UI.RadDropDownList ddl, List<int> anzahlTage)
         {
-            var datasource = ddl.Items.Select(item => (VertragsFristZuordnung)item.DataBoundItem);
-            ddl.DataSource = datasource.Where(id => anzahlTage.Contains(id.AnzahlTage));
+            var datasource = ddl.Items.Select(item => (VertragsFristZuordnung)item.DataBoundItem).ToList();
+            ddl.DataSource = datasource.Where(id => anzahlTage.Contains(id.AnzahlTage)).ToList();
         }
 
         /// <summary>
