@@ -751,9 +751,8 @@ namespace Verwaltung
         }
 
         /// <summary>
-        /// Replaces the old external participant with the new one for the given customers. The old
-        /// participant is not checked for existence, so a wrong ID fails at the lookup on the old
-        /// user.
+        /// Replaces the old external participant with the new one for the given customers. Both
+        /// participants are checked for existence before the lookup.
         /// </summary>
         private void ChangeUserContactsOfSelectedRows(bool isRequeryUserValue)
         {
@@ -763,7 +762,7 @@ namespace Verwaltung
                 return;
             }
 
-            (bool inputVal, string returnInput) = ShowInputFormAndCheckUserIfNeeded("Geben Sie den bisherigen externen Teilnehmer ein", false);
+            (bool inputVal, string returnInput) = ShowInputFormAndCheckUserIfNeeded("Geben Sie den bisherigen externen Teilnehmer ein");
             if (inputVal == false)
             {
                 return;
