@@ -171,9 +171,9 @@ public partial class frmZinsRechner
                 if (chkRaten.Checked is true)
                 {
                     // Interest for this month is the open balance times the monthly rate. The
-                    // balance is reduced by the summed full rates, not by principal alone. If
+                    // balance is the total reduced by the principal paid so far. If
                     // chkRaten is unchecked this stays "" and the interest column is empty.
-                    myStrBemerkung = clsConvertor.ADOString(System.Math.Round((clsConvertor.ADODbl(txtGesamtBetrag.Text) + clsConvertor.ADODbl(txtvZinsen.Text) - myDResttilgung) * clsConvertor.ADODbl(txtZinssatz.Text) / 1200, 2));
+                    myStrBemerkung = clsConvertor.ADOString(System.Math.Round((clsConvertor.ADODbl(txtGesamtBetrag.Text) - myRTilgung) * clsConvertor.ADODbl(txtZinssatz.Text) / 1200, 2));
                 }
 
                 // Total interest accumulates here and is shown later in txt20_Zinsen.
@@ -182,9 +182,9 @@ public partial class frmZinsRechner
                 myDResttilgung += clsConvertor.ADODbl(myDRatenGesamt);
                 myRTilgung += clsConvertor.ADODbl(myStrTilgung);
 
-                // Once the paid rates reach the total amount, the remaining debt is shown as zero.
+                // Once the paid principal reaches the total amount, the remaining debt is shown as zero.
                 // This keeps it from going negative in the last months.
-                if (clsConvertor.ADODbl(txtGesamtBetrag.Text) - myDResttilgung > 0)
+                if (clsConvertor.ADODbl(txtGesamtBetrag.Text) - myRTilgung > 0)
                     myDRestschuld = clsConvertor.ADOString(System.Math.Round(clsConvertor.ADODbl(txtGesamtBetrag.Text) - myRTilgung, 2));
                 else
                     myDRestschuld = "0.0";
