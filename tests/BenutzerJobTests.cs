@@ -160,6 +160,35 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void UserBranch_OffersOnlyTheUnassignedBranches_AndKeepsTheOthersWhenOneWasRenamed()
+        {
+            var user = new frmUser();
+            try
+            {
+                using (var form = new frmUserBranch())
+                {
+                    form.InitForm(ref user, 60001);
+                    form.Show();
+                    Assert.Equal(new[] { "West" }, Field<ListBox>(form, "lstLeft").Items.Cast<string>().ToArray());
+                    Assert.Equal(new[] { "Nord", "Süd" }, Field<ListBox>(form, "lstRight").Items.Cast<string>().OrderBy(name => name).ToArray());
+
+                    lanneno.SQL.SqlAccessor.Execute("UPDATE TBBRANCH SET Name = 'Nordost' WHERE IDBranch = 60001");
+                    Click(form, "btnOK_Click");
+                }
+                var zugeordnet = lanneno.SQL.SqlAccessor.GetDataTable("SELECT IDBranch FROM TBBRANCHUSER WHERE IDUser = 60001");
+                Assert.Equal(new long[] { 60002 }, zugeordnet.Rows.Cast<DataRow>().Select(row => Convert.ToInt64(row["IDBranch"])).ToArray());
+                Assert.Equal("60002;", user.txtBranch.Text);
+            }
+            finally
+            {
+                user.Dispose();
+                lanneno.SQL.SqlAccessor.Execute("UPDATE TBBRANCH SET Name = 'Nord' WHERE IDBranch = 60001");
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM TBBRANCHUSER WHERE IDUser = 60001");
+                lanneno.SQL.SqlAccessor.Execute("INSERT INTO TBBRANCHUSER (IDUser, IDBranch) VALUES (60001, 60001), (60001, 60002)");
+            }
+        }
+
+        [Fact]
         public void GeschaeftspartnerEdit_RefusesAPrivatePartnerWithoutFirstName_AndSavesTheNewName()
         {
             try

@@ -108,6 +108,15 @@ UPDATE tblUser SET Benutzer_filiale = 'HB', Benutzer_status = 1, Strasse = 'Am W
 -- J23 a user who left, to be deleted from the user list.
 INSERT INTO tblUser (ID, UserID, Aktiv, INTRANET_USER, roleid, live, mandantid, Vorname, Nachname, Suchbegriff, Benutzer_filiale, Benutzer_status)
 VALUES (60009, 'eabgang', 1, 1, 1, 1, 1, 'Emil', 'Abgang', 'ABGANG', 'HB', 2);
+-- J23 a user's branches (016 frmUserBranch, opened from frmUser): TBBRANCH the branches by name, TBBRANCHUSER the
+-- user's assignments, in the schema OneDataDBO as the dialog's reads name it; a view of the plain name stands for it in
+-- the default schema, where the dialog's saves write.
+CREATE SCHEMA OneDataDBO;
+CREATE TABLE TBBRANCH (IDBranch integer PRIMARY KEY, Name text NOT NULL);
+CREATE TABLE OneDataDBO.TBBRANCHUSER (IDUser bigint NOT NULL, IDBranch integer NOT NULL);
+CREATE VIEW TBBRANCHUSER AS SELECT * FROM OneDataDBO.TBBRANCHUSER;
+INSERT INTO TBBRANCH VALUES (60001, 'Nord'), (60002, 'Süd'), (60003, 'West');
+INSERT INTO OneDataDBO.TBBRANCHUSER VALUES (60001, 60001), (60001, 60002);
 
 -- J24 credit notes, opened from the user list (frmUserListe: a row's FormType and Order_UFID).
 -- frmGutschriftListe: the procedures Gutschriften_* over Gutschriften (one row a credit note; Typ is the FormType the
