@@ -189,6 +189,36 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void UserSignatur_ShowsTheSignatureChosenLast()
+        {
+            try
+            {
+                foreach (var signatur in new[] { "Gruß, Berta", "Mit freundlichen Grüßen, Berta Beispiel" })
+                {
+                    using (var form = new frmUserSignatur())
+                    {
+                        form.InitForm(60001);
+                        form.Show();
+                        Field<ComboBox>(form, "cmbAddress").SelectedValue = signatur;
+                        Click(form, "btnOK_Click");
+                    }
+                }
+                using (var form = new frmUserSignatur())
+                {
+                    form.InitForm(60001);
+                    form.Show();
+                    Assert.Equal("Mit freundlichen Grüßen, Berta Beispiel", Field<ComboBox>(form, "cmbAddress").SelectedValue);
+                }
+                Assert.Equal(1, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM BERECH_ANHANG WHERE IDDOC = 60001"));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM BERECH_MAIL WHERE IDMAIL = 60001");
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM BERECH_ANHANG WHERE IDDOC = 60001");
+            }
+        }
+
+        [Fact]
         public void GeschaeftspartnerEdit_RefusesAPrivatePartnerWithoutFirstName_AndSavesTheNewName()
         {
             try

@@ -117,6 +117,12 @@ CREATE TABLE OneDataDBO.TBBRANCHUSER (IDUser bigint NOT NULL, IDBranch integer N
 CREATE VIEW TBBRANCHUSER AS SELECT * FROM OneDataDBO.TBBRANCHUSER;
 INSERT INTO TBBRANCH VALUES (60001, 'Nord'), (60002, 'Süd'), (60003, 'West');
 INSERT INTO OneDataDBO.TBBRANCHUSER VALUES (60001, 60001), (60001, 60002);
+-- J23 a user's default signature (016 frmUserSignatur): ADMIN the user's signatures (EMAIL_VOIP_SIGNATUR the text), the
+-- chosen one stored in BERECH_ANHANG (STANDARD) with its entry in BERECH_MAIL (right 55).
+CREATE TABLE ADMIN (ID integer PRIMARY KEY, NAME text, EMAIL_VOIP_SIGNATUR text, IDBENUTZER bigint);
+CREATE TABLE BERECH_MAIL (IDRECH integer, IDMAIL bigint, ART integer);
+CREATE TABLE BERECH_ANHANG (IDRECH integer, IDDOC bigint, ART integer, ADMO integer, STANDARD text);
+INSERT INTO ADMIN VALUES (60001, 'Kurz', 'Gruß, Berta', 60001), (60002, 'Lang', 'Mit freundlichen Grüßen, Berta Beispiel', 60001);
 
 -- J24 credit notes, opened from the user list (frmUserListe: a row's FormType and Order_UFID).
 -- frmGutschriftListe: the procedures Gutschriften_* over Gutschriften (one row a credit note; Typ is the FormType the
