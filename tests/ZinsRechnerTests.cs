@@ -11,7 +11,7 @@ namespace Lanneno.Tests
 {
     /// <summary>
     /// The loan calculator (frmZinsRechner), driven through its "OK" button's handler: payout from the
-    /// effective percent, annuity rate, and a monthly plan whose interest runs on the sum minus the paid rates.
+    /// effective percent, annuity rate, and a monthly plan whose interest runs on the sum minus the principal paid so far.
     /// </summary>
     public class ZinsRechnerTests
     {
@@ -52,15 +52,15 @@ namespace Lanneno.Tests
                     Assert.Equal("10,000.00", Feld<TextBox>(form, "txtGesamtBetrag").Text);
                     Assert.Equal("01/15/2026", Feld<TextBox>(form, "txtBuchgsDatBis").Text);
                     Assert.Equal("860.66", Feld<TextBox>(form, "txtRate").Text);
-                    Assert.Equal("315.98", Feld<TextBox>(form, "txt20_Zinsen").Text);
-                    Assert.Equal("10,315.98", Feld<TextBox>(form, "txtSumme").Text);
+                    Assert.Equal("327.96", Feld<TextBox>(form, "txt20_Zinsen").Text);
+                    Assert.Equal("10,327.96", Feld<TextBox>(form, "txtSumme").Text);
 
                     var plan = Feld<LannenoRadGridView>(form, "lvwRatenzahlung");
                     Assert.Equal(12, plan.Rows.Count);
                     Assert.Equal("01/15/2025", plan.Rows[0].Cells[1].Value);
                     Assert.Equal("50", plan.Rows[0].Cells[4].Value);
-                    // second month: (10000 - 860.66) · 6 / 1200
-                    Assert.Equal("45.7", plan.Rows[1].Cells[4].Value);
+                    // second month: (10000 - (860.66 - 50)) · 6 / 1200
+                    Assert.Equal("45.95", plan.Rows[1].Cells[4].Value);
                     Assert.Equal("12/15/2025", plan.Rows[11].Cells[1].Value);
                 }
             }
