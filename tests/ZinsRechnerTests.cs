@@ -69,5 +69,39 @@ namespace Lanneno.Tests
                 Thread.CurrentThread.CurrentCulture = kultur;
             }
         }
+
+        [Fact]
+        public void AMultiYearPlanShowsTheRemainingDebtUntilTheLastMonth()
+        {
+            var kultur = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
+                using (var form = new frmZinsRechner())
+                {
+                    Feld<TextBox>(form, "txtKosten").Text = "10000";
+                    Feld<TextBox>(form, "txtEffektiv").Text = "5";
+                    Feld<TextBox>(form, "txtDisagio").Text = "6";
+                    Feld<TextBox>(form, "txtSonstiges").Text = "0";
+                    Feld<CheckBox>(form, "chkRaten").Checked = true;
+                    Feld<CheckBox>(form, "chk_Zinsen").Checked = false;
+                    Feld<TextBox>(form, "txt_Laufzeit").Text = "60";
+                    Feld<TextBox>(form, "txtVonDat").Text = "01/15/2025";
+
+                    typeof(frmZinsRechner).GetMethod("cmdBerechnen_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { form, EventArgs.Empty });
+
+                    // 60 rates of 193.33 pass the 10000 in month 52, while principal is still open until the last month
+                    var plan = Feld<LannenoRadGridView>(form, "lvwRatenzahlung");
+                    Assert.Equal("193.33", Feld<TextBox>(form, "txtRate").Text);
+                    Assert.Equal("952.2", plan.Rows[54].Cells[5].Value);
+                    Assert.Equal("192.25", plan.Rows[58].Cells[5].Value);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = kultur;
+            }
+        }
     }
 }
