@@ -148,6 +148,22 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void UserListe_FindsTheUsersByTheirSalesPartnersName()
+        {
+            using (var form = new frmUserListe())
+            {
+                form.Show();
+                form.cboProcessStatus.Text = "<All>";
+                Field<Control>(form, "tbFvpName").Text = "Vertriebspartner N";
+                form.Suchen();
+
+                var gefunden = Field<RadGridView>(form, "radGridView1").Rows.Select(row => Convert.ToInt64(row.Cells["Benutzer_ID"].Value)).ToList();
+                Assert.Contains(60001L, gefunden);
+                Assert.DoesNotContain(60009L, gefunden);
+            }
+        }
+
+        [Fact]
         public void UserDelete_RemovesTheUserAndTheButtonsGrantedToIt()
         {
             lanneno.SQL.SqlAccessor.Execute("INSERT INTO tblUser (ID, UserID, Vorname, Nachname) VALUES (60999, 'wegdamit', 'Wilma', 'Weg')");

@@ -62,17 +62,19 @@ INSERT INTO dokumente (RAHMENVERTRAG, AUSLOESERID, Dateiname) VALUES (true, 6010
 -- branches, CodeState the process states (listed by name; the list filters on the index of the chosen entry),
 -- CodeFvp the partner status filter, CodePp the market partners per department. FormType and Order_UFID name the
 -- credit-note list a row opens; ID too is the user's number (015 User.GetVollerName) (frmGutschriftListe for GS, GSLD, BP, …, frmLDGutschriftListe for LDGS).
+-- Branch (vwusers.Branch) is the signed-in user's own branch, to which the list keeps a user without a wider role.
 ALTER TABLE tblUser ADD COLUMN IF NOT EXISTS Strasse text, ADD COLUMN IF NOT EXISTS PLZ text, ADD COLUMN IF NOT EXISTS Ort text,
     ADD COLUMN IF NOT EXISTS Suchbegriff text, ADD COLUMN IF NOT EXISTS UDF_CodeId_Id integer, ADD COLUMN IF NOT EXISTS Benutzer_filiale text,
     ADD COLUMN IF NOT EXISTS Benutzer_status integer, ADD COLUMN IF NOT EXISTS Benutzer_fvpnr integer, ADD COLUMN IF NOT EXISTS Benutzer_PP text,
     ADD COLUMN IF NOT EXISTS Benutzer_Favoriten integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS Benutzer_Leitung integer NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS Benutzer_freie_Mitarbeiter integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS Benutzer_Matchcode text,
-    ADD COLUMN IF NOT EXISTS Benutzer_matchcode_alt text, ADD COLUMN IF NOT EXISTS "Nutzer_für" text, ADD COLUMN IF NOT EXISTS FVP text,
+    ADD COLUMN IF NOT EXISTS Benutzer_matchcode_alt text, ADD COLUMN IF NOT EXISTS Nutzer_für text, ADD COLUMN IF NOT EXISTS FVP text,
     ADD COLUMN IF NOT EXISTS Erstkontakt integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS Verstorben integer NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS Account integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS Blacklist integer NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS Kunde integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS LeadKunde integer NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS Lieferant integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS Prospect integer NOT NULL DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS Interested integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS FormType text, ADD COLUMN IF NOT EXISTS Order_UFID text;
+    ADD COLUMN IF NOT EXISTS Interested integer NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS FormType text, ADD COLUMN IF NOT EXISTS Order_UFID text,
+    ADD COLUMN IF NOT EXISTS Branch text;
 CREATE TABLE IF NOT EXISTS UserCodes (UDF_CodeId integer PRIMARY KEY, Bezeichnung text);
 CREATE TABLE IF NOT EXISTS WI_FVP (ID integer PRIMARY KEY, Name text);
 CREATE TABLE IF NOT EXISTS CodeFiliale (Filiale text PRIMARY KEY, Name text NOT NULL);
@@ -84,7 +86,7 @@ CREATE VIEW Users AS
 SELECT u.ID AS Benutzer_ID, u.ID, u.UserID AS Benutzername, u.Nachname, u.Vorname, u.email, u.Strasse, u.PLZ, u.Ort, u.Suchbegriff,
        CASE WHEN u.Aktiv = 1 THEN 1 ELSE 0 END AS rowstatus, u.UDF_CodeId_Id, u.Benutzer_filiale, u.Benutzer_status, u.Benutzer_fvpnr,
        u.Benutzer_PP, u.Benutzer_Favoriten, u.Benutzer_Leitung, u.Benutzer_freie_Mitarbeiter, u.Benutzer_Matchcode,
-       u.Benutzer_matchcode_alt, u."Nutzer_für", u.FVP, u.Erstkontakt, u.Verstorben, u.Account, u.Blacklist, u.Kunde, u.LeadKunde,
+       u.Benutzer_matchcode_alt, u.Nutzer_für, u.FVP, u.Erstkontakt, u.Verstorben, u.Account, u.Blacklist, u.Kunde, u.LeadKunde,
        u.Lieferant, u.Prospect, u.Interested, u.FormType, u.Order_UFID
 FROM tblUser u;
 -- T-SQL compares numbers with text patterns (Benutzer_ID LIKE '6%').
@@ -104,7 +106,7 @@ VALUES (60001, 'bbeispiel', 1, 1, 1, 1, 1, 'Berta', 'Beispiel', 'b.beispiel@exam
         'HH', 1, 60002, 0, 0, 'CLEC', 'FVP2', 'LDGS', 'LD-60002'),
        (60003, 'ddatei', 1, 1, 1, 1, 1, 'Dora', 'Datei', NULL, 'Holstenstraße 3', '24103', 'Kiel', 'DATEI',
         'HH', 2, NULL, 0, 0, 'DATD', NULL, NULL, NULL);
-UPDATE tblUser SET Benutzer_filiale = 'HB', Benutzer_status = 1, Strasse = 'Am Wall 1', PLZ = '28195', Ort = 'Bremen' WHERE ID IN (1, 7);
+UPDATE tblUser SET Benutzer_filiale = 'HB', Branch = 'HB', Benutzer_status = 1, Strasse = 'Am Wall 1', PLZ = '28195', Ort = 'Bremen' WHERE ID IN (1, 7);
 -- J23 a user who left, to be deleted from the user list.
 INSERT INTO tblUser (ID, UserID, Aktiv, INTRANET_USER, roleid, live, mandantid, Vorname, Nachname, Suchbegriff, Benutzer_filiale, Benutzer_status)
 VALUES (60009, 'eabgang', 1, 1, 1, 1, 1, 'Emil', 'Abgang', 'ABGANG', 'HB', 2);
