@@ -372,6 +372,54 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void WiederVorlage_ExternalParticipants_AnUnknownPreviousParticipantIsRefused()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            var texts = new List<string>();
+            // Answers the input dialog with the next name; closes message boxes.
+            var eingaben = new Queue<string>(new[] { "niemand", "mmuster" });
+            void Antworten(object sender, EventArgs e)
+            {
+                foreach (Form offen in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (offen is Verwaltung.Formulare.Allgemein.frmEingabeDialog && eingaben.Count > 0)
+                    {
+                        Field<Control>(offen, "txtEingabe").Text = eingaben.Dequeue();
+                        Click(offen, "btnOk_Click");
+                    }
+                    else if (offen.GetType().Name == "MessageBoxForm" || offen.GetType().Name == "ExceptionDialog")
+                    {
+                        texts.Add(offen.Text);
+                        offen.Close();
+                    }
+                }
+            }
+            try
+            {
+                using (var timer = new Timer { Interval = 100 })
+                using (var form = new frmWiederVorlage())
+                {
+                    timer.Tick += Antworten;
+                    timer.Start();
+                    form.Show();
+                    Field<CheckBox>(form, "grbKunde").Checked = true;
+                    Click(form, "btn_DelClick");
+                    Field<Telerik.WinControls.UI.RadGridView>(form, "dgvWVList").Rows.Single().IsSelected = true;
+
+                    Field<ToolStripMenuItem>(form, "cmWVListGridZKG").PerformClick();
+
+                    Assert.Equal(new[] { "Hinweis" }, texts);
+                    Assert.Equal(new[] { "mmuster" }, eingaben);
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void Mail_IsWrittenAsAnEmlFile_WithItsAttachments_AndNeedsARecipient()
         {
             object mailService = Activator.CreateInstance(typeof(frmMain).Assembly.GetType("Verwaltung.Formulare.MailService"), true);
