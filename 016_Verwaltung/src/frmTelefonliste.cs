@@ -155,8 +155,6 @@ namespace Verwaltung
             }
             else
             {
-                var row = gridAdressen.CurrentRow;
-
                 strSQL = "UPDATE telefonliste SET " +
                     "vorname = " + recSQL.NoApostroph(txtVorname.Text) + ", " +
                     "nachname = " + recSQL.NoApostroph(txtNachname.Text) + ", " +

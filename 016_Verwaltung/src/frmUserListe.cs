@@ -413,8 +413,8 @@ namespace Verwaltung
                 clsS.CreateCBO("CodePp", "PpCode", "Name", "PpCode Name", ExtraFilter, ref cboPP, "PpCode", "", "");
             }
 
-            // Only the first matching department in this else-if chain fills cboPP again.
-            // Departments 7, 20 and 14 are handled in the separate ifs above.
+            // Only the first matching department in this else-if chain, headed by department 17 above,
+            // fills cboPP again. Departments 7, 20 and 14 are handled in the separate ifs before it.
             else if (InformationHelper.GetAbteilungsindex() == 15)
             {
                 ExtraFilter = "abteilungsnummer = 15";
@@ -428,11 +428,6 @@ namespace Verwaltung
             else if (InformationHelper.GetAbteilungsindex() == 22)
             {
                 ExtraFilter = "Abteilungsnummer IN(7, 22)";
-                clsS.CreateCBO("CodePp", "PpCode", "Name", "PpCode Name", ExtraFilter, ref cboPP, "PpCode", "", "");
-            }
-            else if (InformationHelper.GetAbteilungsindex() == 17)
-            {
-                ExtraFilter = "abteilungsnummer = 17";
                 clsS.CreateCBO("CodePp", "PpCode", "Name", "PpCode Name", ExtraFilter, ref cboPP, "PpCode", "", "");
             }
             else if (InformationHelper.GetAbteilungsindex() == 8)
