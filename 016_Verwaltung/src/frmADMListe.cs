@@ -17,7 +17,7 @@ using Verwaltung.Clients.Kunde;
 
 using JXkoLthMbNYYJTQ3DZvR;
 
-using liRqPX7vgBY0o3jXJHlM;
+using HiddenStrings;
 
 namespace Verwaltung
 {
@@ -90,7 +90,7 @@ namespace Verwaltung
                 return;
             if (frmFirma != null)
             {
-                string VPID = gridListe.CurrentRow.Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1522935873 << 3 ^ -701455548)].Value.ToString();
+                string VPID = gridListe.CurrentRow.Cells[HiddenText.Get(1522935873 << 3 ^ -701455548)].Value.ToString();
                 if (iFeld == 1)
                 {
                     frmFirma.txtVPNr.Text = VPID;
@@ -214,48 +214,48 @@ namespace Verwaltung
 
             if (oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 7)
             {
-                props += AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-970003067 + 1705893083) ^ 735674236) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-247382583 ^ -247166939);
+                props += HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735674236) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + HiddenText.Get(-247382583 ^ -247166939);
             }
             else if (oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 20)
             {
-                props += AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(1006452533)) ^ -1006144041) + oLm5NohM3df3oE5odCO2.GetVDID() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-122598561 ^ 122356044);
+                props += HiddenText.Get(unchecked(-(1006452533)) ^ -1006144041) + oLm5NohM3df3oE5odCO2.GetVDID() + HiddenText.Get(~-122598561 ^ 122356044);
             }
             else if (oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 14)
             {
-                props += AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 81085773) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1411750868);
+                props += HiddenText.Get(1292831672 >> 4 ^ 81085773) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + HiddenText.Get(45055815 << 6 ^ -1411750868);
             }
             else if (oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 2)
             {
-                props += AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2135622901 ^ 2135863859) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-971771041 ^ -971618637);
+                props += HiddenText.Get(2135622901 ^ 2135863859) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + HiddenText.Get(-971771041 ^ -971618637);
             }
             else if (oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 22)
             {
-                props += AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1658876317 << 5 ^ 1544258918) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(31808419 ^ 31518287);
+                props += HiddenText.Get(1658876317 << 5 ^ 1544258918) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + HiddenText.Get(31808419 ^ 31518287);
             }
             else if (oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 17)
             {
-                props += AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1986749407 ^ -1986974793) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(2094382130 + 1232118235) ^ -968627231);
+                props += HiddenText.Get(-1986749407 ^ -1986974793) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + HiddenText.Get(unchecked(2094382130 + 1232118235) ^ -968627231);
             }
             else if ((oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 1 && oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 9) && oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 13)
             {
-                props = props + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1316657662 ^ -1316954524) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1792243225 ^ 1792245093);
+                props = props + HiddenText.Get(-1316657662 ^ -1316954524) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + HiddenText.Get(1792243225 ^ 1792245093);
             }
 
             if (!isInitialized)
-                props += AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-600921284)) ^ 601156692);
+                props += HiddenText.Get(unchecked(-(-600921284)) ^ 601156692);
 
             string vpid = txtVPID.Text.Replace("'", "''");
 
-            sql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2139047181 ^ -2138766755) + props + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1849448828 ^ -1849287622) + t.em9hcnYx6fP(txtFilter.Text.Replace("'", "''")) +
-                  AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-192580650 + 982695699) ^ 790464537) + vpid + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~103432711 ^ -103807282) +
-                   vpid + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-282746935 ^ 1886413205 ^ -1622129366) + vpid + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1714805011 ^ -1714447011);
+            sql = HiddenText.Get(-2139047181 ^ -2138766755) + props + HiddenText.Get(-1849448828 ^ -1849287622) + t.em9hcnYx6fP(txtFilter.Text.Replace("'", "''")) +
+                  HiddenText.Get(unchecked(-192580650 + 982695699) ^ 790464537) + vpid + HiddenText.Get(~103432711 ^ -103807282) +
+                   vpid + HiddenText.Get(-282746935 ^ 1886413205 ^ -1622129366) + vpid + HiddenText.Get(-1714805011 ^ -1714447011);
 
             dt = SqlAccessor.GetDataTable(sql);
 
             gridListe.DataSource = null;
             gridListe.Refresh();
             gridListe.DataSource = dt;
-            SetzeVPIDFarbe(null, "", AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1557102546 ^ -1557067582));
+            SetzeVPIDFarbe(null, "", HiddenText.Get(-1557102546 ^ -1557067582));
         }
         private void LadeDetails(object a)
         {
@@ -266,26 +266,26 @@ namespace Verwaltung
 
             if (gridListe.CurrentRow?.DataBoundItem == null)
                 return;
-            SelectedVPID = gridListe.CurrentRow.Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1901846550 ^ 901357267 ^ -1155768203)].Value.ToString();
-            SelectedVPStatus = gridListe.CurrentRow.Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1683024670 ^ 1683055602)].Value.ToString();
+            SelectedVPID = gridListe.CurrentRow.Cells[HiddenText.Get(-1901846550 ^ 901357267 ^ -1155768203)].Value.ToString();
+            SelectedVPStatus = gridListe.CurrentRow.Cells[HiddenText.Get(1683024670 ^ 1683055602)].Value.ToString();
 
-            string sql = string.Format(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1763631792 - -536826639) ^ -1994684023), SelectedVPID, gridListe.CurrentRow.Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1609998132)].Value, gridListe.CurrentRow.Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2066497947 ^ -2066597465)].Value);
+            string sql = string.Format(HiddenText.Get(unchecked(1763631792 - -536826639) ^ -1994684023), SelectedVPID, gridListe.CurrentRow.Cells[HiddenText.Get(-1342469201 << 1 ^ 1609998132)].Value, gridListe.CurrentRow.Cells[HiddenText.Get(-2066497947 ^ -2066597465)].Value);
 
             DataTable pClsGrunddaten2 = t.MP0hccsLd4e(sql);
 
             int nCash = -1;
             if (pClsGrunddaten2 != null && pClsGrunddaten2.Rows.Count > 0)
             {
-                nCash = (int)t.RyshcFjixJg(pClsGrunddaten2.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072211201)]);
+                nCash = (int)t.RyshcFjixJg(pClsGrunddaten2.Rows[0][HiddenText.Get(-2072176621 ^ -2072211201)]);
 
-                txtInfo2.Text = t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1714805011 ^ -1714708177)]);
-                txtInfo1.Text = t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2097144854 ^ -2097048704)]);
-                txtEmail1.Text = t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1455473089 + 1010079440) ^ -1829438379)]);
-                txtEmail2.Text = t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1820329661 ^ -2096154982 ^ 275971891)]);
+                txtInfo2.Text = t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][HiddenText.Get(-1714805011 ^ -1714708177)]);
+                txtInfo1.Text = t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][HiddenText.Get(-2097144854 ^ -2097048704)]);
+                txtEmail1.Text = t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][HiddenText.Get(unchecked(1455473089 + 1010079440) ^ -1829438379)]);
+                txtEmail2.Text = t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][HiddenText.Get(-1820329661 ^ -2096154982 ^ 275971891)]);
 
 
-                txtTelefon1.Text = _kundeTelefonNrClient.GetFullNumber(t.kB4hco552h5(pClsGrunddaten2.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1438275633 >> 6 ^ 22508360)]), t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1609993590)]));
-                txtTelefon2.Text = _kundeTelefonNrClient.GetFullNumber(t.kB4hco552h5(pClsGrunddaten2.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(689478744 - -1370604663) ^ 2060055729)]), t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2066497947 ^ -2066585057)]));
+                txtTelefon1.Text = _kundeTelefonNrClient.GetFullNumber(t.kB4hco552h5(pClsGrunddaten2.Rows[0][HiddenText.Get(1438275633 >> 6 ^ 22508360)]), t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][HiddenText.Get(-1342469201 << 1 ^ 1609993590)]));
+                txtTelefon2.Text = _kundeTelefonNrClient.GetFullNumber(t.kB4hco552h5(pClsGrunddaten2.Rows[0][HiddenText.Get(unchecked(689478744 - -1370604663) ^ 2060055729)]), t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][HiddenText.Get(-2066497947 ^ -2066585057)]));
 
                 chkCash.Checked = nCash == 1;
             }
@@ -320,24 +320,24 @@ namespace Verwaltung
 
                     if (gridListe.Rows.Count == 1)
                     {
-                        if (string.Compare(gridListe.Rows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-109315852 ^ -109416424)].Value.ToString(), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1056074804 ^ -1056419082), true) == 0)
+                        if (string.Compare(gridListe.Rows[0].Cells[HiddenText.Get(-109315852 ^ -109416424)].Value.ToString(), HiddenText.Get(-1056074804 ^ -1056419082), true) == 0)
                         {
                             txtVPID.BackColor = Color.Yellow;
-                            toolTip.SetToolTip(txtVPID, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2097144854 ^ -2097004284));
+                            toolTip.SetToolTip(txtVPID, HiddenText.Get(-2097144854 ^ -2097004284));
                             return;
                         }
 
-                        if (string.Compare(gridListe.Rows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1952683120 ^ 1952586908)].Value.ToString(), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(750068392 ^ 749790204), true) == 0)
+                        if (string.Compare(gridListe.Rows[0].Cells[HiddenText.Get(1952683120 ^ 1952586908)].Value.ToString(), HiddenText.Get(750068392 ^ 749790204), true) == 0)
                         {
                             txtVPID.BackColor = Color.Yellow;
-                            toolTip.SetToolTip(txtVPID, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1683024670 ^ 1683140666));
+                            toolTip.SetToolTip(txtVPID, HiddenText.Get(1683024670 ^ 1683140666));
                             return;
                         }
 
-                        if (clsConvertor.ADOBool(gridListe.Rows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1537909838 + -181464569) ^ -1719247379)].Value))
+                        if (clsConvertor.ADOBool(gridListe.Rows[0].Cells[HiddenText.Get(unchecked(-1537909838 + -181464569) ^ -1719247379)].Value))
                         {
                             txtVPID.BackColor = Color.Magenta;
-                            toolTip.SetToolTip(txtVPID, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-250732141 + -1232208207) ^ -1482785872));
+                            toolTip.SetToolTip(txtVPID, HiddenText.Get(unchecked(-250732141 + -1232208207) ^ -1482785872));
                             return;
                         }
 
@@ -355,24 +355,24 @@ namespace Verwaltung
 
                     if (gridListe.SelectedRows.Count == 1)
                     {
-                        if (string.Compare(SelectedVPStatus, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1204585264 ^ 1204371978), true) == 0 && string.Compare(txtVPID.Text, SelectedVPID, true) == 0)
+                        if (string.Compare(SelectedVPStatus, HiddenText.Get(1204585264 ^ 1204371978), true) == 0 && string.Compare(txtVPID.Text, SelectedVPID, true) == 0)
                         {
                             txtVPID.BackColor = Color.Yellow;
-                            toolTip.SetToolTip(txtVPID, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2276842));
+                            toolTip.SetToolTip(txtVPID, HiddenText.Get(-138002917 >> 6 ^ -2276842));
                             return;
                         }
 
-                        if (string.Compare(SelectedVPStatus, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1683024670 ^ 1683302986), true) == 0 && string.Compare(txtVPID.Text, SelectedVPID, true) == 0)
+                        if (string.Compare(SelectedVPStatus, HiddenText.Get(1683024670 ^ 1683302986), true) == 0 && string.Compare(txtVPID.Text, SelectedVPID, true) == 0)
                         {
                             txtVPID.BackColor = Color.Yellow;
-                            toolTip.SetToolTip(txtVPID, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-607679885 ^ -607792809));
+                            toolTip.SetToolTip(txtVPID, HiddenText.Get(-607679885 ^ -607792809));
                             return;
                         }
 
-                        if (clsConvertor.ADOBool(gridListe.SelectedRows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(999572213 ^ 999715489)].Value))
+                        if (clsConvertor.ADOBool(gridListe.SelectedRows[0].Cells[HiddenText.Get(999572213 ^ 999715489)].Value))
                         {
                             txtVPID.BackColor = Color.Magenta;
-                            toolTip.SetToolTip(txtVPID, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~905709725 ^ -905859946));
+                            toolTip.SetToolTip(txtVPID, HiddenText.Get(~905709725 ^ -905859946));
                             return;
                         }
 
@@ -384,24 +384,24 @@ namespace Verwaltung
                     if ((a is TextBox) == false)
                         return;
 
-                    if (string.Compare(VPStatus, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14434470 ^ 14254492), true) == 0)
+                    if (string.Compare(VPStatus, HiddenText.Get(14434470 ^ 14254492), true) == 0)
                     {
                         txtVPID.BackColor = Color.Yellow;
-                        toolTip.SetToolTip(txtVPID, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-105211983)) ^ 105329313));
+                        toolTip.SetToolTip(txtVPID, HiddenText.Get(unchecked(-(-105211983)) ^ 105329313));
                         return;
                     }
 
-                    if (string.Compare(VPStatus, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-71005075)) ^ 71217863), true) == 0)
+                    if (string.Compare(VPStatus, HiddenText.Get(unchecked(-(-71005075)) ^ 71217863), true) == 0)
                     {
                         txtVPID.BackColor = Color.Yellow;
-                        toolTip.SetToolTip(txtVPID, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1243378169 ^ -1243491037));
+                        toolTip.SetToolTip(txtVPID, HiddenText.Get(-1243378169 ^ -1243491037));
                         return;
                     }
 
-                    if (clsConvertor.ADOBool(gridListe.Rows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1228253398 ^ -1228380290)].Value))
+                    if (clsConvertor.ADOBool(gridListe.Rows[0].Cells[HiddenText.Get(-1228253398 ^ -1228380290)].Value))
                     {
                         txtVPID.BackColor = Color.Magenta;
-                        toolTip.SetToolTip(txtVPID, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(336098835 ^ 336211431));
+                        toolTip.SetToolTip(txtVPID, HiddenText.Get(336098835 ^ 336211431));
                         return;
                     }
 
@@ -410,25 +410,25 @@ namespace Verwaltung
                     return;
                 }
 
-                if (string.Compare(gridListe.Rows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-891596611 ^ -891637263)].Value.ToString(), pstrVPID, true) == 0 && string.Compare(gridListe.Rows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072211201)].Value.ToString(), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-891596611 ^ -891383417), true) == 0)
+                if (string.Compare(gridListe.Rows[0].Cells[HiddenText.Get(-891596611 ^ -891637263)].Value.ToString(), pstrVPID, true) == 0 && string.Compare(gridListe.Rows[0].Cells[HiddenText.Get(-2072176621 ^ -2072211201)].Value.ToString(), HiddenText.Get(-891596611 ^ -891383417), true) == 0)
                 {
                     txtVPID.BackColor = Color.Yellow;
-                    toolTip.SetToolTip(txtVPID, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~905709725 ^ -905859700));
+                    toolTip.SetToolTip(txtVPID, HiddenText.Get(~905709725 ^ -905859700));
                     return;
                 }
 
-                if (string.Compare(gridListe.Rows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1714805011 ^ -1714698335)].Value.ToString(), pstrVPID, true) == 0 && string.Compare(gridListe.Rows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(721580012 >> 2 ^ 180425495)].Value.ToString(), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-512803964)) ^ 513082664), true) == 0)
+                if (string.Compare(gridListe.Rows[0].Cells[HiddenText.Get(-1714805011 ^ -1714698335)].Value.ToString(), pstrVPID, true) == 0 && string.Compare(gridListe.Rows[0].Cells[HiddenText.Get(721580012 >> 2 ^ 180425495)].Value.ToString(), HiddenText.Get(unchecked(-(-512803964)) ^ 513082664), true) == 0)
                 {
                     txtVPID.BackColor = Color.Yellow;
-                    toolTip.SetToolTip(txtVPID, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1849448828 ^ -1849557600));
+                    toolTip.SetToolTip(txtVPID, HiddenText.Get(-1849448828 ^ -1849557600));
                     return;
                 }
 
 
-                if (clsConvertor.ADOBool(gridListe.Rows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1194199758 ^ 1194080922)].Value))
+                if (clsConvertor.ADOBool(gridListe.Rows[0].Cells[HiddenText.Get(1194199758 ^ 1194080922)].Value))
                 {
                     txtVPID.BackColor = Color.Magenta;
-                    toolTip.SetToolTip(txtVPID, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2088647615 ^ 2088525899));
+                    toolTip.SetToolTip(txtVPID, HiddenText.Get(2088647615 ^ 2088525899));
                     return;
                 }
 
@@ -446,16 +446,16 @@ namespace Verwaltung
             if (gridListe.Rows.Count == 1)
             {
 
-                if (string.Compare(textBox.Text, gridListe.Rows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-27016850 - 1381121662) ^ -1408236238)].Value.ToString(), true) == 0 ||
-                    string.Compare(textBox.Text, gridListe.Rows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944968659 ^ 1944868281)].Value.ToString(), true) == 0 ||
-                    string.Compare(textBox.Text, gridListe.Rows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-891596611 ^ -891637263)].Value.ToString(), true) == 0)
+                if (string.Compare(textBox.Text, gridListe.Rows[0].Cells[HiddenText.Get(unchecked(-27016850 - 1381121662) ^ -1408236238)].Value.ToString(), true) == 0 ||
+                    string.Compare(textBox.Text, gridListe.Rows[0].Cells[HiddenText.Get(1944968659 ^ 1944868281)].Value.ToString(), true) == 0 ||
+                    string.Compare(textBox.Text, gridListe.Rows[0].Cells[HiddenText.Get(-891596611 ^ -891637263)].Value.ToString(), true) == 0)
                 {
-                    SetzeVPIDFarbe(a, gridListe.Rows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1684691351 ^ -1684781275)].Value.ToString(), gridListe.Rows[0].Cells[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-605820740 ^ 605921199)].Value.ToString());
+                    SetzeVPIDFarbe(a, gridListe.Rows[0].Cells[HiddenText.Get(-1684691351 ^ -1684781275)].Value.ToString(), gridListe.Rows[0].Cells[HiddenText.Get(~-605820740 ^ 605921199)].Value.ToString());
                     return;
                 }
             }
 
-            SetzeVPIDFarbe(a, txtVPID.Text, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-891596611 ^ -891383345));
+            SetzeVPIDFarbe(a, txtVPID.Text, HiddenText.Get(-891596611 ^ -891383345));
         }
         #endregion
     }

@@ -24,11 +24,11 @@ namespace Verwaltung
 			{
 				Parameters[i] = new string[4];
 			}
-			Parameters[0][0] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2098550782 ^ 2098585436);
-			Parameters[0][1] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1176897525 ^ 1176932145);
-			Parameters[0][2] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1830444317 ^ -1830475249);
-			Parameters[0][3] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(336098835 ^ 336133895);
-			Parameters[1][0] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-568817187)) ^ 568852243);
+			Parameters[0][0] = HiddenStrings.HiddenText.Get(2098550782 ^ 2098585436);
+			Parameters[0][1] = HiddenStrings.HiddenText.Get(1176897525 ^ 1176932145);
+			Parameters[0][2] = HiddenStrings.HiddenText.Get(-1830444317 ^ -1830475249);
+			Parameters[0][3] = HiddenStrings.HiddenText.Get(336098835 ^ 336133895);
+			Parameters[1][0] = HiddenStrings.HiddenText.Get(unchecked(-(-568817187)) ^ 568852243);
 			// For client types 1, 13, 9, 24 and 25, row 1 gets no second value. Every other type
 			// gets the value from the else branch. The rest of the method tests overlapping but
 			// different sets of these numbers, so keep them in step deliberately.
@@ -38,27 +38,27 @@ namespace Verwaltung
 			}
 			else
 			{
-				Parameters[1][1] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(243779243 - -1557094154) ^ 1800908017);
+				Parameters[1][1] = HiddenStrings.HiddenText.Get(unchecked(243779243 - -1557094154) ^ 1800908017);
 			}
-			Parameters[1][2] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-405444154 ^ 327199559 ^ -195736585);
-			Parameters[1][3] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1901846550 ^ 901357267 ^ -1155725267);
-			Parameters[2][0] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1109765375 << 6 ^ -1989429570);
-			Parameters[2][1] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1683024670 ^ 1682989742);
-			Parameters[2][2] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2098550782 ^ 2098585128);
-			Parameters[2][3] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-600921284)) ^ 600956216);
-			Parameters[3][0] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2066497947 ^ -2066533267);
+			Parameters[1][2] = HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195736585);
+			Parameters[1][3] = HiddenStrings.HiddenText.Get(-1901846550 ^ 901357267 ^ -1155725267);
+			Parameters[2][0] = HiddenStrings.HiddenText.Get(1109765375 << 6 ^ -1989429570);
+			Parameters[2][1] = HiddenStrings.HiddenText.Get(1683024670 ^ 1682989742);
+			Parameters[2][2] = HiddenStrings.HiddenText.Get(2098550782 ^ 2098585128);
+			Parameters[2][3] = HiddenStrings.HiddenText.Get(unchecked(-(-600921284)) ^ 600956216);
+			Parameters[3][0] = HiddenStrings.HiddenText.Get(-2066497947 ^ -2066533267);
 			Parameters[3][1] = "";
-			Parameters[3][2] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1420151141 ^ -1420115987);
-			Parameters[3][3] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14434470 ^ 14469554);
-			Parameters[4][0] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1293483445 ^ -1293449131);
+			Parameters[3][2] = HiddenStrings.HiddenText.Get(-1420151141 ^ -1420115987);
+			Parameters[3][3] = HiddenStrings.HiddenText.Get(14434470 ^ 14469554);
+			Parameters[4][0] = HiddenStrings.HiddenText.Get(-1293483445 ^ -1293449131);
 			Parameters[4][1] = "";
-			Parameters[4][2] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1537909838 + -181464569) ^ -1719343921);
-			Parameters[4][3] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-405444154 ^ 327199559 ^ -195736683);
-			Parameters[5][0] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-2143233985 + 1679735500) ^ -463529665);
+			Parameters[4][2] = HiddenStrings.HiddenText.Get(unchecked(-1537909838 + -181464569) ^ -1719343921);
+			Parameters[4][3] = HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195736683);
+			Parameters[5][0] = HiddenStrings.HiddenText.Get(unchecked(-2143233985 + 1679735500) ^ -463529665);
 			Parameters[5][1] = "";
-			Parameters[5][2] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-852842979 << 3 ^ 1767225758);
-			Parameters[5][3] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-607679885 ^ -607714457);
-			Parameters[6][0] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~523308686 ^ -523338989);
+			Parameters[5][2] = HiddenStrings.HiddenText.Get(-852842979 << 3 ^ 1767225758);
+			Parameters[5][3] = HiddenStrings.HiddenText.Get(-607679885 ^ -607714457);
+			Parameters[6][0] = HiddenStrings.HiddenText.Get(~523308686 ^ -523338989);
 			// Row 6 is filled only for types other than 1, 13 and 9. For type 24, prefix stays
 			// empty and only the nhIhMQRskJd part is used. Every other type puts the jQOhMAaWstr
 			// part and a separator in front.
@@ -67,43 +67,43 @@ namespace Verwaltung
 				string prefix = "";
 				if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 24)
 				{
-					prefix = JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.jQOhMAaWstr() + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-649743040 + -1393376220) ^ -2043085414);
+					prefix = JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.jQOhMAaWstr() + HiddenStrings.HiddenText.Get(unchecked(-649743040 + -1393376220) ^ -2043085414);
 				}
 				// This is appended in both cases, so prefix is never left empty in this branch
 				// unless nhIhMQRskJd returns an empty string.
 				prefix += JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.nhIhMQRskJd();
-				Parameters[6][1] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-180419838 >> 3 ^ -22582546) + prefix + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1522935873 << 3 ^ -701380414);
+				Parameters[6][1] = HiddenStrings.HiddenText.Get(-180419838 >> 3 ^ -22582546) + prefix + HiddenStrings.HiddenText.Get(1522935873 << 3 ^ -701380414);
 			}
 			else
 			{
 				Parameters[6][1] = "";
 			}
-			Parameters[6][2] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 80771691);
-			Parameters[6][3] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(797991590 + -1682315139) ^ -884293163);
-			Parameters[7][0] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1566264572 ^ 1566296046);
+			Parameters[6][2] = HiddenStrings.HiddenText.Get(1292831672 >> 4 ^ 80771691);
+			Parameters[6][3] = HiddenStrings.HiddenText.Get(unchecked(797991590 + -1682315139) ^ -884293163);
+			Parameters[7][0] = HiddenStrings.HiddenText.Get(1566264572 ^ 1566296046);
 			Parameters[7][1] = "";
-			Parameters[7][2] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1830444317 ^ -1830474859);
-			Parameters[7][3] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-27016850 - 1381121662) ^ -1408168988);
-			Parameters[8][0] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1683024670 ^ 1682989122);
+			Parameters[7][2] = HiddenStrings.HiddenText.Get(-1830444317 ^ -1830474859);
+			Parameters[7][3] = HiddenStrings.HiddenText.Get(unchecked(-27016850 - 1381121662) ^ -1408168988);
+			Parameters[8][0] = HiddenStrings.HiddenText.Get(1683024670 ^ 1682989122);
 			Parameters[8][1] = "";
-			Parameters[8][2] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-256361088 ^ 256330505);
-			Parameters[8][3] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2066497947 ^ -2066532495);
-			Parameters[9][0] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1610062884);
+			Parameters[8][2] = HiddenStrings.HiddenText.Get(~-256361088 ^ 256330505);
+			Parameters[8][3] = HiddenStrings.HiddenText.Get(-2066497947 ^ -2066532495);
+			Parameters[9][0] = HiddenStrings.HiddenText.Get(-1342469201 << 1 ^ 1610062884);
 			Parameters[9][1] = "";
-			Parameters[9][2] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1986749407 ^ -1986783913);
-			Parameters[9][3] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1924676807 ^ -1924707795);
-			Parameters[10][0] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1411425706);
+			Parameters[9][2] = HiddenStrings.HiddenText.Get(-1986749407 ^ -1986783913);
+			Parameters[9][3] = HiddenStrings.HiddenText.Get(-1924676807 ^ -1924707795);
+			Parameters[10][0] = HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411425706);
 			Parameters[10][1] = "";
-			Parameters[10][2] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(801937942 ^ 801903016);
-			Parameters[10][3] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1901846550 ^ 901357267 ^ -1155724567);
-			Parameters[11][0] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-109315852 ^ -109350140);
-			Parameters[11][1] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(243779243 - -1557094154) ^ 1800906899);
-			Parameters[11][2] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-970003067 + 1705893083) ^ 735855858);
-			Parameters[11][3] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1632438737 - -1701779645) ^ -960713620);
-			Parameters[12][0] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(967810959 << 4 ^ -1694926876);
+			Parameters[10][2] = HiddenStrings.HiddenText.Get(801937942 ^ 801903016);
+			Parameters[10][3] = HiddenStrings.HiddenText.Get(-1901846550 ^ 901357267 ^ -1155724567);
+			Parameters[11][0] = HiddenStrings.HiddenText.Get(-109315852 ^ -109350140);
+			Parameters[11][1] = HiddenStrings.HiddenText.Get(unchecked(243779243 - -1557094154) ^ 1800906899);
+			Parameters[11][2] = HiddenStrings.HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735855858);
+			Parameters[11][3] = HiddenStrings.HiddenText.Get(unchecked(1632438737 - -1701779645) ^ -960713620);
+			Parameters[12][0] = HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694926876);
 			Parameters[12][1] = "";
-			Parameters[12][2] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2123820);
-			Parameters[12][3] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1194199758 ^ 1194231280);
+			Parameters[12][2] = HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2123820);
+			Parameters[12][3] = HiddenStrings.HiddenText.Get(1194199758 ^ 1194231280);
 			DataSet cacheDataSet;
 			// The whole Parameters array is the cache key, so any change to an entry, including
 			// the client-dependent ones, makes a separate cache entry. The first form to open with
@@ -122,7 +122,7 @@ namespace Verwaltung
 			{
 				unchecked
 				{
-					clsDataDetail.f9PhcDoSBKc(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2123878), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(558261242) ^ -558295790), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1763631792 - -536826639 ^ -1994474295), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1537909838 + -181464569 ^ -1719343845), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(-105211983) ^ 105244455), ref cboStatus, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14722079 ^ 283824933 ^ 269154486), cacheDataSet, "", "");
+					clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2123878), HiddenStrings.HiddenText.Get(-(558261242) ^ -558295790), HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474295), HiddenStrings.HiddenText.Get(-1537909838 + -181464569 ^ -1719343845), HiddenStrings.HiddenText.Get(-(-105211983) ^ 105244455), ref cboStatus, HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269154486), cacheDataSet, "", "");
 				}
 				// These are disabled only in the 12/23 and 10 branches. Every other client type
 				// leaves them editable.
@@ -133,7 +133,7 @@ namespace Verwaltung
 			{
 				unchecked
 				{
-					clsDataDetail.f9PhcDoSBKc(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-1309064381 ^ 1309029152), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(999572213 ^ 999607265), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1243378169 ^ -1243412623), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1763631792 - -536826639 ^ -1994474211), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-422431661 - 113715548 ^ -536115809), ref cboStatus, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1924676807 ^ -1924707147), cacheDataSet, "", "");
+					clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(~-1309064381 ^ 1309029152), HiddenStrings.HiddenText.Get(999572213 ^ 999607265), HiddenStrings.HiddenText.Get(-1243378169 ^ -1243412623), HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474211), HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536115809), ref cboStatus, HiddenStrings.HiddenText.Get(-1924676807 ^ -1924707147), cacheDataSet, "", "");
 				}
 				cboStatus.Enabled = false;
 				yKcBD38X9q.Enabled = false;
@@ -143,7 +143,7 @@ namespace Verwaltung
 			else
 			unchecked
 			{
-				clsDataDetail.f9PhcDoSBKc(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1792243225 ^ 1792276923), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-607679885 ^ -607714457), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1147584280 - -72898055 ^ -1074716775), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1763631792 - -536826639 ^ -1994474211), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1056074804 ^ -1056105308), ref cboStatus, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1773337807 + 187918662 ^ -1585388549), cacheDataSet, "", "");
+				clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(1792243225 ^ 1792276923), HiddenStrings.HiddenText.Get(-607679885 ^ -607714457), HiddenStrings.HiddenText.Get(-1147584280 - -72898055 ^ -1074716775), HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474211), HiddenStrings.HiddenText.Get(-1056074804 ^ -1056105308), ref cboStatus, HiddenStrings.HiddenText.Get(-1773337807 + 187918662 ^ -1585388549), cacheDataSet, "", "");
 			}
 			P7MBrBgxFg.DataSource = Xfyp60i1AO();
 			TarifzusatzClient tarifzusatzClient = new TarifzusatzClient();
@@ -157,20 +157,20 @@ namespace Verwaltung
 			xLV2p3gZj7.DataSource = eCXpPiA6Sv;
 			unchecked
 			{
-				clsDataDetail.f9PhcDoSBKc(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(739459044 ^ 739487816), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(852083081 - 1621755993 ^ -769707996), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759945822 ^ -1759915305), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(-568817187) ^ 568851499), "", ref itTB8np9l6, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1865452101 ^ -1865417553), cacheDataSet, "", "");
+				clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(739459044 ^ 739487816), HiddenStrings.HiddenText.Get(852083081 - 1621755993 ^ -769707996), HiddenStrings.HiddenText.Get(~1759945822 ^ -1759915305), HiddenStrings.HiddenText.Get(-(-568817187) ^ 568851499), "", ref itTB8np9l6, HiddenStrings.HiddenText.Get(-1865452101 ^ -1865417553), cacheDataSet, "", "");
 			}
-			clsDataDetail.f9PhcDoSBKc(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-970003067 + 1705893083) ^ 735856086), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2135622901 ^ 2135657953), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1341592662 >> 2 ^ 335367267), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1557102546 ^ -1557132752), "", ref cboBranche, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1617237723 ^ 1617272783), cacheDataSet, "", "");
+			clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735856086), HiddenStrings.HiddenText.Get(2135622901 ^ 2135657953), HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335367267), HiddenStrings.HiddenText.Get(-1557102546 ^ -1557132752), "", ref cboBranche, HiddenStrings.HiddenText.Get(1617237723 ^ 1617272783), cacheDataSet, "", "");
 			unchecked
 			{
-				clsDataDetail.f9PhcDoSBKc(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(243779243 - -1557094154 ^ 1800907267), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2125332), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2098550782 ^ 2098585224), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(-71005075) ^ 71039399), "", ref T0rBXO6a6r, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1909248522 ^ -1909218078), cacheDataSet, "", "");
-			}
-			unchecked
-			{
-				clsDataDetail.f9PhcDoSBKc(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-422431661 - 113715548 ^ -536115893), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1968994023 << 4 ^ 1439164260), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(867844371 - 941115020 ^ -73305103), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(689478744 - -1370604663 ^ 2060119005), "", ref dPOBKsEb97, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~103432711 ^ -103467890), cacheDataSet, "", "");
+				clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(243779243 - -1557094154 ^ 1800907267), HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2125332), HiddenStrings.HiddenText.Get(2098550782 ^ 2098585224), HiddenStrings.HiddenText.Get(-(-71005075) ^ 71039399), "", ref T0rBXO6a6r, HiddenStrings.HiddenText.Get(-1909248522 ^ -1909218078), cacheDataSet, "", "");
 			}
 			unchecked
 			{
-				clsDataDetail.f9PhcDoSBKc(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1085605076 - 262013648 ^ 823627186), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-970003067 + 1705893083 ^ 735855476), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-225773698 ^ -148099336 ^ 94785776), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(867844371 - 941115020 ^ -73305603), "", ref tuKBqHgt0I, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 80771533), cacheDataSet, "", "");
+				clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536115893), HiddenStrings.HiddenText.Get(1968994023 << 4 ^ 1439164260), HiddenStrings.HiddenText.Get(867844371 - 941115020 ^ -73305103), HiddenStrings.HiddenText.Get(689478744 - -1370604663 ^ 2060119005), "", ref dPOBKsEb97, HiddenStrings.HiddenText.Get(~103432711 ^ -103467890), cacheDataSet, "", "");
+			}
+			unchecked
+			{
+				clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(1085605076 - 262013648 ^ 823627186), HiddenStrings.HiddenText.Get(-970003067 + 1705893083 ^ 735855476), HiddenStrings.HiddenText.Get(-225773698 ^ -148099336 ^ 94785776), HiddenStrings.HiddenText.Get(867844371 - 941115020 ^ -73305603), "", ref tuKBqHgt0I, HiddenStrings.HiddenText.Get(1292831672 >> 4 ^ 80771533), cacheDataSet, "", "");
 			}
 			// Clear first so that running Load a second time does not add the years twice.
 			JdwBwSNYoV.Items.Clear();
@@ -190,44 +190,44 @@ namespace Verwaltung
 					break;
 				}
 			}
-			string text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(852083081 - 1621755993) ^ -769706252);
+			string text = HiddenStrings.HiddenText.Get(unchecked(852083081 - 1621755993) ^ -769706252);
 			// Unlike the row-6 test above, type 24 goes to the else branch here. Types 1, 13, 9
 			// and 24 all get the same fixed suffix, and only the other types get the
 			// jQOhMAaWstr/nhIhMQRskJd parts added.
 			if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 1 && JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 13 && JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 9 && JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 24)
 			{
-				text = text + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1632438737 - -1701779645) ^ -960712056) + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.jQOhMAaWstr() + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1683024670 ^ 1682996060) + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.nhIhMQRskJd() + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14434470 ^ 14471384);
+				text = text + HiddenStrings.HiddenText.Get(unchecked(1632438737 - -1701779645) ^ -960712056) + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.jQOhMAaWstr() + HiddenStrings.HiddenText.Get(1683024670 ^ 1682996060) + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.nhIhMQRskJd() + HiddenStrings.HiddenText.Get(14434470 ^ 14471384);
 			}
 			else
 			{
-				text += liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~905709725 ^ -905746460);
+				text += HiddenStrings.HiddenText.Get(~905709725 ^ -905746460);
 			}
 			unchecked
 			{
 				// This fill takes the text built above, gets no cached DataSet, and starts with
 				// -1. So it is not served from cacheDataSet.
-				clsDataDetail.YEehcgeHPaf(-1, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-225773698 ^ -148099336 ^ 94786416), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1109765375 << 6 ^ -1989430000), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1702924473 - -155375533 ^ -1547514730), text, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(-568817187) ^ 568851669), lyfBcYV98C, "", "");
+				clsDataDetail.YEehcgeHPaf(-1, HiddenStrings.HiddenText.Get(-225773698 ^ -148099336 ^ 94786416), HiddenStrings.HiddenText.Get(1109765375 << 6 ^ -1989430000), HiddenStrings.HiddenText.Get(-1702924473 - -155375533 ^ -1547514730), text, HiddenStrings.HiddenText.Get(-(-568817187) ^ 568851669), lyfBcYV98C, "", "");
 			}
 			unchecked
 			{
 				// The wpbhc0Y1Fn2 calls do not receive cacheDataSet, so their lists are loaded
 				// apart from the shared cache.
-				clsDataDetail.wpbhc0Y1Fn2(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1684691351 ^ -1684723233), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944168357 ^ 1944137393), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1085605076 - 262013648 ^ 823626610), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-192580650 + 982695699 ^ 790143807), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1704267490 ^ -1704299554), ref Sj4BbeH9XV, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944968659 ^ 1944933541), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1087720601 ^ 2133770477 ^ -1073415108), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1986749407 ^ -1986785841));
+				clsDataDetail.wpbhc0Y1Fn2(HiddenStrings.HiddenText.Get(-1684691351 ^ -1684723233), HiddenStrings.HiddenText.Get(1944168357 ^ 1944137393), HiddenStrings.HiddenText.Get(1085605076 - 262013648 ^ 823626610), HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790143807), HiddenStrings.HiddenText.Get(-1704267490 ^ -1704299554), ref Sj4BbeH9XV, HiddenStrings.HiddenText.Get(1944968659 ^ 1944933541), HiddenStrings.HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073415108), HiddenStrings.HiddenText.Get(-1986749407 ^ -1986785841));
 			}
 			unchecked
 			{
-				clsDataDetail.wpbhc0Y1Fn2(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(-105211983) ^ 105244659), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-192580650 + 982695699 ^ 790150141), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1762705775 ^ -1762674713), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2094382130 + 1232118235 ^ -968436399), "", ref mdUBsjd5Dw, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894375226), "", "");
+				clsDataDetail.wpbhc0Y1Fn2(HiddenStrings.HiddenText.Get(-(-105211983) ^ 105244659), HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790150141), HiddenStrings.HiddenText.Get(-1762705775 ^ -1762674713), HiddenStrings.HiddenText.Get(2094382130 + 1232118235 ^ -968436399), "", ref mdUBsjd5Dw, HiddenStrings.HiddenText.Get(1894340142 ^ 1894375226), "", "");
 			}
-			clsDataDetail.wpbhc0Y1Fn2(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14722079 ^ 283824933 ^ 269154438), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1566264572 ^ 1566295852), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1204585264 ^ 1204553870), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1420151141 ^ -1420116723), "", ref cboGasNetzbetreiber, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-646614715 ^ -646579563), "", "");
-			clsDataDetail.f9PhcDoSBKc(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1451290958 ^ -1451261682), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93668977), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-384709833 ^ -384744895), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(147669182 ^ -1829253067 ^ -1707474275), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-109315852 ^ -109352262), ref cboGasVorversorger, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1176897525 ^ 1176933903), cacheDataSet, "", "");
-			clsDataDetail.f9PhcDoSBKc(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(967810959 << 4 ^ -1694927028), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2066497947 ^ -2066534497), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-62938002 ^ -62968552), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1610057032), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894368342), ref DWDBQyqJXO, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-512803964)) ^ 512775558), cacheDataSet, "", "");
+			clsDataDetail.wpbhc0Y1Fn2(HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269154438), HiddenStrings.HiddenText.Get(1566264572 ^ 1566295852), HiddenStrings.HiddenText.Get(1204585264 ^ 1204553870), HiddenStrings.HiddenText.Get(-1420151141 ^ -1420116723), "", ref cboGasNetzbetreiber, HiddenStrings.HiddenText.Get(-646614715 ^ -646579563), "", "");
+			clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(-1451290958 ^ -1451261682), HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93668977), HiddenStrings.HiddenText.Get(-384709833 ^ -384744895), HiddenStrings.HiddenText.Get(147669182 ^ -1829253067 ^ -1707474275), HiddenStrings.HiddenText.Get(-109315852 ^ -109352262), ref cboGasVorversorger, HiddenStrings.HiddenText.Get(1176897525 ^ 1176933903), cacheDataSet, "", "");
+			clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694927028), HiddenStrings.HiddenText.Get(-2066497947 ^ -2066534497), HiddenStrings.HiddenText.Get(-62938002 ^ -62968552), HiddenStrings.HiddenText.Get(-1342469201 << 1 ^ 1610057032), HiddenStrings.HiddenText.Get(1894340142 ^ 1894368342), ref DWDBQyqJXO, HiddenStrings.HiddenText.Get(unchecked(-(-512803964)) ^ 512775558), cacheDataSet, "", "");
 			// Both lists of next suppliers come straight from the repository, one for power and
 			// one for gas. SetDataSourceAndResetSelectedValue clears whatever was selected before.
 			RDtBTXPymo.SetDataSourceAndResetSelectedValue(MarktrolleRepository.GetMarktVersorger(enumProduct.Strom));
 			GasNachversorgerComboBox.SetDataSourceAndResetSelectedValue(MarktrolleRepository.GetMarktVersorger(enumProduct.Gas));
 			unchecked
 			{
-				clsDataDetail.wpbhc0Y1Fn2(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-27016850 - 1381121662 ^ -1408168628), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1763631792 - -536826639 ^ -1994474879), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2135622901 ^ 2135657433), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14722079 ^ 283824933 ^ 269154350), "", ref Qj2B4dD53B, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1109902479 ^ 1109871537), "", "");
+				clsDataDetail.wpbhc0Y1Fn2(HiddenStrings.HiddenText.Get(-27016850 - 1381121662 ^ -1408168628), HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474879), HiddenStrings.HiddenText.Get(2135622901 ^ 2135657433), HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269154350), "", ref Qj2B4dD53B, HiddenStrings.HiddenText.Get(1109902479 ^ 1109871537), "", "");
 			}
 			// This cast needs Sj4BbeH9XV to have been bound to a DataTable by the wpbhc0Y1Fn2 call
 			// above. If it were bound another way, the cast would fail.
@@ -235,7 +235,7 @@ namespace Verwaltung
 			// The extra row uses fixed values: 10 in the first column and a fixed text in the
 			// second. The column order must match the table filled above.
 			dataRow[0] = 10;
-			dataRow[1] = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1379871909 - 407621626) ^ 972279305);
+			dataRow[1] = HiddenStrings.HiddenText.Get(unchecked(1379871909 - 407621626) ^ 972279305);
 			((DataTable)Sj4BbeH9XV.DataSource).Rows.Add(dataRow);
 			// Permissions are applied only after all lists are filled, so they act on the final
 			// controls and data.

@@ -39,9 +39,9 @@ namespace Verwaltung
     public frmEMailAdresseAendern()
     {
       InitializeComponent();
-      _idFirma = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1438275633 >> 6 ^ 22439638);
+      _idFirma = HiddenStrings.HiddenText.Get(1438275633 >> 6 ^ 22439638);
       _sqlLibrary = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
-      _valueColumn = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1316657662 ^ -1316699450);
+      _valueColumn = HiddenStrings.HiddenText.Get(-1316657662 ^ -1316699450);
     }
 
     /// <summary>
@@ -82,7 +82,7 @@ namespace Verwaltung
     public static string createNewValue(string value)
     {
       string[] values = splitRemoveEmpty(value);
-      return string.Join(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1204585264 ^ 1204627426), values.Union(values, StringComparer.CurrentCultureIgnoreCase).ToArray());
+      return string.Join(HiddenStrings.HiddenText.Get(1204585264 ^ 1204627426), values.Union(values, StringComparer.CurrentCultureIgnoreCase).ToArray());
     }
 
     /// <summary>
@@ -104,7 +104,7 @@ namespace Verwaltung
     {
       string[] oldValues = splitRemoveEmpty(oldValue);
       string[] newValues = splitRemoveEmpty(newValue);
-      return string.Join(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1975732551 ^ -1975709078), oldValues.Union(newValues, StringComparer.CurrentCultureIgnoreCase).ToArray());
+      return string.Join(HiddenStrings.HiddenText.Get(~1975732551 ^ -1975709078), oldValues.Union(newValues, StringComparer.CurrentCultureIgnoreCase).ToArray());
     }
 
     public static string removeValue(string oldValue, string removeValue)
@@ -114,7 +114,7 @@ namespace Verwaltung
       {
         oldValue = oldValue.Replace(item, "");
       }
-      return string.Join(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1683024670 ^ 1683050444), splitRemoveEmpty(oldValue));
+      return string.Join(HiddenStrings.HiddenText.Get(1683024670 ^ 1683050444), splitRemoveEmpty(oldValue));
     }
     public static string[] splitRemoveEmpty(string value)
     {
@@ -136,7 +136,7 @@ namespace Verwaltung
       var count = listBox.Items.Count;
       for (var item = 0; item < count; item++)
       {
-        string filter = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1627857668 ^ -1627817948) + clsConvertor.ADOString(listBox.Items[item]);
+        string filter = HiddenStrings.HiddenText.Get(-1627857668 ^ -1627817948) + clsConvertor.ADOString(listBox.Items[item]);
         // Indexing [0] assumes every listed id still has a row in the table loaded for it. An id
         // with no row throws IndexOutOfRange.
         string oldValue = clsConvertor.ADOString(table.Select(filter)[0][columnName]);
@@ -198,7 +198,7 @@ namespace Verwaltung
       int count = listBox.Items.Count;
       for (int item = 0; item < count; item++)
       {
-        string filter = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1056074804 ^ -1056164076) + clsConvertor.ADOString(listBox.Items[item]);
+        string filter = HiddenStrings.HiddenText.Get(-1056074804 ^ -1056164076) + clsConvertor.ADOString(listBox.Items[item]);
         string oldValue = clsConvertor.ADOString(table.Select(filter)[0][columnName]);
 
         if (!string.IsNullOrEmpty(emailTextbox.Text) && !string.IsNullOrEmpty(oldValue))
@@ -294,7 +294,7 @@ namespace Verwaltung
     /// </summary>
     public string SelectValueFromColumn(DataTable dt, string id, string valueColumnName)
     {
-      string select = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-225773698 ^ -148099336 ^ 94862686) + id;
+      string select = HiddenStrings.HiddenText.Get(-225773698 ^ -148099336 ^ 94862686) + id;
       var dr = dt.Select(select);
       if (dr.Length == 0)
       {
@@ -314,17 +314,17 @@ namespace Verwaltung
 
       if (_changes.Count > 0)
       {
-        rtbProtokoll.AppendText(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2180070));
+        rtbProtokoll.AppendText(HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2180070));
 
         foreach (KeyValuePair<string, OldAndNewValueStruct> item in _changes)
         {
-          rtbProtokoll.AppendText(item.Value.product.ToString() + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2064226405 ^ 2064137491) + item.Key + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-970003067 + 1705893083) ^ 735932394) + item.Value.oldValue + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1735509972 ^ 1735418470) + item.Value.newValue + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894314994));
+          rtbProtokoll.AppendText(item.Value.product.ToString() + HiddenStrings.HiddenText.Get(2064226405 ^ 2064137491) + item.Key + HiddenStrings.HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735932394) + item.Value.oldValue + HiddenStrings.HiddenText.Get(1735509972 ^ 1735418470) + item.Value.newValue + HiddenStrings.HiddenText.Get(1894340142 ^ 1894314994));
         }
-        rtbProtokoll.AppendText(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1909846069 - -1751619875) ^ -633590594));
+        rtbProtokoll.AppendText(HiddenStrings.HiddenText.Get(unchecked(1909846069 - -1751619875) ^ -633590594));
       }
       else
       {
-        rtbProtokoll.AppendText(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-971771041 ^ -971877081));
+        rtbProtokoll.AppendText(HiddenStrings.HiddenText.Get(-971771041 ^ -971877081));
       }
     }
 
@@ -342,11 +342,11 @@ namespace Verwaltung
     {
       if (lbStromAusgewaehlt.Items.Count == 0 && lbGasAusgewaehlt.Items.Count == 0 && lbSmartMeterAusgewaehlt.Items.Count == 0)
       {
-        MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-891596611 ^ -891619809));
+        MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(-891596611 ^ -891619809));
         return false;
       }
 
-      if (MessageBoxLanneno.ShowQuestionMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1683024670 ^ 1683049952), System.Windows.Forms.MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
+      if (MessageBoxLanneno.ShowQuestionMessage(HiddenStrings.HiddenText.Get(1683024670 ^ 1683049952), System.Windows.Forms.MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
       {
         return false;
       }
@@ -355,13 +355,13 @@ namespace Verwaltung
 
       if (!_changes.Any())
       {
-        rtbProtokoll.AppendText(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-896037957 ^ -454412407 ^ 779885130));
+        rtbProtokoll.AppendText(HiddenStrings.HiddenText.Get(-896037957 ^ -454412407 ^ 779885130));
         return false;
       }
 
       if (!LoadCurrentValues())
       {
-        MessageBoxLanneno.ShowErrorMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~523308686 ^ -523282861));
+        MessageBoxLanneno.ShowErrorMessage(HiddenStrings.HiddenText.Get(~523308686 ^ -523282861));
         return false;
       }
       return true;
@@ -386,14 +386,14 @@ namespace Verwaltung
         var sb = new System.Text.StringBuilder();
         var messages = new List<string>();
 
-        rtbProtokoll.AppendText(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1617237723 ^ 1617211777));
+        rtbProtokoll.AppendText(HiddenStrings.HiddenText.Get(1617237723 ^ 1617211777));
 
         foreach (var item in _changes)
         {
           // A non-empty result means the stored value no longer equals the value seen when the
           // change was built. The user is then asked whether to overwrite it anyway.
           var oldValueFromPrivotTable = GetChangedCurrentValue(item.Value.asID, item.Value.product, item.Value.columnName, item.Value.oldValue);
-          if (string.IsNullOrWhiteSpace(oldValueFromPrivotTable) || MessageBoxLanneno.ShowQuestionMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14722079 ^ 283824933 ^ 269209818) + item.Key + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2098821518 ^ -2098781824) + item.Value.oldValue + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-256361088 ^ 256272999) + oldValueFromPrivotTable + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-405444154 ^ 327199559 ^ -195794191) + item.Value.newValue + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(689478744 - -1370604663) ^ 2060175477), System.Windows.Forms.MessageBoxDefaultButton.Button2) != System.Windows.Forms.DialogResult.No)
+          if (string.IsNullOrWhiteSpace(oldValueFromPrivotTable) || MessageBoxLanneno.ShowQuestionMessage(HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269209818) + item.Key + HiddenStrings.HiddenText.Get(-2098821518 ^ -2098781824) + item.Value.oldValue + HiddenStrings.HiddenText.Get(~-256361088 ^ 256272999) + oldValueFromPrivotTable + HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195794191) + item.Value.newValue + HiddenStrings.HiddenText.Get(unchecked(689478744 - -1370604663) ^ 2060175477), System.Windows.Forms.MessageBoxDefaultButton.Button2) != System.Windows.Forms.DialogResult.No)
           {
             // When there is no conflict, the log shows the original old value.
             if (string.IsNullOrWhiteSpace(oldValueFromPrivotTable))
@@ -420,9 +420,9 @@ namespace Verwaltung
                 break;
             }
 
-            rtbProtokoll.AppendText(item.Value.product + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-38457366 ^ -38499684) + item.Key + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(837374775 ^ 837351101) + oldValueFromPrivotTable + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-110112592 ^ -382116640 ^ 274147810) + item.Value.newValue + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-38457366 ^ -38499786));
+            rtbProtokoll.AppendText(item.Value.product + HiddenStrings.HiddenText.Get(-38457366 ^ -38499684) + item.Key + HiddenStrings.HiddenText.Get(837374775 ^ 837351101) + oldValueFromPrivotTable + HiddenStrings.HiddenText.Get(-110112592 ^ -382116640 ^ 274147810) + item.Value.newValue + HiddenStrings.HiddenText.Get(-38457366 ^ -38499786));
 
-            messages.Add(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759457439 ^ -1759418496) + item.Key + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-819934822 - 1201321893) ^ -2021148389) + item.Value.oldValue + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(797991590 + -1682315139) ^ -884219391) + item.Value.newValue + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759945822 ^ -1759972615));
+            messages.Add(HiddenStrings.HiddenText.Get(~1759457439 ^ -1759418496) + item.Key + HiddenStrings.HiddenText.Get(unchecked(-819934822 - 1201321893) ^ -2021148389) + item.Value.oldValue + HiddenStrings.HiddenText.Get(unchecked(797991590 + -1682315139) ^ -884219391) + item.Value.newValue + HiddenStrings.HiddenText.Get(~1759945822 ^ -1759972615));
           }
         }
 
@@ -437,16 +437,16 @@ namespace Verwaltung
         {
           // The history entry holds every applied change concatenated and is written only if at
           // least one change was applied.
-          _sqlLibrary.M6Zhce2menL(5, _idFirma, string.Join("", messages), Name, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-247382583 ^ -247352705));
+          _sqlLibrary.M6Zhce2menL(5, _idFirma, string.Join("", messages), Name, HiddenStrings.HiddenText.Get(-247382583 ^ -247352705));
 
-          rtbProtokoll.AppendText(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93614579));
+          rtbProtokoll.AppendText(HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93614579));
         }
 
-        rtbProtokoll.AppendText(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2066497947 ^ -2066606331));
+        rtbProtokoll.AppendText(HiddenStrings.HiddenText.Get(-2066497947 ^ -2066606331));
 
         if (messages.Any())
         {
-          MessageBoxLanneno.ShowInfoMessage(messages.Count + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894318024));
+          MessageBoxLanneno.ShowInfoMessage(messages.Count + HiddenStrings.HiddenText.Get(1894340142 ^ 1894318024));
         }
 
         // Reloads from the database so the lists and tables reflect what was just saved.
@@ -480,7 +480,7 @@ namespace Verwaltung
       anzahl += SelectMatchingItems(_valueColumn, _gasTable, grpGas, lbGasVerfuegbar, txtAlteEmail, rbHinzufuegen, rbErsetzen, rbUeberschreiben, rbLeereFuellen, chkAlleWerte);
       anzahl += SelectMatchingItems(_valueColumn, _smartMeterTable, grpSmartMeter, lbSmartMeterVerfuegbar, txtAlteEmail, rbHinzufuegen, rbErsetzen, rbUeberschreiben, rbLeereFuellen, chkAlleWerte);
 
-      lblAnzahlWert.Text = string.Format(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1293483445 ^ -1293506557), anzahl);
+      lblAnzahlWert.Text = string.Format(HiddenStrings.HiddenText.Get(-1293483445 ^ -1293506557), anzahl);
     }
 
     /// <summary>
@@ -528,7 +528,7 @@ namespace Verwaltung
     {
       if (tglEmailMahnungsversand.IsChecked)
       {
-        _valueColumn = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-256361088 ^ 256272421);
+        _valueColumn = HiddenStrings.HiddenText.Get(~-256361088 ^ 256272421);
         tglEmail.IsChecked = !tglEmailMahnungsversand.IsChecked;
         tglEmailRechnungsversand.IsChecked = !tglEmailMahnungsversand.IsChecked;
         tglEmailSmartMeter.IsChecked = !tglEmailMahnungsversand.IsChecked;
@@ -541,7 +541,7 @@ namespace Verwaltung
     {
       if (tglEmailSmartMeter.IsChecked)
       {
-        _valueColumn = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2064226405 ^ 2064134883);
+        _valueColumn = HiddenStrings.HiddenText.Get(2064226405 ^ 2064134883);
         tglEmail.IsChecked = !tglEmailSmartMeter.IsChecked;
         tglEmailRechnungsversand.IsChecked = !tglEmailSmartMeter.IsChecked;
         tglEmailMahnungsversand.IsChecked = !tglEmailSmartMeter.IsChecked;
@@ -559,7 +559,7 @@ namespace Verwaltung
     {
       if (tglEmail.IsChecked)
       {
-        _valueColumn = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-192580650 + 982695699) ^ 790205997);
+        _valueColumn = HiddenStrings.HiddenText.Get(unchecked(-192580650 + 982695699) ^ 790205997);
         tglEmailRechnungsversand.IsChecked = !tglEmail.IsChecked;
         tglEmailMahnungsversand.IsChecked = !tglEmail.IsChecked;
         tglEmailSmartMeter.IsChecked = !tglEmail.IsChecked;
@@ -572,7 +572,7 @@ namespace Verwaltung
     {
       if (tglEmailRechnungsversand.IsChecked)
       {
-        _valueColumn = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-568817187)) ^ 568777861);
+        _valueColumn = HiddenStrings.HiddenText.Get(unchecked(-(-568817187)) ^ 568777861);
         tglEmail.IsChecked = !tglEmailRechnungsversand.IsChecked;
         tglEmailMahnungsversand.IsChecked = !tglEmailRechnungsversand.IsChecked;
         tglEmailSmartMeter.IsChecked = !tglEmailRechnungsversand.IsChecked;
@@ -585,7 +585,7 @@ namespace Verwaltung
     {
       if (tglEmailAbschlagsschreiben.IsChecked)
       {
-        _valueColumn = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(31808419 ^ 31781239);
+        _valueColumn = HiddenStrings.HiddenText.Get(31808419 ^ 31781239);
         tglEmail.IsChecked = !tglEmailAbschlagsschreiben.IsChecked;
         tglEmailRechnungsversand.IsChecked = !tglEmailAbschlagsschreiben.IsChecked;
         tglEmailMahnungsversand.IsChecked = !tglEmailAbschlagsschreiben.IsChecked;
@@ -606,13 +606,13 @@ namespace Verwaltung
       switch (product)
       {
         case enumProduct.Strom:
-          DR = _currentStromTable.Select(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2135622901 ^ 2135597101) + clsConvertor.ADOString(asID));
+          DR = _currentStromTable.Select(HiddenStrings.HiddenText.Get(2135622901 ^ 2135597101) + clsConvertor.ADOString(asID));
           break;
         case enumProduct.Gas:
-          DR = _currentGasTable.Select(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1056074804 ^ -1056164076) + clsConvertor.ADOString(asID));
+          DR = _currentGasTable.Select(HiddenStrings.HiddenText.Get(-1056074804 ^ -1056164076) + clsConvertor.ADOString(asID));
           break;
         case enumProduct.SmartMeter:
-          DR = _currentSmartMeterTable.Select(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759945822 ^ -1759969415) + clsConvertor.ADOString(asID));
+          DR = _currentSmartMeterTable.Select(HiddenStrings.HiddenText.Get(~1759945822 ^ -1759969415) + clsConvertor.ADOString(asID));
           break;
         default:
           throw new lanneno.Exceptions.UnhandledEnumValueException(product);
@@ -636,12 +636,12 @@ namespace Verwaltung
       // column, so those tables are skipped for those toggles.
       if (!tglEmailSmartMeter.IsChecked)
       {
-        FillListBox(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~103432711 ^ -103540994), lbStromVerfuegbar, ref _stromTable, _valueColumn, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-256361088 ^ 256333103), _idFirma);
-        FillListBox(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-896037957 ^ -454412407 ^ 779884324), lbGasVerfuegbar, ref _gasTable, _valueColumn, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2135622901 ^ 2135660535), _idFirma);
+        FillListBox(HiddenStrings.HiddenText.Get(~103432711 ^ -103540994), lbStromVerfuegbar, ref _stromTable, _valueColumn, HiddenStrings.HiddenText.Get(~-256361088 ^ 256333103), _idFirma);
+        FillListBox(HiddenStrings.HiddenText.Get(-896037957 ^ -454412407 ^ 779884324), lbGasVerfuegbar, ref _gasTable, _valueColumn, HiddenStrings.HiddenText.Get(2135622901 ^ 2135660535), _idFirma);
       }
       if (!tglEmailAbschlagsschreiben.IsChecked)
       {
-        FillListBox(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1773337807 + 187918662) ^ -1585330347), lbSmartMeterVerfuegbar, ref _smartMeterTable, _valueColumn, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-122598561 ^ 122560812), _idFirma);
+        FillListBox(HiddenStrings.HiddenText.Get(unchecked(-1773337807 + 187918662) ^ -1585330347), lbSmartMeterVerfuegbar, ref _smartMeterTable, _valueColumn, HiddenStrings.HiddenText.Get(~-122598561 ^ 122560812), _idFirma);
       }
 
       btnOk.Enabled = true;
@@ -660,9 +660,9 @@ namespace Verwaltung
 
       alteWertEnthalten = new Dictionary<string, OldAndNewValueStruct>();
 
-      CollectChanges(alteWertEnthalten, enumProduct.Strom, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-600921284)) ^ 600949652), _valueColumn, _stromTable, grpStrom, lbStromAusgewaehlt, txtAlteEmail, txtNeueEmail, rbHinzufuegen, rbErsetzen, rbUeberschreiben, rbLeereFuellen, chkAlleWerte);
-      CollectChanges(alteWertEnthalten, enumProduct.Gas, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(336098835 ^ 336127249), _valueColumn, _gasTable, grpGas, lbGasAusgewaehlt, txtAlteEmail, txtNeueEmail, rbHinzufuegen, rbErsetzen, rbUeberschreiben, rbLeereFuellen, chkAlleWerte);
-      CollectChanges(alteWertEnthalten, enumProduct.SmartMeter, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 80766263), _valueColumn, _smartMeterTable, grpSmartMeter, lbSmartMeterAusgewaehlt, txtAlteEmail, txtNeueEmail, rbHinzufuegen, rbErsetzen, rbUeberschreiben, rbLeereFuellen, chkAlleWerte);
+      CollectChanges(alteWertEnthalten, enumProduct.Strom, HiddenStrings.HiddenText.Get(unchecked(-(-600921284)) ^ 600949652), _valueColumn, _stromTable, grpStrom, lbStromAusgewaehlt, txtAlteEmail, txtNeueEmail, rbHinzufuegen, rbErsetzen, rbUeberschreiben, rbLeereFuellen, chkAlleWerte);
+      CollectChanges(alteWertEnthalten, enumProduct.Gas, HiddenStrings.HiddenText.Get(336098835 ^ 336127249), _valueColumn, _gasTable, grpGas, lbGasAusgewaehlt, txtAlteEmail, txtNeueEmail, rbHinzufuegen, rbErsetzen, rbUeberschreiben, rbLeereFuellen, chkAlleWerte);
+      CollectChanges(alteWertEnthalten, enumProduct.SmartMeter, HiddenStrings.HiddenText.Get(1292831672 >> 4 ^ 80766263), _valueColumn, _smartMeterTable, grpSmartMeter, lbSmartMeterAusgewaehlt, txtAlteEmail, txtNeueEmail, rbHinzufuegen, rbErsetzen, rbUeberschreiben, rbLeereFuellen, chkAlleWerte);
     }
 
     /// <summary>
@@ -751,9 +751,9 @@ namespace Verwaltung
     {
       if (tglEmailSmartMeter.IsChecked)
       {
-        return SelectDB(ref _currentSmartMeterTable, _valueColumn, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1820329661 ^ -2096154982 ^ 275798613), _idFirma);
+        return SelectDB(ref _currentSmartMeterTable, _valueColumn, HiddenStrings.HiddenText.Get(-1820329661 ^ -2096154982 ^ 275798613), _idFirma);
       }
-      return SelectDB(ref _currentStromTable, _valueColumn, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1704267490 ^ -1704303026), _idFirma) && SelectDB(ref _currentGasTable, _valueColumn, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-384709833 ^ -384739275), _idFirma) && SelectDB(ref _currentSmartMeterTable, _valueColumn, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~905709725 ^ -905747730), _idFirma);
+      return SelectDB(ref _currentStromTable, _valueColumn, HiddenStrings.HiddenText.Get(-1704267490 ^ -1704303026), _idFirma) && SelectDB(ref _currentGasTable, _valueColumn, HiddenStrings.HiddenText.Get(-384709833 ^ -384739275), _idFirma) && SelectDB(ref _currentSmartMeterTable, _valueColumn, HiddenStrings.HiddenText.Get(~905709725 ^ -905747730), _idFirma);
     }
 
     /// <summary>
@@ -762,7 +762,7 @@ namespace Verwaltung
     /// </summary>
     private bool SelectDB(ref DataTable objDT, string strValueColumn, string strTable, string strIDFirma)
     {
-      string strSQLAbfrage = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-180419838 >> 3 ^ -22656164) + strValueColumn + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1763631792 - -536826639) ^ -1994416407) + strTable + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1924676807 ^ -1924765615) + strIDFirma?.Replace("'", "''") + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(967810959 << 4 ^ -1695001760);
+      string strSQLAbfrage = HiddenStrings.HiddenText.Get(-180419838 >> 3 ^ -22656164) + strValueColumn + HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639) ^ -1994416407) + strTable + HiddenStrings.HiddenText.Get(-1924676807 ^ -1924765615) + strIDFirma?.Replace("'", "''") + HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1695001760);
       try
       {
         objDT = _sqlLibrary.MP0hccsLd4e(strSQLAbfrage);
@@ -770,7 +770,7 @@ namespace Verwaltung
       }
       catch (Exception ex)
       {
-        logger.LogError(ex, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-512803964)) ^ 512771770), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-434665299 ^ 434756808), ex.Message);
+        logger.LogError(ex, HiddenStrings.HiddenText.Get(unchecked(-(-512803964)) ^ 512771770), HiddenStrings.HiddenText.Get(~-434665299 ^ 434756808), ex.Message);
         return false;
       }
     }
@@ -787,8 +787,8 @@ namespace Verwaltung
         {
           for (int i = 0; i < Dt.Rows.Count; i++)
           {
-            lbx.Items.Add(clsConvertor.ADOString(Dt.Rows[i][liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(798900912 ^ 798936006)]));
-            rtbProtokoll.AppendText(string.Format(s + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(801937942 ^ 801976760) + ValueColumn + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-53737618 - 572014427) ^ -625843255), clsConvertor.ADOString(Dt.Rows[i][liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-896037957 ^ -454412407 ^ 779957572)]), clsConvertor.ADOString(Dt.Rows[i][ValueColumn])));
+            lbx.Items.Add(clsConvertor.ADOString(Dt.Rows[i][HiddenStrings.HiddenText.Get(798900912 ^ 798936006)]));
+            rtbProtokoll.AppendText(string.Format(s + HiddenStrings.HiddenText.Get(801937942 ^ 801976760) + ValueColumn + HiddenStrings.HiddenText.Get(unchecked(-53737618 - 572014427) ^ -625843255), clsConvertor.ADOString(Dt.Rows[i][HiddenStrings.HiddenText.Get(-896037957 ^ -454412407 ^ 779957572)]), clsConvertor.ADOString(Dt.Rows[i][ValueColumn])));
           }
         }
       }
@@ -953,7 +953,7 @@ namespace Verwaltung
       var strom = _StromAbnahmestelleClient.GetStromAS(changedValue.Value.asID);
       if (strom.IsError)
       {
-        MessageBoxLanneno.ShowErrorMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-891596611 ^ -891618479));
+        MessageBoxLanneno.ShowErrorMessage(HiddenStrings.HiddenText.Get(-891596611 ^ -891618479));
         return false;
       }
 
@@ -980,7 +980,7 @@ namespace Verwaltung
 
       if (_StromAbnahmestelleClient.UpdateStromAS(strom.Value).IsError)
       {
-        MessageBoxLanneno.ShowErrorMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-27016850 - 1381121662) ^ -1408225594));
+        MessageBoxLanneno.ShowErrorMessage(HiddenStrings.HiddenText.Get(unchecked(-27016850 - 1381121662) ^ -1408225594));
         return false;
       }
 
@@ -996,7 +996,7 @@ namespace Verwaltung
       ErrorOr<GasAbnahmestelle> gas = _GasAbnahmestelleClient.GetGasAS(changedValue.Value.asID);
       if (gas.IsError)
       {
-        MessageBoxLanneno.ShowErrorMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1125730375 ^ 1125704619));
+        MessageBoxLanneno.ShowErrorMessage(HiddenStrings.HiddenText.Get(1125730375 ^ 1125704619));
         return false;
       }
 
@@ -1023,7 +1023,7 @@ namespace Verwaltung
 
       if(_GasAbnahmestelleClient.UpdateGasAS(gas.Value).IsError)
       {
-        MessageBoxLanneno.ShowErrorMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-568817187)) ^ 568777237));
+        MessageBoxLanneno.ShowErrorMessage(HiddenStrings.HiddenText.Get(unchecked(-(-568817187)) ^ 568777237));
         return false;
       }
 

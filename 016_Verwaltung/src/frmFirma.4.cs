@@ -15,7 +15,7 @@ using lanneno.UI.Winforms;
 using Microsoft.Office.Interop.Word;
 using Microsoft.VisualBasic.CompilerServices;
 using MfNs7OhcK2bcARRYef8W;
-using liRqPX7vgBY0o3jXJHlM;
+using HiddenStrings;
 using System.Net.Http;
 using Lanneno.Company.Api.Model.Models;
 using Lanneno.Company.Api.Client;

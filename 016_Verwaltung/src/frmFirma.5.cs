@@ -43,7 +43,7 @@ namespace Verwaltung {
 			if(!ValidateChildren()) { return false; }
 			if (!gWFbEcXoeE())
 			{
-				MessageBoxLanneno.ShowInfoMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-852842979 << 3 ^ 1767312772));
+				MessageBoxLanneno.ShowInfoMessage(HiddenStrings.HiddenText.Get(-852842979 << 3 ^ 1767312772));
 				return false;
 			}
 			error = JJ134afyOe(ref hinweisHG);
@@ -64,20 +64,20 @@ namespace Verwaltung {
 				?.ToString();
 				// The duplicate search runs only when street, house number, postcode and town are
 				// all filled in; any empty part skips it.
-				if(!String.IsNullOrWhiteSpace(str) && !String.IsNullOrWhiteSpace(str1) && !String.IsNullOrWhiteSpace(str2) && !String.IsNullOrWhiteSpace(str3) && lanneno.Data.Firma.Firma.IstVorhanden(l, AdresseControl.Adresse.Strasse, AdresseControl.Adresse.HausNummer, AdresseControl.Adresse.PLZ, str3, FirmennameRadDropDownList.GetText(), txtVorname.Text, txtName.Text)) { MessageBoxLanneno.ShowExclamationMessage(new Verwaltung.Controller.Classes.clsFunctions().GetUserAdresse(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-941472520 ^ -941437554),
+				if(!String.IsNullOrWhiteSpace(str) && !String.IsNullOrWhiteSpace(str1) && !String.IsNullOrWhiteSpace(str2) && !String.IsNullOrWhiteSpace(str3) && lanneno.Data.Firma.Firma.IstVorhanden(l, AdresseControl.Adresse.Strasse, AdresseControl.Adresse.HausNummer, AdresseControl.Adresse.PLZ, str3, FirmennameRadDropDownList.GetText(), txtVorname.Text, txtName.Text)) { MessageBoxLanneno.ShowExclamationMessage(new Verwaltung.Controller.Classes.clsFunctions().GetUserAdresse(HiddenStrings.HiddenText.Get(-941472520 ^ -941437554),
 				JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString(),
-				liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-646614715 ^ -646578649)) + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1762705775 ^ -1762852695)
-				+ liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-405444154 ^ 327199559 ^ -195560257)
-				+ liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-326355389 ^ 326236008)
-				+ liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-225773698 ^ -148099336 ^ 94693030));
+				HiddenStrings.HiddenText.Get(-646614715 ^ -646578649)) + HiddenStrings.HiddenText.Get(-1762705775 ^ -1762852695)
+				+ HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195560257)
+				+ HiddenStrings.HiddenText.Get(~-326355389 ^ 326236008)
+				+ HiddenStrings.HiddenText.Get(-225773698 ^ -148099336 ^ 94693030));
 				// A duplicate address only blocks users whose code is 1, 13, 9 or 25 if they
 				// decline the prompt; every other user is stopped outright.
 				if(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 13 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 25) {
-						if (MessageBoxLanneno.ShowQuestionMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1085605076 - 262013648) ^ 823476038))== DialogResult.No) { return false; }
+						if (MessageBoxLanneno.ShowQuestionMessage(HiddenStrings.HiddenText.Get(unchecked(1085605076 - 262013648) ^ 823476038))== DialogResult.No) { return false; }
 				} else { return false; }
 				}
 			}
-			if (mstrFirma == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(246189880 + -1637383713) ^ -1391157599))
+			if (mstrFirma == HiddenStrings.HiddenText.Get(unchecked(246189880 + -1637383713) ^ -1391157599))
 			{
 				// Because && binds tighter than ||, this is (not 1 and not 13 and equals 9) or
 				// equals 25, so only codes 9 and 25 reach the check below.
@@ -85,7 +85,7 @@ namespace Verwaltung {
 				JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 25) {
 					if (hOt3Qmfr9S()) {
 						MessageBoxLanneno.ShowExclamationMessage(
-						liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2283676)); return false;
+						HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2283676)); return false;
 					}
 				}
 					// Passing true creates the record; an empty result means creation did not
@@ -117,11 +117,11 @@ namespace Verwaltung {
 			{
 				if (FfT3x0cL26())
 				{
-					if (cboStatus.SelectedValue != null && cboStatus.SelectedValue.ToString() == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2088647615 ^ 2088678435))
+					if (cboStatus.SelectedValue != null && cboStatus.SelectedValue.ToString() == HiddenStrings.HiddenText.Get(2088647615 ^ 2088678435))
 					{
 						if (
 						MessageBoxLanneno.ShowQuestionMessage(
-						liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(908060288 ^ 907912742)) == DialogResult.No)
+						HiddenStrings.HiddenText.Get(908060288 ^ 907912742)) == DialogResult.No)
 							return false;
 						// A non-empty hint blocks the status change unless the user holds the
 						// AnsicherungAktivieren role and confirms.
@@ -129,10 +129,10 @@ namespace Verwaltung {
 						if (_strHinweis != "")
 						{
 							MessageBoxLanneno.ShowExclamationMessage(
-							liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-225773698 ^ -148099336 ^ 94696346) + _strHinweis);
+							HiddenStrings.HiddenText.Get(-225773698 ^ -148099336 ^ 94696346) + _strHinweis);
 							if (HTLdQuJ1cm.HatRolle(Rolle.AnsicherungAktivieren, false))
 							{
-								if (MessageBoxLanneno.ShowQuestionMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1924676807 ^ -1924798135)) == DialogResult.No)
+								if (MessageBoxLanneno.ShowQuestionMessage(HiddenStrings.HiddenText.Get(-1924676807 ^ -1924798135)) == DialogResult.No)
 									return false;
 							}
 							else
@@ -146,7 +146,7 @@ namespace Verwaltung {
 					lYNbAdYJwC != 0L)
 					{
 						MessageBoxLanneno.ShowExclamationMessage(
-						liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(1006452533)) ^ -1006599729));
+						HiddenStrings.HiddenText.Get(unchecked(-(1006452533)) ^ -1006599729));
 						return false;
 					}
 					// Passing false updates the existing record; an empty result aborts before
@@ -158,19 +158,19 @@ namespace Verwaltung {
 				else
 				{
 					MessageBoxLanneno.ShowExclamationMessage(
-					liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1632438737 - -1701779645) ^ -960601280));
+					HiddenStrings.HiddenText.Get(unchecked(1632438737 - -1701779645) ^ -960601280));
 					return false;
 				}
 				if (sKfdwjFwBj) {
 					protokoll.M6Zhce2menL(15, mstrFirma,
-					liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1411542208)
-					, "", liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(2090267018)) ^ -2090237504));
+					HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411542208)
+					, "", HiddenStrings.HiddenText.Get(unchecked(-(2090267018)) ^ -2090237504));
 				} else {
 					// The change diff is stored in the field so the same text is both logged and
 					// kept for later use.
 					hg7dxGyQD1 = CheckChanges(true);
 					if (hg7dxGyQD1 != "") {
-						protokoll.M6Zhce2menL(1, mstrFirma, hg7dxGyQD1, "", liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-970003067 + 1705893083) ^ 735856086));
+						protokoll.M6Zhce2menL(1, mstrFirma, hg7dxGyQD1, "", HiddenStrings.HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735856086));
 					}
 				}
 			}
@@ -185,12 +185,12 @@ namespace Verwaltung {
 			{
 				protokoll.M6Zhce2menL
 				(32, mstrFirma, Le0dbkB9n4, "",
-				liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(
+				HiddenStrings.HiddenText.Get(
 				-1924676807 ^ -1924707185));
 			}
 			if (!string.IsNullOrEmpty(txtKdnr.Text) && 
-			String.Compare(txtKdnr.Text, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1865452101 ^ -1865418233)) != 0 && 
-			String.Compare(txtKdnr.Text, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1865452101 ^ -1865418227)) != 0)
+			String.Compare(txtKdnr.Text, HiddenStrings.HiddenText.Get(-1865452101 ^ -1865418233)) != 0 && 
+			String.Compare(txtKdnr.Text, HiddenStrings.HiddenText.Get(-1865452101 ^ -1865418227)) != 0)
 			vwL3jyNQwT();
 			// Customer type 1 gets a service-provider ident and its address created on each save.
 			if (cboKundentyp.SelectedValue.ToInt() == 1)
@@ -206,7 +206,7 @@ namespace Verwaltung {
 				// selected name is not an SSU company and the name differs from the stored one, or
 				// when the LaxdF1oDrq flag is set.
 				bool flgHatAk = ((object)shPdGUocQQ.GetAktiveGeschaeftspartnerZuFirma(mstrFirma.ToLong())) != null;
-				long lDienstleisterID = KonfigurationService.Instance.GetValue<long>(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1411506226), true);
+				long lDienstleisterID = KonfigurationService.Instance.GetValue<long>(HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411506226), true);
 				bool blnAbSsu = !FirmennameRadDropDownList.SSUFirmaAusgewaehlt();
 				bool blnFirmenkopfgeaendert = FirmennameRadDropDownList.Text != KundenValue.Firma;
 				if((flgHatAk && blnAbSsu && blnFirmenkopfgeaendert) || LaxdF1oDrq)
@@ -225,7 +225,7 @@ namespace Verwaltung {
 			// message.
 			m_GeschaeftspartnerButtonManager.ZuordnungKennzeichnen(btnGeschaeftspartner, true, mstrFirma.ToLong(), null, null, null);
 			MessageBoxLanneno.ShowInfoMessage(
-			liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(721580012 >> 2 ^ 180541757));
+			HiddenStrings.HiddenText.Get(721580012 >> 2 ^ 180541757));
 			return true;
 		}
 	}

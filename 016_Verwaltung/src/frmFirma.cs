@@ -595,7 +595,7 @@ this.Focus();
             // The contact type is written only after a Yes, and it takes effect at once,
             // independently of the main save button. It applies to the contact held in
             // m_KontaktID.
-            if (MessageBoxLanneno.ShowQuestionMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1632438737 - -1701779645) ^ -960623904), MessageBoxButtons.YesNo) == DialogResult.Yes)
+            if (MessageBoxLanneno.ShowQuestionMessage(HiddenStrings.HiddenText.Get(unchecked(1632438737 - -1701779645) ^ -960623904), MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 SpaTypRepository.Current.UpdateSpaTyp(m_KontaktID, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboSpaTyp.SelectedValue));
             }
@@ -627,7 +627,7 @@ this.Focus();
             if (!EingabenPruefen())
             {
                 btnSpeichern.Enabled = true;
-                MessageBoxLanneno.ShowErrorMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1109765375 << 6 ^ -1989601502));
+                MessageBoxLanneno.ShowErrorMessage(HiddenStrings.HiddenText.Get(1109765375 << 6 ^ -1989601502));
                 return;
             }
 

@@ -55,7 +55,7 @@ namespace Verwaltung
             if (HatVorgabeBenutzer() &&
                 !clsCaptionSettings.GetCaption().Equals(BenutzerTextBox.Text))
             {
-                MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1609742758));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(-1342469201 << 1 ^ 1609742758));
                 AnmeldenButton.Enabled = true;
                 return;
             }
@@ -65,7 +65,7 @@ namespace Verwaltung
             // first set in frmLogin_Load, so this relies on Load having run.
             if (CaptchaTextBox.Text != _captchaData.CaptchaCode)
             {
-                MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1411744134));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411744134));
                 AnmeldenButton.Enabled = true;
                 return;
             }
@@ -131,12 +131,12 @@ namespace Verwaltung
 
                         case 0L:
                             MessageBoxLanneno.ShowExclamationMessage(
-                                liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1792243225 ^ 1792465315));
+                                HiddenStrings.HiddenText.Get(1792243225 ^ 1792465315));
                             AnmeldenButton.Enabled = true;
                             break;
                         default:
                             MessageBoxLanneno.ShowExclamationMessage(
-                                liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1242401962 ^ -1242053696) +
+                                HiddenStrings.HiddenText.Get(-1242401962 ^ -1242053696) +
                                 modFunctions.GetIPAddress());
                             break;
                     }
@@ -145,7 +145,7 @@ namespace Verwaltung
             else
             {
                 MessageBoxLanneno.ShowExclamationMessage(
-                    liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-27016850 - 1381121662) ^ -1407963830));
+                    HiddenStrings.HiddenText.Get(unchecked(-27016850 - 1381121662) ^ -1407963830));
                 AnmeldenButton.Enabled = true;
             }
         }
@@ -309,78 +309,78 @@ namespace Verwaltung
             SuspendLayout();
             HeaderPictureBox.Image = Resources.crm_loginheader24;
             HeaderPictureBox.Location = new Point(17, 17);
-            HeaderPictureBox.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944168357 ^ 1944327823);
+            HeaderPictureBox.Name = HiddenStrings.HiddenText.Get(1944168357 ^ 1944327823);
             HeaderPictureBox.Size = new Size(357, 50);
             HeaderPictureBox.SizeMode = PictureBoxSizeMode.Zoom;
             HeaderPictureBox.TabIndex = 1;
             HeaderPictureBox.TabStop = false;
-            BenutzerLabel.Font = new Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(243779243 - -1557094154 ^ 1800846633), 10.25f);
+            BenutzerLabel.Font = new Font(HiddenStrings.HiddenText.Get(243779243 - -1557094154 ^ 1800846633), 10.25f);
             BenutzerLabel.Location = new Point(12, 12);
-            BenutzerLabel.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(2094382130 + 1232118235) ^ -968626359);
+            BenutzerLabel.Name = HiddenStrings.HiddenText.Get(unchecked(2094382130 + 1232118235) ^ -968626359);
             BenutzerLabel.Size = new Size(96, 22);
             BenutzerLabel.TabIndex = 0;
-            BenutzerLabel.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1438275633 >> 6 ^ 22239242);
-            BenutzerTextBox.Font = new Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1952683120 ^ 1952582892), 9.25f);
+            BenutzerLabel.Text = HiddenStrings.HiddenText.Get(1438275633 >> 6 ^ 22239242);
+            BenutzerTextBox.Font = new Font(HiddenStrings.HiddenText.Get(1952683120 ^ 1952582892), 9.25f);
             BenutzerTextBox.Location = new Point(15, 37);
-            BenutzerTextBox.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(-568817187) ^ 568510373);
+            BenutzerTextBox.Name = HiddenStrings.HiddenText.Get(-(-568817187) ^ 568510373);
             BenutzerTextBox.Size = new Size(327, 22);
             BenutzerTextBox.TabIndex = 1;
             BenutzerTextBox.KeyPress += BenutzerTextBox_KeyPress;
-            PasswortLabel.Font = new Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1194199758 ^ 1194299986), 10.25f);
+            PasswortLabel.Font = new Font(HiddenStrings.HiddenText.Get(1194199758 ^ 1194299986), 10.25f);
             PasswortLabel.Location = new Point(12, 67);
-            PasswortLabel.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894573982);
+            PasswortLabel.Name = HiddenStrings.HiddenText.Get(1894340142 ^ 1894573982);
             PasswortLabel.Size = new Size(62, 22);
             PasswortLabel.TabIndex = 2;
-            PasswortLabel.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(2094382130 + 1232118235) ^ -968626237);
+            PasswortLabel.Text = HiddenStrings.HiddenText.Get(unchecked(2094382130 + 1232118235) ^ -968626237);
             CaptchaPictureBox.Location = new Point(15, 41);
-            CaptchaPictureBox.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2447078);
+            CaptchaPictureBox.Name = HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2447078);
             CaptchaPictureBox.Size = new Size(134, 45);
             CaptchaPictureBox.TabIndex = 18;
             CaptchaPictureBox.TabStop = false;
-            CaptchaLabel.Font = new Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-192580650 + 982695699 ^ 790211189), 10.25f);
+            CaptchaLabel.Font = new Font(HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790211189), 10.25f);
             CaptchaLabel.Location = new Point(11, 13);
-            CaptchaLabel.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-852842979 << 3 ^ 1766884064);
+            CaptchaLabel.Name = HiddenStrings.HiddenText.Get(-852842979 << 3 ^ 1766884064);
             CaptchaLabel.Size = new Size(118, 22);
             CaptchaLabel.TabIndex = 0;
-            CaptchaLabel.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-434665299 ^ 435012982);
-            CaptchaTextBox.Font = new Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1125730375 ^ 1125699803), 22.25f);
+            CaptchaLabel.Text = HiddenStrings.HiddenText.Get(~-434665299 ^ 435012982);
+            CaptchaTextBox.Font = new Font(HiddenStrings.HiddenText.Get(1125730375 ^ 1125699803), 22.25f);
             CaptchaTextBox.Location = new Point(157, 41);
-            CaptchaTextBox.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1147584280 - -72898055 ^ -1074518877);
+            CaptchaTextBox.Name = HiddenStrings.HiddenText.Get(-1147584280 - -72898055 ^ -1074518877);
             CaptchaTextBox.Size = new Size(185, 45);
             CaptchaTextBox.TabIndex = 1;
-            CaptchaNeuButton.Font = new Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1085605076 - 262013648 ^ 823564952), 9.25f);
+            CaptchaNeuButton.Font = new Font(HiddenStrings.HiddenText.Get(1085605076 - 262013648 ^ 823564952), 9.25f);
             CaptchaNeuButton.Location = new Point(15, 96);
-            CaptchaNeuButton.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1909248522 ^ -1909022822);
+            CaptchaNeuButton.Name = HiddenStrings.HiddenText.Get(-1909248522 ^ -1909022822);
             CaptchaNeuButton.Padding = new Padding(10, 0, 10, 0);
             CaptchaNeuButton.Size = new Size(327, 26);
             CaptchaNeuButton.TabIndex = 2;
             CaptchaNeuButton.TabStop = false;
-            CaptchaNeuButton.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1849448828 ^ -1849289710);
+            CaptchaNeuButton.Text = HiddenStrings.HiddenText.Get(-1849448828 ^ -1849289710);
             CaptchaNeuButton.Click += CaptchaNeuButton_Click;
             AbbrechenButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             AbbrechenButton.DialogResult = DialogResult.Cancel;
-            AbbrechenButton.Font = new Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1293483445 ^ -1293509929), 10.25f);
+            AbbrechenButton.Font = new Font(HiddenStrings.HiddenText.Get(-1293483445 ^ -1293509929), 10.25f);
             AbbrechenButton.Location = new Point(264, 430);
-            AbbrechenButton.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(999572213 ^ 999677305);
+            AbbrechenButton.Name = HiddenStrings.HiddenText.Get(999572213 ^ 999677305);
             AbbrechenButton.Padding = new Padding(10, 0, 10, 0);
             AbbrechenButton.Size = new Size(110, 36);
             AbbrechenButton.TabIndex = 3;
-            AbbrechenButton.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1566264572 ^ 1566296754);
+            AbbrechenButton.Text = HiddenStrings.HiddenText.Get(1566264572 ^ 1566296754);
             AnmeldenButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            AnmeldenButton.Font = new Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1606869829 ^ -1606908889), 10.25f);
+            AnmeldenButton.Font = new Font(HiddenStrings.HiddenText.Get(-1606869829 ^ -1606908889), 10.25f);
             AnmeldenButton.Location = new Point(148, 430);
-            AnmeldenButton.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-250732141 + -1232208207 ^ -1483107704);
+            AnmeldenButton.Name = HiddenStrings.HiddenText.Get(-250732141 + -1232208207 ^ -1483107704);
             AnmeldenButton.Padding = new Padding(10, 0, 10, 0);
             AnmeldenButton.Size = new Size(110, 36);
             AnmeldenButton.TabIndex = 4;
-            AnmeldenButton.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(908060288 ^ 907695212);
+            AnmeldenButton.Text = HiddenStrings.HiddenText.Get(908060288 ^ 907695212);
             AnmeldenButton.Click += AnmeldenButton_Click;
-            AnmeldeOptionCheckBox.Font = new Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(246189880 + -1637383713 ^ -1391097461), 10.25f);
+            AnmeldeOptionCheckBox.Font = new Font(HiddenStrings.HiddenText.Get(246189880 + -1637383713 ^ -1391097461), 10.25f);
             AnmeldeOptionCheckBox.Location = new Point(17, 388);
-            AnmeldeOptionCheckBox.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-62938002 ^ -63301778);
+            AnmeldeOptionCheckBox.Name = HiddenStrings.HiddenText.Get(-62938002 ^ -63301778);
             AnmeldeOptionCheckBox.Size = new Size(171, 22);
             AnmeldeOptionCheckBox.TabIndex = 2;
-            AnmeldeOptionCheckBox.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1735509972 ^ 1735685370);
+            AnmeldeOptionCheckBox.Text = HiddenStrings.HiddenText.Get(1735509972 ^ 1735685370);
             CaptchaGroupBox.AccessibleRole = AccessibleRole.Grouping;
             CaptchaGroupBox.Controls.Add(CaptchaPictureBox);
             CaptchaGroupBox.Controls.Add(CaptchaTextBox);
@@ -388,7 +388,7 @@ namespace Verwaltung
             CaptchaGroupBox.Controls.Add(CaptchaLabel);
             CaptchaGroupBox.HeaderText = "";
             CaptchaGroupBox.Location = new Point(17, 236);
-            CaptchaGroupBox.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(1006452533) ^ -1006144619);
+            CaptchaGroupBox.Name = HiddenStrings.HiddenText.Get(-(1006452533) ^ -1006144619);
             CaptchaGroupBox.Size = new Size(357, 135);
             CaptchaGroupBox.TabIndex = 1;
             LoginGroupBox.AccessibleRole = AccessibleRole.Grouping;
@@ -399,11 +399,11 @@ namespace Verwaltung
             LoginGroupBox.Controls.Add(PasswortLabel);
             LoginGroupBox.HeaderText = "";
             LoginGroupBox.Location = new Point(17, 86);
-            LoginGroupBox.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-646614715 ^ -646921531);
+            LoginGroupBox.Name = HiddenStrings.HiddenText.Get(-646614715 ^ -646921531);
             LoginGroupBox.Size = new Size(357, 144);
             LoginGroupBox.TabIndex = 0;
             PasswortTextBox.Location = new Point(15, 95);
-            PasswortTextBox.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(336098835 ^ 336446911);
+            PasswortTextBox.Name = HiddenStrings.HiddenText.Get(336098835 ^ 336446911);
             PasswortTextBox.RightButtonItems.AddRange(new RadItem[1]
             {
                 PasswortAnzeigenButton
@@ -411,23 +411,23 @@ namespace Verwaltung
             PasswortTextBox.Size = new Size(327, 23);
             PasswortTextBox.TabIndex = 5;
             PasswortAnzeigenButton.Margin = new Padding(2, 0, 0, 0);
-            PasswortAnzeigenButton.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(-71005075) ^ 71221341);
-            PasswortAnzeigenButton.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1411750430);
+            PasswortAnzeigenButton.Name = HiddenStrings.HiddenText.Get(-(-71005075) ^ 71221341);
+            PasswortAnzeigenButton.Text = HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411750430);
             PasswortVergessenLabel.Cursor = Cursors.Hand;
-            PasswortVergessenLabel.Font = new Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-27016850 - 1381121662 ^ -1408230804), 8.25f, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, 0);
+            PasswortVergessenLabel.Font = new Font(HiddenStrings.HiddenText.Get(-27016850 - 1381121662 ^ -1408230804), 8.25f, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, 0);
             PasswortVergessenLabel.ForeColor = Color.FromArgb(191, 29, 40);
             PasswortVergessenLabel.Location = new Point(229, 71);
-            PasswortVergessenLabel.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-109315852 ^ -109163332);
+            PasswortVergessenLabel.Name = HiddenStrings.HiddenText.Get(-109315852 ^ -109163332);
             PasswortVergessenLabel.Size = new Size(115, 18);
             PasswortVergessenLabel.TabIndex = 4;
-            PasswortVergessenLabel.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(243779243 - -1557094154 ^ 1800573389);
+            PasswortVergessenLabel.Text = HiddenStrings.HiddenText.Get(243779243 - -1557094154 ^ 1800573389);
             PasswortVergessenLabel.Click += PasswortVergessenLabel_Click;
             VersionLabel.ForeColor = Color.DarkGray;
             VersionLabel.Location = new Point(17, 441);
-            VersionLabel.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~905709725 ^ -905559104);
+            VersionLabel.Name = HiddenStrings.HiddenText.Get(~905709725 ^ -905559104);
             VersionLabel.Size = new Size(77, 18);
             VersionLabel.TabIndex = 5;
-            VersionLabel.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1522935873 << 3 ^ -701172020);
+            VersionLabel.Text = HiddenStrings.HiddenText.Get(1522935873 << 3 ^ -701172020);
             AcceptButton = AnmeldenButton;
             AutoScaleDimensions = new SizeF(6f, 13f);
             AutoScaleMode = AutoScaleMode.Font;
@@ -442,12 +442,12 @@ namespace Verwaltung
             Controls.Add(AbbrechenButton);
             Controls.Add(HeaderPictureBox);
             FormBorderStyle = FormBorderStyle.FixedSingle;
-            Icon = (Icon)a.GetObject(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1632438737 - -1701779645) ^ -960623946));
+            Icon = (Icon)a.GetObject(HiddenStrings.HiddenText.Get(unchecked(1632438737 - -1701779645) ^ -960623946));
             MaximizeBox = false;
             MinimizeBox = false;
-            Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2066497947 ^ -2066347379);
+            Name = HiddenStrings.HiddenText.Get(-2066497947 ^ -2066347379);
             StartPosition = FormStartPosition.CenterScreen;
-            Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1176897525 ^ 1176744713);
+            Text = HiddenStrings.HiddenText.Get(1176897525 ^ 1176744713);
             Load += frmLogin_Load;
             ((ISupportInitialize)HeaderPictureBox).EndInit();
             ((ISupportInitialize)BenutzerLabel).EndInit();

@@ -50,16 +50,16 @@ namespace Verwaltung
             FqkbithcwKrTysVE3dYG datenZugriff = new FqkbithcwKrTysVE3dYG();
             Ds9voW3GmA.SelectedIndex = 3;
             string statusFilter;
-            if (Ds9voW3GmA.Text == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944968659 ^ 1944931389))
+            if (Ds9voW3GmA.Text == HiddenStrings.HiddenText.Get(1944968659 ^ 1944931389))
             {
                 statusFilter = "";
             }
             else
             {
-                statusFilter = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-256361088 ^ 256337583)
+                statusFilter = HiddenStrings.HiddenText.Get(~-256361088 ^ 256337583)
                     + (Ds9voW3GmA.Text != ""
                         ? Ds9voW3GmA.Text
-                        : liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1316657662 ^ -1316633890));
+                        : HiddenStrings.HiddenText.Get(-1316657662 ^ -1316633890));
             }
             string where = strSQLWhere;
             string sql;
@@ -67,44 +67,44 @@ namespace Verwaltung
             {
                 if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.oBshM4EBjaM())
                 {
-                    sql = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-122598561 ^ 122674876)
+                    sql = HiddenStrings.HiddenText.Get(~-122598561 ^ 122674876)
                         + statusFilter
-                        + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(967810959 << 4 ^ -1694834450)
+                        + HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694834450)
                         + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString()
-                        + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1537909838 + -181464569) ^ -1719175621)
+                        + HiddenStrings.HiddenText.Get(unchecked(-1537909838 + -181464569) ^ -1719175621)
                         + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString()
-                        + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1085605076 - 262013648) ^ 823630282)
+                        + HiddenStrings.HiddenText.Get(unchecked(1085605076 - 262013648) ^ 823630282)
                         + where
-                        + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944968659 ^ 1945028205);
+                        + HiddenStrings.HiddenText.Get(1944968659 ^ 1945028205);
                 }
                 else
                 {
-                    sql = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-837716897 << 3 ^ 1888143588)
+                    sql = HiddenStrings.HiddenText.Get(-837716897 << 3 ^ 1888143588)
                         + statusFilter
-                        + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1087720601 ^ 2133770477 ^ -1073256368)
+                        + HiddenStrings.HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073256368)
                         + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString()
-                        + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1411429874)
+                        + HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411429874)
                         + where
-                        + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1125730375 ^ 1125798905);
+                        + HiddenStrings.HiddenText.Get(1125730375 ^ 1125798905);
                 }
             }
             else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.oBshM4EBjaM())
             {
-                sql = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1773337807 + 187918662) ^ -1585379733)
+                sql = HiddenStrings.HiddenText.Get(unchecked(-1773337807 + 187918662) ^ -1585379733)
                     + statusFilter
-                    + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2066497947 ^ -2066702121)
+                    + HiddenStrings.HiddenText.Get(-2066497947 ^ -2066702121)
                     + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString()
-                    + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1204585264 ^ 1204558078)
+                    + HiddenStrings.HiddenText.Get(1204585264 ^ 1204558078)
                     + where
-                    + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-422431661 - 113715548) ^ -536342199);
+                    + HiddenStrings.HiddenText.Get(unchecked(-422431661 - 113715548) ^ -536342199);
             }
             else
             {
-                sql = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(558261242)) ^ -558303718)
+                sql = HiddenStrings.HiddenText.Get(unchecked(-(558261242)) ^ -558303718)
                     + statusFilter
-                    + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1242401962 ^ -1242475732)
+                    + HiddenStrings.HiddenText.Get(-1242401962 ^ -1242475732)
                     + where
-                    + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1762705775 ^ -1762908881);
+                    + HiddenStrings.HiddenText.Get(-1762705775 ^ -1762908881);
             }
             zgrvQWtpes = datenZugriff.MP0hccsLd4e(sql);
             TMQwlRklQT.DataSource = zgrvQWtpes;

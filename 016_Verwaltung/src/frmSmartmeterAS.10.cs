@@ -9,7 +9,7 @@ using Microsoft.Extensions.Logging;
 using Telerik.WinControls.UI;
 using Verwaltung.Classes.LannenoControls;
 using Verwaltung.Formulare;
-using static liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B;
+using static HiddenStrings.HiddenText;
 
 namespace Verwaltung
 {
@@ -57,7 +57,7 @@ namespace Verwaltung
 
 		private bool IsMatchingRow(GridViewRowInfo row)
 		{
-			return Convert.ToString(row.Cells[gWA7w6rZflW(14722079 ^ 283824933 ^ 269155916)].Value) == ix6V2dnt78;
+			return Convert.ToString(row.Cells[Get(14722079 ^ 283824933 ^ 269155916)].Value) == ix6V2dnt78;
 		}
 
 		private void Adresse_Selected(object sender, AdressSelectionEventArgs e)

@@ -40,7 +40,7 @@ namespace Verwaltung
             // same path as entering 0 in both.
             if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(txtJahresverbrachHT.Text.Trim()) == 0 && lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(txtJahresverbrachNT.Text.Trim()) == 0)
             {
-                txtJahresverbrachHT.ShowToolTip(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1986749407 ^ -1986584029), null, ToolTipIcon.None, 5000);
+                txtJahresverbrachHT.ShowToolTip(HiddenStrings.HiddenText.Get(-1986749407 ^ -1986584029), null, ToolTipIcon.None, 5000);
                 txtJahresverbrachHT.Required = true;
                 txtJahresverbrachNT.Required = true;
                 // Both tariff fields are cleared so the required check fails on them; a value of 0
@@ -73,7 +73,7 @@ namespace Verwaltung
                 if (Ux2SfdPE9B.Text.Trim() == "" && IahSFA1o23.Text.Trim() == "")
                 {
                     Ux2SfdPE9B.Required = true;
-                    Ux2SfdPE9B.ShowToolTip(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2066497947 ^ -2066743291), null, ToolTipIcon.None, 5000);
+                    Ux2SfdPE9B.ShowToolTip(HiddenStrings.HiddenText.Get(-2066497947 ^ -2066743291), null, ToolTipIcon.None, 5000);
                     IahSFA1o23.Required = true;
                 }
             }
@@ -155,7 +155,7 @@ namespace Verwaltung
             long result;
             // When parsing fails, result is 0, so the box is reset to "0" after the warning and 0
             // is returned.
-            if (long.TryParse(textBox.Text, out result) == false) { lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-884323549 ^ -884345347)); textBox.Text = result.ToString(); }
+            if (long.TryParse(textBox.Text, out result) == false) { lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(-884323549 ^ -884345347)); textBox.Text = result.ToString(); }
             return result;
         }
 
@@ -180,7 +180,7 @@ namespace Verwaltung
             // is shown.
             if (ix6V2dnt78 == "")
             {
-                lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1714805011 ^ -1714686883));
+                lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(-1714805011 ^ -1714686883));
             }
             else
             {
@@ -192,7 +192,7 @@ namespace Verwaltung
                 var zuordnung = daten.Item1;
                 // The yearly consumption is read from the grid cell, not from the text boxes on
                 // the form.
-                zuordnung.JahresverbrauchInKwh = lanneno.Extensions.ObjectExtensions.ToLongNullableAware(row.Cells[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-558261242 ^ -558233990)].Value);
+                zuordnung.JahresverbrauchInKwh = lanneno.Extensions.ObjectExtensions.ToLongNullableAware(row.Cells[HiddenStrings.HiddenText.Get(-558261242 ^ -558233990)].Value);
                 ((lanneno.Data.Entities.Geschaeftspartner.LannenoGeschaeftspartnerZuAbnahmestelle)zuordnung).Liefertermin = tbXSRgRBPI.Text.ToDateTimeNullableAware();
                 ((lanneno.Data.Entities.Geschaeftspartner.LannenoGeschaeftspartnerZuAbnahmestelle)zuordnung).Lieferende = DewS0tBRuf.Text.ToDateTimeNullableAware();
                 zuordnung.Zaehlernummer = IahSFA1o23.Text;

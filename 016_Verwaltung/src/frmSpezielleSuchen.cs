@@ -13,7 +13,7 @@ using lanneno.UI.Forms;
 using lanneno.UI.Forms.Controls;
 using lanneno.UI.Forms.Controls.Grid;
 using Telerik.WinControls.UI;
-using static liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B;
+using static HiddenStrings.HiddenText;
 
 namespace Verwaltung
 {
@@ -44,8 +44,8 @@ namespace Verwaltung
 		{
 			List<AbfrageSpeziell> dataSource = AbfrageSpeziellRepository.Current.GetZugeordneteAbfragen(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq(), JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser(), JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.knehMLntbJu());
 			cboAbfrage.DataSource = dataSource;
-			cboAbfrage.DisplayMember = gWA7w6rZflW(1381290614 ^ 1381260170);
-			cboAbfrage.ValueMember = gWA7w6rZflW(-1830444317 ^ -1830474859);
+			cboAbfrage.DisplayMember = Get(1381290614 ^ 1381260170);
+			cboAbfrage.ValueMember = Get(-1830444317 ^ -1830474859);
 			cboAbfrage.SelectedIndex = -1;
 		}
 
@@ -61,18 +61,18 @@ namespace Verwaltung
 			{
 				return;
 			}
-			sqlAbfrage = abfragen.Rows[0][gWA7w6rZflW(unchecked(-1773337807 + 187918662) ^ -1585213831)].ToString();
-			string text = abfragen.Rows[0][gWA7w6rZflW(1952683120 ^ 1952478800)].ToString();
+			sqlAbfrage = abfragen.Rows[0][Get(unchecked(-1773337807 + 187918662) ^ -1585213831)].ToString();
+			string text = abfragen.Rows[0][Get(1952683120 ^ 1952478800)].ToString();
 			if (text.Length > 3)
 			{
-				sqlAbfrage = text + gWA7w6rZflW(14434470 ^ 14656236) + sqlAbfrage;
+				sqlAbfrage = text + Get(14434470 ^ 14656236) + sqlAbfrage;
 			}
 			DataTable abfragen2 = AbfrageSpeziellRepository.Current.GetAbfragen(Convert.ToInt32(cboAbfrage.SelectedValue));
 			if (abfragen2.Rows.Count <= 0)
 			{
 				return;
 			}
-			MatchCollection match = Regex.Matches(sqlAbfrage, gWA7w6rZflW(-852842979 << 3 ^ 1767297726));
+			MatchCollection match = Regex.Matches(sqlAbfrage, Get(-852842979 << 3 ^ 1767297726));
 			if (match.Count > 0)
 			{
 				MatchCollection captures = match;
@@ -82,8 +82,8 @@ namespace Verwaltung
 					{
 						continue;
 					}
-					string response = item.Value.Replace(gWA7w6rZflW(1683024670 ^ 1683163508), null).Replace(gWA7w6rZflW(1952683120 ^ 1952478720), null);
-					using (InputBox inputBox = new InputBox(gWA7w6rZflW(~-122598561 ^ 122509014) + response + gWA7w6rZflW(unchecked(-27016850 - 1381121662) ^ -1408081884), "", false, "", -1, -1))
+					string response = item.Value.Replace(Get(1683024670 ^ 1683163508), null).Replace(Get(1952683120 ^ 1952478720), null);
+					using (InputBox inputBox = new InputBox(Get(~-122598561 ^ 122509014) + response + Get(unchecked(-27016850 - 1381121662) ^ -1408081884), "", false, "", -1, -1))
 					{
 						if (inputBox.ShowDialog(this) == DialogResult.OK)
 						{
@@ -96,15 +96,15 @@ namespace Verwaltung
 				}
 			}
 			dtErgebnis = SqlAccessor.GetDataTable(sqlAbfrage);
-			if (converter.kB4hco552h5(abfragen2.Rows[0][gWA7w6rZflW(unchecked(-(-512803964)) ^ 512773386)]) == 105)
+			if (converter.kB4hco552h5(abfragen2.Rows[0][Get(unchecked(-(-512803964)) ^ 512773386)]) == 105)
 			{
-				string str = gWA7w6rZflW(2135622901 ^ 2135483927);
-				dtErgebnis.Columns.Add(new DataColumn(gWA7w6rZflW(844746022 << 4 ^ 631189812), typeof(string)));
+				string str = Get(2135622901 ^ 2135483927);
+				dtErgebnis.Columns.Add(new DataColumn(Get(844746022 << 4 ^ 631189812), typeof(string)));
 				foreach (DataRow row in dtErgebnis.Rows)
 				{
-					long value = converter.kB4hco552h5(row[gWA7w6rZflW(-1830444317 ^ -1830474859)]);
-					string value2 = hexConverter.toHexString(AesCypher.EncryptString(value.ToString(), gWA7w6rZflW(1992399969 ^ 1992457993), gWA7w6rZflW(-1557102546 ^ -1556913278)));
-					row[gWA7w6rZflW(1438275633 >> 6 ^ 22350388)] = str + value2;
+					long value = converter.kB4hco552h5(row[Get(-1830444317 ^ -1830474859)]);
+					string value2 = hexConverter.toHexString(AesCypher.EncryptString(value.ToString(), Get(1992399969 ^ 1992457993), Get(-1557102546 ^ -1556913278)));
+					row[Get(1438275633 >> 6 ^ 22350388)] = str + value2;
 				}
 				dtErgebnis.AcceptChanges();
 			}
@@ -150,27 +150,27 @@ namespace Verwaltung
 			// btnSuchen
 			btnSuchen.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			btnSuchen.DialogResult = DialogResult.Cancel;
-			btnSuchen.Font = new Font(gWA7w6rZflW(-646614715 ^ -646650477), 8f);
+			btnSuchen.Font = new Font(Get(-646614715 ^ -646650477), 8f);
 			btnSuchen.Image = Properties.Resources.search;
 			btnSuchen.ImeMode = ImeMode.NoControl;
 			btnSuchen.Location = new Point(741, 23);
-			btnSuchen.Name = gWA7w6rZflW(-2139047181 ^ -2139020611);
+			btnSuchen.Name = Get(-2139047181 ^ -2139020611);
 			btnSuchen.Padding = new Padding(5, 0, 5, 0);
 			btnSuchen.Size = new Size(147, 40);
 			btnSuchen.TabIndex = 2;
-			btnSuchen.Text = gWA7w6rZflW(unchecked(-1147584280 - -72898055) ^ -1074629313);
+			btnSuchen.Text = Get(unchecked(-1147584280 - -72898055) ^ -1074629313);
 			btnSuchen.TextImageRelation = TextImageRelation.ImageBeforeText;
 			btnSuchen.Click += btnSuchen_Click;
 			// btnSchliessen
 			btnSchliessen.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			btnSchliessen.DialogResult = DialogResult.Cancel;
-			btnSchliessen.Font = new Font(gWA7w6rZflW(-911223397 ^ -911326899), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			btnSchliessen.Font = new Font(Get(-911223397 ^ -911326899), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			btnSchliessen.ImeMode = ImeMode.NoControl;
 			btnSchliessen.Location = new Point(788, 564);
-			btnSchliessen.Name = gWA7w6rZflW(1125730375 ^ 1125821361);
+			btnSchliessen.Name = Get(1125730375 ^ 1125821361);
 			btnSchliessen.Size = new Size(100, 32);
 			btnSchliessen.TabIndex = 5;
-			btnSchliessen.Text = gWA7w6rZflW(-282746935 ^ 1886413205 ^ -1621788654);
+			btnSchliessen.Text = Get(-282746935 ^ 1886413205 ^ -1621788654);
 			btnSchliessen.Click += btnSchliessen_Click;
 			// gridErgebnis
 			gridErgebnis.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -187,27 +187,27 @@ namespace Verwaltung
 			gridErgebnis.MasterTemplate.EnableGrouping = false;
 			gridErgebnis.MasterTemplate.MultiSelect = true;
 			gridErgebnis.MasterTemplate.ViewDefinition = tableViewDefinition1;
-			gridErgebnis.Name = gWA7w6rZflW(-62938002 ^ -63160196);
+			gridErgebnis.Name = Get(-62938002 ^ -63160196);
 			gridErgebnis.ShowAssignedColumnsOnly = false;
 			gridErgebnis.Size = new Size(875, 474);
 			gridErgebnis.TabIndex = 7;
-			gridErgebnis.TitleText = gWA7w6rZflW(1944968659 ^ 1944965331);
+			gridErgebnis.TitleText = Get(1944968659 ^ 1944965331);
 			// cboAbfrage
 			cboAbfrage.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			cboAbfrage.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
 			cboAbfrage.DefaultItemsCountInDropDown = 12;
 			cboAbfrage.DropDownStyle = Telerik.WinControls.RadDropDownStyle.DropDownList;
 			cboAbfrage.Location = new Point(12, 34);
-			cboAbfrage.Name = gWA7w6rZflW(1176897525 ^ 1176888253);
+			cboAbfrage.Name = Get(1176897525 ^ 1176888253);
 			cboAbfrage.Required = false;
 			cboAbfrage.Size = new Size(713, 18);
 			cboAbfrage.TabIndex = 8;
 			// lblAbfrage
 			lblAbfrage.Location = new Point(12, 10);
-			lblAbfrage.Name = gWA7w6rZflW(unchecked(-1702924473 - -155375533) ^ -1547591020);
+			lblAbfrage.Name = Get(unchecked(-1702924473 - -155375533) ^ -1547591020);
 			lblAbfrage.Size = new Size(48, 18);
 			lblAbfrage.TabIndex = 9;
-			lblAbfrage.Text = gWA7w6rZflW(-1830444317 ^ -1830402463);
+			lblAbfrage.Text = Get(-1830444317 ^ -1830402463);
 			// frmSpezielleSuchen
 			AutoScaleDimensions = new SizeF(6f, 13f);
 			AutoScaleMode = AutoScaleMode.Font;
@@ -218,11 +218,11 @@ namespace Verwaltung
 			Controls.Add(gridErgebnis);
 			Controls.Add(btnSuchen);
 			Controls.Add(btnSchliessen);
-			Name = gWA7w6rZflW(2098550782 ^ 2098639720);
+			Name = Get(2098550782 ^ 2098639720);
 			ShowIcon = false;
 			ShowInTaskbar = false;
 			StartPosition = FormStartPosition.CenterScreen;
-			Text = gWA7w6rZflW(-1986749407 ^ -1986561889);
+			Text = Get(-1986749407 ^ -1986561889);
 			Load += frmSpezielleSuchen_Load;
 			((ISupportInitialize)btnSuchen).EndInit();
 			((ISupportInitialize)btnSchliessen).EndInit();

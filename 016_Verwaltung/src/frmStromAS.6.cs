@@ -30,7 +30,7 @@ namespace Verwaltung
         {
             if (_kundeId == "")
             {
-                MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-282746935 ^ 1886413205 ^ -1621873428));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(-282746935 ^ 1886413205 ^ -1621873428));
                 return;
             }
             btnAufAnzeigen.Enabled = false;
@@ -54,7 +54,7 @@ namespace Verwaltung
         {
             if (_kundeId == "")
             {
-                MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1420151141 ^ -1420041173));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(-1420151141 ^ -1420041173));
                 return;
             }
             KontaktAnlegen();
@@ -62,14 +62,14 @@ namespace Verwaltung
 
         private void btnRechText_Click(object a, System.EventArgs b)
         {
-            if (strActualAnalyse == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(867844371 - 941115020) ^ -73304783))
+            if (strActualAnalyse == HiddenStrings.HiddenText.Get(unchecked(867844371 - 941115020) ^ -73304783))
             {
-                MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1609907830));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(-1342469201 << 1 ^ 1609907830));
                 return;
             }
             if (_kundeId == "")
             {
-                MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2088647615 ^ 2088757519));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(2088647615 ^ 2088757519));
                 return;
             }
             btnRechText.Enabled = false;
@@ -125,7 +125,7 @@ namespace Verwaltung
         {
             if (_kundeId == "")
             {
-                MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1204585264 ^ 1204638080));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(1204585264 ^ 1204638080));
                 return;
             }
             new KundenHelper.VertragspartnerSuche();
@@ -173,7 +173,7 @@ namespace Verwaltung
         {
             if (_kundeId == "")
             {
-                MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2139047181 ^ -2139002813));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(-2139047181 ^ -2139002813));
                 return;
             }
             KundenHelper.VertragspartnerSuche oSuche = new KundenHelper.VertragspartnerSuche();
@@ -205,7 +205,7 @@ namespace Verwaltung
         {
             if (_kundeId == "")
             {
-                MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(246189880 + -1637383713) ^ -1391082585));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(unchecked(246189880 + -1637383713) ^ -1391082585));
                 return;
             }
             mnuVertrag.Enabled = false;
@@ -234,7 +234,7 @@ namespace Verwaltung
         {
             if (_kundeId == "")
             {
-                MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(243779243 - -1557094154) ^ 1800861445));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(unchecked(243779243 - -1557094154) ^ 1800861445));
                 return;
             }
             new KundenHelper.VertragspartnerSuche();
@@ -279,7 +279,7 @@ namespace Verwaltung
             // the existing delivery end date.
             if (clsConvertor.ADOInt(cboStatus.SelectedValue) > 0 && clsConvertor.ADOInt(cboStatus.SelectedValue) < 3 && dtpLieferende.NullableValue.HasValue)
             {
-                DialogResult oErgebnis = MessageBoxLanneno.ShowQuestionMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-837716897 << 3 ^ 1888477234) + dtpLieferende.Value.ToShortDateString() + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1792243225 ^ 1792488683));
+                DialogResult oErgebnis = MessageBoxLanneno.ShowQuestionMessage(HiddenStrings.HiddenText.Get(-837716897 << 3 ^ 1888477234) + dtpLieferende.Value.ToShortDateString() + HiddenStrings.HiddenText.Get(1792243225 ^ 1792488683));
                 if (oErgebnis == DialogResult.Yes)
                 {
                     dtpLieferende.SetToNullValue();
@@ -293,7 +293,7 @@ namespace Verwaltung
 
             if (clsConvertor.ADOInt(cboStatus.SelectedValue) > 2 && clsConvertor.ADOInt(cboStatus.SelectedValue) < 6 && dtpLieferbeginn.NullableValue.HasValue)
             {
-                DialogResult oErgebnis = MessageBoxLanneno.ShowQuestionMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1566264572 ^ 1566510992) + dtpLieferbeginn.Value.ToShortDateString() + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-2143233985 + 1679735500) ^ -463744519));
+                DialogResult oErgebnis = MessageBoxLanneno.ShowQuestionMessage(HiddenStrings.HiddenText.Get(1566264572 ^ 1566510992) + dtpLieferbeginn.Value.ToShortDateString() + HiddenStrings.HiddenText.Get(unchecked(-2143233985 + 1679735500) ^ -463744519));
                 if (oErgebnis == DialogResult.Yes)
                 {
                     dtpLieferbeginn.SetToNullValue();
@@ -321,24 +321,24 @@ namespace Verwaltung
             // The status is matched on its displayed text, not its value. A status whose text
             // matches none of these branches leaves the date fields as they are.
             string sStatus = cboStatus.Text;
-            if (sStatus == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1632438737 - -1701779645) ^ -961012204))
+            if (sStatus == HiddenStrings.HiddenText.Get(unchecked(1632438737 - -1701779645) ^ -961012204))
             {
                 DatumsfelderSetzen(0, bVerbrauch, DateTime.Now);
             }
-            else if (sStatus == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1617237723 ^ 1616980601))
+            else if (sStatus == HiddenStrings.HiddenText.Get(1617237723 ^ 1616980601))
             {
                 _Ummeldung = true;
                 DatumsfelderSetzen(0, bVerbrauch, DateTime.Now);
             }
-            else if (sStatus == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2064226405 ^ 2064491809))
+            else if (sStatus == HiddenStrings.HiddenText.Get(2064226405 ^ 2064491809))
             {
                 DatumsfelderSetzen(1, bVerbrauch, DateTime.Now);
             }
-            else if (sStatus == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-607679885 ^ -607930563))
+            else if (sStatus == HiddenStrings.HiddenText.Get(-607679885 ^ -607930563))
             {
                 DatumsfelderSetzen(1, bVerbrauch, DateTime.Now);
             }
-            else if (sStatus == liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759945822 ^ -1759850923))
+            else if (sStatus == HiddenStrings.HiddenText.Get(~1759945822 ^ -1759850923))
             {
                 Neueinzug = true;
                 DatumsfelderSetzen(1, bVerbrauch, DateTime.Now);
@@ -379,7 +379,7 @@ namespace Verwaltung
         {
             if (!SpannungenPruefen())
             {
-                MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93426719));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93426719));
                 cboSpannungsebene.Focus();
             }
         }
@@ -413,9 +413,9 @@ namespace Verwaltung
                 // selection itself stays as it is.
                 if (lanneno.Extensions.StringExtensions.ToInt(cboLannenoTarif.SelectedValue) == 2)
                 {
-                    if (GridRowPruefungen.CheckIfValueChanged(_AktuelleZeile, lanneno.Extensions.StringExtensions.ToInt(cboLannenoTarif.SelectedValue), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-105211983)) ^ 105350005)))
+                    if (GridRowPruefungen.CheckIfValueChanged(_AktuelleZeile, lanneno.Extensions.StringExtensions.ToInt(cboLannenoTarif.SelectedValue), HiddenStrings.HiddenText.Get(unchecked(-(-105211983)) ^ 105350005)))
                     {
-                        MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1632438737 - -1701779645) ^ -961015396));
+                        MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(unchecked(1632438737 - -1701779645) ^ -961015396));
                     }
                 }
 
@@ -426,7 +426,7 @@ namespace Verwaltung
                     if (clsConvertor.ADOInt(cboZaehlertyp.SelectedValue) == 1)
                     {
                         cboLannenoTarif.SelectedValue = 1;
-                        MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1438275633 >> 6 ^ 22195530));
+                        MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(1438275633 >> 6 ^ 22195530));
                         return;
                     }
                 }
@@ -438,7 +438,7 @@ namespace Verwaltung
                 {
                     if (_Tarife.Contains(lanneno.Extensions.StringExtensions.ToInt(cboLannenoTarif.SelectedValue)))
                     {
-                        MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~103432711 ^ -103679644));
+                        MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(~103432711 ^ -103679644));
                         _TarifErlaubt = false;
                     }
                 }
@@ -460,13 +460,13 @@ namespace Verwaltung
             }
             catch (Exception exception3)
             {
-                Microsoft.Extensions.Logging.LoggerExtensions.LogError(logger, exception3, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93672781), new object[]
+                Microsoft.Extensions.Logging.LoggerExtensions.LogError(logger, exception3, HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93672781), new object[]
                 {
-                    liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072421133),
+                    HiddenStrings.HiddenText.Get(-2072176621 ^ -2072421133),
                     exception3.Message
                 });
 
-                MessageBoxLanneno.ShowErrorMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-568817187)) ^ 568537871) + exception3.Message);
+                MessageBoxLanneno.ShowErrorMessage(HiddenStrings.HiddenText.Get(unchecked(-(-568817187)) ^ 568537871) + exception3.Message);
             }
         }
 
@@ -531,7 +531,7 @@ namespace Verwaltung
             {
                 if (Rechnungsturnus == enumRechnungsturnus.Verbrauch)
                 {
-                    if (MessageBoxLanneno.ShowQuestionMessage(_SpotTarifResult.Message + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-27016850 - 1381121662) ^ -1407858812)) == DialogResult.Yes)
+                    if (MessageBoxLanneno.ShowQuestionMessage(_SpotTarifResult.Message + HiddenStrings.HiddenText.Get(unchecked(-27016850 - 1381121662) ^ -1407858812)) == DialogResult.Yes)
                     {
                         cboZaehlertyp.SetSelectedCboValue(3);
                     }
@@ -542,7 +542,7 @@ namespace Verwaltung
                 }
                 else if (Rechnungsturnus == enumRechnungsturnus.Monatlich)
                 {
-                    if (MessageBoxLanneno.ShowQuestionMessage(_SpotTarifResult.Message + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-250732141 + -1232208207) ^ -1483184740)) == DialogResult.Yes)
+                    if (MessageBoxLanneno.ShowQuestionMessage(_SpotTarifResult.Message + HiddenStrings.HiddenText.Get(unchecked(-250732141 + -1232208207) ^ -1483184740)) == DialogResult.Yes)
                     {
                         // The billing cycle is changed in code, and SelectionChangeCommitted is
                         // not raised for that, so the dependent display and tariff list are
@@ -580,7 +580,7 @@ namespace Verwaltung
             Color frmColor = SystemColors.Control;
             // Any note that differs from the default value is shown in white on red, on both the
             // combo box and its label, so it stands out to staff.
-            if (cboHinweis.SelectedValue != null && cboHinweis.SelectedValue.ToString() != liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-27016850 - 1381121662) ^ -1408168634))
+            if (cboHinweis.SelectedValue != null && cboHinweis.SelectedValue.ToString() != HiddenStrings.HiddenText.Get(unchecked(-27016850 - 1381121662) ^ -1408168634))
             {
                 fgColor = Color.White;
                 bgColor = Color.Red;
@@ -605,7 +605,7 @@ namespace Verwaltung
                 return;
             }
             var oZeile = (System.Data.DataRowView)cboLand.SelectedItem;
-            oFilter.Kennzeichen = System.Convert.ToString(oZeile[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1243378169 ^ -1243604451)]);
+            oFilter.Kennzeichen = System.Convert.ToString(oZeile[HiddenStrings.HiddenText.Get(-1243378169 ^ -1243604451)]);
             long laenderkennzeichenID = laenderkennzeichen.Single<Laenderkennzeichen>(oFilter.Passt).ID;
             if (string.IsNullOrEmpty(telTelefon.Number))
             {
@@ -673,8 +673,8 @@ namespace Verwaltung
 
             if (bEnergiemenge)
             {
-                cboZaehlertyp.SelectedValue = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-122598561 ^ 122567618);
-                sText = TarifFilterErstellen(_TarifDaten, true) + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-605820740 ^ 605573387);
+                cboZaehlertyp.SelectedValue = HiddenStrings.HiddenText.Get(~-122598561 ^ 122567618);
+                sText = TarifFilterErstellen(_TarifDaten, true) + HiddenStrings.HiddenText.Get(~-605820740 ^ 605573387);
             }
             else
             {
@@ -685,10 +685,10 @@ namespace Verwaltung
             // The tariff list is rebuilt with a filter that depends on the billing cycle. The
             // tariff and price displays are then refreshed to match the new list.
             // ComboBoxFuellen: HistoryClient.FillComboBox (same nine arguments).
-            _TarifDaten.FillComboBox(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1176897525 ^ 1176930455),
-                liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2042886799 ^ 2042852251), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1773337807 + 187918662) ^ -1585388287),
-                liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93675195),
-                sText, ref cboLannenoTarif, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2064226405 ^ 2064191763), "", "");
+            _TarifDaten.FillComboBox(HiddenStrings.HiddenText.Get(1176897525 ^ 1176930455),
+                HiddenStrings.HiddenText.Get(2042886799 ^ 2042852251), HiddenStrings.HiddenText.Get(unchecked(-1773337807 + 187918662) ^ -1585388287),
+                HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93675195),
+                sText, ref cboLannenoTarif, HiddenStrings.HiddenText.Get(2064226405 ^ 2064191763), "", "");
 
             TarifAnzeigeAktualisieren();
             PreiseAktualisieren();
@@ -699,7 +699,7 @@ namespace Verwaltung
         {
             if (!SpannungenPruefen())
             {
-                MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1411673516));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411673516));
                 cboUmspannebene.Focus();
             }
         }

@@ -103,7 +103,7 @@ namespace Verwaltung
 
 		private frmFirma firmaForm;
 
-		private string standardText = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894373784);
+		private string standardText = HiddenStrings.HiddenText.Get(1894340142 ^ 1894373784);
 
 		private GridViewRowInfo aktuelleZeile;
 
@@ -841,7 +841,7 @@ namespace Verwaltung
 			rechnungsadresseManager = new Verwaltung.Classes.GeschaeftspartnerZuordnung.GeschaeftspartnerZuordnungHelper(rollenManager, geschaeftspartnerClient, new Verwaltung.Clients.Adresse.RechnungsadresseClient());
 			// stichtag is read once from configuration as a DateTime and held readonly for the
 			// form's lifetime. A later configuration change does not affect an open form.
-			stichtag = KonfigurationService.Instance.GetValue<DateTime>(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14722079 ^ 283824933 ^ 269063128));
+			stichtag = KonfigurationService.Instance.GetValue<DateTime>(HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269063128));
 		}
 	}
 }

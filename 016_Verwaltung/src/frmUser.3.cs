@@ -37,9 +37,9 @@ public partial class frmUser : Form
 
 	private void btnLKZ_Click(object sender, EventArgs e)
 	{
-		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(721580012 >> 2 ^ 180360269))
+		if (this.User == global::HiddenStrings.HiddenText.Get(721580012 >> 2 ^ 180360269))
 		{
-			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(797991590 + -1682315139) ^ -884037159));
+			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(unchecked(797991590 + -1682315139) ^ -884037159));
 			return;
 		}
 		frmLKZ frmLKZ;
@@ -59,7 +59,7 @@ public partial class frmUser : Form
 	{
 		for (int i = 0; i < Application.OpenForms.Count; i++)
 		{
-			if (Application.OpenForms[i].Name == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2136728135 >> 6 ^ 33131727))
+			if (Application.OpenForms[i].Name == global::HiddenStrings.HiddenText.Get(2136728135 >> 6 ^ 33131727))
 			{
 				Application.OpenForms[i].Close();
 			}
@@ -74,9 +74,9 @@ public partial class frmUser : Form
 
 	private void btnUserBranch_Click(object sender, EventArgs e)
 	{
-		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2123954))
+		if (this.User == global::HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2123954))
 		{
-			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~905709725 ^ -905505384));
+			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(~905709725 ^ -905505384));
 			return;
 		}
 		frmUserBranch frmUserBranch;
@@ -94,9 +94,9 @@ public partial class frmUser : Form
 
 	private void btnBerechtigungen_Click(object sender, EventArgs e)
 	{
-		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(908060288 ^ 908028214))
+		if (this.User == global::HiddenStrings.HiddenText.Get(908060288 ^ 908028214))
 		{
-			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1316657662 ^ -1316911880));
+			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(-1316657662 ^ -1316911880));
 			return;
 		}
 		using (BerechtigungszuweisungForm berechtigungszuweisungForm = new BerechtigungszuweisungForm(Convert.ToInt64(this.User)))
@@ -108,12 +108,12 @@ public partial class frmUser : Form
 	private void btnVPIDGenerieren_Click(object sender, EventArgs e)
 	{
 		string text = this.n6yM2s7TQO.Text;
-		if (string.IsNullOrWhiteSpace(text) || text == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-405444154 ^ 327199559 ^ -195736265))
+		if (string.IsNullOrWhiteSpace(text) || text == global::HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195736265))
 		{
 			string text2 = this.qpERUxbHRB.Text.Trim();
 			if (string.IsNullOrWhiteSpace(text2) || text2.Length <= 1)
 			{
-				MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93402333));
+				MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93402333));
 				this.qpERUxbHRB.Focus();
 				return;
 			}
@@ -125,9 +125,9 @@ public partial class frmUser : Form
 
 	private void btnRegion_Click(object sender, EventArgs e)
 	{
-		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072143963))
+		if (this.User == global::HiddenStrings.HiddenText.Get(-2072176621 ^ -2072143963))
 		{
-			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2098550782 ^ 2098312452));
+			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(2098550782 ^ 2098312452));
 			return;
 		}
 		frmRegion frmRegion;
@@ -145,9 +145,9 @@ public partial class frmUser : Form
 
 	private void btnDokumente_Click(object sender, EventArgs e)
 	{
-		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-192580650 + 982695699) ^ 790150495))
+		if (this.User == global::HiddenStrings.HiddenText.Get(unchecked(-192580650 + 982695699) ^ 790150495))
 		{
-			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2098821518 ^ -2099092344));
+			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(-2098821518 ^ -2099092344));
 			return;
 		}
 		frmVPDokumente frmVPDokumente;
@@ -157,7 +157,7 @@ public partial class frmUser : Form
 			{
 				MdiParent = this.MdiParent
 			};
-			frmVPDokumente.InitForm(this.n6yM2s7TQO.Text, this.User, global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~523308686 ^ -523338221), global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1975732551 ^ -1975764722));
+			frmVPDokumente.InitForm(this.n6yM2s7TQO.Text, this.User, global::HiddenStrings.HiddenText.Get(~523308686 ^ -523338221), global::HiddenStrings.HiddenText.Get(~1975732551 ^ -1975764722));
 			frmVPDokumente.Show();
 			return;
 		}
@@ -205,7 +205,7 @@ public partial class frmUser : Form
 		{
 			return;
 		}
-		if (MessageBoxLanneno.ShowQuestionMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1537909838 + -181464569) ^ -1719628271)) == DialogResult.Yes)
+		if (MessageBoxLanneno.ShowQuestionMessage(global::HiddenStrings.HiddenText.Get(unchecked(-1537909838 + -181464569) ^ -1719628271)) == DialogResult.Yes)
 		{
 			Cursor.Current = Cursors.WaitCursor;
 			string neuesPasswort = new clsPassword().Generate();
@@ -215,7 +215,7 @@ public partial class frmUser : Form
 				NeuesPasswort = neuesPasswort
 			}))
 			{
-				MessageBoxLanneno.ShowErrorMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1411697280));
+				MessageBoxLanneno.ShowErrorMessage(global::HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411697280));
 				return;
 			}
 			this.TWDR75nkpS(neuesPasswort);
@@ -224,19 +224,19 @@ public partial class frmUser : Form
 
 	private void txtName_TextChanged(object sender, EventArgs e)
 	{
-		this.txtKontoInhaber.Text = this.L9vR5i88dq.Text + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1763631792 - -536826639) ^ -1994475649) + this.vvwRmRK8FZ.Text;
+		this.txtKontoInhaber.Text = this.L9vR5i88dq.Text + global::HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639) ^ -1994475649) + this.vvwRmRK8FZ.Text;
 	}
 
 	private void btnKooperation_Click(object sender, EventArgs e)
 	{
-		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1952683120 ^ 1952652230))
+		if (this.User == global::HiddenStrings.HiddenText.Get(1952683120 ^ 1952652230))
 		{
-			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(336098835 ^ 336368873));
+			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(336098835 ^ 336368873));
 			return;
 		}
 		if (this.g9gTkXNLKk.SelectedValue == null)
 		{
-			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1085605076 - 262013648) ^ 823387880));
+			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(unchecked(1085605076 - 262013648) ^ 823387880));
 			return;
 		}
 		frmUserKooperation frmUserKooperation;
@@ -262,14 +262,14 @@ public partial class frmUser : Form
 
 	private void btnHierarchie_Click(object sender, EventArgs e)
 	{
-		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1610062056))
+		if (this.User == global::HiddenStrings.HiddenText.Get(-1342469201 << 1 ^ 1610062056))
 		{
-			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1632438737 - -1701779645) ^ -960970636));
+			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(unchecked(1632438737 - -1701779645) ^ -960970636));
 			return;
 		}
 		if (this.g9gTkXNLKk.SelectedValue == null)
 		{
-			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1423649541 ^ -1423953897));
+			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(-1423649541 ^ -1423953897));
 			return;
 		}
 		frmUserHierarchie frmUserHierarchie;
@@ -291,33 +291,33 @@ public partial class frmUser : Form
 		FqkbithcwKrTysVE3dYG fqkbithcwKrTysVE3dYG = new FqkbithcwKrTysVE3dYG();
 		string text = "";
 		string text2 = "";
-		text = global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-649743040 + -1393376220 ^ -2042954746)) + this.n6yM2s7TQO.Text.Replace("'", "''") + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1763631792 - -536826639 ^ -1994608485));
+		text = global::HiddenStrings.HiddenText.Get(unchecked(-649743040 + -1393376220 ^ -2042954746)) + this.n6yM2s7TQO.Text.Replace("'", "''") + global::HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639 ^ -1994608485));
 		DataTable dataTable = SqlAccessor.GetDataTable(text);
 		if (dataTable.Rows.Count > 0)
 		{
-			text2 = fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93806321)]) + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2139047181 ^ -2138950789) + fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1773337807 + 187918662) ^ -1585256987)]) + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944168357 ^ 1944295837);
+			text2 = fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93806321)]) + global::HiddenStrings.HiddenText.Get(-2139047181 ^ -2138950789) + fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(unchecked(-1773337807 + 187918662) ^ -1585256987)]) + global::HiddenStrings.HiddenText.Get(1944168357 ^ 1944295837);
 			text2 = string.Concat(new string[]
 			{
 				text2,
-				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1147584280 - -72898055 ^ -1074585779)]),
-				global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-607679885 ^ -607845381),
-				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1176897525 ^ 1176800837)]),
-				global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(246189880 + -1637383713 ^ -1391055057)
+				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(-1147584280 - -72898055 ^ -1074585779)]),
+				global::HiddenStrings.HiddenText.Get(-607679885 ^ -607845381),
+				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(1176897525 ^ 1176800837)]),
+				global::HiddenStrings.HiddenText.Get(246189880 + -1637383713 ^ -1391055057)
 			});
 			text2 = string.Concat(new string[]
 			{
 				text2,
-				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1228253398 ^ -1228349718)]),
-				global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2098821518 ^ -2098982918),
-				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(852083081 - 1621755993 ^ -769838850)]),
-				global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(558261242) ^ -558128578)
+				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(-1228253398 ^ -1228349718)]),
+				global::HiddenStrings.HiddenText.Get(-2098821518 ^ -2098982918),
+				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(852083081 - 1621755993 ^ -769838850)]),
+				global::HiddenStrings.HiddenText.Get(-(558261242) ^ -558128578)
 			});
-			text2 = text2 + fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-256361088 ^ 256199585)]) + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-537963154 ^ -538059546) + fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1865452101 ^ -1865548713)]) + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759945822 ^ -1759812199);
-			text2 = text2 + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~103432711 ^ -103336956) + fqkbithcwKrTysVE3dYG.yXQhcIPDp4i(dataTable.Rows[0][global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944968659 ^ 1945065421)]);
+			text2 = text2 + fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(~-256361088 ^ 256199585)]) + global::HiddenStrings.HiddenText.Get(-537963154 ^ -538059546) + fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(-1865452101 ^ -1865548713)]) + global::HiddenStrings.HiddenText.Get(~1759945822 ^ -1759812199);
+			text2 = text2 + global::HiddenStrings.HiddenText.Get(~103432711 ^ -103336956) + fqkbithcwKrTysVE3dYG.yXQhcIPDp4i(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(1944968659 ^ 1945065421)]);
 		}
 		else
 		{
-			text2 = global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-109315852 ^ -109109836);
+			text2 = global::HiddenStrings.HiddenText.Get(-109315852 ^ -109109836);
 		}
 		MessageBoxLanneno.ShowInfoMessage(text2);
 	}
@@ -338,16 +338,16 @@ public partial class frmUser : Form
 	{
 		FqkbithcwKrTysVE3dYG fqkbithcwKrTysVE3dYG = new FqkbithcwKrTysVE3dYG();
 		this.T1WMUYJup7.Enabled = false;
-		string sqlString = global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1341592662 >> 2 ^ 335093919) + fqkbithcwKrTysVE3dYG.owmhckDZDsh(this.mDcMeOi4RR.Text) + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-891596611 ^ -891308703) + Convert.ToInt16(this.M5PMgZjWBo.Checked).ToString() + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-653186460)) ^ 653225242) + this.User;
+		string sqlString = global::HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335093919) + fqkbithcwKrTysVE3dYG.owmhckDZDsh(this.mDcMeOi4RR.Text) + global::HiddenStrings.HiddenText.Get(-891596611 ^ -891308703) + Convert.ToInt16(this.M5PMgZjWBo.Checked).ToString() + global::HiddenStrings.HiddenText.Get(unchecked(-(-653186460)) ^ 653225242) + this.User;
 		fqkbithcwKrTysVE3dYG.ExecuteSQL(sqlString);
 		this.T1WMUYJup7.Enabled = true;
 	}
 
 	private void btnAnschreiben1_Click(object sender, EventArgs e)
 	{
-		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-852842979 << 3 ^ 1767227230))
+		if (this.User == global::HiddenStrings.HiddenText.Get(-852842979 << 3 ^ 1767227230))
 		{
-			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-250732141 + -1232208207) ^ -1483160898));
+			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(unchecked(-250732141 + -1232208207) ^ -1483160898));
 			return;
 		}
 		frmUserAnschreiben frmUserAnschreiben = null;
@@ -366,9 +366,9 @@ public partial class frmUser : Form
 
 	private void btnAnschreiben2_Click(object sender, EventArgs e)
 	{
-		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1684691351 ^ -1684723233))
+		if (this.User == global::HiddenStrings.HiddenText.Get(-1684691351 ^ -1684723233))
 		{
-			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-110112592 ^ -382116640 ^ 273837738));
+			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(-110112592 ^ -382116640 ^ 273837738));
 			return;
 		}
 		frmUserAnschreiben frmUserAnschreiben = null;
@@ -387,14 +387,14 @@ public partial class frmUser : Form
 
 	private void btnAktion_Click(object sender, EventArgs e)
 	{
-		if (this.User == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1087720601 ^ 2133770477 ^ -1073415108))
+		if (this.User == global::HiddenStrings.HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073415108))
 		{
-			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-256361088 ^ 256057477));
+			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(~-256361088 ^ 256057477));
 			return;
 		}
 		if (this.g9gTkXNLKk.SelectedValue == null)
 		{
-			MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-247382583 ^ -247080667));
+			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(-247382583 ^ -247080667));
 			return;
 		}
 		frmUserAktion frmUserAktion;
@@ -425,7 +425,7 @@ public partial class frmUser : Form
 		var bank = bankdatenClient.GetBank(this.txtBLZ.Text.ToInt());
 		if (bank == null)
 		{
-			MessageBoxLanneno.ShowWarningMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW( 1944968659 ^ 1945105515));
+			MessageBoxLanneno.ShowWarningMessage(global::HiddenStrings.HiddenText.Get( 1944968659 ^ 1945105515));
 			return;
 		}
 		this.txtBankname.Text = bank.Bezeichnung;
@@ -455,11 +455,11 @@ public partial class frmUser : Form
 	private void txtZeichenpruefung_KeyPress(object sender, KeyPressEventArgs e)
 	{
 		e.KeyChar = Convert.ToChar(e.KeyChar.ToString().ToUpper());
-		if (e.KeyChar.ToString() == global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-605820740 ^ 605960321))
+		if (e.KeyChar.ToString() == global::HiddenStrings.HiddenText.Get(~-605820740 ^ 605960321))
 		{
 			return;
 		}
-		if (!Regex.IsMatch(e.KeyChar.ToString(), global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(336098835 ^ 336222683)))
+		if (!Regex.IsMatch(e.KeyChar.ToString(), global::HiddenStrings.HiddenText.Get(336098835 ^ 336222683)))
 		{
 			e.KeyChar = Convert.ToChar(Keys.None);
 		}
@@ -470,7 +470,7 @@ public partial class frmUser : Form
 		FqkbithcwKrTysVE3dYG fqkbithcwKrTysVE3dYG = new FqkbithcwKrTysVE3dYG();
 		string sqlString = "";
 		this.M2tT7xPh1t.Enabled = false;
-		sqlString = global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1830444317 ^ -1830730523) + fqkbithcwKrTysVE3dYG.yKLhrYBSb9p(this.MLNThZtQ9k.Text) + global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-600921284)) ^ 600894530) + this.User;
+		sqlString = global::HiddenStrings.HiddenText.Get(-1830444317 ^ -1830730523) + fqkbithcwKrTysVE3dYG.yKLhrYBSb9p(this.MLNThZtQ9k.Text) + global::HiddenStrings.HiddenText.Get(unchecked(-(-600921284)) ^ 600894530) + this.User;
 		fqkbithcwKrTysVE3dYG.ExecuteSQL(sqlString);
 		this.M2tT7xPh1t.Enabled = true;
 	}
@@ -483,7 +483,7 @@ public partial class frmUser : Form
 			{
 				Bankleitzahl = (this.txtBLZ.Text.ToInt()),
 				Kontonummer = this.wvsT6dfrHp.Text.Trim(),
-				Laenderkennzeichen = global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894312324)
+				Laenderkennzeichen = global::HiddenStrings.HiddenText.Get(1894340142 ^ 1894312324)
 			};
 
 			var pruefung = this._bankClient.KontoValidierung(kontoPruefung);
@@ -505,7 +505,7 @@ public partial class frmUser : Form
 			}
 			else if (this.im4TtGcoER.Text != response.Iban)
 			{
-				if (!string.IsNullOrWhiteSpace(this.im4TtGcoER.Text) && MessageBoxLanneno.ShowQuestionMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-53737618 - 572014427) ^ -625874949)) == DialogResult.No)
+				if (!string.IsNullOrWhiteSpace(this.im4TtGcoER.Text) && MessageBoxLanneno.ShowQuestionMessage(global::HiddenStrings.HiddenText.Get(unchecked(-53737618 - 572014427) ^ -625874949)) == DialogResult.No)
 				{
 					return;
 				}
@@ -514,12 +514,12 @@ public partial class frmUser : Form
 		}
 		catch (Exception ex)
 		{
-			Logger.LogError(ex, global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(721580012 >> 2 ^ 180361533), new object[]
+			Logger.LogError(ex, global::HiddenStrings.HiddenText.Get(721580012 >> 2 ^ 180361533), new object[]
 			{
-				global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2359628),
+				global::HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2359628),
 				ex.Message
 			});
-			MessageBoxLanneno.ShowErrorMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1606869829 ^ -1606550841) + ex.Message);
+			MessageBoxLanneno.ShowErrorMessage(global::HiddenStrings.HiddenText.Get(-1606869829 ^ -1606550841) + ex.Message);
 		}
 	}
 
@@ -529,7 +529,7 @@ public partial class frmUser : Form
 		{
 			if (this.im4TtGcoER.Text.Length != 22 && !this._rollenManager.HatRolle(Rolle.Verkauf, false) && !this._rollenManager.HatRolle(Rolle.Administration, false))
 			{
-				MessageBoxLanneno.ShowExclamationMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(246189880 + -1637383713) ^ -1391396955));
+				MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(unchecked(246189880 + -1637383713) ^ -1391396955));
 				e.AcceptChange = false;
 			}
 			else
@@ -548,7 +548,7 @@ public partial class frmUser : Form
 				{
 					Bankleitzahl = (this.txtBLZ.Text.ToInt()),
 					Kontonummer=this.wvsT6dfrHp.Text.Trim(),
-					Laenderkennzeichen = global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-110112592 ^ -382116640 ^ 274150394)
+					Laenderkennzeichen = global::HiddenStrings.HiddenText.Get(-110112592 ^ -382116640 ^ 274150394)
 				};
 				var pruefung = this._bankClient.KontoValidierung(kontoPruefung);
 				if (pruefung.Any() && !this._rollenManager.HatRolle(Rolle.Verkauf, false) && !this._rollenManager.HatRolle(Rolle.Administration, false))
@@ -559,12 +559,12 @@ public partial class frmUser : Form
 		}
 		catch (Exception ex)
 		{
-			Logger.LogError(ex, global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2097144854 ^ -2097112788), new object[]
+			Logger.LogError(ex, global::HiddenStrings.HiddenText.Get(-2097144854 ^ -2097112788), new object[]
 			{
-				global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-649743040 + -1393376220) ^ -2042847312),
+				global::HiddenStrings.HiddenText.Get(unchecked(-649743040 + -1393376220) ^ -2042847312),
 				ex.Message
 			});
-			MessageBoxLanneno.ShowErrorMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(721580012 >> 2 ^ 180649221) + ex.Message);
+			MessageBoxLanneno.ShowErrorMessage(global::HiddenStrings.HiddenText.Get(721580012 >> 2 ^ 180649221) + ex.Message);
 		}
 	}
 }

@@ -109,14 +109,14 @@ namespace Verwaltung
 			strSQL = "";
 			// This clears all of the user's rights first, so the loop below can write back exactly
 			// the entries in lstAllowed.
-			strSQL = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1702924473 - -155375533) ^ -1547010856) + strIDUser + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-607679885 ^ -607682289);
+			strSQL = HiddenStrings.HiddenText.Get(unchecked(-1702924473 - -155375533) ^ -1547010856) + strIDUser + HiddenStrings.HiddenText.Get(-607679885 ^ -607682289);
 			iSQLAccess.ExecuteSQL(strSQL);
 
 			for (int i = 0; (i <= (lstAllowed.Items.Count - 1)); i++)
 			{
 				// The entry text is placed in the SQL with single quotes doubled, so a name like
 				// O'Neil stays one literal.
-				strSQL = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759457439 ^ -1758923496) + lstAllowed.Items[i]?.ToString()?.Replace("'", "''") + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1557102546 ^ -1557099694);
+				strSQL = HiddenStrings.HiddenText.Get(~1759457439 ^ -1758923496) + lstAllowed.Items[i]?.ToString()?.Replace("'", "''") + HiddenStrings.HiddenText.Get(-1557102546 ^ -1557099694);
 				dtbl = lanneno.SQL.SqlAccessor.GetDataTable(strSQL);
 				// The value comes from the first row of the lookup; a listed entry without a
 				// matching row in that table is skipped.
@@ -124,7 +124,7 @@ namespace Verwaltung
 				{
 					continue;
 				}
-				strSQL = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1901846550 ^ 901357267 ^ -1156203571) + strIDUser + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2064226405 ^ 2064183621) + dtbl.Rows[0][liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(558261242)) ^ -558295696)]?.ToString() + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-911223397 ^ -911253679);
+				strSQL = HiddenStrings.HiddenText.Get(-1901846550 ^ 901357267 ^ -1156203571) + strIDUser + HiddenStrings.HiddenText.Get(2064226405 ^ 2064183621) + dtbl.Rows[0][HiddenStrings.HiddenText.Get(unchecked(-(558261242)) ^ -558295696)]?.ToString() + HiddenStrings.HiddenText.Get(-911223397 ^ -911253679);
 				iSQLAccess.ExecuteSQL(strSQL);
 			}
 
@@ -139,21 +139,21 @@ namespace Verwaltung
 
 			// The first query fills the entries the user lacks and the second fills the granted
 			// ones, each read from one named column.
-			strSQLallg = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-970003067 + 1705893083) ^ 735375620) + strIDUser + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-607679885 ^ -608041661);
+			strSQLallg = HiddenStrings.HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735375620) + strIDUser + HiddenStrings.HiddenText.Get(-607679885 ^ -608041661);
 			DataTable dtbl = lanneno.SQL.SqlAccessor.GetDataTable(strSQLallg);
 			var rows = dtbl.Rows.Count;
 			int i = 0;
 			for (; i < rows; i++)
 			{
-				lstAvailable.Items.Add(Convert.ToString(dtbl.Rows[i][liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2070718311 ^ 2070687347)]));
+				lstAvailable.Items.Add(Convert.ToString(dtbl.Rows[i][HiddenStrings.HiddenText.Get(2070718311 ^ 2070687347)]));
 			}
-			strSQLallg = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1820329661 ^ -2096154982 ^ 276362145) + strIDUser + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1125730375 ^ 1125868795);
+			strSQLallg = HiddenStrings.HiddenText.Get(-1820329661 ^ -2096154982 ^ 276362145) + strIDUser + HiddenStrings.HiddenText.Get(1125730375 ^ 1125868795);
 			dtbl = lanneno.SQL.SqlAccessor.GetDataTable(strSQLallg);
 			rows = dtbl.Rows.Count;
 			i = 0;
 			for (; i < rows; i++)
 			{
-				lstAllowed.Items.Add(Convert.ToString(dtbl.Rows[i][liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894375226)]));
+				lstAllowed.Items.Add(Convert.ToString(dtbl.Rows[i][HiddenStrings.HiddenText.Get(1894340142 ^ 1894375226)]));
 			}
 		}
 
@@ -206,69 +206,69 @@ namespace Verwaltung
 			this.lstAllowed = new System.Windows.Forms.ListBox();
 			this.lstAvailable = new System.Windows.Forms.ListBox();
 			this.SuspendLayout();
-			this.btnRemove.Font = new System.Drawing.Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-122598561 ^ 122564994), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.btnRemove.Font = new System.Drawing.Font(HiddenStrings.HiddenText.Get(~-122598561 ^ 122564994), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.btnRemove.Location = new System.Drawing.Point(237, 191);
-			this.btnRemove.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1455473089 + 1010079440) ^ -1829708457);
+			this.btnRemove.Name = HiddenStrings.HiddenText.Get(unchecked(1455473089 + 1010079440) ^ -1829708457);
 			this.btnRemove.Size = new System.Drawing.Size(61, 24);
 			this.btnRemove.TabIndex = 49;
-			this.btnRemove.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1609999266);
+			this.btnRemove.Text = HiddenStrings.HiddenText.Get(-1342469201 << 1 ^ 1609999266);
 			this.btnRemove.UseVisualStyleBackColor = true;
 			this.btnRemove.Click += new System.EventHandler(this.btnRemove_Click);
-			this.btnAdd.Font = new System.Drawing.Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~103432711 ^ -103466790), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.btnAdd.Font = new System.Drawing.Font(HiddenStrings.HiddenText.Get(~103432711 ^ -103466790), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.btnAdd.Location = new System.Drawing.Point(237, 161);
-			this.btnAdd.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~523308686 ^ -523537239);
+			this.btnAdd.Name = HiddenStrings.HiddenText.Get(~523308686 ^ -523537239);
 			this.btnAdd.Size = new System.Drawing.Size(61, 24);
 			this.btnAdd.TabIndex = 48;
-			this.btnAdd.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1087720601 ^ 2133770477 ^ -1073363168);
+			this.btnAdd.Text = HiddenStrings.HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073363168);
 			this.btnAdd.UseVisualStyleBackColor = true;
 			this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
-			this.btnCancel.Font = new System.Drawing.Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894372108), 8.25F, System.Drawing.FontStyle.Bold);
+			this.btnCancel.Font = new System.Drawing.Font(HiddenStrings.HiddenText.Get(1894340142 ^ 1894372108), 8.25F, System.Drawing.FontStyle.Bold);
 			this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.btnCancel.Location = new System.Drawing.Point(537, 93);
-			this.btnCancel.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1909846069 - -1751619875) ^ -633820538);
+			this.btnCancel.Name = HiddenStrings.HiddenText.Get(unchecked(1909846069 - -1751619875) ^ -633820538);
 			this.btnCancel.Size = new System.Drawing.Size(100, 26);
 			this.btnCancel.TabIndex = 47;
-			this.btnCancel.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944168357 ^ 1944081273);
+			this.btnCancel.Text = HiddenStrings.HiddenText.Get(1944168357 ^ 1944081273);
 			this.btnCancel.UseVisualStyleBackColor = true;
 			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
-			this.btnOK.Font = new System.Drawing.Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2066497947 ^ -2066531513), 8.25F, System.Drawing.FontStyle.Bold);
+			this.btnOK.Font = new System.Drawing.Font(HiddenStrings.HiddenText.Get(-2066497947 ^ -2066531513), 8.25F, System.Drawing.FontStyle.Bold);
 			this.btnOK.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.btnOK.Location = new System.Drawing.Point(537, 60);
-			this.btnOK.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(801937942 ^ 802042218);
+			this.btnOK.Name = HiddenStrings.HiddenText.Get(801937942 ^ 802042218);
 			this.btnOK.Size = new System.Drawing.Size(100, 26);
 			this.btnOK.TabIndex = 46;
-			this.btnOK.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1316657662 ^ -1316500088);
+			this.btnOK.Text = HiddenStrings.HiddenText.Get(-1316657662 ^ -1316500088);
 			this.btnOK.UseVisualStyleBackColor = true;
 			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
 			this.lblAllowed.AutoSize = true;
-			this.lblAllowed.Font = new System.Drawing.Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(967810959 << 4 ^ -1694925358), 8.25F, System.Drawing.FontStyle.Bold);
+			this.lblAllowed.Font = new System.Drawing.Font(HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694925358), 8.25F, System.Drawing.FontStyle.Bold);
 			this.lblAllowed.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.lblAllowed.Location = new System.Drawing.Point(297, 32);
-			this.lblAllowed.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1992399969 ^ 1992299721);
+			this.lblAllowed.Name = HiddenStrings.HiddenText.Get(1992399969 ^ 1992299721);
 			this.lblAllowed.Size = new System.Drawing.Size(79, 14);
 			this.lblAllowed.TabIndex = 45;
-			this.lblAllowed.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14722079 ^ 283824933 ^ 269480620);
+			this.lblAllowed.Text = HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269480620);
 			this.lblAvailable.AutoSize = true;
-			this.lblAvailable.Font = new System.Drawing.Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1792243225 ^ 1792275259), 8.25F, System.Drawing.FontStyle.Bold);
+			this.lblAvailable.Font = new System.Drawing.Font(HiddenStrings.HiddenText.Get(1792243225 ^ 1792275259), 8.25F, System.Drawing.FontStyle.Bold);
 			this.lblAvailable.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.lblAvailable.Location = new System.Drawing.Point(13, 32);
-			this.lblAvailable.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1056074804 ^ -1056171018);
+			this.lblAvailable.Name = HiddenStrings.HiddenText.Get(-1056074804 ^ -1056171018);
 			this.lblAvailable.Size = new System.Drawing.Size(57, 14);
 			this.lblAvailable.TabIndex = 44;
-			this.lblAvailable.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1438275633 >> 6 ^ 22280028);
-			this.lstAllowed.Font = new System.Drawing.Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14722079 ^ 283824933 ^ 269152792), 8.25F, System.Drawing.FontStyle.Bold);
+			this.lblAvailable.Text = HiddenStrings.HiddenText.Get(1438275633 >> 6 ^ 22280028);
+			this.lstAllowed.Font = new System.Drawing.Font(HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269152792), 8.25F, System.Drawing.FontStyle.Bold);
 			this.lstAllowed.FormattingEnabled = true;
 			this.lstAllowed.ItemHeight = 14;
 			this.lstAllowed.Location = new System.Drawing.Point(300, 60);
-			this.lstAllowed.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1968994023 << 4 ^ 1438791196);
+			this.lstAllowed.Name = HiddenStrings.HiddenText.Get(1968994023 << 4 ^ 1438791196);
 			this.lstAllowed.Size = new System.Drawing.Size(219, 298);
 			this.lstAllowed.TabIndex = 43;
 			this.lstAllowed.DoubleClick += new System.EventHandler(this.lstAllowed_DoubleClick);
-			this.lstAvailable.Font = new System.Drawing.Font(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1632438737 - -1701779645) ^ -960714836), 8.25F, System.Drawing.FontStyle.Bold);
+			this.lstAvailable.Font = new System.Drawing.Font(HiddenStrings.HiddenText.Get(unchecked(1632438737 - -1701779645) ^ -960714836), 8.25F, System.Drawing.FontStyle.Bold);
 			this.lstAvailable.FormattingEnabled = true;
 			this.lstAvailable.ItemHeight = 14;
 			this.lstAvailable.Location = new System.Drawing.Point(12, 60);
-			this.lstAvailable.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2247842);
+			this.lstAvailable.Name = HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2247842);
 			this.lstAvailable.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
 			this.lstAvailable.Size = new System.Drawing.Size(219, 298);
 			this.lstAvailable.TabIndex = 42;
@@ -285,8 +285,8 @@ namespace Verwaltung
 			this.Controls.Add(this.lstAllowed);
 			this.Controls.Add(this.lstAvailable);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-			this.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-247382583 ^ -246874031);
-			this.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1820329661 ^ -2096154982 ^ 276361793);
+			this.Name = HiddenStrings.HiddenText.Get(-247382583 ^ -246874031);
+			this.Text = HiddenStrings.HiddenText.Get(-1820329661 ^ -2096154982 ^ 276361793);
 			this.Load += new System.EventHandler(this.frmUserAktion_Load);
 			this.ResumeLayout(false);
 			this.PerformLayout();

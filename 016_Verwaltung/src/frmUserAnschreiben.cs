@@ -1,5 +1,5 @@
 using faJUco7KTEQ6MVCHOIQU;
-using liRqPX7vgBY0o3jXJHlM;
+using HiddenStrings;
 using MfNs7OhcK2bcARRYef8W;
 using System;
 using System.Data;
@@ -183,22 +183,22 @@ public class frmUserAnschreiben : Form
 		// assigns its text values only for 1 and 2.
 		if (idTyp == 1)
 		{
-			s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-537963154 ^ -538410450) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1566264572 ^ 1566263168);
+			s = HiddenText.Get(-537963154 ^ -538410450) + idUser.ToString() + HiddenText.Get(1566264572 ^ 1566263168);
 		}
 		else
 		{
-			s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(867844371 - 941115020) ^ -72995473) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2098550782 ^ 2098551938);
+			s = HiddenText.Get(unchecked(867844371 - 941115020) ^ -72995473) + idUser.ToString() + HiddenText.Get(2098550782 ^ 2098551938);
 		}
 		// These two statements run even when the assigned list is empty, and then they are the
 		// only ones executed for this group.
 		db.ExecuteSQL(s);
 		if (idTyp == 1)
 		{
-			s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1609617358) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-110112592 ^ -382116640 ^ 274106156);
+			s = HiddenText.Get(-1342469201 << 1 ^ 1609617358) + idUser.ToString() + HiddenText.Get(-110112592 ^ -382116640 ^ 274106156);
 		}
 		else
 		{
-			s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1085605076 - 262013648) ^ 823188246) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~103432711 ^ -103434620);
+			s = HiddenText.Get(unchecked(1085605076 - 262013648) ^ 823188246) + idUser.ToString() + HiddenText.Get(~103432711 ^ -103434620);
 		}
 		db.ExecuteSQL(s);
 		for (int i = 0; i < lstZugeordnetOben.Items.Count; i++)
@@ -207,14 +207,14 @@ public class frmUserAnschreiben : Form
 			// Only the part of the entry before the separator is sent to the database. LadeListen
 			// builds each entry as first column, separator, second column, suffix. An entry
 			// without the separator makes IndexOf return -1 and Substring throw.
-			text = text.Substring(0, text.IndexOf(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1952683120 ^ 1952529606)));
+			text = text.Substring(0, text.IndexOf(HiddenText.Get(1952683120 ^ 1952529606)));
 			if (idTyp == 1)
 			{
-				s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1316657662 ^ -1316831344) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(336098835 ^ 336571497) + text + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(852083081 - 1621755993) ^ -769674676);
+				s = HiddenText.Get(-1316657662 ^ -1316831344) + idUser.ToString() + HiddenText.Get(336098835 ^ 336571497) + text + HiddenText.Get(unchecked(852083081 - 1621755993) ^ -769674676);
 			}
 			else
 			{
-				s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1194199758 ^ 1193922662) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(867844371 - 941115020) ^ -72998659) + text + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(-71005075) ^ 71006447);
+				s = HiddenText.Get(1194199758 ^ 1193922662) + idUser.ToString() + HiddenText.Get(unchecked(867844371 - 941115020) ^ -72998659) + text + HiddenText.Get(-(-71005075) ^ 71006447);
 			}
 			// The row count of the lookup chooses the statement. If no row is found, the text goes
 			// through db.yKLhrYBSb9p first; if a row exists, it is inserted as it stands.
@@ -222,25 +222,25 @@ public class frmUserAnschreiben : Form
 			{
 				if (idTyp == 1)
 				{
-					s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(558261242) ^ -557955192) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894537838) + db.yKLhrYBSb9p(text) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1627857668 ^ -1627455302);
+					s = HiddenText.Get(-(558261242) ^ -557955192) + idUser.ToString() + HiddenText.Get(1894340142 ^ 1894537838) + db.yKLhrYBSb9p(text) + HiddenText.Get(-1627857668 ^ -1627455302);
 				}
 				else
 				{
-					s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1109765375 << 6 ^ -1989352370) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2098821518 ^ -2099017166) + db.yKLhrYBSb9p(text) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1901846550 ^ 901357267 ^ -1155900051);
+					s = HiddenText.Get(1109765375 << 6 ^ -1989352370) + idUser.ToString() + HiddenText.Get(-2098821518 ^ -2099017166) + db.yKLhrYBSb9p(text) + HiddenText.Get(-1901846550 ^ 901357267 ^ -1155900051);
 				}
 				db.ExecuteSQL(s);
 			}
 			else
 			{
 				text = lstZugeordnetOben.Items[i].ToString();
-				text = text.Substring(0, text.IndexOf(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-225773698 ^ -148099336 ^ 94662960)));
+				text = text.Substring(0, text.IndexOf(HiddenText.Get(-225773698 ^ -148099336 ^ 94662960)));
 				if (idTyp == 1)
 				{
-					s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1451290958 ^ -1451699504) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1683024670 ^ 1683435876) + text + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-384709833 ^ -384712629);
+					s = HiddenText.Get(-1451290958 ^ -1451699504) + idUser.ToString() + HiddenText.Get(1683024670 ^ 1683435876) + text + HiddenText.Get(-384709833 ^ -384712629);
 				}
 				else
 				{
-					s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-819934822 - 1201321893) ^ -2021536513) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1125730375 ^ 1126076989) + text + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1714805011 ^ -1714803311);
+					s = HiddenText.Get(unchecked(-819934822 - 1201321893) ^ -2021536513) + idUser.ToString() + HiddenText.Get(1125730375 ^ 1126076989) + text + HiddenText.Get(-1714805011 ^ -1714803311);
 				}
 				db.ExecuteSQL(s);
 			}
@@ -248,59 +248,59 @@ public class frmUserAnschreiben : Form
 		// The lower group follows the same pattern as the upper one, with its own statements.
 		if (idTyp == 1)
 		{
-			s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(739459044 ^ 739566166) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(1006452533) ^ -1006449737);
+			s = HiddenText.Get(739459044 ^ 739566166) + idUser.ToString() + HiddenText.Get(-(1006452533) ^ -1006449737);
 		}
 		else
 		{
-			s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(31808419 ^ 31622605) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1610030114);
+			s = HiddenText.Get(31808419 ^ 31622605) + idUser.ToString() + HiddenText.Get(-1342469201 << 1 ^ 1610030114);
 		}
 		db.ExecuteSQL(s);
 		if (idTyp == 1)
 		{
-			s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1762705775 ^ -1763122757) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2098550782 ^ 2098551938);
+			s = HiddenText.Get(-1762705775 ^ -1763122757) + idUser.ToString() + HiddenText.Get(2098550782 ^ 2098551938);
 		}
 		else
 		{
-			s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1176897525 ^ 1176623157) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(798900912 ^ 798902732);
+			s = HiddenText.Get(1176897525 ^ 1176623157) + idUser.ToString() + HiddenText.Get(798900912 ^ 798902732);
 		}
 		db.ExecuteSQL(s);
 		for (int j = 0; j < lstZugeordnetUnten.Items.Count; j++)
 		{
 			text = lstZugeordnetUnten.Items[j].ToString();
-			text = text.Substring(0, text.IndexOf(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1901846550 ^ 901357267 ^ -1155585649)));
+			text = text.Substring(0, text.IndexOf(HiddenText.Get(-1901846550 ^ 901357267 ^ -1155585649)));
 			if (idTyp == 1)
 			{
-				s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-537963154 ^ -538397382) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1658876317 << 5 ^ 1544153562) + text + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1293483445 ^ -1293481673);
+				s = HiddenText.Get(-537963154 ^ -538397382) + idUser.ToString() + HiddenText.Get(1658876317 << 5 ^ 1544153562) + text + HiddenText.Get(-1293483445 ^ -1293481673);
 			}
 			else
 			{
-				s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(837374775 ^ 837726823) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW((-53737618 - 572014427) ^ -625733015) + text + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(1006452533) ^ -1006449737);
+				s = HiddenText.Get(837374775 ^ 837726823) + idUser.ToString() + HiddenText.Get((-53737618 - 572014427) ^ -625733015) + text + HiddenText.Get(-(1006452533) ^ -1006449737);
 			}
 			if (db.MP0hccsLd4e(s).Rows.Count == 0)
 			{
 				text = lstZugeordnetUnten.Items[j].ToString();
-				text = text.Substring(0, text.IndexOf(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1423649541 ^ -1423541171)));
+				text = text.Substring(0, text.IndexOf(HiddenText.Get(-1423649541 ^ -1423541171)));
 				if (idTyp == 1)
 				{
-					s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944968659 ^ 1944731545) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-971771041 ^ -971571425) + db.yKLhrYBSb9p(text) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(1006452533) ^ -1006297971);
+					s = HiddenText.Get(1944968659 ^ 1944731545) + idUser.ToString() + HiddenText.Get(-971771041 ^ -971571425) + db.yKLhrYBSb9p(text) + HiddenText.Get(-(1006452533) ^ -1006297971);
 				}
 				else
 				{
-					s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1975732551 ^ -1975823118) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759945822 ^ -1759750175) + db.yKLhrYBSb9p(text) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1420151141 ^ -1419908401);
+					s = HiddenText.Get(~1975732551 ^ -1975823118) + idUser.ToString() + HiddenText.Get(~1759945822 ^ -1759750175) + db.yKLhrYBSb9p(text) + HiddenText.Get(-1420151141 ^ -1419908401);
 				}
 				db.ExecuteSQL(s);
 			}
 			else
 			{
 				text = lstZugeordnetUnten.Items[j].ToString();
-				text = text.Substring(0, text.IndexOf(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(558261242) ^ -558156624)));
+				text = text.Substring(0, text.IndexOf(HiddenText.Get(-(558261242) ^ -558156624)));
 				if (idTyp == 1)
 				{
-					s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1975732551 ^ -1975822930) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1909248522 ^ -1909131380) + text + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW((689478744 - -1370604663) ^ 2060086195);
+					s = HiddenText.Get(~1975732551 ^ -1975822930) + idUser.ToString() + HiddenText.Get(-1909248522 ^ -1909131380) + text + HiddenText.Get((689478744 - -1370604663) ^ 2060086195);
 				}
 				else
 				{
-					s = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(147669182 ^ -1829253067 ^ -1707248807) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(31808419 ^ 31621593) + text + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1566264572 ^ 1566263168);
+					s = HiddenText.Get(147669182 ^ -1829253067 ^ -1707248807) + idUser.ToString() + HiddenText.Get(31808419 ^ 31621593) + text + HiddenText.Get(1566264572 ^ 1566263168);
 				}
 				db.ExecuteSQL(s);
 			}
@@ -391,44 +391,44 @@ public class frmUserAnschreiben : Form
 		// text into the lower group's.
 		if (idTyp == 1)
 		{
-			text2 = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1684691351 ^ -1684913433);
-			text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-896037957 ^ -454412407 ^ 779770070);
+			text2 = HiddenText.Get(-1684691351 ^ -1684913433);
+			text = HiddenText.Get(-896037957 ^ -454412407 ^ 779770070);
 		}
 		else if (idTyp == 2)
 		{
-			text2 = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1992399969 ^ 1992718639);
-			text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-819934822 - 1201321893) ^ -2021526445);
+			text2 = HiddenText.Get(1992399969 ^ 1992718639);
+			text = HiddenText.Get(unchecked(-819934822 - 1201321893) ^ -2021526445);
 		}
 		lstVerfuegbarOben.Items.Clear();
-		sql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW((-1537909838 + -181464569) ^ -1719432277) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1455473089 + 1010079440) ^ -1829440767) + text2 + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1714805011 ^ -1714770905);
+		sql = HiddenText.Get((-1537909838 + -181464569) ^ -1719432277) + idUser.ToString() + HiddenText.Get(unchecked(1455473089 + 1010079440) ^ -1829440767) + text2 + HiddenText.Get(-1714805011 ^ -1714770905);
 		dataTable = db.MP0hccsLd4e(sql);
 		for (int i = 0; i < dataTable.Rows.Count; i++)
 		{
 			// This display format is what btnSpeichern_Click parses: everything before the
 			// separator is taken as the value to save. A first column that contains the separator
 			// would cut that value short.
-			lstVerfuegbarOben.Items.Add(System.Convert.ToString(dataTable.Rows[i][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-247382583 ^ -247352129)]) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 80893965) + System.Convert.ToString(dataTable.Rows[i][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(999572213 ^ 999607265)]) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW((-970003067 + 1705893083) ^ 735854762));
+			lstVerfuegbarOben.Items.Add(System.Convert.ToString(dataTable.Rows[i][HiddenText.Get(-247382583 ^ -247352129)]) + HiddenText.Get(1292831672 >> 4 ^ 80893965) + System.Convert.ToString(dataTable.Rows[i][HiddenText.Get(999572213 ^ 999607265)]) + HiddenText.Get((-970003067 + 1705893083) ^ 735854762));
 		}
 		lstZugeordnetOben.Items.Clear();
-		sql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2088647615 ^ 2088361169) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(801937942 ^ 801773556) + text2 + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(-71005075) ^ 71080813);
+		sql = HiddenText.Get(2088647615 ^ 2088361169) + idUser.ToString() + HiddenText.Get(801937942 ^ 801773556) + text2 + HiddenText.Get(-(-71005075) ^ 71080813);
 		dataTable = db.MP0hccsLd4e(sql);
 		for (int j = 0; j < dataTable.Rows.Count; j++)
 		{
-			lstZugeordnetOben.Items.Add(System.Convert.ToString(dataTable.Rows[j][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2135622901 ^ 2135657859)]) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2088647615 ^ 2088538889) + System.Convert.ToString(dataTable.Rows[j][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14434470 ^ 14469554)]) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-941472520 ^ -941437390));
+			lstZugeordnetOben.Items.Add(System.Convert.ToString(dataTable.Rows[j][HiddenText.Get(2135622901 ^ 2135657859)]) + HiddenText.Get(2088647615 ^ 2088538889) + System.Convert.ToString(dataTable.Rows[j][HiddenText.Get(14434470 ^ 14469554)]) + HiddenText.Get(-941472520 ^ -941437390));
 		}
 		lstVerfuegbarUnten.Items.Clear();
-		sql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1109902479 ^ 1109405161) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW((-649743040 + -1393376220) ^ -2043030796) + text + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759945822 ^ -1759915669);
+		sql = HiddenText.Get(1109902479 ^ 1109405161) + idUser.ToString() + HiddenText.Get((-649743040 + -1393376220) ^ -2043030796) + text + HiddenText.Get(~1759945822 ^ -1759915669);
 		dataTable = db.MP0hccsLd4e(sql);
 		for (int i2 = 0; i2 < dataTable.Rows.Count; i2++)
 		{
-			lstVerfuegbarUnten.Items.Add(System.Convert.ToString(dataTable.Rows[i2][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2098821518 ^ -2098852092)]) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072006491) + System.Convert.ToString(dataTable.Rows[i2][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-109315852 ^ -109350432)]) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(-568817187) ^ 568851689));
+			lstVerfuegbarUnten.Items.Add(System.Convert.ToString(dataTable.Rows[i2][HiddenText.Get(-2098821518 ^ -2098852092)]) + HiddenText.Get(-2072176621 ^ -2072006491) + System.Convert.ToString(dataTable.Rows[i2][HiddenText.Get(-109315852 ^ -109350432)]) + HiddenText.Get(-(-568817187) ^ 568851689));
 		}
 		lstZugeordnetUnten.Items.Clear();
-		sql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~103432711 ^ -103655634) + idUser.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1566264572 ^ 1566425374) + text + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2098550782 ^ 2098380544);
+		sql = HiddenText.Get(~103432711 ^ -103655634) + idUser.ToString() + HiddenText.Get(1566264572 ^ 1566425374) + text + HiddenText.Get(2098550782 ^ 2098380544);
 		dataTable = db.MP0hccsLd4e(sql);
 		for (int k = 0; k < dataTable.Rows.Count; k++)
 		{
-			lstZugeordnetUnten.Items.Add(System.Convert.ToString(dataTable.Rows[k][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~905709725 ^ -905740780)]) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-971771041 ^ -971940887) + System.Convert.ToString(dataTable.Rows[k][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1242401962 ^ -1242367422)]) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-837716897 << 3 ^ 1888167986));
+			lstZugeordnetUnten.Items.Add(System.Convert.ToString(dataTable.Rows[k][HiddenText.Get(~905709725 ^ -905740780)]) + HiddenText.Get(-971771041 ^ -971940887) + System.Convert.ToString(dataTable.Rows[k][HiddenText.Get(-1242401962 ^ -1242367422)]) + HiddenText.Get(-837716897 << 3 ^ 1888167986));
 		}
 	}
 
@@ -462,160 +462,160 @@ public class frmUserAnschreiben : Form
 		lstZugeordnetOben = new System.Windows.Forms.ListBox();
 		btnSpeichern = new System.Windows.Forms.Button();
 		SuspendLayout();
-		btnAlleEntfernenUnten.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1451290958 ^ -1451258992), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+		btnAlleEntfernenUnten.Font = new System.Drawing.Font(HiddenText.Get(-1451290958 ^ -1451258992), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 		btnAlleEntfernenUnten.Location = new System.Drawing.Point(355, 531);
-		btnAlleEntfernenUnten.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(336098835 ^ 336566961);
+		btnAlleEntfernenUnten.Name = HiddenText.Get(336098835 ^ 336566961);
 		btnAlleEntfernenUnten.Size = new System.Drawing.Size(272, 24);
 		btnAlleEntfernenUnten.TabIndex = 100;
-		btnAlleEntfernenUnten.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2064226405 ^ 2064133303);
+		btnAlleEntfernenUnten.Text = HiddenText.Get(2064226405 ^ 2064133303);
 		btnAlleEntfernenUnten.UseVisualStyleBackColor = true;
 		btnAlleEntfernenUnten.Click += btnAlleEntfernenUnten_Click;
-		btnAlleEntfernenOben.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW((797991590 + -1682315139) ^ -884290047), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+		btnAlleEntfernenOben.Font = new System.Drawing.Font(HiddenText.Get((797991590 + -1682315139) ^ -884290047), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 		btnAlleEntfernenOben.Location = new System.Drawing.Point(355, 257);
-		btnAlleEntfernenOben.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 81206277);
+		btnAlleEntfernenOben.Name = HiddenText.Get(1292831672 >> 4 ^ 81206277);
 		btnAlleEntfernenOben.Size = new System.Drawing.Size(272, 24);
 		btnAlleEntfernenOben.TabIndex = 99;
-		btnAlleEntfernenOben.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~103432711 ^ -103544534);
+		btnAlleEntfernenOben.Text = HiddenText.Get(~103432711 ^ -103544534);
 		btnAlleEntfernenOben.UseVisualStyleBackColor = true;
 		btnAlleEntfernenOben.Click += btnAlleEntfernenOben_Click;
-		btnAlleHinzufuegenUnten.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1820329661 ^ -2096154982 ^ 275794683), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+		btnAlleHinzufuegenUnten.Font = new System.Drawing.Font(HiddenText.Get(-1820329661 ^ -2096154982 ^ 275794683), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 		btnAlleHinzufuegenUnten.Location = new System.Drawing.Point(15, 531);
-		btnAlleHinzufuegenUnten.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1341592662 >> 2 ^ 335161807);
+		btnAlleHinzufuegenUnten.Name = HiddenText.Get(1341592662 >> 2 ^ 335161807);
 		btnAlleHinzufuegenUnten.Size = new System.Drawing.Size(270, 24);
 		btnAlleHinzufuegenUnten.TabIndex = 98;
-		btnAlleHinzufuegenUnten.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1243378169 ^ -1243464927);
+		btnAlleHinzufuegenUnten.Text = HiddenText.Get(-1243378169 ^ -1243464927);
 		btnAlleHinzufuegenUnten.UseVisualStyleBackColor = true;
 		btnAlleHinzufuegenUnten.Click += btnAlleHinzufuegenUnten_Click;
-		btnAlleHinzufuegenOben.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(-600921284) ^ 600953318), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+		btnAlleHinzufuegenOben.Font = new System.Drawing.Font(HiddenText.Get(-(-600921284) ^ 600953318), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 		btnAlleHinzufuegenOben.Location = new System.Drawing.Point(15, 256);
-		btnAlleHinzufuegenOben.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1975732551 ^ -1975821760);
+		btnAlleHinzufuegenOben.Name = HiddenText.Get(~1975732551 ^ -1975821760);
 		btnAlleHinzufuegenOben.Size = new System.Drawing.Size(270, 24);
 		btnAlleHinzufuegenOben.TabIndex = 97;
-		btnAlleHinzufuegenOben.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1204585264 ^ 1204631062);
+		btnAlleHinzufuegenOben.Text = HiddenText.Get(1204585264 ^ 1204631062);
 		btnAlleHinzufuegenOben.UseVisualStyleBackColor = true;
 		btnAlleHinzufuegenOben.Click += btnAlleHinzufuegenOben_Click;
 		lblVerfuegbarUnten.AutoSize = true;
-		lblVerfuegbarUnten.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW((-1147584280 - -72898055) ^ -1074719795), 8.25f, System.Drawing.FontStyle.Bold);
+		lblVerfuegbarUnten.Font = new System.Drawing.Font(HiddenText.Get((-1147584280 - -72898055) ^ -1074719795), 8.25f, System.Drawing.FontStyle.Bold);
 		lblVerfuegbarUnten.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 		lblVerfuegbarUnten.Location = new System.Drawing.Point(12, 283);
-		lblVerfuegbarUnten.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-326355389 ^ 326254982);
+		lblVerfuegbarUnten.Name = HiddenText.Get(~-326355389 ^ 326254982);
 		lblVerfuegbarUnten.Size = new System.Drawing.Size(137, 14);
 		lblVerfuegbarUnten.TabIndex = 95;
-		lblVerfuegbarUnten.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1557102546 ^ -1556648648);
-		lstVerfuegbarUnten.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-100767714 ^ -100733636), 8.25f, System.Drawing.FontStyle.Bold);
+		lblVerfuegbarUnten.Text = HiddenText.Get(-1557102546 ^ -1556648648);
+		lstVerfuegbarUnten.Font = new System.Drawing.Font(HiddenText.Get(-100767714 ^ -100733636), 8.25f, System.Drawing.FontStyle.Bold);
 		lstVerfuegbarUnten.FormattingEnabled = true;
 		lstVerfuegbarUnten.ItemHeight = 14;
 		lstVerfuegbarUnten.Location = new System.Drawing.Point(15, 311);
-		lstVerfuegbarUnten.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(1006452533) ^ -1006293619);
+		lstVerfuegbarUnten.Name = HiddenText.Get(-(1006452533) ^ -1006293619);
 		lstVerfuegbarUnten.ScrollAlwaysVisible = true;
 		lstVerfuegbarUnten.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
 		lstVerfuegbarUnten.Size = new System.Drawing.Size(270, 214);
 		lstVerfuegbarUnten.TabIndex = 94;
 		lstVerfuegbarUnten.MouseDoubleClick += lstVerfuegbarUnten_MouseDoubleClick;
-		btnEntfernenUnten.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-326355389 ^ 326323358), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+		btnEntfernenUnten.Font = new System.Drawing.Font(HiddenText.Get(~-326355389 ^ 326323358), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 		btnEntfernenUnten.Location = new System.Drawing.Point(288, 422);
-		btnEntfernenUnten.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW((-53737618 - 572014427) ^ -625579539);
+		btnEntfernenUnten.Name = HiddenText.Get((-53737618 - 572014427) ^ -625579539);
 		btnEntfernenUnten.Size = new System.Drawing.Size(61, 24);
 		btnEntfernenUnten.TabIndex = 93;
-		btnEntfernenUnten.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1293483445 ^ -1293502793);
+		btnEntfernenUnten.Text = HiddenText.Get(-1293483445 ^ -1293502793);
 		btnEntfernenUnten.UseVisualStyleBackColor = true;
 		btnEntfernenUnten.Click += btnEntfernenUnten_Click;
-		btnHinzufuegenUnten.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1557102546 ^ -1557134068), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+		btnHinzufuegenUnten.Font = new System.Drawing.Font(HiddenText.Get(-1557102546 ^ -1557134068), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 		btnHinzufuegenUnten.Location = new System.Drawing.Point(288, 392);
-		btnHinzufuegenUnten.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW((-422431661 - 113715548) ^ -535910171);
+		btnHinzufuegenUnten.Name = HiddenText.Get((-422431661 - 113715548) ^ -535910171);
 		btnHinzufuegenUnten.Size = new System.Drawing.Size(61, 24);
 		btnHinzufuegenUnten.TabIndex = 92;
-		btnHinzufuegenUnten.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072204103);
+		btnHinzufuegenUnten.Text = HiddenText.Get(-2072176621 ^ -2072204103);
 		btnHinzufuegenUnten.UseVisualStyleBackColor = true;
 		btnHinzufuegenUnten.Click += btnHinzufuegenUnten_Click;
 		lblZugeordnetUnten.AutoSize = true;
-		lblZugeordnetUnten.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2066497947 ^ -2066531513), 8.25f, System.Drawing.FontStyle.Bold);
+		lblZugeordnetUnten.Font = new System.Drawing.Font(HiddenText.Get(-2066497947 ^ -2066531513), 8.25f, System.Drawing.FontStyle.Bold);
 		lblZugeordnetUnten.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 		lblZugeordnetUnten.Location = new System.Drawing.Point(405, 283);
-		lblZugeordnetUnten.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-605820740 ^ 605921049);
+		lblZugeordnetUnten.Name = HiddenText.Get(~-605820740 ^ 605921049);
 		lblZugeordnetUnten.Size = new System.Drawing.Size(213, 14);
 		lblZugeordnetUnten.TabIndex = 91;
-		lblZugeordnetUnten.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1909248522 ^ -1909145488);
-		lstZugeordnetUnten.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1762705775 ^ -1762673741), 8.25f, System.Drawing.FontStyle.Bold);
+		lblZugeordnetUnten.Text = HiddenText.Get(-1909248522 ^ -1909145488);
+		lstZugeordnetUnten.Font = new System.Drawing.Font(HiddenText.Get(-1762705775 ^ -1762673741), 8.25f, System.Drawing.FontStyle.Bold);
 		lstZugeordnetUnten.FormattingEnabled = true;
 		lstZugeordnetUnten.ItemHeight = 14;
 		lstZugeordnetUnten.Location = new System.Drawing.Point(355, 311);
-		lstZugeordnetUnten.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(336098835 ^ 336567261);
+		lstZugeordnetUnten.Name = HiddenText.Get(336098835 ^ 336567261);
 		lstZugeordnetUnten.ScrollAlwaysVisible = true;
 		lstZugeordnetUnten.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
 		lstZugeordnetUnten.Size = new System.Drawing.Size(272, 214);
 		lstZugeordnetUnten.TabIndex = 90;
 		lstZugeordnetUnten.MouseDoubleClick += lstZugeordnetUnten_MouseDoubleClick;
 		lblVerfuegbarOben.AutoSize = true;
-		lblVerfuegbarOben.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1992399969 ^ 1992366403), 8.25f, System.Drawing.FontStyle.Bold);
+		lblVerfuegbarOben.Font = new System.Drawing.Font(HiddenText.Get(1992399969 ^ 1992366403), 8.25f, System.Drawing.FontStyle.Bold);
 		lblVerfuegbarOben.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 		lblVerfuegbarOben.Location = new System.Drawing.Point(12, 9);
-		lblVerfuegbarOben.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1830444317 ^ -1830541895);
+		lblVerfuegbarOben.Name = HiddenText.Get(-1830444317 ^ -1830541895);
 		lblVerfuegbarOben.Size = new System.Drawing.Size(118, 14);
 		lblVerfuegbarOben.TabIndex = 89;
-		lblVerfuegbarOben.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1455473089 + 1010079440) ^ -1829587323);
-		lstVerfuegbarOben.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW((-1702924473 - -155375533) ^ -1547516970), 8.25f, System.Drawing.FontStyle.Bold);
+		lblVerfuegbarOben.Text = HiddenText.Get(unchecked(1455473089 + 1010079440) ^ -1829587323);
+		lstVerfuegbarOben.Font = new System.Drawing.Font(HiddenText.Get((-1702924473 - -155375533) ^ -1547516970), 8.25f, System.Drawing.FontStyle.Bold);
 		lstVerfuegbarOben.FormattingEnabled = true;
 		lstVerfuegbarOben.ItemHeight = 14;
 		lstVerfuegbarOben.Location = new System.Drawing.Point(15, 37);
-		lstVerfuegbarOben.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-247382583 ^ -247016459);
+		lstVerfuegbarOben.Name = HiddenText.Get(-247382583 ^ -247016459);
 		lstVerfuegbarOben.ScrollAlwaysVisible = true;
 		lstVerfuegbarOben.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
 		lstVerfuegbarOben.Size = new System.Drawing.Size(270, 214);
 		lstVerfuegbarOben.TabIndex = 88;
 		lstVerfuegbarOben.MouseDoubleClick += lstVerfuegbarOben_MouseDoubleClick;
-		btnEntfernenOben.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1975732551 ^ -1975766118), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+		btnEntfernenOben.Font = new System.Drawing.Font(HiddenText.Get(~1975732551 ^ -1975766118), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 		btnEntfernenOben.Location = new System.Drawing.Point(288, 148);
-		btnEntfernenOben.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-256361088 ^ 255863821);
+		btnEntfernenOben.Name = HiddenText.Get(~-256361088 ^ 255863821);
 		btnEntfernenOben.Size = new System.Drawing.Size(61, 24);
 		btnEntfernenOben.TabIndex = 87;
-		btnEntfernenOben.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(147669182 ^ -1829253067 ^ -1707400073);
+		btnEntfernenOben.Text = HiddenText.Get(147669182 ^ -1829253067 ^ -1707400073);
 		btnEntfernenOben.UseVisualStyleBackColor = true;
 		btnEntfernenOben.Click += btnEntfernenOben_Click;
-		btnHinzufuegenOben.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(750068392 ^ 750102410), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+		btnHinzufuegenOben.Font = new System.Drawing.Font(HiddenText.Get(750068392 ^ 750102410), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 		btnHinzufuegenOben.Location = new System.Drawing.Point(288, 118);
-		btnHinzufuegenOben.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894693032);
+		btnHinzufuegenOben.Name = HiddenText.Get(1894340142 ^ 1894693032);
 		btnHinzufuegenOben.Size = new System.Drawing.Size(61, 24);
 		btnHinzufuegenOben.TabIndex = 86;
-		btnHinzufuegenOben.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(31808419 ^ 31780617);
+		btnHinzufuegenOben.Text = HiddenText.Get(31808419 ^ 31780617);
 		btnHinzufuegenOben.UseVisualStyleBackColor = true;
 		btnHinzufuegenOben.Click += btnHinzufuegenOben_Click;
 		btnSchliessen.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-		btnSchliessen.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072142543), 8.25f, System.Drawing.FontStyle.Bold);
+		btnSchliessen.Font = new System.Drawing.Font(HiddenText.Get(-2072176621 ^ -2072142543), 8.25f, System.Drawing.FontStyle.Bold);
 		btnSchliessen.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 		btnSchliessen.Location = new System.Drawing.Point(355, 561);
-		btnSchliessen.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-607679885 ^ -607999571);
+		btnSchliessen.Name = HiddenText.Get(-607679885 ^ -607999571);
 		btnSchliessen.Size = new System.Drawing.Size(272, 27);
 		btnSchliessen.TabIndex = 85;
-		btnSchliessen.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW((-649743040 + -1393376220) ^ -2043085014);
+		btnSchliessen.Text = HiddenText.Get((-649743040 + -1393376220) ^ -2043085014);
 		btnSchliessen.UseVisualStyleBackColor = true;
 		btnSchliessen.Click += btnSchliessen_Click;
 		lblZugeordnetOben.AutoSize = true;
-		lblZugeordnetOben.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2064226405 ^ 2064194887), 8.25f, System.Drawing.FontStyle.Bold);
+		lblZugeordnetOben.Font = new System.Drawing.Font(HiddenText.Get(2064226405 ^ 2064194887), 8.25f, System.Drawing.FontStyle.Bold);
 		lblZugeordnetOben.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 		lblZugeordnetOben.Location = new System.Drawing.Point(405, 9);
-		lblZugeordnetOben.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1293483445 ^ -1293514013);
+		lblZugeordnetOben.Name = HiddenText.Get(-1293483445 ^ -1293514013);
 		lblZugeordnetOben.Size = new System.Drawing.Size(154, 14);
 		lblZugeordnetOben.TabIndex = 83;
-		lblZugeordnetOben.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(739459044 ^ 739561848);
-		lstZugeordnetOben.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1762705775 ^ -1762673741), 8.25f, System.Drawing.FontStyle.Bold);
+		lblZugeordnetOben.Text = HiddenText.Get(739459044 ^ 739561848);
+		lstZugeordnetOben.Font = new System.Drawing.Font(HiddenText.Get(-1762705775 ^ -1762673741), 8.25f, System.Drawing.FontStyle.Bold);
 		lstZugeordnetOben.FormattingEnabled = true;
 		lstZugeordnetOben.ItemHeight = 14;
 		lstZugeordnetOben.Location = new System.Drawing.Point(355, 37);
-		lstZugeordnetOben.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-100767714 ^ -101087536);
+		lstZugeordnetOben.Name = HiddenText.Get(-100767714 ^ -101087536);
 		lstZugeordnetOben.ScrollAlwaysVisible = true;
 		lstZugeordnetOben.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
 		lstZugeordnetOben.Size = new System.Drawing.Size(272, 214);
 		lstZugeordnetOben.TabIndex = 82;
 		lstZugeordnetOben.MouseDoubleClick += lstZugeordnetOben_MouseDoubleClick;
 		btnSpeichern.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-		btnSpeichern.Font = new System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW((-2143233985 + 1679735500) ^ -463530455), 8.25f, System.Drawing.FontStyle.Bold);
+		btnSpeichern.Font = new System.Drawing.Font(HiddenText.Get((-2143233985 + 1679735500) ^ -463530455), 8.25f, System.Drawing.FontStyle.Bold);
 		btnSpeichern.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 		btnSpeichern.Location = new System.Drawing.Point(15, 561);
-		btnSpeichern.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1176897525 ^ 1176806135);
+		btnSpeichern.Name = HiddenText.Get(1176897525 ^ 1176806135);
 		btnSpeichern.Size = new System.Drawing.Size(270, 27);
 		btnSpeichern.TabIndex = 101;
-		btnSpeichern.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2066497947 ^ -2066585379);
+		btnSpeichern.Text = HiddenText.Get(-2066497947 ^ -2066585379);
 		btnSpeichern.UseVisualStyleBackColor = true;
 		btnSpeichern.Click += btnSpeichern_Click;
 		AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
@@ -641,8 +641,8 @@ public class frmUserAnschreiben : Form
 		Controls.Add(lblZugeordnetOben);
 		Controls.Add(lstZugeordnetOben);
 		FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-		Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-247382583 ^ -247016765);
-		Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1684691351 ^ -1684911773);
+		Name = HiddenText.Get(-247382583 ^ -247016765);
+		Text = HiddenText.Get(-1684691351 ^ -1684911773);
 		Load += frmUserAnschreiben_Load;
 		ResumeLayout(false);
 		PerformLayout();

@@ -58,7 +58,7 @@ namespace Verwaltung
         private void KlinkerBtn_Add_Click(object sender, global::System.EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            if (global::lanneno.Manager.MessageBoxLanneno.ShowQuestionMessage(global::liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1952683120 ^ 1953171184)) == DialogResult.No)
+            if (global::lanneno.Manager.MessageBoxLanneno.ShowQuestionMessage(global::HiddenStrings.HiddenText.Get(1952683120 ^ 1953171184)) == DialogResult.No)
             {
                 return;
             }

@@ -14,7 +14,7 @@ using Provision = lanneno.enums.Provision;
 using Verwaltung.Classes;
 using LannenoControls = Verwaltung.Classes.LannenoControls;
 using lanneno.UI.Forms.Controls.Grid;
-using liRqPX7vgBY0o3jXJHlM;
+using HiddenStrings;
 using faJUco7KTEQ6MVCHOIQU;
 
 #pragma warning disable 612, 618
@@ -65,7 +65,7 @@ namespace Verwaltung
         {
             t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
             {
-                _vpId = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1762705775 ^ -1762676441);
+                _vpId = HiddenText.Get(-1762705775 ^ -1762676441);
                 InitializeComponent();
             }
         }
@@ -80,35 +80,35 @@ namespace Verwaltung
                 FqkbithcwKrTysVE3dYG objC = new FqkbithcwKrTysVE3dYG();
                 string sqlCmd = "";
                 {
-                    sqlCmd = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~103432711 ^ -103656758) + _gutschriftId + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-250732141 + -1232208207) ^ -1482937544);
+                    sqlCmd = HiddenText.Get(~103432711 ^ -103656758) + _gutschriftId + HiddenText.Get(unchecked(-250732141 + -1232208207) ^ -1482937544);
                     DataTable dt = lanneno.SQL.SqlAccessor.GetDataTable(sqlCmd);
                     if (dt.Rows.Count > 0)
                     {
                         btnDokumentHinzufuegen.Enabled = true;
                         btnStatusHinzufuegen.Enabled = true;
-                        objC.wpbhc0Y1Fn2(objC.em9hcnYx6fP(dt.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1566264572 ^ 1566229520)]), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-384709833 ^ -384599135), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1316657662 ^ -1316622476), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1341592662 >> 2 ^ 335162003), "", ref cboKategorie, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1684691351 ^ -1684596993), "", "");
-                        objC.wpbhc0Y1Fn2(objC.em9hcnYx6fP(dt.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1986749407 ^ -1986969431)]), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(689478744 - -1370604663) ^ 2059980889), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1617237723 ^ 1617272749), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1986749407 ^ -1986785801), "", ref cboStatus, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1087720601 ^ 2133770477 ^ -1073298660), "", "");
-                        objC.wpbhc0Y1Fn2(objC.em9hcnYx6fP(dt.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1125730375 ^ 1125946585)]), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(147669182 ^ -1829253067 ^ -1707597795), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1986749407 ^ -1986783913), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(750068392 ^ 749915420), "", ref cboTyp, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072008571), "", "");
-                        objC.YEehcgeHPaf(objC.RyshcFjixJg(dt.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-605820740 ^ 605812895)]), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1924676807 ^ -1924707795), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-653186460)) ^ 652819008), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1293483445 ^ -1293881945), "", AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-180419838 >> 3 ^ -23064644), cboMwSt, "", "");
-                        objC.YEehcgeHPaf(objC.RyshcFjixJg(dt.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2136728135 >> 6 ^ 33194103)]), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1762705775 ^ -1762674811), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759945822 ^ -1759595395), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2063573671 ^ 2063093067), "", AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-27016850 - 1381121662) ^ -1407816404), cboMwSt2, "", "");
-                        txtNummer.Text = objC.em9hcnYx6fP(dt.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-605820740 ^ 605670091)]);
-                        txtDatum.Text = objC.em9hcnYx6fP(dt.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2088647615 ^ 2088753389)]);
-                        txtReferenz.Text = objC.em9hcnYx6fP(dt.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-607679885 ^ -608020787)]);
-                        txtBetrag.Text = objC.em9hcnYx6fP(dt.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(2094382130 + 1232118235) ^ -968653963)]);
-                        spnMwSt.Value = lanneno.Extensions.StringExtensions.ToDecimal(dt.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1316657662 ^ -1316841966)]);
-                        txtBetrag2.Text = objC.em9hcnYx6fP(dt.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1609623362)]);
-                        spnMwSt2.Value = lanneno.Extensions.StringExtensions.ToDecimal(dt.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-837716897 << 3 ^ 1888244438)]);
+                        objC.wpbhc0Y1Fn2(objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(1566264572 ^ 1566229520)]), HiddenText.Get(-384709833 ^ -384599135), HiddenText.Get(-1316657662 ^ -1316622476), HiddenText.Get(1341592662 >> 2 ^ 335162003), "", ref cboKategorie, HiddenText.Get(-1684691351 ^ -1684596993), "", "");
+                        objC.wpbhc0Y1Fn2(objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(-1986749407 ^ -1986969431)]), HiddenText.Get(unchecked(689478744 - -1370604663) ^ 2059980889), HiddenText.Get(1617237723 ^ 1617272749), HiddenText.Get(-1986749407 ^ -1986785801), "", ref cboStatus, HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073298660), "", "");
+                        objC.wpbhc0Y1Fn2(objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(1125730375 ^ 1125946585)]), HiddenText.Get(147669182 ^ -1829253067 ^ -1707597795), HiddenText.Get(-1986749407 ^ -1986783913), HiddenText.Get(750068392 ^ 749915420), "", ref cboTyp, HiddenText.Get(-2072176621 ^ -2072008571), "", "");
+                        objC.YEehcgeHPaf(objC.RyshcFjixJg(dt.Rows[0][HiddenText.Get(~-605820740 ^ 605812895)]), HiddenText.Get(-1924676807 ^ -1924707795), HiddenText.Get(unchecked(-(-653186460)) ^ 652819008), HiddenText.Get(-1293483445 ^ -1293881945), "", HiddenText.Get(-180419838 >> 3 ^ -23064644), cboMwSt, "", "");
+                        objC.YEehcgeHPaf(objC.RyshcFjixJg(dt.Rows[0][HiddenText.Get(2136728135 >> 6 ^ 33194103)]), HiddenText.Get(-1762705775 ^ -1762674811), HiddenText.Get(~1759945822 ^ -1759595395), HiddenText.Get(2063573671 ^ 2063093067), "", HiddenText.Get(unchecked(-27016850 - 1381121662) ^ -1407816404), cboMwSt2, "", "");
+                        txtNummer.Text = objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(~-605820740 ^ 605670091)]);
+                        txtDatum.Text = objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(2088647615 ^ 2088753389)]);
+                        txtReferenz.Text = objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(-607679885 ^ -608020787)]);
+                        txtBetrag.Text = objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(unchecked(2094382130 + 1232118235) ^ -968653963)]);
+                        spnMwSt.Value = lanneno.Extensions.StringExtensions.ToDecimal(dt.Rows[0][HiddenText.Get(-1316657662 ^ -1316841966)]);
+                        txtBetrag2.Text = objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(-1342469201 << 1 ^ 1609623362)]);
+                        spnMwSt2.Value = lanneno.Extensions.StringExtensions.ToDecimal(dt.Rows[0][HiddenText.Get(-837716897 << 3 ^ 1888244438)]);
                         DokumenteLaden();
                         StatusVerlaufLaden();
                         return;
                     }
                     else
                     {
-                        objC.wpbhc0Y1Fn2(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-941472520 ^ -941438130), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-607679885 ^ -607831323), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1147584280 - -72898055) ^ -1074716775), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(797991590 + -1682315139) ^ -884104027), "", ref cboKategorie, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1830444317 ^ -1830350219), "", "");
-                        objC.wpbhc0Y1Fn2(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-434665299 ^ 434698468), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1762705775 ^ -1762816505), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~103432711 ^ -103467890), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-247382583 ^ -247354337), "", ref cboStatus, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1909846069 - -1751619875) ^ -633390642), "", "");
-                        objC.wpbhc0Y1Fn2(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(336098835 ^ 336132517), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(798900912 ^ 798814758), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14722079 ^ 283824933 ^ 269155916), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1901846550 ^ 901357267 ^ -1155895667), "", ref cboTyp, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14434470 ^ 14610480), "", "");
-                        objC.YEehcgeHPaf(1, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2135622901 ^ 2135657953), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2070718311 ^ 2070628539), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2063573671 ^ 2063093067), "", AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1968994023 << 4 ^ 1438679468), cboMwSt, "", "");
-                        objC.YEehcgeHPaf(1, AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2042886799 ^ 2042852251), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2064226405 ^ 2064545721), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(797991590 + -1682315139) ^ -884103985), "", AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1609627778), cboMwSt2, "", "");
+                        objC.wpbhc0Y1Fn2(HiddenText.Get(-941472520 ^ -941438130), HiddenText.Get(-607679885 ^ -607831323), HiddenText.Get(unchecked(-1147584280 - -72898055) ^ -1074716775), HiddenText.Get(unchecked(797991590 + -1682315139) ^ -884104027), "", ref cboKategorie, HiddenText.Get(-1830444317 ^ -1830350219), "", "");
+                        objC.wpbhc0Y1Fn2(HiddenText.Get(~-434665299 ^ 434698468), HiddenText.Get(-1762705775 ^ -1762816505), HiddenText.Get(~103432711 ^ -103467890), HiddenText.Get(-247382583 ^ -247354337), "", ref cboStatus, HiddenText.Get(unchecked(1909846069 - -1751619875) ^ -633390642), "", "");
+                        objC.wpbhc0Y1Fn2(HiddenText.Get(336098835 ^ 336132517), HiddenText.Get(798900912 ^ 798814758), HiddenText.Get(14722079 ^ 283824933 ^ 269155916), HiddenText.Get(-1901846550 ^ 901357267 ^ -1155895667), "", ref cboTyp, HiddenText.Get(14434470 ^ 14610480), "", "");
+                        objC.YEehcgeHPaf(1, HiddenText.Get(2135622901 ^ 2135657953), HiddenText.Get(2070718311 ^ 2070628539), HiddenText.Get(2063573671 ^ 2063093067), "", HiddenText.Get(1968994023 << 4 ^ 1438679468), cboMwSt, "", "");
+                        objC.YEehcgeHPaf(1, HiddenText.Get(2042886799 ^ 2042852251), HiddenText.Get(2064226405 ^ 2064545721), HiddenText.Get(unchecked(797991590 + -1682315139) ^ -884103985), "", HiddenText.Get(-1342469201 << 1 ^ 1609627778), cboMwSt2, "", "");
                     }
                 }
                 txtNummer.ReadOnly = true;
@@ -158,43 +158,43 @@ namespace Verwaltung
             string strSql = "";
             FqkbithcwKrTysVE3dYG objC = new FqkbithcwKrTysVE3dYG();
             long iMwSt;
-            if (_gutschriftId != AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93673533))
+            if (_gutschriftId != HiddenText.Get(-749648984 >> 3 ^ -93673533))
             {
-                strSql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759945822 ^ -1759597667) + _user + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-405444154 ^ 327199559 ^ -195704323);
+                strSql = HiddenText.Get(~1759945822 ^ -1759597667) + _user + HiddenText.Get(-405444154 ^ 327199559 ^ -195704323);
                 DataTable dt = lanneno.SQL.SqlAccessor.GetDataTable(strSql);
                 if (dt.Rows.Count > 0)
                 {
-                    iMwSt = objC.RyshcFjixJg(dt.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-605820740 ^ 605600175)]);
-                    string mwStTeil = cboMwSt.SelectedValue == null ? "" : string.Format(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-568817187)) ^ 568362635), lanneno.Extensions.StringExtensions.ToInt(cboMwSt.SelectedValue));
-                    string mwSt2Teil = cboMwSt2.SelectedValue == null ? "" : string.Format(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-891596611 ^ -891510661), lanneno.Extensions.StringExtensions.ToInt(cboMwSt2.SelectedValue));
-                    strSql = string.Format(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-568817187)) ^ 568362693), objC.JCihci08rFw(txtBetrag.Text), objC.JCihci08rFw(spnMwSt.Value), mwStTeil, objC.JCihci08rFw(txtBetrag2.Text), objC.JCihci08rFw(spnMwSt2.Value), mwSt2Teil, _user, objC.yKLhrYBSb9p(cboTyp.SelectedValue), objC.yKLhrYBSb9p(cboKategorie.SelectedValue), objC.owmhckDZDsh(txtDatum.Text), objC.yKLhrYBSb9p(txtReferenz.Text), iMwSt, objC.yKLhrYBSb9p(cboStatus.SelectedValue), objC.yKLhrYBSb9p(txtNummer.Text), objC.yKLhrYBSb9p(_gutschriftId));
+                    iMwSt = objC.RyshcFjixJg(dt.Rows[0][HiddenText.Get(~-605820740 ^ 605600175)]);
+                    string mwStTeil = cboMwSt.SelectedValue == null ? "" : string.Format(HiddenText.Get(unchecked(-(-568817187)) ^ 568362635), lanneno.Extensions.StringExtensions.ToInt(cboMwSt.SelectedValue));
+                    string mwSt2Teil = cboMwSt2.SelectedValue == null ? "" : string.Format(HiddenText.Get(-891596611 ^ -891510661), lanneno.Extensions.StringExtensions.ToInt(cboMwSt2.SelectedValue));
+                    strSql = string.Format(HiddenText.Get(unchecked(-(-568817187)) ^ 568362693), objC.JCihci08rFw(txtBetrag.Text), objC.JCihci08rFw(spnMwSt.Value), mwStTeil, objC.JCihci08rFw(txtBetrag2.Text), objC.JCihci08rFw(spnMwSt2.Value), mwSt2Teil, _user, objC.yKLhrYBSb9p(cboTyp.SelectedValue), objC.yKLhrYBSb9p(cboKategorie.SelectedValue), objC.owmhckDZDsh(txtDatum.Text), objC.yKLhrYBSb9p(txtReferenz.Text), iMwSt, objC.yKLhrYBSb9p(cboStatus.SelectedValue), objC.yKLhrYBSb9p(txtNummer.Text), objC.yKLhrYBSb9p(_gutschriftId));
                     objC.ExecuteSQL(strSql);
                 }
             }
             else
             {
-                strSql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1455473089 + 1010079440) ^ -1829590867) + _user + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(967810959 << 4 ^ -1694895220);
+                strSql = HiddenText.Get(unchecked(1455473089 + 1010079440) ^ -1829590867) + _user + HiddenText.Get(967810959 << 4 ^ -1694895220);
                 DataTable dt = lanneno.SQL.SqlAccessor.GetDataTable(strSql);
                 if (dt.Rows.Count > 0)
                 {
-                    iMwSt = objC.RyshcFjixJg(dt.Rows[0][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-282746935 ^ 1886413205 ^ -1622060880)]);
-                    strSql = string.Format(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-434665299 ^ 435126278), objC.JCihci08rFw(txtBetrag.Text), objC.JCihci08rFw(spnMwSt.Value), lanneno.Extensions.ObjectExtensions.ToIntNullableAware(cboMwSt.SelectedValue), objC.JCihci08rFw(txtBetrag2.Text), objC.JCihci08rFw(spnMwSt2.Value), lanneno.Extensions.ObjectExtensions.ToIntNullableAware(cboMwSt2.SelectedValue), _user, _vpId, objC.yKLhrYBSb9p(cboTyp.SelectedValue), objC.yKLhrYBSb9p(cboKategorie.SelectedValue), objC.owmhckDZDsh(txtDatum.Text), objC.yKLhrYBSb9p(txtReferenz.Text), iMwSt, objC.yKLhrYBSb9p(cboStatus.SelectedValue), 0);
+                    iMwSt = objC.RyshcFjixJg(dt.Rows[0][HiddenText.Get(-282746935 ^ 1886413205 ^ -1622060880)]);
+                    strSql = string.Format(HiddenText.Get(~-434665299 ^ 435126278), objC.JCihci08rFw(txtBetrag.Text), objC.JCihci08rFw(spnMwSt.Value), lanneno.Extensions.ObjectExtensions.ToIntNullableAware(cboMwSt.SelectedValue), objC.JCihci08rFw(txtBetrag2.Text), objC.JCihci08rFw(spnMwSt2.Value), lanneno.Extensions.ObjectExtensions.ToIntNullableAware(cboMwSt2.SelectedValue), _user, _vpId, objC.yKLhrYBSb9p(cboTyp.SelectedValue), objC.yKLhrYBSb9p(cboKategorie.SelectedValue), objC.owmhckDZDsh(txtDatum.Text), objC.yKLhrYBSb9p(txtReferenz.Text), iMwSt, objC.yKLhrYBSb9p(cboStatus.SelectedValue), 0);
                     DataTable dt2 = lanneno.SQL.SqlAccessor.GetDataTable(strSql);
                     _gutschriftId = objC.em9hcnYx6fP(dt2.Rows[0][0]);
                     string text = "";
-                    if (cboTyp.SelectedValue.ToString() == AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(739459044 ^ 739315626))
+                    if (cboTyp.SelectedValue.ToString() == HiddenText.Get(739459044 ^ 739315626))
                     {
-                        text = Verwaltung.Classes.modFunctions.GetKreisLaufTime() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(837374775 ^ 837725843) + _gutschriftId.PadLeft(9, '0');
+                        text = Verwaltung.Classes.modFunctions.GetKreisLaufTime() + HiddenText.Get(837374775 ^ 837725843) + _gutschriftId.PadLeft(9, '0');
                     }
-                    else if (cboTyp.SelectedValue.ToString() == AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1423649541 ^ -1423759023))
+                    else if (cboTyp.SelectedValue.ToString() == HiddenText.Get(-1423649541 ^ -1423759023))
                     {
-                        text = Verwaltung.Classes.modFunctions.GetKreisLaufTime() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-122598561 ^ 122243346) + _gutschriftId.PadLeft(9, '0');
+                        text = Verwaltung.Classes.modFunctions.GetKreisLaufTime() + HiddenText.Get(~-122598561 ^ 122243346) + _gutschriftId.PadLeft(9, '0');
                     }
                     else
                     {
-                        text = Verwaltung.Classes.modFunctions.GetKreisLaufTime() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-225773698 ^ -148099336 ^ 94446654) + _gutschriftId.PadLeft(9, '0');
+                        text = Verwaltung.Classes.modFunctions.GetKreisLaufTime() + HiddenText.Get(-225773698 ^ -148099336 ^ 94446654) + _gutschriftId.PadLeft(9, '0');
                     }
-                    strSql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(246189880 + -1637383713) ^ -1391203159) + text + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1658876317 << 5 ^ 1544146348) + _gutschriftId;
+                    strSql = HiddenText.Get(unchecked(246189880 + -1637383713) ^ -1391203159) + text + HiddenText.Get(1658876317 << 5 ^ 1544146348) + _gutschriftId;
                     objC.ExecuteSQL(strSql);
                     txtNummer.Text = text;
                     txtNummer.ReadOnly = false;
@@ -212,10 +212,10 @@ namespace Verwaltung
                 strSql = "";
                 if (objC.RyshcFjixJg(cboStatus.SelectedValue) == 0)
                 {
-                    MessageBoxLanneno.ShowExclamationMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-819934822 - 1201321893) ^ -2021527587));
+                    MessageBoxLanneno.ShowExclamationMessage(HiddenText.Get(unchecked(-819934822 - 1201321893) ^ -2021527587));
                     return;
                 }
-                strSql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2070718311 ^ 2070632709) + _gutschriftId + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-649743040 + -1393376220) ^ -2042792622) + txtStatusBemerkung.Text.Replace("'", "''") + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(801937942 ^ 801740374) + objC.yKLhrYBSb9p(cboStatus.SelectedValue) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-911223397 ^ -911253679);
+                strSql = HiddenText.Get(2070718311 ^ 2070632709) + _gutschriftId + HiddenText.Get(unchecked(-649743040 + -1393376220) ^ -2042792622) + txtStatusBemerkung.Text.Replace("'", "''") + HiddenText.Get(801937942 ^ 801740374) + objC.yKLhrYBSb9p(cboStatus.SelectedValue) + HiddenText.Get(-911223397 ^ -911253679);
                 objC.ExecuteSQL(strSql);
                 StatusVerlaufLaden();
                 txtStatusBemerkung.Text = "";
@@ -226,12 +226,12 @@ namespace Verwaltung
             int i = 0;
             new Verwaltung.Properties.Settings();
             OpenFileDialog ofd = new OpenFileDialog();
-            ofd.Filter = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-646614715 ^ -646803527);
-            ofd.DefaultExt = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1176897525 ^ 1176731751);
+            ofd.Filter = HiddenText.Get(-646614715 ^ -646803527);
+            ofd.DefaultExt = HiddenText.Get(1176897525 ^ 1176731751);
             ofd.FileName = "";
             ofd.CheckFileExists = true;
             ofd.ShowReadOnly = false;
-            ofd.Title = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1423649541 ^ -1423879323);
+            ofd.Title = HiddenText.Get(-1423649541 ^ -1423879323);
             ofd.Multiselect = true;
             if (ofd.ShowDialog(this) == DialogResult.OK)
             {
@@ -244,7 +244,7 @@ namespace Verwaltung
                 string[] arsNewFileName = new string[ofd.FileNames.Length];
                 foreach (string strDateiname in ofd.FileNames)
                 {
-                    lanneno.Files.FileTransferInfo objF = objFi.MQMhcXdSCgb(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1056074804 ^ -1056359680), strDateiname);
+                    lanneno.Files.FileTransferInfo objF = objFi.MQMhcXdSCgb(HiddenText.Get(-1056074804 ^ -1056359680), strDateiname);
                     if (objF.Success)
                     {
                         arsNewFileName[i] = objF.NewFileName;
@@ -252,13 +252,13 @@ namespace Verwaltung
                     }
                     else
                     {
-                        MessageBoxLanneno.ShowExclamationMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1522935873 << 3 ^ -701183220));
+                        MessageBoxLanneno.ShowExclamationMessage(HiddenText.Get(1522935873 << 3 ^ -701183220));
                         return;
                     }
                 }
                 DBSpeichern(arsNewFileName);
                 DokumenteLaden();
-                MessageBoxLanneno.ShowInfoMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 81203173));
+                MessageBoxLanneno.ShowInfoMessage(HiddenText.Get(1292831672 >> 4 ^ 81203173));
                 btnDokumentHinzufuegen.Enabled = true;
             }
 
@@ -290,7 +290,7 @@ namespace Verwaltung
                 strSql = "";
                 for (int i = 0; i < strDateiname.Length; i++)
                 {
-                    strSql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1773337807 + 187918662) ^ -1584950329) + _user + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93379531) + objC.yKLhrYBSb9p(strDateiname[i]) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(31808419 ^ 31732355) + objC.yKLhrYBSb9p(strDateiname[i]) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14434470 ^ 13910220) + _gutschriftId + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(844746022 << 4 ^ 631176924);
+                    strSql = HiddenText.Get(unchecked(-1773337807 + 187918662) ^ -1584950329) + _user + HiddenText.Get(-749648984 >> 3 ^ -93379531) + objC.yKLhrYBSb9p(strDateiname[i]) + HiddenText.Get(31808419 ^ 31732355) + objC.yKLhrYBSb9p(strDateiname[i]) + HiddenText.Get(14434470 ^ 13910220) + _gutschriftId + HiddenText.Get(844746022 << 4 ^ 631176924);
                     objC.ExecuteSQL(strSql);
                 }
             }
@@ -301,7 +301,7 @@ namespace Verwaltung
             FqkbithcwKrTysVE3dYG objC = new FqkbithcwKrTysVE3dYG();
             {
                 strSql = "";
-                strSql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-405444154 ^ 327199559 ^ -195182069) + _user + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-27016850 - 1381121662) ^ -1407614418) + objC.yKLhrYBSb9p(dateiname) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(336098835 ^ 335574801) + _gutschriftId + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1609713748);
+                strSql = HiddenText.Get(-405444154 ^ 327199559 ^ -195182069) + _user + HiddenText.Get(unchecked(-27016850 - 1381121662) ^ -1407614418) + objC.yKLhrYBSb9p(dateiname) + HiddenText.Get(336098835 ^ 335574801) + _gutschriftId + HiddenText.Get(-1342469201 << 1 ^ 1609713748);
                 objC.ExecuteSQL(strSql);
             }
         }
@@ -320,7 +320,7 @@ namespace Verwaltung
             new FqkbithcwKrTysVE3dYG();
             {
                 lstDokumente.Items.Clear();
-                strSql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1830444317 ^ -1829919807) + _user + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1968994023 << 4 ^ 1439657940) + _gutschriftId + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-822087818 ^ -822612304);
+                strSql = HiddenText.Get(-1830444317 ^ -1829919807) + _user + HiddenText.Get(1968994023 << 4 ^ 1439657940) + _gutschriftId + HiddenText.Get(-822087818 ^ -822612304);
                 DataTable dt = lanneno.SQL.SqlAccessor.GetDataTable(strSql);
                 int anzGut = dt.Rows.Count;
                 if (anzGut > 0)
@@ -329,7 +329,7 @@ namespace Verwaltung
                 }
                 for (int i = 0; i < anzGut; i++)
                 {
-                    lstDokumente.Items.Add(Convert.ToString(dt.Rows[i][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1109902479 ^ 1109525337)]));
+                    lstDokumente.Items.Add(Convert.ToString(dt.Rows[i][HiddenText.Get(1109902479 ^ 1109525337)]));
                 }
             }
 
@@ -341,7 +341,7 @@ namespace Verwaltung
             new FqkbithcwKrTysVE3dYG();
             {
                 _currentRow = grdStatusVerlauf.CurrentRow;
-                strSql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(246189880 + -1637383713) ^ -1390669589) + _gutschriftId;
+                strSql = HiddenText.Get(unchecked(246189880 + -1637383713) ^ -1390669589) + _gutschriftId;
                 DataTable dt = lanneno.SQL.SqlAccessor.GetDataTable(strSql);
                 grdStatusVerlauf.DataSource = dt;
             }
@@ -355,7 +355,7 @@ namespace Verwaltung
                 if (lstDokumente.SelectedItem != null)
                 {
                     string m_strDateiname = lstDokumente.SelectedItem.ToString();
-                    if (m_strDateiname.Substring(m_strDateiname.Length - 3).ToLower() == AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-100767714 ^ -100945932))
+                    if (m_strDateiname.Substring(m_strDateiname.Length - 3).ToLower() == HiddenText.Get(-100767714 ^ -100945932))
                     {
                         string m_strPath = URepositories.UserDokumentRepository.Current.GetUserGutschriftPfad(m_strDateiname);
                         Process.Start(objFi.xpwhcbwh0wE(m_strPath, m_strDateiname, System.Windows.Forms.Application.StartupPath, ref err));
@@ -498,7 +498,7 @@ namespace Verwaltung
             grbGutschrift.Controls.Add(this.txtNummer);
             grbGutschrift.Controls.Add(this.lblNummer);
             grbGutschrift.Location = new global::System.Drawing.Point(12, 10);
-            grbGutschrift.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1147584280 - -72898055) ^ -1074590969);
+            grbGutschrift.Name = HiddenText.Get(unchecked(-1147584280 - -72898055) ^ -1074590969);
             grbGutschrift.Size = new global::System.Drawing.Size(483, 276);
             grbGutschrift.TabIndex = 203;
             grbGutschrift.TabStop = false;
@@ -508,7 +508,7 @@ namespace Verwaltung
             cboMwSt2.DropDownAnimationEnabled = true;
             this.cboMwSt2.DropDownStyle = Telerik.WinControls.RadDropDownStyle.DropDownList;
             this.cboMwSt2.Location = new global::System.Drawing.Point(121, 123);
-            this.cboMwSt2.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2680186);
+            this.cboMwSt2.Name = HiddenText.Get(-138002917 >> 6 ^ -2680186);
             this.cboMwSt2.Size = new global::System.Drawing.Size(54, 20);
             this.cboMwSt2.TabIndex = 327;
             cboMwSt2.SelectedValueChanged += MwSt2Aktualisieren;
@@ -518,7 +518,7 @@ namespace Verwaltung
             cboMwSt.DropDownAnimationEnabled = true;
             this.cboMwSt.DropDownStyle = Telerik.WinControls.RadDropDownStyle.DropDownList;
             this.cboMwSt.Location = new global::System.Drawing.Point(122, 69);
-            this.cboMwSt.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-822087818 ^ -822612542);
+            this.cboMwSt.Name = HiddenText.Get(-822087818 ^ -822612542);
             this.cboMwSt.Size = new global::System.Drawing.Size(54, 20);
             this.cboMwSt.TabIndex = 326;
             cboMwSt.SelectedValueChanged += MwStAktualisieren;
@@ -526,23 +526,23 @@ namespace Verwaltung
             // lblMwSt2
             // 
             lblMwSt2.AutoSize = true;
-            lblMwSt2.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-422431661 - 113715548) ^ -536113195), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            lblMwSt2.Font = new global::System.Drawing.Font(HiddenText.Get(unchecked(-422431661 - 113715548) ^ -536113195), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             lblMwSt2.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             lblMwSt2.Location = new global::System.Drawing.Point(6, 126);
             lblMwSt2.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 3);
-            lblMwSt2.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2042886799 ^ 2042789333);
+            lblMwSt2.Name = HiddenText.Get(2042886799 ^ 2042789333);
             lblMwSt2.Size = new global::System.Drawing.Size(98, 14);
             lblMwSt2.TabIndex = 325;
-            lblMwSt2.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1204585264 ^ 1204060636);
+            lblMwSt2.Text = HiddenText.Get(1204585264 ^ 1204060636);
             // 
             // txtBetrag2
             // 
             txtBetrag2.EvaluationType = null;
-            txtBetrag2.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93672105), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            txtBetrag2.Font = new global::System.Drawing.Font(HiddenText.Get(-749648984 >> 3 ^ -93672105), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             txtBetrag2.Location = new global::System.Drawing.Point(122, 96);
             txtBetrag2.Margin = new global::System.Windows.Forms.Padding(3, 0, 3, 3);
             txtBetrag2.MaxLength = 30;
-            txtBetrag2.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1992399969 ^ 1992925039);
+            txtBetrag2.Name = HiddenText.Get(1992399969 ^ 1992925039);
             txtBetrag2.Required = false;
             txtBetrag2.SetToolTip = "";
             txtBetrag2.Size = new global::System.Drawing.Size(115, 20);
@@ -552,24 +552,24 @@ namespace Verwaltung
             // lblBetrag2
             // 
             lblBetrag2.AutoSize = true;
-            lblBetrag2.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-434665299 ^ 434696816), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            lblBetrag2.Font = new global::System.Drawing.Font(HiddenText.Get(~-434665299 ^ 434696816), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             lblBetrag2.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             lblBetrag2.Location = new global::System.Drawing.Point(6, 99);
             lblBetrag2.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 3);
-            lblBetrag2.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-225773698 ^ -148099336 ^ 95345328);
+            lblBetrag2.Name = HiddenText.Get(-225773698 ^ -148099336 ^ 95345328);
             lblBetrag2.Size = new global::System.Drawing.Size(104, 14);
             lblBetrag2.TabIndex = 323;
-            lblBetrag2.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(867844371 - 941115020) ^ -72746543);
+            lblBetrag2.Text = HiddenText.Get(unchecked(867844371 - 941115020) ^ -72746543);
             // 
             // btnDokumentLoeschen
             // 
             btnDokumentLoeschen.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
-            btnDokumentLoeschen.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2136728135 >> 6 ^ 33417899), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            btnDokumentLoeschen.Font = new global::System.Drawing.Font(HiddenText.Get(2136728135 >> 6 ^ 33417899), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             btnDokumentLoeschen.Location = new global::System.Drawing.Point(100, 245);
-            btnDokumentLoeschen.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(798900912 ^ 798660716);
+            btnDokumentLoeschen.Name = HiddenText.Get(798900912 ^ 798660716);
             btnDokumentLoeschen.Size = new global::System.Drawing.Size(90, 24);
             btnDokumentLoeschen.TabIndex = 321;
-            btnDokumentLoeschen.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-1309064381 ^ 1309061176);
+            btnDokumentLoeschen.Text = HiddenText.Get(~-1309064381 ^ 1309061176);
             btnDokumentLoeschen.UseVisualStyleBackColor = true;
             btnDokumentLoeschen.Visible = false;
             btnDokumentLoeschen.Click += btnDokumentLoeschen_Click;
@@ -578,12 +578,12 @@ namespace Verwaltung
             // 
             btnDokumentHinzufuegen.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
             btnDokumentHinzufuegen.Enabled = false;
-            btnDokumentHinzufuegen.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(243779243 - -1557094154) ^ 1800904855), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            btnDokumentHinzufuegen.Font = new global::System.Drawing.Font(HiddenText.Get(unchecked(243779243 - -1557094154) ^ 1800904855), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             btnDokumentHinzufuegen.Location = new global::System.Drawing.Point(6, 245);
-            btnDokumentHinzufuegen.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-607679885 ^ -607155955);
+            btnDokumentHinzufuegen.Name = HiddenText.Get(-607679885 ^ -607155955);
             btnDokumentHinzufuegen.Size = new global::System.Drawing.Size(90, 24);
             btnDokumentHinzufuegen.TabIndex = 319;
-            btnDokumentHinzufuegen.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1763631792 - -536826639) ^ -1995033045);
+            btnDokumentHinzufuegen.Text = HiddenText.Get(unchecked(1763631792 - -536826639) ^ -1995033045);
             btnDokumentHinzufuegen.UseVisualStyleBackColor = true;
             btnDokumentHinzufuegen.Click += btnDokumentHinzufuegen_Click;
             // 
@@ -592,7 +592,7 @@ namespace Verwaltung
             lstDokumente.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
             lstDokumente.FormattingEnabled = true;
             lstDokumente.Location = new global::System.Drawing.Point(9, 157);
-            lstDokumente.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1702924473 - -155375533) ^ -1547025058);
+            lstDokumente.Name = HiddenText.Get(unchecked(-1702924473 - -155375533) ^ -1547025058);
             lstDokumente.ScrollAlwaysVisible = true;
             lstDokumente.Size = new global::System.Drawing.Size(462, 82);
             lstDokumente.TabIndex = 318;
@@ -601,23 +601,23 @@ namespace Verwaltung
             // btnSpeichern
             // 
             btnSpeichern.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
-            btnSpeichern.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-971771041 ^ -971803011), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            btnSpeichern.Font = new global::System.Drawing.Font(HiddenText.Get(-971771041 ^ -971803011), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             btnSpeichern.Location = new global::System.Drawing.Point(195, 245);
-            btnSpeichern.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1109765375 << 6 ^ -1989174514);
+            btnSpeichern.Name = HiddenText.Get(1109765375 << 6 ^ -1989174514);
             btnSpeichern.Size = new global::System.Drawing.Size(90, 24);
             btnSpeichern.TabIndex = 300;
-            btnSpeichern.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1924676807 ^ -1924786815);
+            btnSpeichern.Text = HiddenText.Get(-1924676807 ^ -1924786815);
             btnSpeichern.UseVisualStyleBackColor = true;
             btnSpeichern.Click += btnSpeichern_Click;
             // 
             // txtDatum
             // 
             txtDatum.EvaluationType = null;
-            txtDatum.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1992399969 ^ 1992366403), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            txtDatum.Font = new global::System.Drawing.Font(HiddenText.Get(1992399969 ^ 1992366403), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             txtDatum.Location = new global::System.Drawing.Point(346, 43);
             txtDatum.Margin = new global::System.Windows.Forms.Padding(3, 0, 3, 3);
             txtDatum.MaxLength = 30;
-            txtDatum.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1243378169 ^ -1242853947);
+            txtDatum.Name = HiddenText.Get(-1243378169 ^ -1242853947);
             txtDatum.Required = false;
             txtDatum.SetToolTip = "";
             txtDatum.Size = new global::System.Drawing.Size(125, 20);
@@ -626,22 +626,22 @@ namespace Verwaltung
             // lblDatum
             // 
             lblDatum.AutoSize = true;
-            lblDatum.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~103432711 ^ -103466790), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            lblDatum.Font = new global::System.Drawing.Font(HiddenText.Get(~103432711 ^ -103466790), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             lblDatum.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             lblDatum.Location = new global::System.Drawing.Point(248, 46);
             lblDatum.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 3);
-            lblDatum.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-192580650 + 982695699) ^ 790215487);
+            lblDatum.Name = HiddenText.Get(unchecked(-192580650 + 982695699) ^ 790215487);
             lblDatum.Size = new global::System.Drawing.Size(67, 14);
             lblDatum.TabIndex = 317;
-            lblDatum.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1147584280 - -72898055) ^ -1074162375);
+            lblDatum.Text = HiddenText.Get(unchecked(-1147584280 - -72898055) ^ -1074162375);
             // 
             // cboTyp
             // 
             cboTyp.DropDownStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cboTyp.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(798900912 ^ 798934930), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            cboTyp.Font = new global::System.Drawing.Font(HiddenText.Get(798900912 ^ 798934930), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             cboTyp.FormattingEnabled = true;
             cboTyp.Location = new global::System.Drawing.Point(346, 122);
-            cboTyp.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1909248522 ^ -1908724200);
+            cboTyp.Name = HiddenText.Get(-1909248522 ^ -1908724200);
             cboTyp.Required = false;
             cboTyp.Size = new global::System.Drawing.Size(125, 22);
             cboTyp.TabIndex = 314;
@@ -649,22 +649,22 @@ namespace Verwaltung
             // lblTyp
             // 
             lblTyp.AutoSize = true;
-            lblTyp.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759457439 ^ -1759491518), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            lblTyp.Font = new global::System.Drawing.Font(HiddenText.Get(~1759457439 ^ -1759491518), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             lblTyp.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             lblTyp.Location = new global::System.Drawing.Point(248, 126);
             lblTyp.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 3);
-            lblTyp.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(801937942 ^ 801969070);
+            lblTyp.Name = HiddenText.Get(801937942 ^ 801969070);
             lblTyp.Size = new global::System.Drawing.Size(87, 14);
             lblTyp.TabIndex = 315;
-            lblTyp.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1658876317 << 5 ^ 1543911348);
+            lblTyp.Text = HiddenText.Get(1658876317 << 5 ^ 1543911348);
             // 
             // cboStatus
             // 
             cboStatus.DropDownStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cboStatus.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(689478744 - -1370604663) ^ 2060117485), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            cboStatus.Font = new global::System.Drawing.Font(HiddenText.Get(unchecked(689478744 - -1370604663) ^ 2060117485), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             cboStatus.FormattingEnabled = true;
             cboStatus.Location = new global::System.Drawing.Point(346, 68);
-            cboStatus.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1293483445 ^ -1293513073);
+            cboStatus.Name = HiddenText.Get(-1293483445 ^ -1293513073);
             cboStatus.Required = false;
             cboStatus.Size = new global::System.Drawing.Size(125, 22);
             cboStatus.TabIndex = 312;
@@ -672,22 +672,22 @@ namespace Verwaltung
             // lblStatus
             // 
             lblStatus.AutoSize = true;
-            lblStatus.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(837374775 ^ 837408277), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            lblStatus.Font = new global::System.Drawing.Font(HiddenText.Get(837374775 ^ 837408277), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             lblStatus.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             lblStatus.Location = new global::System.Drawing.Point(248, 72);
             lblStatus.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 3);
-            lblStatus.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1924676807 ^ -1924773257);
+            lblStatus.Name = HiddenText.Get(-1924676807 ^ -1924773257);
             lblStatus.Size = new global::System.Drawing.Size(64, 14);
             lblStatus.TabIndex = 313;
-            lblStatus.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-62938002 ^ -63463336);
+            lblStatus.Text = HiddenText.Get(-62938002 ^ -63463336);
             // 
             // cboKategorie
             // 
             cboKategorie.DropDownStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cboKategorie.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1204585264 ^ 1204553234), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            cboKategorie.Font = new global::System.Drawing.Font(HiddenText.Get(1204585264 ^ 1204553234), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             cboKategorie.FormattingEnabled = true;
             cboKategorie.Location = new global::System.Drawing.Point(346, 95);
-            cboKategorie.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894309608);
+            cboKategorie.Name = HiddenText.Get(1894340142 ^ 1894309608);
             cboKategorie.Required = false;
             cboKategorie.Size = new global::System.Drawing.Size(125, 22);
             cboKategorie.TabIndex = 310;
@@ -695,23 +695,23 @@ namespace Verwaltung
             // lblKategorie
             // 
             lblKategorie.AutoSize = true;
-            lblKategorie.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-1309064381 ^ 1309030814), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            lblKategorie.Font = new global::System.Drawing.Font(HiddenText.Get(~-1309064381 ^ 1309030814), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             lblKategorie.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             lblKategorie.Location = new global::System.Drawing.Point(248, 99);
             lblKategorie.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 3);
-            lblKategorie.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944168357 ^ 1944270907);
+            lblKategorie.Name = HiddenText.Get(1944168357 ^ 1944270907);
             lblKategorie.Size = new global::System.Drawing.Size(74, 14);
             lblKategorie.TabIndex = 311;
-            lblKategorie.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1627857668 ^ -1628383054);
+            lblKategorie.Text = HiddenText.Get(-1627857668 ^ -1628383054);
             // 
             // txtReferenz
             // 
             txtReferenz.EvaluationType = null;
-            txtReferenz.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1455473089 + 1010079440) ^ -1829380685), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            txtReferenz.Font = new global::System.Drawing.Font(HiddenText.Get(unchecked(1455473089 + 1010079440) ^ -1829380685), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             txtReferenz.Location = new global::System.Drawing.Point(346, 17);
             txtReferenz.Margin = new global::System.Windows.Forms.Padding(3, 0, 3, 3);
             txtReferenz.MaxLength = 30;
-            txtReferenz.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(750068392 ^ 750593730);
+            txtReferenz.Name = HiddenText.Get(750068392 ^ 750593730);
             txtReferenz.Required = false;
             txtReferenz.SetToolTip = "";
             txtReferenz.Size = new global::System.Drawing.Size(125, 20);
@@ -720,35 +720,35 @@ namespace Verwaltung
             // lblReferenz
             // 
             lblReferenz.AutoSize = true;
-            lblReferenz.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(844746022 << 4 ^ 631002946), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            lblReferenz.Font = new global::System.Drawing.Font(HiddenText.Get(844746022 << 4 ^ 631002946), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             lblReferenz.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             lblReferenz.Location = new global::System.Drawing.Point(248, 20);
             lblReferenz.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 3);
-            lblReferenz.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1609998040);
+            lblReferenz.Name = HiddenText.Get(-1342469201 << 1 ^ 1609998040);
             lblReferenz.Size = new global::System.Drawing.Size(55, 14);
             lblReferenz.TabIndex = 309;
-            lblReferenz.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(689478744 - -1370604663) ^ 2059560011);
+            lblReferenz.Text = HiddenText.Get(unchecked(689478744 - -1370604663) ^ 2059560011);
             // 
             // lblMwSt
             // 
             lblMwSt.AutoSize = true;
-            lblMwSt.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-53737618 - 572014427) ^ -625783503), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            lblMwSt.Font = new global::System.Drawing.Font(HiddenText.Get(unchecked(-53737618 - 572014427) ^ -625783503), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             lblMwSt.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             lblMwSt.Location = new global::System.Drawing.Point(6, 72);
             lblMwSt.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 3);
-            lblMwSt.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-605820740 ^ 605921145);
+            lblMwSt.Name = HiddenText.Get(~-605820740 ^ 605921145);
             lblMwSt.Size = new global::System.Drawing.Size(99, 14);
             lblMwSt.TabIndex = 303;
-            lblMwSt.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(147669182 ^ -1829253067 ^ -1707961327);
+            lblMwSt.Text = HiddenText.Get(147669182 ^ -1829253067 ^ -1707961327);
             // 
             // txtBetrag
             // 
             txtBetrag.EvaluationType = null;
-            txtBetrag.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1087720601 ^ 2133770477 ^ -1073416536), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            txtBetrag.Font = new global::System.Drawing.Font(HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073416536), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             txtBetrag.Location = new global::System.Drawing.Point(121, 43);
             txtBetrag.Margin = new global::System.Windows.Forms.Padding(3, 0, 3, 3);
             txtBetrag.MaxLength = 30;
-            txtBetrag.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(31808419 ^ 32333597);
+            txtBetrag.Name = HiddenText.Get(31808419 ^ 32333597);
             txtBetrag.Required = false;
             txtBetrag.SetToolTip = "";
             txtBetrag.Size = new global::System.Drawing.Size(116, 20);
@@ -758,23 +758,23 @@ namespace Verwaltung
             // lblBetrag
             // 
             lblBetrag.AutoSize = true;
-            lblBetrag.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1702924473 - -155375533) ^ -1547516970), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            lblBetrag.Font = new global::System.Drawing.Font(HiddenText.Get(unchecked(-1702924473 - -155375533) ^ -1547516970), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             lblBetrag.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             lblBetrag.Location = new global::System.Drawing.Point(6, 46);
             lblBetrag.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 3);
-            lblBetrag.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-110112592 ^ -382116640 ^ 274630840);
+            lblBetrag.Name = HiddenText.Get(-110112592 ^ -382116640 ^ 274630840);
             lblBetrag.Size = new global::System.Drawing.Size(105, 14);
             lblBetrag.TabIndex = 301;
-            lblBetrag.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1704267490 ^ -1704791020);
+            lblBetrag.Text = HiddenText.Get(-1704267490 ^ -1704791020);
             // 
             // txtNummer
             // 
             txtNummer.EvaluationType = null;
-            txtNummer.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1537909838 + -181464569) ^ -1719342949), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            txtNummer.Font = new global::System.Drawing.Font(HiddenText.Get(unchecked(-1537909838 + -181464569) ^ -1719342949), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             txtNummer.Location = new global::System.Drawing.Point(122, 17);
             txtNummer.Margin = new global::System.Windows.Forms.Padding(3, 0, 3, 3);
             txtNummer.MaxLength = 30;
-            txtNummer.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894613040);
+            txtNummer.Name = HiddenText.Get(1894340142 ^ 1894613040);
             txtNummer.Required = false;
             txtNummer.SetToolTip = "";
             txtNummer.Size = new global::System.Drawing.Size(115, 20);
@@ -783,14 +783,14 @@ namespace Verwaltung
             // lblNummer
             // 
             lblNummer.AutoSize = true;
-            lblNummer.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2136728135 >> 6 ^ 33417899), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            lblNummer.Font = new global::System.Drawing.Font(HiddenText.Get(2136728135 >> 6 ^ 33417899), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             lblNummer.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             lblNummer.Location = new global::System.Drawing.Point(6, 20);
             lblNummer.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 3);
-            lblNummer.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-326355389 ^ 326254868);
+            lblNummer.Name = HiddenText.Get(~-326355389 ^ 326254868);
             lblNummer.Size = new global::System.Drawing.Size(90, 14);
             lblNummer.TabIndex = 299;
-            lblNummer.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(837374775 ^ 837649669);
+            lblNummer.Text = HiddenText.Get(837374775 ^ 837649669);
             // 
             // grbStatus
             // 
@@ -799,13 +799,13 @@ namespace Verwaltung
             grbStatus.Controls.Add(this.btnStatusHinzufuegen);
             grbStatus.Controls.Add(this.txtStatusBemerkung);
             grbStatus.Controls.Add(this.lblStatusBemerkung);
-            grbStatus.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(750068392 ^ 750102410), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            grbStatus.Font = new global::System.Drawing.Font(HiddenText.Get(750068392 ^ 750102410), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             grbStatus.Location = new global::System.Drawing.Point(12, 317);
-            grbStatus.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1735509972 ^ 1736032992);
+            grbStatus.Name = HiddenText.Get(1735509972 ^ 1736032992);
             grbStatus.Size = new global::System.Drawing.Size(483, 269);
             grbStatus.TabIndex = 301;
             grbStatus.TabStop = false;
-            grbStatus.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-819934822 - 1201321893) ^ -2021134325);
+            grbStatus.Text = HiddenText.Get(unchecked(-819934822 - 1201321893) ^ -2021134325);
             // 
             // grdStatusVerlauf
             // 
@@ -826,23 +826,23 @@ namespace Verwaltung
             this.grdStatusVerlauf.MasterTemplate.EnableGrouping = false;
             this.grdStatusVerlauf.MasterTemplate.MultiSelect = true;
             this.grdStatusVerlauf.MasterTemplate.ViewDefinition = tableViewDefinition;
-            this.grdStatusVerlauf.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1617237723 ^ 1617761183);
+            this.grdStatusVerlauf.Name = HiddenText.Get(1617237723 ^ 1617761183);
             this.grdStatusVerlauf.SelectedTemplate = null;
             this.grdStatusVerlauf.ShowAssignedColumnsOnly = false;
             this.grdStatusVerlauf.Size = new global::System.Drawing.Size(465, 210);
             this.grdStatusVerlauf.TabIndex = 321;
-            this.grdStatusVerlauf.TitleText = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-646614715 ^ -646611899);
+            this.grdStatusVerlauf.TitleText = HiddenText.Get(-646614715 ^ -646611899);
             // 
             // btnStatusHinzufuegen
             // 
             btnStatusHinzufuegen.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
             btnStatusHinzufuegen.Enabled = false;
-            btnStatusHinzufuegen.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1894340142 ^ 1894372108), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            btnStatusHinzufuegen.Font = new global::System.Drawing.Font(HiddenText.Get(1894340142 ^ 1894372108), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             btnStatusHinzufuegen.Location = new global::System.Drawing.Point(195, 235);
-            btnStatusHinzufuegen.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1228253398 ^ -1228778882);
+            btnStatusHinzufuegen.Name = HiddenText.Get(-1228253398 ^ -1228778882);
             btnStatusHinzufuegen.Size = new global::System.Drawing.Size(90, 24);
             btnStatusHinzufuegen.TabIndex = 320;
-            btnStatusHinzufuegen.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14434470 ^ 14545282);
+            btnStatusHinzufuegen.Text = HiddenText.Get(14434470 ^ 14545282);
             btnStatusHinzufuegen.UseVisualStyleBackColor = true;
             btnStatusHinzufuegen.Click += btnStatusHinzufuegen_Click;
             // 
@@ -850,11 +850,11 @@ namespace Verwaltung
             // 
             txtStatusBemerkung.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
             txtStatusBemerkung.EvaluationType = null;
-            txtStatusBemerkung.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1952683120 ^ 1952649554), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            txtStatusBemerkung.Font = new global::System.Drawing.Font(HiddenText.Get(1952683120 ^ 1952649554), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             txtStatusBemerkung.Location = new global::System.Drawing.Point(67, 237);
             txtStatusBemerkung.Margin = new global::System.Windows.Forms.Padding(3, 0, 3, 3);
             txtStatusBemerkung.MaxLength = 30;
-            txtStatusBemerkung.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1992399969 ^ 1992923403);
+            txtStatusBemerkung.Name = HiddenText.Get(1992399969 ^ 1992923403);
             txtStatusBemerkung.Required = false;
             txtStatusBemerkung.SetToolTip = "";
             txtStatusBemerkung.Size = new global::System.Drawing.Size(100, 20);
@@ -864,20 +864,20 @@ namespace Verwaltung
             // 
             lblStatusBemerkung.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
             lblStatusBemerkung.AutoSize = true;
-            lblStatusBemerkung.Font = new global::System.Drawing.Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1792243225 ^ 1792275259), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            lblStatusBemerkung.Font = new global::System.Drawing.Font(HiddenText.Get(1792243225 ^ 1792275259), 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             lblStatusBemerkung.ImeMode = global::System.Windows.Forms.ImeMode.NoControl;
             lblStatusBemerkung.Location = new global::System.Drawing.Point(10, 240);
             lblStatusBemerkung.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 3);
-            lblStatusBemerkung.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1293483445 ^ -1293514089);
+            lblStatusBemerkung.Name = HiddenText.Get(-1293483445 ^ -1293514089);
             lblStatusBemerkung.Size = new global::System.Drawing.Size(51, 14);
             lblStatusBemerkung.TabIndex = 311;
-            lblStatusBemerkung.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1610552028);
+            lblStatusBemerkung.Text = HiddenText.Get(-1342469201 << 1 ^ 1610552028);
             // 
             // spnMwSt
             // 
             this.spnMwSt.DecimalPlaces = 2;
             this.spnMwSt.Location = new global::System.Drawing.Point(183, 68);
-            this.spnMwSt.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072699515);
+            this.spnMwSt.Name = HiddenText.Get(-2072176621 ^ -2072699515);
             this.spnMwSt.ReadOnly = true;
             this.spnMwSt.Size = new global::System.Drawing.Size(54, 20);
             this.spnMwSt.TabIndex = 328;
@@ -886,7 +886,7 @@ namespace Verwaltung
             // 
             this.spnMwSt2.DecimalPlaces = 2;
             this.spnMwSt2.Location = new global::System.Drawing.Point(182, 123);
-            this.spnMwSt2.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-941472520 ^ -940949198);
+            this.spnMwSt2.Name = HiddenText.Get(-941472520 ^ -940949198);
             this.spnMwSt2.ReadOnly = true;
             this.spnMwSt2.Size = new global::System.Drawing.Size(55, 20);
             this.spnMwSt2.TabIndex = 329;
@@ -899,8 +899,8 @@ namespace Verwaltung
             this.ClientSize = new global::System.Drawing.Size(509, 598);
             this.Controls.Add(this.grbStatus);
             this.Controls.Add(this.grbGutschrift);
-            this.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1423649541 ^ -1423126265);
-            this.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~523308686 ^ -523832179);
+            this.Name = HiddenText.Get(-1423649541 ^ -1423126265);
+            this.Text = HiddenText.Get(~523308686 ^ -523832179);
             base.Load += frmUserGutschriftEdit_Load;
             grbGutschrift.ResumeLayout(false);
             grbGutschrift.PerformLayout();

@@ -4,7 +4,7 @@ using lanneno.Manager;
 using lanneno.SQL;
 using MfNs7OhcK2bcARRYef8W;
 using JXkoLthMbNYYJTQ3DZvR;
-using liRqPX7vgBY0o3jXJHlM;
+using HiddenStrings;
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -37,7 +37,7 @@ namespace Verwaltung
         {
             // Default group for a form shown without InitForm; both InitForm overloads replace it
             // before Load runs.
-            documentGroup = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1420151141 ^ -1419775229);
+            documentGroup = HiddenText.Get(-1420151141 ^ -1419775229);
             InitializeComponent();
         }
 
@@ -51,14 +51,14 @@ namespace Verwaltung
             userId = strIDUser;
             docType = strDocTyp;
             refId = strRefID;
-            documentGroup = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-422431661 - 113715548) ^ -535900305);
+            documentGroup = HiddenText.Get(unchecked(-422431661 - 113715548) ^ -535900305);
         }
         public void InitForm(string strIDUser, string strDocTyp, string strRefID)
         {
             userId = strIDUser;
             docType = strDocTyp;
             refId = strRefID;
-            documentGroup = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~523308686 ^ -523553589);
+            documentGroup = HiddenText.Get(~523308686 ^ -523553589);
         }
 
         private void btnCreate_Click(object sender, EventArgs e)
@@ -69,16 +69,16 @@ namespace Verwaltung
             if (lstTemplates.SelectedItem != null)
             {
                 // Answering No returns before the reload, so the list stays as it is.
-                if (MessageBoxLanneno.ShowQuestionMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14722079 ^ 283824933 ^ 269464276) + lstTemplates.SelectedItem?.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 81082107)) == DialogResult.No)
+                if (MessageBoxLanneno.ShowQuestionMessage(HiddenText.Get(14722079 ^ 283824933 ^ 269464276) + lstTemplates.SelectedItem?.ToString() + HiddenText.Get(1292831672 >> 4 ^ 81082107)) == DialogResult.No)
                 {
                     return;
                 }
-                string templatePath = Settings.Default.Dokumente + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(801937942 ^ 801725516) + lstTemplates.SelectedItem?.ToString();
+                string templatePath = Settings.Default.Dokumente + HiddenText.Get(801937942 ^ 801725516) + lstTemplates.SelectedItem?.ToString();
                 templatePath = documentHelper.VP_Vertrag_Vorlage(templatePath, vpId, userId);
             }
             else
             {
-                MessageBoxLanneno.ShowExclamationMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-512803964)) ^ 513081864));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenText.Get(unchecked(-(-512803964)) ^ 513081864));
             }
             LoadDocuments();
         }
@@ -99,12 +99,12 @@ namespace Verwaltung
 
             // Only this document type gets the template list; every other type has creating
             // disabled.
-            if (docType == AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-896037957 ^ -454412407 ^ 779957072))
+            if (docType == HiddenText.Get(-896037957 ^ -454412407 ^ 779957072))
             {
                 TEboAyhrKB2FVMGVkKn2 documentHelper = new TEboAyhrKB2FVMGVkKn2();
                 T0vaTFhcuMWctY6RgvYJ fileHelper = new T0vaTFhcuMWctY6RgvYJ();
 
-                string[] templateFiles = fileHelper.X1RhcxuY1Xy(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 81081977), AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1735509972 ^ 1735655694));
+                string[] templateFiles = fileHelper.X1RhcxuY1Xy(HiddenText.Get(1292831672 >> 4 ^ 81081977), HiddenText.Get(1735509972 ^ 1735655694));
                 for (int i = 0; i < templateFiles.Length; i++)
                 {
                     lstTemplates.Items.Add(Path.GetFileName(templateFiles[i]));
@@ -148,12 +148,12 @@ namespace Verwaltung
             // Cleared first so repeated calls after creating or opening do not add duplicate
             // entries.
             lstDocuments.Items.Clear();
-            if (refId != AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-110112592 ^ -382116640 ^ 274072550))
+            if (refId != HiddenText.Get(-110112592 ^ -382116640 ^ 274072550))
             {
-                refFilter = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1975732551 ^ -1975947184) + SqlText(refId) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1316657662 ^ -1316655746);
+                refFilter = HiddenText.Get(~1975732551 ^ -1975947184) + SqlText(refId) + HiddenText.Get(-1316657662 ^ -1316655746);
             }
 
-            sql = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2063573671 ^ 2063230371) + SqlText(documentGroup) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759945822 ^ -1759732507) + SqlText(docType) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1820329661 ^ -2096154982 ^ 276105351) + SqlText(userId) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1759945822 ^ -1759948579) + refFilter + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 81082171);
+            sql = HiddenText.Get(2063573671 ^ 2063230371) + SqlText(documentGroup) + HiddenText.Get(~1759945822 ^ -1759732507) + SqlText(docType) + HiddenText.Get(-1820329661 ^ -2096154982 ^ 276105351) + SqlText(userId) + HiddenText.Get(~1759945822 ^ -1759948579) + refFilter + HiddenText.Get(1292831672 >> 4 ^ 81082171);
 
             var sResult = SqlAccessor.GetDataTable(sql);
             long lCount = sResult.Rows.Count;
@@ -161,7 +161,7 @@ namespace Verwaltung
             // name back out of this text, so the format must stay in step.
             for (int i = 0; i < lCount; i++)
             {
-                lstDocuments.Items.Add(Convert.ToString(sResult.Rows[i][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2136728135 >> 6 ^ 33073205)]) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944168357 ^ 1944346731) + Convert.ToString(sResult.Rows[i][AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1684691351 ^ -1685036609)]) + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-326355389 ^ 326321014));
+                lstDocuments.Items.Add(Convert.ToString(sResult.Rows[i][HiddenText.Get(2136728135 >> 6 ^ 33073205)]) + HiddenText.Get(1944168357 ^ 1944346731) + Convert.ToString(sResult.Rows[i][HiddenText.Get(-1684691351 ^ -1685036609)]) + HiddenText.Get(~-326355389 ^ 326321014));
             }
         }
 
@@ -176,14 +176,14 @@ namespace Verwaltung
                 // Takes the text after the first occurrence of the separator and drops one further
                 // trailing character. With the separator at index 10 in a 30-character entry,
                 // Substring(11, 18) returns characters 11 to 28.
-                fileName = fileName.Substring(fileName.IndexOf(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1176897525 ^ 1176809283)) + 1, fileName.Length - fileName.IndexOf(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-822087818 ^ -822261824)) - 2);
+                fileName = fileName.Substring(fileName.IndexOf(HiddenText.Get(1176897525 ^ 1176809283)) + 1, fileName.Length - fileName.IndexOf(HiddenText.Get(-822087818 ^ -822261824)) - 2);
                 // Compares the last three characters case-insensitively, so names shorter than
                 // three characters throw here.
-                if (fileName.Substring(fileName.Length - 3).ToLower() == AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1109902479 ^ 1109525349))
+                if (fileName.Substring(fileName.Length - 3).ToLower() == HiddenText.Get(1109902479 ^ 1109525349))
                 {
                     // The document group chooses which repository path lookup is used for the
                     // file.
-                    if (documentGroup == AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-247382583 ^ -247138189))
+                    if (documentGroup == HiddenText.Get(-247382583 ^ -247138189))
                     {
                         Process.Start(fileHelper.xpwhcbwh0wE(UserDokumentRepository.Current.GetRVUserGutschriftPfad(fileName), fileName, Application.StartupPath, ref error));
                         return;

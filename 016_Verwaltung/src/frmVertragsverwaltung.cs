@@ -124,7 +124,7 @@ namespace Verwaltung
         {
             if (_dataChanged)
             {
-                var result = MessageBoxLanneno.ShowQuestionMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1423649541 ^ -1423813463), MessageBoxButtons.YesNoCancel);
+                var result = MessageBoxLanneno.ShowQuestionMessage(HiddenStrings.HiddenText.Get(-1423649541 ^ -1423813463), MessageBoxButtons.YesNoCancel);
                 switch (result)
                 {
                     case DialogResult.Yes:
@@ -259,37 +259,37 @@ namespace Verwaltung
 
         private void InitializeData()
         {
-            ddlVersiondesSLV.DataSource = VertragsverwaltungRepository.Current.Get<Vertragsverwaltung_SLV>(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1909846069 - -1751619875) ^ -634014482));
-            ddlVersiondesSLV.DisplayMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072145657);
-            ddlVersiondesSLV.ValueMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1109902479 ^ 1109872121);
+            ddlVersiondesSLV.DataSource = VertragsverwaltungRepository.Current.Get<Vertragsverwaltung_SLV>(HiddenStrings.HiddenText.Get(unchecked(1909846069 - -1751619875) ^ -634014482));
+            ddlVersiondesSLV.DisplayMember = HiddenStrings.HiddenText.Get(-2072176621 ^ -2072145657);
+            ddlVersiondesSLV.ValueMember = HiddenStrings.HiddenText.Get(1109902479 ^ 1109872121);
 
-            ddlVersionELV.DataSource = VertragsverwaltungRepository.Current.Get<Vertragsverwaltung_ELV>(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(837374775 ^ 836857473));
-            ddlVersionELV.DisplayMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1952683120 ^ 1952652644);
-            ddlVersionELV.ValueMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-653186460)) ^ 653155562);
+            ddlVersionELV.DataSource = VertragsverwaltungRepository.Current.Get<Vertragsverwaltung_ELV>(HiddenStrings.HiddenText.Get(837374775 ^ 836857473));
+            ddlVersionELV.DisplayMember = HiddenStrings.HiddenText.Get(1952683120 ^ 1952652644);
+            ddlVersionELV.ValueMember = HiddenStrings.HiddenText.Get(unchecked(-(-653186460)) ^ 653155562);
 
-            ddlMSBMDL.DataSource = VertragsverwaltungRepository.Current.Get<Vertragsverwaltung_MSBMDL>(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2135622901 ^ 2135112003));
-            ddlMSBMDL.DisplayMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1557102546 ^ -1557132998);
-            ddlMSBMDL.ValueMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1381290614 ^ 1381260032);
+            ddlMSBMDL.DataSource = VertragsverwaltungRepository.Current.Get<Vertragsverwaltung_MSBMDL>(HiddenStrings.HiddenText.Get(2135622901 ^ 2135112003));
+            ddlMSBMDL.DisplayMember = HiddenStrings.HiddenText.Get(-1557102546 ^ -1557132998);
+            ddlMSBMDL.ValueMember = HiddenStrings.HiddenText.Get(1381290614 ^ 1381260032);
 
-            ddlSondervereinbarung.DataSource = VertragsverwaltungRepository.Current.Get<VW_Sondervereinbarung>(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2135622901 ^ 2135112003));
-            ddlSondervereinbarung.DisplayMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-837716897 << 3 ^ 1888168940);
-            ddlSondervereinbarung.ValueMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(739459044 ^ 739489426);
+            ddlSondervereinbarung.DataSource = VertragsverwaltungRepository.Current.Get<VW_Sondervereinbarung>(HiddenStrings.HiddenText.Get(2135622901 ^ 2135112003));
+            ddlSondervereinbarung.DisplayMember = HiddenStrings.HiddenText.Get(-837716897 << 3 ^ 1888168940);
+            ddlSondervereinbarung.ValueMember = HiddenStrings.HiddenText.Get(739459044 ^ 739489426);
 
             ddlLaufzeit.DataSource = ASVertragsFristenManager.GetVertragsFristZuordnungen(VertragsFristTyp.Laufzeit);
-            ddlLaufzeit.DisplayMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 81317217);
-            ddlLaufzeit.ValueMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(1006452533)) ^ -1005912815);
+            ddlLaufzeit.DisplayMember = HiddenStrings.HiddenText.Get(1292831672 >> 4 ^ 81317217);
+            ddlLaufzeit.ValueMember = HiddenStrings.HiddenText.Get(unchecked(-(1006452533)) ^ -1005912815);
 
             ddlKuendigungsfrist.DataSource = ASVertragsFristenManager.GetVertragsFristZuordnungen(VertragsFristTyp.Kündigung);
-            ddlKuendigungsfrist.DisplayMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(2090267018)) ^ -2090781780);
-            ddlKuendigungsfrist.ValueMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(1006452533)) ^ -1005912815);
+            ddlKuendigungsfrist.DisplayMember = HiddenStrings.HiddenText.Get(unchecked(-(2090267018)) ^ -2090781780);
+            ddlKuendigungsfrist.ValueMember = HiddenStrings.HiddenText.Get(unchecked(-(1006452533)) ^ -1005912815);
 
             ddlVertragsverlaengerung.DataSource = ASVertragsFristenManager.GetVertragsFristZuordnungen(VertragsFristTyp.Verlängerung);
-            ddlVertragsverlaengerung.DisplayMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~523308686 ^ -523842389);
-            ddlVertragsverlaengerung.ValueMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1924676807 ^ -1924137245);
+            ddlVertragsverlaengerung.DisplayMember = HiddenStrings.HiddenText.Get(~523308686 ^ -523842389);
+            ddlVertragsverlaengerung.ValueMember = HiddenStrings.HiddenText.Get(-1924676807 ^ -1924137245);
 
-            ddlSonderkuendigungsrecht.DataSource = VertragsverwaltungRepository.Current.Get<Sonderkuendigungsrecht>(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-62938002 ^ -63465060));
-            ddlSonderkuendigungsrecht.DisplayMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2098550782 ^ 2098551334);
-            ddlSonderkuendigungsrecht.ValueMember = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2097144854 ^ -2096617964);
+            ddlSonderkuendigungsrecht.DataSource = VertragsverwaltungRepository.Current.Get<Sonderkuendigungsrecht>(HiddenStrings.HiddenText.Get(-62938002 ^ -63465060));
+            ddlSonderkuendigungsrecht.DisplayMember = HiddenStrings.HiddenText.Get(2098550782 ^ 2098551334);
+            ddlSonderkuendigungsrecht.ValueMember = HiddenStrings.HiddenText.Get(-2097144854 ^ -2096617964);
         }
 
         /// <summary>

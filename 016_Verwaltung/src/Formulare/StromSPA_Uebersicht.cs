@@ -72,8 +72,8 @@ namespace Verwaltung.Formulare
         private static DataTable NeueAuswahlTabelle()
         {
             DataTable dt = new DataTable();
-            dt.Columns.Add(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(35190), typeof(int));
-            dt.Columns.Add(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(35092), typeof(string));
+            dt.Columns.Add(HiddenStrings.HiddenText.Get(35190), typeof(int));
+            dt.Columns.Add(HiddenStrings.HiddenText.Get(35092), typeof(string));
             return dt;
         }
 
@@ -84,8 +84,8 @@ namespace Verwaltung.Formulare
         public void InitialisiereTabelle(ref DataTable tabelle)
         {
             tabelle = new DataTable();
-            tabelle.Columns.Add(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(604354), typeof(string));
-            tabelle.Columns.Add(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(604376), typeof(string));
+            tabelle.Columns.Add(HiddenStrings.HiddenText.Get(604354), typeof(string));
+            tabelle.Columns.Add(HiddenStrings.HiddenText.Get(604376), typeof(string));
             tabelle.Columns.Add("Ersparnis", typeof(double));
             tabelle.Columns.Add("Vorteil", typeof(double));
             tabelle.Columns.Add("Hinweis", typeof(string));
@@ -99,7 +99,7 @@ namespace Verwaltung.Formulare
         public BerechnungsErgebnis BerechneSpaModus(string firma, List<StromSparanalyseView> sparanalyse, DataTable spaModi, int index, int spaTyp)
         {
             BerechnungsErgebnis ergebnis = default(BerechnungsErgebnis);
-            int spaModus = clsConvertor.ADOInt(spaModi.Rows[index][liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(35190)]);
+            int spaModus = clsConvertor.ADOInt(spaModi.Rows[index][HiddenStrings.HiddenText.Get(35190)]);
             if (new StromAVRKalkulation().SetStromAVRData(firma.ToLong(), sparanalyse, spaModus, spaTyp, false) != 0)
             {
                 ergebnis.Fehler = "AVR-Daten konnten nicht ermittelt werden.";

@@ -97,7 +97,7 @@ namespace Verwaltung.Formulare
             Cursor.Current = Cursors.WaitCursor;
             // The assignment workflow runs before permissions and data are read, so anything it
             // changes is in place before the list loads.
-            new ZuordnungElementeWorkflow(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2072176621 ^ -2072750327) + base.Name, this.IDFirma).StartWorkflow(this);
+            new ZuordnungElementeWorkflow(HiddenStrings.HiddenText.Get(-2072176621 ^ -2072750327) + base.Name, this.IDFirma).StartWorkflow(this);
             this.SetBerechtigungen();
             this.ReadData();
             this.UpdateMenuState();
@@ -209,7 +209,7 @@ namespace Verwaltung.Formulare
             // IDFirma 0 means no company is selected, so add and edit are refused with a message.
             if (this.IDFirma == 0L)
             {
-                lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1455473089 + 1010079440) ^ -1828972637));
+                lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(unchecked(1455473089 + 1010079440) ^ -1828972637));
                 return false;
             }
             return true;
@@ -233,7 +233,7 @@ namespace Verwaltung.Formulare
 
         private void UpdatePinText()
         {
-            this.menuPin.Text = (this._isPinned ? liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2097144854 ^ -2096542738) : liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(31808419 ^ 32248899));
+            this.menuPin.Text = (this._isPinned ? HiddenStrings.HiddenText.Get(-2097144854 ^ -2096542738) : HiddenStrings.HiddenText.Get(31808419 ^ 32248899));
         }
 
         private void OpenKontaktListe(int art)
@@ -262,7 +262,7 @@ namespace Verwaltung.Formulare
                 };
                 this._frmKontakt.ChangesSavedAndWindowClosed += this.menuAktualisieren_Click;
             }
-            this._frmKontakt.InitForm(this.IDFirma, (p == null) ? liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1109765375 << 6 ^ -1989431178) : p.ID.ToString());
+            this._frmKontakt.InitForm(this.IDFirma, (p == null) ? HiddenStrings.HiddenText.Get(1109765375 << 6 ^ -1989431178) : p.ID.ToString());
             this._frmKontakt.Show();
             this._frmKontakt.BringToFront();
         }
@@ -310,28 +310,28 @@ namespace Verwaltung.Formulare
                 this.menuPin
             });
             this.menuStrip.Location = new Point(0, 0);
-            this.menuStrip.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-62938002 ^ -62935052);
+            this.menuStrip.Name = HiddenStrings.HiddenText.Get(-62938002 ^ -62935052);
             this.menuStrip.Size = new Size(565, 24);
             this.menuStrip.TabIndex = 2;
-            this.menuStrip.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2063573671 ^ 2063575319);
+            this.menuStrip.Text = HiddenStrings.HiddenText.Get(2063573671 ^ 2063575319);
             this.menuNeu.Image = Resources.icon_add;
             this.menuNeu.MergeAction = MergeAction.Remove;
-            this.menuNeu.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(967810959 << 4 ^ -1694895304);
+            this.menuNeu.Name = HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694895304);
             this.menuNeu.Size = new Size(57, 20);
-            this.menuNeu.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2064226405 ^ 2064225169);
+            this.menuNeu.Text = HiddenStrings.HiddenText.Get(2064226405 ^ 2064225169);
             this.menuNeu.Click += this.menuNeu_Click;
             this.menuBearbeiten.Enabled = false;
             this.menuBearbeiten.Image = Resources.icon_edit;
             this.menuBearbeiten.MergeAction = MergeAction.Remove;
-            this.menuBearbeiten.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1952683120 ^ 1952685966);
+            this.menuBearbeiten.Name = HiddenStrings.HiddenText.Get(1952683120 ^ 1952685966);
             this.menuBearbeiten.Size = new Size(91, 20);
-            this.menuBearbeiten.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1566264572 ^ 1566261444);
+            this.menuBearbeiten.Text = HiddenStrings.HiddenText.Get(1566264572 ^ 1566261444);
             this.menuBearbeiten.Click += this.menuBearbeiten_Click;
             this.menuAktualisieren.Image = Resources.icon_refresh;
             this.menuAktualisieren.MergeAction = MergeAction.Remove;
-            this.menuAktualisieren.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2064226405 ^ 2064225523);
+            this.menuAktualisieren.Name = HiddenStrings.HiddenText.Get(2064226405 ^ 2064225523);
             this.menuAktualisieren.Size = new Size(103, 20);
-            this.menuAktualisieren.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(837374775 ^ 837378017);
+            this.menuAktualisieren.Text = HiddenStrings.HiddenText.Get(837374775 ^ 837378017);
             this.menuAktualisieren.Click += this.menuAktualisieren_Click;
             this.menuAnsicht.DropDownItems.AddRange(new ToolStripItem[]
             {
@@ -342,37 +342,37 @@ namespace Verwaltung.Formulare
             });
             this.menuAnsicht.Image = Resources.icon_view;
             this.menuAnsicht.MergeAction = MergeAction.Remove;
-            this.menuAnsicht.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(-512803964)) ^ 513381460);
+            this.menuAnsicht.Name = HiddenStrings.HiddenText.Get(unchecked(-(-512803964)) ^ 513381460);
             this.menuAnsicht.Size = new Size(88, 20);
-            this.menuAnsicht.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(967810959 << 4 ^ -1695504240);
-            this.menuListe1.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~523308686 ^ -523788025);
+            this.menuAnsicht.Text = HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1695504240);
+            this.menuListe1.Name = HiddenStrings.HiddenText.Get(~523308686 ^ -523788025);
             this.menuListe1.Size = new Size(205, 22);
-            this.menuListe1.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(558261242)) ^ -558783948);
+            this.menuListe1.Text = HiddenStrings.HiddenText.Get(unchecked(-(558261242)) ^ -558783948);
             this.menuListe1.Click += this.menuListe1_Click;
-            this.menuListe2.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1901846550 ^ 901357267 ^ -1156263529);
+            this.menuListe2.Name = HiddenStrings.HiddenText.Get(-1901846550 ^ 901357267 ^ -1156263529);
             this.menuListe2.Size = new Size(205, 22);
-            this.menuListe2.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2063573671 ^ 2063004239);
+            this.menuListe2.Text = HiddenStrings.HiddenText.Get(2063573671 ^ 2063004239);
             this.menuListe2.Click += this.menuListe2_Click;
-            this.menuListe3.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1109765375 << 6 ^ -1990037824);
+            this.menuListe3.Name = HiddenStrings.HiddenText.Get(1109765375 << 6 ^ -1990037824);
             this.menuListe3.Size = new Size(205, 22);
-            this.menuListe3.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1684691351 ^ -1684211929);
+            this.menuListe3.Text = HiddenStrings.HiddenText.Get(-1684691351 ^ -1684211929);
             this.menuListe3.Click += this.menuListe3_Click;
-            this.menuListe4.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1087720601 ^ 2133770477 ^ -1073320010);
+            this.menuListe4.Name = HiddenStrings.HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073320010);
             this.menuListe4.Size = new Size(205, 22);
-            this.menuListe4.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1617237723 ^ 1617365683);
+            this.menuListe4.Text = HiddenStrings.HiddenText.Get(1617237723 ^ 1617365683);
             this.menuListe4.Click += this.menuListe4_Click;
             this.menuPin.Image = Resources.icon_pin;
             this.menuPin.MergeAction = MergeAction.Remove;
-            this.menuPin.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2088647615 ^ 2088200901);
+            this.menuPin.Name = HiddenStrings.HiddenText.Get(2088647615 ^ 2088200901);
             this.menuPin.Size = new Size(128, 20);
-            this.menuPin.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~905709725 ^ -905271450);
+            this.menuPin.Text = HiddenStrings.HiddenText.Get(~905709725 ^ -905271450);
             this.menuPin.Click += this.menuPin_Click;
             this.kontaktUebersicht.BackColor = SystemColors.Window;
             this.kontaktUebersicht.Dock = DockStyle.Fill;
             this.kontaktUebersicht.Kontakte = null;
             this.kontaktUebersicht.KontaktForm = null;
             this.kontaktUebersicht.Location = new Point(0, 24);
-            this.kontaktUebersicht.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2042886799 ^ 2043325225);
+            this.kontaktUebersicht.Name = HiddenStrings.HiddenText.Get(2042886799 ^ 2043325225);
             this.kontaktUebersicht.RowIsSelected = false;
             this.kontaktUebersicht.Size = new Size(565, 256);
             this.kontaktUebersicht.TabIndex = 3;
@@ -384,10 +384,10 @@ namespace Verwaltung.Formulare
             base.KeyPreview = true;
             base.MaximizeBox = false;
             base.MinimizeBox = false;
-            base.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(798900912 ^ 798430058);
+            base.Name = HiddenStrings.HiddenText.Get(798900912 ^ 798430058);
             base.ShowIcon = false;
             base.StartPosition = FormStartPosition.CenterScreen;
-            this.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1704267490 ^ -1704258206);
+            this.Text = HiddenStrings.HiddenText.Get(-1704267490 ^ -1704258206);
             base.FormClosed += this.frmKontakte_FormClosed;
             base.Load += this.frmKontakte_Load;
             base.KeyDown += this.frmKontakte_KeyDown;

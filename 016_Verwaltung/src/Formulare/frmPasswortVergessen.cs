@@ -2,7 +2,7 @@ using lanneno;
 using lanneno.Graphics;
 using lanneno.Manager;
 using lanneno.SQL.SQLHelpers;
-using liRqPX7vgBY0o3jXJHlM;
+using HiddenStrings;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -82,7 +82,7 @@ namespace Verwaltung.Formulare
 			// the previous answer.
 			if ((txtCaptcha).Text != captchaData.CaptchaCode || string.IsNullOrWhiteSpace((LanvedexEmailAdresseTextBox).Text))
 			{
-				MessageBoxLanneno.ShowExclamationMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2098821518 ^ -2098212372));
+				MessageBoxLanneno.ShowExclamationMessage(HiddenText.Get(-2098821518 ^ -2098212372));
 				(btnOk).Enabled = true;
 				return;
 			}
@@ -94,7 +94,7 @@ namespace Verwaltung.Formulare
 				// input never reaches CheckUser.
 				if (!Guid.TryParse((txtCode).Text, out _))
 				{
-					MessageBoxLanneno.ShowWarningMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1968994023 << 4 ^ 1439577612));
+					MessageBoxLanneno.ShowWarningMessage(HiddenText.Get(1968994023 << 4 ^ 1439577612));
 					return;
 				}
 				int num = clsConvertor.ADOInt(kStc26hcOPPw3SC32Q3O.T0vaTFhcuMWctY6RgvYJ.CheckUser((LanvedexEmailAdresseTextBox).Text, (txtBenutzer).Text, (txtCode).Text));
@@ -102,7 +102,7 @@ namespace Verwaltung.Formulare
 				// positive value is passed on as the user number.
 				if (num <= 0)
 				{
-					MessageBoxLanneno.ShowWarningMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1566264572 ^ 1565660288));
+					MessageBoxLanneno.ShowWarningMessage(HiddenText.Get(1566264572 ^ 1565660288));
 					return;
 				}
 				// If a password form is already open it is only brought forward, and this dialog
@@ -136,18 +136,18 @@ namespace Verwaltung.Formulare
 				{
 					(grpCode).Enabled = true;
 					(txtCode).Focus();
-					MessageBoxLanneno.ShowInfoMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(908060288 ^ 907460500) + (LanvedexEmailAdresseTextBox).Text + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-53737618 - 572014427) ^ -625307321));
-					(btnOk).Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(844746022 << 4 ^ 630478358);
+					MessageBoxLanneno.ShowInfoMessage(HiddenText.Get(908060288 ^ 907460500) + (LanvedexEmailAdresseTextBox).Text + HiddenText.Get(unchecked(-53737618 - 572014427) ^ -625307321));
+					(btnOk).Text = HiddenText.Get(844746022 << 4 ^ 630478358);
 				}
 			}
 			else if (num2 == 0)
 			{
-				MessageBoxLanneno.ShowExclamationMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1714805011 ^ -1715241085));
+				MessageBoxLanneno.ShowExclamationMessage(HiddenText.Get(-1714805011 ^ -1715241085));
 				(btnOk).Enabled = false;
 			}
 			else
 			{
-				MessageBoxLanneno.ShowExclamationMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(797991590 + -1682315139) ^ -884797045));
+				MessageBoxLanneno.ShowExclamationMessage(HiddenText.Get(unchecked(797991590 + -1682315139) ^ -884797045));
 				(btnOk).Enabled = true;
 			}
 		}
@@ -218,12 +218,12 @@ namespace Verwaltung.Formulare
 			((System.ComponentModel.ISupportInitialize)lblCode).BeginInit();
 			SuspendLayout();
 			lblInfo.AutoSize = false;
-			lblInfo.Font = new Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1125730375 ^ 1125699803), 10.25f);
+			lblInfo.Font = new Font(HiddenText.Get(1125730375 ^ 1125699803), 10.25f);
 			lblInfo.Location = new Point(16, 9);
-			lblInfo.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-911223397 ^ -911831323);
+			lblInfo.Name = HiddenText.Get(-911223397 ^ -911831323);
 			lblInfo.Size = new Size(357, 55);
 			lblInfo.TabIndex = 0;
-			lblInfo.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-53737618 - 572014427) ^ -625306697);
+			lblInfo.Text = HiddenText.Get(unchecked(-53737618 - 572014427) ^ -625306697);
 			grpBenutzer.AccessibleRole = AccessibleRole.Grouping;
 			grpBenutzer.Controls.Add(lblBenutzer);
 			grpBenutzer.Controls.Add(txtBenutzer);
@@ -231,30 +231,30 @@ namespace Verwaltung.Formulare
 			grpBenutzer.Controls.Add(LanvedexEmailAdresseTextBox);
 			grpBenutzer.HeaderText = "";
 			grpBenutzer.Location = new Point(17, 73);
-			grpBenutzer.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1451290958 ^ -1451573966);
+			grpBenutzer.Name = HiddenText.Get(-1451290958 ^ -1451573966);
 			grpBenutzer.Size = new Size(357, 130);
 			grpBenutzer.TabIndex = 1;
-			lblBenutzer.Font = new Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1702924473 - -155375533) ^ -1547444632), 10.25f);
+			lblBenutzer.Font = new Font(HiddenText.Get(unchecked(-1702924473 - -155375533) ^ -1547444632), 10.25f);
 			lblBenutzer.Location = new Point(12, 12);
-			lblBenutzer.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1194199758 ^ 1194048394);
+			lblBenutzer.Name = HiddenText.Get(1194199758 ^ 1194048394);
 			lblBenutzer.Size = new Size(96, 22);
 			lblBenutzer.TabIndex = 0;
-			lblBenutzer.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1865452101 ^ -1865759535);
-			txtBenutzer.Font = new Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1849448828 ^ -1849541096), 9.25f);
+			lblBenutzer.Text = HiddenText.Get(-1865452101 ^ -1865759535);
+			txtBenutzer.Font = new Font(HiddenText.Get(-1849448828 ^ -1849541096), 9.25f);
 			txtBenutzer.Location = new Point(15, 37);
-			txtBenutzer.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-2143233985 + 1679735500) ^ -463854963);
+			txtBenutzer.Name = HiddenText.Get(unchecked(-2143233985 + 1679735500) ^ -463854963);
 			txtBenutzer.Size = new Size(327, 22);
 			txtBenutzer.TabIndex = 1;
 			txtBenutzer.KeyPress += new KeyPressEventHandler(txtBenutzer_KeyPress);
-			lblEmail.Font = new Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(246189880 + -1637383713) ^ -1391097461), 10.25f);
+			lblEmail.Font = new Font(HiddenText.Get(unchecked(246189880 + -1637383713) ^ -1391097461), 10.25f);
 			lblEmail.Location = new Point(12, 67);
-			lblEmail.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2042886799 ^ 2043324131);
+			lblEmail.Name = HiddenText.Get(2042886799 ^ 2043324131);
 			lblEmail.Size = new Size(172, 22);
 			lblEmail.TabIndex = 2;
-			lblEmail.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1242401962 ^ -1241829388);
-			LanvedexEmailAdresseTextBox.Font = new Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1714805011 ^ -1714700687), 9.25f);
+			lblEmail.Text = HiddenText.Get(-1242401962 ^ -1241829388);
+			LanvedexEmailAdresseTextBox.Font = new Font(HiddenText.Get(-1714805011 ^ -1714700687), 9.25f);
 			LanvedexEmailAdresseTextBox.Location = new Point(15, 92);
-			LanvedexEmailAdresseTextBox.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1683024670 ^ 1683601352);
+			LanvedexEmailAdresseTextBox.Name = HiddenText.Get(1683024670 ^ 1683601352);
 			LanvedexEmailAdresseTextBox.Size = new Size(327, 22);
 			LanvedexEmailAdresseTextBox.TabIndex = 3;
 			grpCaptcha.AccessibleRole = AccessibleRole.Grouping;
@@ -264,52 +264,52 @@ namespace Verwaltung.Formulare
 			grpCaptcha.Controls.Add(lblCaptcha);
 			grpCaptcha.HeaderText = "";
 			grpCaptcha.Location = new Point(17, 223);
-			grpCaptcha.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(1006452533)) ^ -1006144619);
+			grpCaptcha.Name = HiddenText.Get(unchecked(-(1006452533)) ^ -1006144619);
 			grpCaptcha.Size = new Size(357, 135);
 			grpCaptcha.TabIndex = 2;
 			picCaptcha.Location = new Point(15, 41);
-			picCaptcha.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(336098835 ^ 336447473);
+			picCaptcha.Name = HiddenText.Get(336098835 ^ 336447473);
 			picCaptcha.Size = new Size(134, 45);
 			picCaptcha.TabIndex = 18;
 			picCaptcha.TabStop = false;
-			txtCaptcha.Font = new Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(1006452533)) ^ -1006413737), 22.25f);
+			txtCaptcha.Font = new Font(HiddenText.Get(unchecked(-(1006452533)) ^ -1006413737), 22.25f);
 			txtCaptcha.Location = new Point(157, 41);
-			txtCaptcha.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-62938002 ^ -63302110);
+			txtCaptcha.Name = HiddenText.Get(-62938002 ^ -63302110);
 			txtCaptcha.Size = new Size(185, 45);
 			txtCaptcha.TabIndex = 1;
-			btnNeuesCaptcha.Font = new Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944968659 ^ 1944864079), 9.25f);
+			btnNeuesCaptcha.Font = new Font(HiddenText.Get(1944968659 ^ 1944864079), 9.25f);
 			btnNeuesCaptcha.Location = new Point(15, 96);
-			btnNeuesCaptcha.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1204585264 ^ 1204367708);
+			btnNeuesCaptcha.Name = HiddenText.Get(1204585264 ^ 1204367708);
 			btnNeuesCaptcha.Padding = new Padding(10, 0, 10, 0);
 			btnNeuesCaptcha.Size = new Size(327, 26);
 			btnNeuesCaptcha.TabIndex = 2;
 			btnNeuesCaptcha.TabStop = false;
-			btnNeuesCaptcha.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~103432711 ^ -103805074);
+			btnNeuesCaptcha.Text = HiddenText.Get(~103432711 ^ -103805074);
 			btnNeuesCaptcha.Click += new EventHandler(btnNeuesCaptcha_Click);
-			lblCaptcha.Font = new Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1423649541 ^ -1423618969), 10.25f);
+			lblCaptcha.Font = new Font(HiddenText.Get(-1423649541 ^ -1423618969), 10.25f);
 			lblCaptcha.Location = new Point(11, 13);
-			lblCaptcha.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1924676807 ^ -1925025487);
+			lblCaptcha.Name = HiddenText.Get(-1924676807 ^ -1925025487);
 			lblCaptcha.Size = new Size(118, 22);
 			lblCaptcha.TabIndex = 0;
-			lblCaptcha.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1243378169 ^ -1243202525);
+			lblCaptcha.Text = HiddenText.Get(-1243378169 ^ -1243202525);
 			btnOk.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-			btnOk.Font = new Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-970003067 + 1705893083) ^ 735924988), 10.25f);
+			btnOk.Font = new Font(HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735924988), 10.25f);
 			btnOk.Location = new Point(127, 488);
-			btnOk.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2070718311 ^ 2070280823);
+			btnOk.Name = HiddenText.Get(2070718311 ^ 2070280823);
 			btnOk.Padding = new Padding(10, 0, 10, 0);
 			btnOk.Size = new Size(131, 36);
 			btnOk.TabIndex = 5;
-			btnOk.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1056074804 ^ -1056649482);
+			btnOk.Text = HiddenText.Get(-1056074804 ^ -1056649482);
 			btnOk.Click += new EventHandler(btnOk_Click);
 			btnAbbrechen.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			btnAbbrechen.DialogResult = DialogResult.Cancel;
-			btnAbbrechen.Font = new Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(999572213 ^ 999676521), 10.25f);
+			btnAbbrechen.Font = new Font(HiddenText.Get(999572213 ^ 999676521), 10.25f);
 			btnAbbrechen.Location = new Point(264, 488);
-			btnAbbrechen.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1865452101 ^ -1865619525);
+			btnAbbrechen.Name = HiddenText.Get(-1865452101 ^ -1865619525);
 			btnAbbrechen.Padding = new Padding(10, 0, 10, 0);
 			btnAbbrechen.Size = new Size(110, 36);
 			btnAbbrechen.TabIndex = 4;
-			btnAbbrechen.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(2094382130 + 1232118235) ^ -968381743);
+			btnAbbrechen.Text = HiddenText.Get(unchecked(2094382130 + 1232118235) ^ -968381743);
 			btnAbbrechen.Click += new EventHandler(btnAbbrechen_Click);
 			grpCode.AccessibleRole = AccessibleRole.Grouping;
 			grpCode.Controls.Add(txtCode);
@@ -317,20 +317,20 @@ namespace Verwaltung.Formulare
 			grpCode.Enabled = false;
 			grpCode.HeaderText = "";
 			grpCode.Location = new Point(16, 373);
-			grpCode.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1379871909 - 407621626) ^ 972685809);
+			grpCode.Name = HiddenText.Get(unchecked(1379871909 - 407621626) ^ 972685809);
 			grpCode.Size = new Size(358, 89);
 			grpCode.TabIndex = 3;
-			txtCode.Font = new Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-911223397 ^ -911323897), 12.25f);
+			txtCode.Font = new Font(HiddenText.Get(-911223397 ^ -911323897), 12.25f);
 			txtCode.Location = new Point(15, 41);
-			txtCode.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1125730375 ^ 1125127473);
+			txtCode.Name = HiddenText.Get(1125730375 ^ 1125127473);
 			txtCode.Size = new Size(327, 27);
 			txtCode.TabIndex = 1;
-			lblCode.Font = new Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-326355389 ^ 326258976), 10.25f);
+			lblCode.Font = new Font(HiddenText.Get(~-326355389 ^ 326258976), 10.25f);
 			lblCode.Location = new Point(11, 13);
-			lblCode.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2088647615 ^ 2088199727);
+			lblCode.Name = HiddenText.Get(2088647615 ^ 2088199727);
 			lblCode.Size = new Size(294, 22);
 			lblCode.TabIndex = 0;
-			lblCode.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1204585264 ^ 1204149910);
+			lblCode.Text = HiddenText.Get(1204585264 ^ 1204149910);
 			AcceptButton = btnOk;
 			AutoScaleDimensions = new SizeF(6f, 13f);
 			AutoScaleMode = AutoScaleMode.Font;
@@ -345,9 +345,9 @@ namespace Verwaltung.Formulare
 			Controls.Add(grpBenutzer);
 			Controls.Add(lblInfo);
 			FormBorderStyle = FormBorderStyle.FixedSingle;
-			Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1341592662 >> 2 ^ 334797591);
+			Name = HiddenText.Get(1341592662 >> 2 ^ 334797591);
 			StartPosition = FormStartPosition.CenterParent;
-			Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1924676807 ^ -1924227817);
+			Text = HiddenText.Get(-1924676807 ^ -1924227817);
 			Load += new EventHandler(frmPasswortVergessen_Load);
 			((System.ComponentModel.ISupportInitialize)lblInfo).EndInit();
 			((System.ComponentModel.ISupportInitialize)grpBenutzer).EndInit();

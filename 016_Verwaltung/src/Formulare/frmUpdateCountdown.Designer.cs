@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using liRqPX7vgBY0o3jXJHlM;
+using HiddenStrings;
 
 namespace Verwaltung.Formulare;
 
@@ -41,7 +41,7 @@ public class frmUpdateCountdown : Form
     {
         var timeSpan = _closeTime.Subtract(DateTime.Now);
         lblRemaining.ForeColor = timeSpan < new TimeSpan(0, 1, 0) ? _warningColor : _normalColor;
-        lblRemaining.Text = timeSpan.ToString(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-822087818 ^ -822710914));
+        lblRemaining.Text = timeSpan.ToString(HiddenText.Get(-822087818 ^ -822710914));
     }
 
     private void timerCountdown_Tick(object sender, EventArgs e)
@@ -76,18 +76,18 @@ public class frmUpdateCountdown : Form
         timerCountdown.Tick += timerCountdown_Tick;
         lblInfo.Dock = DockStyle.Top;
         lblInfo.Location = new Point(0, 0);
-        lblInfo.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(689478744 - -1370604663) ^ 2059657967);
+        lblInfo.Name = HiddenText.Get(unchecked(689478744 - -1370604663) ^ 2059657967);
         lblInfo.Size = new Size(199, 40);
         lblInfo.TabIndex = 0;
-        lblInfo.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-100767714 ^ -101193184);
+        lblInfo.Text = HiddenText.Get(-100767714 ^ -101193184);
         lblInfo.TextAlign = ContentAlignment.TopCenter;
         lblRemaining.Dock = DockStyle.Top;
-        lblRemaining.Font = new Font(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-384709833 ^ -384802847), 12f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+        lblRemaining.Font = new Font(HiddenText.Get(-384709833 ^ -384802847), 12f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
         lblRemaining.Location = new Point(0, 40);
-        lblRemaining.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-970003067 + 1705893083) ^ 735398028);
+        lblRemaining.Name = HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735398028);
         lblRemaining.Size = new Size(199, 20);
         lblRemaining.TabIndex = 1;
-        lblRemaining.Text = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(246189880 + -1637383713) ^ -1390570985);
+        lblRemaining.Text = HiddenText.Get(unchecked(246189880 + -1637383713) ^ -1390570985);
         lblRemaining.TextAlign = ContentAlignment.TopCenter;
         base.AutoScaleDimensions = new SizeF(6f, 13f);
         base.AutoScaleMode = AutoScaleMode.Font;
@@ -97,7 +97,7 @@ public class frmUpdateCountdown : Form
         base.Controls.Add(lblRemaining);
         base.Controls.Add(lblInfo);
         FormBorderStyle = FormBorderStyle.FixedSingle;
-        base.Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-822087818 ^ -822711198);
+        base.Name = HiddenText.Get(-822087818 ^ -822711198);
         ShowInTaskbar = false;
         StartPosition = FormStartPosition.Manual;
         Text = "";

@@ -11,7 +11,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using lanneno.Rollen;
 using System;
-using liRqPX7vgBY0o3jXJHlM;
+using HiddenStrings;
 using JXkoLthMbNYYJTQ3DZvR;
 
 
@@ -140,7 +140,7 @@ namespace Verwaltung.Formulare {
 			System.Data.DataView dataView = (System.Data.DataView)currencyManager.List;
 			// DataView.Find only works on a sorted view, so the sort has to be set before
 			// searching by ID. Find returns -1 if no row matches, which leaves nothing selected.
-			dataView.Sort = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(623420);
+			dataView.Sort = HiddenText.Get(623420);
 			int position = dataView.Find(agencyRow.ID);
 			currencyManager.Position = position;
 			// This re-filters the level grid to the newly selected agency and updates which groups
@@ -167,7 +167,7 @@ namespace Verwaltung.Formulare {
 			// A negative position means no agency is selected, and a level cannot be created
 			// without a parent agency ID.
 			if (((CurrencyManager)gridAgencies.BindingContext[gridAgencies.DataSource, gridAgencies.DataMember]).Position < 0) {
-				MessageBoxLanneno.ShowExclamationMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(623438));
+				MessageBoxLanneno.ShowExclamationMessage(HiddenText.Get(623438));
 				return;
 			}
 			UserAgreementDs.tblUserAgreementAgencyRow agencyRow = (UserAgreementDs.tblUserAgreementAgencyRow)((DataRowView)gridAgencies.CurrentRow.DataBoundItem).Row;
@@ -211,7 +211,7 @@ namespace Verwaltung.Formulare {
 			CurrencyManager currencyManager = (CurrencyManager)gridAgencies.BindingContext[gridAgencies.DataSource, gridAgencies.DataMember];
 			if (currencyManager.Position >= 0) {
 				DataRowView rowView = (DataRowView)currencyManager.Current;
-				if (MessageBoxLanneno.ShowQuestionMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(623526) + rowView[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(35190)]?.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(623578)) == DialogResult.Yes) {
+				if (MessageBoxLanneno.ShowQuestionMessage(HiddenText.Get(623526) + rowView[HiddenText.Get(35190)]?.ToString() + HiddenText.Get(623578)) == DialogResult.Yes) {
 					// The deletion only marks the row; it reaches the database on save, or is
 					// undone by cancel.
 					rowView.Delete();
@@ -223,7 +223,7 @@ namespace Verwaltung.Formulare {
 			CurrencyManager currencyManager = (CurrencyManager)gridLevels.BindingContext[gridLevels.DataSource, gridLevels.DataMember];
 			if (currencyManager.Position >= 0) {
 				DataRowView rowView = (DataRowView)currencyManager.Current;
-				if (MessageBoxLanneno.ShowQuestionMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(623526) + rowView[AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(35190)]?.ToString() + AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(623618)) == DialogResult.Yes) {
+				if (MessageBoxLanneno.ShowQuestionMessage(HiddenText.Get(623526) + rowView[HiddenText.Get(35190)]?.ToString() + HiddenText.Get(623618)) == DialogResult.Yes) {
 					rowView.Delete();
 					RefreshAgencySelection();
 				}
@@ -236,7 +236,7 @@ namespace Verwaltung.Formulare {
 		private void btnSave_Click(object sender, System.EventArgs e) {
 			((CurrencyManager)gridAgencies.BindingContext[gridAgencies.DataSource, gridAgencies.DataMember]).EndCurrentEdit();
 			((CurrencyManager)gridLevels.BindingContext[gridLevels.DataSource, gridLevels.DataMember]).EndCurrentEdit();
-			if (MessageBoxLanneno.ShowQuestionMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(623656)) == DialogResult.Yes) {
+			if (MessageBoxLanneno.ShowQuestionMessage(HiddenText.Get(623656)) == DialogResult.Yes) {
 				foreach (UserAgreementDs.tblUserAgreementLevelRow levelRow in userAgreementDs.tblUserAgreementLevel) {
 					levelRow.EndEdit();
 				}
@@ -249,7 +249,7 @@ namespace Verwaltung.Formulare {
 				userAgreementDataHandler.PrimaryKeyUpdated += KCRN7nqU0Rh;
 				lanneno.Data.Components.DbHandler.SaveResult saveResult = userAgreementDataHandler.SaveDataSet(userAgreementDs);
 				if (!saveResult.Success) {
-					MessageBoxLanneno.ShowErrorMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(623746) + saveResult.Error.Message);
+					MessageBoxLanneno.ShowErrorMessage(HiddenText.Get(623746) + saveResult.Error.Message);
 					return;
 				}
 				userAgreementDataHandler.PrimaryKeyUpdated -= KCRN7nqU0Rh;
@@ -257,7 +257,7 @@ namespace Verwaltung.Formulare {
 				// stays saved.
 				saveResult = new UserAgreementProductDataHandler().SaveDataSet(userAgreementProductDs);
 				if (!saveResult.Success) {
-					MessageBoxLanneno.ShowErrorMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(623820) + saveResult.Error.Message);
+					MessageBoxLanneno.ShowErrorMessage(HiddenText.Get(623820) + saveResult.Error.Message);
 					return;
 				}
 				Close();
@@ -277,13 +277,13 @@ namespace Verwaltung.Formulare {
 			// SelectedValue is null while the combo is being bound or cleared, and building a
 			// filter from it then is pointless.
 			if (cboFilter.SelectedValue == null) return;
-			cboFiltered.Filter = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(623894) + cboFilter.SelectedValue?.ToString();
+			cboFiltered.Filter = HiddenText.Get(623894) + cboFilter.SelectedValue?.ToString();
 		}
 		private void RefreshAgencySelection() {
 			CurrencyManager currencyManager = (CurrencyManager)gridAgencies.BindingContext[gridAgencies.DataSource, gridAgencies.DataMember];
 			if (currencyManager.Position >= 0) {
 				UserAgreementDs.tblUserAgreementAgencyRow agencyRow = (UserAgreementDs.tblUserAgreementAgencyRow)((DataRowView)currencyManager.Current).Row;
-				(gridLevels.DataSource as DataTable).DefaultView.RowFilter = string.Format(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(623946), agencyRow.ID);
+				(gridLevels.DataSource as DataTable).DefaultView.RowFilter = string.Format(HiddenText.Get(623946), agencyRow.ID);
 				uy2N7L187ek();
 				btnNewStandardAgreement.Enabled = false;
 				// A standard agreement can only be created for an agency that has no levels yet.
@@ -317,7 +317,7 @@ namespace Verwaltung.Formulare {
 					// Tag holds the product row ID, which is how a tab is later matched to its
 					// product row.
 					TabPage productPage = new TabPage {
-						Name = AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(624000) + ((UserAgreementReferenceType)productRow.IDRefType).ToString(),
+						Name = HiddenText.Get(624000) + ((UserAgreementReferenceType)productRow.IDRefType).ToString(),
 						Text = ((UserAgreementReferenceType)productRow.IDRefType).ToString(),
 						Tag = productRow.ID
 					};
@@ -346,7 +346,7 @@ namespace Verwaltung.Formulare {
 			// A level type with no step allocations cannot get conditions, so no product rows are
 			// created for it.
 			if (stepAllocations.Count() == 0) {
-				MessageBoxLanneno.ShowExclamationMessage(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(624008));
+				MessageBoxLanneno.ShowExclamationMessage(HiddenText.Get(624008));
 				return;
 			}
 			System.Collections.Generic.List<UserAgreementReferenceType> referenceTypes = new System.Collections.Generic.List<UserAgreementReferenceType>();
@@ -374,9 +374,9 @@ namespace Verwaltung.Formulare {
 			RefreshLevelSelection();
 		}
 		private void AddContextMenuItems() {
-			Telerik.WinControls.UI.RadMenuItem firstMenuItem = new Telerik.WinControls.UI.RadMenuItem(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(624132));
+			Telerik.WinControls.UI.RadMenuItem firstMenuItem = new Telerik.WinControls.UI.RadMenuItem(HiddenText.Get(624132));
 			firstMenuItem.Click += f9dN7qeb8Y0;
-			Telerik.WinControls.UI.RadMenuItem secondMenuItem = new Telerik.WinControls.UI.RadMenuItem(AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(624176));
+			Telerik.WinControls.UI.RadMenuItem secondMenuItem = new Telerik.WinControls.UI.RadMenuItem(HiddenText.Get(624176));
 			secondMenuItem.Click += C3PN7SCyGNB;
 			gridOverview.AddCustomContextMenuItem(firstMenuItem);
 			gridOverview.AddCustomContextMenuItem(secondMenuItem);

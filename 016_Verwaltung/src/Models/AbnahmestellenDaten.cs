@@ -23,7 +23,7 @@ namespace Verwaltung.Models
 			this.Text08 = "";
 			this.Text09 = "";
 			// Text10 is the only text with a non-empty default, taken from the string table.
-			this.Text10 = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-822087818 ^ -822987222);
+			this.Text10 = HiddenStrings.HiddenText.Get(-822087818 ^ -822987222);
 			this.Text11 = "";
 			this.Text12 = "";
 			this.Text13 = "";

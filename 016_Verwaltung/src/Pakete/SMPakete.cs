@@ -32,7 +32,7 @@ namespace Verwaltung.Pakete
             {
                 // The consumption is inserted twice, once for each bound of the range the query
                 // checks against; both values are numbers so no quoting is needed.
-                text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1412298140) + iIDBranche.ToString() + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2139047181 ^ -2138216729) + lngJahresverbrauchInKwhHT.ToString() + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2063573671 ^ 2062712557) + lngJahresverbrauchInKwhHT.ToString() + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1056074804 ^ -1055932560);
+                text = HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1412298140) + iIDBranche.ToString() + HiddenStrings.HiddenText.Get(-2139047181 ^ -2138216729) + lngJahresverbrauchInKwhHT.ToString() + HiddenStrings.HiddenText.Get(2063573671 ^ 2062712557) + lngJahresverbrauchInKwhHT.ToString() + HiddenStrings.HiddenText.Get(-1056074804 ^ -1055932560);
                 DataTable dataTable = fqkbithcwKrTysVE3dYG.MP0hccsLd4e(text);
                 if (dataTable.Rows.Count > 0)
                 {
@@ -47,9 +47,9 @@ namespace Verwaltung.Pakete
             }
             catch (Exception ex)
             {
-                SMPakete.Logger.LogError(ex, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(2094382130 + 1232118235) ^ -968434485), new object[]
+                SMPakete.Logger.LogError(ex, HiddenStrings.HiddenText.Get(unchecked(2094382130 + 1232118235) ^ -968434485), new object[]
                 {
-                    liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1316657662 ^ -1316439422),
+                    HiddenStrings.HiddenText.Get(-1316657662 ^ -1316439422),
                     ex.Message
                 });
                 result = -1;

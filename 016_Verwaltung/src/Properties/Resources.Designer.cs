@@ -1,5 +1,5 @@
 namespace Verwaltung.Properties {
-    using static liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B;
+    using static HiddenStrings.HiddenText;
     
     
     /// <summary>
@@ -54,7 +54,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap _class {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(2136728135 >> 6 ^ 32884725), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(2136728135 >> 6 ^ 32884725), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -64,7 +64,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap action_add_16xSM {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1557102546 ^ -1556600668), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1557102546 ^ -1556600668), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -74,7 +74,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap AddTableHS {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1714805011 ^ -1715302845), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1714805011 ^ -1715302845), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -84,7 +84,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ArrowDown2 {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(-(2090267018)) ^ -2090752336), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(-(2090267018)) ^ -2090752336), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -94,7 +94,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ArrowDownSmall {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(147669182 ^ -1829253067 ^ -1707984811), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(147669182 ^ -1829253067 ^ -1707984811), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -104,7 +104,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ArrowLeft {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1292831672 >> 4 ^ 81287237), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1292831672 >> 4 ^ 81287237), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -114,7 +114,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ArrowRight {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1204585264 ^ 1204038180), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1204585264 ^ 1204038180), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -124,7 +124,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ArrowUp {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(31808419 ^ 32371343), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(31808419 ^ 32371343), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -134,7 +134,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap bold {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-2097144854 ^ -2096581932), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-2097144854 ^ -2096581932), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -144,7 +144,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap book_reportHS {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(~905709725 ^ -905224664), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(~905709725 ^ -905224664), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -154,7 +154,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap cab {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-749648984 >> 3 ^ -94207715), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-749648984 >> 3 ^ -94207715), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -164,7 +164,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap Cancel2 {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(867844371 - 941115020) ^ -72789003), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(867844371 - 941115020) ^ -72789003), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -174,7 +174,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap Clearallrequests_8816 {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-2072176621 ^ -2072661609), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-2072176621 ^ -2072661609), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -184,7 +184,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap CONTACTS {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1381290614 ^ 1381792708), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1381290614 ^ 1381792708), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -194,7 +194,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap crm_ico128 {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-749648984 >> 3 ^ -94207565), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-749648984 >> 3 ^ -94207565), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -204,7 +204,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap crm_ico128_test {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1952683120 ^ 1953185198), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1952683120 ^ 1953185198), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -214,7 +214,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap crm_ico256 {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(-(2090267018)) ^ -2090752906), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(-(2090267018)) ^ -2090752906), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -224,7 +224,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap crm_ico256_test {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-971771041 ^ -971286201), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-971771041 ^ -971286201), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -234,7 +234,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap crm_ico32 {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(1909846069 - -1751619875) ^ -634051742), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(1909846069 - -1751619875) ^ -634051742), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -244,7 +244,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap crm_ico32_test {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(-(-105211983)) ^ 105759263), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(-(-105211983)) ^ 105759263), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -254,7 +254,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap crm_ico64 {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-911223397 ^ -911769621), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-911223397 ^ -911769621), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -264,7 +264,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap crm_ico64_test {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-749648984 >> 3 ^ -94207245), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-749648984 >> 3 ^ -94207245), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -274,7 +274,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap crm_loginheader24 {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1293483445 ^ -1292916499), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1293483445 ^ -1292916499), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -284,7 +284,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap crm_loginheader24_test {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(739459044 ^ 740005160), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(739459044 ^ 740005160), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -294,7 +294,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap delete_16x {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-891596611 ^ -892077503), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-891596611 ^ -892077503), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -304,7 +304,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap Dialup {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1627857668 ^ -1628407832), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1627857668 ^ -1628407832), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -314,7 +314,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap document {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1438275633 >> 6 ^ 22954564), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1438275633 >> 6 ^ 22954564), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -324,7 +324,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap document1 {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1522935873 << 3 ^ -700847824), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1522935873 << 3 ^ -700847824), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -334,7 +334,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Icon edit {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1952683120 ^ 1953185598), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1952683120 ^ 1953185598), resourceCulture);
                 return ((obj as System.Drawing.Icon) ?? global::lanneno.Properties.PlaceholderResourceManager.BlankIcon());
             }
         }
@@ -344,7 +344,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap edit1 {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1194199758 ^ 1193714068), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1194199758 ^ 1193714068), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -354,7 +354,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Icon lannenoIcon_rounded {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(967810959 << 4 ^ -1695460456), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(967810959 << 4 ^ -1695460456), resourceCulture);
                 return ((obj as System.Drawing.Icon) ?? global::lanneno.Properties.PlaceholderResourceManager.BlankIcon());
             }
         }
@@ -364,7 +364,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Icon lannenoIcon_rounded_test {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1909248522 ^ -1908701572), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1909248522 ^ -1908701572), resourceCulture);
                 return ((obj as System.Drawing.Icon) ?? global::lanneno.Properties.PlaceholderResourceManager.BlankIcon());
             }
         }
@@ -374,7 +374,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap error {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1704267490 ^ -1704830296), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1704267490 ^ -1704830296), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -384,7 +384,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap file_signature_duotone_24 {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(908060288 ^ 907496772), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(908060288 ^ 907496772), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -394,7 +394,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap Hardware_Laser_Printer {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(-2143233985 + 1679735500) ^ -464045839), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(-2143233985 + 1679735500) ^ -464045839), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -404,7 +404,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap hotplug {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(2064226405 ^ 2063676495), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(2064226405 ^ 2063676495), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -414,7 +414,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_add {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(14434470 ^ 13954202), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(14434470 ^ 13954202), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -424,7 +424,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_add_16x16 {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1830444317 ^ -1829957965), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1830444317 ^ -1829957965), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -434,7 +434,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_add_grey {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(2070718311 ^ 2070154007), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(2070718311 ^ 2070154007), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -444,7 +444,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_adresse {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(-1773337807 + 187918662) ^ -1584873223), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(-1773337807 + 187918662) ^ -1584873223), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -454,7 +454,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_bell {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(2135622901 ^ 2135140447), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(2135622901 ^ 2135140447), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -464,7 +464,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_board {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(~1759945822 ^ -1760430239), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(~1759945822 ^ -1760430239), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -474,7 +474,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_copy_new {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(797991590 + -1682315139) ^ -884807685), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(797991590 + -1682315139) ^ -884807685), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -484,7 +484,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_delete {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(2088647615 ^ 2088146761), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(2088647615 ^ 2088146761), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -494,7 +494,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_delete_grey {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(~1975732551 ^ -1976296536), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(~1975732551 ^ -1976296536), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -504,7 +504,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_delete_red {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1894340142 ^ 1893858074), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1894340142 ^ 1893858074), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -514,7 +514,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_edit {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1865452101 ^ -1865950995), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1865452101 ^ -1865950995), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -524,7 +524,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_email_envelope {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(243779243 - -1557094154) ^ 1801423065), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(243779243 - -1557094154) ^ 1801423065), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -534,7 +534,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_excel {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-110112592 ^ -382116640 ^ 274604486), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-110112592 ^ -382116640 ^ 274604486), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -544,7 +544,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_export {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-2066497947 ^ -2066017333), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-2066497947 ^ -2066017333), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -554,7 +554,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_globe {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-109315852 ^ -109882052), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-109315852 ^ -109882052), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -564,7 +564,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_info {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1342469201 << 1 ^ 1610595006), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1342469201 << 1 ^ 1610595006), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -574,7 +574,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_modify {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(844746022 << 4 ^ 630488982), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(844746022 << 4 ^ 630488982), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -584,7 +584,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_move {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1924676807 ^ -1924174551), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1924676807 ^ -1924174551), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -594,7 +594,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_page {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(45055815 << 6 ^ -1411940378), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(45055815 << 6 ^ -1411940378), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -604,7 +604,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_pin {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(837374775 ^ 836893963), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(837374775 ^ 836893963), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -614,7 +614,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_preview {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-441814047 ^ -442311247), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-441814047 ^ -442311247), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -624,7 +624,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_publish {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1714805011 ^ -1715304319), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1714805011 ^ -1715304319), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -634,7 +634,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_reader {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1176897525 ^ 1177463165), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1176897525 ^ 1177463165), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -644,7 +644,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_redo {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(-(-653186460)) ^ 652639038), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(-(-653186460)) ^ 652639038), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -654,7 +654,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_refresh {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-38457366 ^ -37912238), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-38457366 ^ -37912238), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -664,7 +664,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_remove {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1423649541 ^ -1423148497), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1423649541 ^ -1423148497), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -674,7 +674,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_revoke {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-405444154 ^ 327199559 ^ -195203985), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-405444154 ^ 327199559 ^ -195203985), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -684,7 +684,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_save {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-384709833 ^ -384211905), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-384709833 ^ -384211905), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -694,7 +694,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_settings {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1204585264 ^ 1204038702), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1204585264 ^ 1204038702), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -704,7 +704,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_table {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(~-256361088 ^ 256863555), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(~-256361088 ^ 256863555), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -714,7 +714,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_undo {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(801937942 ^ 801387842), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(801937942 ^ 801387842), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -724,7 +724,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_undo_16px {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1342469201 << 1 ^ 1610594356), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1342469201 << 1 ^ 1610594356), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -734,7 +734,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_view {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1735509972 ^ 1736009822), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1735509972 ^ 1736009822), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -744,7 +744,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_worker {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(-2143233985 + 1679735500) ^ -464044885), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(-2143233985 + 1679735500) ^ -464044885), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -754,7 +754,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap icon_worker_32 {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(~-122598561 ^ 122034970), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(~-122598561 ^ 122034970), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -764,7 +764,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap INFO {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(837374775 ^ 836893933), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(837374775 ^ 836893933), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -774,7 +774,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap inifile {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1820329661 ^ -2096154982 ^ 276324415), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1820329661 ^ -2096154982 ^ 276324415), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -784,7 +784,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap italic {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(~-434665299 ^ 434165930), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(~-434665299 ^ 434165930), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -794,7 +794,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap keys {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(-(-600921284)) ^ 601482444), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(-(-600921284)) ^ 601482444), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -804,7 +804,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap korrespondenz_mail {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(1379871909 - 407621626) ^ 972811455), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(1379871909 - 407621626) ^ 972811455), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -814,7 +814,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap mail_64x64 {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-2072176621 ^ -2072664017), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-2072176621 ^ -2072664017), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -824,7 +824,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap newfolder {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(1379871909 - 407621626) ^ 972811519), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(1379871909 - 407621626) ^ 972811519), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -834,7 +834,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap Ok_icon {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(908060288 ^ 907499242), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(908060288 ^ 907499242), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -844,7 +844,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap OPENFOLD {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(-27016850 - 1381121662) ^ -1407634804), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(-27016850 - 1381121662) ^ -1407634804), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -854,7 +854,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap otheroptions {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1792243225 ^ 1792788105), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1792243225 ^ 1792788105), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -864,7 +864,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap patient_suchen {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1683024670 ^ 1683512242), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1683024670 ^ 1683512242), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -874,7 +874,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap PositiveAckMessage {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1762705775 ^ -1763209635), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1762705775 ^ -1763209635), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -884,7 +884,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap propertiesORoptions {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(-(-568817187)) ^ 569362135), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(-(-568817187)) ^ 569362135), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -894,7 +894,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap REFBAR {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1704267490 ^ -1704837120), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1704267490 ^ -1704837120), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -904,7 +904,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap repair {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(1085605076 - 262013648) ^ 824161066), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(1085605076 - 262013648) ^ 824161066), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -914,7 +914,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap SCDCNCLL {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1438275633 >> 6 ^ 22960222), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1438275633 >> 6 ^ 22960222), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -924,7 +924,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap search {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(-(1006452533)) ^ -1005948519), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(-(1006452533)) ^ -1005948519), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -934,7 +934,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap TarifRechner {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(-(1006452533)) ^ -1005948503), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(-(1006452533)) ^ -1005948503), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -944,7 +944,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap text_align_center {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-405444154 ^ 327199559 ^ -195202049), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-405444154 ^ 327199559 ^ -195202049), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -954,7 +954,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap text_align_left {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(721580012 >> 2 ^ 180890207), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(721580012 >> 2 ^ 180890207), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -964,7 +964,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap text_align_right {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-138002917 >> 6 ^ -2643650), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-138002917 >> 6 ^ -2643650), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -974,7 +974,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap text_bold {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-822087818 ^ -822649188), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-822087818 ^ -822649188), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -984,7 +984,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap text_colors {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1606869829 ^ -1607356741), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1606869829 ^ -1607356741), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -994,7 +994,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap text_copy {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(798900912 ^ 798421162), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(798900912 ^ 798421162), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1004,7 +1004,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap text_cut {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(unchecked(-422431661 - 113715548) ^ -536627001), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(unchecked(-422431661 - 113715548) ^ -536627001), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1014,7 +1014,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap text_italics {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(31808419 ^ 32369127), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(31808419 ^ 32369127), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1024,7 +1024,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap text_paste {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1894340142 ^ 1893852238), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1894340142 ^ 1893852238), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1034,7 +1034,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap text_underlined {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(1992399969 ^ 1992896025), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(1992399969 ^ 1992896025), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1044,7 +1044,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap underline {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(~-326355389 ^ 326859558), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(~-326355389 ^ 326859558), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1054,7 +1054,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap user {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(~-434665299 ^ 434161122), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(~-434665299 ^ 434161122), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1064,7 +1064,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap users {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-1762705775 ^ -1763210195), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-1762705775 ^ -1763210195), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1074,7 +1074,7 @@ namespace Verwaltung.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap WiredPhone_64x64 {
             get {
-                object obj = ResourceManager.GetObject(gWA7w6rZflW(-2139047181 ^ -2138568647), resourceCulture);
+                object obj = ResourceManager.GetObject(Get(-2139047181 ^ -2138568647), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

@@ -32,12 +32,12 @@ namespace Verwaltung.Records
                 // Both IDs are embedded in the SQL text, so they pass through SqlText to double
                 // single quotes; the same condition text serves the existence check and the
                 // delete.
-                text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1420151141 ^ -1420300501) + SMRecords.SqlText(strID) + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1909846069 - -1751619875) ^ -634367826) + SMRecords.SqlText(strASID) + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1683024670 ^ 1683146658);
+                text = HiddenStrings.HiddenText.Get(-1420151141 ^ -1420300501) + SMRecords.SqlText(strID) + HiddenStrings.HiddenText.Get(unchecked(1909846069 - -1751619875) ^ -634367826) + SMRecords.SqlText(strASID) + HiddenStrings.HiddenText.Get(1683024670 ^ 1683146658);
                 // The delete runs only after a select on the same condition found rows, so a
                 // missing record reports 0 instead of running a no-op delete.
-                if (fqkbithcwKrTysVE3dYG.MP0hccsLd4e(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-971771041 ^ -971101883) + text).Rows.Count > 0)
+                if (fqkbithcwKrTysVE3dYG.MP0hccsLd4e(HiddenStrings.HiddenText.Get(-971771041 ^ -971101883) + text).Rows.Count > 0)
                 {
-                    fqkbithcwKrTysVE3dYG.ExecuteSQL(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-2143233985 + 1679735500) ^ -464369349) + text);
+                    fqkbithcwKrTysVE3dYG.ExecuteSQL(HiddenStrings.HiddenText.Get(unchecked(-2143233985 + 1679735500) ^ -464369349) + text);
                     result = 1;
                 }
                 else
@@ -47,9 +47,9 @@ namespace Verwaltung.Records
             }
             catch (Exception ex)
             {
-                SMRecords.Logger.LogError(ex, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1683024670 ^ 1682991576), new object[]
+                SMRecords.Logger.LogError(ex, HiddenStrings.HiddenText.Get(1683024670 ^ 1682991576), new object[]
                 {
-                    liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1242401962 ^ -1241552330),
+                    HiddenStrings.HiddenText.Get(-1242401962 ^ -1241552330),
                     ex.Message
                 });
                 result = -1;
@@ -64,7 +64,7 @@ namespace Verwaltung.Records
         /// </summary>
         public static string GetTimestamp(int? a)
         {
-            return string.Format(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1243378169 ^ -1242672059), DateTime.Now, DateTime.Now) + (a.HasValue ? string.Format(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-2139047181 ^ -2138779011), a) : "");
+            return string.Format(HiddenStrings.HiddenText.Get(-1243378169 ^ -1242672059), DateTime.Now, DateTime.Now) + (a.HasValue ? string.Format(HiddenStrings.HiddenText.Get(-2139047181 ^ -2138779011), a) : "");
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace Verwaltung.Records
             bool result;
             try
             {
-                text = unchecked(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2094382130 + 1232118235 ^ -968129371) + SMRecords.SqlText(strID) + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1909846069 - -1751619875 ^ -633593144));
+                text = unchecked(HiddenStrings.HiddenText.Get(2094382130 + 1232118235 ^ -968129371) + SMRecords.SqlText(strID) + HiddenStrings.HiddenText.Get(1909846069 - -1751619875 ^ -633593144));
                 if (fqkbithcwKrTysVE3dYG.MP0hccsLd4e(text).Rows.Count > 0)
                 {
                     // The query runs a second time here, so a row deleted in between makes Rows[0]
@@ -94,9 +94,9 @@ namespace Verwaltung.Records
             }
             catch (Exception ex)
             {
-                SMRecords.Logger.LogError(ex, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1420151141 ^ -1420118947), new object[]
+                SMRecords.Logger.LogError(ex, HiddenStrings.HiddenText.Get(-1420151141 ^ -1420118947), new object[]
                 {
-                    liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1762705775 ^ -1763549167),
+                    HiddenStrings.HiddenText.Get(-1762705775 ^ -1763549167),
                     ex.Message
                 });
                 result = false;
@@ -126,17 +126,17 @@ namespace Verwaltung.Records
             public SMRecord(DataRow a)
             {
                 faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
-                this.Spalte02 = a[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-53737618 - 572014427) ^ -625824587)].ToString();
-                this.Spalte01 = a[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1610506072)].ToString();
-                this.Spalte03 = a[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1176897525 ^ 1177505769)].ToString();
-                this.Spalte04 = a[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~905709725 ^ -905265322)].ToString();
-                this.Spalte05 = a[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(852083081 - 1621755993) ^ -770248352)].ToString();
-                this.Spalte06 = a[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1242401962 ^ -1241826522)].ToString();
-                this.Spalte07 = a[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-434665299 ^ 434192334)].ToString();
-                this.Spalte08 = a[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1451290958 ^ -1451866612)].ToString();
-                this.Spalte09 = a[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(999572213 ^ 1000147483)].ToString();
-                this.Spalte10 = a[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1176897525 ^ 1177505505)].ToString();
-                this.Spalte11 = a[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 81377677)].ToString();
+                this.Spalte02 = a[HiddenStrings.HiddenText.Get(unchecked(-53737618 - 572014427) ^ -625824587)].ToString();
+                this.Spalte01 = a[HiddenStrings.HiddenText.Get(-1342469201 << 1 ^ 1610506072)].ToString();
+                this.Spalte03 = a[HiddenStrings.HiddenText.Get(1176897525 ^ 1177505769)].ToString();
+                this.Spalte04 = a[HiddenStrings.HiddenText.Get(~905709725 ^ -905265322)].ToString();
+                this.Spalte05 = a[HiddenStrings.HiddenText.Get(unchecked(852083081 - 1621755993) ^ -770248352)].ToString();
+                this.Spalte06 = a[HiddenStrings.HiddenText.Get(-1242401962 ^ -1241826522)].ToString();
+                this.Spalte07 = a[HiddenStrings.HiddenText.Get(~-434665299 ^ 434192334)].ToString();
+                this.Spalte08 = a[HiddenStrings.HiddenText.Get(-1451290958 ^ -1451866612)].ToString();
+                this.Spalte09 = a[HiddenStrings.HiddenText.Get(999572213 ^ 1000147483)].ToString();
+                this.Spalte10 = a[HiddenStrings.HiddenText.Get(1176897525 ^ 1177505505)].ToString();
+                this.Spalte11 = a[HiddenStrings.HiddenText.Get(1292831672 >> 4 ^ 81377677)].ToString();
             }
 
             public string Spalte01;

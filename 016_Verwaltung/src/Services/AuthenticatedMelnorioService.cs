@@ -28,13 +28,13 @@ namespace Verwaltung.Services
             // unchanged.
             if (request is not null)
             {
-                request.Headers.Add(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(14434470 ^ 13938526), _authenticationService.GetCurrentUserJwt());
-                request.Headers.Add(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(2136728135 >> 6 ^ 32874411), _authenticationService.GetApplicationGuid());
-                request.Headers.Add(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1617237723 ^ 1617815193), _authenticationService.GetApplicationName());
+                request.Headers.Add(HiddenStrings.HiddenText.Get(14434470 ^ 13938526), _authenticationService.GetCurrentUserJwt());
+                request.Headers.Add(HiddenStrings.HiddenText.Get(2136728135 >> 6 ^ 32874411), _authenticationService.GetApplicationGuid());
+                request.Headers.Add(HiddenStrings.HiddenText.Get(1617237723 ^ 1617815193), _authenticationService.GetApplicationName());
             }
             else
             {
-                Logger.LogWarning(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-1309064381 ^ 1309560030));
+                Logger.LogWarning(HiddenStrings.HiddenText.Get(~-1309064381 ^ 1309560030));
             }
 
             return request;
@@ -54,7 +54,7 @@ namespace Verwaltung.Services
                 // A 401 or missing response drops the stored token, so later calls go out with
                 // whatever token the service returns next.
                 HandleUnsuccessfulResponse();
-                Logger.LogDebug(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1704267490 ^ -1704853104));
+                Logger.LogDebug(HiddenStrings.HiddenText.Get(-1704267490 ^ -1704853104));
             }
 
             return response;
@@ -83,7 +83,7 @@ namespace Verwaltung.Services
         {
             if (response is null)
             {
-                Logger.LogWarning(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-537963154 ^ -538467060));
+                Logger.LogWarning(HiddenStrings.HiddenText.Get(-537963154 ^ -538467060));
                 return false;
             }
             // The cast assumes an HTTP transport; any other response type throws here.
@@ -94,7 +94,7 @@ namespace Verwaltung.Services
 
         private void HandleSuccessfulResponse(WebResponse response)
         {
-            var jwt = response.Headers[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -94189683)]?.ToString();
+            var jwt = response.Headers[HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -94189683)]?.ToString();
             // The stored token is replaced only when the response carries a non-blank renewed
             // token; otherwise the current one stays.
             if (string.IsNullOrWhiteSpace(jwt) == false)

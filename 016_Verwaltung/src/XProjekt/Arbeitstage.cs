@@ -112,7 +112,7 @@ namespace XProjekt
 			catch (Exception ex2)
 			{
 				ex = ex2;
-				Logger.LogError(ex, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-646614715 ^ -646581373), liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1735509972 ^ 1736269922), ex.Message);
+				Logger.LogError(ex, HiddenStrings.HiddenText.Get(-646614715 ^ -646581373), HiddenStrings.HiddenText.Get(1735509972 ^ 1736269922), ex.Message);
 				return Datum;
 			}
 			while (num > 0)
@@ -157,14 +157,14 @@ namespace XProjekt
 
 		private static bool IsHoliday(DateTime a, ref DataTable b)
 		{
-			string filterExpression = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1147584280 - -72898055 ^ -1073925835) + a.ToShortDateString() + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-384709833 ^ -384712629);
+			string filterExpression = HiddenStrings.HiddenText.Get(-1147584280 - -72898055 ^ -1073925835) + a.ToShortDateString() + HiddenStrings.HiddenText.Get(-384709833 ^ -384712629);
 			return b.Select(filterExpression).Length != 0;
 		}
 
 		private static DataTable LoadHolidays(DateTime a, DateTime b)
 		{
 			MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG fqkbithcwKrTysVE3dYG = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
-			string sql = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-(-600921284) ^ 601748264) + fqkbithcwKrTysVE3dYG.owmhckDZDsh(a.ToShortDateString()) + liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1849448828 ^ -1848701212) + fqkbithcwKrTysVE3dYG.owmhckDZDsh(b.ToShortDateString());
+			string sql = HiddenStrings.HiddenText.Get(-(-600921284) ^ 601748264) + fqkbithcwKrTysVE3dYG.owmhckDZDsh(a.ToShortDateString()) + HiddenStrings.HiddenText.Get(-1849448828 ^ -1848701212) + fqkbithcwKrTysVE3dYG.owmhckDZDsh(b.ToShortDateString());
 			return fqkbithcwKrTysVE3dYG.MP0hccsLd4e(sql);
 		}
 

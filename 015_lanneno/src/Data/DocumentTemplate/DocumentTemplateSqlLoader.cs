@@ -20,9 +20,9 @@ namespace lanneno.Data.DocumentTemplate
 		{
 			StringBuilder _stringBuilder = (new StringBuilder());
 			DataTable dataTable = (new DataTable());
-			_stringBuilder.Append(baseSelect).Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-1709439231 << 1 ^ 876087764));
+			_stringBuilder.Append(baseSelect).Append(HiddenStrings.HiddenText.Get(-1709439231 << 1 ^ 876087764));
 			dataTable = lanneno.SQL.SqlAccessor.GetDataTable.Invoke(_stringBuilder.ToString());
-			dataTable.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(1973311571 ^ 1972441509);
+			dataTable.TableName = HiddenStrings.HiddenText.Get(1973311571 ^ 1972441509);
 			MergeTable(dSet, dataTable);
 		}
 
@@ -31,9 +31,9 @@ namespace lanneno.Data.DocumentTemplate
 			StringBuilder _stringBuilder = (new StringBuilder());
 			DataTable dataTable = (new DataTable());
 			// refType is an int, so appending its text adds only digits to the query.
-			_stringBuilder.Append(baseSelect).Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(1662655101 - -316042783) ^ 1979695790)).Append(refType.ToString()).Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-972764244 ^ -972764038));
+			_stringBuilder.Append(baseSelect).Append(HiddenStrings.HiddenText.Get(unchecked(1662655101 - -316042783) ^ 1979695790)).Append(refType.ToString()).Append(HiddenStrings.HiddenText.Get(-972764244 ^ -972764038));
 			dataTable = lanneno.SQL.SqlAccessor.GetDataTable.Invoke(_stringBuilder.ToString());
-			dataTable.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-674698652 ^ -674782318);
+			dataTable.TableName = HiddenStrings.HiddenText.Get(-674698652 ^ -674782318);
 			MergeTable(dSet, dataTable);
 		}
 
@@ -42,9 +42,9 @@ namespace lanneno.Data.DocumentTemplate
 			StringBuilder _stringBuilder = (new StringBuilder());
 			DataTable dataTable = (new DataTable());
 			// idTemplate is a long, appended as digits between the fixed filter parts.
-			_stringBuilder.Append(baseSelect).Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-1109888953 ^ -1109968349)).Append(idTemplate).Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-2105286044 ^ -2105285198));
+			_stringBuilder.Append(baseSelect).Append(HiddenStrings.HiddenText.Get(-1109888953 ^ -1109968349)).Append(idTemplate).Append(HiddenStrings.HiddenText.Get(-2105286044 ^ -2105285198));
 			dataTable = lanneno.SQL.SqlAccessor.GetDataTable.Invoke(_stringBuilder.ToString());
-			dataTable.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(782766417 ^ 782719143);
+			dataTable.TableName = HiddenStrings.HiddenText.Get(782766417 ^ 782719143);
 			MergeTable(dSet, dataTable);
 		}
 
@@ -53,17 +53,17 @@ namespace lanneno.Data.DocumentTemplate
 			StringBuilder _stringBuilder = (new StringBuilder());
 			DataTable dataTable = (new DataTable());
 			// Lookup data use their own query, not baseSelect.
-			_stringBuilder.Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(53368675 - 1889959927) ^ -1836540420));
+			_stringBuilder.Append(HiddenStrings.HiddenText.Get(unchecked(53368675 - 1889959927) ^ -1836540420));
 			dataTable = lanneno.SQL.SqlAccessor.GetDataTable.Invoke(_stringBuilder.ToString());
 			// The table name must match a table in DocumentTemplateDs so MergeTable puts the rows
 			// there.
-			dataTable.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(-609211282 - -1854927979) ^ 1246718465);
+			dataTable.TableName = HiddenStrings.HiddenText.Get(unchecked(-609211282 - -1854927979) ^ 1246718465);
 			MergeTable(dSet, dataTable);
 		}
 
 		static DocumentTemplateSqlLoader()
 		{
-			baseSelect = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(938609421 ^ 939343887);
+			baseSelect = HiddenStrings.HiddenText.Get(938609421 ^ 939343887);
 		}
 	}
 }

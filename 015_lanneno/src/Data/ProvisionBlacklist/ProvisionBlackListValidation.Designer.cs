@@ -9,21 +9,21 @@ namespace lanneno.Data.ProvisionBlacklist {
             string columnName = global::lanneno.Data.Components.DataSetHelper.DataSetHelper.GetColumnName(dColumn);
             object cellValue = validateValue;
             if ((dColumn.Table.DataSet is ProvisionBlacklistDs)) {
-                if ((columnName == global::YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(2816))) {
+                if ((columnName == global::HiddenStrings.HiddenText.Get(2816))) {
                     if ((global::lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cellValue) == 0)) {
-                        vResultList.Add(global::lanneno.Data.Components.Validation.ValidationResult.getColumnEntry(dColumn, global::YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(905378), global::lanneno.Data.Components.Validation.enumValidationMessageLevel.info));
+                        vResultList.Add(global::lanneno.Data.Components.Validation.ValidationResult.getColumnEntry(dColumn, global::HiddenStrings.HiddenText.Get(905378), global::lanneno.Data.Components.Validation.enumValidationMessageLevel.info));
                     }
                 }
                 else {
-                    if ((columnName == global::YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(904562))) {
+                    if ((columnName == global::HiddenStrings.HiddenText.Get(904562))) {
                         if ((global::lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cellValue) == 0)) {
-                            vResultList.Add(global::lanneno.Data.Components.Validation.ValidationResult.getColumnEntry(dColumn, global::YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(905378), global::lanneno.Data.Components.Validation.enumValidationMessageLevel.info));
+                            vResultList.Add(global::lanneno.Data.Components.Validation.ValidationResult.getColumnEntry(dColumn, global::HiddenStrings.HiddenText.Get(905378), global::lanneno.Data.Components.Validation.enumValidationMessageLevel.info));
                         }
                     }
                     else {
-                        if ((columnName == global::YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(904500))) {
+                        if ((columnName == global::HiddenStrings.HiddenText.Get(904500))) {
                             if ((global::lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cellValue) == 0)) {
-                                vResultList.Add(global::lanneno.Data.Components.Validation.ValidationResult.getColumnEntry(dColumn, global::YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(905378), global::lanneno.Data.Components.Validation.enumValidationMessageLevel.info));
+                                vResultList.Add(global::lanneno.Data.Components.Validation.ValidationResult.getColumnEntry(dColumn, global::HiddenStrings.HiddenText.Get(905378), global::lanneno.Data.Components.Validation.enumValidationMessageLevel.info));
                             }
                         }
                     }

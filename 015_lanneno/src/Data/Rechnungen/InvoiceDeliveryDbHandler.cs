@@ -37,9 +37,9 @@ namespace lanneno.Data.Rechnungen
                     // The statement is assembled from the table name and the ID; the ID is an int,
                     // so only digits are appended.
                     query
-                        .Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-674698652 ^ -674704140))
+                        .Append(HiddenStrings.HiddenText.Get(-674698652 ^ -674704140))
                         .Append(dataTable.TableName)
-                        .Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-485523890 ^ -959380405 ^ 634600249))
+                        .Append(HiddenStrings.HiddenText.Get(-485523890 ^ -959380405 ^ 634600249))
                         .Append(invoiceDeliveryID);
 
                     DataTable currentDataTable =

@@ -188,7 +188,7 @@ namespace lanneno.Data.UserAgreement {
                     this.tabletblUserAgreementProvisionStepPercentageTemplates.InitVars();
                 }
             }
-            this.tabletblUserAgreementProvisionStepType = ((tblUserAgreementProvisionStepTypeDataTable)(base.Tables[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF((1764498680 ^ 1764620544))]));
+            this.tabletblUserAgreementProvisionStepType = ((tblUserAgreementProvisionStepTypeDataTable)(base.Tables[HiddenStrings.HiddenText.Get((1764498680 ^ 1764620544))]));
             if ((initTable == true)) {
                 if ((this.tabletblUserAgreementProvisionStepType != null)) {
                     this.tabletblUserAgreementProvisionStepType.oKWjqIcMEH();

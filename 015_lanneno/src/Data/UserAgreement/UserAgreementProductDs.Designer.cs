@@ -103,13 +103,13 @@ namespace lanneno.Data.UserAgreement {
             [DebuggerNonUserCode()]
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal void cvejmkFw94() {
-                this.NmYjiWhSwE = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-956338596 ^ -956341916)];
-                this.Q3oj9Rvqwi = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(1625376870 ^ 1226980829 ^ 700619003)];
-                this.DGdjH7MYHt = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(608870615 - 1023892397) ^ -415061780)];
-                this.KIwj8UJgcy = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-2033838047 ^ -2033737365)];
-                this.jKXjtxvxnA = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-1969877838 ^ -1969769064)];
-                this.gN0j2pL3Ql = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(-(643819735)) ^ -643715089)];
-                this.gSVjorM3rC = base.Columns[YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(509755928 << 2 ^ 2039001220)];
+                this.NmYjiWhSwE = base.Columns[HiddenStrings.HiddenText.Get(-956338596 ^ -956341916)];
+                this.Q3oj9Rvqwi = base.Columns[HiddenStrings.HiddenText.Get(1625376870 ^ 1226980829 ^ 700619003)];
+                this.DGdjH7MYHt = base.Columns[HiddenStrings.HiddenText.Get(unchecked(608870615 - 1023892397) ^ -415061780)];
+                this.KIwj8UJgcy = base.Columns[HiddenStrings.HiddenText.Get(-2033838047 ^ -2033737365)];
+                this.jKXjtxvxnA = base.Columns[HiddenStrings.HiddenText.Get(-1969877838 ^ -1969769064)];
+                this.gN0j2pL3Ql = base.Columns[HiddenStrings.HiddenText.Get(unchecked(-(643819735)) ^ -643715089)];
+                this.gSVjorM3rC = base.Columns[HiddenStrings.HiddenText.Get(509755928 << 2 ^ 2039001220)];
                 this.columnIDUserAgreementLevel = base.Columns["IDUserAgreementLevel"];
                 this.columnBenefits3rdParties = base.Columns["Benefits3rdParties"];
                 this.columnPrevisionValueD = base.Columns["PrevisionValueD"];
@@ -121,19 +121,19 @@ namespace lanneno.Data.UserAgreement {
             [DebuggerNonUserCode()]
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void mgujW4VDfB() {
-                this.NmYjiWhSwE = new DataColumn(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-534703817 ^ 1270689737 ^ -1415827002), typeof(long), null, MappingType.Element);
+                this.NmYjiWhSwE = new DataColumn(HiddenStrings.HiddenText.Get(-534703817 ^ 1270689737 ^ -1415827002), typeof(long), null, MappingType.Element);
                 base.Columns.Add(this.NmYjiWhSwE);
-                this.Q3oj9Rvqwi = new DataColumn(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(-1919049640 + -1527433707) ^ 848509741), typeof(long), null, MappingType.Element);
+                this.Q3oj9Rvqwi = new DataColumn(HiddenStrings.HiddenText.Get(unchecked(-1919049640 + -1527433707) ^ 848509741), typeof(long), null, MappingType.Element);
                 base.Columns.Add(this.Q3oj9Rvqwi);
-                this.DGdjH7MYHt = new DataColumn(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(~-2092208147 ^ 2092269012), typeof(int), null, MappingType.Element);
+                this.DGdjH7MYHt = new DataColumn(HiddenStrings.HiddenText.Get(~-2092208147 ^ 2092269012), typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.DGdjH7MYHt);
-                this.KIwj8UJgcy = new DataColumn(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-760344844 ^ -760236098), typeof(System.DateTime), null, MappingType.Element);
+                this.KIwj8UJgcy = new DataColumn(HiddenStrings.HiddenText.Get(-760344844 ^ -760236098), typeof(System.DateTime), null, MappingType.Element);
                 base.Columns.Add(this.KIwj8UJgcy);
-                this.jKXjtxvxnA = new DataColumn(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-1863739943 << 4 ^ 244901050), typeof(System.DateTime), null, MappingType.Element);
+                this.jKXjtxvxnA = new DataColumn(HiddenStrings.HiddenText.Get(-1863739943 << 4 ^ 244901050), typeof(System.DateTime), null, MappingType.Element);
                 base.Columns.Add(this.jKXjtxvxnA);
-                this.gN0j2pL3Ql = new DataColumn(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(381140207 + 1830966342) ^ -2082756109), typeof(System.DateTime), null, MappingType.Element);
+                this.gN0j2pL3Ql = new DataColumn(HiddenStrings.HiddenText.Get(unchecked(381140207 + 1830966342) ^ -2082756109), typeof(System.DateTime), null, MappingType.Element);
                 base.Columns.Add(this.gN0j2pL3Ql);
-                this.gSVjorM3rC = new DataColumn(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-680748539 >> 4 ^ -42503868), typeof(System.DateTime), null, MappingType.Element);
+                this.gSVjorM3rC = new DataColumn(HiddenStrings.HiddenText.Get(-680748539 >> 4 ^ -42503868), typeof(System.DateTime), null, MappingType.Element);
                 base.Columns.Add(this.gSVjorM3rC);
                 this.columnIDUserAgreementLevel = new DataColumn("IDUserAgreementLevel", typeof(long), null, MappingType.Element);
                 base.Columns.Add(this.columnIDUserAgreementLevel);
@@ -152,7 +152,7 @@ namespace lanneno.Data.UserAgreement {
                 base.Columns.Add(new DataColumn("DateChanged", typeof(System.DateTime), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("UserCreated", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("UserChanged", typeof(int), null, MappingType.Element));
-                this.Constraints.Add(new UniqueConstraint(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(1808504643 ^ 1808437251), new DataColumn[] {
+                this.Constraints.Add(new UniqueConstraint(HiddenStrings.HiddenText.Get(1808504643 ^ 1808437251), new DataColumn[] {
                                 this.NmYjiWhSwE}, true));
                 this.NmYjiWhSwE.AutoIncrement = true;
                 this.NmYjiWhSwE.AutoIncrementSeed = -1;
@@ -228,23 +228,23 @@ namespace lanneno.Data.UserAgreement {
                 XmlSchemaSequence sequence = new XmlSchemaSequence();
                 UserAgreementProductDs ds = new UserAgreementProductDs();
                 XmlSchemaAny any1 = new XmlSchemaAny();
-                any1.Namespace = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(1295567463 ^ 1295633725);
+                any1.Namespace = HiddenStrings.HiddenText.Get(1295567463 ^ 1295633725);
                 any1.MinOccurs = new decimal(0);
                 any1.MaxOccurs = decimal.MaxValue;
                 any1.ProcessContents = XmlSchemaContentProcessing.Lax;
                 sequence.Items.Add(any1);
                 XmlSchemaAny any2 = new XmlSchemaAny();
-                any2.Namespace = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(591309191 ^ 591375897);
+                any2.Namespace = HiddenStrings.HiddenText.Get(591309191 ^ 591375897);
                 any2.MinOccurs = new decimal(1);
                 any2.ProcessContents = XmlSchemaContentProcessing.Lax;
                 sequence.Items.Add(any2);
                 XmlSchemaAttribute attribute1 = new XmlSchemaAttribute();
-                attribute1.Name = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(748193466 ^ 748257614);
+                attribute1.Name = HiddenStrings.HiddenText.Get(748193466 ^ 748257614);
                 attribute1.FixedValue = ds.Namespace;
                 type.Attributes.Add(attribute1);
                 XmlSchemaAttribute attribute2 = new XmlSchemaAttribute();
-                attribute2.Name = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-1109888953 ^ -1109821363);
-                attribute2.FixedValue = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(unchecked(-832885932 - 470611264) ^ -1303389972);
+                attribute2.Name = HiddenStrings.HiddenText.Get(-1109888953 ^ -1109821363);
+                attribute2.FixedValue = HiddenStrings.HiddenText.Get(unchecked(-832885932 - 470611264) ^ -1303389972);
                 type.Attributes.Add(attribute2);
                 type.Particle = sequence;
                 XmlSchema dsSchema = ds.GetSchemaSerializable();
@@ -315,7 +315,7 @@ namespace lanneno.Data.UserAgreement {
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblUserAgreementProvisionStepTypeDataTable() {
                 f9NXxCpTBU4KUBiQdctO.ultxI7pT0CjDAYAOmNtc.DYUpLcdX6sC();
-                this.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF((1764498680 ^ 1764620544));
+                this.TableName = HiddenStrings.HiddenText.Get((1764498680 ^ 1764620544));
                 this.BeginInit();
                 this.r8fjgECqen();
                 this.EndInit();

@@ -50,8 +50,8 @@ namespace Verwaltung.Formulare.Berechtigungen
                     UserButtonRepository.Current,
                     UserRollenZuweisungRepository.Current,
                     BenutzerErweiterteSucheRepository.Current,
-                    liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1381290614 ^ 1381399248),
-                    liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~-434665299 ^ 434823156),
+                    HiddenStrings.HiddenText.Get(1381290614 ^ 1381399248),
+                    HiddenStrings.HiddenText.Get(~-434665299 ^ 434823156),
                     Suchbegriff.User);
             }
             else if (E87hVErEiIE.SelectedPage == q6IhV8lImQh)
@@ -64,8 +64,8 @@ namespace Verwaltung.Formulare.Berechtigungen
                     UserGroupButtonRepository.Current,
                     UserGroupRollenZuweisungRepository.Current,
                     GruppenErweiterteSucheRepository.Current,
-                    liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1792243225 ^ 1792334547),
-                    liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-405444154 ^ 327199559 ^ -195924405),
+                    HiddenStrings.HiddenText.Get(1792243225 ^ 1792334547),
+                    HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195924405),
                     Suchbegriff.Gruppe);
             }
             else
@@ -78,8 +78,8 @@ namespace Verwaltung.Formulare.Berechtigungen
                     FachbereichButtonRepository.Current,
                     FachbereichRollenZuweisungRepository.Current,
                     FachbereichErweiterteSucheRepository.Current,
-                    liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1438275633 >> 6 ^ 22164870),
-                    liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1944168357 ^ 1944419139),
+                    HiddenStrings.HiddenText.Get(1438275633 >> 6 ^ 22164870),
+                    HiddenStrings.HiddenText.Get(1944168357 ^ 1944419139),
                     Suchbegriff.Fachbereiche);
             }
 
@@ -200,20 +200,20 @@ namespace Verwaltung.Formulare.Berechtigungen
         {
             if (E87hVErEiIE.SelectedPage == eeFhV9c6c2W)
             {
-                ZuweisungOberflaecheWorkflow.FillTabellePage(sh7hV1uR8JL, KPghVNQxEZd, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1704267490 ^ -1704437320), ids);
-                ZuweisungOberflaecheWorkflow.FillSpaltePage(VeWhPeN76M1, mjbhPUAEoam, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-384709833 ^ -384605295), ids);
+                ZuweisungOberflaecheWorkflow.FillTabellePage(sh7hV1uR8JL, KPghVNQxEZd, HiddenStrings.HiddenText.Get(-1704267490 ^ -1704437320), ids);
+                ZuweisungOberflaecheWorkflow.FillSpaltePage(VeWhPeN76M1, mjbhPUAEoam, HiddenStrings.HiddenText.Get(-384709833 ^ -384605295), ids);
                 return;
             }
 
             if (E87hVErEiIE.SelectedPage == q6IhV8lImQh)
             {
-                ZuweisungOberflaecheWorkflow.FillTabellePage(sh7hV1uR8JL, KPghVNQxEZd, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(908060288 ^ 907561546), ids);
-                ZuweisungOberflaecheWorkflow.FillSpaltePage(VeWhPeN76M1, mjbhPUAEoam, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(1763631792 - -536826639) ^ -1994811019), ids);
+                ZuweisungOberflaecheWorkflow.FillTabellePage(sh7hV1uR8JL, KPghVNQxEZd, HiddenStrings.HiddenText.Get(908060288 ^ 907561546), ids);
+                ZuweisungOberflaecheWorkflow.FillSpaltePage(VeWhPeN76M1, mjbhPUAEoam, HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639) ^ -1994811019), ids);
                 return;
             }
 
-            ZuweisungOberflaecheWorkflow.FillTabellePage(sh7hV1uR8JL, KPghVNQxEZd, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-822087818 ^ -822398064), ids);
-            ZuweisungOberflaecheWorkflow.FillSpaltePage(VeWhPeN76M1, mjbhPUAEoam, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-(558261242)) ^ -558022432), ids);
+            ZuweisungOberflaecheWorkflow.FillTabellePage(sh7hV1uR8JL, KPghVNQxEZd, HiddenStrings.HiddenText.Get(-822087818 ^ -822398064), ids);
+            ZuweisungOberflaecheWorkflow.FillSpaltePage(VeWhPeN76M1, mjbhPUAEoam, HiddenStrings.HiddenText.Get(unchecked(-(558261242)) ^ -558022432), ids);
         }
 
         private void FuelleErweiterteSuche(List<int> ids)
@@ -268,15 +268,15 @@ namespace Verwaltung.Formulare.Berechtigungen
         private void MarkiereNeueZuweisungen()
         {
             if (a0uhPxoH8sb.Any())
-                MarkiereZeilen(a0uhPxoH8sb, KxwhPrgpN1g, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-138002917 >> 6 ^ -2125426));
+                MarkiereZeilen(a0uhPxoH8sb, KxwhPrgpN1g, HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2125426));
 
             if (QhPhPXjZDag.Any())
-                MarkiereZeilen(QhPhPXjZDag, Gj0hPDRBOiN, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-819934822 - 1201321893) ^ -2020988091));
+                MarkiereZeilen(QhPhPXjZDag, Gj0hPDRBOiN, HiddenStrings.HiddenText.Get(unchecked(-819934822 - 1201321893) ^ -2020988091));
 
             // xaGhP4fWMcr holds values of another numeric type; they are cast to int so they
             // compare with the converted cell values.
             if (xaGhP4fWMcr.Any())
-                MarkiereZeilen(xaGhP4fWMcr.Select(id => (int)id), CLshVZRuuUU, liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-225773698 ^ -148099336 ^ 94785776));
+                MarkiereZeilen(xaGhP4fWMcr.Select(id => (int)id), CLshVZRuuUU, HiddenStrings.HiddenText.Get(-225773698 ^ -148099336 ^ 94785776));
         }
 
         /// <summary>

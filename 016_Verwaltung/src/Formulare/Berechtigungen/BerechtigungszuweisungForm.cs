@@ -326,19 +326,19 @@ namespace Verwaltung.Formulare.Berechtigungen
         {
             if (rpvMain.SelectedPage == rpvUserRechte && !gvRollenUser.Rows.Any())
             {
-                MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(852083081 - 1621755993) ^ -770473744));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(unchecked(852083081 - 1621755993) ^ -770473744));
                 return false;
             }
 
             if (rpvMain.SelectedPage == rpvGruppenRechte && !gvGruppeRechte.Rows.Any())
             {
-                MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1658876317 << 5 ^ 1543637422));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(1658876317 << 5 ^ 1543637422));
                 return false;
             }
 
             if (rpvMain.SelectedPage == rpvFachbereicheSuche && !gvRollenFbereich.Rows.Any())
             {
-                MessageBoxLanneno.ShowExclamationMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(-1702924473 - -155375533) ^ -1546748754));
+                MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(unchecked(-1702924473 - -155375533) ^ -1546748754));
                 return false;
             }
 
@@ -461,7 +461,7 @@ namespace Verwaltung.Formulare.Berechtigungen
         {
             if (!_wasChanged) return true;
 
-            var r = MessageBoxLanneno.ShowQuestionMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(31808419 ^ 31710193), MessageBoxButtons.YesNoCancel);
+            var r = MessageBoxLanneno.ShowQuestionMessage(HiddenStrings.HiddenText.Get(31808419 ^ 31710193), MessageBoxButtons.YesNoCancel);
             switch (r)
             {
                 case DialogResult.Yes:

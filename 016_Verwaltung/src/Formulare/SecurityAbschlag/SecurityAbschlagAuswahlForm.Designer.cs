@@ -47,27 +47,27 @@ namespace Verwaltung.Formulare.SecurityAbschlag
 						setzenMenuItem,
 						entfernenMenuItem});
 			this.menuStrip.Location = new System.Drawing.Point(0, 0);
-			this.menuStrip.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-749648984 >> 3 ^ -93707281);
+			this.menuStrip.Name = HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93707281);
 			this.menuStrip.Size = new System.Drawing.Size(965, 24);
 			this.menuStrip.TabIndex = 2;
-			this.menuStrip.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1909248522 ^ -1909250490);
+			this.menuStrip.Text = HiddenStrings.HiddenText.Get(-1909248522 ^ -1909250490);
 			// 
 			// setzenMenuItem
 			// 
 			this.setzenMenuItem.Image = global::Verwaltung.Properties.Resources.Ok_icon;
 			this.setzenMenuItem.MergeAction = System.Windows.Forms.MergeAction.Remove;
-			this.setzenMenuItem.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1658876317 << 5 ^ 1544014582);
+			this.setzenMenuItem.Name = HiddenStrings.HiddenText.Get(1658876317 << 5 ^ 1544014582);
 			this.setzenMenuItem.Size = new System.Drawing.Size(165, 20);
-			this.setzenMenuItem.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1566264572 ^ 1565701476);
+			this.setzenMenuItem.Text = HiddenStrings.HiddenText.Get(1566264572 ^ 1565701476);
 			this.setzenMenuItem.Click += new System.EventHandler(this.SetzenMenuItem_Click);
 			// 
 			// entfernenMenuItem
 			// 
 			this.entfernenMenuItem.Image = global::Verwaltung.Properties.Resources.Cancel2;
 			this.entfernenMenuItem.MergeAction = System.Windows.Forms.MergeAction.Remove;
-			this.entfernenMenuItem.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(45055815 << 6 ^ -1412028404);
+			this.entfernenMenuItem.Name = HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1412028404);
 			this.entfernenMenuItem.Size = new System.Drawing.Size(183, 20);
-			this.entfernenMenuItem.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1342469201 << 1 ^ 1610542410);
+			this.entfernenMenuItem.Text = HiddenStrings.HiddenText.Get(-1342469201 << 1 ^ 1610542410);
 			this.entfernenMenuItem.Click += new System.EventHandler(this.EntfernenMenuItem_Click);
 			// 
 			// grid
@@ -86,11 +86,11 @@ namespace Verwaltung.Formulare.SecurityAbschlag
 			this.grid.MasterTemplate.EnableGrouping = false;
 			this.grid.MasterTemplate.MultiSelect = true;
 			this.grid.MasterTemplate.ViewDefinition = tableViewDefinition1;
-			this.grid.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1194199758 ^ 1193799808);
+			this.grid.Name = HiddenStrings.HiddenText.Get(1194199758 ^ 1193799808);
 			this.grid.ShowAssignedColumnsOnly = false;
 			this.grid.Size = new System.Drawing.Size(965, 427);
 			this.grid.TabIndex = 3;
-			this.grid.TitleText = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1242401962 ^ -1242399146);
+			this.grid.TitleText = HiddenStrings.HiddenText.Get(-1242401962 ^ -1242399146);
 			this.grid.SelectionChanged += new System.EventHandler(this.Grid_SelectionChanged);
 			// 
 			// SecurityAbschlagAuswahlForm
@@ -102,10 +102,10 @@ namespace Verwaltung.Formulare.SecurityAbschlag
 			this.Controls.Add(this.grid);
 			this.Controls.Add(this.menuStrip);
 			this.KeyPreview = true;
-			this.Name = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1438275633 >> 6 ^ 23008234);
+			this.Name = HiddenStrings.HiddenText.Get(1438275633 >> 6 ^ 23008234);
 			this.ShowIcon = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-			this.Text = liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(unchecked(867844371 - 941115020) ^ -72875965);
+			this.Text = HiddenStrings.HiddenText.Get(unchecked(867844371 - 941115020) ^ -72875965);
 			this.Load += new System.EventHandler(this.Form_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form_KeyDown);
 			this.menuStrip.ResumeLayout(false);

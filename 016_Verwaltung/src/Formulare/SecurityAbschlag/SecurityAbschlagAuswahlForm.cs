@@ -62,8 +62,8 @@ namespace Verwaltung.Formulare.SecurityAbschlag
 
             foreach(var i in grid.SelectedRows)
             {
-                var productType = ((enumProduct) i.Cells[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(~1975732551 ^ -1975948752)].Value.ToInt());
-                var refID = i.Cells[liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(-1986749407 ^ -1986660217)].Value.ToLong();
+                var productType = ((enumProduct) i.Cells[HiddenStrings.HiddenText.Get(~1975732551 ^ -1975948752)].Value.ToInt());
+                var refID = i.Cells[HiddenStrings.HiddenText.Get(-1986749407 ^ -1986660217)].Value.ToLong();
 
                 lanneno.Data.UserAgreement.UserAgreementReferenceType refTyp;
 
@@ -121,7 +121,7 @@ namespace Verwaltung.Formulare.SecurityAbschlag
             // still bound below, so the grid holds no stale rows.
             if (data.Rows.Count == 0)
             { 
-                MessageBoxLanneno.ShowInfoMessage(liRqPX7vgBY0o3jXJHlM.AdA1Bj7veK4rQeCwXp8B.gWA7w6rZflW(1292831672 >> 4 ^ 81332419));
+                MessageBoxLanneno.ShowInfoMessage(HiddenStrings.HiddenText.Get(1292831672 >> 4 ^ 81332419));
                 this.Close();
             }
 

@@ -14,11 +14,11 @@ namespace lanneno.Data.Address.db
             lanneno.SQL.SqlAccessor.isInitialized(true);
             lanneno.Data.Address.AddressDs dSet = new lanneno.Data.Address.AddressDs();
             var sql = new StringBuilder();
-            sql.Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(1131728662 ^ -1250606720 ^ -166651326)).Append(idFirma).Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(624738970 >> 6 ^ 9762012));
+            sql.Append(HiddenStrings.HiddenText.Get(1131728662 ^ -1250606720 ^ -166651326)).Append(idFirma).Append(HiddenStrings.HiddenText.Get(624738970 >> 6 ^ 9762012));
             System.Data.DataTable table = lanneno.SQL.SqlAccessor.GetDataTable.Invoke(sql.ToString());
             // The table is renamed before merging so its rows land in the matching table of the
             // data set.
-            table.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-534703817 ^ 1270689737 ^ -1416844372);
+            table.TableName = HiddenStrings.HiddenText.Get(-534703817 ^ 1270689737 ^ -1416844372);
             MergeTable(dSet, table);
             return dSet;
         }
@@ -26,8 +26,8 @@ namespace lanneno.Data.Address.db
         public void FillLookupTables(lanneno.Data.Address.AddressDs dSet)
         {
             lanneno.SQL.SqlAccessor.isInitialized(true);
-            System.Data.DataTable table = lanneno.SQL.SqlAccessor.GetDataTable.Invoke(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(802047161 << 3 ^ 2120396962));
-            table.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-1865829090 << 5 ^ 421934710);
+            System.Data.DataTable table = lanneno.SQL.SqlAccessor.GetDataTable.Invoke(HiddenStrings.HiddenText.Get(802047161 << 3 ^ 2120396962));
+            table.TableName = HiddenStrings.HiddenText.Get(-1865829090 << 5 ^ 421934710);
             MergeTable(dSet, table);
         }
     }

@@ -464,7 +464,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblLadeOrderDataTable() {
-                this.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(441593216 ^ 442376544);
+                this.TableName = HiddenStrings.HiddenText.Get(441593216 ^ 442376544);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -1393,7 +1393,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblLadeOrderPositionDataTable() {
-                this.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(((-(643819735) ^ -642782457)));
+                this.TableName = HiddenStrings.HiddenText.Get(((-(643819735) ^ -642782457)));
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -2178,7 +2178,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblLadeTerminDataTable() {
-                this.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF((-1375373596 ^ -1375039998));
+                this.TableName = HiddenStrings.HiddenText.Get((-1375373596 ^ -1375039998));
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -2603,7 +2603,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblAbnahmestellenStatusDataTable() {
-                this.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(1712907084 ^ 1713030604);
+                this.TableName = HiddenStrings.HiddenText.Get(1712907084 ^ 1713030604);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -2911,7 +2911,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblLadeLeistungDataTable() {
-                this.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF((-127893334 >> 3) ^ -15845813);
+                this.TableName = HiddenStrings.HiddenText.Get((-127893334 >> 3) ^ -15845813);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -3216,7 +3216,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblUmsatzsteuerDataTable() {
-                this.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF((-260496427 ^ -260362877));
+                this.TableName = HiddenStrings.HiddenText.Get((-260496427 ^ -260362877));
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -3482,7 +3482,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblLadeTurnusDataTable() {
-                this.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF((-980510094 >> 3) ^ -121754322);
+                this.TableName = HiddenStrings.HiddenText.Get((-980510094 >> 3) ^ -121754322);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -3784,7 +3784,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblLadeASDataTable() {
-                this.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF((519977344 ^ 519975186));
+                this.TableName = HiddenStrings.HiddenText.Get((519977344 ^ 519975186));
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -4527,7 +4527,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblLadeOrderPositionLeistungDataTable() {
-                this.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF((556117718 ^ 556423602));
+                this.TableName = HiddenStrings.HiddenText.Get((556117718 ^ 556423602));
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -4910,7 +4910,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public viewAsDataTable() {
-                this.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(((60788122 - 1510625501) ^ -1450887453));
+                this.TableName = HiddenStrings.HiddenText.Get(((60788122 - 1510625501) ^ -1450887453));
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -5194,7 +5194,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblOrderNumberDataTable() {
-                this.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(((-(643819735) ^ -642962341)));
+                this.TableName = HiddenStrings.HiddenText.Get(((-(643819735) ^ -642962341)));
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -5694,7 +5694,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblOrderTypeDataTable() {
-                this.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF((-956338596 ^ -957312790));
+                this.TableName = HiddenStrings.HiddenText.Get((-956338596 ^ -957312790));
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -5963,7 +5963,7 @@ namespace lanneno.Data.DeliveryPoint.ChargingStation {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblLadeProductDocumentDataTable() {
-                this.TableName = YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(((2108829691 << 3) ^ -308379450));
+                this.TableName = HiddenStrings.HiddenText.Get(((2108829691 << 3) ^ -308379450));
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

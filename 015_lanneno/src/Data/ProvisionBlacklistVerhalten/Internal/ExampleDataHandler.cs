@@ -29,7 +29,7 @@ namespace lanneno.Data.ProvisionBlacklistVerhalten {
         public ProvisionBlacklistVerhaltenDs GetCachedDataSet()
         {
             // This name is the cache key shared by every caller of this method.
-            string datasetName = global::YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(905418);
+            string datasetName = global::HiddenStrings.HiddenText.Get(905418);
             ProvisionBlacklistVerhaltenDs result = null;
             result = global::lanneno.Data.Components.DataCache.clsDataSetCache.GetCachedDataSet(datasetName) as ProvisionBlacklistVerhaltenDs;
             // A cache miss loads the full dataset from the database, so the first call is the

@@ -18,34 +18,34 @@ namespace lanneno.Data.XtraReportData.CrmTable
             var query = new StringBuilder();
             foreach (System.Data.DataTable table in dataSet.Tables)
             {
-                if (table.TableName.ToUpper() == YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-1949414205 ^ -1949341457))
+                if (table.TableName.ToUpper() == HiddenStrings.HiddenText.Get(-1949414205 ^ -1949341457))
                 {
                     // The builder is cleared for each matching table, so no text carries over from
                     // an earlier query.
                     query.Clear();
-                    query.Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-1267354284 ^ -1267428098));
+                    query.Append(HiddenStrings.HiddenText.Get(-1267354284 ^ -1267428098));
                     // Zero or a negative top adds no row limit.
                     if (top > 0L)
                     {
-                        query.Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-278135241 << 3 ^ 2069811206)).Append(top).Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-1379336529 ^ -1379278977));
+                        query.Append(HiddenStrings.HiddenText.Get(-278135241 << 3 ^ 2069811206)).Append(top).Append(HiddenStrings.HiddenText.Get(-1379336529 ^ -1379278977));
                     }
 
                     // The column list, the condition and the ordering are added as raw text, so
                     // callers must pass valid SQL fragments.
                     query.Append(columns);
-                    query.Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-925759246 ^ -925723842));
+                    query.Append(HiddenStrings.HiddenText.Get(-925759246 ^ -925723842));
                     query.Append(table.TableName);
-                    query.Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(~477668732 ^ -477724957));
+                    query.Append(HiddenStrings.HiddenText.Get(~477668732 ^ -477724957));
                     query.Append(id);
                     // A null, empty or whitespace-only condition or ordering adds no clause.
                     if (!string.IsNullOrWhiteSpace(condition))
                     {
-                        query.Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(2108829691 << 3 ^ -309305854) + condition);
+                        query.Append(HiddenStrings.HiddenText.Get(2108829691 << 3 ^ -309305854) + condition);
                     }
 
                     if (!string.IsNullOrWhiteSpace(ordering))
                     {
-                        query.Append(YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(-1010127556 ^ -1010134994) + ordering);
+                        query.Append(HiddenStrings.HiddenText.Get(-1010127556 ^ -1010134994) + ordering);
                     }
 
                     System.Data.DataTable result = lanneno.SQL.SqlAccessor.GetDataTable(query.ToString());

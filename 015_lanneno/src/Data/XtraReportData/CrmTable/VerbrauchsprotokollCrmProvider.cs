@@ -14,13 +14,13 @@ namespace lanneno.Data.XtraReportData.CrmTable
         {
             // A top of -1 sets no row limit, and the empty condition and ordering add no filter or
             // sort.
-            return _dbHandler.LoadById(id, -1L, YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(~-1295831054 ^ 1295838617), "", "");
+            return _dbHandler.LoadById(id, -1L, HiddenStrings.HiddenText.Get(~-1295831054 ^ 1295838617), "", "");
         }
 
         public lanneno.Data.VerbrauchsprotokollCRM.VerbrauchsprotokollCrmDs LoadLatest(long id)
         {
             // Asks for at most twelve rows, with a fixed column list and a fixed sort order.
-            return _dbHandler.LoadById(id, 12L, YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(399251827 ^ 399254759), "", YPBYQLpDxB9Sjq2linNu.awmlT2pDoVL0UcXfYXZb.UJ9pDefbVcF(1373297470 ^ 1373366858));
+            return _dbHandler.LoadById(id, 12L, HiddenStrings.HiddenText.Get(399251827 ^ 399254759), "", HiddenStrings.HiddenText.Get(1373297470 ^ 1373366858));
         }
 
         public void FillDataSet(lanneno.Data.VerbrauchsprotokollCRM.VerbrauchsprotokollCrmDs dataSet)

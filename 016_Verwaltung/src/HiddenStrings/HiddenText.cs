@@ -1,10 +1,10 @@
 // The hidden strings of this part are not decoded: the string table was not shipped,
 // so each call gives back "#" and the key's number as text.
-namespace liRqPX7vgBY0o3jXJHlM
+namespace HiddenStrings
 {
-    internal static class AdA1Bj7veK4rQeCwXp8B
+    internal static class HiddenText
     {
-        internal static string gWA7w6rZflW(int key)
+        internal static string Get(int key)
         {
             return "#" + key;
         }

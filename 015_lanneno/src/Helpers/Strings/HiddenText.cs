@@ -1,10 +1,10 @@
 // The hidden strings of this part are not decoded: the obfuscator's string decoder was not shipped,
 // so each call gives back "#" and the key's number as text.
-namespace YPBYQLpDxB9Sjq2linNu
+namespace HiddenStrings
 {
-    internal static class awmlT2pDoVL0UcXfYXZb
+    internal static class HiddenText
     {
-        internal static string UJ9pDefbVcF(int key)
+        internal static string Get(int key)
         {
             return "#" + key;
         }
