@@ -1,6 +1,6 @@
 // Stands in for the business-partner operations of the application server's REST API (003 MelnorioClient
-// Geschaeftspartner_Get/Create/Update/ValidateDelete/Delete; 016 GeschaeftspartnerEditForm and the partner overview,
-// J22) over tblGeschaeftspartner (master data, address, e-mail) and its assignments to customers and delivery points.
+// Geschaeftspartner_Get/Create/Update/ValidateDelete/Delete; 016 GeschaeftspartnerEditForm and the partner overview)
+// over tblGeschaeftspartner (master data, address, e-mail) and its assignments to customers and delivery points.
 using System.Data;
 using System.Text.Json;
 

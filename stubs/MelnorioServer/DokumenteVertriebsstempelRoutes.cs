@@ -4,7 +4,7 @@ using System.Text.Json;
 
 namespace MelnorioServer;
 
-// Stands in for the application server's operations of issue 35 (db/88-dokumente-vertriebsstempel.sql): the documents
+// Stands in for the application server's operations over db/88-dokumente-vertriebsstempel.sql: the documents
 // of a record (016 DokumenteClient, as 015 DokumenteService describes) and the change of the customers' sales stamp
 // (016 VertriebsstempelClient, as 015 VertriebsstempelService describes).
 public partial interface IMelnorioService

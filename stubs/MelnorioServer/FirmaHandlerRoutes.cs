@@ -1,4 +1,4 @@
-// Stands in for the application server's REST operations behind the customer file's own buttons (issue 32, 016 frmFirma):
+// Stands in for the application server's REST operations behind the customer file's own buttons (016 frmFirma):
 // the duplicate search of the business partners (003 MelnorioClient Geschaeftspartner_GetGeschaeftspartnerDuplikate,
 // opened by btnDuplikatssuche) over tblGeschaeftspartner (60-benutzer.sql).
 using System.Data;

@@ -3,8 +3,8 @@ using System.Text.Json;
 
 namespace MelnorioServer;
 
-// The SOAP operations of the user jobs (issue 23): the business partners of the partner overview (J22,
-// tblGeschaeftspartner) and the column sizes of their address (tblDienstleisterIdentAdresse) for the edit form.
+// The SOAP operations of the user jobs: the business partners of the partner overview
+// (tblGeschaeftspartner) and the column sizes of their address (tblDienstleisterIdentAdresse) for the edit form.
 public partial interface IMelnorioService
 {
     [System.ServiceModel.OperationContract(Action = "http://tempuri.org/AlleGeschaeftspartnerErmitteln")]

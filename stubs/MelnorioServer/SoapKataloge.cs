@@ -2,7 +2,7 @@ using System.ServiceModel;
 
 namespace MelnorioServer;
 
-// Stands for the application server's operations of the sales-partner customer access (issue 27, J37: 016
+// Stands for the application server's operations of the sales-partner customer access (016
 // VertriebspartnerKundenZugriffClient) over tblVertriebspartnerKundenZugriff, and the customer of a search view
 // (KundeClient.GetKundensucheView) its edit form shows.
 public partial interface IMelnorioService

@@ -6,8 +6,8 @@ using System.Text.Json;
 
 namespace MelnorioServer;
 
-// Stands in for the application server's operations of the contacts, letters and e-mail jobs
-// (J19-J21, J41): phone numbers, cover letters and mail sending.
+// Stands in for the application server's operations of the contacts, letters and e-mail jobs:
+// phone numbers, cover letters and mail sending.
 public partial interface IMelnorioService
 {
     [OperationContract(Action = "http://tempuri.org/GetFullNumber")]

@@ -3,9 +3,9 @@ using System.Text.Json;
 
 namespace MelnorioServer;
 
-// The SOAP operations of the cooperation, commission and sales jobs (issue 24): the salary levels (J46,
-// tblGehaltsStufenDaten), the sales centre overview (J45, tblInteressentenAkquise summed per customer) and the
-// commission settlement import (J48, Provisionsabrechnung).
+// The SOAP operations of the cooperation, commission and sales jobs: the salary levels
+// (tblGehaltsStufenDaten), the sales centre overview (tblInteressentenAkquise summed per customer) and the
+// commission settlement import (Provisionsabrechnung).
 public partial interface IMelnorioService
 {
     [System.ServiceModel.OperationContract(Action = "http://tempuri.org/GetGehaltsstufen")]

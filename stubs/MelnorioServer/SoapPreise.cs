@@ -4,7 +4,7 @@ using System.Text.Json;
 
 namespace MelnorioServer;
 
-// Stands for the application server's operations of the price and configuration windows (issue 25): risk prices and
+// Stands for the application server's operations of the price and configuration windows: risk prices and
 // categories (016 RisikoPreisClient, RisikoKategorieClient), savings-analysis texts, gas levy types, tariff
 // supplement prices, handling fees and bank data, each over its table.
 public partial interface IMelnorioService

@@ -3,7 +3,7 @@ using System.Text.Json;
 
 namespace MelnorioServer;
 
-// The SOAP operations of the administration catalogues (issue 26): roles (RolleAktualisieren), user groups
+// The SOAP operations of the administration catalogues: roles (RolleAktualisieren), user groups
 // (tblUserGroups, the rights a group holds) and country codes (tblLaenderkennzeichen). The payloads are the client's
 // entities as JSON (Newtonsoft, property names as in C#).
 public partial interface IMelnorioService

@@ -4,7 +4,7 @@ using System.Text.Json.Nodes;
 
 namespace MelnorioServer;
 
-// Stands for the SOAP operations the electricity editor's jobs of issue 33 call (frmStromAS's PV button, frmPvAnlage).
+// Stands for the SOAP operations the electricity editor's jobs call (frmStromAS's PV button, frmPvAnlage).
 public partial interface IMelnorioService
 {
     [OperationContract(Action = "http://tempuri.org/GetPhotovoltaikAnlage")]

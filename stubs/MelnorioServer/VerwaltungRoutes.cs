@@ -3,7 +3,7 @@ using System.Text.Json;
 
 namespace MelnorioServer;
 
-// The REST routes of the process catalogue (issue 27, J65: 003 MelnorioClient Prozess_*): processes, their states
+// The REST routes of the process catalogue (003 MelnorioClient Prozess_*): processes, their states
 // and the kinds of state, over tblProzess, tblProzessStatus and tblProzessStatusArt.
 public static class VerwaltungRoutes
 {
