@@ -1,4 +1,4 @@
--- Session and main window (issue: sign-in paths, frmMain's own entries).
+-- Session and main window (sign-in paths, frmMain's own entries).
 -- Every right of 015 lanneno.Rollen.Rolle (tbl_Rollen.ID is the enum value, Beschreibung its name where 03-seed gives
 -- none), and the user group 2 holding them all, to which admin belongs: every entry of frmMain's menu shows for admin.
 INSERT INTO tbl_Rollen (ID, Beschreibung) VALUES

@@ -1,4 +1,4 @@
--- Customers: the customer search and the customer file (issue 18: J03–J11, frmMitglieder, frmFirma and its dialogs).
+-- Customers: the customer search and the customer file (frmMitglieder, frmFirma and its dialogs).
 -- Seed IDs 10000–19999; the firms 4711/4712 of 03-seed.sql are extended with the columns used here.
 
 -- The data-protection agreement of a user (tblUser, 01-schema.sql): a concluded agreement lets the customer search
@@ -243,11 +243,11 @@ INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, Mitgliedsnr, IDSta
     (10006, 'Kiosk Eck', '4212233', 1, 10006, 1, 'Eckstraße', '9', '28203', 'Bremen', 'D', NULL, 'VP200', 1, '1',
      '2026-12-02', '2026-10-01', '2021-07-07', 1);
 
--- The users as 015 Account.UserRepository reads them ([User]; w19 writes the same view).
+-- The users as 015 Account.UserRepository reads them ([User]; another script may write the same view).
 DO $$ BEGIN IF to_regclass('"user"') IS NULL THEN CREATE VIEW "user" AS SELECT * FROM tblUser; END IF; END $$;
 
 -- Forms under data-protection control (015 FormulareRepository; ZuordnungElementeWorkflow looks frmFirma up by name;
--- w19 writes the same table).
+-- 30-strom-gas.sql writes the same table).
 CREATE TABLE IF NOT EXISTS DSGVO_Formular (ID serial PRIMARY KEY);
 ALTER TABLE DSGVO_Formular ADD COLUMN IF NOT EXISTS Name text;
 INSERT INTO DSGVO_Formular (ID, Name) VALUES (10001, 'frmFirma') ON CONFLICT DO NOTHING;
@@ -331,8 +331,8 @@ INSERT INTO DSGVO_FormularElement (Formular_ID, ElementName, ParentName) SELECT 
     'v6w41vskGl', 'vQs4iUQuel', 'wEgXsGYnUl', 'wx0XLpHrTT', 'xtxtBankverbindung', 'xtxtOrdnungsnummer', 'yBl49R6lIy',
     'zcdxH8CqbT']) AS n;
 
--- Temporary data-protection releases of a customer to a user (015 DatenschutzFreigabeFirmaRepository; w19 writes the
--- same table).
+-- Temporary data-protection releases of a customer to a user (015 DatenschutzFreigabeFirmaRepository;
+-- 30-strom-gas.sql writes the same table).
 CREATE TABLE IF NOT EXISTS DSGVO_Datenschutz_Freigabe_Firma (DatenschutzFreigabeFirmaID serial PRIMARY KEY);
 ALTER TABLE DSGVO_Datenschutz_Freigabe_Firma ADD COLUMN IF NOT EXISTS User_ID bigint, ADD COLUMN IF NOT EXISTS UserName text,
     ADD COLUMN IF NOT EXISTS Firma_ID bigint, ADD COLUMN IF NOT EXISTS Aktiv boolean NOT NULL DEFAULT true,
@@ -373,7 +373,7 @@ FROM Firmen;
 -- The customers open in a customer file (016 frmFirma.CloseForms: update were set offen = 0 where firmenid = …).
 CREATE TABLE IF NOT EXISTS were (firmenid bigint PRIMARY KEY, offen integer NOT NULL DEFAULT 0);
 
--- J07 deposits (016 frmKaution): the customer as applicant (BEWERBER), the deposit processes of the wizard
+-- Deposits (016 frmKaution): the customer as applicant (BEWERBER), the deposit processes of the wizard
 -- (BEWERBER_KAU: open and placed ones are counted), the deposits (BEWERBER_KAUTION; its INSERT lists no columns, so
 -- the key comes last) with their history and status list (the numbers frmKaution's save checks name), and the list of a customer's deposits
 -- (exec UP_GetKautionsstatusByBEID, the grid's numbered columns as frmKaution reads them; "6. Statustext" chosen).
@@ -407,7 +407,7 @@ LANGUAGE sql STABLE AS $$
 INSERT INTO tblButtonRights (FormName, ButtonName, UserID) VALUES ('512', 'btnAusbuchen', 1), ('512', 'btnRueckbuchung', 1),
     ('512', 'btnSave', 1), ('512', 'btnKautionsprozess', 1), ('512', 'btnNew', 1);
 
--- J05 declaration of membership (016 frmBeitrittserklaerung): the customer's delivery points offered per module
+-- Declaration of membership (016 frmBeitrittserklaerung): the customer's delivery points offered per module
 -- (Beitrittserklaerung_Benutzer; Rolle 1 smart-meter module, 2 immediate membership, 3 distribution box), the users in
 -- the hierarchy who may record it (vw_Hierarchie over tblUserHierarchie), the delivery points' bank data
 -- (tblAbnahmestelleBank, SOAP BankdatenInAbnahmestellenVorhanden) and the declarations sent (tblBeitrittserklaerung,
@@ -461,7 +461,7 @@ INSERT INTO tblAbnahmestelleBank VALUES (10501, 'DE02120300000000202051', 'BYLAD
 CREATE TABLE IF NOT EXISTS tblBeitrittserklaerung (ID serial PRIMARY KEY, IDFirma bigint NOT NULL, Art text NOT NULL,
     IDAbnahmestelle bigint NOT NULL, IDBenutzer bigint, Datum timestamp NOT NULL DEFAULT LOCALTIMESTAMP);
 
--- J09 contract documents (015 VertragsDokument, VertragsDokumentEnvelope, VirtualFile; SOAP GetVertragsDokumente,
+-- Contract documents (015 VertragsDokument, VertragsDokumentEnvelope, VirtualFile; SOAP GetVertragsDokumente,
 -- GetVertragsDokumentEnvelope, SaveEnvelope): a customer's documents, their types (numbered as the enum
 -- VertragsDokumentTyp), the delivery points each is assigned to, and the stored file (tblVirtualFile, its bytes in
 -- Daten, a column name chosen here; the file name shown is the file's OriginalFileName).
@@ -505,7 +505,7 @@ INSERT INTO tblVertragsDokumentAsZuordnung (VertragsDokumentAsZuordnungID, Vertr
     (10002, 10001, 10502);
 SELECT setval(pg_get_serial_sequence('tblVertragsDokumentAsZuordnung', 'vertragsdokumentaszuordnungid'), 10100);
 
--- J04 the customer file's form data (016 frmFirma.LoadFirma through clsFirmaDaten.GetFormData and GetDropDownDaten).
+-- The customer file's form data (016 frmFirma.LoadFirma through clsFirmaDaten.GetFormData and GetDropDownDaten).
 -- The columns LoadFirma reads that the customer model (REST Mitglied) has no property for, and the customer's notice
 -- to pay (Mahncontakt, read by LoadFirma's own SQL). Column types as LoadFirma converts them.
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Internet text, ADD COLUMN IF NOT EXISTS Suchwort text, ADD COLUMN IF NOT EXISTS InternetVergleich text,
@@ -616,7 +616,7 @@ CREATE TABLE IF NOT EXISTS DHLOrte (ID serial PRIMARY KEY, PLZ text NOT NULL, Or
 INSERT INTO DHLOrte (ID, PLZ, Ort, IDALORT) VALUES (10001, '28195', 'Bremen', '10001'), (10002, '27568', 'Bremerhaven', '10002'),
     (10003, '28237', 'Bremen', '10003'), (10004, '28357', 'Bremen', '10004'), (10005, '28203', 'Bremen', '10005') ON CONFLICT DO NOTHING;
 
--- J11 security deduction (015 BonitaetRepository.GetSecurityAbschlag/-Abnahmestelle, SecurityAbschlagAuswahlForm): the
+-- Security deduction (015 BonitaetRepository.GetSecurityAbschlag/-Abnahmestelle, SecurityAbschlagAuswahlForm): the
 -- credit calculations of a customer's delivery points (dbo.GetAllCalculationsRelatedToFirma); from three calculations on
 -- the customer file marks the deduction. Table and columns beyond the SQL's chosen here.
 CREATE TABLE IF NOT EXISTS tblBonitaetsberechnung (ID serial PRIMARY KEY, IDFirma bigint NOT NULL, IDAbnahmestelle bigint,
@@ -656,7 +656,7 @@ CREATE FUNCTION firmen_geaendertam() RETURNS trigger LANGUAGE plpgsql AS
 CREATE TRIGGER firmen_geaendertam BEFORE INSERT OR UPDATE ON Firmen FOR EACH ROW EXECUTE FUNCTION firmen_geaendertam();
 UPDATE Firmen SET GeaendertAm = NULL;
 
--- J08 the customer's special conditions (015 SonderkonditionKunde; the table and its view stand in 30-strom-gas.sql, here
+-- The customer's special conditions (015 SonderkonditionKunde; the table and its view stand in 30-strom-gas.sql, here
 -- IF NOT EXISTS with the columns the seed rows fill). 10005 is a private customer (type 2): the customer file refuses
 -- special conditions for it.
 CREATE TABLE IF NOT EXISTS tblSonderkonditionKunde (SonderkonditionKundeID serial PRIMARY KEY);
@@ -685,7 +685,7 @@ CREATE TABLE IF NOT EXISTS tblSonderkuendigungsrecht (SonderkuendigungsrechtID s
 CREATE TABLE IF NOT EXISTS tblSonderkonditionKundeTarifzusatz (SonderkonditionKundeID integer NOT NULL, ProduktID integer NOT NULL,
     AbrechnungsartID integer NOT NULL, TarifzusatzID integer NOT NULL);
 
--- J10 privacy centre (016 DatenschutzCenterForm from frmFirma): the releases of customer 4711 to users; 10003 counts
+-- Privacy centre (016 DatenschutzCenterForm from frmFirma): the releases of customer 4711 to users; 10003 counts
 -- only from 2027 on (the delete leaves it).
 INSERT INTO DSGVO_Datenschutz_Freigabe_Firma (DatenschutzFreigabeFirmaID, User_ID, Firma_ID, Aktiv, FreigabeFirmaBis, Neuerung_Gueltig_Ab)
 VALUES (10001, 7, 4711, true, '2026-12-31', '2026-01-01'), (10002, 9, 4711, true, '2027-03-31', '2026-06-01'),
@@ -693,7 +693,7 @@ VALUES (10001, 7, 4711, true, '2026-12-31', '2026-01-01'), (10002, 9, 4711, true
 ON CONFLICT DO NOTHING;
 SELECT setval(pg_get_serial_sequence('DSGVO_Datenschutz_Freigabe_Firma', 'datenschutzfreigabefirmaid'), 10100);
 
--- J10 privacy centre, penalties tab (016 DatenschutzCenterForm, VertragsstrafenEditForm, VertragsstrafenWorkflow): the
+-- Privacy centre, penalties tab (016 DatenschutzCenterForm, VertragsstrafenEditForm, VertragsstrafenWorkflow): the
 -- penalty table of 01-schema.sql with the end date the entity 015 DatenschutzVertragsstrafe carries (the Stichtag
 -- parts computed from it) and a name of at most 100 characters (the edit form reads the length from the schema, which
 -- answers a column under its comment's spelling, 80-berechtigungen.sql); the

@@ -1,4 +1,4 @@
--- The customer file's own buttons (issue 32: frmFirma's handlers no control started): the rows their jobs read.
+-- The customer file's own buttons (frmFirma's handlers no control started): the rows their jobs read.
 -- Seed IDs 32000–32999. Tables other groups use too are written CREATE TABLE IF NOT EXISTS with ADD COLUMN IF NOT EXISTS.
 
 -- The data-protection workflow shows only listed elements of frmFirma (see 20-kunden.sql): the controls the written

@@ -1,4 +1,4 @@
--- Electricity and gas delivery points (issue 19: frmStromAS, frmGasAS and their dialogs): the tables, views and
+-- Electricity and gas delivery points (frmStromAS, frmGasAS and their dialogs): the tables, views and
 -- seed rows their SQL, typed DataSets and the REST StromAS*/GasAS* routes read. Seed IDs 20000–29999.
 -- Tables other groups use too are written CREATE TABLE IF NOT EXISTS with ADD COLUMN IF NOT EXISTS.
 

@@ -1,4 +1,4 @@
--- The electricity delivery-point editor's jobs (issue 33: frmStromAS's buttons, menu entries and checks, and its
+-- The electricity delivery-point editor's jobs (frmStromAS's buttons, menu entries and checks, and its
 -- price sheet). Seed IDs 33000–33999; the tables the editor shares with the gas editor stand in 30-strom-gas.sql.
 
 -- A customer the customer search lists (KUNDENKARTE over Firmen), with two electricity points.
@@ -47,7 +47,7 @@ INSERT INTO lanneno.EREF_REFERENCE_MODEL VALUES
     (33604, 33001, 33002, 33502, 'A-33604', '2024-01-01', '2025-12-31', 'Gewerbe', 'PB Lager 2024', 1, 'Inaktiv', 'Strom Gewerbe', '2024-01-01', '2025-12-31', '1')
 ON CONFLICT DO NOTHING;
 
--- The controls written for frmStromAS's given handlers (issue 33), shown as the editor's other elements are
+-- The controls written for frmStromAS's given handlers, shown as the editor's other elements are
 -- (30-strom-gas.sql; the data-protection workflow first hides every control).
 INSERT INTO DSGVO_Formularelement (Formular_ID, ElementName, ParentName, Content_ID)
 SELECT 20001, n, 'flowLayoutPanelAS', 0 FROM unnest(ARRAY['btnAdressdaten', 'btnBearbeiten', 'btnGehezuPreis', 'btnKontakt',

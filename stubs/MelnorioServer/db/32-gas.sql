@@ -1,4 +1,4 @@
--- The gas editor opened from the customer file (issue 34: frmGasAS and the jobs its buttons start): a customer of its
+-- The gas editor opened from the customer file (frmGasAS and the jobs its buttons start): a customer of its
 -- own, found by the customer search, with two gas points, and the editor's controls the data-protection workflow
 -- shows. Tables and views of the points are in 30-strom-gas.sql. Seed IDs 32000–32999.
 INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, Mitgliedsnr, IDStatus, Strasse, Hausnr, PLZ, Ort, LKZ, Email, VPID,
@@ -18,7 +18,7 @@ INSERT INTO AbnahmestelleGas (IDAbnahmestelle, RLM, Anlagennummer, Daten) VALUES
     (32202, false, 'DE0008765400000000000000000032202', '{"Name":"Brauerei Hopfengold GmbH","Strasse":"Hafenkante","Hausnr":"2","PLZ":"28217","Ort":"Bremen","JahresverbrauchInKwh":42000}')
 ON CONFLICT DO NOTHING;
 
--- The controls joined for issue 34, shown by the data-protection workflow in every state (see 30-strom-gas.sql).
+-- The controls joined to their handlers, shown by the data-protection workflow in every state (see 30-strom-gas.sql).
 INSERT INTO DSGVO_Formularelement (Formular_ID, ElementName, ParentName, Content_ID)
 SELECT 20002, n, 'flowLayoutPanelAS', 0
 FROM unnest(ARRAY['btnSuchen', 'btnAktualisieren', 'btnZusatzdaten', 'btnBericht', 'btnSync', 'btnZaehlerFinden', 'btn_Export',

@@ -1,4 +1,4 @@
--- Smart-meter and charging-station delivery points and the charging products (jobs J14, J15, J60):
+-- Smart-meter and charging-station delivery points and the charging products:
 -- their tables, views and seed rows (IDs 30000–39999).
 
 -- T-SQL the client's generated INSERT/UPDATE statements send (015 clsSQLGen): dates as DATETIME2FROMPARTS(…)
@@ -12,7 +12,7 @@ INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName, Aktiv, VP, AppDomain) 
     (1, 'Vertrieb', 'Vertrieb', true, false, 1300), (2, 'Administration', 'Administration', true, false, 1300) ON CONFLICT (ID) DO NOTHING;
 INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1) ON CONFLICT (UserID) DO NOTHING;
 
--- J60 charging products. The entity (015 LadeProdukt) is saved to tblLadeProdukt; LadeASRepository
+-- Charging products. The entity (015 LadeProdukt) is saved to tblLadeProdukt; LadeASRepository
 -- reads and deletes them as Produkte (ordered by Nummer, the product's ZOrder), frmLadeEdit reads the
 -- length of the data-sheet link from the schema of lade_produkt (datenblatt_url).
 CREATE TABLE IF NOT EXISTS tblLadeKategorie (LadeKategorieId integer PRIMARY KEY, Kategorie text NOT NULL);
@@ -47,8 +47,8 @@ INSERT INTO tblLadeProduktPreis (ID, IDLadeProdukt, Preis, EkPreis, Steuersatz, 
 VALUES (30001, 30001, 899.00, 640.00, 0.19, 2, 1, '2024-01-01'), (30002, 30001, 949.00, 660.00, 0.19, 2, 1, '2026-01-01'),
        (30003, 30002, 3490.00, 2500.00, 0.19, 2, 1, '2024-03-01');
 
--- Customers whose delivery points J14/J15 edit (frmFirma opens the editors; w18 owns Firmen and adds its columns), with
--- launch GUIDs (frmMain opens frmFirma for the entity of the blank table literal).
+-- Customers whose delivery points the two editors edit (frmFirma opens the editors; 20-kunden.sql owns Firmen and
+-- adds its columns), with launch GUIDs (frmMain opens frmFirma for the entity of the blank table literal).
 INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID) VALUES (30001, 'Autohaus Lademann GmbH', '4213000100', 1),
     (30002, 'Bäckerei Zählerstand KG', '4213000200', 1) ON CONFLICT (ID) DO NOTHING;
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Mitgliedsnr integer, ADD COLUMN IF NOT EXISTS IDStatus integer,
@@ -61,9 +61,9 @@ UPDATE Firmen SET Mitgliedsnr = ID, IDStatus = 1, Strasse = 'Zählerweg', Hausnr
 INSERT INTO tblOpenEntity VALUES ('3a1f0c20-0000-4000-8000-000000030001', '', 30001),
     ('3a1f0c20-0000-4000-8000-000000030002', '', 30002) ON CONFLICT DO NOTHING;
 
--- J14 smart-meter delivery points (016 frmSmartmeterAS, opened from frmFirma).
+-- Smart-meter delivery points (016 frmSmartmeterAS, opened from frmFirma).
 -- Look-up lists of the credit check and payment terms (015 DropDownsRepository, entity DropDown: ID, Beschreibung),
--- shown in the editors' BonitaetsControl and ZahlngsmoalitätenControl, as w19 writes them.
+-- shown in the editors' BonitaetsControl and ZahlngsmoalitätenControl, as 30-strom-gas.sql writes them.
 DO $$
 DECLARE t text;
 BEGIN
@@ -76,7 +76,7 @@ END $$;
 INSERT INTO tblAmpelauskunft VALUES (30001, 'Grün'), (30002, 'Rot') ON CONFLICT DO NOTHING;
 INSERT INTO tblBoniCheck VALUES (30001, 'Ohne Befund') ON CONFLICT DO NOTHING;
 
--- J15 charging-station delivery points (016 frmLadeAs, opened from frmFirma; 015 ChargingStationDs/DbHandler): one
+-- Charging-station delivery points (016 frmLadeAs, opened from frmFirma; 015 ChargingStationDs/DbHandler): one
 -- table per table of the typed DataSet with its columns and types (the DataSet merges what the SQL returns), plus the
 -- deletion marks the DbHandler filters on (tblLadeAS.Del_Date, tblLadeOrder.Del_Datum).
 CREATE TABLE IF NOT EXISTS tblLadeOrder (ID bigint PRIMARY KEY);
@@ -127,7 +127,7 @@ INSERT INTO tblLadeOrderPosition (ID, IDLadeOrder, IDProdukt, Angebot, Menge, Pr
     (30001, 30001, 30001, true, 1, 'Wallbox 11 kW', 'WB-11'), (30002, 30002, 30002, false, 1, 'Ladesäule 22 kW doppelt', 'ABL-22-D')
     ON CONFLICT DO NOTHING;
 
--- J14 smart-meter packages of a smart-meter contract (016 frmSMPaket/frmSMPaketEdit, 015 SmartmeterASRepository): saved
+-- Smart-meter packages of a smart-meter contract (016 frmSMPaket/frmSMPaketEdit, 015 SmartmeterASRepository): saved
 -- as 015 SMPaket to tblSMPaket, read as ASSmartmeterPaket; frmSMPaketEdit reads the length of Sonderregelungen from the
 -- schema under the entity's table name as written ("tblSMPaket", a view of that exact name). The look-ups are the
 -- xls_ catalogues (AGB level, package type by annual consumption band, reason of termination) and the ways of
@@ -157,7 +157,7 @@ INSERT INTO tblSMPaket (ID, ASID, IDAGB, IDPakettyp, PreisproJahrnetto, Vertrags
     Kuendigungsfrist, IDKuendigungsgrund, InstallationsKosten, InstallationsKostenBerechnungsArtID)
 VALUES (30001, 5030010, 4, 30001, 20.00, '2026-01-01', 2920, 1095, 180, 0, 199, 1) ON CONFLICT DO NOTHING;
 
--- J14 caretaker of a smart-meter delivery point (016 frmSmartmeter_Hausmeister): the installation contact handed to
+-- Caretaker of a smart-meter delivery point (016 frmSmartmeter_Hausmeister): the installation contact handed to
 -- the metering interface, one row a delivery point; point 5030010 has one.
 CREATE TABLE IF NOT EXISTS Schnittstelle_Abnahmestelle_InstANSP (ID_Abnahmestelle bigint PRIMARY KEY, Vorname text, Nachname text,
     Anrede text, Telefon text, Telefon_Landesvorwahl_ID bigint, EMail text, Fax text, Fax_Landesvorwahl_ID bigint,
@@ -171,7 +171,7 @@ INSERT INTO tblAnrede VALUES (1, 'Herr', 'Sehr geehrter Herr'), (2, 'Frau', 'Seh
 INSERT INTO Schnittstelle_Abnahmestelle_InstANSP (ID_Abnahmestelle, Vorname, Nachname, Telefon, Telefon_Landesvorwahl_ID, EMail)
 VALUES (5030010, 'Hans', 'Hauswart', '4213000199', 1, 'hauswart@lademann.example') ON CONFLICT DO NOTHING;
 
--- J14 smart-meter delivery points of a customer (016 frmSmartmeterAS): the point (015 SMLieferstelle, tblSMLieferstelle;
+-- Smart-meter delivery points of a customer (016 frmSmartmeterAS): the point (015 SMLieferstelle, tblSMLieferstelle;
 -- its row is the state ClsSyncTblSMLieferstelle compares before a save) and its contract data, which DoSave writes
 -- with quoted column names into smvertraglieferstelle keyed by "EAW_ID" (the point's ID). The code reads a point by its
 -- ID's range (LannenoReference.GetASTableName: smart meters 5000000–7999999, tblAS_Smartmeter), so the two points

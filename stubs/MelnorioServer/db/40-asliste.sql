@@ -1,5 +1,5 @@
--- Delivery-point list, mass change and reassignment of delivery points (issue 21: J17 frmASListe, J18
--- frmMassenaenderungAS, J67 frmASZuordnung). Seed IDs 40000–49999 (gas delivery points need an ID of 500000 or more,
+-- Delivery-point list, mass change and reassignment of delivery points (frmASListe,
+-- frmMassenaenderungAS, frmASZuordnung). Seed IDs 40000–49999 (gas delivery points need an ID of 500000 or more,
 -- LannenoReference.GetASRefType: 540001–549999 here). Tables other groups use too are written CREATE TABLE IF NOT
 -- EXISTS with ADD COLUMN IF NOT EXISTS.
 

@@ -1,12 +1,12 @@
 -- Stand-in tables of the contacts, letters, e-mail, signatures, resubmissions, blacklists and text
--- modules (jobs J19-J21, J39, J41, J43, J44); seed keys 50000-59999.
+-- modules; seed keys 50000-59999.
 
 -- Departments (01-schema.sql; 015 FachbereichRepository; the "Quelle" of a text module).
 INSERT INTO tblFachbereich (FachbereichID, KurzBezeichnung, Bezeichnung, Aktiv) VALUES
     (50001, 'VT', 'Vertrieb', 1), (50002, 'KS', 'Kundenservice', 1), (50003, 'ALT', 'Altbereich', 0);
 INSERT INTO User_Fachbereiche VALUES (1, 50001), (1, 50002), (7, 50001);
 
--- J44 text modules (015 TextbausteineDataSet / TextbausteinKategorienDataSet, saved by clsDataTableSaver
+-- Text modules (015 TextbausteineDataSet / TextbausteinKategorienDataSet, saved by clsDataTableSaver
 -- under the DataSet's table names). The view Textbausteine gives each user (user_id) the modules of
 -- their departments and those without one, with their owner (saved back with the row). It names the
 -- columns its SQL does not name as the DataSet does (SQL Server keeps their case, PostgreSQL folds
@@ -41,7 +41,7 @@ CREATE TABLE TextbausteinAnhaenge (TextbausteinAnhangID serial PRIMARY KEY, Text
 INSERT INTO UserGroups (ID, Hierarchiebezeichnung, Beschreibung) VALUES (50001, 'Innendienst', 'Interne Mitarbeiter') ON CONFLICT DO NOTHING;
 INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 50001), (7, 50001) ON CONFLICT DO NOTHING;
 
--- J43 blacklists. Phone numbers whose calls were cancelled, added by 016 frmBlackliste through
+-- Blacklists. Phone numbers whose calls were cancelled, added by 016 frmBlackliste through
 -- sp_add_cancelled_call (country code ID, number); a number already listed is not added twice.
 CREATE TABLE tblCancelledCalls (ID serial PRIMARY KEY, LaenderkennzeichenID bigint, Rufnummer text NOT NULL,
     Datum timestamp NOT NULL DEFAULT LOCALTIMESTAMP);
@@ -69,7 +69,7 @@ ALTER TABLE tblDataGridDesign ADD COLUMN IF NOT EXISTS FormName text;
 ALTER TABLE tblDataGridDesign ADD COLUMN IF NOT EXISTS DataGridViewName text;
 ALTER TABLE tblDataGridDesign ADD COLUMN IF NOT EXISTS DesignData text;
 
--- J39 signatures (015 Signatur, UserSignatur, GroupSignatur, SignaturPlatzhalter and their repositories).
+-- Signatures (015 Signatur, UserSignatur, GroupSignatur, SignaturPlatzhalter and their repositories).
 -- Entities save into tbl…, the repositories read the views of the plain names. A signature may belong to
 -- one user or one group (UserID, GroupID); users and groups are assigned signatures through
 -- tblUserSignatur / tblGroupSignatur, groups may sign through Signierberechtigte.
@@ -108,7 +108,7 @@ INSERT INTO tblSignaturPlatzhalter (Name, SpalteName) VALUES ('Vorname', 'Vornam
 INSERT INTO Kommunikation (SignaturID, UserID, Betreff) VALUES (50001, 7, 'Angebot Strom');
 SELECT setval('tblsignatur_signaturid_seq', 50100);
 
--- J41 resubmissions (016 frmWiederVorlage). Customers: Firmen (shared with the customer group: columns
+-- Resubmissions (016 frmWiederVorlage). Customers: Firmen (shared with the customer group: columns
 -- only where missing) with the responsible user IDUser; KU_Kunde and KUK_V_FIRMA read them.
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS IDUser bigint;
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS VPID text;
@@ -183,7 +183,7 @@ CREATE TABLE KUK_KundenkontaktHistorie (ID serial PRIMARY KEY, ID_User bigint, I
 CREATE OR REPLACE FUNCTION datetimefromparts(integer, integer, integer, integer, integer, integer, integer) RETURNS timestamp
     LANGUAGE sql IMMUTABLE AS 'SELECT make_timestamp($1, $2, $3, $4, $5, $6 + $7 / 1000.0)';
 
--- J19 letters. The cover letters of the first-sale run (015 FirstSaleAnschreiben, SOAP
+-- Letters. The cover letters of the first-sale run (015 FirstSaleAnschreiben, SOAP
 -- GetFirstSaleAnschreiben / DeleteFirstSaleAnschreiben) and the queue priority each is sent with
 -- (MailQueuePrioritaet: the name of its VersandPrioritaet).
 CREATE TABLE tblMailQueuePrioritaet (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
@@ -204,7 +204,7 @@ CREATE TABLE ABRECHNUNGSAUSGABE.Fakt_Anschlag_ANSCHREIBEN_ANHANG_AUSNAHME (ID se
     FIRSTSALE_ANSCHREIBEN_ID integer REFERENCES tblFirstSaleAnschreiben ON DELETE SET NULL, MITGLIEDSNR bigint NOT NULL UNIQUE);
 INSERT INTO ABRECHNUNGSAUSGABE.Fakt_Anschlag_ANSCHREIBEN_ANHANG_AUSNAHME (FIRSTSALE_ANSCHREIBEN_ID, MITGLIEDSNR) VALUES (NULL, 50001), (50001, 50002);
 
--- J21 mail sending (016 DsgvoMailversand): addresses no mail may go to, and how long a prospect's data
+-- Mail sending (016 DsgvoMailversand): addresses no mail may go to, and how long a prospect's data
 -- is kept after a mail (Ref_Id/Ref_Type: the customer or delivery point, UserAgreementReferenceType).
 CREATE TABLE tblMailversandSperrAdresse (MailversandSperrAdresseID serial PRIMARY KEY, EmailAdresse varchar(254) NOT NULL);
 CREATE VIEW MailversandSperrAdresse AS SELECT * FROM tblMailversandSperrAdresse;
@@ -223,7 +223,7 @@ CREATE TABLE tblKontaktarten (ID bigint PRIMARY KEY, Kurz_beschreibung text NOT 
 CREATE VIEW Kontaktarten AS SELECT *, ID AS KontaktartID, Kurz_beschreibung AS Kontaktart, Farbe AS RGB FROM tblKontaktarten;
 INSERT INTO tblKontaktarten VALUES (50001, 'Vertrieb', 'Vertrieb Strom und Gas', '#2B4AF9'), (50002, 'Kundenservice', 'Kundenservice allgemein', '#F93E2B');
 
--- J20 contacts. A contact of a customer (015 entity Kontakt saves into tblKontakt; the Kontakt API
+-- Contacts. A contact of a customer (015 entity Kontakt saves into tblKontakt; the Kontakt API
 -- answers from it). Änderungsdatum is what the contact window compares before a save (clsContact);
 -- the view Kontakt gives the names the contact lists read (FirmaID, KontaktartStatusID, VaterID,
 -- Vorgaenger: -1 for a contact without a parent or predecessor).

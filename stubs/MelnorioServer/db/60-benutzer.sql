@@ -1,5 +1,5 @@
--- Users, credit notes, framework-contract users, hierarchy, campaigns and the contacts report (issue 23: J22–J25,
--- J51, J54, J55, J66). Seed IDs 60000–69999.
+-- Users, credit notes, framework-contract users, hierarchy, campaigns and the contacts report.
+-- Seed IDs 60000–69999.
 
 -- User groups (01-schema.sql): every grid reads the signed-in user's group for its layout.
 INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName, Aktiv, VP, AppDomain) VALUES
@@ -16,7 +16,7 @@ INSERT INTO tblButtonRights (UserID, FormName, ButtonName) VALUES
     (1, 'Mehr', 'btnShowhistory'), (1, 'BenutzerVerwaltungFVPSuchen', 'SecurityButton1'), (1, 'UploadServices', 'btnvFVP'),
     (1, 'Sonstiges', 'btDelete'), (1, 'Edit66', 'btnNeu'), (1, 'Write66', 'btnLöschen');
 
--- J55 campaigns (015 Aktion, AktionTyp): the rows in tblAktion, listed through XLS_Aktion with the type's text;
+-- Campaigns (015 Aktion, AktionTyp): the rows in tblAktion, listed through XLS_Aktion with the type's text;
 -- Aktionen holds the campaigns assigned to customers (KundenRepository.CheckAktionId).
 CREATE TABLE IF NOT EXISTS tblAktionTyp (ID integer PRIMARY KEY, Beschreibung text);
 CREATE TABLE IF NOT EXISTS tblAktion (ID bigint PRIMARY KEY, Beschreibung text, Aktiv boolean, QualifizerungMonate integer,
@@ -31,7 +31,7 @@ INSERT INTO tblAktion VALUES (60001, 'Frühjahrsaktion Strom', true, 6, 1), (600
     (60003, 'Sperrliste Telefon', false, NULL, 2);
 INSERT INTO Aktionen VALUES (60002, 4711);
 
--- J25 framework-contract users (016 frmRahmenvertragUserListe): the partners of tbKommunikationspartner (GUID_Kom is
+-- Framework-contract users (016 frmRahmenvertragUserListe): the partners of tbKommunikationspartner (GUID_Kom is
 -- the list's ID_UserAccess, PNr the number of their framework contract in Rahmenvertraege) with their kind of
 -- employee; Chipstatus 0 not chipped, 1 chipped, 2 checked.
 CREATE TABLE IF NOT EXISTS MitarbeiterArt (ID integer PRIMARY KEY, Bezeichnung text NOT NULL, Inaktiv integer NOT NULL DEFAULT 0);
@@ -56,7 +56,7 @@ INSERT INTO Rahmenvertraege VALUES (60101, 'B-60101', 'Bäckerei Beispiel, Breme
     (60103, 'B-60103', 'Datei KG, Kiel', NULL, NULL, '0', 'ANGELEGT', 'L-60103');
 INSERT INTO dokumente (RAHMENVERTRAG, AUSLOESERID, Dateiname) VALUES (true, 60101, 'Rahmenvertrag_60101.pdf'), (true, 60102, 'Rahmenvertrag_60102.pdf');
 
--- J23 users (016 frmUserListe): the list reads Users, a view over tblUser (Benutzer_ID is tblUser.ID, which
+-- Users (016 frmUserListe): the list reads Users, a view over tblUser (Benutzer_ID is tblUser.ID, which
 -- UserRepository.Delete removes), with the list's flags and address columns added to tblUser; UserCodes the UDF codes
 -- a user may carry (94 contact-free, 63 customer), WI_FVP the sales partners (Benutzer_fvpnr), CodeFiliale the
 -- branches, CodeState the process states (listed by name; the list filters on the index of the chosen entry),
@@ -107,10 +107,10 @@ VALUES (60001, 'bbeispiel', 1, 1, 1, 1, 1, 'Berta', 'Beispiel', 'b.beispiel@exam
        (60003, 'ddatei', 1, 1, 1, 1, 1, 'Dora', 'Datei', NULL, 'Holstenstraße 3', '24103', 'Kiel', 'DATEI',
         'HH', 2, NULL, 0, 0, 'DATD', NULL, NULL, NULL);
 UPDATE tblUser SET Benutzer_filiale = 'HB', Branch = 'HB', Benutzer_status = 1, Strasse = 'Am Wall 1', PLZ = '28195', Ort = 'Bremen' WHERE ID IN (1, 7);
--- J23 a user who left, to be deleted from the user list.
+-- A user who left, to be deleted from the user list.
 INSERT INTO tblUser (ID, UserID, Aktiv, INTRANET_USER, roleid, live, mandantid, Vorname, Nachname, Suchbegriff, Benutzer_filiale, Benutzer_status)
 VALUES (60009, 'eabgang', 1, 1, 1, 1, 1, 'Emil', 'Abgang', 'ABGANG', 'HB', 2);
--- J23 a user's branches (016 frmUserBranch, opened from frmUser): TBBRANCH the branches by name, TBBRANCHUSER the
+-- A user's branches (016 frmUserBranch, opened from frmUser): TBBRANCH the branches by name, TBBRANCHUSER the
 -- user's assignments, in the schema OneDataDBO as the dialog's reads name it; a view of the plain name stands for it in
 -- the default schema, where the dialog's saves write.
 CREATE SCHEMA OneDataDBO;
@@ -119,14 +119,14 @@ CREATE TABLE OneDataDBO.TBBRANCHUSER (IDUser bigint NOT NULL, IDBranch integer N
 CREATE VIEW TBBRANCHUSER AS SELECT * FROM OneDataDBO.TBBRANCHUSER;
 INSERT INTO TBBRANCH VALUES (60001, 'Nord'), (60002, 'Süd'), (60003, 'West');
 INSERT INTO OneDataDBO.TBBRANCHUSER VALUES (60001, 60001), (60001, 60002);
--- J23 a user's default signature (016 frmUserSignatur): ADMIN the user's signatures (EMAIL_VOIP_SIGNATUR the text), the
+-- A user's default signature (016 frmUserSignatur): ADMIN the user's signatures (EMAIL_VOIP_SIGNATUR the text), the
 -- chosen one stored in BERECH_ANHANG (STANDARD) with its entry in BERECH_MAIL (right 55).
 CREATE TABLE ADMIN (ID integer PRIMARY KEY, NAME text, EMAIL_VOIP_SIGNATUR text, IDBENUTZER bigint);
 CREATE TABLE BERECH_MAIL (IDRECH integer, IDMAIL bigint, ART integer);
 CREATE TABLE BERECH_ANHANG (IDRECH integer, IDDOC bigint, ART integer, ADMO integer, STANDARD text);
 INSERT INTO ADMIN VALUES (60001, 'Kurz', 'Gruß, Berta', 60001), (60002, 'Lang', 'Mit freundlichen Grüßen, Berta Beispiel', 60001);
 
--- J24 credit notes, opened from the user list (frmUserListe: a row's FormType and Order_UFID).
+-- Credit notes, opened from the user list (frmUserListe: a row's FormType and Order_UFID).
 -- frmGutschriftListe: the procedures Gutschriften_* over Gutschriften (one row a credit note; Typ is the FormType the
 -- list is opened with, GS, GSLD, BP, …; Status 1 open, 9 cancelled), its positions (Gutschriftpositionen) and the
 -- note kept per user (tblGutschriftNotiz). Gutschriften_LoadListe lists the notes of a type (or of a VPID given as
@@ -189,10 +189,10 @@ INSERT INTO tblLDGutschrift VALUES (60001, 60002, 60002, 60002, 'S-01', 'Nord', 
 INSERT INTO tbl_RVND_LDGAText VALUES ('LD-60002', 'Gutschrift für die Lohndienstleistung im Quartal');
 
 -- Stored column designs of plain grids per form (014 DataGridViewDesignDataHandler, LannenoCheckedDataGrid), shared by
--- every form that loads one; here IF NOT EXISTS for the FirstSale upload (J51).
+-- every form that loads one; here IF NOT EXISTS for the FirstSale upload.
 CREATE TABLE IF NOT EXISTS tblDataGridDesign (ID serial PRIMARY KEY, FormName text NOT NULL, DataGridViewName text, DesignData text);
 
--- J54 address sources (015 Adressenquelle: written as tblAdressenquelle, read as Adressenquelle; source 1 is not
+-- Address sources (015 Adressenquelle: written as tblAdressenquelle, read as Adressenquelle; source 1 is not
 -- listed). The edit form reads the text's length from information_schema under the name as written
 -- ('Adressenquelle', column 'Bezeichnung'), which the view "Adressenquelle" gives.
 CREATE TABLE IF NOT EXISTS tblAdressenquelle (ID serial PRIMARY KEY, Bezeichnung varchar(100) NOT NULL);
@@ -200,9 +200,9 @@ CREATE VIEW Adressenquelle AS SELECT * FROM tblAdressenquelle;
 CREATE VIEW "Adressenquelle" AS SELECT ID AS "ID", Bezeichnung AS "Bezeichnung" FROM tblAdressenquelle;
 INSERT INTO tblAdressenquelle (Bezeichnung) VALUES ('Import'), ('Messe'), ('Empfehlung'), ('Internet');
 
--- J54 hierarchy change (016 frmHierarchieAenderung): fb_Firmen lists the customers (FirmenNr is Firmen.ID, FBT 0 a
--- customer that is no branch) with their sales hierarchy (UVPID, VPID, RDID, VDID; columns w18 adds to Firmen as
--- well, here IF NOT EXISTS). The move itself goes through REST Mitglied (w18's KundeClient routes).
+-- Hierarchy change (016 frmHierarchieAenderung): fb_Firmen lists the customers (FirmenNr is Firmen.ID, FBT 0 a customer
+-- that is no branch) with their sales hierarchy (UVPID, VPID, RDID, VDID; columns 20-kunden.sql adds to Firmen as well,
+-- here IF NOT EXISTS). The move itself goes through REST Mitglied (the KundeClient routes).
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS UVPID text, ADD COLUMN IF NOT EXISTS VPID text, ADD COLUMN IF NOT EXISTS RDID text,
     ADD COLUMN IF NOT EXISTS VDID text, ADD COLUMN IF NOT EXISTS PLZ text, ADD COLUMN IF NOT EXISTS Ort text,
     ADD COLUMN IF NOT EXISTS Strasse text, ADD COLUMN IF NOT EXISTS Mitgliedsnr text;
@@ -214,7 +214,7 @@ INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID, PLZ, Ort, UVPID, V
     (60002, 'Clever Metallbau', '4215550102', 1, '28199', 'Bremen', 'U60', 'VP600', 'RD60', 'VD6'),
     (60003, 'Datei Druck', '4315550103', 1, '24103', 'Kiel', 'U61', 'VP610', 'RD61', 'VD6');
 
--- J22 business partners (015 LannenoGeschaeftspartner, GeschaeftspartnerView; SOAP AlleGeschaeftspartnerErmitteln) with
+-- Business partners (015 LannenoGeschaeftspartner, GeschaeftspartnerView; SOAP AlleGeschaeftspartnerErmitteln) with
 -- their customer type (KundenTypID 1 business, 2 private) and address.
 CREATE TABLE IF NOT EXISTS tblGeschaeftspartnerKundenTyp (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
 CREATE TABLE IF NOT EXISTS tblGeschaeftspartner (GeschaeftspartnerID serial PRIMARY KEY, GeschaeftspartnerName text NOT NULL,
@@ -258,7 +258,7 @@ CREATE TABLE IF NOT EXISTS UserApiKey (UserApiKeyID serial PRIMARY KEY, UserId b
     AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP);
 INSERT INTO UserApiKey (UserId, ApiKey) VALUES (60009, 'key-60009-a'), (60001, 'key-60001-a');
 
--- J66 contacts per user (016 frmUserBericht): the report's work tables, emptied and filled on each search (positions
+-- Contacts per user (016 frmUserBericht): the report's work tables, emptied and filled on each search (positions
 -- per group and month, their sums per description, the orders per user). Types chosen here.
 CREATE TABLE IF NOT EXISTS SystemintUBPosition (ID serial PRIMARY KEY, DTAbrechnungszeitraumVon timestamp, DTAbrechnungszeitraumBis timestamp,
     Beschreibung text, Beschriftung text, GroupTyp integer, DTGewaehltVon timestamp, DTGewaehltBis timestamp, Anzahl numeric,

@@ -1,7 +1,7 @@
--- Cooperation contracts, commission import, invoices, sales centre, salary levels and sales regions (issue 24:
--- J45–J49, J56). Seed IDs 60000–69999.
+-- Cooperation contracts, commission import, invoices, sales centre, salary levels and sales regions.
+-- Seed IDs 60000–69999.
 
--- J56 cooperation contracts (015 Sonderkondition: written as tblSonderkonditionen, read as Sonderkonditionen with the
+-- Cooperation contracts (015 Sonderkondition: written as tblSonderkonditionen, read as Sonderkonditionen with the
 -- texts of its type, sector and notice period, the first editor and the counts of editors and active members).
 ALTER TABLE tblSonderkonditionen ADD COLUMN IF NOT EXISTS SonderkonditionTypID integer NOT NULL DEFAULT 1,
     ADD COLUMN IF NOT EXISTS NameKooperationspartner text, ADD COLUMN IF NOT EXISTS StrasseKooperationspartner text,
@@ -32,7 +32,7 @@ COMMENT ON COLUMN tblSonderkonditionen.Kommentar IS 'Kommentar';
 CREATE SEQUENCE IF NOT EXISTS tblSonderkonditionen_id_seq START 60100 OWNED BY tblSonderkonditionen.SonderkonditionID;
 ALTER TABLE tblSonderkonditionen ALTER COLUMN SonderkonditionID SET DEFAULT nextval('tblSonderkonditionen_id_seq');
 CREATE TABLE IF NOT EXISTS tblSonderkonditionTyp (ID integer PRIMARY KEY, Bezeichnung text NOT NULL);
--- The sectors (Branche, the customers' list w25 writes too, here IF NOT EXISTS).
+-- The sectors (Branche, the customers' list 70-preise.sql writes too, here IF NOT EXISTS).
 CREATE TABLE IF NOT EXISTS Branche (ID bigint PRIMARY KEY);
 ALTER TABLE Branche ADD COLUMN IF NOT EXISTS Beschreibung text;
 -- The key under the name 015 BrancheRepository.Get(id) reads it.
@@ -87,7 +87,7 @@ INSERT INTO xls_AnredeGruessFormeln (ID, Anrede, Lieber, Grussformel, IstFeminin
     (2, 'Herr', 'Lieber', 'Sehr geehrter Herr', false) ON CONFLICT (ID) DO NOTHING;
 INSERT INTO tblSonderkonditionenBearbeiter (SonderkonditionID, IDUser, Reihenfolge) VALUES (60001, 7, 1), (60001, 60001, 2), (60002, 7, 1);
 UPDATE Firmen SET Sonderkondition = 60001 WHERE ID IN (60001, 60002);
--- The country of the contract's customers (w18's LKZ, which frmFirma looks up).
+-- The country of the contract's customers (LKZ, which frmFirma looks up).
 UPDATE Firmen SET LKZ = 'DE' WHERE ID IN (60001, 60002, 60003) AND LKZ IS NULL;
 
 -- The editor of a contract (016 frmKooperationsEdit, REST Kooperationsvertraege_*, Bankverbindung_*, Provision_*): its
@@ -162,7 +162,7 @@ END $$;
 INSERT INTO Eon_Vertraege (ID, GasKundenID, VertragsdatumVertrag, KuendigungVertrag) VALUES (60001, 60001, '2025-04-01', NULL),
     (60002, 60002, '2025-10-01', '2026-09-30');
 
--- J46 salary levels (015 Gehaltsstufe): one row per level and period; the columns the overview shows besides.
+-- Salary levels (015 Gehaltsstufe): one row per level and period; the columns the overview shows besides.
 CREATE TABLE IF NOT EXISTS tblGehaltsStufenDaten (ID serial PRIMARY KEY, Beschreibung varchar(100) NOT NULL, GHEuro numeric(18,2) NOT NULL DEFAULT 0,
     Provisionssatz numeric(10,6) NOT NULL DEFAULT 0, AGAnteil numeric(10,6) NOT NULL DEFAULT 0, SKZuschlag numeric(10,6) NOT NULL DEFAULT 0,
     KostenJeTermin numeric(18,2) NOT NULL DEFAULT 0, KostenJeOnlineLead numeric(10,6) NOT NULL DEFAULT 0, GueltigVon timestamp NOT NULL,
@@ -178,9 +178,10 @@ VALUES (60001, 'Junior Vertrieb', 2800, 2.5, 21, 1.5, 35, 4, '2025-01-01', '2025
        (60003, 'Senior Vertrieb', 3900, 3.0, 21, 2.0, 40, 5, '2024-01-01', '2099-12-31', 1, 1, 'E3', 'B', 40);
 SELECT setval(pg_get_serial_sequence('tblgehaltsstufendaten', 'id'), 60100);
 
--- J49 create invoice (016 frmRechnungEdit, 015 InvoiceDeliveryDataSet): the invoices (tblInvoiceDelivery, numbered per
+-- Create invoice (016 frmRechnungEdit, 015 InvoiceDeliveryDataSet): the invoices (tblInvoiceDelivery, numbered per
 -- year of InvoiceDate) for the order numbers of a customer's charging orders (tblOrderNumber → tblLadeOrder →
--- tblLadeAS, w20's tables, here IF NOT EXISTS with the columns the DataSet reads); TFirmen gives the customer's name.
+-- tblLadeAS, 35-smartmeter-lade.sql's tables, here IF NOT EXISTS with the columns the DataSet reads); TFirmen gives
+-- the customer's name.
 CREATE TABLE IF NOT EXISTS tblInvoiceDelivery (ID bigserial PRIMARY KEY, InvoiceNumber text, IDOrderNumber bigint, OrderNumber integer,
     Tax numeric(9,4), DateCreated timestamp, UserCreated integer, DateChanged timestamp, UserChanged integer, NetRevenue numeric(18,2),
     StornierGrund text, Storniert boolean NOT NULL DEFAULT false, InvoiceDate timestamp);
@@ -201,7 +202,7 @@ INSERT INTO tblInvoiceDelivery (ID, InvoiceNumber, IDOrderNumber, OrderNumber, T
 VALUES (60001, 'ET202600000001', 60001, 1, 0.19, '2026-03-02', 1, '2026-03-02', 1, 1200.00, '2026-03-02');
 SELECT setval(pg_get_serial_sequence('tblinvoicedelivery', 'id'), 60100);
 
--- J48 commission settlements (015 Provisionsabrechnung: one settlement of a delivery point, its share as a fraction the list shows in per cent).
+-- Commission settlements (015 Provisionsabrechnung: one settlement of a delivery point, its share as a fraction the list shows in per cent).
 CREATE TABLE IF NOT EXISTS Provisionsabrechnung (ProvisionsabrechnungID bigserial PRIMARY KEY, ASID integer NOT NULL, Abrechnungsdatum timestamp NOT NULL,
     AbrechnungshoeheProzent numeric(9,4) NOT NULL, AngelegtAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, AngelegtVon bigint NOT NULL DEFAULT 0,
     BearbeitetAm timestamp NOT NULL DEFAULT LOCALTIMESTAMP, BearbeitetVon bigint NOT NULL DEFAULT 0, StorniertAm timestamp, StorniertVon bigint);
@@ -213,9 +214,9 @@ SELECT setval(pg_get_serial_sequence('provisionsabrechnung', 'provisionsabrechnu
 -- GetAbrechnungshoeheSummiert).
 ALTER TABLE Provisionsabrechnung ADD COLUMN id bigint GENERATED ALWAYS AS (ProvisionsabrechnungID) STORED,
     ADD COLUMN as_id integer GENERATED ALWAYS AS (ASID) STORED, ADD COLUMN abrechnungshoehe numeric(9,4) GENERATED ALWAYS AS (AbrechnungshoeheProzent) STORED;
--- The delivery points a settlement names (w19's Abnahmestelle, S electricity), under the tables 015 ASRepository.Exists
--- reads by the point's ID range (LannenoReference.GetASTableName: tblAS_Strom, tblAS_Erdgas), made only where no other
--- file made them; 60003 has no settlement yet (the import's file settles it).
+-- The delivery points a settlement names (30-strom-gas.sql's Abnahmestelle, S electricity), under the tables 015
+-- ASRepository.Exists reads by the point's ID range (LannenoReference.GetASTableName: tblAS_Strom, tblAS_Erdgas), made
+-- only where no other file made them; 60003 has no settlement yet (the import's file settles it).
 INSERT INTO Abnahmestelle (IDAbnahmestelle, IDFirma, ASTyp, IDAsstatus, Stromstatus, Bemerkung) VALUES (60001, 60001, 'S', 2, 1, 'Backstube'),
     (60002, 60002, 'S', 2, 1, 'Werkhalle'), (60003, 60003, 'S', 2, 1, 'Druckerei') ON CONFLICT (IDAbnahmestelle) DO NOTHING;
 DO $$ BEGIN
@@ -227,7 +228,7 @@ DO $$ BEGIN
     END IF;
 END $$;
 
--- J47 sales regions (015 Vertriebsregion: written as tblVertriebsregion, read as Vertriebsregion); the edit form reads
+-- Sales regions (015 Vertriebsregion: written as tblVertriebsregion, read as Vertriebsregion); the edit form reads
 -- the text lengths from information_schema under the name as written ('Vertriebsregion', columns 'Name',
 -- 'Beschreibung'), which the view "Vertriebsregion" gives.
 CREATE TABLE IF NOT EXISTS tblVertriebsregion (ID serial PRIMARY KEY, Name varchar(50) NOT NULL, Beschreibung varchar(250), Email text,
@@ -240,7 +241,7 @@ INSERT INTO tblVertriebsregion (ID, Name, Beschreibung, Email, Eroeffnungsdatum,
     (60002, 'Süd', 'München, Augsburg', 'sued@example.org', '2021-04-01', '2099-12-31', 1);
 SELECT setval(pg_get_serial_sequence('tblvertriebsregion', 'id'), 60100);
 
--- J45 sales centre (015 InteressentenAkquise: written as tblInteressentenAkquise, read as InteressentenAkquise by the
+-- Sales centre (015 InteressentenAkquise: written as tblInteressentenAkquise, read as InteressentenAkquise by the
 -- customer's FirmenId with the texts of unit, product, probability and status): one acquisition per customer and
 -- product, valid until GueltigBis, with its follow-up date Wiedervorlage; the overview (SOAP
 -- VertriebscenterUebersichtErmitteln) sums them per customer.
@@ -266,9 +267,9 @@ CREATE VIEW ScoringGewichtung AS SELECT g.*, g.ScoringGewichtungID AS ID, g.Scor
 INSERT INTO tblScoringRohertrag (ProduktID, Punkte, RohertragVon, RohertragBis) VALUES (1, 2, 0, 999), (1, 6, 1000, 99999999), (2, 2, 0, 999),
     (2, 5, 1000, 99999999);
 INSERT INTO tblScoringGewichtung (ProduktID, ScoringKennzahlID, Gewichtung) VALUES (1, 1, 1), (1, 2, 1), (2, 1, 1), (2, 2, 0.5);
--- The contacts of a customer (w22's tblKontakt and its view Kontakt, here IF NOT EXISTS with the columns the sales centre
--- reads: the acquisitions' contact type, the detail window's prospect contacts), and the check that a contact stands
--- on its own (no predecessor, no parent: 0) which that window's contact query asks of FindFirmaUltimate.
+-- The contacts of a customer (50-kontakte.sql's tblKontakt and its view Kontakt, here IF NOT EXISTS with the columns
+-- the sales centre reads: the acquisitions' contact type, the detail window's prospect contacts), and the check that a
+-- contact stands on its own (no predecessor, no parent: 0) which that window's contact query asks of FindFirmaUltimate.
 CREATE TABLE IF NOT EXISTS tblKontakt (ID bigserial PRIMARY KEY);
 ALTER TABLE tblKontakt ADD COLUMN IF NOT EXISTS IDFirma bigint, ADD COLUMN IF NOT EXISTS Kontaktart bigint, ADD COLUMN IF NOT EXISTS Status bigint,
     ADD COLUMN IF NOT EXISTS PreviousKontaktID bigint;
@@ -284,7 +285,7 @@ DO $$ BEGIN
             LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN coalesce(vorgaenger, -1) = -1 AND coalesce(vaterid, -1) = -1 THEN 0 ELSE 1 END';
     END IF;
 END $$;
--- The kinds of follow-up (w22's tblVW_Art, read as tBl_WVArt) the detail window's contact editor offers.
+-- The kinds of follow-up (50-kontakte.sql's tblVW_Art, read as tBl_WVArt) the detail window's contact editor offers.
 CREATE TABLE IF NOT EXISTS tblVW_Art (ID integer PRIMARY KEY, Beschreibung text NOT NULL);
 DO $$ BEGIN
     IF to_regclass('tbl_wvart') IS NULL THEN
@@ -314,7 +315,7 @@ INSERT INTO tblInteressentenAkquise (InteressentenAkquiseID, IDFirma, ProduktID,
     (60002, 60001, 2, 6, 7, 1, 1, 90000, 0.8, 9, 7, '2026-12-20'),
     (60003, 60002, 1, 5, 9, 3, 1, 120000, 1.2, 11, 7, '2027-01-15'),
     (60004, 60003, 2, 5, 9, 1, 1, 60000, 0.9, 8, 7, NULL);
--- The acquiring customers' sector, status and first contact (columns of w18's Firmen).
+-- The acquiring customers' sector, status and first contact (columns of Firmen).
 ALTER TABLE Firmen ADD COLUMN IF NOT EXISTS Branche bigint, ADD COLUMN IF NOT EXISTS Erstelldatum timestamp, ADD COLUMN IF NOT EXISTS Hausnr text,
     ADD COLUMN IF NOT EXISTS Vorname text, ADD COLUMN IF NOT EXISTS Nachname text;
 UPDATE Firmen SET Branche = 60001, IDStatus = 1, Erstelldatum = '2025-03-10', Strasse = 'Hafenstraße', Hausnr = '1' WHERE ID = 60001;

@@ -1,7 +1,6 @@
--- Prices, savings-analysis configuration, risk management, MSB industry matrix and bank data (issue 25: J53, J57–J59,
--- J61): the tables, views and seed rows (IDs 70000–79999) the windows of frmMain's price menus read and write.
+-- Prices, savings-analysis configuration, risk management, MSB industry matrix and bank data: the tables, views and seed rows (IDs 70000–79999) the windows of frmMain's price menus read and write.
 
--- What the client's generated INSERT/UPDATE (015 clsSQLGen) writes, as w20 gives it too: 1/0 into boolean columns,
+-- What the client's generated INSERT/UPDATE (015 clsSQLGen) writes, as 35-smartmeter-lade.sql gives it too: 1/0 into boolean columns,
 -- dates as DATETIME2FROMPARTS(…).
 CREATE OR REPLACE FUNCTION datetime2fromparts(integer, integer, integer, integer, integer, integer, integer, integer) RETURNS timestamp
     LANGUAGE sql IMMUTABLE AS 'SELECT make_timestamp($1, $2, $3, $4, $5, $6 + $7 / 1000.0)';
@@ -11,7 +10,7 @@ INSERT INTO tblUserGroups (ID, Beschreibung, GruppenName, Aktiv, VP, AppDomain) 
     (1, 'Vertrieb', 'Vertrieb', true, false, 1300), (2, 'Administration', 'Administration', true, false, 1300) ON CONFLICT (ID) DO NOTHING;
 INSERT INTO Accounts (UserID, UserGruppe) VALUES (1, 2), (7, 1) ON CONFLICT (UserID) DO NOTHING;
 
--- J58 energy prices (016 EnergiepreiseÜbersichtForm; 015 StromFuturePreis, GasFuturePreis, StrompreisVIK, GasPreis,
+-- Energy prices (016 EnergiepreiseÜbersichtForm; 015 StromFuturePreis, GasFuturePreis, StrompreisVIK, GasPreis,
 -- KautionPreis). _ValidFrom orders the rows for FuturePreisRepository.GetAktuell (newest first).
 CREATE TABLE tblStromFuturePreis (ID serial PRIMARY KEY, EK_Spot numeric(18,4), EK_Spot_dynamisch numeric(18,4), EK_Termin numeric(18,4),
     IDSpaModus integer, LetzteUpdate timestamp, Jahr integer, _ValidFrom timestamp NOT NULL DEFAULT clock_timestamp());
@@ -67,7 +66,7 @@ INSERT INTO tblKautionPreis (KautionPreisID, ProduktID, ProfileID, Preis, Guelti
     (70003, 2, 1, 120.00, '2026-01-01', '2099-12-31');
 SELECT setval('tblkautionpreis_kautionpreisid_seq', 70100);
 
--- J57 risk management (016 RisikoKonfigurationUebersichtForm, also the risk page of the price window; 015
+-- Risk management (016 RisikoKonfigurationUebersichtForm, also the risk page of the price window; 015
 -- RisikoPreis, RisikoKategorie; 002 VersicherungsbetragRundung, BonitaetProdukt). The views add the names the grids
 -- show: Produkt, Kundentyp and Profil are the descriptions of enumProduct, enumKundentyp and enumRechnungsturnus,
 -- the users' names come from tblUser.
@@ -126,7 +125,7 @@ INSERT INTO tblVersicherungsbetragRundung (PrimaryKeyID, RisikoBetragVon, Risiko
     (70001, 0, 10000, 70002, 500, '2026-01-01', '2099-12-31'), (70002, 10000, 100000, 70002, 1000, '2026-01-01', '2099-12-31');
 SELECT setval('tblversicherungsbetragrundung_primarykeyid_seq', 70100);
 
--- J59 savings-analysis configuration. Texts (015 SpaText: the ID is the user's; PreisWorkflow.UpdateSpaText writes
+-- Savings-analysis configuration. Texts (015 SpaText: the ID is the user's; PreisWorkflow.UpdateSpaText writes
 -- the descriptions of texts 91 and 111, the IDs its code names) and their assignment (SpaTextSelect; the view adds
 -- the text, its footnote mark and the names of product, profile, mode and kind).
 CREATE TABLE tblSpaText (ID integer PRIMARY KEY, Kurzbeschreibung integer NOT NULL DEFAULT 0, Beschreibung varchar(4000),
@@ -199,7 +198,7 @@ INSERT INTO tblBearbeitungspauschalenStandardwerte (BearbeitungspauschaleStandar
     (70001, 1, 2, 70001, '2026-01-01', '2099-12-31'), (70002, 2, 2, 70002, '2026-01-01', '2099-12-31');
 SELECT setval(pg_get_serial_sequence('tblBearbeitungspauschalenStandardwerte', 'bearbeitungspauschalestandardwertid'), 70100);
 
--- J61 bank data (015 Bankdaten: a row of the Bundesbank's bank code file).
+-- Bank data (015 Bankdaten: a row of the Bundesbank's bank code file).
 CREATE TABLE tblBankdaten (BankdatenID serial PRIMARY KEY, Bankleitzahl integer NOT NULL, Merkmal integer NOT NULL DEFAULT 1,
     Bezeichnung text, PLZ integer NOT NULL DEFAULT 0, Ort text, Kurzbezeichnung text, PAN integer, BIC text, PruefzifferBerechnungMethode text,
     Datensatznummer integer NOT NULL DEFAULT 0, Aenderungskennzeichen text, Bankleitzahlloeschung boolean NOT NULL DEFAULT false,
@@ -224,7 +223,7 @@ INSERT INTO tblSPA_AbrechnungsGeb (ID, IDProdukt, IDProfil, Verbrauch_Bis, Abrec
     (70001, 1, 2, 10000, 49, 70001, '2026-01-01', '2099-12-31'), (70002, 1, 2, 100000, 99, 70002, '2026-01-01', '2099-12-31');
 SELECT setval('tblspa_abrechnungsgeb_id_seq', 70100);
 
--- J53 MSB industry matrix (016 BranchenmatrixForm; 015 SMBranche written as tblSMBranche, read as SMBranche with the
+-- MSB industry matrix (016 BranchenmatrixForm; 015 SMBranche written as tblSMBranche, read as SMBranche with the
 -- industry's and the package type's names; IstVorhanden, which GetVorhandeneNachBranche filters on, is the row's
 -- industry). The industries (Branche) and package types (SMPakettyp) are the customers' and smart meters' lists,
 -- here IF NOT EXISTS.

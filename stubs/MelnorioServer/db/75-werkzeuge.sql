@@ -1,7 +1,7 @@
--- Tools (issue 28: J50, J52, the external launches): the tables, views and seed rows (IDs 75000–79999) of the
+-- Tools (history, file formats, IBAN calculator, the external launches): the tables, views and seed rows (IDs 75000–79999) of the
 -- history window, the file-format window and the IBAN calculator, and the links only these windows read.
 
--- J52 history (016 frmHistorie over dvw_Historie; its process-kind list from Vorgangsarten, filtered on the opening
+-- History (016 frmHistorie over dvw_Historie; its process-kind list from Vorgangsarten, filtered on the opening
 -- window's name in LANNENO_UserVarchar2: "Vorgang" from the menu, "frmAbnahmestelleBank"/"frmUser" from those windows).
 CREATE TABLE Vorgangsarten (LANNENO_BH_GUID text PRIMARY KEY, VEA_BEZEICHNUNG text NOT NULL, LANNENO_UserVarchar2 text NOT NULL,
     LANNENO_Mandant text NOT NULL DEFAULT 'lanneno');
@@ -23,13 +23,13 @@ INSERT INTO tblVorgangshistorie (ID, ID_Position, L_JAHR, VMA_FIRMA, ER_NACHNAME
     (75006, 'mmuster', '2026', NULL, 'Admin', '75004', 'erledigt', 'tblUser', 'Telefonnummer geändert', 1, 'N', '2026-12-07 08:05', '2026-12-07 08:05', NULL);
 SELECT setval('tblvorgangshistorie_id_seq', 75100);
 
--- J50 IBAN calculator: bank codes of institutions no customer account is kept at (015
+-- IBAN calculator: bank codes of institutions no customer account is kept at (015
 -- BankleitzahlKontonummerViewValidator reads the list, comma-separated; the Bundesbank's codes chosen here).
 INSERT INTO tblVariable (Name, Beschreibung) VALUES ('institutionskleitzahlen', 'Bankleitzahlen, die für Kundenkonten nicht gelten');
 INSERT INTO tblVariablenWert (VariableID, GueltigAb, GueltigBis, WertJson)
 SELECT VariableID, '2020-01-01', '2099-12-31', '{"Typ":1,"Wert":"10000000,20000000,50000000"}' FROM tblVariable WHERE Name = 'institutionskleitzahlen';
 
--- J50 file formats (016 frmDateiFormat: a file name is checked against the formats of vZAGV, LFDNR 1; the format's
+-- File formats (016 frmDateiFormat: a file name is checked against the formats of vZAGV, LFDNR 1; the format's
 -- prefix DATEIFORM, its description, whether the name carries a date, and the date and time parts JJ, MM, TT, TIME).
 CREATE TABLE tblZAGV (ID serial PRIMARY KEY, LFDNR integer NOT NULL DEFAULT 1, DATEIFORM text NOT NULL, DATEIFORMBESC text, DATUMNAMEN integer,
     DATUMAUS boolean NOT NULL DEFAULT false, JJ integer, MM integer, TT integer, TIME text);

@@ -1,5 +1,5 @@
 -- Permissions, roles, user groups, buttons, saved searches, notices overview, departments, country codes and contact
--- types per user (issue 26: jobs J26–J34). Seed rows use the IDs 80000–89999 (groups 1 and 2 are the groups of
+-- types per user. Seed rows use the IDs 80000–89999 (groups 1 and 2 are the groups of
 -- 03-seed and 10-session).
 
 -- The column list the edit forms read for their text lengths (SqlAccessor.GetSchema: information_schema.columns,
@@ -137,7 +137,7 @@ CREATE TABLE DataGridExportRights (DataGridExportRightID serial PRIMARY KEY, Dat
 CREATE TABLE GridColumnAssignments (GridColumnAssignmentID serial PRIMARY KEY, GridColumnID integer NOT NULL, UserGroupID bigint, UserID bigint,
     FachbereichID integer);
 
--- Country codes (J33): the edit form reads the lengths of Land, LKZ and LKZ2 under the names BESCHREIBUNG, MESSAGE,
+-- Country codes: the edit form reads the lengths of Land, LKZ and LKZ2 under the names BESCHREIBUNG, MESSAGE,
 -- MESSAGENEW and LANDESVORWAHL (SOAP LaenderkennzeichenTableSchemaErmitteln answers with these spellings).
 COMMENT ON COLUMN tblLaenderkennzeichen.Land IS 'BESCHREIBUNG';
 COMMENT ON COLUMN tblLaenderkennzeichen.LKZ IS 'MESSAGE';
@@ -146,7 +146,7 @@ COMMENT ON COLUMN tblLaenderkennzeichen.Landesvorwahl IS 'LANDESVORWAHL';
 INSERT INTO tblLaenderkennzeichen (ID, Land, Landesvorwahl, LKZ, LKZ2, UstidLaenge, EU) VALUES (80001, 'Schweiz', '41', 'CH', 'CH', 12, false),
     (80002, 'Niederlande', '31', 'NL', 'NL', 14, true);
 
--- Contact types per user (J34, 016 frmKontaktartUsers): the editors, their value groups, the profile values and the
+-- Contact types per user (016 frmKontaktartUsers): the editors, their value groups, the profile values and the
 -- values given to an editor, in the schema eopdb the form names.
 CREATE SCHEMA IF NOT EXISTS eopdb;
 CREATE TABLE eopdb.tblbearbeiter (ID bigint PRIMARY KEY, strName text, strVorName text, EMail text);

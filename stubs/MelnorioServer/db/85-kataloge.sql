@@ -1,4 +1,4 @@
--- Administration catalogues, second half (issue 27: jobs J35–J38, J40, J42, J62–J65). Seed rows use the IDs
+-- Administration catalogues, second half. Seed rows use the IDs
 -- 85000–89999.
 
 -- System variables (015 Variable, VariablenWert over tblVariable/tblVariablenWert of 01-schema): the overview reads
@@ -20,7 +20,7 @@ INSERT INTO tblVariablenWert (VariableID, GueltigAb, GueltigBis, WertJson) VALUE
     (85003, '2019-01-01', '2019-12-31', '{"Typ":4,"Wert":"50"}');
 SELECT setval(pg_get_serial_sequence('tblVariable', 'variableid'), 85010);
 
--- Holiday calendar (J63, 016 frmFeiertagskalender): the holidays per year and state (bundesland as 015 State: 0 for
+-- Holiday calendar (016 frmFeiertagskalender): the holidays per year and state (bundesland as 015 State: 0 for
 -- every state, 1 Baden-Württemberg …) with the number of employees they concern, and the employees with their entry
 -- (AM) and leaving (ADATUM) dates.
 CREATE OR REPLACE FUNCTION year(timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT extract(year FROM $1)::integer';
@@ -33,19 +33,19 @@ INSERT INTO dt_actions (bj, feiertag, bundesland, description, employees) VALUES
 INSERT INTO Employee VALUES (85001, 'Anna', 'Kaiser', '2019-04-01', NULL), (85002, 'Ben', 'Lorenz', '2021-02-15', '2026-06-30'),
     (85003, 'Clara', 'Neumann', '2027-01-01', NULL);
 
--- Qualification blacklist (J36, 015 NichtQualifizierte): tblNichtQualifizierte and its view stand in 50-kontakte.sql
+-- Qualification blacklist (015 NichtQualifizierte): tblNichtQualifizierte and its view stand in 50-kontakte.sql
 -- (the contacts read them too).
 INSERT INTO tblNichtQualifizierte (ID, IDFirma, DATACONTROL_STOP) VALUES (85001, 10001, NULL), (85002, 10003, NULL), (85003, 10004, '2025-06-30');
 SELECT setval(pg_get_serial_sequence('tblNichtQualifizierte', 'id'), 85010);
 
--- Streets (J62, 015 DHLStrasse): the street list per postal code and town.
+-- Streets (015 DHLStrasse): the street list per postal code and town.
 CREATE TABLE DHLStrasse (ID serial PRIMARY KEY, PLZ text, Ort text, Strasse text, Code text, HNr1000 text, HNrBis text, HNrTyp text, HNrVon text,
     IDALORT text, Status text, geaendert_von text);
 INSERT INTO DHLStrasse (ID, PLZ, Ort, Strasse, Status) VALUES (85001, '28195', 'Bremen', 'Am Markt', 'A'), (85002, '28195', 'Bremen', 'Obernstraße', 'A'),
     (85003, '28199', 'Bremen', 'Neuenlander Straße', 'A'), (85004, '20095', 'Hamburg', 'Mönckebergstraße', 'A');
 SELECT setval(pg_get_serial_sequence('DHLStrasse', 'id'), 85010);
 
--- Processes (J65, 015 Prozess, ProzessStatus, ProzessStatusArt; REST Prozess_*): processes with their states and the
+-- Processes (015 Prozess, ProzessStatus, ProzessStatusArt; REST Prozess_*): processes with their states and the
 -- kinds of state.
 CREATE TABLE tblProzessStatusArt (ProzessStatusArtID serial PRIMARY KEY, Bezeichnung text, StartenderProzess boolean NOT NULL DEFAULT false,
     EndenderProzess boolean NOT NULL DEFAULT false, ClearingProzess boolean NOT NULL DEFAULT false);
@@ -64,7 +64,7 @@ SELECT setval(pg_get_serial_sequence('tblProzess', 'prozessid'), 85010);
 COMMENT ON COLUMN tblProzess.Bezeichnung IS 'Bezeichnung';
 COMMENT ON COLUMN tblProzess.Beschreibung IS 'Beschreibung';
 
--- Privacy form administration (J35, 016 frmDSGVOVerwaltung over 015 FormulareRepository, FormularElementeRepository):
+-- Privacy form administration (016 frmDSGVOVerwaltung over 015 FormulareRepository, FormularElementeRepository):
 -- the forms (the entity Formular reads the name as FormName), their elements as a tree (vw_DSGVO_Formularelemente) and
 -- per assignment (EingeblendeteElementeWorkflow: Mitarbeiter DSGVOMitarbeiterEmails, DsgvoAnbieter DSGVOAnbieter,
 -- Kunden DSGVOAnbieterEmail) the elements shown: a row (an element's ID, inserted as the only value, deleted by ID)
@@ -102,7 +102,7 @@ INSERT INTO DSGVOMitarbeiterEmails (ID) VALUES (85002), (85003);
 INSERT INTO DSGVOAnbieter (ID) VALUES (85002);
 INSERT INTO DSGVOAnbieterEmail (ID) VALUES (85004);
 
--- Sales-partner customer access (J37, 015 VertriebspartnerKundenZugriff; SOAP *VertriebspartnerKundenZugriff*): one row
+-- Sales-partner customer access (015 VertriebspartnerKundenZugriff; SOAP *VertriebspartnerKundenZugriff*): one row
 -- lets one sales partner's user see one customer; the partners are users whose VPID stands in the customer's sales
 -- structure (VertriebspartnerSucheWorkflow).
 CREATE TABLE IF NOT EXISTS tblVertriebspartnerKundenZugriff (VertriebspartnerKundenZugriffID serial PRIMARY KEY,

@@ -1,4 +1,4 @@
--- Release notes overview (issue 27, J40: 014 ReleaseNotesUebersichtForm, ReleaseNotesEditForm,
+-- Release notes overview (014 ReleaseNotesUebersichtForm, ReleaseNotesEditForm,
 -- ReleaseNotesVeroeffentlichungForm) over the release tables of 01-schema.sql: the procedures the repositories call and
 -- the delete through the release_notes view. Statuses are 015 ReleaseNoteStatus (1 Erstellt, 2 Zu Veröffentlichen,
 -- 3 Veröffentlicht), the software 015 ReleaseSoftware (1 Verwaltung, 2 Admintool).

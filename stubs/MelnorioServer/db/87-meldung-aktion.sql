@@ -1,4 +1,4 @@
--- Issue 35: the notice editor (016 MeldungEditForm, from MeldungÜbersichtForm) and the campaign editor
+-- The notice editor (016 MeldungEditForm, from MeldungÜbersichtForm) and the campaign editor
 -- (016 AktionsverwaltungEdit, from AktionsverwaltungÜbersicht). Their tables stand already: tblMeldung in 01-schema.sql
 -- (seeded per notice type in 10-session.sql), tblAktion, tblAktionTyp, XLS_Aktion and XLS_AktionTyp_() in
 -- 60-benutzer.sql. These rows are the ones the editors' tests and runs change.

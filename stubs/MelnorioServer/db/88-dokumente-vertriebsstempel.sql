@@ -1,4 +1,4 @@
--- Issue 35: the documents of a record (016 frmVorlage; SOAP GetDokumente, SaveDokumente, DeleteDokument, GetVirtualFile,
+-- The documents of a record (016 frmVorlage; SOAP GetDokumente, SaveDokumente, DeleteDokument, GetVirtualFile,
 -- DownloadFile; what 015 DokumenteService describes) and the change of the customers' sales stamp (016
 -- frmChangeDistributionStamp; SOAP VertriebsstempelAendern/VertriebsstempelUeberschreiben, what 015
 -- VertriebsstempelService describes; the stamp picked in 014 LannenoDistributionStamp/frmDistributionStampSet).
