@@ -17,9 +17,9 @@ using static Lanneno.Tests.BerechtigungenJobTests;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The electricity and gas delivery-point editors (J12 frmStromAS, J13 frmGasAS) read and save a delivery point
+    /// The electricity and gas delivery-point editors (frmStromAS, frmGasAS) read and save a delivery point
     /// through the clients the windows use, against the running stand-in and its seed rows (db/30-strom-gas.sql);
-    /// the bank-data dialog (J16 frmAbnahmestelleBank) saves through clsSQLGen's update query.
+    /// the bank-data dialog (frmAbnahmestelleBank) saves through clsSQLGen's update query.
     /// </summary>
     [Collection("Verwaltung.ServerConnection")]
     public class AbnahmestellenJobTests

@@ -15,7 +15,7 @@ using Xunit;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// Reassigning a delivery point to another company (J67, frmASZuordnung) through the clients and the service the
+    /// Reassigning a delivery point to another company (frmASZuordnung) through the clients and the service the
     /// window uses, against the running stand-in and its seed rows (db/40-asliste.sql).
     /// </summary>
     [Collection("Verwaltung.ServerConnection")]

@@ -22,7 +22,7 @@ using static Lanneno.Tests.BerechtigungenJobTests;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The user jobs (issue 23: campaigns, framework-contract users, credit notes, address sources, business partners)
+    /// The user jobs (campaigns, framework-contract users, credit notes, address sources, business partners)
     /// through their
     /// windows against the running stand-in and its seed rows (db/60-benutzer.sql), signed in as mmuster.
     /// </summary>

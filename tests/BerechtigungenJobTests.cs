@@ -32,7 +32,7 @@ using Xunit;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The administration catalogues of issue 26 (departments, roles, user groups, country codes, buttons, saved
+    /// The administration catalogues (departments, roles, user groups, country codes, buttons, saved
     /// searches, contact types per user) through their windows and classes, against the running stand-in and its
     /// seed rows (80-berechtigungen.sql).
     /// </summary>

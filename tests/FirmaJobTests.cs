@@ -17,7 +17,7 @@ using Xunit;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The customer file's own buttons (issue 32): frmFirma opened from the customer search (frmMitglieder) as the
+    /// The customer file's own buttons: frmFirma opened from the customer search (frmMitglieder) as the
     /// program does it, each job started by clicking its control, against the running stand-in and its seed rows
     /// (db/22-firma.sql: customers 32001 and 32002, their insolvencies), signed in as admin.
     /// </summary>

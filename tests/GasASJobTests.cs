@@ -13,7 +13,7 @@ using static Lanneno.Tests.BerechtigungenJobTests;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The gas editor (J13 frmGasAS) as the customer file opens it (frmFirma's gas button), and the jobs its buttons
+    /// The gas editor (frmGasAS) as the customer file opens it (frmFirma's gas button), and the jobs its buttons
     /// start for the listed points, against the running stand-in and its seed rows (db/32-gas.sql: customer 32101 with
     /// the gas points 32201 and 32202).
     /// </summary>

@@ -15,7 +15,7 @@ using static Lanneno.Tests.BerechtigungenJobTests;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The administration catalogues of issue 27 (variables, holiday calendar, qualification blacklist) through their
+    /// The administration catalogues (variables, holiday calendar, qualification blacklist) through their
     /// windows and classes, against the running stand-in and its seed rows (85-kataloge.sql).
     /// </summary>
     [Collection("Verwaltung.ServerConnection")]
@@ -23,7 +23,7 @@ namespace Lanneno.Tests
     {
         public KatalogeJobTests()
         {
-            // The sign-in of the issue 26 tests (admin, the REST client, the configuration values).
+            // The sign-in of BerechtigungenJobTests (admin, the REST client, the configuration values).
             new BerechtigungenJobTests();
         }
 

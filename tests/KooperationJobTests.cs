@@ -26,7 +26,7 @@ using static Lanneno.Tests.BerechtigungenJobTests;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The cooperation, commission and invoice jobs (issue 24) through their windows and clients against the running
+    /// The cooperation, commission and invoice jobs through their windows and clients against the running
     /// stand-in and its seed rows (db/65-kooperation.sql), signed in as mmuster.
     /// </summary>
     [Collection("Verwaltung.ServerConnection")]

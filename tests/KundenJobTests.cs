@@ -18,7 +18,7 @@ using Xunit;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The customer search (J03, frmMitglieder), the customer file (J04, frmFirma) and its extra data (frmFirmaExtra) through their
+    /// The customer search (frmMitglieder), the customer file (frmFirma) and its extra data (frmFirmaExtra) through their
     /// windows, and the customer service they rest on, against the running stand-in and its seed rows
     /// (db/20-kunden.sql), signed in as admin (the search's role filters need RO_IT).
     /// </summary>

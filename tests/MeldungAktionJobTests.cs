@@ -15,7 +15,7 @@ using static Lanneno.Tests.BerechtigungenJobTests;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The notice and campaign editors of issue 35 (MeldungEditForm, AktionsverwaltungEdit), opened from their
+    /// The notice and campaign editors (MeldungEditForm, AktionsverwaltungEdit), opened from their
     /// overviews' menu entries against the running stand-in and its seed rows (db/87-meldung-aktion.sql).
     /// </summary>
     [Collection("Verwaltung.ServerConnection")]
@@ -23,7 +23,7 @@ namespace Lanneno.Tests
     {
         public MeldungAktionJobTests()
         {
-            // The sign-in of the issue 26 tests (admin, the REST client, the configuration values).
+            // The sign-in of BerechtigungenJobTests (admin, the REST client, the configuration values).
             new BerechtigungenJobTests();
         }
 

@@ -30,7 +30,7 @@ using Xunit;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The price and configuration jobs (J53, J57–J59, J61) through their windows and clients, against the running
+    /// The price and configuration jobs through their windows and clients, against the running
     /// stand-in and its seed rows (db/70-preise.sql), signed in as admin (every right).
     /// </summary>
     [Collection("Verwaltung.ServerConnection")]

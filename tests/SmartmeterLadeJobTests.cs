@@ -21,9 +21,9 @@ namespace Lanneno.Tests
 {
     /// <summary>
     /// The smart-meter and charging jobs against the running stand-in server and its seeded rows (IDs 30000–39999):
-    /// the smart-meter delivery points of a customer and the packages of a smart-meter contract (J14, frmSmartmeterAS and
-    /// frmSMPaketEdit), the charging products (J60, frmLadeVerwaltung and
-    /// frmLadeEdit) and the charging stations of a customer (J15, the data frmLadeAs loads).
+    /// the smart-meter delivery points of a customer and the packages of a smart-meter contract (frmSmartmeterAS and
+    /// frmSMPaketEdit), the charging products (frmLadeVerwaltung and
+    /// frmLadeEdit) and the charging stations of a customer (the data frmLadeAs loads).
     /// </summary>
     [Collection("Verwaltung.ServerConnection")]
     public class SmartmeterLadeJobTests

@@ -10,7 +10,7 @@ using static Lanneno.Tests.BerechtigungenJobTests;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The jobs of the electricity delivery-point editor (issue 33, frmStromAS) started by the controls written for its
+    /// The jobs of the electricity delivery-point editor (frmStromAS) started by the controls written for its
     /// given handlers: the editor opened from the customer file (frmFirma's btnChangeStromAS) for customer 33001 and its
     /// points 33101/33102, against the running stand-in and its seed rows (db/31-strom.sql).
     /// </summary>

@@ -20,7 +20,7 @@ using Xunit;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// Issue 35 against the running stand-in (db/88-dokumente-vertriebsstempel.sql): the documents of a charging product
+    /// Against the running stand-in (db/88-dokumente-vertriebsstempel.sql): the documents of a charging product
     /// (frmVorlage from frmLadeEdit's document button) and the change of the customers' sales stamp
     /// (frmChangeDistributionStamp from frmMain's menu, the stamp picked in LannenoDistributionStamp's set dialog).
     /// </summary>

@@ -20,7 +20,7 @@ using static Lanneno.Tests.BerechtigungenJobTests;
 namespace Lanneno.Tests
 {
     /// <summary>
-    /// The tool jobs (J50 file formats and IBAN calculator, J52 history) through their windows, against the running
+    /// The tool jobs (file formats and IBAN calculator, history) through their windows, against the running
     /// stand-in and its seed rows (db/75-werkzeuge.sql, the banks of db/70-preise.sql), signed in as admin.
     /// </summary>
     [Collection("Verwaltung.ServerConnection")]
