@@ -2,7 +2,7 @@ using lanneno.SQL.SQLHelpers;
 
 namespace Verwaltung
 {
-    // SQL value helpers the delivery-point list creates under several names (PLAN §2: the legacy
+    // SQL value helpers the delivery-point list creates under several names (the legacy
     // SQL helpers hand on to clsConvertor). Only the members the list calls.
 
     /// <summary>
