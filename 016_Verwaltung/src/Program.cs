@@ -409,8 +409,7 @@ namespace Verwaltung
 	        // Force scanning of assemblies
 	        typeAdapterConfig.Scan(AppDomain.CurrentDomain.GetAssemblies());
 	        
-            var mapper = new MapsterMapper.Mapper(typeAdapterConfig);
-            return mapper;
+            return new MapsterMapper.Mapper(typeAdapterConfig);
         }
 
 	}

@@ -497,8 +497,7 @@ namespace lanneno.FirstSale
 		/// <returns></returns>
 		public ColumnsContainer GetColumnLists(string tableName, bool includeDataTypeDeclarations)
 		{
-			ColumnsContainer result = GetColumnLists(new ImportDefinition() { FirstSaleTableName = tableName }, includeDataTypeDeclarations);
-			return result;
+			return GetColumnLists(new ImportDefinition() { FirstSaleTableName = tableName }, includeDataTypeDeclarations);
 		}
 
 		/// <summary>

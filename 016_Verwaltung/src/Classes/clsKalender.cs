@@ -300,8 +300,7 @@ namespace Verwaltung.Classes
         /// </summary>
         public DateTime GetFirstDayOfMonth(DateTime givenDate)
         {
-            DateTime output = new DateTime(givenDate.Year, givenDate.Month, 1);
-            return output;
+            return new DateTime(givenDate.Year, givenDate.Month, 1);
         }
 
         public Int16 GetJahr(string strDatum)

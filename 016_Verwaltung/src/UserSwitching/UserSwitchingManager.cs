@@ -28,8 +28,7 @@ namespace Verwaltung.UserSwitching
 			string authUserName = GetArgumentValue(UserSwitchingOptions.AuthUserNameKey, arguments);
 			string authUserPassword = GetArgumentValue(UserSwitchingOptions.AuthUserPasswordKey, arguments);
 			string targetUserName = GetArgumentValue(UserSwitchingOptions.TargetUserNameKey, arguments);
-			UserSwitchingOptions userSwitchingOptions = new UserSwitchingOptions(authUserName, authUserPassword, targetUserName);
-			return userSwitchingOptions;
+			return new UserSwitchingOptions(authUserName, authUserPassword, targetUserName);
 		}
 
 		private static string GetArgumentValue(string key, string[] arguments)

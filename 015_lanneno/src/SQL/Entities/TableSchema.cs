@@ -16,9 +16,7 @@ namespace lanneno.SQL.Entities
 
         public ColumnSchema ColumnSchema(string columnName)
         {
-            var ret = ColumnSchemas.SingleOrDefault(colSchema => colSchema.ColumnName == columnName);
-
-            return ret;
+            return ColumnSchemas.SingleOrDefault(colSchema => colSchema.ColumnName == columnName);
         }
 
         public bool TableExists => ColumnSchemas.Count > 0;

@@ -23,8 +23,7 @@ namespace lanneno.converters.Json
                     new KontaktViewFilterConverter()
                 }
             };
-            var result = JsonConvert.DeserializeObject<T>(json, settings);
-            return result;
+            return JsonConvert.DeserializeObject<T>(json, settings);
         }
 
         public static string SerializeJson(this object objectToSerialize)

@@ -56,8 +56,6 @@ public static class clsEnumFSVertragsversionHelper
 
     public static string toMergedString(string sperator)
     {
-        var Result = "";
-
-        return Result;
+        return "";
     }
 }

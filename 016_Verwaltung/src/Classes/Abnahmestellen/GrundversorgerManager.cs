@@ -79,9 +79,7 @@ namespace Verwaltung.Classes.Abnahmestellen
         {
             Regex regex = new(@"\d+");
             var matches = regex.Matches(hausnr).Cast<Match>();
-            var result = string.Join("", matches.Select(m => m.Value));
-
-            return result;
+            return string.Join("", matches.Select(m => m.Value));
         }
     }
 }

@@ -26,8 +26,7 @@ namespace Verwaltung.Clients.Abnahmestellen
         {
             try
             {
-                var result = _apiClient.GasAbnahmestelle_Get(asid);
-                return result;
+                return _apiClient.GasAbnahmestelle_Get(asid);
             }
             catch (Lanneno.Api.Rest.Client.ApiException ex)
             {
@@ -61,8 +60,7 @@ namespace Verwaltung.Clients.Abnahmestellen
             try
             {
                 CreateGasAbnahmestelleRequest request = new() { Gas = gasAbnahmestelle };
-                var result = _apiClient.GasAbnahmestelle_Create(request);
-                return result;
+                return _apiClient.GasAbnahmestelle_Create(request);
             }
             catch (Lanneno.Api.Rest.Client.ApiException ex)
             {

@@ -22,8 +22,7 @@ namespace Verwaltung.Clients.Abnahmestellen
         {
             try
             {
-                var result = _apiClient.StromAbnahmestelle_Get(asid);
-                return result;
+                return _apiClient.StromAbnahmestelle_Get(asid);
             }
             catch (Lanneno.Api.Rest.Client.ApiException ex)
             {
@@ -57,8 +56,7 @@ namespace Verwaltung.Clients.Abnahmestellen
             try
             {
                 CreateStromAbnahmestelleRequest request = new() { Strom = stromAbnahmestelle };
-                var result = _apiClient.StromAbnahmestelle_Create(request);
-                return result;
+                return _apiClient.StromAbnahmestelle_Create(request);
             }
             catch (Lanneno.Api.Rest.Client.ApiException ex)
             {
@@ -75,8 +73,7 @@ namespace Verwaltung.Clients.Abnahmestellen
         {
             try
             {
-                bool result = _apiClient.StromAbnahmestelle_CheckBeistellungsgebiet(plz, netNr);
-                return result;
+                return _apiClient.StromAbnahmestelle_CheckBeistellungsgebiet(plz, netNr);
             }
             catch (Lanneno.Api.Rest.Client.ApiException ex)
             {

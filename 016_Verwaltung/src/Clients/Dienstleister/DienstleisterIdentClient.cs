@@ -24,8 +24,7 @@ public class DienstleisterIdentClient
                 GeschaeftspartnerID = geschaeftspartnerID
             };
 
-            var diensltleisterIdents = ServicesClient.Apis.Dienstleister_GetDienstleisterIdents(request);
-            return diensltleisterIdents;
+            return ServicesClient.Apis.Dienstleister_GetDienstleisterIdents(request);
         }
         catch (ApiException ex)
         {

@@ -101,8 +101,7 @@ namespace Verwaltung.Formulare.Textbausteine
             int id = (int)rowView.Row[_textbausteinDS.tblTextbaustein.IDColumn.ColumnName];
             // The row is looked up by ID in the freshly loaded dataset, so it reflects the data of
             // the last load, not the grid's view object.
-            var row = _textbausteinDS.tblTextbaustein.FindByID(id);
-            return row;
+            return _textbausteinDS.tblTextbaustein.FindByID(id);
         }
 
         private void RefreshGrid()

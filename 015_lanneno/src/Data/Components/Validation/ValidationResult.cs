@@ -33,8 +33,7 @@ namespace lanneno.Data.Components.Validation
         /// </summary>
         public static ValidationResult getEntry(string Message, enumValidationMessageLevel ValidationMessageLevel = enumValidationMessageLevel.info)
         {
-            ValidationResult validationResult = new ValidationResult(enumValidationType.Other, "", "", -1, "", Message, ValidationMessageLevel);
-            return validationResult;
+            return new ValidationResult(enumValidationType.Other, "", "", -1, "", Message, ValidationMessageLevel);
         }
 
         /// <summary>
@@ -46,8 +45,7 @@ namespace lanneno.Data.Components.Validation
 
             // The data set name comes through the column's table, so a column outside a table
             // fails in GetDataSetName.
-            ValidationResult validationResult = new ValidationResult(enumValidationType.DataColumn, dColumn.GetDataSetName(), dColumn.GetTableName(), -1, dColumn.GetColumnName(), Message, ValidationMessageLevel);
-            return validationResult;
+            return new ValidationResult(enumValidationType.DataColumn, dColumn.GetDataSetName(), dColumn.GetTableName(), -1, dColumn.GetColumnName(), Message, ValidationMessageLevel);
         }
 
         public static ValidationResult getRowEntry(DataRow dRow, string Message, enumValidationMessageLevel ValidationMessageLevel = enumValidationMessageLevel.info)
@@ -55,19 +53,16 @@ namespace lanneno.Data.Components.Validation
 
             // The row index is the row's position in its table's Rows, or -1 when the row is
             // detached.
-            ValidationResult validationResult = new ValidationResult(enumValidationType.DataRow, dRow.GetDataSetName(), dRow.GetTableName(), dRow.GetRowIndex(), "", Message, ValidationMessageLevel);
-            return validationResult;
+            return new ValidationResult(enumValidationType.DataRow, dRow.GetDataSetName(), dRow.GetTableName(), dRow.GetRowIndex(), "", Message, ValidationMessageLevel);
         }
         public static ValidationResult getTableEntry(DataTable dTable, string Message, enumValidationMessageLevel ValidationMessageLevel = enumValidationMessageLevel.info)
         {
-            ValidationResult validationResult = new ValidationResult(enumValidationType.DataTable, dTable.GetDataSetName(), dTable.GetTableName(), -1, "", Message, ValidationMessageLevel);
-            return validationResult;
+            return new ValidationResult(enumValidationType.DataTable, dTable.GetDataSetName(), dTable.GetTableName(), -1, "", Message, ValidationMessageLevel);
         }
 
         public static ValidationResult getDataSetEntry(DataSet dSet, string Message, enumValidationMessageLevel ValidationMessageLevel = enumValidationMessageLevel.info)
         {
-            ValidationResult validationResult = new ValidationResult(enumValidationType.DataSet, dSet.GetDataSetName(), "", -1, "", Message, ValidationMessageLevel);
-            return validationResult;
+            return new ValidationResult(enumValidationType.DataSet, dSet.GetDataSetName(), "", -1, "", Message, ValidationMessageLevel);
         }
     }
 }

@@ -43,8 +43,7 @@ namespace lanneno.Data.Repositories.Abrechnung
 	  
                     WHERE [{tablename}].[ASID] = {asid}";
 
-      var abrechnungsaufschlaege = SqlAccessor.GetList<TEntity>(sql);
-      return abrechnungsaufschlaege;
+      return SqlAccessor.GetList<TEntity>(sql);
     }
 
     /// <summary>

@@ -42,9 +42,7 @@ namespace lanneno.Data.Repositories.Abrechnung
         select s.* from tmp s
         where s.rownum= 1", (int)leistungsArtDefault, anzahlAenderungsTage, aufschlagArtId);
 
-      var list = SqlAccessor.GetOraList<FirstsaleAufschlag>(query, true);
-
-      return list;
+      return SqlAccessor.GetOraList<FirstsaleAufschlag>(query, true);
     }
   }
 }

@@ -30,9 +30,7 @@ namespace lanneno.Data.Repositories.Config
             // Throws if the setting is missing or empty.
             var configValue = ReadConfigInternal(name);
 
-            var converted = (T)Convert.ChangeType(configValue, type);
-
-            return converted;
+            return (T)Convert.ChangeType(configValue, type);
         }
 
         /// <summary>
@@ -64,9 +62,7 @@ namespace lanneno.Data.Repositories.Config
         {
             var configValue = ReadConfigInternal(name, throwException);
 
-            var converted = (T)Convert.ChangeType(configValue, typeof(T));
-
-            return converted;
+            return (T)Convert.ChangeType(configValue, typeof(T));
         }
 
         public Uri GetLink(string name)
@@ -74,9 +70,7 @@ namespace lanneno.Data.Repositories.Config
             var configValue = ReadConfigInternal(name, true);
 
             // Throws if the value is not a valid absolute URI.
-            var converted = new Uri(configValue);
-
-            return converted;
+            return new Uri(configValue);
         }
 
         private string ReadConfigInternal(string name, bool throwException = true)

@@ -49,9 +49,7 @@ public class GehaltRepository
     public lanneno.SQL.Entities.TableSchema GehaltsStufenDatenTableSchemaErmitteln()
     {
         var gehaltsstufeTabelle = EntityManager.GetTableName(typeof(Gehaltsstufe));
-        var schema = SqlAccessor.GetSchema(gehaltsstufeTabelle);
-
-        return schema;
+        return SqlAccessor.GetSchema(gehaltsstufeTabelle);
     }
 
     public List<Gehaltsstufe> GetGehaltsstufenByBeschreibung(string gehaltsstufeBeschreibung)

@@ -39,8 +39,7 @@ namespace lanneno.Data.Repositories.Rights
                 join tblDatabaseFieldRights as dfr on
                     dfr.DatabaseFieldID = df.DatabaseFieldID
                 where UserID = {0}", userID);
-            var list = SqlAccessor.GetList<DatabaseField>(sqlCommand);
-            return list;
+            return SqlAccessor.GetList<DatabaseField>(sqlCommand);
         }
         
         /// <summary>

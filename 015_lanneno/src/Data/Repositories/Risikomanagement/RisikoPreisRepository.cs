@@ -361,9 +361,7 @@ namespace lanneno.Data.Repositories.Risikomanagement
             List<int> aktiv = new List<int> { 1, 2 };
             List<int> neukunde = new List<int> { 1, 2 };
 
-            var alleKombinationen = new List<List<int>> { strom, aktiv, neukunde }.GetAllCombinations();
-
-            return alleKombinationen;
+            return new List<List<int>> { strom, aktiv, neukunde }.GetAllCombinations();
         }
     }
 }

@@ -40,9 +40,7 @@ namespace lanneno.Data.Services.EMail
         /// </summary>
         public List<UserExtraEmails> GetUserExtraEmails(long userId, string emailMELNORIO = "")
         {
-            var userExtraEmails = this.userExtraEmailsRepository.GetUserExtraEmails(userId);
-
-            return userExtraEmails;
+            return this.userExtraEmailsRepository.GetUserExtraEmails(userId);
         }
 
         public void Save(UserExtraEmails userExtraEmail)

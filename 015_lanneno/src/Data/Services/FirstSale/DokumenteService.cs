@@ -29,9 +29,7 @@ namespace lanneno.Data.Services.FirstSale
 
                 // Uses a shared client from HttpClientProvider, so this call blocks until the API
                 // answers.
-                var rechnungsNr = HttpClientProvider.FirstSaleApiClient.Dokumente_RechnungsNr(requestBody).RechnungsNr;
-
-                return rechnungsNr;
+                return HttpClientProvider.FirstSaleApiClient.Dokumente_RechnungsNr(requestBody).RechnungsNr;
             }
             catch (Exception x)
             {

@@ -120,9 +120,7 @@ namespace lanneno.Data.Services.Kontakte
                 KontaktDokumentId = kontaktDocID
             });
 
-            var docResult = _mapper.Map<DokumentResultView>(kontaktDok);
-
-            return docResult;
+            return _mapper.Map<DokumentResultView>(kontaktDok);
         }
 
         /// <summary>
@@ -168,9 +166,7 @@ namespace lanneno.Data.Services.Kontakte
                 default: throw new UnhandledEnumValueException(typ);
             }
 
-            var resultView = _mapper.Map<KontaktLoeschenResultView>(result);
-
-            return resultView;
+            return _mapper.Map<KontaktLoeschenResultView>(result);
         }
 
         /// <summary>

@@ -35,9 +35,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege.Reporting
                 enumKundenStatus.Abo, enumKundenStatus.Kündigungszeit, enumKundenStatus.Neu
             };
 
-            var verbraeuche = service.GetMitgliederVerbräuche(_SK, desiredStati, produkt);
-
-            return verbraeuche;
+            return service.GetMitgliederVerbräuche(_SK, desiredStati, produkt);
         }
 
         public DataTable GetDataTable(IEnumerable<enumProduct> produkte)

@@ -545,8 +545,7 @@ WHERE sub1.ID IN
                 },
             };
 
-            ToolStripControlHost tsItem = new ToolStripControlHost(pnlToolstrip);
-            return tsItem;
+            return new ToolStripControlHost(pnlToolstrip);
         }
 
         private ToolStripControlHost GeneratePhoneMenuItem(string description, string phoneNumber)
@@ -593,8 +592,7 @@ WHERE sub1.ID IN
                 },
             };
 
-            ToolStripControlHost tsItem = new ToolStripControlHost(pnlToolstrip);
-            return tsItem;
+            return new ToolStripControlHost(pnlToolstrip);
         }
 
         private Button GenerateToolStripPanelButton(string tag, Image icon)

@@ -475,8 +475,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege.Vertragsprodukte.Gas_Strom
                 return null;
             }
 
-            List<IAufschlag> aufschlage = gridAufschlag.SelectedRows.Select(row => (IAufschlag)row.DataBoundItem).ToList();
-            return aufschlage;
+            return gridAufschlag.SelectedRows.Select(row => (IAufschlag)row.DataBoundItem).ToList();
         }
 
         private void SonderkondtionErfassen(ISonderkonditionAufschlag kondition)

@@ -12,8 +12,7 @@ namespace VerwaltungsProgramm.Data.SQL.Queries
         {
             var objCom = new Verwaltung.Classes.Classes.clsSaveHistory();
             var strSQL = string.Format("Select gaskal_iNTERNET anbieter_nummer,gaskal_AVer Verwaltungspauschale,Reg_BasisPreis from gaskal Inner join gasPrice2015H on gaskal_ID_Nr = Reg_gaskalid where gaskal_Id_nr = {0}", asid);
-            var dt1 = objCom.ReadData(strSQL);
-            return dt1;
+            return objCom.ReadData(strSQL);
         }
 
 
@@ -31,8 +30,7 @@ namespace VerwaltungsProgramm.Data.SQL.Queries
         {
             var objCom = new Verwaltung.Classes.Classes.clsSaveHistory();
             var strSQL = string.Format("Select Reg_ID_Nr, Nettoregelung, Gueltigvon, Gueltigbis, Vertragsmonate, NNDays, Brutto, Lieferant, Artikelkennung, Monatspreis from gaskal2013h3 WHERE Reg_IC = 'BP' AND Reg_gaskalId = {0}", asid);
-            var result = objCom.ReadData(strSQL);
-            return result;
+            return objCom.ReadData(strSQL);
         }
 
     }

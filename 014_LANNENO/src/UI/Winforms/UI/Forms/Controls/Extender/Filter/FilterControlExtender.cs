@@ -134,9 +134,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Extender.Filter
 
             // Distinct removes controls that are in both dictionaries, so each control yields one
             // condition.
-            var keys = keysWithDescriptions.Concat(keysWithPropertyNames).Distinct();
-
-            return keys;
+            return keysWithDescriptions.Concat(keysWithPropertyNames).Distinct();
         }
 
         private void Init()
