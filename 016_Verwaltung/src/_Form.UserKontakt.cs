@@ -168,7 +168,7 @@ namespace Verwaltung
       using (frmExtTeilnehmer frmExtTeilnehmer1 = new frmExtTeilnehmer())
       {
         frmExtTeilnehmer1.InitKontakt();
-        if (frmExtTeilnehmer1.ShowDialog((IWin32Window) this) != DialogResult.OK)
+        if (frmExtTeilnehmer1.ShowDialog(this) != DialogResult.OK)
           return;
         this.txtExterTeilnehmer.Text = frmExtTeilnehmer1.Result?.UserID;
         this.CurrentKontakt.ExternerTeilnehmerID = frmExtTeilnehmer1.Result == null ? new long?() : new long?(frmExtTeilnehmer1.Result.ID);
@@ -178,7 +178,7 @@ namespace Verwaltung
     private void btnExtTeilnehmerLoeschen_Click(object sender, EventArgs e)
     {
       this.CurrentKontakt.ExternerTeilnehmerID = new long?();
-      this.txtExterTeilnehmer.Text = (string) null;
+      this.txtExterTeilnehmer.Text = null;
     }
 
     private void btnMitarbeiterSuchen_Click(object sender, EventArgs e)
@@ -186,7 +186,7 @@ namespace Verwaltung
       using (frmExtTeilnehmer frmExtTeilnehmer1 = new frmExtTeilnehmer())
       {
         frmExtTeilnehmer1.InitKontakt();
-        if (frmExtTeilnehmer1.ShowDialog((IWin32Window) this) != DialogResult.OK)
+        if (frmExtTeilnehmer1.ShowDialog(this) != DialogResult.OK)
           return;
         this.txtMitarbeiter.Text = frmExtTeilnehmer1.Result?.UserID;
         this.CurrentKontakt.MitarbeiterID = frmExtTeilnehmer1.Result == null ? new long?() : new long?(frmExtTeilnehmer1.Result.ID);
@@ -265,7 +265,7 @@ namespace Verwaltung
             using (frmVorlage frmVorlage1 = new frmVorlage(DokumentenZuordnung.UserKontakt))
             {
               frmVorlage1.InitForm(this.strKontaktID.ToLong());
-              frmVorlage1.ShowDialog((IWin32Window) this);
+              frmVorlage1.ShowDialog(this);
               if (frmVorlage1.Changed)
               {
                 Cursor.Current = Cursors.WaitCursor;

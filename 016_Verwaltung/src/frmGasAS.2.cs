@@ -252,7 +252,7 @@ namespace Verwaltung
           if (this.tabMain.SelectedTab == this.tabKontakte)
             this.FilterKontakte();
           else
-            ((DataTable)this.kontaktDs.tblKontakt).DefaultView.RowFilter = (string)null;
+            this.kontaktDs.tblKontakt.DefaultView.RowFilter = null;
         }
         // The credit tab control may be absent; the null-conditional operator skips it in that
         // case.

@@ -370,7 +370,7 @@ namespace Verwaltung
             
             if (rowAccount != null)
             {
-                UserVPID = (string)rowAccount.VPID;
+                UserVPID = rowAccount.VPID;
             }
 
             // When no account is passed, UserVPID stays empty and the offer is requested without a

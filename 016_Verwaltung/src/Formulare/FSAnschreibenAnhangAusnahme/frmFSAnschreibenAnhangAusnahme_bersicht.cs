@@ -74,7 +74,7 @@ namespace Verwaltung.Formulare.FSAnschreibenAnhangAusnahme
       {
         // The result is ignored. A Yes in the dialog's close prompt can also save, so the list is
         // reloaded in every case.
-        int num = (int) fsAnschreibenAnhangAusnahmeEdit.ShowDialog((IWin32Window) this);
+        fsAnschreibenAnhangAusnahmeEdit.ShowDialog(this);
         Cursor.Current = Cursors.WaitCursor;
         this.ShowData();
         this.ChangeButtonState();

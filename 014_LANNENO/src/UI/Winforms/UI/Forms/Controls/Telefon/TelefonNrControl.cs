@@ -175,7 +175,7 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Telefon
                 {
                     LaendervorwahlDropDown.SelectedValue = temp.ID;
                     // Replace removes every occurrence of the prefix, not only the leading one.
-                    newText = newText.Replace(temp.LandesvorwahlMitPlus, (string)null);
+                    newText = newText.Replace(temp.LandesvorwahlMitPlus, null);
                 }
             }
 
