@@ -62,52 +62,52 @@ namespace Verwaltung
                 panelAnsichtenFestlegen.Visible = true;
 
             // Berechtigung Auszahlungs-Button anzeigen
-            if (_rollenManager.HatRolle((Rolle)49) || _rollenManager.HatRolle((Rolle)52))
+            if (_rollenManager.HatRolle(Rolle.Individuelles_Netzentgelt_Sehen) || _rollenManager.HatRolle(Rolle.Individuelles_Netzentgelt_Aendern))
             {
                 ucMitarbeiterAuszahlung.Visible = true;
                 ucMitarbeiterAuszahlung.Enabled = true;
             }
 
             // Enabled and Visible both come from the same single role.
-            cmbModus.Enabled = cmbModus.Visible = _rollenManager.HatRolle((Rolle)64);
-            chkStundenruecklaeufe.Visible = _rollenManager.HatRolle((Rolle)120);
+            cmbModus.Enabled = cmbModus.Visible = _rollenManager.HatRolle(Rolle.ASListe_MSB_DL_Suchparameter);
+            chkStundenruecklaeufe.Visible = _rollenManager.HatRolle(Rolle.CheckBoxKeinServiceabschlag);
 
             // GPS
-            radBtGPSZuordnung.Visible = _rollenManager.HatRolle((Rolle)235);
+            radBtGPSZuordnung.Visible = _rollenManager.HatRolle(Rolle.FirmaSecurityAbschlagAnzeigen);
 
-            var gasRights = _rollenManager.HatRolle((Rolle)197);
+            var gasRights = _rollenManager.HatRolle(Rolle.SuchenAktenzeichenKanzleiAnzeigen);
             NetzbetreiberComboBox.Visible = gasRights;
             btnEditNetzbetreiber.Visible = gasRights;
 
-            var gasRights2 = _rollenManager.HatRolle((Rolle)201);
+            var gasRights2 = _rollenManager.HatRolle(Rolle.ASSucheAbnahemstellenKuendigungscontrolAnzeigen);
             UrsprungslieferantVertriebID.Visible = gasRights2;
             lblUrsprungslieferantVertriebID.Visible = gasRights2;
             lblGasNachversorger.Visible = gasRights2;
             GasNachversorgerComboBox.Visible = gasRights2;
 
-            var gasRightsBereitstellungsentgelt = _rollenManager.HatRolle((Rolle)363);
+            var gasRightsBereitstellungsentgelt = _rollenManager.HatRolle(Rolle.ASSucheFilterVertragsUebergabeGas);
             btnAnzVerschieben.Visible = gasRightsBereitstellungsentgelt;
             lblAnzVerschieben.Visible = gasRightsBereitstellungsentgelt;
 
-            lblMehrarbeitMonat.Visible = _rollenManager.HatRolle((Rolle)255);
+            lblMehrarbeitMonat.Visible = _rollenManager.HatRolle(Rolle.ASSucheNachgereichteAs);
 
             // MPKontaktCloud
-            var roleMpZuweisung = _rollenManager.HatRolle((Rolle)389);
-            var roleMbXZuweisung = _rollenManager.HatRolle((Rolle)396);
+            var roleMpZuweisung = _rollenManager.HatRolle(Rolle.ZaehlerstaendeErfassen);
+            var roleMbXZuweisung = _rollenManager.HatRolle(Rolle.RechnungsuebersichtOeffnen);
 
             tbMPZuweisen.Visible = roleMpZuweisung;
             tbMbXZuweisen.Visible = roleMbXZuweisung;
             // The shared tab is shown when the user holds either assignment role.
             tbMitarbeiterverwaltungZuweisen.Visible = roleMpZuweisung | roleMbXZuweisung;
 
-            var egsiRole = _rollenManager.HatRolle((Rolle)407);
+            var egsiRole = _rollenManager.HatRolle(Rolle.InsolvenzAktenzeichenSuchenErlaubt);
             bbSteuerID.Visible = egsiRole;
             lblSteuerId.Visible = egsiRole;
 
             // Berechtigung Vertragsstrafe
-            wfVertragsstrafenZuordnung.Visible = _rollenManager.HatRolle((Rolle)464);
+            wfVertragsstrafenZuordnung.Visible = _rollenManager.HatRolle(Rolle.FirmaOeffenErlaubt);
 
-            var aenderungRole = _rollenManager.HatRolle((Rolle)486);
+            var aenderungRole = _rollenManager.HatRolle(Rolle.KundenUndASSucheGeschaeftspartnerIdAnzeigen);
             lblAenderungTage.Visible = aenderungRole;
             tbAenderungTage.Visible = aenderungRole;
         }
@@ -367,7 +367,7 @@ namespace Verwaltung
 
             // The role is checked again here, not only through button visibility, so the workflow
             // cannot run without it.
-            if (!_rollenManager.HatRolle((Rolle)464))
+            if (!_rollenManager.HatRolle(Rolle.FirmaOeffenErlaubt))
                 return;
 
             var p = new VertragsstrafenZuordnungWorkflow(lCurRow.Cells["MID"].Value.ToLong());

@@ -435,7 +435,7 @@ namespace Verwaltung
                 }
 
                 // -1 marks a company that has not yet been saved.
-                this.lannenoDistributionStamp1.Reference = new LannenoReference(-1, (UserAgreementReferenceType)1);
+                this.lannenoDistributionStamp1.Reference = new LannenoReference(-1, UserAgreementReferenceType.Customer);
                 this.lannenoDistributionStamp1.SetNewCustomerLevelId(agreementId);
                 dsBIK = new DataSet();
                 dsBIK = fFirma.GetDropDownDaten("BONITAET");
@@ -536,7 +536,7 @@ namespace Verwaltung
             if (!string.IsNullOrWhiteSpace(txtKdnr.Text) && txtKdnr.Text != "NKOKNUNRLKED")
             {
                 if (new int[] { 2, 7, 8, 14, 16, 17, 18, 21, 22 }
-                .Contains(clsSitzung.GetIDBenutzergruppe()) && !m_RollenManager.HatRolle((lanneno.Rollen.Rolle)118, false))
+                .Contains(clsSitzung.GetIDBenutzergruppe()) && !m_RollenManager.HatRolle(lanneno.Rollen.Rolle.Kunden_Speichern, false))
                 {
                     this.btnWettbewerbsdaten.Enabled = this.btnWettbewerbsvergleich.Enabled = false;
                 }
@@ -544,7 +544,7 @@ namespace Verwaltung
 
             // lngIDFirma is not set in this method; the stamp is loaded by whatever value it
             // already holds, including for new companies.
-            lannenoDistributionStamp1.LoadStampByReference(new LannenoReference(lngIDFirma, (UserAgreementReferenceType)1), false);
+            lannenoDistributionStamp1.LoadStampByReference(new LannenoReference(lngIDFirma, UserAgreementReferenceType.Customer), false);
 
             RegexApplyScript();
             ResizeForm();

@@ -59,7 +59,7 @@ namespace Verwaltung
                 // Users with role 89 are asked whether to run the object-level analysis. If they
                 // answer Yes, that path replaces the comparison form entirely. Answering No falls
                 // through to the normal calculation.
-                if (rollenManager.HatRolle((Rolle)89, false) && MessageBoxLanneno.ShowQuestionMessage(
+                if (rollenManager.HatRolle(Rolle.SPA_Gas_Uebersicht_Erstellen, false) && MessageBoxLanneno.ShowQuestionMessage(
                         StringResources.Get(1204585264 ^ 1204334666)) ==
                     DialogResult.Yes)
                 {
@@ -517,11 +517,11 @@ namespace Verwaltung
                 dgv_AS_Auflistung.ClearSelection();
                 Cursor.Current = Cursors.WaitCursor;
                 GasOSDateien();
-                // A new stamp of type 2 is created for the firm as soon as add mode starts, before
+                // A new stamp of type GasAS is created for the firm as soon as add mode starts, before
                 // any save.
                 stempel =
                     Verwaltung.Classes.clsVertriebsStempel.CreateNewStempelVonFirma(long.Parse(currentFirmaId), 0L,
-                        (enumStempelTyp)2);
+                        enumStempelTyp.GasAS);
                 LoadUserData();
                 tabMain.Enabled = true;
                 Berechtigungen();

@@ -27,7 +27,7 @@ namespace Verwaltung
 		/// </summary>
 		private bool CANWPAendern(GridViewRowInfo r)
 		{
-			if (rollenManager.HatRolle((Rolle)390))
+			if (rollenManager.HatRolle(Rolle.AbnahmestellenStromGasImmerLoeschen))
 			{
 				return true;
 			}
@@ -183,15 +183,15 @@ namespace Verwaltung
 				ClsDeliveryPoint.LoadKontaktLookupTables(PQ2nGabP9c);
 				// Tabs are removed, not hidden, for users lacking roles 79, 108 or 276; later code
 				// must not assume these pages are still in TabPages.
-				if (!rollenManager.HatRolle((Rolle)79))
+				if (!rollenManager.HatRolle(Rolle.Abnahmestellen_Kontakte_Anzeigen))
 				{
 					b26oZDg4AD.TabPages.Remove(VKOnQ2mspP);
 				}
-				if (!rollenManager.HatRolle((Rolle)108))
+				if (!rollenManager.HatRolle(Rolle.AbnahmestellenWorkflowTabSichtbar))
 				{
 					b26oZDg4AD.TabPages.Remove(g54nKp7Om2);
 				}
-				if (!rollenManager.HatRolle((Rolle)276))
+				if (!rollenManager.HatRolle(Rolle.AbnahmestellenReiterVertriebAnzeigen))
 				{
 					b26oZDg4AD.TabPages.Remove(VNWnhQOE9J);
 				}
@@ -273,27 +273,27 @@ namespace Verwaltung
 			string text2 = "(tblKontakt.Kontaktrollen in ({0}))";
 			string text3 = " WHERE 1 = 1 ";
 			List<int> list = new List<int> { 0 };
-			if (rollenManager.HatRolle((Rolle)35))
+			if (rollenManager.HatRolle(Rolle.Tarif_Auswahl))
 			{
 				list.Add(35);
 			}
-			if (rollenManager.HatRolle((Rolle)55))
+			if (rollenManager.HatRolle(Rolle.Tarif_Auswahl_E_Nachtstrom))
 			{
 				list.Add(55);
 			}
-			if (rollenManager.HatRolle((Rolle)56))
+			if (rollenManager.HatRolle(Rolle.Tarif_Auswahl_E_Thermo))
 			{
 				list.Add(56);
 			}
-			if (rollenManager.HatRolle((Rolle)476))
+			if (rollenManager.HatRolle(Rolle.DarfTarifEDynamicStromAuswaehlen))
 			{
 				list.Add(476);
 			}
-			if (rollenManager.HatRolle((Rolle)477))
+			if (rollenManager.HatRolle(Rolle.DarfTarifEIndividualStromAuswaehlen))
 			{
 				list.Add(477);
 			}
-			if (rollenManager.HatRolle((Rolle)482))
+			if (rollenManager.HatRolle(Rolle.DarfTarifEVariabelVIPAuswaehlen))
 			{
 				list.Add(482);
 			}

@@ -88,12 +88,12 @@ namespace Verwaltung
                     {
                         // Status changes and release are offered only for user type 2, and only
                         // when the current user has the matching role.
-                        if (_rollenManager.HatRolle((lanneno.Rollen.Rolle)180, false))
+                        if (_rollenManager.HatRolle(lanneno.Rollen.Rolle.BenutzerFormularUserStatusBearbeiten, false))
                         {
                             cboStatus.Enabled = true;
                             btnStatusAendern.Visible = true;
                         }
-                        if (_rollenManager.HatRolle((lanneno.Rollen.Rolle)257, false))
+                        if (_rollenManager.HatRolle(lanneno.Rollen.Rolle.BerechtigungszuweisungHandelsvertreterAnzeigenBearbeiten, false))
                         {
                             btnFreigabe.Visible = true;
                         }
@@ -103,7 +103,7 @@ namespace Verwaltung
                     // showed it.
                     if (helper.ToInt(dataTable.Rows[0][StringTable.Get(unchecked(-(2090267018)) ^ -2090295566)]) == 1)
                     {
-                        if (_rollenManager.HatRolle((lanneno.Rollen.Rolle)342, false))
+                        if (_rollenManager.HatRolle(lanneno.Rollen.Rolle.BenutzerSpeicherButtonBeiAktivenBenutzernAnzeigen, false))
                         {
                             btnStatusAendern.Visible = true;
                             btnPasswort.Visible = true;
@@ -181,10 +181,10 @@ namespace Verwaltung
                     // Role 330 enables IBAN editing in every case; role 331 enables it only while
                     // the status value is 0. This reads cboStatus, so cboStatus must already be
                     // filled.
-                    txtIBAN.Enabled = _rollenManager.HatRolle((lanneno.Rollen.Rolle)330, false) || (_rollenManager.HatRolle((lanneno.Rollen.Rolle)331, false) && helper.ToInt(cboStatus.SelectedValue) == 0);
+                    txtIBAN.Enabled = _rollenManager.HatRolle(lanneno.Rollen.Rolle.BenutzerVpidImmerBearbeiten, false) || (_rollenManager.HatRolle(lanneno.Rollen.Rolle.BenutzerNichtAktivOderNeuVpidBearbeiten, false) && helper.ToInt(cboStatus.SelectedValue) == 0);
                     // Delete is offered only while the status value is 0 and the current user has
                     // role 59.
-                    if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboStatus.SelectedValue) == 0 && _rollenManager.HatRolle((lanneno.Rollen.Rolle)59, false))
+                    if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboStatus.SelectedValue) == 0 && _rollenManager.HatRolle(lanneno.Rollen.Rolle.User_Nicht_Aktiv_Hierarchie_Enable, false))
                     {
                         btnLoeschen.Visible = true;
                         btnLoeschen.Enabled = true;
@@ -211,7 +211,7 @@ namespace Verwaltung
                     ddlVorgesetzter.ReadOnly = false;
                     // For a new account either role 330 or role 331 enables IBAN editing; there is
                     // no status to check yet.
-                    txtIBAN.Enabled = (_rollenManager.HatRolle((lanneno.Rollen.Rolle)331, false) || _rollenManager.HatRolle((lanneno.Rollen.Rolle)330, false));
+                    txtIBAN.Enabled = (_rollenManager.HatRolle(lanneno.Rollen.Rolle.BenutzerNichtAktivOderNeuVpidBearbeiten, false) || _rollenManager.HatRolle(lanneno.Rollen.Rolle.BenutzerVpidImmerBearbeiten, false));
                     helper.FillDropDownList((object)0, StringTable.Get(-2097144854 ^ -2097146318), StringTable.Get(-1986749407 ^ -1987034937), StringTable.Get(-607679885 ^ -607955081), "", StringTable.Get(-1293483445 ^ -1293480045), ddlKategorie, "", "");
                     helper.FillComboBox(StringTable.Get(-100767714 ^ -100735064), StringTable.Get(unchecked(-(2090267018)) ^ -2090290828), StringTable.Get(-1704267490 ^ -1704298392), StringTable.Get(-852842979 << 3 ^ 1767331414), "", ref cboAnrede, StringTable.Get(801937942 ^ 801973524), cboDaten, "", "");
                     unchecked
@@ -243,11 +243,11 @@ namespace Verwaltung
                 m_iStatusAlt = lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboStatus.SelectedValue);
                 // Without role 343, records whose status value is 1 cannot be saved. The null
                 // check keeps an unset status from being treated as a number.
-                if (!_rollenManager.HatRolle((lanneno.Rollen.Rolle)343, false) && cboStatus.SelectedValue != null && lanneno.Extensions.StringExtensions.ToInt(cboStatus.SelectedValue) == 1)
+                if (!_rollenManager.HatRolle(lanneno.Rollen.Rolle.BenutzerBankdatenImmerAendern, false) && cboStatus.SelectedValue != null && lanneno.Extensions.StringExtensions.ToInt(cboStatus.SelectedValue) == 1)
                 {
                     btnSpeichern.Enabled = false;
                 }
-                if (_rollenManager.HatRolle((lanneno.Rollen.Rolle)356, false))
+                if (_rollenManager.HatRolle(lanneno.Rollen.Rolle.BenutzerVpTypHandelsvertreterVorausgewaehlt, false))
                 {
                     // Users with role 356 get type 2 preselected only when no type was selected
                     // during loading, so a type already loaded or defaulted is kept.

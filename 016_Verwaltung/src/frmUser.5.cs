@@ -215,7 +215,7 @@ namespace Verwaltung
             cm.ProcessToolStrip(ref YtkTLWteyk, @"LOG_DATEI", lanneno.Security.Security.Current.GetIDUser());
             VKlM7Dxt2v.Visible = _rollenManager.HatRolle((Rolle)333);
             NttTqw07Fw.Enabled = NttTqw07Fw.Visible = _rollenManager.HatRolle((Rolle)43);
-            txtVorlage.Enabled = _rollenManager.HatRolle((Rolle)334);
+            txtVorlage.Enabled = _rollenManager.HatRolle(Rolle.BenutzerVorlagenpfadBearbeiten);
             HgTcavq54v.Visible = avKMO4tf52.Visible = _rollenManager.HatRolle((Rolle)336);
             ((System.Windows.Forms.Control)HgTcavq54v).Enabled = _rollenManager.HatRolle((Rolle)337);
             V58MxBQnLJ.Enabled = Nl9MdZcrAg.Visible = _rollenManager.HatRolle((Rolle)338);
@@ -240,7 +240,7 @@ namespace Verwaltung
             D4STQT5pvQ.Visible = AgvTGcg1bW.Visible = _rollenManager.HatRolle((Rolle)355);
             // With role 20 these two text boxes show their content in clear; without it they are
             // masked.
-            if (_rollenManager.HatRolle((Rolle)20))
+            if (_rollenManager.HatRolle(Rolle.Bankverbindug_Klartext))
             {
                 
                 im4TtGcoER.Behaviour = Verwaltung.Classes.ctrlXTextbox.enumXBehaviour.UnMasked;
@@ -253,12 +253,12 @@ namespace Verwaltung
             }
 
             // Mobilfunk Reiter
-            var _enable = _rollenManager.HatRolle((Rolle)36);
+            var _enable = _rollenManager.HatRolle(Rolle.User_Zustaendigkeit);
             ((System.Windows.Forms.Control)f0gcNFUbTO).Enabled = _enable;
             ((System.Windows.Forms.Control)f0gcNFUbTO).Visible = _enable;
             HwWRGyJhks.Visible = _enable;
 
-            var _zeigen = _rollenManager.HatRolle((Rolle)259);
+            var _zeigen = _rollenManager.HatRolle(Rolle.BenutzernamePasswortNeuVergeben);
             // When the shown account is the signed-in person's own, the ID fields are always shown
             // and enabled, whatever role 259 says.
             if (lanneno.Security.Security.Current.GetIDUser() == clsConvertor.ADOLong(User))
@@ -276,7 +276,7 @@ namespace Verwaltung
             cpqMAYhCXg.Visible = _zeigen;
 
             // Visibility for ark PIN
-            var _visible2 = _rollenManager.HatRolle((Rolle)44);
+            var _visible2 = _rollenManager.HatRolle(Rolle.UserProvisionsende);
             pwGMmLTTvc.Visible = _visible2;
             K5xMjQX5HX.Visible = _visible2;
             g14M5a2bZo.Visible = _visible2;
@@ -289,18 +289,18 @@ namespace Verwaltung
 
             // Verreibschlüssel und Stampiglie
 
-            var _anzeigen = _rollenManager.HatRolle((Rolle)142);
+            var _anzeigen = _rollenManager.HatRolle(Rolle.Vertriebsregion_frmUser_ansehen);
             ((System.Windows.Forms.Control)BanTMonD05).Visible = _anzeigen;
             txtVertriebsregion.Visible = _anzeigen;
             p6XTT3vyTD.Visible = _anzeigen;
-            var _enabled = _rollenManager.HatRolle((Rolle)143);
+            var _enabled = _rollenManager.HatRolle(Rolle.Vertriebsregion_frmUser_berarbeiten);
             ((System.Windows.Forms.Control)BanTMonD05).Enabled = _enabled;
             txtVertriebsregion.Enabled = _enabled;
             p6XTT3vyTD.Enabled = _enabled;
             ((System.Windows.Forms.Control)AZTTj80wtC).Enabled = _rollenManager.HatRolle((Rolle)153);
 
             // Processstatus
-            if (_rollenManager.HatRolle((Rolle)163))
+            if (_rollenManager.HatRolle(Rolle.BenutzerFormularProzessStatusLabelCheckboxAnzeigenBearbeiten))
             {
                 fRMMsxjRJT.Visible = true;
                 cboProcessStatus.Visible = true;
@@ -314,7 +314,7 @@ namespace Verwaltung
             ((Telerik.WinControls.UI.RadDropDownList)g9gTkXNLKk).ReadOnly = ((_rollenManager.HatRolle((Rolle)169) == false));
 
             // A single role controls the call button on all three phone controls.
-            var visibleCall = _rollenManager.HatRolle((Rolle)174);
+            var visibleCall = _rollenManager.HatRolle(Rolle.VPAnrufenUeberCRM);
             BKuc2WQDyn.AnrufButtonVisible = visibleCall;
             oAJcBQ8cd2.AnrufButtonVisible = visibleCall;
             xhNcpmrahu.AnrufButtonVisible = visibleCall;

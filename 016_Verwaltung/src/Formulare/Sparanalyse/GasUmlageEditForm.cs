@@ -189,7 +189,7 @@ namespace Verwaltung.Formulare.Sparanalyse
 		private void FillDropdownList()
 		{
 			// The entry for enum value 0 is left out of the profile list.
-			DataTable dt = ((enumRechnungsturnus)0).ToDataTableExcept(new List<string> {((enumRechnungsturnus)0).ToString() });
+			DataTable dt = enumRechnungsturnus.Invalid.ToDataTableExcept(new List<string> {enumRechnungsturnus.Invalid.ToString() });
 			Profile.SetDataSourceAndResetSelectedValue(dt, "Description", "ID");
 
 			GasMarktgebietClient client = new GasMarktgebietClient();
