@@ -54,7 +54,7 @@ namespace Verwaltung
         /// <summary>
         /// Fills a checked drop-down list from a table: value and display column, a condition
         /// appended after WHERE 1 = 1 (starting with AND, or ""), a sort column (the checked-list
-        /// counterpart of FqkbithcwKrTysVE3dYG.YEehcgeHPaf, same SQL). No entry is checked
+        /// counterpart of SqlFunktionen.FillDropDownList, same SQL). No entry is checked
         /// beforehand; the last two arguments are not read.
         /// </summary>
         public void FillCheckedDropDown(long selectedValue, string table, string displayMember, string valueMember, string filter, string orderBy, Telerik.WinControls.UI.RadCheckedDropDownList dropDown, string reserve1, string reserve2)
@@ -73,10 +73,10 @@ namespace Verwaltung
 
         /// <summary>
         /// Fills a drop-down list from a table and selects the given value (hands on to
-        /// FqkbithcwKrTysVE3dYG.YEehcgeHPaf, same arguments).
+        /// SqlFunktionen.FillDropDownList, same arguments).
         /// </summary>
         public void FillDropDown(long selectedValue, string table, string displayMember, string valueMember, string filter, string orderBy, Telerik.WinControls.UI.RadDropDownList dropDown, string reserve1, string reserve2)
-            => new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG().YEehcgeHPaf(selectedValue, table, displayMember, valueMember, filter, orderBy, dropDown, reserve1, reserve2);
+            => new Verwaltung.SqlFunktionen().FillDropDownList(selectedValue, table, displayMember, valueMember, filter, orderBy, dropDown, reserve1, reserve2);
 
         /// <summary>
         /// Fills the combo box with the lookup table and selects the value: a table of that name in

@@ -10,7 +10,7 @@ namespace Verwaltung
 {
     /// <summary>
     /// Loads the savings-analysis views of a customer. The body repeats the obfuscated twin
-    /// Bf5Knfhrpd0oeC2VTgTL.eAFb1Ghr7uJ56WPGm6hU.aBfhr9DN3Db, which is left out of the build.
+    /// Verwaltung.StromASFunktionen.GetStromSparanalyseViews, which is left out of the build.
     /// </summary>
     public static class SparanalyseDaten
     {

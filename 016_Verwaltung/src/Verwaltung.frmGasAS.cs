@@ -29,7 +29,7 @@ namespace Verwaltung
             const int premiumAbschlagLimit = 120000;
             const int PREMIUM_KUNDE = 2;
 
-            var funktionenInstance = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+            var funktionenInstance = new Verwaltung.SqlFunktionen();
             var abschlagsWarnungen = new List<string>();
 
             // Verbrauch und Kosten berechnen und hochrechnen
@@ -71,8 +71,8 @@ namespace Verwaltung
             }
 
             // Abschlag berechnen
-            txtAbschlagPreis.Value = Math.Round(funktionenInstance.qZkhclJyKIE(txtGaskostenJahr.Value) /
-                                                funktionenInstance.qZkhclJyKIE(txtVerbrauch.Value) * 100, 2).ToDecimal();
+            txtAbschlagPreis.Value = Math.Round(funktionenInstance.ToDouble(txtGaskostenJahr.Value) /
+                                                funktionenInstance.ToDouble(txtVerbrauch.Value) * 100, 2).ToDecimal();
 
             int maxAbschlag = KonfigurationService.Instance.GetValue<int>("max_abschlagspreis", true);
             if (txtAbschlagPreis.Value > maxAbschlag)
@@ -160,7 +160,7 @@ namespace Verwaltung
                 h5tY2IRxssd = false;
             }
 
-            var funktionenInstance = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+            var funktionenInstance = new Verwaltung.SqlFunktionen();
             // Selecting the stored status again shows no warnings and leaves the change date
             // untouched.
             if (urspruenglicherAsStatus == newStatus)
@@ -173,7 +173,7 @@ namespace Verwaltung
                 case 1: // Aktiv
                     var messages = new List<string>();
                     
-                    if (funktionenInstance.kB4hco552h5(txtTage.Text) < 270)
+                    if (funktionenInstance.ToInt(txtTage.Text) < 270)
                         messages.Add("Warnung, das Rechnungsdatum von ist kleiner als 270 Tage " +
                                      "vom sysdata");
                     

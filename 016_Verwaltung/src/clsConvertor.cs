@@ -39,7 +39,7 @@ namespace Verwaltung
             if (netzbetreiberID == 0)
                 return true;
 
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9)
+            if (Verwaltung.SitzungsWerte.GetRolle() == 1 || Verwaltung.SitzungsWerte.GetRolle() == 9)
                 return true;
 
             return false;
@@ -412,9 +412,9 @@ namespace Verwaltung
                 {
                     // Only user types 1, 9 and 13 may pick an operator by hand; anyone else gets
                     // the message and nothing is set.
-                    if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 1
-                        && JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 9
-                        && JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 13)
+                    if (Verwaltung.SitzungsWerte.GetRolle() != 1
+                        && Verwaltung.SitzungsWerte.GetRolle() != 9
+                        && Verwaltung.SitzungsWerte.GetRolle() != 13)
                     {
                         return new List<string> { "Es wurde keinen Netzbetreiber zugewiesen. Da Sie nicht über die notwendigen Rechte verfügen, fahren Sie bitten mit F2 Nächste Service-Auftrag im Pflichtfeld oder ohne nachfragen fort. Wenn dies noch in der Vor-Migration ist, dann wenden Sie sich bitte an den LANNENO-Support!" };
                     }
@@ -804,8 +804,8 @@ namespace Verwaltung
 
             string strSMExclusive = "";
             // Users with this flag see only sites whose value owner matches theirs.
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.iKFhMxKYWFE())
-                strSMExclusive = " AND dbo.V_ZSHSM.lannenoNBWerteigentumZSH = " + SqlConvertor.SqlStr(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + " ";
+            if (Verwaltung.SitzungsWerte.HatKuerzel())
+                strSMExclusive = " AND dbo.V_ZSHSM.lannenoNBWerteigentumZSH = " + SqlConvertor.SqlStr(Verwaltung.SitzungsWerte.GetVPID()) + " ";
 
             string strPresentation = " ORDER BY dbo.Ort ASC, dbo.Strasse ASC";
 
@@ -832,7 +832,7 @@ namespace Verwaltung
                          + ausblenden;
 
                 var ws = new GemischteAnsichtWorkflow(formName, gridName);
-                var kooperation = BasisWorkflow.IstKooperationZugewiesen(strFirma.ToLong(), JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser());
+                var kooperation = BasisWorkflow.IstKooperationZugewiesen(strFirma.ToLong(), Verwaltung.SitzungsWerte.GetIDUser());
                 // The direct query is used when there is no agreement state, when an agreement is
                 // closed, or when a cooperation is assigned; otherwise the workflow runs.
                 if (!ws.VereinbarungAbgeschlossen.HasValue || ws.VereinbarungAbgeschlossen.Value || kooperation)

@@ -10,12 +10,12 @@ using lanneno.SQL.SQLHelpers;
 using lanneno.Telefon;
 using lanneno.UI.Forms.Controls.Grid;
 
-using MfNs7OhcK2bcARRYef8W;
+using Verwaltung;
 
 using Verwaltung.Classes.LannenoControls;
 using Verwaltung.Clients.Kunde;
 
-using JXkoLthMbNYYJTQ3DZvR;
+using Verwaltung;
 
 using HiddenStrings;
 
@@ -210,35 +210,35 @@ namespace Verwaltung
             string props = "";
             DataTable dt;
 
-            FqkbithcwKrTysVE3dYG t = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen t = new SqlFunktionen();
 
-            if (oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 7)
+            if (SitzungsWerte.GetRolle() == 7)
             {
-                props += HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735674236) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + HiddenText.Get(-247382583 ^ -247166939);
+                props += HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735674236) + SitzungsWerte.GetVPID() + HiddenText.Get(-247382583 ^ -247166939);
             }
-            else if (oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 20)
+            else if (SitzungsWerte.GetRolle() == 20)
             {
-                props += HiddenText.Get(unchecked(-(1006452533)) ^ -1006144041) + oLm5NohM3df3oE5odCO2.GetVDID() + HiddenText.Get(~-122598561 ^ 122356044);
+                props += HiddenText.Get(unchecked(-(1006452533)) ^ -1006144041) + SitzungsWerte.GetVDID() + HiddenText.Get(~-122598561 ^ 122356044);
             }
-            else if (oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 14)
+            else if (SitzungsWerte.GetRolle() == 14)
             {
-                props += HiddenText.Get(1292831672 >> 4 ^ 81085773) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + HiddenText.Get(45055815 << 6 ^ -1411750868);
+                props += HiddenText.Get(1292831672 >> 4 ^ 81085773) + SitzungsWerte.GetVPID() + HiddenText.Get(45055815 << 6 ^ -1411750868);
             }
-            else if (oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 2)
+            else if (SitzungsWerte.GetRolle() == 2)
             {
-                props += HiddenText.Get(2135622901 ^ 2135863859) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + HiddenText.Get(-971771041 ^ -971618637);
+                props += HiddenText.Get(2135622901 ^ 2135863859) + SitzungsWerte.GetVPID() + HiddenText.Get(-971771041 ^ -971618637);
             }
-            else if (oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 22)
+            else if (SitzungsWerte.GetRolle() == 22)
             {
-                props += HiddenText.Get(1658876317 << 5 ^ 1544258918) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + HiddenText.Get(31808419 ^ 31518287);
+                props += HiddenText.Get(1658876317 << 5 ^ 1544258918) + SitzungsWerte.GetVPID() + HiddenText.Get(31808419 ^ 31518287);
             }
-            else if (oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 17)
+            else if (SitzungsWerte.GetRolle() == 17)
             {
-                props += HiddenText.Get(-1986749407 ^ -1986974793) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + HiddenText.Get(unchecked(2094382130 + 1232118235) ^ -968627231);
+                props += HiddenText.Get(-1986749407 ^ -1986974793) + SitzungsWerte.GetVPID() + HiddenText.Get(unchecked(2094382130 + 1232118235) ^ -968627231);
             }
-            else if ((oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 1 && oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 9) && oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 13)
+            else if ((SitzungsWerte.GetRolle() != 1 && SitzungsWerte.GetRolle() != 9) && SitzungsWerte.GetRolle() != 13)
             {
-                props = props + HiddenText.Get(-1316657662 ^ -1316954524) + oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + HiddenText.Get(1792243225 ^ 1792245093);
+                props = props + HiddenText.Get(-1316657662 ^ -1316954524) + SitzungsWerte.GetVPID() + HiddenText.Get(1792243225 ^ 1792245093);
             }
 
             if (!isInitialized)
@@ -246,7 +246,7 @@ namespace Verwaltung
 
             string vpid = txtVPID.Text.Replace("'", "''");
 
-            sql = HiddenText.Get(-2139047181 ^ -2138766755) + props + HiddenText.Get(-1849448828 ^ -1849287622) + t.em9hcnYx6fP(txtFilter.Text.Replace("'", "''")) +
+            sql = HiddenText.Get(-2139047181 ^ -2138766755) + props + HiddenText.Get(-1849448828 ^ -1849287622) + t.ToStr(txtFilter.Text.Replace("'", "''")) +
                   HiddenText.Get(unchecked(-192580650 + 982695699) ^ 790464537) + vpid + HiddenText.Get(~103432711 ^ -103807282) +
                    vpid + HiddenText.Get(-282746935 ^ 1886413205 ^ -1622129366) + vpid + HiddenText.Get(-1714805011 ^ -1714447011);
 
@@ -260,7 +260,7 @@ namespace Verwaltung
         private void LadeDetails(object a)
         {
 
-            FqkbithcwKrTysVE3dYG t = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen t = new SqlFunktionen();
 
 
 
@@ -271,21 +271,21 @@ namespace Verwaltung
 
             string sql = string.Format(HiddenText.Get(unchecked(1763631792 - -536826639) ^ -1994684023), SelectedVPID, gridListe.CurrentRow.Cells[HiddenText.Get(-1342469201 << 1 ^ 1609998132)].Value, gridListe.CurrentRow.Cells[HiddenText.Get(-2066497947 ^ -2066597465)].Value);
 
-            DataTable pClsGrunddaten2 = t.MP0hccsLd4e(sql);
+            DataTable pClsGrunddaten2 = t.GetDataTable(sql);
 
             int nCash = -1;
             if (pClsGrunddaten2 != null && pClsGrunddaten2.Rows.Count > 0)
             {
-                nCash = (int)t.RyshcFjixJg(pClsGrunddaten2.Rows[0][HiddenText.Get(-2072176621 ^ -2072211201)]);
+                nCash = (int)t.ToLong(pClsGrunddaten2.Rows[0][HiddenText.Get(-2072176621 ^ -2072211201)]);
 
-                txtInfo2.Text = t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][HiddenText.Get(-1714805011 ^ -1714708177)]);
-                txtInfo1.Text = t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][HiddenText.Get(-2097144854 ^ -2097048704)]);
-                txtEmail1.Text = t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][HiddenText.Get(unchecked(1455473089 + 1010079440) ^ -1829438379)]);
-                txtEmail2.Text = t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][HiddenText.Get(-1820329661 ^ -2096154982 ^ 275971891)]);
+                txtInfo2.Text = t.ToStr(pClsGrunddaten2.Rows[0][HiddenText.Get(-1714805011 ^ -1714708177)]);
+                txtInfo1.Text = t.ToStr(pClsGrunddaten2.Rows[0][HiddenText.Get(-2097144854 ^ -2097048704)]);
+                txtEmail1.Text = t.ToStr(pClsGrunddaten2.Rows[0][HiddenText.Get(unchecked(1455473089 + 1010079440) ^ -1829438379)]);
+                txtEmail2.Text = t.ToStr(pClsGrunddaten2.Rows[0][HiddenText.Get(-1820329661 ^ -2096154982 ^ 275971891)]);
 
 
-                txtTelefon1.Text = _kundeTelefonNrClient.GetFullNumber(t.kB4hco552h5(pClsGrunddaten2.Rows[0][HiddenText.Get(1438275633 >> 6 ^ 22508360)]), t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][HiddenText.Get(-1342469201 << 1 ^ 1609993590)]));
-                txtTelefon2.Text = _kundeTelefonNrClient.GetFullNumber(t.kB4hco552h5(pClsGrunddaten2.Rows[0][HiddenText.Get(unchecked(689478744 - -1370604663) ^ 2060055729)]), t.em9hcnYx6fP(pClsGrunddaten2.Rows[0][HiddenText.Get(-2066497947 ^ -2066585057)]));
+                txtTelefon1.Text = _kundeTelefonNrClient.GetFullNumber(t.ToInt(pClsGrunddaten2.Rows[0][HiddenText.Get(1438275633 >> 6 ^ 22508360)]), t.ToStr(pClsGrunddaten2.Rows[0][HiddenText.Get(-1342469201 << 1 ^ 1609993590)]));
+                txtTelefon2.Text = _kundeTelefonNrClient.GetFullNumber(t.ToInt(pClsGrunddaten2.Rows[0][HiddenText.Get(unchecked(689478744 - -1370604663) ^ 2060055729)]), t.ToStr(pClsGrunddaten2.Rows[0][HiddenText.Get(-2066497947 ^ -2066585057)]));
 
                 chkCash.Checked = nCash == 1;
             }
@@ -308,7 +308,7 @@ namespace Verwaltung
                 return;
             }
 
-            if (_rollenManager.HatRolle(Rolle.UserInfoToolTipAndColored) || oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1)
+            if (_rollenManager.HatRolle(Rolle.UserInfoToolTipAndColored) || SitzungsWerte.GetRolle() == 1)
             {
 
                 txtVPID.BackColor = Color.White;

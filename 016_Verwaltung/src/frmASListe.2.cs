@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using MfNs7OhcK2bcARRYef8W;
+using Verwaltung;
 using Verwaltung.Classes.DSGVO;
 using Verwaltung.Classes.LannenoControls;
 using lanneno.SQL.SQLHelpers;
@@ -80,7 +80,7 @@ namespace Verwaltung
         private string GetGasFilter(bool a)
         {
             string b = "";
-            FqkbithcwKrTysVE3dYG c = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen c = new SqlFunktionen();
             List<GridColumn> aSichtbareColumns = GemischteAnsichtWorkflow.GetSichtbareColumns(a, "LannenoMitBezirkNetz", "");
             // For selected values 1, 3 and 4 the fragment starts with "*"; the other two builders
             // use different value sets, so this list decides which views get the marker.
@@ -90,24 +90,24 @@ namespace Verwaltung
             // The column code checked here ends in "RechnungsempfaengerName", while the other two
             // views check "Rechnungsempfaenger"; a renamed column code silently drops this filter.
             if (TjFB7tLWYp.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------RechnungsempfaengerName"))
-                b = b + " and " + c.yKLhrYBSb9p(TjFB7tLWYp.Text.Trim() + "");
+                b = b + " and " + c.EscapeSqlText(TjFB7tLWYp.Text.Trim() + "");
             if (h6rBymuaNF.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------StraßenNr"))
-                b = b + " and " + c.yKLhrYBSb9p(h6rBymuaNF.Text.Trim() + "");
+                b = b + " and " + c.EscapeSqlText(h6rBymuaNF.Text.Trim() + "");
             // Added without a visibility check, so it applies even when no matching column is
             // shown.
             if (hp6B3xaKdy.Checked)
                 b += " and asliste.PVT_ID=1 ";
             if (cboGasNetzbetreiber.SelectedIndex >= 0 && cboGasNetzbetreiber.Text != "")
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Netzbetreiber"))
-                    b = b + " and asliste.EPT_LFN_ID_MNB_netz=" + c.RyshcFjixJg(cboGasNetzbetreiber.SelectedValue).ToString();
+                    b = b + " and asliste.EPT_LFN_ID_MNB_netz=" + c.ToLong(cboGasNetzbetreiber.SelectedValue).ToString();
             if (cboGasVorversorger.SelectedIndex >= 0 && cboGasVorversorger.Text != "")
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Vorversorger"))
-                    b = b + " and asliste.EPT_LFN_ID_VNB_altlief=" + c.RyshcFjixJg(cboGasVorversorger.SelectedValue).ToString();
+                    b = b + " and asliste.EPT_LFN_ID_VNB_altlief=" + c.ToLong(cboGasVorversorger.SelectedValue).ToString();
             // "(Alle)" is the entry that means no restriction; comparing by text means a changed
             // caption would turn it into a real filter.
             if (T0rBXO6a6r.SelectedIndex >= 0 && T0rBXO6a6r.Text != "(Alle)")
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Verteilzentrum"))
-                    b = b + " and asliste.EVZ_FIRMA=" + c.yKLhrYBSb9p(T0rBXO6a6r.Text);
+                    b = b + " and asliste.EVZ_FIRMA=" + c.EscapeSqlText(T0rBXO6a6r.Text);
             // Either contract-type control forces the type to 1 in this view, whatever is actually
             // selected.
             if (dPOBKsEb97.SelectedIndex != -1 || !string.IsNullOrEmpty(JdwBwSNYoV.Text))
@@ -133,16 +133,16 @@ namespace Verwaltung
         private string GetNetzFilter(bool a)
         {
             string b = "";
-            FqkbithcwKrTysVE3dYG c = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen c = new SqlFunktionen();
             List<GridColumn> aSichtbareColumns = GemischteAnsichtWorkflow.GetSichtbareColumns(a, "LannenoMitNetzStandOrt", "");
             // This view gets the "*" marker for selected values 1, 2, 4 and 10.
             if (clsConvertor.ADOInt(Sj4BbeH9XV.SelectedValue) == 1 || clsConvertor.ADOInt(Sj4BbeH9XV.SelectedValue) == 2 || clsConvertor.ADOInt(Sj4BbeH9XV.SelectedValue) == 4 || clsConvertor.ADOInt(Sj4BbeH9XV.SelectedValue) == 10)
                 b += "*";
             b += QtZp8jrxFc("CONCAT_WS(' ', asliste.COF_KDNR_ASN, lieferant.EPT_FIRMA)", aSichtbareColumns);
             if (TjFB7tLWYp.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Rechnungsempfaenger"))
-                b = b + " and " + c.yKLhrYBSb9p(TjFB7tLWYp.Text.Trim() + "");
+                b = b + " and " + c.EscapeSqlText(TjFB7tLWYp.Text.Trim() + "");
             if (h6rBymuaNF.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Strasse"))
-                b = b + " and " + c.yKLhrYBSb9p(h6rBymuaNF.Text.Trim() + "");
+                b = b + " and " + c.EscapeSqlText(h6rBymuaNF.Text.Trim() + "");
             if (dPOBKsEb97.SelectedIndex != -1 || !string.IsNullOrEmpty(JdwBwSNYoV.Text))
                 b += " and asliste.EAA_ID_asart = 1";
             if (!string.IsNullOrWhiteSpace(TsSBSEGuTD.Text.Trim()))
@@ -150,10 +150,10 @@ namespace Verwaltung
                     b = b + " and ASL_ZEITRAUM=" + clsConvertor.DbString(TsSBSEGuTD.Text.Trim());
             if (Qj2B4dD53B.SelectedIndex >= 0 && Qj2B4dD53B.Text != "")
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Postleitzahl"))
-                    b = b + " and asliste.EPO_ID=" + c.RyshcFjixJg(Qj2B4dD53B.SelectedValue).ToString();
+                    b = b + " and asliste.EPO_ID=" + c.ToLong(Qj2B4dD53B.SelectedValue).ToString();
             if (DWDBQyqJXO.SelectedIndex >= 0 && DWDBQyqJXO.Text != "")
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Netzbetreiber"))
-                    b = b + " and asliste.EPT_netz=" + c.RyshcFjixJg(DWDBQyqJXO.SelectedValue).ToString();
+                    b = b + " and asliste.EPT_netz=" + c.ToLong(DWDBQyqJXO.SelectedValue).ToString();
             return b;
         }
 
@@ -164,7 +164,7 @@ namespace Verwaltung
         private string GetStandortFilter(bool a)
         {
             string b = "";
-            FqkbithcwKrTysVE3dYG c = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen c = new SqlFunktionen();
             List<GridColumn> aSichtbareColumns = GemischteAnsichtWorkflow.GetSichtbareColumns(a, "LannenoMitBezirkGrundversorgerStandOrt", "");
             if (clsConvertor.ADOInt(Sj4BbeH9XV.SelectedValue) == 3 || clsConvertor.ADOInt(Sj4BbeH9XV.SelectedValue) == 2 || clsConvertor.ADOInt(Sj4BbeH9XV.SelectedValue) == 4)
                 b += "*";
@@ -173,10 +173,10 @@ namespace Verwaltung
             // check.
             if (h6rBymuaNF.Text.Trim() != "")
             {
-                b = b + " and " + c.yKLhrYBSb9p(h6rBymuaNF.Text.Trim() + "");
+                b = b + " and " + c.EscapeSqlText(h6rBymuaNF.Text.Trim() + "");
             }
             if (TjFB7tLWYp.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Rechnungsempfaenger"))
-                b = b + " and " + c.yKLhrYBSb9p(TjFB7tLWYp.Text.Trim() + "");
+                b = b + " and " + c.EscapeSqlText(TjFB7tLWYp.Text.Trim() + "");
             // COALESCE uses STO_IS_ANS when it is present and otherwise falls back to
             // asliste.STO_ID.
             if (S0lB22HtPw.Checked)
@@ -191,7 +191,7 @@ namespace Verwaltung
             }
             if (T0rBXO6a6r.SelectedIndex >= 0 && T0rBXO6a6r.Text != "(Alle)")
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Verteilzentrum"))
-                    b = b + " and asliste.EVZ_FIRMA=" + c.yKLhrYBSb9p(T0rBXO6a6r.Text);
+                    b = b + " and asliste.EVZ_FIRMA=" + c.EscapeSqlText(T0rBXO6a6r.Text);
             // If both contract-type controls are set, two EAA_ID_asart conditions are ANDed, so
             // rows must match both.
             if (dPOBKsEb97.SelectedIndex != -1)
@@ -204,10 +204,10 @@ namespace Verwaltung
                     b = b + " and ASL_ZEITRAUM=" + clsConvertor.DbString(TsSBSEGuTD.Text.Trim());
             if (Qj2B4dD53B.SelectedIndex >= 0 && Qj2B4dD53B.Text != "")
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Postleitzahl"))
-                    b = b + " and asliste.EPO_ID=" + c.RyshcFjixJg(Qj2B4dD53B.SelectedValue).ToString();
+                    b = b + " and asliste.EPO_ID=" + c.ToLong(Qj2B4dD53B.SelectedValue).ToString();
             if (DWDBQyqJXO.SelectedIndex >= 0 && DWDBQyqJXO.Text != "")
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Netzbetreiber"))
-                    b = b + " and asliste.EPT_netz=" + c.RyshcFjixJg(DWDBQyqJXO.SelectedValue).ToString();
+                    b = b + " and asliste.EPT_netz=" + c.ToLong(DWDBQyqJXO.SelectedValue).ToString();
             return b;
         }
     }

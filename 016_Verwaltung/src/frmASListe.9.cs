@@ -196,10 +196,10 @@ namespace Verwaltung
 
     /// <summary>
     /// The form's data helper under the name the load code uses: the legacy SQL helper
-    /// (FqkbithcwKrTysVE3dYG, whose f9PhcDoSBKc fills combos from the cached lookup tables) and the end
+    /// (SqlFunktionen, whose BindComboBox fills combos from the cached lookup tables) and the end
     /// of the year list.
     /// </summary>
-    internal class clsDataDetail : MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG
+    internal class clsDataDetail : Verwaltung.SqlFunktionen
     {
         /// <summary>
         /// End of the year list: today.

@@ -32,7 +32,7 @@ namespace Verwaltung
 			// For client types 1, 13, 9, 24 and 25, row 1 gets no second value. Every other type
 			// gets the value from the else branch. The rest of the method tests overlapping but
 			// different sets of these numbers, so keep them in step deliberately.
-			if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 13 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 24 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 25)
+			if (Verwaltung.SitzungsWerte.GetRolle() == 1 || Verwaltung.SitzungsWerte.GetRolle() == 13 || Verwaltung.SitzungsWerte.GetRolle() == 9 || Verwaltung.SitzungsWerte.GetRolle() == 24 || Verwaltung.SitzungsWerte.GetRolle() == 25)
 			{
 				Parameters[1][1] = "";
 			}
@@ -62,16 +62,16 @@ namespace Verwaltung
 			// Row 6 is filled only for types other than 1, 13 and 9. For type 24, prefix stays
 			// empty and only the nhIhMQRskJd part is used. Every other type puts the jQOhMAaWstr
 			// part and a separator in front.
-			if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 1 && JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 13 && JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 9)
+			if (Verwaltung.SitzungsWerte.GetRolle() != 1 && Verwaltung.SitzungsWerte.GetRolle() != 13 && Verwaltung.SitzungsWerte.GetRolle() != 9)
 			{
 				string prefix = "";
-				if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 24)
+				if (Verwaltung.SitzungsWerte.GetRolle() != 24)
 				{
-					prefix = JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.jQOhMAaWstr() + HiddenStrings.HiddenText.Get(unchecked(-649743040 + -1393376220) ^ -2043085414);
+					prefix = Verwaltung.SitzungsWerte.jQOhMAaWstr() + HiddenStrings.HiddenText.Get(unchecked(-649743040 + -1393376220) ^ -2043085414);
 				}
 				// This is appended in both cases, so prefix is never left empty in this branch
 				// unless nhIhMQRskJd returns an empty string.
-				prefix += JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.nhIhMQRskJd();
+				prefix += Verwaltung.SitzungsWerte.nhIhMQRskJd();
 				Parameters[6][1] = HiddenStrings.HiddenText.Get(-180419838 >> 3 ^ -22582546) + prefix + HiddenStrings.HiddenText.Get(1522935873 << 3 ^ -701380414);
 			}
 			else
@@ -118,22 +118,22 @@ namespace Verwaltung
 			// For types 12 and 23, cboStatus is filled only here, and the general call below is
 			// skipped. After that it is locked, so the user cannot change the
 			// status filter.
-			if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 12 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 23)
+			if (Verwaltung.SitzungsWerte.GetRolle() == 12 || Verwaltung.SitzungsWerte.GetRolle() == 23)
 			{
 				unchecked
 				{
-					clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2123878), HiddenStrings.HiddenText.Get(-(558261242) ^ -558295790), HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474295), HiddenStrings.HiddenText.Get(-1537909838 + -181464569 ^ -1719343845), HiddenStrings.HiddenText.Get(-(-105211983) ^ 105244455), ref cboStatus, HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269154486), cacheDataSet, "", "");
+					clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2123878), HiddenStrings.HiddenText.Get(-(558261242) ^ -558295790), HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474295), HiddenStrings.HiddenText.Get(-1537909838 + -181464569 ^ -1719343845), HiddenStrings.HiddenText.Get(-(-105211983) ^ 105244455), ref cboStatus, HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269154486), cacheDataSet, "", "");
 				}
 				// These are disabled only in the 12/23 and 10 branches. Every other client type
 				// leaves them editable.
 				cboStatus.Enabled = false;
 				yKcBD38X9q.Enabled = false;
 			}
-			else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 10)
+			else if (Verwaltung.SitzungsWerte.GetRolle() == 10)
 			{
 				unchecked
 				{
-					clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(~-1309064381 ^ 1309029152), HiddenStrings.HiddenText.Get(999572213 ^ 999607265), HiddenStrings.HiddenText.Get(-1243378169 ^ -1243412623), HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474211), HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536115809), ref cboStatus, HiddenStrings.HiddenText.Get(-1924676807 ^ -1924707147), cacheDataSet, "", "");
+					clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(~-1309064381 ^ 1309029152), HiddenStrings.HiddenText.Get(999572213 ^ 999607265), HiddenStrings.HiddenText.Get(-1243378169 ^ -1243412623), HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474211), HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536115809), ref cboStatus, HiddenStrings.HiddenText.Get(-1924676807 ^ -1924707147), cacheDataSet, "", "");
 				}
 				cboStatus.Enabled = false;
 				yKcBD38X9q.Enabled = false;
@@ -143,7 +143,7 @@ namespace Verwaltung
 			else
 			unchecked
 			{
-				clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(1792243225 ^ 1792276923), HiddenStrings.HiddenText.Get(-607679885 ^ -607714457), HiddenStrings.HiddenText.Get(-1147584280 - -72898055 ^ -1074716775), HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474211), HiddenStrings.HiddenText.Get(-1056074804 ^ -1056105308), ref cboStatus, HiddenStrings.HiddenText.Get(-1773337807 + 187918662 ^ -1585388549), cacheDataSet, "", "");
+				clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(1792243225 ^ 1792276923), HiddenStrings.HiddenText.Get(-607679885 ^ -607714457), HiddenStrings.HiddenText.Get(-1147584280 - -72898055 ^ -1074716775), HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474211), HiddenStrings.HiddenText.Get(-1056074804 ^ -1056105308), ref cboStatus, HiddenStrings.HiddenText.Get(-1773337807 + 187918662 ^ -1585388549), cacheDataSet, "", "");
 			}
 			P7MBrBgxFg.DataSource = Xfyp60i1AO();
 			TarifzusatzClient tarifzusatzClient = new TarifzusatzClient();
@@ -157,20 +157,20 @@ namespace Verwaltung
 			xLV2p3gZj7.DataSource = eCXpPiA6Sv;
 			unchecked
 			{
-				clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(739459044 ^ 739487816), HiddenStrings.HiddenText.Get(852083081 - 1621755993 ^ -769707996), HiddenStrings.HiddenText.Get(~1759945822 ^ -1759915305), HiddenStrings.HiddenText.Get(-(-568817187) ^ 568851499), "", ref itTB8np9l6, HiddenStrings.HiddenText.Get(-1865452101 ^ -1865417553), cacheDataSet, "", "");
+				clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(739459044 ^ 739487816), HiddenStrings.HiddenText.Get(852083081 - 1621755993 ^ -769707996), HiddenStrings.HiddenText.Get(~1759945822 ^ -1759915305), HiddenStrings.HiddenText.Get(-(-568817187) ^ 568851499), "", ref itTB8np9l6, HiddenStrings.HiddenText.Get(-1865452101 ^ -1865417553), cacheDataSet, "", "");
 			}
-			clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735856086), HiddenStrings.HiddenText.Get(2135622901 ^ 2135657953), HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335367267), HiddenStrings.HiddenText.Get(-1557102546 ^ -1557132752), "", ref cboBranche, HiddenStrings.HiddenText.Get(1617237723 ^ 1617272783), cacheDataSet, "", "");
+			clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735856086), HiddenStrings.HiddenText.Get(2135622901 ^ 2135657953), HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335367267), HiddenStrings.HiddenText.Get(-1557102546 ^ -1557132752), "", ref cboBranche, HiddenStrings.HiddenText.Get(1617237723 ^ 1617272783), cacheDataSet, "", "");
 			unchecked
 			{
-				clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(243779243 - -1557094154 ^ 1800907267), HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2125332), HiddenStrings.HiddenText.Get(2098550782 ^ 2098585224), HiddenStrings.HiddenText.Get(-(-71005075) ^ 71039399), "", ref T0rBXO6a6r, HiddenStrings.HiddenText.Get(-1909248522 ^ -1909218078), cacheDataSet, "", "");
-			}
-			unchecked
-			{
-				clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536115893), HiddenStrings.HiddenText.Get(1968994023 << 4 ^ 1439164260), HiddenStrings.HiddenText.Get(867844371 - 941115020 ^ -73305103), HiddenStrings.HiddenText.Get(689478744 - -1370604663 ^ 2060119005), "", ref dPOBKsEb97, HiddenStrings.HiddenText.Get(~103432711 ^ -103467890), cacheDataSet, "", "");
+				clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(243779243 - -1557094154 ^ 1800907267), HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2125332), HiddenStrings.HiddenText.Get(2098550782 ^ 2098585224), HiddenStrings.HiddenText.Get(-(-71005075) ^ 71039399), "", ref T0rBXO6a6r, HiddenStrings.HiddenText.Get(-1909248522 ^ -1909218078), cacheDataSet, "", "");
 			}
 			unchecked
 			{
-				clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(1085605076 - 262013648 ^ 823627186), HiddenStrings.HiddenText.Get(-970003067 + 1705893083 ^ 735855476), HiddenStrings.HiddenText.Get(-225773698 ^ -148099336 ^ 94785776), HiddenStrings.HiddenText.Get(867844371 - 941115020 ^ -73305603), "", ref tuKBqHgt0I, HiddenStrings.HiddenText.Get(1292831672 >> 4 ^ 80771533), cacheDataSet, "", "");
+				clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536115893), HiddenStrings.HiddenText.Get(1968994023 << 4 ^ 1439164260), HiddenStrings.HiddenText.Get(867844371 - 941115020 ^ -73305103), HiddenStrings.HiddenText.Get(689478744 - -1370604663 ^ 2060119005), "", ref dPOBKsEb97, HiddenStrings.HiddenText.Get(~103432711 ^ -103467890), cacheDataSet, "", "");
+			}
+			unchecked
+			{
+				clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(1085605076 - 262013648 ^ 823627186), HiddenStrings.HiddenText.Get(-970003067 + 1705893083 ^ 735855476), HiddenStrings.HiddenText.Get(-225773698 ^ -148099336 ^ 94785776), HiddenStrings.HiddenText.Get(867844371 - 941115020 ^ -73305603), "", ref tuKBqHgt0I, HiddenStrings.HiddenText.Get(1292831672 >> 4 ^ 80771533), cacheDataSet, "", "");
 			}
 			// Clear first so that running Load a second time does not add the years twice.
 			JdwBwSNYoV.Items.Clear();
@@ -194,9 +194,9 @@ namespace Verwaltung
 			// Unlike the row-6 test above, type 24 goes to the else branch here. Types 1, 13, 9
 			// and 24 all get the same fixed suffix, and only the other types get the
 			// jQOhMAaWstr/nhIhMQRskJd parts added.
-			if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 1 && JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 13 && JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 9 && JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 24)
+			if (Verwaltung.SitzungsWerte.GetRolle() != 1 && Verwaltung.SitzungsWerte.GetRolle() != 13 && Verwaltung.SitzungsWerte.GetRolle() != 9 && Verwaltung.SitzungsWerte.GetRolle() != 24)
 			{
-				text = text + HiddenStrings.HiddenText.Get(unchecked(1632438737 - -1701779645) ^ -960712056) + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.jQOhMAaWstr() + HiddenStrings.HiddenText.Get(1683024670 ^ 1682996060) + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.nhIhMQRskJd() + HiddenStrings.HiddenText.Get(14434470 ^ 14471384);
+				text = text + HiddenStrings.HiddenText.Get(unchecked(1632438737 - -1701779645) ^ -960712056) + Verwaltung.SitzungsWerte.jQOhMAaWstr() + HiddenStrings.HiddenText.Get(1683024670 ^ 1682996060) + Verwaltung.SitzungsWerte.nhIhMQRskJd() + HiddenStrings.HiddenText.Get(14434470 ^ 14471384);
 			}
 			else
 			{
@@ -206,30 +206,30 @@ namespace Verwaltung
 			{
 				// This fill takes the text built above, gets no cached DataSet, and starts with
 				// -1. So it is not served from cacheDataSet.
-				clsDataDetail.YEehcgeHPaf(-1, HiddenStrings.HiddenText.Get(-225773698 ^ -148099336 ^ 94786416), HiddenStrings.HiddenText.Get(1109765375 << 6 ^ -1989430000), HiddenStrings.HiddenText.Get(-1702924473 - -155375533 ^ -1547514730), text, HiddenStrings.HiddenText.Get(-(-568817187) ^ 568851669), lyfBcYV98C, "", "");
+				clsDataDetail.FillDropDownList(-1, HiddenStrings.HiddenText.Get(-225773698 ^ -148099336 ^ 94786416), HiddenStrings.HiddenText.Get(1109765375 << 6 ^ -1989430000), HiddenStrings.HiddenText.Get(-1702924473 - -155375533 ^ -1547514730), text, HiddenStrings.HiddenText.Get(-(-568817187) ^ 568851669), lyfBcYV98C, "", "");
 			}
 			unchecked
 			{
-				// The wpbhc0Y1Fn2 calls do not receive cacheDataSet, so their lists are loaded
+				// The FillComboBox calls do not receive cacheDataSet, so their lists are loaded
 				// apart from the shared cache.
-				clsDataDetail.wpbhc0Y1Fn2(HiddenStrings.HiddenText.Get(-1684691351 ^ -1684723233), HiddenStrings.HiddenText.Get(1944168357 ^ 1944137393), HiddenStrings.HiddenText.Get(1085605076 - 262013648 ^ 823626610), HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790143807), HiddenStrings.HiddenText.Get(-1704267490 ^ -1704299554), ref Sj4BbeH9XV, HiddenStrings.HiddenText.Get(1944968659 ^ 1944933541), HiddenStrings.HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073415108), HiddenStrings.HiddenText.Get(-1986749407 ^ -1986785841));
+				clsDataDetail.FillComboBox(HiddenStrings.HiddenText.Get(-1684691351 ^ -1684723233), HiddenStrings.HiddenText.Get(1944168357 ^ 1944137393), HiddenStrings.HiddenText.Get(1085605076 - 262013648 ^ 823626610), HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790143807), HiddenStrings.HiddenText.Get(-1704267490 ^ -1704299554), ref Sj4BbeH9XV, HiddenStrings.HiddenText.Get(1944968659 ^ 1944933541), HiddenStrings.HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073415108), HiddenStrings.HiddenText.Get(-1986749407 ^ -1986785841));
 			}
 			unchecked
 			{
-				clsDataDetail.wpbhc0Y1Fn2(HiddenStrings.HiddenText.Get(-(-105211983) ^ 105244659), HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790150141), HiddenStrings.HiddenText.Get(-1762705775 ^ -1762674713), HiddenStrings.HiddenText.Get(2094382130 + 1232118235 ^ -968436399), "", ref mdUBsjd5Dw, HiddenStrings.HiddenText.Get(1894340142 ^ 1894375226), "", "");
+				clsDataDetail.FillComboBox(HiddenStrings.HiddenText.Get(-(-105211983) ^ 105244659), HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790150141), HiddenStrings.HiddenText.Get(-1762705775 ^ -1762674713), HiddenStrings.HiddenText.Get(2094382130 + 1232118235 ^ -968436399), "", ref mdUBsjd5Dw, HiddenStrings.HiddenText.Get(1894340142 ^ 1894375226), "", "");
 			}
-			clsDataDetail.wpbhc0Y1Fn2(HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269154438), HiddenStrings.HiddenText.Get(1566264572 ^ 1566295852), HiddenStrings.HiddenText.Get(1204585264 ^ 1204553870), HiddenStrings.HiddenText.Get(-1420151141 ^ -1420116723), "", ref cboGasNetzbetreiber, HiddenStrings.HiddenText.Get(-646614715 ^ -646579563), "", "");
-			clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(-1451290958 ^ -1451261682), HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93668977), HiddenStrings.HiddenText.Get(-384709833 ^ -384744895), HiddenStrings.HiddenText.Get(147669182 ^ -1829253067 ^ -1707474275), HiddenStrings.HiddenText.Get(-109315852 ^ -109352262), ref cboGasVorversorger, HiddenStrings.HiddenText.Get(1176897525 ^ 1176933903), cacheDataSet, "", "");
-			clsDataDetail.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694927028), HiddenStrings.HiddenText.Get(-2066497947 ^ -2066534497), HiddenStrings.HiddenText.Get(-62938002 ^ -62968552), HiddenStrings.HiddenText.Get(-1342469201 << 1 ^ 1610057032), HiddenStrings.HiddenText.Get(1894340142 ^ 1894368342), ref DWDBQyqJXO, HiddenStrings.HiddenText.Get(unchecked(-(-512803964)) ^ 512775558), cacheDataSet, "", "");
+			clsDataDetail.FillComboBox(HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269154438), HiddenStrings.HiddenText.Get(1566264572 ^ 1566295852), HiddenStrings.HiddenText.Get(1204585264 ^ 1204553870), HiddenStrings.HiddenText.Get(-1420151141 ^ -1420116723), "", ref cboGasNetzbetreiber, HiddenStrings.HiddenText.Get(-646614715 ^ -646579563), "", "");
+			clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(-1451290958 ^ -1451261682), HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93668977), HiddenStrings.HiddenText.Get(-384709833 ^ -384744895), HiddenStrings.HiddenText.Get(147669182 ^ -1829253067 ^ -1707474275), HiddenStrings.HiddenText.Get(-109315852 ^ -109352262), ref cboGasVorversorger, HiddenStrings.HiddenText.Get(1176897525 ^ 1176933903), cacheDataSet, "", "");
+			clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694927028), HiddenStrings.HiddenText.Get(-2066497947 ^ -2066534497), HiddenStrings.HiddenText.Get(-62938002 ^ -62968552), HiddenStrings.HiddenText.Get(-1342469201 << 1 ^ 1610057032), HiddenStrings.HiddenText.Get(1894340142 ^ 1894368342), ref DWDBQyqJXO, HiddenStrings.HiddenText.Get(unchecked(-(-512803964)) ^ 512775558), cacheDataSet, "", "");
 			// Both lists of next suppliers come straight from the repository, one for power and
 			// one for gas. SetDataSourceAndResetSelectedValue clears whatever was selected before.
 			RDtBTXPymo.SetDataSourceAndResetSelectedValue(MarktrolleRepository.GetMarktVersorger(enumProduct.Strom));
 			GasNachversorgerComboBox.SetDataSourceAndResetSelectedValue(MarktrolleRepository.GetMarktVersorger(enumProduct.Gas));
 			unchecked
 			{
-				clsDataDetail.wpbhc0Y1Fn2(HiddenStrings.HiddenText.Get(-27016850 - 1381121662 ^ -1408168628), HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474879), HiddenStrings.HiddenText.Get(2135622901 ^ 2135657433), HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269154350), "", ref Qj2B4dD53B, HiddenStrings.HiddenText.Get(1109902479 ^ 1109871537), "", "");
+				clsDataDetail.FillComboBox(HiddenStrings.HiddenText.Get(-27016850 - 1381121662 ^ -1408168628), HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474879), HiddenStrings.HiddenText.Get(2135622901 ^ 2135657433), HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269154350), "", ref Qj2B4dD53B, HiddenStrings.HiddenText.Get(1109902479 ^ 1109871537), "", "");
 			}
-			// This cast needs Sj4BbeH9XV to have been bound to a DataTable by the wpbhc0Y1Fn2 call
+			// This cast needs Sj4BbeH9XV to have been bound to a DataTable by the FillComboBox call
 			// above. If it were bound another way, the cast would fail.
 			DataRow dataRow = ((DataTable)Sj4BbeH9XV.DataSource).NewRow();
 			// The extra row uses fixed values: 10 in the first column and a fixed text in the

@@ -83,14 +83,14 @@ namespace Verwaltung
         private void LoadListe()
         {
             string sSQL = "";
-            MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG data = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+            Verwaltung.SqlFunktionen data = new Verwaltung.SqlFunktionen();
 
             Cursor = Cursors.WaitCursor;
 
             sSQL = @"SELECT [EMail] as ""eMail adresse"", [längeGültig] as ""Blockierung bis"", [ergaenzung1] as ""Begründung intern"", [datum] as ""Datum"", [aktiv] as ""Aktiv""
                 from tblBlacklist";
 
-            blacklistTable = data.MP0hccsLd4e(sSQL);
+            blacklistTable = data.GetDataTable(sSQL);
 
             gridBlacklist.DataSource = blacklistTable;
 

@@ -21,7 +21,7 @@ namespace Verwaltung
     public const string STR_SMARTMETER_TABLE = "tblSMLieferstelle";
 
     private string _idFirma;
-    private readonly MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG _sqlLibrary;
+    private readonly Verwaltung.SqlFunktionen _sqlLibrary;
     private string _valueColumn;
     private Dictionary<string, OldAndNewValueStruct> _changes;
     private ContextMenuStrip _contextMenu;
@@ -40,7 +40,7 @@ namespace Verwaltung
     {
       InitializeComponent();
       _idFirma = HiddenStrings.HiddenText.Get(1438275633 >> 6 ^ 22439638);
-      _sqlLibrary = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+      _sqlLibrary = new Verwaltung.SqlFunktionen();
       _valueColumn = HiddenStrings.HiddenText.Get(-1316657662 ^ -1316699450);
     }
 
@@ -437,7 +437,7 @@ namespace Verwaltung
         {
           // The history entry holds every applied change concatenated and is written only if at
           // least one change was applied.
-          _sqlLibrary.M6Zhce2menL(5, _idFirma, string.Join("", messages), Name, HiddenStrings.HiddenText.Get(-247382583 ^ -247352705));
+          _sqlLibrary.CreateHistoryEntry(5, _idFirma, string.Join("", messages), Name, HiddenStrings.HiddenText.Get(-247382583 ^ -247352705));
 
           rtbProtokoll.AppendText(HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93614579));
         }
@@ -765,7 +765,7 @@ namespace Verwaltung
       string strSQLAbfrage = HiddenStrings.HiddenText.Get(-180419838 >> 3 ^ -22656164) + strValueColumn + HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639) ^ -1994416407) + strTable + HiddenStrings.HiddenText.Get(-1924676807 ^ -1924765615) + strIDFirma?.Replace("'", "''") + HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1695001760);
       try
       {
-        objDT = _sqlLibrary.MP0hccsLd4e(strSQLAbfrage);
+        objDT = _sqlLibrary.GetDataTable(strSQLAbfrage);
         return true;
       }
       catch (Exception ex)

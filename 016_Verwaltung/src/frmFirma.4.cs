@@ -14,7 +14,7 @@ using lanneno.Manager;
 using lanneno.UI.Winforms;
 using Microsoft.Office.Interop.Word;
 using Microsoft.VisualBasic.CompilerServices;
-using MfNs7OhcK2bcARRYef8W;
+using Verwaltung;
 using HiddenStrings;
 using System.Net.Http;
 using Lanneno.Company.Api.Model.Models;
@@ -99,7 +99,7 @@ namespace Verwaltung
             XUf4mKDdRp.LevelAgreementChanged += new LannenoDistributionStamp.LevelAgreementChenageOldStampEventHandler(DistributionStamp_StampGeaendert);
             XUf4mKDdRp.IDUser = ((object)GlobalStore.GetIDUser()).ToInt();
             XUf4mKDdRp.MakePhoneCall += Telefon_PhoneCall;
-            ((RadElement)SAPXFFGjqw.ButtonElement).ToolTipText = ziNg21spAXLsTT641ibh("67fba91d" + "-ea7e-" + "415d" + "-8656-" + "77bddc46f108");
+            ((RadElement)SAPXFFGjqw.ButtonElement).ToolTipText = GetHiddenText("67fba91d" + "-ea7e-" + "415d" + "-8656-" + "77bddc46f108");
             // This runs last so that the IDs and stamp settings above are already set.
             hFh3kmUkME();
         }
@@ -125,7 +125,7 @@ namespace Verwaltung
                 {
                     // With no status selected, SelectedValue is null and compares unequal to every
                     // status here.
-                    if ((cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("12"))) == false)
+                    if ((cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("12"))) == false)
                     {
                         return true;
                     }
@@ -137,7 +137,7 @@ namespace Verwaltung
                 // rTvbU9taZs decides this condition.
                 if (GlobalStore.GetVPID() == R8FbgQrbig == true & GlobalStore.GetVPID() == rTvbU9taZs == true || GlobalStore.GetVPID() == rTvbU9taZs == true)
                 {
-                    if ((cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("17"))) == false)
+                    if ((cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("17"))) == false)
                     {
                         return true;
                     }
@@ -146,14 +146,14 @@ namespace Verwaltung
 
             else if (GlobalStore.GetKostentraeger() == 12 || GlobalStore.GetKostentraeger() == 23)
             {
-                if (cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("18")) != true)
+                if (cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("18")) != true)
                 {
                     return true;
                 }
             }
             else if (GlobalStore.GetKostentraeger() == 19)
             {
-                if (cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("19")) != true)
+                if (cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("19")) != true)
                 {
                     return true;
                 }
@@ -164,14 +164,14 @@ namespace Verwaltung
                 // frqb5s0N5w is handled by the next check.
                 if (GlobalStore.GetVPID() == frqb5s0N5w == true & GlobalStore.GetVPID() == MUfbmNd43v == true || GlobalStore.GetVPID() == MUfbmNd43v == true)
                 {
-                    if ((cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("13"))) == false)
+                    if ((cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("13"))) == false)
                     {
                         return true;
                     }
                 }
                 // This grants editing for the frqb5s0N5w user exactly in the status the check
                 // above excludes.
-                if (GlobalStore.GetVPID() == frqb5s0N5w == true && cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("17")))
+                if (GlobalStore.GetVPID() == frqb5s0N5w == true && cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("17")))
                 {
                     return true;
                 }
@@ -179,28 +179,28 @@ namespace Verwaltung
 
             else if (GlobalStore.GetKostentraeger() == 8)
             {
-                if (GlobalStore.GetVPID() == ElibcESDm9 == true && cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("12")) != true)
+                if (GlobalStore.GetVPID() == ElibcESDm9 == true && cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("12")) != true)
                 {
                     return true;
                 }
             }
             else if (GlobalStore.GetKostentraeger() == 21)
             {
-                if (GlobalStore.GetVPID() == rTvbU9taZs == true && cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("18")) != true)
+                if (GlobalStore.GetVPID() == rTvbU9taZs == true && cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("18")) != true)
                 {
                     return true;
                 }
             }
             else if (GlobalStore.GetKostentraeger() == 18)
             {
-                if (GlobalStore.GetVPID() == MUfbmNd43v == true && cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("19")) != true)
+                if (GlobalStore.GetVPID() == MUfbmNd43v == true && cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("19")) != true)
                 {
                     return true;
                 }
             }
             else if (GlobalStore.GetKostentraeger() == 16)
             {
-                if (GlobalStore.GetVPID() == GNEbeHcme2 == true && cboStatus.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh(Conversions.ToLong("19")) != true)
+                if (GlobalStore.GetVPID() == GNEbeHcme2 == true && cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("19")) != true)
                 {
                     return true;
                 }
@@ -227,7 +227,7 @@ namespace Verwaltung
 
                 // Any status other than this one allows editing for this cost unit, regardless of
                 // the VP ID.
-                if (cboStatus.SelectedValue?.ToString() != ziNg21spAXLsTT641ibh(Conversions.ToLong("6")) == true)
+                if (cboStatus.SelectedValue?.ToString() != GetHiddenText(Conversions.ToLong("6")) == true)
                 {
                     return true;
                 }
@@ -257,7 +257,7 @@ namespace Verwaltung
                     return true;
                 }
 
-                if (cboStatus.SelectedValue?.ToString() != ziNg21spAXLsTT641ibh(Conversions.ToLong("6")))
+                if (cboStatus.SelectedValue?.ToString() != GetHiddenText(Conversions.ToLong("6")))
                 {
                     return true;
                 }
@@ -287,7 +287,7 @@ namespace Verwaltung
                     return true;
                 }
 
-                if (cboStatus.SelectedValue?.ToString() != ziNg21spAXLsTT641ibh(Conversions.ToLong("6")))
+                if (cboStatus.SelectedValue?.ToString() != GetHiddenText(Conversions.ToLong("6")))
                 {
                     return true;
                 }
@@ -308,12 +308,12 @@ namespace Verwaltung
 
             if (BASxxKmyva.Text.Trim().Equals(""))
             {
-                CheckData = CheckData + ziNg21spAXLsTT641ibh("");
+                CheckData = CheckData + GetHiddenText("");
             }
 
             if (cboKundentyp.Text.Trim().Equals(""))
             {
-                CheckData = CheckData + ziNg21spAXLsTT641ibh(Conversions.ToLong("9"));
+                CheckData = CheckData + GetHiddenText(Conversions.ToLong("9"));
             }
 
             if ((string.IsNullOrWhiteSpace(txtName.Text) && string.IsNullOrWhiteSpace(txtVorname.Text)))
@@ -322,7 +322,7 @@ namespace Verwaltung
                 // adds nothing.
                 if (clsConvertor.ADOInt(cboKundentyp.SelectedValue) == 2)
                 {
-                    CheckData = CheckData + ziNg21spAXLsTT641ibh(Conversions.ToLong("14"));
+                    CheckData = CheckData + GetHiddenText(Conversions.ToLong("14"));
                 }
                 else
                 {
@@ -333,7 +333,7 @@ namespace Verwaltung
             {
                 CheckData += string.IsNullOrWhiteSpace(txtName.Text) ? "" : string.Empty;
                 // Once either name is given, only a missing first name is reported.
-                CheckData += string.IsNullOrWhiteSpace(txtVorname.Text) ? ziNg21spAXLsTT641ibh(Conversions.ToLong("28")) : string.Empty;
+                CheckData += string.IsNullOrWhiteSpace(txtVorname.Text) ? GetHiddenText(Conversions.ToLong("28")) : string.Empty;
 
             }
 
@@ -345,36 +345,36 @@ namespace Verwaltung
 
             // SelectedValue may be null; the ?. then yields null, which matches none of the
             // branches, so no dispatch check runs.
-            if (cboVersandart.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh("1"))
+            if (cboVersandart.SelectedValue?.ToString() == GetHiddenText("1"))
             {
                 if (string.IsNullOrEmpty(EmailLannenoEmailTextbox.Text))
                 {
-                    Result = Result + ziNg21spAXLsTT641ibh(Conversions.ToLong("26"));
+                    Result = Result + GetHiddenText(Conversions.ToLong("26"));
                 }
             }
-            else if (cboVersandart.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh("3"))
+            else if (cboVersandart.SelectedValue?.ToString() == GetHiddenText("3"))
             {
                 if (modFunctions.IsPhoneNumber(clsConvertor.ADOString(FaxNrControl.Number)) == false)
                 {
-                    Result = Result + ziNg21spAXLsTT641ibh(Conversions.ToLong("27"));
+                    Result = Result + GetHiddenText(Conversions.ToLong("27"));
                 }
             }
-            else if (cboVersandart.SelectedValue?.ToString() == ziNg21spAXLsTT641ibh("2"))
+            else if (cboVersandart.SelectedValue?.ToString() == GetHiddenText("2"))
             {
                 var validationResult = AdresseControl.CheckDataWithErrorText();
                 // Post needs a name and a valid address. Lines 11, 13 and 16 and the address
                 // errors are appended in this order to the same Result.
                 if (!HasName() || !validationResult.validIst)
                 {
-                    Result = Result + ziNg21spAXLsTT641ibh("11");
+                    Result = Result + GetHiddenText("11");
                     if ((FirmennameRadDropDownList.Text.Trim().Equals("")) && txtVorname.Text.Equals("") && txtName.Text.Equals(""))
                     {
-                        Result = Result + ziNg21spAXLsTT641ibh("13");
+                        Result = Result + GetHiddenText("13");
                     }
 
                     if (cboAnrede.Text.Equals(""))
                     {
-                        Result = Result + ziNg21spAXLsTT641ibh("16");
+                        Result = Result + GetHiddenText("16");
                     }
 
                     if (!validationResult.validIst)
@@ -397,7 +397,7 @@ namespace Verwaltung
             mailsperminuteConfigurationsTableAdapter mailsperminuteConfigurationsTableAdapter = new mailsperminuteConfigurationsTableAdapter();
             // The user ID is placed between two looked-up fragments to form the configuration key
             // for the query.
-            string configurationSQL = ziNg21spAXLsTT641ibh("1") + GlobalStore.GetIDUser().ToString() + ziNg21spAXLsTT641ibh("");
+            string configurationSQL = GetHiddenText("1") + GlobalStore.GetIDUser().ToString() + GetHiddenText("");
             DataTable dataTable = mailsperminuteConfigurationsTableAdapter.GetByConfigurationNr(configurationSQL);
             bool flag = false;
 
@@ -432,7 +432,7 @@ namespace Verwaltung
             {
                 if (GlobalStore.GetKostentraeger() == 1 || GlobalStore.GetKostentraeger() == 13 || GlobalStore.GetKostentraeger() == 9 || GlobalStore.GetKostentraeger() == 25)
                 {
-                    if (MessageBoxLanneno.ShowQuestionMessage(ziNg21spAXLsTT641ibh(Conversions.ToLong("8"))) == DialogResult.No)
+                    if (MessageBoxLanneno.ShowQuestionMessage(GetHiddenText(Conversions.ToLong("8"))) == DialogResult.No)
                     {
                         return true;
                     }

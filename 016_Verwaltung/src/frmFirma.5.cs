@@ -36,7 +36,7 @@ namespace Verwaltung {
 		private bool FirmaSpeichern() {
 			string error;
 			string hinweisHG = "";
-			MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG protokoll = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+			Verwaltung.SqlFunktionen protokoll = new Verwaltung.SqlFunktionen();
 			// Read before any save so the name comparison further down sees the company name as
 			// stored, not as just written by this method.
 			KundeEntity KundenValue = m6wdfh5NV6.GetFirma(ivRbGF6fNc);
@@ -65,14 +65,14 @@ namespace Verwaltung {
 				// The duplicate search runs only when street, house number, postcode and town are
 				// all filled in; any empty part skips it.
 				if(!String.IsNullOrWhiteSpace(str) && !String.IsNullOrWhiteSpace(str1) && !String.IsNullOrWhiteSpace(str2) && !String.IsNullOrWhiteSpace(str3) && lanneno.Data.Firma.Firma.IstVorhanden(l, AdresseControl.Adresse.Strasse, AdresseControl.Adresse.HausNummer, AdresseControl.Adresse.PLZ, str3, FirmennameRadDropDownList.GetText(), txtVorname.Text, txtName.Text)) { MessageBoxLanneno.ShowExclamationMessage(new Verwaltung.Controller.Classes.clsFunctions().GetUserAdresse(HiddenStrings.HiddenText.Get(-941472520 ^ -941437554),
-				JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString(),
+				Verwaltung.SitzungsWerte.GetIDUser().ToString(),
 				HiddenStrings.HiddenText.Get(-646614715 ^ -646578649)) + HiddenStrings.HiddenText.Get(-1762705775 ^ -1762852695)
 				+ HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195560257)
 				+ HiddenStrings.HiddenText.Get(~-326355389 ^ 326236008)
 				+ HiddenStrings.HiddenText.Get(-225773698 ^ -148099336 ^ 94693030));
 				// A duplicate address only blocks users whose code is 1, 13, 9 or 25 if they
 				// decline the prompt; every other user is stopped outright.
-				if(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 13 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 25) {
+				if(Verwaltung.SitzungsWerte.GetRolle() == 1 || Verwaltung.SitzungsWerte.GetRolle() == 13 || Verwaltung.SitzungsWerte.GetRolle() == 9 || Verwaltung.SitzungsWerte.GetRolle() == 25) {
 						if (MessageBoxLanneno.ShowQuestionMessage(HiddenStrings.HiddenText.Get(unchecked(1085605076 - 262013648) ^ 823476038))== DialogResult.No) { return false; }
 				} else { return false; }
 				}
@@ -81,8 +81,8 @@ namespace Verwaltung {
 			{
 				// Because && binds tighter than ||, this is (not 1 and not 13 and equals 9) or
 				// equals 25, so only codes 9 and 25 reach the check below.
-				if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 1 && JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() != 13 && JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9 ||
-				JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 25) {
+				if (Verwaltung.SitzungsWerte.GetRolle() != 1 && Verwaltung.SitzungsWerte.GetRolle() != 13 && Verwaltung.SitzungsWerte.GetRolle() == 9 ||
+				Verwaltung.SitzungsWerte.GetRolle() == 25) {
 					if (hOt3Qmfr9S()) {
 						MessageBoxLanneno.ShowExclamationMessage(
 						HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2283676)); return false;
@@ -162,7 +162,7 @@ namespace Verwaltung {
 					return false;
 				}
 				if (sKfdwjFwBj) {
-					protokoll.M6Zhce2menL(15, mstrFirma,
+					protokoll.CreateHistoryEntry(15, mstrFirma,
 					HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411542208)
 					, "", HiddenStrings.HiddenText.Get(unchecked(-(2090267018)) ^ -2090237504));
 				} else {
@@ -170,7 +170,7 @@ namespace Verwaltung {
 					// kept for later use.
 					hg7dxGyQD1 = CheckChanges(true);
 					if (hg7dxGyQD1 != "") {
-						protokoll.M6Zhce2menL(1, mstrFirma, hg7dxGyQD1, "", HiddenStrings.HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735856086));
+						protokoll.CreateHistoryEntry(1, mstrFirma, hg7dxGyQD1, "", HiddenStrings.HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735856086));
 					}
 				}
 			}
@@ -183,7 +183,7 @@ namespace Verwaltung {
 			}
 			if (Le0dbkB9n4 != "")
 			{
-				protokoll.M6Zhce2menL
+				protokoll.CreateHistoryEntry
 				(32, mstrFirma, Le0dbkB9n4, "",
 				HiddenStrings.HiddenText.Get(
 				-1924676807 ^ -1924707185));

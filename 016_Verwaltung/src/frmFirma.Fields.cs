@@ -612,13 +612,13 @@ namespace Verwaltung
 
         #endregion
 
-        private string ziNg21spAXLsTT641ibh(string key)
+        private string GetHiddenText(string key)
         {
             // The hidden text is not decoded.
             return "#" + key;
         }
 
-        private string ziNg21spAXLsTT641ibh(long key)
+        private string GetHiddenText(long key)
         {
             // The hidden text is not decoded.
             return "#" + key;

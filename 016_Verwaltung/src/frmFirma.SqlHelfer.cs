@@ -87,7 +87,7 @@ namespace Verwaltung
         /// The list data of the company form (LoadFirma's dsBIK); the key (the debtor or "BONITAET") does not
         /// narrow them.
         /// </summary>
-        public DataSet GetDropDownDaten(string wert) => new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG().GetcboDaten(ListenTabellen.Select(name => new[] { name, "", name, "1" }).ToArray());
+        public DataSet GetDropDownDaten(string wert) => new Verwaltung.SqlFunktionen().GetcboDaten(ListenTabellen.Select(name => new[] { name, "", name, "1" }).ToArray());
 
         /// <summary>
         /// Binds the list to the table listName of the list data (its first column is the value,

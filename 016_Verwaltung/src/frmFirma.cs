@@ -340,7 +340,7 @@ namespace Verwaltung
         /// </summary>
         public frmFirma()
         {
-faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+Verwaltung.ObfuscatorRuntime.Initialize();
             m_strLeer1 = "";
             m_strWert1 = "";
             m_strLeer2 = "";

@@ -26,14 +26,14 @@ namespace Verwaltung
     {
         private int Zaehlerfinden(ref string stzZaehlerGrosse, ref string stzZaehlerModel, ref string stzDruckstufe)
         {
-            MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG helpers_ = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+            Verwaltung.SqlFunktionen helpers_ = new Verwaltung.SqlFunktionen();
             try
             {
                 // Meter type lookup: the first ZaehlerTyp row whose min/max volume range contains
                 // the annual consumption decides model, pressure stage and size. The value is
                 // formatted with the invariant culture so the decimal separator in the SQL text is
                 // always a dot.
-                string queryToZaehlertyp = "SELECT * FROM ZaehlerTyp WHERE ZaehlerTyp_MinVolumen <= " + helpers_.qZkhclJyKIE(txtVerbrauch.Value).ToString(CultureInfo.InvariantCulture) + " AND ZaehlerTyp_MaxVolumen >= " + helpers_.qZkhclJyKIE(txtVerbrauch.Value).ToString(CultureInfo.InvariantCulture);
+                string queryToZaehlertyp = "SELECT * FROM ZaehlerTyp WHERE ZaehlerTyp_MinVolumen <= " + helpers_.ToDouble(txtVerbrauch.Value).ToString(CultureInfo.InvariantCulture) + " AND ZaehlerTyp_MaxVolumen >= " + helpers_.ToDouble(txtVerbrauch.Value).ToString(CultureInfo.InvariantCulture);
                 DataTable dt = SqlAccessor.GetDataTable.Invoke(queryToZaehlertyp);
                 // No row covers this consumption, so the caller gets -1 and the ref arguments keep
                 // whatever values they came in with.
@@ -43,7 +43,7 @@ namespace Verwaltung
                 }
                 // Only the first matching row is read. If ranges overlap, row order from the query
                 // decides the result.
-                if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_Model_v3"]))
+                if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_Model_v3"]))
                 {
                     stzZaehlerModel = "3";
                 }
@@ -51,13 +51,13 @@ namespace Verwaltung
                 {
                     // Model flags are tested in the order v3, v1, v2. If several are set, v3 beats
                     // v1 and v1 beats v2. If none is set, stzZaehlerModel is left unchanged.
-                    if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_Model_v1"]))
+                    if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_Model_v1"]))
                     {
                         stzZaehlerModel = "1";
                     }
                     else
                     {
-                        if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_Model_v2"]))
+                        if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_Model_v2"]))
                         {
                             stzZaehlerModel = "2";
                         }
@@ -65,19 +65,19 @@ namespace Verwaltung
                 }
                 // Pressure stages are tested from highest to lowest, so the highest stage flagged
                 // wins. If none is set, stzDruckstufe is left unchanged.
-                if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_Druckstufe_3"]))
+                if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_Druckstufe_3"]))
                 {
                     stzDruckstufe = 3.ToString();
                 }
                 else
                 {
-                    if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_Druckstufe_2"]))
+                    if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_Druckstufe_2"]))
                     {
                         stzDruckstufe = 2.ToString();
                     }
                     else
                     {
-                        if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_Druckstufe_1"]))
+                        if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_Druckstufe_1"]))
                         {
                             stzDruckstufe = 1.ToString();
                         }
@@ -85,43 +85,43 @@ namespace Verwaltung
                 }
                 // Sizes are tested from smallest to largest across the plain columns first. If a
                 // row flags both "2.5 G4" and "6 G16", the result is "2.5 G4".
-                if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_2.5_G4"]))
+                if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_2.5_G4"]))
                 {
                     stzZaehlerGrosse = "2.5 G4";
                 }
                 else
                 {
-                    if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_4_G6"]))
+                    if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_4_G6"]))
                     {
                         stzZaehlerGrosse = "4 G6";
                     }
                     else
                     {
-                        if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_4_G6/25"]))
+                        if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_4_G6/25"]))
                         {
                             stzZaehlerGrosse = "4 G6/25";
                         }
                         else
                         {
-                            if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_6_G10"]))
+                            if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_6_G10"]))
                             {
                                 stzZaehlerGrosse = "6 G10";
                             }
                             else
                             {
-                                if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_6_G16"]))
+                                if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_6_G16"]))
                                 {
                                     stzZaehlerGrosse = "6 G16";
                                 }
                                 else
                                 {
-                                    if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_10_G25"]))
+                                    if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_10_G25"]))
                                     {
                                         stzZaehlerGrosse = "10 G25";
                                     }
                                     else
                                     {
-                                        if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_16_G40"]))
+                                        if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_16_G40"]))
                                         {
                                             stzZaehlerGrosse = "16 G40";
                                         }
@@ -132,31 +132,31 @@ namespace Verwaltung
                                             // columns. The transmission variant is not carried
                                             // into stzZaehlerGrosse. These columns only matter
                                             // when none of the plain size flags is set.
-                                            if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_2.5_G4_mit_Uebertragung"]))
+                                            if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_2.5_G4_mit_Uebertragung"]))
                                             {
                                                 stzZaehlerGrosse = "2.5 G4";
                                             }
                                             else
                                             {
-                                                if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_4_G6_mit_Uebertragung"]))
+                                                if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_4_G6_mit_Uebertragung"]))
                                                 {
                                                     stzZaehlerGrosse = "4 G6";
                                                 }
                                                 else
                                                 {
-                                                    if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_4_G6/25_mit_Uebertragung"]))
+                                                    if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_4_G6/25_mit_Uebertragung"]))
                                                     {
                                                         stzZaehlerGrosse = "4 G6/25";
                                                     }
                                                     else
                                                     {
-                                                        if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_6_G10_mit_Uebertragung"]))
+                                                        if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_6_G10_mit_Uebertragung"]))
                                                         {
                                                             stzZaehlerGrosse = "6 G10";
                                                         }
                                                         else
                                                         {
-                                                            if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_6_G16_mit_Uebertragung"]))
+                                                            if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_6_G16_mit_Uebertragung"]))
                                                             {
                                                                 stzZaehlerGrosse = "6 G16";
                                                             }
@@ -165,31 +165,31 @@ namespace Verwaltung
                                                                 // There is no "ohne_Uebertragung" fallback for 10
                                                                 // G25 or 16 G40. Those sizes come only from the
                                                                 // plain columns.
-                                                                if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_2.5_G4_ohne_Uebertragung"]))
+                                                                if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_2.5_G4_ohne_Uebertragung"]))
                                                                 {
                                                                     stzZaehlerGrosse = "2.5 G4";
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_4_G6_ohne_Uebertragung"]))
+                                                                    if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_4_G6_ohne_Uebertragung"]))
                                                                     {
                                                                         stzZaehlerGrosse = "4 G6";
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_4_G6/25_ohne_Uebertragung"]))
+                                                                        if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_4_G6/25_ohne_Uebertragung"]))
                                                                         {
                                                                             stzZaehlerGrosse = "4 G6/25";
                                                                         }
                                                                         else
                                                                         {
-                                                                            if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_6_G10_ohne_Uebertragung"]))
+                                                                            if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_6_G10_ohne_Uebertragung"]))
                                                                             {
                                                                                 stzZaehlerGrosse = "6 G10";
                                                                             }
                                                                             else
                                                                             {
-                                                                                if (helpers_.zU5hcLg394M(dt.Rows[0]["ZaehlerTyp_6_G16_ohne_Uebertragung"]))
+                                                                                if (helpers_.ToBool(dt.Rows[0]["ZaehlerTyp_6_G16_ohne_Uebertragung"]))
                                                                                 {
                                                                                     stzZaehlerGrosse = "6 G16";
                                                                                 }
@@ -280,7 +280,7 @@ namespace Verwaltung
                 typeof(frmGasSPA_Uebersicht),
                 typeof(frmRechnungsadresse)
             };
-            H4r6IpYvq5LPkhkQ8VMa.goQ6gyYvS12GiDlw704h.cwBYvgn9GKZ.CloseForms(childTypes);
+            Verwaltung.ProgramInstanzen.MdiManagerInstance.CloseForms(childTypes);
         }
 
         private void ProfilLeistungsspitzeKombinationPruefen()
@@ -303,7 +303,7 @@ namespace Verwaltung
         {
             // The manager is built with whether the delivery point id is empty, because a delivery
             // point that is not yet saved is treated differently from an existing one.
-            TarifzusatzManager tzzMgr = new TarifzusatzManager(tarifzusatzZuordnungen, string.IsNullOrWhiteSpace(currentAbnahmestelleId), 3, JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq(), 2, istPrivatKunde);
+            TarifzusatzManager tzzMgr = new TarifzusatzManager(tarifzusatzZuordnungen, string.IsNullOrWhiteSpace(currentAbnahmestelleId), 3, Verwaltung.SitzungsWerte.GetRolle(), 2, istPrivatKunde);
             string errorMessage = tzzMgr.TarifzusatzAbwaehlen(tarifzusatzZuordnungenOriginal, e.Item.DataBoundItem as TarifzusatzZuordnung);
             if (!string.IsNullOrEmpty(errorMessage))
             {

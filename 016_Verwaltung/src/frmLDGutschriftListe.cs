@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using LANNENO.UI.Winforms.Manager;
-using N6vTZ1hrPDDGRRhpZ4c4 = MfNs7OhcK2bcARRYef8W;
+using Holders = Verwaltung;
 using Microsoft.Extensions.Logging;
 using Telerik.WinControls.UI;
 
@@ -56,10 +56,10 @@ namespace Verwaltung
 		}
 		private void btnDrucken_Click(object sender, System.EventArgs e)
 		{
-            MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG mf = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+            Verwaltung.SqlFunktionen mf = new Verwaltung.SqlFunktionen();
 			string  strSQL = "";
             string strPfad;
-            N6vTZ1hrPDDGRRhpZ4c4.TEboAyhrKB2FVMGVkKn2 lp;
+            Holders.DokumentErsteller lp;
             //Ergebnisse aus SQL
             DataTable table;
 
@@ -81,20 +81,20 @@ namespace Verwaltung
                 table = lanneno.SQL.SqlAccessor.GetDataTable(strSQL);
 
                 //Word Serienbrieferzeugung
-                lp = new N6vTZ1hrPDDGRRhpZ4c4.TEboAyhrKB2FVMGVkKn2();
+                lp = new Holders.DokumentErsteller();
                 strPfad = Verwaltung.Properties.Settings.Default.Dokumente
-                    + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.uMahMPLasbJ() + @"\Rückvergütung\LD\LDGSpeicherOrt";
+                    + Verwaltung.SitzungsWerte.DokumentenordnerSchutz() + @"\Rückvergütung\LD\LDGSpeicherOrt";
                 lp.LDGutschriftVorlage(strPfad,
-                    mf.em9hcnYx6fP(table.Rows[0]["LD_ID"]), strUser,
-                    mf.em9hcnYx6fP(table.Rows[0]["ID"]), mf.em9hcnYx6fP(table.Rows[0]["Nachweise_ID"]),
-                    mf.em9hcnYx6fP(table.Rows[0]["Mitarbeiter_ID"]), false);
+                    mf.ToStr(table.Rows[0]["LD_ID"]), strUser,
+                    mf.ToStr(table.Rows[0]["ID"]), mf.ToStr(table.Rows[0]["Nachweise_ID"]),
+                    mf.ToStr(table.Rows[0]["Mitarbeiter_ID"]), false);
 
                 strPfad = Verwaltung.Properties.Settings.Default.Dokumente
-                    + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.uMahMPLasbJ() + @"\Rückvergütung\LD\LDGDruckOrt";
+                    + Verwaltung.SitzungsWerte.DokumentenordnerSchutz() + @"\Rückvergütung\LD\LDGDruckOrt";
                 lp.LDGutschriftVorlage(strPfad,
-                    mf.em9hcnYx6fP(table.Rows[0]["LD_ID"]), strUser,
-                    mf.em9hcnYx6fP(table.Rows[0]["ID"]), mf.em9hcnYx6fP(table.Rows[0]["Nachweise_ID"]),
-                    mf.em9hcnYx6fP(table.Rows[0]["Mitarbeiter_ID"]), false);
+                    mf.ToStr(table.Rows[0]["LD_ID"]), strUser,
+                    mf.ToStr(table.Rows[0]["ID"]), mf.ToStr(table.Rows[0]["Nachweise_ID"]),
+                    mf.ToStr(table.Rows[0]["Mitarbeiter_ID"]), false);
 
                 //Button aktivieren
                 btnDrucken.Enabled = true;
@@ -176,7 +176,7 @@ namespace Verwaltung
         {
             string  strSQL ="";
 
-            MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG mf = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+            Verwaltung.SqlFunktionen mf = new Verwaltung.SqlFunktionen();
             //Damit nix schief geht :-)
             strSQL = "";
 				
@@ -193,7 +193,7 @@ namespace Verwaltung
                 btnSpeichern.Enabled = false;
 								
 				//SQL-BEfehl zusammen bauen
-                strSQL = "UPDATE tblLDGutschrift SET LDG_GAText = '" + mf.yKLhrYBSb9p(LDGText.Text) + "',GeaendertVon = '" + SqlText(strUser) + "'" +
+                strSQL = "UPDATE tblLDGutschrift SET LDG_GAText = '" + mf.EscapeSqlText(LDGText.Text) + "',GeaendertVon = '" + SqlText(strUser) + "'" +
                     " WHERE LDQuartalID = " + aktuellRow.Cells["ID"].Value?.ToString();
 				
                 //der eigentliche SQL-Befehl
@@ -213,7 +213,7 @@ namespace Verwaltung
         private void frmPflegegeldLeistungen_Load(object sender, System.EventArgs e)
 		{
             string  strSQL;
-            MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG mf = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+            Verwaltung.SqlFunktionen mf = new Verwaltung.SqlFunktionen();
             //neue Datatable
             DataTable dtGroup;
 
@@ -225,7 +225,7 @@ namespace Verwaltung
 
             if (dtGroup.Rows.Count > 0)
             {
-                LDGText.Text = mf.em9hcnYx6fP(dtGroup.Rows[0]["Text"]);
+                LDGText.Text = mf.ToStr(dtGroup.Rows[0]["Text"]);
             }
 
             //zum Schluss die Nachweiseliste ausgeben
@@ -235,7 +235,7 @@ namespace Verwaltung
 		private void LoadListe()
 		{
 			string  strSQL;
-            MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG mf = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+            Verwaltung.SqlFunktionen mf = new Verwaltung.SqlFunktionen();
             DataTable dtQuartal;
 
 			//SQL Mitarbeiter
@@ -252,7 +252,7 @@ namespace Verwaltung
         private void LoadGutschriften()
         {
             string strSQL;
-            MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG mf = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+            Verwaltung.SqlFunktionen mf = new Verwaltung.SqlFunktionen();
             DataTable dtMitarbeiter;
 
             //falsche Eingabe abfangen

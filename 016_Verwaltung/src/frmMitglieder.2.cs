@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using lanneno.Rollen;
-using MfNs7OhcK2bcARRYef8W;
+using Verwaltung;
 
 namespace Verwaltung
 {
@@ -47,7 +47,7 @@ namespace Verwaltung
 
         public void ErweiterteSuchen()
         {
-            FqkbithcwKrTysVE3dYG datenZugriff = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen datenZugriff = new SqlFunktionen();
             Ds9voW3GmA.SelectedIndex = 3;
             string statusFilter;
             if (Ds9voW3GmA.Text == HiddenStrings.HiddenText.Get(1944968659 ^ 1944931389))
@@ -63,16 +63,16 @@ namespace Verwaltung
             }
             string where = strSQLWhere;
             string sql;
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.kCbhMHPY5mf())
+            if (Verwaltung.SitzungsWerte.HasLKZ())
             {
-                if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.oBshM4EBjaM())
+                if (Verwaltung.SitzungsWerte.HasBranch())
                 {
                     sql = HiddenStrings.HiddenText.Get(~-122598561 ^ 122674876)
                         + statusFilter
                         + HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694834450)
-                        + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString()
+                        + Verwaltung.SitzungsWerte.GetIDUser().ToString()
                         + HiddenStrings.HiddenText.Get(unchecked(-1537909838 + -181464569) ^ -1719175621)
-                        + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString()
+                        + Verwaltung.SitzungsWerte.GetIDUser().ToString()
                         + HiddenStrings.HiddenText.Get(unchecked(1085605076 - 262013648) ^ 823630282)
                         + where
                         + HiddenStrings.HiddenText.Get(1944968659 ^ 1945028205);
@@ -82,18 +82,18 @@ namespace Verwaltung
                     sql = HiddenStrings.HiddenText.Get(-837716897 << 3 ^ 1888143588)
                         + statusFilter
                         + HiddenStrings.HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073256368)
-                        + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString()
+                        + Verwaltung.SitzungsWerte.GetIDUser().ToString()
                         + HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411429874)
                         + where
                         + HiddenStrings.HiddenText.Get(1125730375 ^ 1125798905);
                 }
             }
-            else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.oBshM4EBjaM())
+            else if (Verwaltung.SitzungsWerte.HasBranch())
             {
                 sql = HiddenStrings.HiddenText.Get(unchecked(-1773337807 + 187918662) ^ -1585379733)
                     + statusFilter
                     + HiddenStrings.HiddenText.Get(-2066497947 ^ -2066702121)
-                    + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString()
+                    + Verwaltung.SitzungsWerte.GetIDUser().ToString()
                     + HiddenStrings.HiddenText.Get(1204585264 ^ 1204558078)
                     + where
                     + HiddenStrings.HiddenText.Get(unchecked(-422431661 - 113715548) ^ -536342199);
@@ -106,7 +106,7 @@ namespace Verwaltung
                     + where
                     + HiddenStrings.HiddenText.Get(-1762705775 ^ -1762908881);
             }
-            zgrvQWtpes = datenZugriff.MP0hccsLd4e(sql);
+            zgrvQWtpes = datenZugriff.GetDataTable(sql);
             TMQwlRklQT.DataSource = zgrvQWtpes;
         }
     }

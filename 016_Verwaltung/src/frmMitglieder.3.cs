@@ -2,7 +2,7 @@ namespace Verwaltung;
 
 #region Imports
 
-using MfNs7OhcK2bcARRYef8W;
+using Verwaltung;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -35,7 +35,7 @@ public partial class frmMitglieder : Form
         string klammerString = string.Empty;
         string verwaltungString = string.Empty;
 
-        FqkbithcwKrTysVE3dYG stringHelper = new FqkbithcwKrTysVE3dYG();
+        SqlFunktionen stringHelper = new SqlFunktionen();
 
         Op2vXrQcIH = "";
 
@@ -59,7 +59,7 @@ public partial class frmMitglieder : Form
             abteilungString += " AND (KUNDENKARTE.ABTEID IS NULL) ";
         }
 
-        // RO_IT skips the role restriction entirely. Otherwise the TVDhMv2fsgq value picks the
+        // RO_IT skips the role restriction entirely. Otherwise the GetRolle value picks the
         // fragment, and any value not listed here shows the message and returns without querying.
         // So the values 1, 9 and 24 checked further down only get that far through the RO_IT
         // branch.
@@ -67,123 +67,123 @@ public partial class frmMitglieder : Form
         {
             rollenString = "";
         }
-        else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 7)
+        else if (Verwaltung.SitzungsWerte.GetRolle() == 7)
         {
-            // An EwghMSSfVwY value of "0" falls back to a single fixed MNR_K1 literal in most
+            // An GetVPID value of "0" falls back to a single fixed MNR_K1 literal in most
             // branches below. Branch 7 filters on FREUNDM1 instead.
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY() != "0")
+            if (Verwaltung.SitzungsWerte.GetVPID() != "0")
             {
-                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "' OR KUNDENKARTE.FREUNDM1 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "' OR KUNDENKARTE.FREUNDM2 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "' OR KUNDENKARTE.FREUNDM3 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "' OR KUNDENKARTE.FREUNDM4 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "')";
+                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "' OR KUNDENKARTE.FREUNDM1 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "' OR KUNDENKARTE.FREUNDM2 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "' OR KUNDENKARTE.FREUNDM3 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "' OR KUNDENKARTE.FREUNDM4 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "')";
             }
             else
             {
-                rollenString = " AND (KUNDENKARTE.FREUNDM1 = '" + stringHelper.GetVPPLZ(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser().ToString()) + "')";
+                rollenString = " AND (KUNDENKARTE.FREUNDM1 = '" + stringHelper.GetVPPLZ(Verwaltung.SitzungsWerte.GetIDUser().ToString()) + "')";
             }
         }
-        else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 20)
+        else if (Verwaltung.SitzungsWerte.GetRolle() == 20)
         {
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY() != "0")
+            if (Verwaltung.SitzungsWerte.GetVPID() != "0")
             {
-                rollenString = " AND (KUNDENKARTE.MNR_K1 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetVDID()) + "' OR KUNDENKARTE.FREUNDM1 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetVDID()) + "' OR KUNDENKARTE.FREUNDM2 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetVDID()) + "' OR KUNDENKARTE.MITGKREIS = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "' OR KUNDENKARTE.FREUNDM3 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetVDID()) + "')";
-            }
-            else
-            {
-                rollenString = " AND (KUNDENKARTE.MNR_K1 = 'blau')";
-            }
-        }
-        else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 2)
-        {
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY() != "0")
-            {
-                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "' OR KUNDENKARTE.FREUNDM1 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "' OR KUNDENKARTE.FREUNDM2 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "')";
+                rollenString = " AND (KUNDENKARTE.MNR_K1 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVDID()) + "' OR KUNDENKARTE.FREUNDM1 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVDID()) + "' OR KUNDENKARTE.FREUNDM2 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVDID()) + "' OR KUNDENKARTE.MITGKREIS = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "' OR KUNDENKARTE.FREUNDM3 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVDID()) + "')";
             }
             else
             {
                 rollenString = " AND (KUNDENKARTE.MNR_K1 = 'blau')";
             }
         }
-        else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 22)
+        else if (Verwaltung.SitzungsWerte.GetRolle() == 2)
         {
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY() != "0")
+            if (Verwaltung.SitzungsWerte.GetVPID() != "0")
             {
-                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "' OR KUNDENKARTE.FREUNDM1 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "')";
+                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "' OR KUNDENKARTE.FREUNDM1 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "' OR KUNDENKARTE.FREUNDM2 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "')";
             }
             else
             {
                 rollenString = " AND (KUNDENKARTE.MNR_K1 = 'blau')";
             }
         }
-        else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 17)
+        else if (Verwaltung.SitzungsWerte.GetRolle() == 22)
         {
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY() != "0")
+            if (Verwaltung.SitzungsWerte.GetVPID() != "0")
             {
-                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "' OR KUNDENKARTE.FREUNDM1 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "')";
+                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "' OR KUNDENKARTE.FREUNDM1 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "')";
             }
             else
             {
                 rollenString = " AND (KUNDENKARTE.MNR_K1 = 'blau')";
             }
         }
-        else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 8)
+        else if (Verwaltung.SitzungsWerte.GetRolle() == 17)
         {
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY() != "0")
+            if (Verwaltung.SitzungsWerte.GetVPID() != "0")
             {
-                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "')";
+                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "' OR KUNDENKARTE.FREUNDM1 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "')";
             }
             else
             {
                 rollenString = " AND (KUNDENKARTE.MNR_K1 = 'blau')";
             }
         }
-        else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 21)
+        else if (Verwaltung.SitzungsWerte.GetRolle() == 8)
         {
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY() != "0")
+            if (Verwaltung.SitzungsWerte.GetVPID() != "0")
             {
-                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "')";
+                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "')";
             }
             else
             {
                 rollenString = " AND (KUNDENKARTE.MNR_K1 = 'blau')";
             }
         }
-        else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 18)
+        else if (Verwaltung.SitzungsWerte.GetRolle() == 21)
         {
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY() != "0")
+            if (Verwaltung.SitzungsWerte.GetVPID() != "0")
             {
-                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "')";
+                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "')";
             }
             else
             {
                 rollenString = " AND (KUNDENKARTE.MNR_K1 = 'blau')";
             }
         }
-        else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 12 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 23)
+        else if (Verwaltung.SitzungsWerte.GetRolle() == 18)
         {
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY() != "0")
+            if (Verwaltung.SitzungsWerte.GetVPID() != "0")
             {
-                // This branch inserts the EwghMSSfVwY value without passing it through
-                // yKLhrYBSb9p, unlike its neighbours.
-                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY() + "')";
+                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "')";
             }
             else
             {
                 rollenString = " AND (KUNDENKARTE.MNR_K1 = 'blau')";
             }
         }
-        else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 16)
+        else if (Verwaltung.SitzungsWerte.GetRolle() == 12 || Verwaltung.SitzungsWerte.GetRolle() == 23)
         {
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY() != "0")
+            if (Verwaltung.SitzungsWerte.GetVPID() != "0")
             {
-                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "' OR KUNDENKARTE.FREUNDM1 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "')";
+                // This branch inserts the GetVPID value without passing it through
+                // EscapeSqlText, unlike its neighbours.
+                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + Verwaltung.SitzungsWerte.GetVPID() + "')";
             }
             else
             {
                 rollenString = " AND (KUNDENKARTE.MNR_K1 = 'blau')";
             }
         }
-        else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 19)
+        else if (Verwaltung.SitzungsWerte.GetRolle() == 16)
         {
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY() != "0")
+            if (Verwaltung.SitzungsWerte.GetVPID() != "0")
+            {
+                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "' OR KUNDENKARTE.FREUNDM1 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "')";
+            }
+            else
+            {
+                rollenString = " AND (KUNDENKARTE.MNR_K1 = 'blau')";
+            }
+        }
+        else if (Verwaltung.SitzungsWerte.GetRolle() == 19)
+        {
+            if (Verwaltung.SitzungsWerte.GetVPID() != "0")
             {
                 // Matches every row whose MITGKREIS is not '0', not just the user's own circle.
                 rollenString = " AND (KUNDENKARTE.MITGKREIS <> '0')";
@@ -193,24 +193,24 @@ public partial class frmMitglieder : Form
                 rollenString = " AND (KUNDENKARTE.MNR_K1 = 'blau')";
             }
         }
-        else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 14)
+        else if (Verwaltung.SitzungsWerte.GetRolle() == 14)
         {
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY() != "0")
+            if (Verwaltung.SitzungsWerte.GetVPID() != "0")
             {
-                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "' OR KUNDENKARTE.FREUNDM1 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "' OR KUNDENKARTE.FREUNDM2 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "' OR KUNDENKARTE.FREUNDM3 = '" + stringHelper.yKLhrYBSb9p(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.EwghMSSfVwY()) + "')";
+                rollenString = " AND (KUNDENKARTE.MITGKREIS = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "' OR KUNDENKARTE.FREUNDM1 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "' OR KUNDENKARTE.FREUNDM2 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "' OR KUNDENKARTE.FREUNDM3 = '" + stringHelper.EscapeSqlText(Verwaltung.SitzungsWerte.GetVPID()) + "')";
             }
             else
             {
                 rollenString = " AND (KUNDENKARTE.MNR_K1 = 'blau')";
             }
         }
-        else if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 25)
+        else if (Verwaltung.SitzungsWerte.GetRolle() == 25)
         {
             // mandantString starts with OR, so wherever it is appended it widens the condition
             // instead of narrowing it.
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.LhhhMGwJPhs() != 0)
+            if (Verwaltung.SitzungsWerte.GetMandantID() != 0)
             {
-                mandantString = " OR (KUNDENKARTE.MANDANT = '" + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.LhhhMGwJPhs().ToString() + "' AND KUNDENKARTE.BEZIRK = '" + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.LhhhMGwJPhs().ToString() + "')";
+                mandantString = " OR (KUNDENKARTE.MANDANT = '" + Verwaltung.SitzungsWerte.GetMandantID().ToString() + "' AND KUNDENKARTE.BEZIRK = '" + Verwaltung.SitzungsWerte.GetMandantID().ToString() + "')";
             }
 
             // With no selection or "2. nicht aktiv", the status filter is dropped and rollenString
@@ -218,19 +218,19 @@ public partial class frmMitglieder : Form
             // of statuses 2 and 4.
             if (cboStatus.SelectedIndex >= 0 && cboStatus.Text != "2. nicht aktiv")
             {
-                if (stringHelper.RyshcFjixJg(cboStatus.SelectedValue) == 100)
+                if (stringHelper.ToLong(cboStatus.SelectedValue) == 100)
                 {
                     statusString = statusString + " AND KUNDENKARTE.VERWSTATUS NOT IN (2, 4, 100)" + mandantString;
                 }
-                else if (stringHelper.RyshcFjixJg(cboStatus.SelectedValue) == 1)
+                else if (stringHelper.ToLong(cboStatus.SelectedValue) == 1)
                 {
                     // This fragment mixes AND and OR without brackets of its own. It relies on the
                     // "(1 = 1" ... ")" wrapper added in the direct branch.
-                    statusString = statusString + " AND KUNDENKARTE.VERWSTATUS IN (2, 4) OR KUNDENKARTE.VERWSTATUS = " + stringHelper.RyshcFjixJg(cboStatus.SelectedValue);
+                    statusString = statusString + " AND KUNDENKARTE.VERWSTATUS IN (2, 4) OR KUNDENKARTE.VERWSTATUS = " + stringHelper.ToLong(cboStatus.SelectedValue);
                 }
                 else
                 {
-                    statusString = statusString + " AND KUNDENKARTE.VERWSTATUS = " + stringHelper.RyshcFjixJg(cboStatus.SelectedValue) + mandantString;
+                    statusString = statusString + " AND KUNDENKARTE.VERWSTATUS = " + stringHelper.ToLong(cboStatus.SelectedValue) + mandantString;
                 }
             }
             else
@@ -247,7 +247,7 @@ public partial class frmMitglieder : Form
         // ohneBetreuerString opens a bracket that klammerString closes. Both are set together and
         // must stay paired. For example: "((1 = 1 AND MNR_K1 = '5') OR ((MNR_K1 IS NULL ...) AND
         // VERWSTATUS = 1 ))". Without this block the result is "((1 = 1 ...)  )", still balanced.
-        if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 24 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 25)
+        if (Verwaltung.SitzungsWerte.GetRolle() == 1 || Verwaltung.SitzungsWerte.GetRolle() == 9 || Verwaltung.SitzungsWerte.GetRolle() == 24 || Verwaltung.SitzungsWerte.GetRolle() == 25)
         {
             // Adds unassigned members with status 1 to the hits, on top of the supervisor filter.
             ohneBetreuerString += " OR ((KUNDENKARTE.MNR_K1 IS NULL OR KUNDENKARTE.MNR_K1 = '' OR  KUNDENKARTE.MNR_K1 = '0') AND KUNDENKARTE.VERWSTATUS = 1";

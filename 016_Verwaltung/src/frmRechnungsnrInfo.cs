@@ -1,7 +1,7 @@
 #nullable disable warnings
 using Mapster;
 using Microsoft.Extensions.Logging;
-using MfNs7OhcK2bcARRYef8W;
+using Verwaltung;
 using System;
 using System.Data;
 using System.Text;
@@ -86,7 +86,7 @@ namespace Verwaltung
         #region btnOKclick
         private void btnOK_Click(object sender, EventArgs e)
         {
-            FqkbithcwKrTysVE3dYG tools = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen tools = new SqlFunktionen();
             string strSQL = "";
             string strChanges = "";
 
@@ -95,11 +95,11 @@ namespace Verwaltung
             // procedure name differs.
             if (blnImport)
             {
-                strSQL = $"exec prc_Insert_RechnungsEigenschaften '{tools.yKLhrYBSb9p(descriptionTextBox.Text)}', '{tools.yKLhrYBSb9p(cboVorlieferant.SelectedValue)}', '{tools.yKLhrYBSb9p(txtRechnungsnr.Text)}', '{tools.yKLhrYBSb9p(txtRechperiode.Text)}', '{tools.yKLhrYBSb9p(txtGutschrift.Text)}', '{tools.yKLhrYBSb9p(richTextBoxInfo.Text)}','{SqlText(strASID)}','{einSparte}'";
+                strSQL = $"exec prc_Insert_RechnungsEigenschaften '{tools.EscapeSqlText(descriptionTextBox.Text)}', '{tools.EscapeSqlText(cboVorlieferant.SelectedValue)}', '{tools.EscapeSqlText(txtRechnungsnr.Text)}', '{tools.EscapeSqlText(txtRechperiode.Text)}', '{tools.EscapeSqlText(txtGutschrift.Text)}', '{tools.EscapeSqlText(richTextBoxInfo.Text)}','{SqlText(strASID)}','{einSparte}'";
             }
             else
             {
-                strSQL = $"exec prc_Update_RechnungsEigenschaften '{tools.yKLhrYBSb9p(descriptionTextBox.Text)}', '{tools.yKLhrYBSb9p(cboVorlieferant.SelectedValue)}', '{tools.yKLhrYBSb9p(txtRechnungsnr.Text)}', '{tools.yKLhrYBSb9p(txtRechperiode.Text)}', '{tools.yKLhrYBSb9p(txtGutschrift.Text)}', '{tools.yKLhrYBSb9p(richTextBoxInfo.Text)}','{SqlText(strASID)}','{einSparte}'";
+                strSQL = $"exec prc_Update_RechnungsEigenschaften '{tools.EscapeSqlText(descriptionTextBox.Text)}', '{tools.EscapeSqlText(cboVorlieferant.SelectedValue)}', '{tools.EscapeSqlText(txtRechnungsnr.Text)}', '{tools.EscapeSqlText(txtRechperiode.Text)}', '{tools.EscapeSqlText(txtGutschrift.Text)}', '{tools.EscapeSqlText(richTextBoxInfo.Text)}','{SqlText(strASID)}','{einSparte}'";
             }
 
             tools.ExecuteSQL(strSQL);
@@ -110,12 +110,12 @@ namespace Verwaltung
 
             if (strChanges != "")
             {
-                tools.M6Zhce2menL(5, strFirma, strChanges, "", "RechnungsnrInfo");
+                tools.CreateHistoryEntry(5, strFirma, strChanges, "", "RechnungsnrInfo");
             }
 
             // && binds tighter than ||, so a non-empty Standardname is enough on its own. Without
             // it, both a supplier value other than 0 and a non-blank billing period are needed.
-            if (descriptionTextBox.Text.Trim() != "" || tools.RyshcFjixJg(cboVorlieferant.SelectedValue) != 0 && txtRechperiode.Text.Trim() != "")
+            if (descriptionTextBox.Text.Trim() != "" || tools.ToLong(cboVorlieferant.SelectedValue) != 0 && txtRechperiode.Text.Trim() != "")
             {
                 // Only the parent set by the InitForm overload for this division is assigned. The
                 // other parent field is null, so einSparte must match the overload that was
@@ -156,7 +156,7 @@ namespace Verwaltung
         /// </summary>
         private string CheckChanges()
         {
-            FqkbithcwKrTysVE3dYG tools = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen tools = new SqlFunktionen();
             string strChanges = "";
 
             try
@@ -178,7 +178,7 @@ namespace Verwaltung
 
                 // Both sides go through the same conversion before comparison, so the combo's
                 // selected value and the stored supplier-chain text are compared in one form.
-                if (tools.kB4hco552h5(cboVorlieferant.SelectedValue) != tools.kB4hco552h5(strLieferkette))
+                if (tools.ToInt(cboVorlieferant.SelectedValue) != tools.ToInt(strLieferkette))
                 {
                     strChanges = strChanges + "ASID = " + strASID + " :  " + tools.GetVorversorger(strLieferkette, einSparte) + "; ";
                 }
@@ -204,28 +204,28 @@ namespace Verwaltung
 
         private void frmRechnungsnrInfolLoad(object sender, EventArgs e)
         {
-            FqkbithcwKrTysVE3dYG tools = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen tools = new SqlFunktionen();
 
             // Reads the row for this connection and division. A row found means Save updates it;
             // no row means Save inserts a new one. Only the first row is used if several match.
-            DataTable dtDaten = tools.MP0hccsLd4e($"SELECT * FROM dbo.Zahlungsinformationen WHERE WaermeGasAS = '{SqlText(strASID)}' AND Sparte = {einSparte}");
+            DataTable dtDaten = tools.GetDataTable($"SELECT * FROM dbo.Zahlungsinformationen WHERE WaermeGasAS = '{SqlText(strASID)}' AND Sparte = {einSparte}");
 
             if (dtDaten.Rows.Count > 0)
             {
                 blnImport = false;
-                descriptionTextBox.Text = tools.em9hcnYx6fP(dtDaten.Rows[0]["Info"]);
-                strOldInfo = tools.em9hcnYx6fP(dtDaten.Rows[0]["Info"]);
+                descriptionTextBox.Text = tools.ToStr(dtDaten.Rows[0]["Info"]);
+                strOldInfo = tools.ToStr(dtDaten.Rows[0]["Info"]);
                 FillVorlieferant(dtDaten.Rows[0]["Vorlieferant"].ToString());
-                strLieferkette = tools.em9hcnYx6fP(dtDaten.Rows[0]["Lieferkette"]);
-                txtRechnungsnr.Text = tools.yXQhcIPDp4i(dtDaten.Rows[0]["Rechnungsnummer"]);
-                strOldRechnungsnr = tools.yXQhcIPDp4i(dtDaten.Rows[0]["Rechnungsnummer"]);
-                txtRechperiode.Text = tools.em9hcnYx6fP(dtDaten.Rows[0]["Rechnungsperiode"]);
-                strOldRechnungsperiode = tools.em9hcnYx6fP(dtDaten.Rows[0]["Rechnungsperiode"]);
-                txtGutschrift.Text = tools.em9hcnYx6fP(dtDaten.Rows[0]["Gutschrift"]);
-                strOldGutschrift = tools.em9hcnYx6fP(dtDaten.Rows[0]["Gutschrift"]);
+                strLieferkette = tools.ToStr(dtDaten.Rows[0]["Lieferkette"]);
+                txtRechnungsnr.Text = tools.NoNull(dtDaten.Rows[0]["Rechnungsnummer"]);
+                strOldRechnungsnr = tools.NoNull(dtDaten.Rows[0]["Rechnungsnummer"]);
+                txtRechperiode.Text = tools.ToStr(dtDaten.Rows[0]["Rechnungsperiode"]);
+                strOldRechnungsperiode = tools.ToStr(dtDaten.Rows[0]["Rechnungsperiode"]);
+                txtGutschrift.Text = tools.ToStr(dtDaten.Rows[0]["Gutschrift"]);
+                strOldGutschrift = tools.ToStr(dtDaten.Rows[0]["Gutschrift"]);
 
-                richTextBoxInfo.Text = tools.em9hcnYx6fP(dtDaten.Rows[0]["Rechnungstext"]);
-                strOldRechnungstext = tools.em9hcnYx6fP(dtDaten.Rows[0]["Rechnungstext"]);
+                richTextBoxInfo.Text = tools.ToStr(dtDaten.Rows[0]["Rechnungstext"]);
+                strOldRechnungstext = tools.ToStr(dtDaten.Rows[0]["Rechnungstext"]);
 
                 return;
             }
@@ -254,12 +254,12 @@ namespace Verwaltung
         #region Vorlieferant
         private void FillVorlieferant(string pstrSuchkriterium)
         {
-            FqkbithcwKrTysVE3dYG tools = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen tools = new SqlFunktionen();
             // The supplier list from tblMandanten for this division only: names shown, IDs (the
             // value GetVorversorger reads back) as values, in the holder's order (key, value and display
             // columns, filter, combo, table).
             string strSparte = einSparte.ToString();
-            tools.wpbhc0Y1Fn2(pstrSuchkriterium, "", "ID", "WaermeGasLieferant", " AND Sparte = " + strSparte, ref cboVorlieferant, "tblMandanten", "", "");
+            tools.FillComboBox(pstrSuchkriterium, "", "ID", "WaermeGasLieferant", " AND Sparte = " + strSparte, ref cboVorlieferant, "tblMandanten", "", "");
         }
         #endregion
 

@@ -20,19 +20,19 @@ namespace Verwaltung
         /// </summary>
         private void ClearFields()
         {
-            var helper = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+            var helper = new Verwaltung.SqlFunktionen();
             DataTable table;
             string text = "";
-            var loader = new fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn();
+            var loader = new Verwaltung.AbnahmestellenHelper();
             DataSet dataSet = new DataSet();
-            // This DataSet is passed to every f9PhcDoSBKc call below, so it must be loaded before
+            // This DataSet is passed to every BindComboBox call below, so it must be loaded before
             // any combo box is filled. If it is moved later, the lists are filled from an empty
             // set.
-            dataSet = loader.nSChR2Ytlqe("", HiddenStrings.HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073415108), l4pVYkZLtk, true);
+            dataSet = loader.GetcboDaten("", HiddenStrings.HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073415108), l4pVYkZLtk, true);
             FuJKzlCHWY(true);
             // The query text ends with a value derived from l4pVYkZLtk, so the defaults read below
             // depend on that field's value at the time of the call.
-            text = HiddenStrings.HiddenText.Get(-1451290958 ^ -1451449524) + helper.yKLhrYBSb9p(l4pVYkZLtk);
+            text = HiddenStrings.HiddenText.Get(-1451290958 ^ -1451449524) + helper.EscapeSqlText(l4pVYkZLtk);
             table = SqlAccessor.GetDataTable(text);
             // ix6V2dnt78 is cleared before the lists are filled and before ReadBonitaetReiter at
             // the end. That call therefore gets the converted value of an empty string, not the
@@ -43,10 +43,10 @@ namespace Verwaltung
             nYaSSAPSLi.SelectedIndex = -1;
             // Every read of table.Rows[0] throws if the query returns no rows, so this method
             // needs at least one row in the result.
-            hamSwVLcAM.Text = helper.em9hcnYx6fP(table.Rows[0][HiddenStrings.HiddenText.Get(31808419 ^ 31759319)]);
-            ((Control)uQDLaMaadD).Text = helper.em9hcnYx6fP(table.Rows[0][HiddenStrings.HiddenText.Get(unchecked(-(1006452533)) ^ -1006417805)]);
-            NtpSviiKqB.Text = helper.em9hcnYx6fP(table.Rows[0][HiddenStrings.HiddenText.Get(2098550782 ^ 2098519956)]);
-            lS2SAh79BH.Text = helper.em9hcnYx6fP(table.Rows[0][HiddenStrings.HiddenText.Get(unchecked(2094382130 + 1232118235) ^ -968435727)]);
+            hamSwVLcAM.Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(31808419 ^ 31759319)]);
+            ((Control)uQDLaMaadD).Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(unchecked(-(1006452533)) ^ -1006417805)]);
+            NtpSviiKqB.Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(2098550782 ^ 2098519956)]);
+            lS2SAh79BH.Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(unchecked(2094382130 + 1232118235) ^ -968435727)]);
             y9GSKFuj9r.Text = "";
             txtStrasse.Text = "";
             PKjSbeGEpT.Text = "";
@@ -76,23 +76,23 @@ namespace Verwaltung
             // Called after the text is cleared, so the colour reflects the empty value rather than
             // the previous entry's ID.
             ClsDeliveryPointHelpers.SetMarktlokationsIDColor(uYnq82utL9);
-            helper.YEehcgeHPaf(0, HiddenStrings.HiddenText.Get(-911223397 ^ -911260575), HiddenStrings.HiddenText.Get(unchecked(-(-653186460)) ^ 653155562), HiddenStrings.HiddenText.Get(-837716897 << 3 ^ 1888170222), "", HiddenStrings.HiddenText.Get(~103432711 ^ -103470078), cboAltlieferant, "", "");
-            helper.YEehcgeHPaf(0, HiddenStrings.HiddenText.Get(336098835 ^ 336132397), HiddenStrings.HiddenText.Get(-1986749407 ^ -1986784499), HiddenStrings.HiddenText.Get(-1901846550 ^ 901357267 ^ -1155723731), "", HiddenStrings.HiddenText.Get(2135622901 ^ 2135657419), cboNetzbetreiber_WP, "", "");
-            helper.YEehcgeHPaf(0, HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694863472), HiddenStrings.HiddenText.Get(~-326355389 ^ 326131244), HiddenStrings.HiddenText.Get(-852842979 << 3 ^ 1767286598), "", HiddenStrings.HiddenText.Get(-537963154 ^ -538131954), cboAktMessstellenbetreiber, "", "");
-            // TVDhMv2fsgq() is called up to three times. The first branch is taken when it returns
+            helper.FillDropDownList(0, HiddenStrings.HiddenText.Get(-911223397 ^ -911260575), HiddenStrings.HiddenText.Get(unchecked(-(-653186460)) ^ 653155562), HiddenStrings.HiddenText.Get(-837716897 << 3 ^ 1888170222), "", HiddenStrings.HiddenText.Get(~103432711 ^ -103470078), cboAltlieferant, "", "");
+            helper.FillDropDownList(0, HiddenStrings.HiddenText.Get(336098835 ^ 336132397), HiddenStrings.HiddenText.Get(-1986749407 ^ -1986784499), HiddenStrings.HiddenText.Get(-1901846550 ^ 901357267 ^ -1155723731), "", HiddenStrings.HiddenText.Get(2135622901 ^ 2135657419), cboNetzbetreiber_WP, "", "");
+            helper.FillDropDownList(0, HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694863472), HiddenStrings.HiddenText.Get(~-326355389 ^ 326131244), HiddenStrings.HiddenText.Get(-852842979 << 3 ^ 1767286598), "", HiddenStrings.HiddenText.Get(-537963154 ^ -538131954), cboAktMessstellenbetreiber, "", "");
+            // GetRolle() is called up to three times. The first branch is taken when it returns
             // 1, 9 or 13.
-            if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 13)
+            if (Verwaltung.SitzungsWerte.GetRolle() == 1 || Verwaltung.SitzungsWerte.GetRolle() == 9 || Verwaltung.SitzungsWerte.GetRolle() == 13)
             {
                 unchecked
                 {
-                    helper.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(-1606869829 ^ -1606839539), HiddenStrings.HiddenText.Get(1792243225 ^ 1792278501), HiddenStrings.HiddenText.Get(-1228253398 ^ -1228199970), HiddenStrings.HiddenText.Get(-1147584280 - -72898055 ^ -1074716783), HiddenStrings.HiddenText.Get(-1557102546 ^ -1556932300), ref cboDLStatus, HiddenStrings.HiddenText.Get(-1537909838 + -181464569 ^ -1719329459), dataSet, "", "");
+                    helper.BindComboBox(HiddenStrings.HiddenText.Get(-1606869829 ^ -1606839539), HiddenStrings.HiddenText.Get(1792243225 ^ 1792278501), HiddenStrings.HiddenText.Get(-1228253398 ^ -1228199970), HiddenStrings.HiddenText.Get(-1147584280 - -72898055 ^ -1074716783), HiddenStrings.HiddenText.Get(-1557102546 ^ -1556932300), ref cboDLStatus, HiddenStrings.HiddenText.Get(-1537909838 + -181464569 ^ -1719329459), dataSet, "", "");
                 }
             }
             else
             {
                 unchecked
                 {
-                    helper.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(-537963154 ^ -537929000), HiddenStrings.HiddenText.Get(246189880 + -1637383713 ^ -1391159061), HiddenStrings.HiddenText.Get(~1759945822 ^ -1760023723), HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536116343), HiddenStrings.HiddenText.Get(-(-105211983) ^ 105312473), ref cboDLStatus, HiddenStrings.HiddenText.Get(~1759457439 ^ -1759395948), dataSet, "", "");
+                    helper.BindComboBox(HiddenStrings.HiddenText.Get(-537963154 ^ -537929000), HiddenStrings.HiddenText.Get(246189880 + -1637383713 ^ -1391159061), HiddenStrings.HiddenText.Get(~1759945822 ^ -1760023723), HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536116343), HiddenStrings.HiddenText.Get(-(-105211983) ^ 105312473), ref cboDLStatus, HiddenStrings.HiddenText.Get(~1759457439 ^ -1759395948), dataSet, "", "");
                 }
                 // Only in this branch does W0KPU6wbP4 control whether cboDLStatus can be edited.
                 // After the first branch, the control keeps whatever Enabled state it already had.
@@ -111,51 +111,51 @@ namespace Verwaltung
             K6WSWFiQa2.SelectedIndex = -1;
             unchecked
             {
-                helper.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(-1537909838 + -181464569 ^ -1719344625), HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2185222), HiddenStrings.HiddenText.Get(-(-105211983) ^ 105242937), HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790254679), "", ref nYaSSAPSLi, HiddenStrings.HiddenText.Get(-384709833 ^ -384797643), dataSet, "", "");
+                helper.BindComboBox(HiddenStrings.HiddenText.Get(-1537909838 + -181464569 ^ -1719344625), HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2185222), HiddenStrings.HiddenText.Get(-(-105211983) ^ 105242937), HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790254679), "", ref nYaSSAPSLi, HiddenStrings.HiddenText.Get(-384709833 ^ -384797643), dataSet, "", "");
             }
             unchecked
             {
-                helper.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(1894340142 ^ 1894373784), HiddenStrings.HiddenText.Get(1968994023 << 4 ^ 1439164260), HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694928506), HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536253093), "", ref D04SqoWqhx, HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474325), dataSet, "", "");
+                helper.BindComboBox(HiddenStrings.HiddenText.Get(1894340142 ^ 1894373784), HiddenStrings.HiddenText.Get(1968994023 << 4 ^ 1439164260), HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694928506), HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536253093), "", ref D04SqoWqhx, HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474325), dataSet, "", "");
             }
-            helper.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(1109765375 << 6 ^ -1989509014), HiddenStrings.HiddenText.Get(-1056074804 ^ -1056045080), HiddenStrings.HiddenText.Get(-537963154 ^ -538132108), HiddenStrings.HiddenText.Get(1617237723 ^ 1617330923), "", ref lv8SVrO289, HiddenStrings.HiddenText.Get(~905709725 ^ -905944250), dataSet, "", "");
+            helper.BindComboBox(HiddenStrings.HiddenText.Get(1109765375 << 6 ^ -1989509014), HiddenStrings.HiddenText.Get(-1056074804 ^ -1056045080), HiddenStrings.HiddenText.Get(-537963154 ^ -538132108), HiddenStrings.HiddenText.Get(1617237723 ^ 1617330923), "", ref lv8SVrO289, HiddenStrings.HiddenText.Get(~905709725 ^ -905944250), dataSet, "", "");
             unchecked
             {
-                helper.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(-1773337807 + 187918662 ^ -1585388607), HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335399117), HiddenStrings.HiddenText.Get(246189880 + -1637383713 ^ -1391159199), HiddenStrings.HiddenText.Get(-1924676807 ^ -1924902779), "", ref qV6SH6rDNa, HiddenStrings.HiddenText.Get(-1316657662 ^ -1316622476), dataSet, "", "");
+                helper.BindComboBox(HiddenStrings.HiddenText.Get(-1773337807 + 187918662 ^ -1585388607), HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335399117), HiddenStrings.HiddenText.Get(246189880 + -1637383713 ^ -1391159199), HiddenStrings.HiddenText.Get(-1924676807 ^ -1924902779), "", ref qV6SH6rDNa, HiddenStrings.HiddenText.Get(-1316657662 ^ -1316622476), dataSet, "", "");
             }
-            helper.YEehcgeHPaf(2, HiddenStrings.HiddenText.Get(unchecked(-1773337807 + 187918662) ^ -1585388189), HiddenStrings.HiddenText.Get(-247382583 ^ -247352129), HiddenStrings.HiddenText.Get(2042886799 ^ 2042654085), "", HiddenStrings.HiddenText.Get(-646614715 ^ -646580143), cboBilanzierungsart, "", "");
+            helper.FillDropDownList(2, HiddenStrings.HiddenText.Get(unchecked(-1773337807 + 187918662) ^ -1585388189), HiddenStrings.HiddenText.Get(-247382583 ^ -247352129), HiddenStrings.HiddenText.Get(2042886799 ^ 2042654085), "", HiddenStrings.HiddenText.Get(-646614715 ^ -646580143), cboBilanzierungsart, "", "");
             unchecked
             {
                 // Unlike most calls here, the first argument comes from the row read above, so the
                 // default selection of mReSoRZKnx follows the data rather than a fixed value.
-                helper.f9PhcDoSBKc(helper.em9hcnYx6fP(table.Rows[0][HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790216437)]), HiddenStrings.HiddenText.Get(-1830444317 ^ -1830474761), HiddenStrings.HiddenText.Get(-109315852 ^ -109350526), HiddenStrings.HiddenText.Get(-1056074804 ^ -1056106030), HiddenStrings.HiddenText.Get(-53737618 - 572014427 ^ -625889705), ref mReSoRZKnx, HiddenStrings.HiddenText.Get(-607679885 ^ -607714457), dataSet, "", "");
+                helper.BindComboBox(helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790216437)]), HiddenStrings.HiddenText.Get(-1830444317 ^ -1830474761), HiddenStrings.HiddenText.Get(-109315852 ^ -109350526), HiddenStrings.HiddenText.Get(-1056074804 ^ -1056106030), HiddenStrings.HiddenText.Get(-53737618 - 572014427 ^ -625889705), ref mReSoRZKnx, HiddenStrings.HiddenText.Get(-607679885 ^ -607714457), dataSet, "", "");
             }
-            helper.YEehcgeHPaf(1, HiddenStrings.HiddenText.Get(unchecked(-1537909838 + -181464569) ^ -1719343955), HiddenStrings.HiddenText.Get(-1606869829 ^ -1606838835), HiddenStrings.HiddenText.Get(1438275633 >> 6 ^ 22380480), "", HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195736683), cboAnschlussEbene, "", "");
-            helper.YEehcgeHPaf(1, HiddenStrings.HiddenText.Get(-282746935 ^ 1886413205 ^ -1621788856), HiddenStrings.HiddenText.Get(-2098821518 ^ -2098852092), HiddenStrings.HiddenText.Get(unchecked(689478744 - -1370604663) ^ 2060056175), "", HiddenStrings.HiddenText.Get(-1684691351 ^ -1684721795), cboZaehlerEbene, "", "");
+            helper.FillDropDownList(1, HiddenStrings.HiddenText.Get(unchecked(-1537909838 + -181464569) ^ -1719343955), HiddenStrings.HiddenText.Get(-1606869829 ^ -1606838835), HiddenStrings.HiddenText.Get(1438275633 >> 6 ^ 22380480), "", HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195736683), cboAnschlussEbene, "", "");
+            helper.FillDropDownList(1, HiddenStrings.HiddenText.Get(-282746935 ^ 1886413205 ^ -1621788856), HiddenStrings.HiddenText.Get(-2098821518 ^ -2098852092), HiddenStrings.HiddenText.Get(unchecked(689478744 - -1370604663) ^ 2060056175), "", HiddenStrings.HiddenText.Get(-1684691351 ^ -1684721795), cboZaehlerEbene, "", "");
             unchecked
             {
-                helper.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(~-605820740 ^ 605853941), HiddenStrings.HiddenText.Get(-(2090267018) ^ -2090269778), HiddenStrings.HiddenText.Get(1125730375 ^ 1125761329), HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93735779), "", ref l2rqYOlpji, HiddenStrings.HiddenText.Get(-1773337807 + 187918662 ^ -1585388287), dataSet, "", "");
+                helper.BindComboBox(HiddenStrings.HiddenText.Get(~-605820740 ^ 605853941), HiddenStrings.HiddenText.Get(-(2090267018) ^ -2090269778), HiddenStrings.HiddenText.Get(1125730375 ^ 1125761329), HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93735779), "", ref l2rqYOlpji, HiddenStrings.HiddenText.Get(-1773337807 + 187918662 ^ -1585388287), dataSet, "", "");
             }
-            helper.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(-852842979 << 3 ^ 1767227230), HiddenStrings.HiddenText.Get(147669182 ^ -1829253067 ^ -1707434669), HiddenStrings.HiddenText.Get(~-122598561 ^ 122568150), HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195665987), "", ref ONIq2JgAs6, HiddenStrings.HiddenText.Get(-911223397 ^ -911254291), dataSet, "", "");
+            helper.BindComboBox(HiddenStrings.HiddenText.Get(-852842979 << 3 ^ 1767227230), HiddenStrings.HiddenText.Get(147669182 ^ -1829253067 ^ -1707434669), HiddenStrings.HiddenText.Get(~-122598561 ^ 122568150), HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195665987), "", ref ONIq2JgAs6, HiddenStrings.HiddenText.Get(-911223397 ^ -911254291), dataSet, "", "");
             unchecked
             {
-                helper.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(-1762705775 ^ -1762676441), HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536116253), HiddenStrings.HiddenText.Get(-2066497947 ^ -2066532589), HiddenStrings.HiddenText.Get(243779243 - -1557094154 ^ 1800712807), "", ref WSAqKH9HwB, HiddenStrings.HiddenText.Get(689478744 - -1370604663 ^ 2060118457), dataSet, "", "");
-            }
-            unchecked
-            {
-                helper.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411424650), HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790150141), HiddenStrings.HiddenText.Get(1909846069 - -1751619875 ^ -633536466), HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195668633), HiddenStrings.HiddenText.Get(-250732141 + -1232208207 ^ -1482704826), ref dWxqvqaL7H, HiddenStrings.HiddenText.Get(-1451290958 ^ -1451452782), dataSet, "", "");
+                helper.BindComboBox(HiddenStrings.HiddenText.Get(-1762705775 ^ -1762676441), HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536116253), HiddenStrings.HiddenText.Get(-2066497947 ^ -2066532589), HiddenStrings.HiddenText.Get(243779243 - -1557094154 ^ 1800712807), "", ref WSAqKH9HwB, HiddenStrings.HiddenText.Get(689478744 - -1370604663 ^ 2060118457), dataSet, "", "");
             }
             unchecked
             {
-                helper.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(-2143233985 + 1679735500 ^ -463528771), HiddenStrings.HiddenText.Get(~1759457439 ^ -1759492492), HiddenStrings.HiddenText.Get(-1849448828 ^ -1849479182), HiddenStrings.HiddenText.Get(2042886799 ^ 2042654057), HiddenStrings.HiddenText.Get(-1901846550 ^ 901357267 ^ -1155655409), ref mAyqqbMm8u, HiddenStrings.HiddenText.Get(1952683120 ^ 1952451664), dataSet, "", "");
+                helper.BindComboBox(HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411424650), HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790150141), HiddenStrings.HiddenText.Get(1909846069 - -1751619875 ^ -633536466), HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195668633), HiddenStrings.HiddenText.Get(-250732141 + -1232208207 ^ -1482704826), ref dWxqvqaL7H, HiddenStrings.HiddenText.Get(-1451290958 ^ -1451452782), dataSet, "", "");
+            }
+            unchecked
+            {
+                helper.BindComboBox(HiddenStrings.HiddenText.Get(-2143233985 + 1679735500 ^ -463528771), HiddenStrings.HiddenText.Get(~1759457439 ^ -1759492492), HiddenStrings.HiddenText.Get(-1849448828 ^ -1849479182), HiddenStrings.HiddenText.Get(2042886799 ^ 2042654057), HiddenStrings.HiddenText.Get(-1901846550 ^ 901357267 ^ -1155655409), ref mAyqqbMm8u, HiddenStrings.HiddenText.Get(1952683120 ^ 1952451664), dataSet, "", "");
             }
             // The default for cboVersandart is also taken from the first row of the table, like
             // mReSoRZKnx above.
-            helper.f9PhcDoSBKc(helper.em9hcnYx6fP(table.Rows[0][HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411532344)]), HiddenStrings.HiddenText.Get(1109902479 ^ 1109872027), HiddenStrings.HiddenText.Get(-1606869829 ^ -1606838835), HiddenStrings.HiddenText.Get(-1714805011 ^ -1714925879), "", ref cboVersandart, HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335367169), dataSet, "", "");
-            helper.f9PhcDoSBKc(HiddenStrings.HiddenText.Get(2136728135 >> 6 ^ 33415231), HiddenStrings.HiddenText.Get(1194199758 ^ 1194230712), HiddenStrings.HiddenText.Get(31808419 ^ 31838933), HiddenStrings.HiddenText.Get(336098835 ^ 336126275), "", ref QQIqGHYo4D, HiddenStrings.HiddenText.Get(-911223397 ^ -911254291), dataSet, "", "");
+            helper.BindComboBox(helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411532344)]), HiddenStrings.HiddenText.Get(1109902479 ^ 1109872027), HiddenStrings.HiddenText.Get(-1606869829 ^ -1606838835), HiddenStrings.HiddenText.Get(-1714805011 ^ -1714925879), "", ref cboVersandart, HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335367169), dataSet, "", "");
+            helper.BindComboBox(HiddenStrings.HiddenText.Get(2136728135 >> 6 ^ 33415231), HiddenStrings.HiddenText.Get(1194199758 ^ 1194230712), HiddenStrings.HiddenText.Get(31808419 ^ 31838933), HiddenStrings.HiddenText.Get(336098835 ^ 336126275), "", ref QQIqGHYo4D, HiddenStrings.HiddenText.Get(-911223397 ^ -911254291), dataSet, "", "");
             // When this column of the first row evaluates to 2, the fax number is copied from
             // N92V1kstPn's FaxNrControl. Otherwise drJLEn9if0 stays in the reset state it was
             // given earlier.
-            if (helper.RyshcFjixJg(table.Rows[0][HiddenStrings.HiddenText.Get(~-1309064381 ^ 1308939444)]) == 2)
+            if (helper.ToLong(table.Rows[0][HiddenStrings.HiddenText.Get(~-1309064381 ^ 1308939444)]) == 2)
             {
                 drJLEn9if0.LandesvorwahlID = N92V1kstPn.FaxNrControl.LandesvorwahlID;
                 drJLEn9if0.Number = N92V1kstPn.FaxNrControl.Number;
@@ -172,7 +172,7 @@ namespace Verwaltung
         /// </summary>
         private void LoadKontakte()
         {
-            ERdqoQjMPc.LoadData(qQHu4OhTvkDQ5o318AMv.pb5e2BhTAIDoZQ9ymIgg.Get_Kontakt_Liste(l4pVYkZLtk, HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639) ^ -1994548227)));
+            ERdqoQjMPc.LoadData(Verwaltung.SmartmeterKontaktHelper.Get_Kontakt_Liste(l4pVYkZLtk, HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639) ^ -1994548227)));
         }
 
         /// <summary>

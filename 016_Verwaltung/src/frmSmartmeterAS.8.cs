@@ -16,7 +16,7 @@ namespace Verwaltung
                 // Because of the && short-circuit, DelRecord is called only when the row's
                 // ID_Abnahmestelle converts to 0. Any other ID shows the failure message without
                 // trying the delete.
-                if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.PqrLpQEZgB.CurrentRow.Cells["ID_Abnahmestelle"].Value) == 0 && fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn.DelRecord(this.PqrLpQEZgB.CurrentRow.Cells["Impulszaehler"].Value.ToString()))
+                if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.PqrLpQEZgB.CurrentRow.Cells["ID_Abnahmestelle"].Value) == 0 && Verwaltung.AbnahmestellenHelper.DelRecord(this.PqrLpQEZgB.CurrentRow.Cells["Impulszaehler"].Value.ToString()))
                 {
                     lanneno.Manager.MessageBoxLanneno.ShowInfoMessage("Die Abnahmestelle wurde erfolgreich gelöscht.");
                     this.ix6V2dnt78 = "";
@@ -37,7 +37,7 @@ namespace Verwaltung
             var row = this.jNaLBYLK8p.CurrentRow;
             if (row == null)
                 return;
-            fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn.cxCh059c5YD(ix6V2dnt78, row.Cells["Port"].Value.ToString(), row.Cells["Zaehler"].Value.ToString(), row.Cells["Channel"].Value.ToString());
+            Verwaltung.AbnahmestellenHelper.PrintWerbung(ix6V2dnt78, row.Cells["Port"].Value.ToString(), row.Cells["Zaehler"].Value.ToString(), row.Cells["Channel"].Value.ToString());
             ruwP9cEtym();
         }
         /// <summary>
@@ -70,7 +70,7 @@ namespace Verwaltung
         }
         private List<string> NBFinden()
         {
-            return fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn.NBFinden(txtPlz.Text, YAsSLIiDZW.Text, txtStrasse.Text, this.PKjSbeGEpT.Text, "MGB", lanneno.SQL.SQLHelpers.clsConvertor.ADOString(this.K6WSWFiQa2.SelectedValue), lanneno.SQL.SQLHelpers.clsConvertor.ADOString(cboDLStatus.SelectedValue), System.DateTime.Now.ToShortDateString(), System.DateTime.Now.ToShortDateString(), ref cboNetzbetreiber_WP, ref cboAktMessstellenbetreiber);
+            return Verwaltung.AbnahmestellenHelper.NBFinden(txtPlz.Text, YAsSLIiDZW.Text, txtStrasse.Text, this.PKjSbeGEpT.Text, "MGB", lanneno.SQL.SQLHelpers.clsConvertor.ADOString(this.K6WSWFiQa2.SelectedValue), lanneno.SQL.SQLHelpers.clsConvertor.ADOString(cboDLStatus.SelectedValue), System.DateTime.Now.ToShortDateString(), System.DateTime.Now.ToShortDateString(), ref cboNetzbetreiber_WP, ref cboAktMessstellenbetreiber);
         }
         /// <summary>
         /// Leaves edit mode first so that ErTPdd27c7 unlocks the grid before the list is reloaded.
@@ -88,7 +88,7 @@ namespace Verwaltung
             Cursor.Current = Cursors.WaitCursor;
             lanneno.enums.AS.AbnahmestellenStatus status = (lanneno.enums.AS.AbnahmestellenStatus)lanneno.Extensions.MyExtensions.GetSelectedValue<int>(this.cboDLStatus);
             
-            H4r6IpYvq5LPkhkQ8VMa.goQ6gyYvS12GiDlw704h.cwBYvgn9GKZ.OpenOrSelectForm<frmRechnungsadresse>(this.MdiParent, this, l4pVYkZLtk.ToLong(), ix6V2dnt78.ToLong(), enumProduct.SmartMeter, status);
+            Verwaltung.ProgramInstanzen.MdiManagerInstance.OpenOrSelectForm<frmRechnungsadresse>(this.MdiParent, this, l4pVYkZLtk.ToLong(), ix6V2dnt78.ToLong(), enumProduct.SmartMeter, status);
         }
         /// <summary>
         /// A postcode is required because the street list is opened filtered by it.
@@ -100,7 +100,7 @@ namespace Verwaltung
                 lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage("Eine PLZ muss angegeben werden.");
                 return;
             }
-            new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+            new Verwaltung.SqlFunktionen();
 
 
             // Open Direkt-Suchen-Fenster
@@ -178,17 +178,17 @@ namespace Verwaltung
                 }
                 // This write runs before the notice list and before the insert or update below, so
                 // it happens even if the later block throws.
-                fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn.KQShRhtsWcd(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboDLStatus.SelectedValue), lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(ix6V2dnt78), this.pZbSsojR0P.Text, NtpSviiKqB.Text, lS2SAh79BH.Text, IOELyfyJaS.FullNumber, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.nYaSSAPSLi.SelectedValue));
+                Verwaltung.AbnahmestellenHelper.SpeichereUmbauAnsprechpartner(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboDLStatus.SelectedValue), lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(ix6V2dnt78), this.pZbSsojR0P.Text, NtpSviiKqB.Text, lS2SAh79BH.Text, IOELyfyJaS.FullNumber, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.nYaSSAPSLi.SelectedValue));
 
                 List<string> hinweise = new List<string>();
-                MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG helper = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+                Verwaltung.SqlFunktionen helper = new Verwaltung.SqlFunktionen();
 
                 hinweise.AddRange(this.FormularHinweise());
 
 
                 // The network operator lookup adds notices only for the "MGB" operator or when the
                 // postcode differs from the grid row. This avoids a lookup on every save.
-                if (helper.em9hcnYx6fP(cboNetzbetreiber_WP.SelectedValue) == "MGB" ||
+                if (helper.ToStr(cboNetzbetreiber_WP.SelectedValue) == "MGB" ||
                     Verwaltung.Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(ijfV7kOCDs, this.txtPlz.Text, "Postleitzahl") )
                 {
                     hinweise.AddRange(this.NBFinden());
@@ -209,11 +209,11 @@ namespace Verwaltung
                         // A new delivery point always gets its meter data written. When editing,
                         // this only happens when a meter number has changed.
                         new lanneno.Data.Services.Abnahmestellen.AbnahmestellenZaehlerdatenService(ix6V2dnt78.ToLong(), IahSFA1o23.Text, Ux2SfdPE9B.Text, enumProduct.SmartMeter).WriteData(false);
-                        helper.M6Zhce2menL(15, l4pVYkZLtk, " Abnahmestelle angelegt - ID_Abnahmestelle: " + ix6V2dnt78 + ", AbnahmestelleType: Smartmeter", "", "162");
+                        helper.CreateHistoryEntry(15, l4pVYkZLtk, " Abnahmestelle angelegt - ID_Abnahmestelle: " + ix6V2dnt78 + ", AbnahmestelleType: Smartmeter", "", "162");
                         if (this.JkFPj2dGUA == null)
                         {
-                            var abnahmestellenHelper = new fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn();
-                            this.JkFPj2dGUA = abnahmestellenHelper.nSChR2Ytlqe(txtPlz.Text, this.ix6V2dnt78, this.l4pVYkZLtk, false);
+                            var abnahmestellenHelper = new Verwaltung.AbnahmestellenHelper();
+                            this.JkFPj2dGUA = abnahmestellenHelper.GetcboDaten(txtPlz.Text, this.ix6V2dnt78, this.l4pVYkZLtk, false);
                         }
                         // Switching to edit mode means a second save on the same form updates the
                         // record instead of creating a duplicate.
@@ -311,20 +311,20 @@ namespace Verwaltung
             if (this.chkWandlermessung.Checked)
             {
                 // The measuring equipment check runs only for a metering transformer and only when
-                // TVDhMv2fsgq returns 1, 13 or 9.
-                if (JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 13 ||
-                    JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9)
+                // GetRolle returns 1, 13 or 9.
+                if (Verwaltung.SitzungsWerte.GetRolle() == 1 || Verwaltung.SitzungsWerte.GetRolle() == 13 ||
+                    Verwaltung.SitzungsWerte.GetRolle() == 9)
                 {
-                    if (!fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn.zUkh0kgxeIl(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(ix6V2dnt78), 4))
+                    if (!Verwaltung.AbnahmestellenHelper.pruefeObPeriodeBesteht(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(ix6V2dnt78), 4))
                     {
                         hinweise.Add("Die Messtechnik wird nicht \"OK\"-erkannt. Bitte nehmen sie Kontakt mit der Forecasting-Abteilung auf!");
                     }
                 }
             }
-            // The last argument is true only for TVDhMv2fsgq values 1 or 9.
-            hinweise.Add(lanneno.Data.DeliveryPoint.ClsDeliveryPoint.CheckMessurePoints(enumProduct.SmartMeter, Ux2SfdPE9B.Text, IahSFA1o23.Text, ix6V2dnt78, txtPlz.Text, uYnq82utL9.Text, JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9));
+            // The last argument is true only for GetRolle values 1 or 9.
+            hinweise.Add(lanneno.Data.DeliveryPoint.ClsDeliveryPoint.CheckMessurePoints(enumProduct.SmartMeter, Ux2SfdPE9B.Text, IahSFA1o23.Text, ix6V2dnt78, txtPlz.Text, uYnq82utL9.Text, Verwaltung.SitzungsWerte.GetRolle() == 1 || Verwaltung.SitzungsWerte.GetRolle() == 9));
            
-            hinweise.Add(fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn.rhrh0mIYhEq(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboDLStatus.SelectedValue), ix6V2dnt78, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboBilanzierungsart.SelectedValue)));
+            hinweise.Add(Verwaltung.AbnahmestellenHelper.SMHinweise(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboDLStatus.SelectedValue), ix6V2dnt78, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboBilanzierungsart.SelectedValue)));
             return hinweise;
         }
         /// <summary>
@@ -344,7 +344,7 @@ namespace Verwaltung
                 return false;
             }
             // Pfrüfe ob die RQ-Einstellungen
-            if (!EoeVZKqNGd.EditAbnahmestelleVPAllowed(this.cboDLStatus.SelectedValue.ToIntNullableAware(), JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq()))
+            if (!EoeVZKqNGd.EditAbnahmestelleVPAllowed(this.cboDLStatus.SelectedValue.ToIntNullableAware(), Verwaltung.SitzungsWerte.GetRolle()))
             {
                 lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage("Die Abnahmestelle kann im Status RQ von Ihnen nicht bearbeitet werden.");
                 return false;
@@ -355,7 +355,7 @@ namespace Verwaltung
                 lanneno.Manager.MessageBoxLanneno.ShowWarningMessage("Die MaLo-ID des Messpunktes wurde schon vergeben.");
                 return false;
             }
-            if (!fLM5cQh0ckwVWsalTXi5.zcsmesh0TZnysuxqlhSn.xGVh0r7QM2T(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.cboDLStatus.SelectedValue),lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.N92V1kstPn.cboStatus.SelectedValue)))
+            if (!Verwaltung.AbnahmestellenHelper.NMessung(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.cboDLStatus.SelectedValue),lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.N92V1kstPn.cboStatus.SelectedValue)))
             {
                 lanneno.Manager.MessageBoxLanneno.ShowWarningMessage("Der Status Kunden-Arbeiten-Einstellung muss wenn nicht \"gesperrt\" ist.");
                 return false;
@@ -369,7 +369,7 @@ namespace Verwaltung
         /// </summary>
         private void HpRPOtdH33(bool enabled)
         {
-            if (enabled && lanneno.Data.Repositories.User.UserGroupsRepository.Current.IsUserGruppeVP(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser()) && lanneno.Extensions.StringExtensions.ToInt(this.cboDLStatus.SelectedValue) != (int)lanneno.enums.AS.AbnahmestellenStatus.Gesperrt)
+            if (enabled && lanneno.Data.Repositories.User.UserGroupsRepository.Current.IsUserGruppeVP(Verwaltung.SitzungsWerte.GetIDUser()) && lanneno.Extensions.StringExtensions.ToInt(this.cboDLStatus.SelectedValue) != (int)lanneno.enums.AS.AbnahmestellenStatus.Gesperrt)
             {
                 this.KpOSCc3xxn.Enabled = false;
                 this.YQkS6sVBcU.Enabled = false;
@@ -434,7 +434,7 @@ namespace Verwaltung
         {
             // The special rule takes priority. When it applies, only its notice is shown and no
             // package is determined.
-            if (lUIDaYhcAvpwdKBPcfYV.pcfiWShcHHBU3TfUgjsW.IstSonderRegelung(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(txtJahresverbrach.Text), txtPlz.Text.Trim()))
+            if (Verwaltung.SmartmeterFaktura.IstSonderRegelung(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(txtJahresverbrach.Text), txtPlz.Text.Trim()))
             {
                 lanneno.Manager.MessageBoxLanneno.ShowInfoMessage("Es wird ein spezielles Smartmeter angelegt!\n\rBitte Infos/Bescheide beachten!");
                 return;
@@ -448,7 +448,7 @@ namespace Verwaltung
             }
             else
             {
-                paket = DTyBTEhc6LYdPT0nLl3j.BrLCa2hc87QBgj5CSTQm.GetSMPaket(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(txtJahresverbrach.Text), lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(mReSoRZKnx.SelectedValue));
+                paket = Verwaltung.SmartmeterPakete.GetSMPaket(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(txtJahresverbrach.Text), lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(mReSoRZKnx.SelectedValue));
             }
 
             // Package notices are shown only for Bilanzierungsart 2. Packages other than 1, 2 or 3

@@ -171,7 +171,7 @@ namespace Verwaltung
                 (LANNENO.UI.Winforms.UI.Forms.Controls.Adresse.StrassenlisteForm),
                 typeof(frmRechnungsadresse)
             };
-            H4r6IpYvq5LPkhkQ8VMa.goQ6gyYvS12GiDlw704h.cwBYvgn9GKZ.CloseForms(formTypes);
+            Verwaltung.ProgramInstanzen.MdiManagerInstance.CloseForms(formTypes);
         }
 
         private void DuplikatePruefen_Click(object sender, EventArgs e)

@@ -640,7 +640,7 @@ namespace Verwaltung
 
         /// <summary>
         /// Older name of the legacy value helper (Verwaltung.clsSQL) Bearbeiten uses, with
-        /// the list fillers of the obfuscated holder (MfNs7OhcK2bcARRYef8W) under readable names.
+        /// the list fillers of the obfuscated holder (Verwaltung) under readable names.
         /// </summary>
         private sealed class _abstellungen : Verwaltung.clsSQL
         {
@@ -672,7 +672,7 @@ namespace Verwaltung
 
             /// <summary>
             /// Puts a value into a control: combo boxes are filled from the lookup table of that name
-            /// in the DataSet (f9PhcDoSBKc), other controls, and combo boxes whose list the DataSet does not
+            /// in the DataSet (BindComboBox), other controls, and combo boxes whose list the DataSet does not
             /// hold, take the value as text (the database look-up the arguments name is not in the code:
             /// Bearbeiten hands field, table, value column and a selection word, no SQL).
             /// </summary>
@@ -680,7 +680,7 @@ namespace Verwaltung
             {
                 if (control is Verwaltung.Classes.LannenoControls.LannenoComboBox combo && daten != null && daten.Tables.Contains(table))
                 {
-                    new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG().f9PhcDoSBKc(value, table, displayMember, valueMember, filter, ref combo, "", daten, reserve1, reserve2);
+                    new Verwaltung.SqlFunktionen().BindComboBox(value, table, displayMember, valueMember, filter, ref combo, "", daten, reserve1, reserve2);
                     return;
                 }
                 control.Text = value;
@@ -695,34 +695,34 @@ namespace Verwaltung
     }
 }
 
-namespace qQHu4OhTvkDQ5o318AMv
+namespace Verwaltung
 {
     /// <summary>
     /// Obfuscated name of Verwaltung.Helpers.KontaktHelper: hands on to its members.
     /// </summary>
-    internal static class pb5e2BhTAIDoZQ9ymIgg
+    internal static class SmartmeterKontaktHelper
     {
         internal static System.Data.DataTable Get_Kontakt_Liste(string firma, string idKontaktartGruppe) => Verwaltung.Helpers.KontaktHelper.Get_Kontakt_Liste(firma, idKontaktartGruppe);
     }
 }
 
-namespace lUIDaYhcAvpwdKBPcfYV
+namespace Verwaltung
 {
     /// <summary>
     /// Obfuscated name of Verwaltung.UI.Faktura: hands on to the member the smart-meter form calls.
     /// </summary>
-    internal static class pcfiWShcHHBU3TfUgjsW
+    internal static class SmartmeterFaktura
     {
         internal static bool IstSonderRegelung(long lngJahresverbrauchInKwhHT, string strPLZ) => Verwaltung.UI.Faktura.IstSonderRegelung(lngJahresverbrauchInKwhHT, strPLZ);
     }
 }
 
-namespace DTyBTEhc6LYdPT0nLl3j
+namespace Verwaltung
 {
     /// <summary>
     /// Obfuscated name of Verwaltung.Pakete.SMPakete: hands on to the member the smart-meter form calls.
     /// </summary>
-    internal static class BrLCa2hc87QBgj5CSTQm
+    internal static class SmartmeterPakete
     {
         internal static int GetSMPaket(long lngJahresverbrauchInKwhHT, int iIDBranche) => Verwaltung.Pakete.SMPakete.GetSMPaket(lngJahresverbrauchInKwhHT, iIDBranche);
     }

@@ -106,13 +106,13 @@ namespace Verwaltung
 
     /// <summary>
     /// Older name of the list fillers frmSmartmeterAS uses when it loads a connection: combo
-    /// boxes from the lookup DataSet (the SQL holder's f9PhcDoSBKc), drop-down lists by value
+    /// boxes from the lookup DataSet (the SQL holder's BindComboBox), drop-down lists by value
     /// (BasisHandler.SetDropDownValue).
     /// </summary>
     internal class ComboBoxFiller
     {
         public void FillComboBox(string selectedValue, string table, string displayMember, string valueMember, string filter, ref Verwaltung.Classes.LannenoControls.LannenoComboBox combo, string orderBy, System.Data.DataSet daten, string reserve1, string reserve2)
-            => new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG().f9PhcDoSBKc(selectedValue, table, displayMember, valueMember, filter, ref combo, orderBy, daten, reserve1, reserve2);
+            => new Verwaltung.SqlFunktionen().BindComboBox(selectedValue, table, displayMember, valueMember, filter, ref combo, orderBy, daten, reserve1, reserve2);
 
         public void FillDropDown(object value, string table, string displayMember, string valueMember, string filter, string orderBy, lanneno.UI.Forms.Controls.LannenoRadDropDownList dropDown, string reserve1, string reserve2)
             => new BasisHandler().SetDropDownValue(value, table, displayMember, valueMember, filter, orderBy, dropDown, reserve1, reserve2);

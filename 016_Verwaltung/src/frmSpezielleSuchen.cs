@@ -42,7 +42,7 @@ namespace Verwaltung
 
 		private void frmSpezielleSuchen_Load(object sender, EventArgs e)
 		{
-			List<AbfrageSpeziell> dataSource = AbfrageSpeziellRepository.Current.GetZugeordneteAbfragen(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq(), JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser(), JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.knehMLntbJu());
+			List<AbfrageSpeziell> dataSource = AbfrageSpeziellRepository.Current.GetZugeordneteAbfragen(Verwaltung.SitzungsWerte.GetRolle(), Verwaltung.SitzungsWerte.GetIDUser(), Verwaltung.SitzungsWerte.GetFachbereichID());
 			cboAbfrage.DataSource = dataSource;
 			cboAbfrage.DisplayMember = Get(1381290614 ^ 1381260170);
 			cboAbfrage.ValueMember = Get(-1830444317 ^ -1830474859);
@@ -55,7 +55,7 @@ namespace Verwaltung
 			{
 				return;
 			}
-			MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG converter = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+			Verwaltung.SqlFunktionen converter = new Verwaltung.SqlFunktionen();
 			DataTable abfragen = AbfrageSpeziellRepository.Current.GetAbfragen(Convert.ToInt32(cboAbfrage.SelectedValue));
 			if (abfragen.Rows.Count <= 0)
 			{
@@ -96,13 +96,13 @@ namespace Verwaltung
 				}
 			}
 			dtErgebnis = SqlAccessor.GetDataTable(sqlAbfrage);
-			if (converter.kB4hco552h5(abfragen2.Rows[0][Get(unchecked(-(-512803964)) ^ 512773386)]) == 105)
+			if (converter.ToInt(abfragen2.Rows[0][Get(unchecked(-(-512803964)) ^ 512773386)]) == 105)
 			{
 				string str = Get(2135622901 ^ 2135483927);
 				dtErgebnis.Columns.Add(new DataColumn(Get(844746022 << 4 ^ 631189812), typeof(string)));
 				foreach (DataRow row in dtErgebnis.Rows)
 				{
-					long value = converter.kB4hco552h5(row[Get(-1830444317 ^ -1830474859)]);
+					long value = converter.ToInt(row[Get(-1830444317 ^ -1830474859)]);
 					string value2 = hexConverter.toHexString(AesCypher.EncryptString(value.ToString(), Get(1992399969 ^ 1992457993), Get(-1557102546 ^ -1556913278)));
 					row[Get(1438275633 >> 6 ^ 22350388)] = str + value2;
 				}

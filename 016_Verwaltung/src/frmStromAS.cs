@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Microsoft.Extensions.Logging;
-using MfNs7OhcK2bcARRYef8W;
+using Verwaltung;
 using lanneno.Abnahmestellen;
 using lanneno.Data.Entities.Adresse;
 using lanneno.Data.Entities.PVAnlage;
@@ -54,7 +54,7 @@ namespace Verwaltung
 		/// </summary>
 		private readonly List<long> abnahmestellenIds;
 
-		private readonly FqkbithcwKrTysVE3dYG formularHelfer = new FqkbithcwKrTysVE3dYG();
+		private readonly SqlFunktionen formularHelfer = new SqlFunktionen();
 
 		private readonly ToolTip toolTip = new ToolTip();
 

@@ -6,9 +6,9 @@ using lanneno.SQL;
 using LANNENO.UI.Winforms.Manager;
 using Lanneno.Api.Model.Enums;
 using Lanneno.Api.Model.Models.Authentication;
-using JXkoLthMbNYYJTQ3DZvR;
-using kkvtHbh0sdGp3TjZvMgg;
-using MfNs7OhcK2bcARRYef8W;
+using Verwaltung;
+using Verwaltung;
+using Verwaltung;
 using Microsoft.Extensions.Logging;
 using Verwaltung.Classes;
 using Verwaltung.Clients.Bank;
@@ -118,7 +118,7 @@ public partial class frmUser : Form
 				return;
 			}
 			enumUserGroups enumUserGroups = (enumUserGroups)this.g9gTkXNLKk.SelectedValue.ToInt();
-			this.n6yM2s7TQO.Text = this._userClient.GenerateVPID(text2, enumUserGroups, oLm5NohM3df3oE5odCO2.EwghMSSfVwY());
+			this.n6yM2s7TQO.Text = this._userClient.GenerateVPID(text2, enumUserGroups, SitzungsWerte.GetVPID());
 			this.txtUserID.Text = this.n6yM2s7TQO.Text;
 		}
 	}
@@ -288,32 +288,32 @@ public partial class frmUser : Form
 
 	private void btnInfo_Click(object sender, EventArgs e)
 	{
-		FqkbithcwKrTysVE3dYG fqkbithcwKrTysVE3dYG = new FqkbithcwKrTysVE3dYG();
+		SqlFunktionen sqlFunktionen = new SqlFunktionen();
 		string text = "";
 		string text2 = "";
 		text = global::HiddenStrings.HiddenText.Get(unchecked(-649743040 + -1393376220 ^ -2042954746)) + this.n6yM2s7TQO.Text.Replace("'", "''") + global::HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639 ^ -1994608485));
 		DataTable dataTable = SqlAccessor.GetDataTable(text);
 		if (dataTable.Rows.Count > 0)
 		{
-			text2 = fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93806321)]) + global::HiddenStrings.HiddenText.Get(-2139047181 ^ -2138950789) + fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(unchecked(-1773337807 + 187918662) ^ -1585256987)]) + global::HiddenStrings.HiddenText.Get(1944168357 ^ 1944295837);
+			text2 = sqlFunktionen.ToStr(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93806321)]) + global::HiddenStrings.HiddenText.Get(-2139047181 ^ -2138950789) + sqlFunktionen.ToStr(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(unchecked(-1773337807 + 187918662) ^ -1585256987)]) + global::HiddenStrings.HiddenText.Get(1944168357 ^ 1944295837);
 			text2 = string.Concat(new string[]
 			{
 				text2,
-				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(-1147584280 - -72898055 ^ -1074585779)]),
+				sqlFunktionen.ToStr(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(-1147584280 - -72898055 ^ -1074585779)]),
 				global::HiddenStrings.HiddenText.Get(-607679885 ^ -607845381),
-				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(1176897525 ^ 1176800837)]),
+				sqlFunktionen.ToStr(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(1176897525 ^ 1176800837)]),
 				global::HiddenStrings.HiddenText.Get(246189880 + -1637383713 ^ -1391055057)
 			});
 			text2 = string.Concat(new string[]
 			{
 				text2,
-				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(-1228253398 ^ -1228349718)]),
+				sqlFunktionen.ToStr(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(-1228253398 ^ -1228349718)]),
 				global::HiddenStrings.HiddenText.Get(-2098821518 ^ -2098982918),
-				fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(852083081 - 1621755993 ^ -769838850)]),
+				sqlFunktionen.ToStr(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(852083081 - 1621755993 ^ -769838850)]),
 				global::HiddenStrings.HiddenText.Get(-(558261242) ^ -558128578)
 			});
-			text2 = text2 + fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(~-256361088 ^ 256199585)]) + global::HiddenStrings.HiddenText.Get(-537963154 ^ -538059546) + fqkbithcwKrTysVE3dYG.em9hcnYx6fP(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(-1865452101 ^ -1865548713)]) + global::HiddenStrings.HiddenText.Get(~1759945822 ^ -1759812199);
-			text2 = text2 + global::HiddenStrings.HiddenText.Get(~103432711 ^ -103336956) + fqkbithcwKrTysVE3dYG.yXQhcIPDp4i(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(1944968659 ^ 1945065421)]);
+			text2 = text2 + sqlFunktionen.ToStr(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(~-256361088 ^ 256199585)]) + global::HiddenStrings.HiddenText.Get(-537963154 ^ -538059546) + sqlFunktionen.ToStr(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(-1865452101 ^ -1865548713)]) + global::HiddenStrings.HiddenText.Get(~1759945822 ^ -1759812199);
+			text2 = text2 + global::HiddenStrings.HiddenText.Get(~103432711 ^ -103336956) + sqlFunktionen.NoNull(dataTable.Rows[0][global::HiddenStrings.HiddenText.Get(1944968659 ^ 1945065421)]);
 		}
 		else
 		{
@@ -336,10 +336,10 @@ public partial class frmUser : Form
 
 	private void btnDatumSpeichern_Click(object sender, EventArgs e)
 	{
-		FqkbithcwKrTysVE3dYG fqkbithcwKrTysVE3dYG = new FqkbithcwKrTysVE3dYG();
+		SqlFunktionen sqlFunktionen = new SqlFunktionen();
 		this.T1WMUYJup7.Enabled = false;
-		string sqlString = global::HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335093919) + fqkbithcwKrTysVE3dYG.owmhckDZDsh(this.mDcMeOi4RR.Text) + global::HiddenStrings.HiddenText.Get(-891596611 ^ -891308703) + Convert.ToInt16(this.M5PMgZjWBo.Checked).ToString() + global::HiddenStrings.HiddenText.Get(unchecked(-(-653186460)) ^ 653225242) + this.User;
-		fqkbithcwKrTysVE3dYG.ExecuteSQL(sqlString);
+		string sqlString = global::HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335093919) + sqlFunktionen.DateToSQL(this.mDcMeOi4RR.Text) + global::HiddenStrings.HiddenText.Get(-891596611 ^ -891308703) + Convert.ToInt16(this.M5PMgZjWBo.Checked).ToString() + global::HiddenStrings.HiddenText.Get(unchecked(-(-653186460)) ^ 653225242) + this.User;
+		sqlFunktionen.ExecuteSQL(sqlString);
 		this.T1WMUYJup7.Enabled = true;
 	}
 
@@ -467,11 +467,11 @@ public partial class frmUser : Form
 
 	private void btnBemerkungSpeichern_Click(object sender, EventArgs e)
 	{
-		FqkbithcwKrTysVE3dYG fqkbithcwKrTysVE3dYG = new FqkbithcwKrTysVE3dYG();
+		SqlFunktionen sqlFunktionen = new SqlFunktionen();
 		string sqlString = "";
 		this.M2tT7xPh1t.Enabled = false;
-		sqlString = global::HiddenStrings.HiddenText.Get(-1830444317 ^ -1830730523) + fqkbithcwKrTysVE3dYG.yKLhrYBSb9p(this.MLNThZtQ9k.Text) + global::HiddenStrings.HiddenText.Get(unchecked(-(-600921284)) ^ 600894530) + this.User;
-		fqkbithcwKrTysVE3dYG.ExecuteSQL(sqlString);
+		sqlString = global::HiddenStrings.HiddenText.Get(-1830444317 ^ -1830730523) + sqlFunktionen.EscapeSqlText(this.MLNThZtQ9k.Text) + global::HiddenStrings.HiddenText.Get(unchecked(-(-600921284)) ^ 600894530) + this.User;
+		sqlFunktionen.ExecuteSQL(sqlString);
 		this.M2tT7xPh1t.Enabled = true;
 	}
 
@@ -534,10 +534,10 @@ public partial class frmUser : Form
 			}
 			else
 			{
-				var ibanZerleger = new XfI69yh0Ie1Ydc74YPlx();
+				var ibanZerleger = new IbanZerleger();
 				var text = "";
 				var text2 = "";
-				ibanZerleger.t3ih0oPeNhO(this.im4TtGcoER.Text, ref text, ref text2);
+				ibanZerleger.IBAN_in_BLZ_KontoNr_umrechnen(this.im4TtGcoER.Text, ref text, ref text2);
 				if (text != "" && text2 != "")
 				{
 					this.txtBLZ.Text = text;

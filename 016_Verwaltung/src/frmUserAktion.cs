@@ -30,7 +30,7 @@ namespace Verwaltung
 
 		public frmUserAktion()
 		{
-			faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+			Verwaltung.ObfuscatorRuntime.Initialize();
 			InitializeComponent();
 		}
 		/// <summary>
@@ -104,7 +104,7 @@ namespace Verwaltung
 		{
 			string strSQL;
 			DataTable dtbl;
-			MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG iSQLAccess = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+			Verwaltung.SqlFunktionen iSQLAccess = new Verwaltung.SqlFunktionen();
 
 			strSQL = "";
 			// This clears all of the user's rights first, so the loop below can write back exactly
@@ -135,7 +135,7 @@ namespace Verwaltung
 		{
 			string strSQLallg;
 			strSQLallg = "";
-			MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG iSQLAccess = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+			Verwaltung.SqlFunktionen iSQLAccess = new Verwaltung.SqlFunktionen();
 
 			// The first query fills the entries the user lacks and the second fills the granted
 			// ones, each read from one named column.

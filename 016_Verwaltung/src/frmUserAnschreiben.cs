@@ -1,6 +1,6 @@
-using faJUco7KTEQ6MVCHOIQU;
+using Verwaltung;
 using HiddenStrings;
-using MfNs7OhcK2bcARRYef8W;
+using Verwaltung;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -58,7 +58,7 @@ public class frmUserAnschreiben : Form
 
 	public frmUserAnschreiben()
 	{
-		t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+		ObfuscatorRuntime.Initialize();
 		InitializeComponent();
 	}
 
@@ -177,7 +177,7 @@ public class frmUserAnschreiben : Form
 	{
 		string s;
 		string text = "";
-		FqkbithcwKrTysVE3dYG db = new FqkbithcwKrTysVE3dYG();
+		SqlFunktionen db = new SqlFunktionen();
 		s = "";
 		// Every idTyp other than 1 takes the second set of statements here, whereas LadeListen
 		// assigns its text values only for 1 and 2.
@@ -217,16 +217,16 @@ public class frmUserAnschreiben : Form
 				s = HiddenText.Get(1194199758 ^ 1193922662) + idUser.ToString() + HiddenText.Get(unchecked(867844371 - 941115020) ^ -72998659) + text + HiddenText.Get(-(-71005075) ^ 71006447);
 			}
 			// The row count of the lookup chooses the statement. If no row is found, the text goes
-			// through db.yKLhrYBSb9p first; if a row exists, it is inserted as it stands.
-			if (db.MP0hccsLd4e(s).Rows.Count == 0)
+			// through db.EscapeSqlText first; if a row exists, it is inserted as it stands.
+			if (db.GetDataTable(s).Rows.Count == 0)
 			{
 				if (idTyp == 1)
 				{
-					s = HiddenText.Get(-(558261242) ^ -557955192) + idUser.ToString() + HiddenText.Get(1894340142 ^ 1894537838) + db.yKLhrYBSb9p(text) + HiddenText.Get(-1627857668 ^ -1627455302);
+					s = HiddenText.Get(-(558261242) ^ -557955192) + idUser.ToString() + HiddenText.Get(1894340142 ^ 1894537838) + db.EscapeSqlText(text) + HiddenText.Get(-1627857668 ^ -1627455302);
 				}
 				else
 				{
-					s = HiddenText.Get(1109765375 << 6 ^ -1989352370) + idUser.ToString() + HiddenText.Get(-2098821518 ^ -2099017166) + db.yKLhrYBSb9p(text) + HiddenText.Get(-1901846550 ^ 901357267 ^ -1155900051);
+					s = HiddenText.Get(1109765375 << 6 ^ -1989352370) + idUser.ToString() + HiddenText.Get(-2098821518 ^ -2099017166) + db.EscapeSqlText(text) + HiddenText.Get(-1901846550 ^ 901357267 ^ -1155900051);
 				}
 				db.ExecuteSQL(s);
 			}
@@ -276,17 +276,17 @@ public class frmUserAnschreiben : Form
 			{
 				s = HiddenText.Get(837374775 ^ 837726823) + idUser.ToString() + HiddenText.Get((-53737618 - 572014427) ^ -625733015) + text + HiddenText.Get(-(1006452533) ^ -1006449737);
 			}
-			if (db.MP0hccsLd4e(s).Rows.Count == 0)
+			if (db.GetDataTable(s).Rows.Count == 0)
 			{
 				text = lstZugeordnetUnten.Items[j].ToString();
 				text = text.Substring(0, text.IndexOf(HiddenText.Get(-1423649541 ^ -1423541171)));
 				if (idTyp == 1)
 				{
-					s = HiddenText.Get(1944968659 ^ 1944731545) + idUser.ToString() + HiddenText.Get(-971771041 ^ -971571425) + db.yKLhrYBSb9p(text) + HiddenText.Get(-(1006452533) ^ -1006297971);
+					s = HiddenText.Get(1944968659 ^ 1944731545) + idUser.ToString() + HiddenText.Get(-971771041 ^ -971571425) + db.EscapeSqlText(text) + HiddenText.Get(-(1006452533) ^ -1006297971);
 				}
 				else
 				{
-					s = HiddenText.Get(~1975732551 ^ -1975823118) + idUser.ToString() + HiddenText.Get(~1759945822 ^ -1759750175) + db.yKLhrYBSb9p(text) + HiddenText.Get(-1420151141 ^ -1419908401);
+					s = HiddenText.Get(~1975732551 ^ -1975823118) + idUser.ToString() + HiddenText.Get(~1759945822 ^ -1759750175) + db.EscapeSqlText(text) + HiddenText.Get(-1420151141 ^ -1419908401);
 				}
 				db.ExecuteSQL(s);
 			}
@@ -386,7 +386,7 @@ public class frmUserAnschreiben : Form
 		string text2 = "";
 		string text = "";
 		DataTable dataTable = null;
-		FqkbithcwKrTysVE3dYG db = new FqkbithcwKrTysVE3dYG();
+		SqlFunktionen db = new SqlFunktionen();
 		// Only idTyp 1 and 2 assign text2 and text. text2 goes into the upper group's queries and
 		// text into the lower group's.
 		if (idTyp == 1)
@@ -401,7 +401,7 @@ public class frmUserAnschreiben : Form
 		}
 		lstVerfuegbarOben.Items.Clear();
 		sql = HiddenText.Get((-1537909838 + -181464569) ^ -1719432277) + idUser.ToString() + HiddenText.Get(unchecked(1455473089 + 1010079440) ^ -1829440767) + text2 + HiddenText.Get(-1714805011 ^ -1714770905);
-		dataTable = db.MP0hccsLd4e(sql);
+		dataTable = db.GetDataTable(sql);
 		for (int i = 0; i < dataTable.Rows.Count; i++)
 		{
 			// This display format is what btnSpeichern_Click parses: everything before the
@@ -411,21 +411,21 @@ public class frmUserAnschreiben : Form
 		}
 		lstZugeordnetOben.Items.Clear();
 		sql = HiddenText.Get(2088647615 ^ 2088361169) + idUser.ToString() + HiddenText.Get(801937942 ^ 801773556) + text2 + HiddenText.Get(-(-71005075) ^ 71080813);
-		dataTable = db.MP0hccsLd4e(sql);
+		dataTable = db.GetDataTable(sql);
 		for (int j = 0; j < dataTable.Rows.Count; j++)
 		{
 			lstZugeordnetOben.Items.Add(System.Convert.ToString(dataTable.Rows[j][HiddenText.Get(2135622901 ^ 2135657859)]) + HiddenText.Get(2088647615 ^ 2088538889) + System.Convert.ToString(dataTable.Rows[j][HiddenText.Get(14434470 ^ 14469554)]) + HiddenText.Get(-941472520 ^ -941437390));
 		}
 		lstVerfuegbarUnten.Items.Clear();
 		sql = HiddenText.Get(1109902479 ^ 1109405161) + idUser.ToString() + HiddenText.Get((-649743040 + -1393376220) ^ -2043030796) + text + HiddenText.Get(~1759945822 ^ -1759915669);
-		dataTable = db.MP0hccsLd4e(sql);
+		dataTable = db.GetDataTable(sql);
 		for (int i2 = 0; i2 < dataTable.Rows.Count; i2++)
 		{
 			lstVerfuegbarUnten.Items.Add(System.Convert.ToString(dataTable.Rows[i2][HiddenText.Get(-2098821518 ^ -2098852092)]) + HiddenText.Get(-2072176621 ^ -2072006491) + System.Convert.ToString(dataTable.Rows[i2][HiddenText.Get(-109315852 ^ -109350432)]) + HiddenText.Get(-(-568817187) ^ 568851689));
 		}
 		lstZugeordnetUnten.Items.Clear();
 		sql = HiddenText.Get(~103432711 ^ -103655634) + idUser.ToString() + HiddenText.Get(1566264572 ^ 1566425374) + text + HiddenText.Get(2098550782 ^ 2098380544);
-		dataTable = db.MP0hccsLd4e(sql);
+		dataTable = db.GetDataTable(sql);
 		for (int k = 0; k < dataTable.Rows.Count; k++)
 		{
 			lstZugeordnetUnten.Items.Add(System.Convert.ToString(dataTable.Rows[k][HiddenText.Get(~905709725 ^ -905740780)]) + HiddenText.Get(-971771041 ^ -971940887) + System.Convert.ToString(dataTable.Rows[k][HiddenText.Get(-1242401962 ^ -1242367422)]) + HiddenText.Get(-837716897 << 3 ^ 1888167986));

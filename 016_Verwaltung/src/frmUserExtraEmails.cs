@@ -27,7 +27,7 @@ namespace Verwaltung
 
         public frmUserExtraEmails()
         {
-            global::faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+            global::Verwaltung.ObfuscatorRuntime.Initialize();
             this.InitializeComponent();
             
             this.UserExtraEmailsService = new global::lanneno.Data.Services.EMail.UserExtraEmailsService(global::lanneno.Data.Repositories.EmailAdressen.UserExtraEmailsRepository.Current);

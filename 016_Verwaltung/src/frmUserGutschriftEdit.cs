@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using lanneno.Exceptions;
-using MfNs7OhcK2bcARRYef8W;
+using Verwaltung;
 using URepositories = lanneno.Data.Repositories.User;
 using System.Diagnostics;
 using lanneno.Manager;
@@ -15,7 +15,7 @@ using Verwaltung.Classes;
 using LannenoControls = Verwaltung.Classes.LannenoControls;
 using lanneno.UI.Forms.Controls.Grid;
 using HiddenStrings;
-using faJUco7KTEQ6MVCHOIQU;
+using Verwaltung;
 
 #pragma warning disable 612, 618
 namespace Verwaltung
@@ -63,7 +63,7 @@ namespace Verwaltung
 
         public frmUserGutschriftEdit()
         {
-            t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+            ObfuscatorRuntime.Initialize();
             {
                 _vpId = HiddenText.Get(-1762705775 ^ -1762676441);
                 InitializeComponent();
@@ -77,7 +77,7 @@ namespace Verwaltung
             spnMwSt2.Maximum = new decimal(-1, -1, -1, false, 0);
             spnMwSt2.Minimum = new decimal(-1, -1, -1, true, 0);
             {
-                FqkbithcwKrTysVE3dYG objC = new FqkbithcwKrTysVE3dYG();
+                SqlFunktionen objC = new SqlFunktionen();
                 string sqlCmd = "";
                 {
                     sqlCmd = HiddenText.Get(~103432711 ^ -103656758) + _gutschriftId + HiddenText.Get(unchecked(-250732141 + -1232208207) ^ -1482937544);
@@ -86,17 +86,17 @@ namespace Verwaltung
                     {
                         btnDokumentHinzufuegen.Enabled = true;
                         btnStatusHinzufuegen.Enabled = true;
-                        objC.wpbhc0Y1Fn2(objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(1566264572 ^ 1566229520)]), HiddenText.Get(-384709833 ^ -384599135), HiddenText.Get(-1316657662 ^ -1316622476), HiddenText.Get(1341592662 >> 2 ^ 335162003), "", ref cboKategorie, HiddenText.Get(-1684691351 ^ -1684596993), "", "");
-                        objC.wpbhc0Y1Fn2(objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(-1986749407 ^ -1986969431)]), HiddenText.Get(unchecked(689478744 - -1370604663) ^ 2059980889), HiddenText.Get(1617237723 ^ 1617272749), HiddenText.Get(-1986749407 ^ -1986785801), "", ref cboStatus, HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073298660), "", "");
-                        objC.wpbhc0Y1Fn2(objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(1125730375 ^ 1125946585)]), HiddenText.Get(147669182 ^ -1829253067 ^ -1707597795), HiddenText.Get(-1986749407 ^ -1986783913), HiddenText.Get(750068392 ^ 749915420), "", ref cboTyp, HiddenText.Get(-2072176621 ^ -2072008571), "", "");
-                        objC.YEehcgeHPaf(objC.RyshcFjixJg(dt.Rows[0][HiddenText.Get(~-605820740 ^ 605812895)]), HiddenText.Get(-1924676807 ^ -1924707795), HiddenText.Get(unchecked(-(-653186460)) ^ 652819008), HiddenText.Get(-1293483445 ^ -1293881945), "", HiddenText.Get(-180419838 >> 3 ^ -23064644), cboMwSt, "", "");
-                        objC.YEehcgeHPaf(objC.RyshcFjixJg(dt.Rows[0][HiddenText.Get(2136728135 >> 6 ^ 33194103)]), HiddenText.Get(-1762705775 ^ -1762674811), HiddenText.Get(~1759945822 ^ -1759595395), HiddenText.Get(2063573671 ^ 2063093067), "", HiddenText.Get(unchecked(-27016850 - 1381121662) ^ -1407816404), cboMwSt2, "", "");
-                        txtNummer.Text = objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(~-605820740 ^ 605670091)]);
-                        txtDatum.Text = objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(2088647615 ^ 2088753389)]);
-                        txtReferenz.Text = objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(-607679885 ^ -608020787)]);
-                        txtBetrag.Text = objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(unchecked(2094382130 + 1232118235) ^ -968653963)]);
+                        objC.FillComboBox(objC.ToStr(dt.Rows[0][HiddenText.Get(1566264572 ^ 1566229520)]), HiddenText.Get(-384709833 ^ -384599135), HiddenText.Get(-1316657662 ^ -1316622476), HiddenText.Get(1341592662 >> 2 ^ 335162003), "", ref cboKategorie, HiddenText.Get(-1684691351 ^ -1684596993), "", "");
+                        objC.FillComboBox(objC.ToStr(dt.Rows[0][HiddenText.Get(-1986749407 ^ -1986969431)]), HiddenText.Get(unchecked(689478744 - -1370604663) ^ 2059980889), HiddenText.Get(1617237723 ^ 1617272749), HiddenText.Get(-1986749407 ^ -1986785801), "", ref cboStatus, HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073298660), "", "");
+                        objC.FillComboBox(objC.ToStr(dt.Rows[0][HiddenText.Get(1125730375 ^ 1125946585)]), HiddenText.Get(147669182 ^ -1829253067 ^ -1707597795), HiddenText.Get(-1986749407 ^ -1986783913), HiddenText.Get(750068392 ^ 749915420), "", ref cboTyp, HiddenText.Get(-2072176621 ^ -2072008571), "", "");
+                        objC.FillDropDownList(objC.ToLong(dt.Rows[0][HiddenText.Get(~-605820740 ^ 605812895)]), HiddenText.Get(-1924676807 ^ -1924707795), HiddenText.Get(unchecked(-(-653186460)) ^ 652819008), HiddenText.Get(-1293483445 ^ -1293881945), "", HiddenText.Get(-180419838 >> 3 ^ -23064644), cboMwSt, "", "");
+                        objC.FillDropDownList(objC.ToLong(dt.Rows[0][HiddenText.Get(2136728135 >> 6 ^ 33194103)]), HiddenText.Get(-1762705775 ^ -1762674811), HiddenText.Get(~1759945822 ^ -1759595395), HiddenText.Get(2063573671 ^ 2063093067), "", HiddenText.Get(unchecked(-27016850 - 1381121662) ^ -1407816404), cboMwSt2, "", "");
+                        txtNummer.Text = objC.ToStr(dt.Rows[0][HiddenText.Get(~-605820740 ^ 605670091)]);
+                        txtDatum.Text = objC.ToStr(dt.Rows[0][HiddenText.Get(2088647615 ^ 2088753389)]);
+                        txtReferenz.Text = objC.ToStr(dt.Rows[0][HiddenText.Get(-607679885 ^ -608020787)]);
+                        txtBetrag.Text = objC.ToStr(dt.Rows[0][HiddenText.Get(unchecked(2094382130 + 1232118235) ^ -968653963)]);
                         spnMwSt.Value = lanneno.Extensions.StringExtensions.ToDecimal(dt.Rows[0][HiddenText.Get(-1316657662 ^ -1316841966)]);
-                        txtBetrag2.Text = objC.em9hcnYx6fP(dt.Rows[0][HiddenText.Get(-1342469201 << 1 ^ 1609623362)]);
+                        txtBetrag2.Text = objC.ToStr(dt.Rows[0][HiddenText.Get(-1342469201 << 1 ^ 1609623362)]);
                         spnMwSt2.Value = lanneno.Extensions.StringExtensions.ToDecimal(dt.Rows[0][HiddenText.Get(-837716897 << 3 ^ 1888244438)]);
                         DokumenteLaden();
                         StatusVerlaufLaden();
@@ -104,11 +104,11 @@ namespace Verwaltung
                     }
                     else
                     {
-                        objC.wpbhc0Y1Fn2(HiddenText.Get(-941472520 ^ -941438130), HiddenText.Get(-607679885 ^ -607831323), HiddenText.Get(unchecked(-1147584280 - -72898055) ^ -1074716775), HiddenText.Get(unchecked(797991590 + -1682315139) ^ -884104027), "", ref cboKategorie, HiddenText.Get(-1830444317 ^ -1830350219), "", "");
-                        objC.wpbhc0Y1Fn2(HiddenText.Get(~-434665299 ^ 434698468), HiddenText.Get(-1762705775 ^ -1762816505), HiddenText.Get(~103432711 ^ -103467890), HiddenText.Get(-247382583 ^ -247354337), "", ref cboStatus, HiddenText.Get(unchecked(1909846069 - -1751619875) ^ -633390642), "", "");
-                        objC.wpbhc0Y1Fn2(HiddenText.Get(336098835 ^ 336132517), HiddenText.Get(798900912 ^ 798814758), HiddenText.Get(14722079 ^ 283824933 ^ 269155916), HiddenText.Get(-1901846550 ^ 901357267 ^ -1155895667), "", ref cboTyp, HiddenText.Get(14434470 ^ 14610480), "", "");
-                        objC.YEehcgeHPaf(1, HiddenText.Get(2135622901 ^ 2135657953), HiddenText.Get(2070718311 ^ 2070628539), HiddenText.Get(2063573671 ^ 2063093067), "", HiddenText.Get(1968994023 << 4 ^ 1438679468), cboMwSt, "", "");
-                        objC.YEehcgeHPaf(1, HiddenText.Get(2042886799 ^ 2042852251), HiddenText.Get(2064226405 ^ 2064545721), HiddenText.Get(unchecked(797991590 + -1682315139) ^ -884103985), "", HiddenText.Get(-1342469201 << 1 ^ 1609627778), cboMwSt2, "", "");
+                        objC.FillComboBox(HiddenText.Get(-941472520 ^ -941438130), HiddenText.Get(-607679885 ^ -607831323), HiddenText.Get(unchecked(-1147584280 - -72898055) ^ -1074716775), HiddenText.Get(unchecked(797991590 + -1682315139) ^ -884104027), "", ref cboKategorie, HiddenText.Get(-1830444317 ^ -1830350219), "", "");
+                        objC.FillComboBox(HiddenText.Get(~-434665299 ^ 434698468), HiddenText.Get(-1762705775 ^ -1762816505), HiddenText.Get(~103432711 ^ -103467890), HiddenText.Get(-247382583 ^ -247354337), "", ref cboStatus, HiddenText.Get(unchecked(1909846069 - -1751619875) ^ -633390642), "", "");
+                        objC.FillComboBox(HiddenText.Get(336098835 ^ 336132517), HiddenText.Get(798900912 ^ 798814758), HiddenText.Get(14722079 ^ 283824933 ^ 269155916), HiddenText.Get(-1901846550 ^ 901357267 ^ -1155895667), "", ref cboTyp, HiddenText.Get(14434470 ^ 14610480), "", "");
+                        objC.FillDropDownList(1, HiddenText.Get(2135622901 ^ 2135657953), HiddenText.Get(2070718311 ^ 2070628539), HiddenText.Get(2063573671 ^ 2063093067), "", HiddenText.Get(1968994023 << 4 ^ 1438679468), cboMwSt, "", "");
+                        objC.FillDropDownList(1, HiddenText.Get(2042886799 ^ 2042852251), HiddenText.Get(2064226405 ^ 2064545721), HiddenText.Get(unchecked(797991590 + -1682315139) ^ -884103985), "", HiddenText.Get(-1342469201 << 1 ^ 1609627778), cboMwSt2, "", "");
                     }
                 }
                 txtNummer.ReadOnly = true;
@@ -156,7 +156,7 @@ namespace Verwaltung
         private void btnSpeichern_Click(object sender, EventArgs e)
         {
             string strSql = "";
-            FqkbithcwKrTysVE3dYG objC = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen objC = new SqlFunktionen();
             long iMwSt;
             if (_gutschriftId != HiddenText.Get(-749648984 >> 3 ^ -93673533))
             {
@@ -164,10 +164,10 @@ namespace Verwaltung
                 DataTable dt = lanneno.SQL.SqlAccessor.GetDataTable(strSql);
                 if (dt.Rows.Count > 0)
                 {
-                    iMwSt = objC.RyshcFjixJg(dt.Rows[0][HiddenText.Get(~-605820740 ^ 605600175)]);
+                    iMwSt = objC.ToLong(dt.Rows[0][HiddenText.Get(~-605820740 ^ 605600175)]);
                     string mwStTeil = cboMwSt.SelectedValue == null ? "" : string.Format(HiddenText.Get(unchecked(-(-568817187)) ^ 568362635), lanneno.Extensions.StringExtensions.ToInt(cboMwSt.SelectedValue));
                     string mwSt2Teil = cboMwSt2.SelectedValue == null ? "" : string.Format(HiddenText.Get(-891596611 ^ -891510661), lanneno.Extensions.StringExtensions.ToInt(cboMwSt2.SelectedValue));
-                    strSql = string.Format(HiddenText.Get(unchecked(-(-568817187)) ^ 568362693), objC.JCihci08rFw(txtBetrag.Text), objC.JCihci08rFw(spnMwSt.Value), mwStTeil, objC.JCihci08rFw(txtBetrag2.Text), objC.JCihci08rFw(spnMwSt2.Value), mwSt2Teil, _user, objC.yKLhrYBSb9p(cboTyp.SelectedValue), objC.yKLhrYBSb9p(cboKategorie.SelectedValue), objC.owmhckDZDsh(txtDatum.Text), objC.yKLhrYBSb9p(txtReferenz.Text), iMwSt, objC.yKLhrYBSb9p(cboStatus.SelectedValue), objC.yKLhrYBSb9p(txtNummer.Text), objC.yKLhrYBSb9p(_gutschriftId));
+                    strSql = string.Format(HiddenText.Get(unchecked(-(-568817187)) ^ 568362693), objC.ToSqlDecimal(txtBetrag.Text), objC.ToSqlDecimal(spnMwSt.Value), mwStTeil, objC.ToSqlDecimal(txtBetrag2.Text), objC.ToSqlDecimal(spnMwSt2.Value), mwSt2Teil, _user, objC.EscapeSqlText(cboTyp.SelectedValue), objC.EscapeSqlText(cboKategorie.SelectedValue), objC.DateToSQL(txtDatum.Text), objC.EscapeSqlText(txtReferenz.Text), iMwSt, objC.EscapeSqlText(cboStatus.SelectedValue), objC.EscapeSqlText(txtNummer.Text), objC.EscapeSqlText(_gutschriftId));
                     objC.ExecuteSQL(strSql);
                 }
             }
@@ -177,10 +177,10 @@ namespace Verwaltung
                 DataTable dt = lanneno.SQL.SqlAccessor.GetDataTable(strSql);
                 if (dt.Rows.Count > 0)
                 {
-                    iMwSt = objC.RyshcFjixJg(dt.Rows[0][HiddenText.Get(-282746935 ^ 1886413205 ^ -1622060880)]);
-                    strSql = string.Format(HiddenText.Get(~-434665299 ^ 435126278), objC.JCihci08rFw(txtBetrag.Text), objC.JCihci08rFw(spnMwSt.Value), lanneno.Extensions.ObjectExtensions.ToIntNullableAware(cboMwSt.SelectedValue), objC.JCihci08rFw(txtBetrag2.Text), objC.JCihci08rFw(spnMwSt2.Value), lanneno.Extensions.ObjectExtensions.ToIntNullableAware(cboMwSt2.SelectedValue), _user, _vpId, objC.yKLhrYBSb9p(cboTyp.SelectedValue), objC.yKLhrYBSb9p(cboKategorie.SelectedValue), objC.owmhckDZDsh(txtDatum.Text), objC.yKLhrYBSb9p(txtReferenz.Text), iMwSt, objC.yKLhrYBSb9p(cboStatus.SelectedValue), 0);
+                    iMwSt = objC.ToLong(dt.Rows[0][HiddenText.Get(-282746935 ^ 1886413205 ^ -1622060880)]);
+                    strSql = string.Format(HiddenText.Get(~-434665299 ^ 435126278), objC.ToSqlDecimal(txtBetrag.Text), objC.ToSqlDecimal(spnMwSt.Value), lanneno.Extensions.ObjectExtensions.ToIntNullableAware(cboMwSt.SelectedValue), objC.ToSqlDecimal(txtBetrag2.Text), objC.ToSqlDecimal(spnMwSt2.Value), lanneno.Extensions.ObjectExtensions.ToIntNullableAware(cboMwSt2.SelectedValue), _user, _vpId, objC.EscapeSqlText(cboTyp.SelectedValue), objC.EscapeSqlText(cboKategorie.SelectedValue), objC.DateToSQL(txtDatum.Text), objC.EscapeSqlText(txtReferenz.Text), iMwSt, objC.EscapeSqlText(cboStatus.SelectedValue), 0);
                     DataTable dt2 = lanneno.SQL.SqlAccessor.GetDataTable(strSql);
-                    _gutschriftId = objC.em9hcnYx6fP(dt2.Rows[0][0]);
+                    _gutschriftId = objC.ToStr(dt2.Rows[0][0]);
                     string text = "";
                     if (cboTyp.SelectedValue.ToString() == HiddenText.Get(739459044 ^ 739315626))
                     {
@@ -207,15 +207,15 @@ namespace Verwaltung
         private void btnStatusHinzufuegen_Click(object sender, EventArgs e)
         {
             string strSql;
-            FqkbithcwKrTysVE3dYG objC = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen objC = new SqlFunktionen();
             {
                 strSql = "";
-                if (objC.RyshcFjixJg(cboStatus.SelectedValue) == 0)
+                if (objC.ToLong(cboStatus.SelectedValue) == 0)
                 {
                     MessageBoxLanneno.ShowExclamationMessage(HiddenText.Get(unchecked(-819934822 - 1201321893) ^ -2021527587));
                     return;
                 }
-                strSql = HiddenText.Get(2070718311 ^ 2070632709) + _gutschriftId + HiddenText.Get(unchecked(-649743040 + -1393376220) ^ -2042792622) + txtStatusBemerkung.Text.Replace("'", "''") + HiddenText.Get(801937942 ^ 801740374) + objC.yKLhrYBSb9p(cboStatus.SelectedValue) + HiddenText.Get(-911223397 ^ -911253679);
+                strSql = HiddenText.Get(2070718311 ^ 2070632709) + _gutschriftId + HiddenText.Get(unchecked(-649743040 + -1393376220) ^ -2042792622) + txtStatusBemerkung.Text.Replace("'", "''") + HiddenText.Get(801937942 ^ 801740374) + objC.EscapeSqlText(cboStatus.SelectedValue) + HiddenText.Get(-911223397 ^ -911253679);
                 objC.ExecuteSQL(strSql);
                 StatusVerlaufLaden();
                 txtStatusBemerkung.Text = "";
@@ -235,16 +235,16 @@ namespace Verwaltung
             ofd.Multiselect = true;
             if (ofd.ShowDialog(this) == DialogResult.OK)
             {
-                kbHx5RhTddjC5h8cxhlB objI = new kbHx5RhTddjC5h8cxhlB();
-                objI.PZOhT4H2rjg(OnErrorMessage);
+                ImportFehlerHandler objI = new ImportFehlerHandler();
+                objI.SetErrorMessageHandler(OnErrorMessage);
                 btnDokumentHinzufuegen.Enabled = false;
                 Cursor.Current = Cursors.WaitCursor;
-                TEboAyhrKB2FVMGVkKn2 cGMime = new TEboAyhrKB2FVMGVkKn2();
-                T0vaTFhcuMWctY6RgvYJ objFi = new T0vaTFhcuMWctY6RgvYJ();
+                DokumentErsteller cGMime = new DokumentErsteller();
+                DokumentDateien objFi = new DokumentDateien();
                 string[] arsNewFileName = new string[ofd.FileNames.Length];
                 foreach (string strDateiname in ofd.FileNames)
                 {
-                    lanneno.Files.FileTransferInfo objF = objFi.MQMhcXdSCgb(HiddenText.Get(-1056074804 ^ -1056359680), strDateiname);
+                    lanneno.Files.FileTransferInfo objF = objFi.GetFileTransferInfo(HiddenText.Get(-1056074804 ^ -1056359680), strDateiname);
                     if (objF.Success)
                     {
                         arsNewFileName[i] = objF.NewFileName;
@@ -285,12 +285,12 @@ namespace Verwaltung
         public void DBSpeichern(string[] strDateiname)
         {
             string strSql;
-            FqkbithcwKrTysVE3dYG objC = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen objC = new SqlFunktionen();
             {
                 strSql = "";
                 for (int i = 0; i < strDateiname.Length; i++)
                 {
-                    strSql = HiddenText.Get(unchecked(-1773337807 + 187918662) ^ -1584950329) + _user + HiddenText.Get(-749648984 >> 3 ^ -93379531) + objC.yKLhrYBSb9p(strDateiname[i]) + HiddenText.Get(31808419 ^ 31732355) + objC.yKLhrYBSb9p(strDateiname[i]) + HiddenText.Get(14434470 ^ 13910220) + _gutschriftId + HiddenText.Get(844746022 << 4 ^ 631176924);
+                    strSql = HiddenText.Get(unchecked(-1773337807 + 187918662) ^ -1584950329) + _user + HiddenText.Get(-749648984 >> 3 ^ -93379531) + objC.EscapeSqlText(strDateiname[i]) + HiddenText.Get(31808419 ^ 31732355) + objC.EscapeSqlText(strDateiname[i]) + HiddenText.Get(14434470 ^ 13910220) + _gutschriftId + HiddenText.Get(844746022 << 4 ^ 631176924);
                     objC.ExecuteSQL(strSql);
                 }
             }
@@ -298,10 +298,10 @@ namespace Verwaltung
         private void DokumentLoeschen(string dateiname)
         {
             string strSql;
-            FqkbithcwKrTysVE3dYG objC = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen objC = new SqlFunktionen();
             {
                 strSql = "";
-                strSql = HiddenText.Get(-405444154 ^ 327199559 ^ -195182069) + _user + HiddenText.Get(unchecked(-27016850 - 1381121662) ^ -1407614418) + objC.yKLhrYBSb9p(dateiname) + HiddenText.Get(336098835 ^ 335574801) + _gutschriftId + HiddenText.Get(-1342469201 << 1 ^ 1609713748);
+                strSql = HiddenText.Get(-405444154 ^ 327199559 ^ -195182069) + _user + HiddenText.Get(unchecked(-27016850 - 1381121662) ^ -1407614418) + objC.EscapeSqlText(dateiname) + HiddenText.Get(336098835 ^ 335574801) + _gutschriftId + HiddenText.Get(-1342469201 << 1 ^ 1609713748);
                 objC.ExecuteSQL(strSql);
             }
         }
@@ -317,7 +317,7 @@ namespace Verwaltung
         {
             string strSql = "";
 
-            new FqkbithcwKrTysVE3dYG();
+            new SqlFunktionen();
             {
                 lstDokumente.Items.Clear();
                 strSql = HiddenText.Get(-1830444317 ^ -1829919807) + _user + HiddenText.Get(1968994023 << 4 ^ 1439657940) + _gutschriftId + HiddenText.Get(-822087818 ^ -822612304);
@@ -338,7 +338,7 @@ namespace Verwaltung
         {
             string strSql = "";
 
-            new FqkbithcwKrTysVE3dYG();
+            new SqlFunktionen();
             {
                 _currentRow = grdStatusVerlauf.CurrentRow;
                 strSql = HiddenText.Get(unchecked(246189880 + -1637383713) ^ -1390669589) + _gutschriftId;
@@ -350,15 +350,15 @@ namespace Verwaltung
         {
             {
                 Exception err = null;
-                TEboAyhrKB2FVMGVkKn2 cGMime = new TEboAyhrKB2FVMGVkKn2();
-                T0vaTFhcuMWctY6RgvYJ objFi = new T0vaTFhcuMWctY6RgvYJ();
+                DokumentErsteller cGMime = new DokumentErsteller();
+                DokumentDateien objFi = new DokumentDateien();
                 if (lstDokumente.SelectedItem != null)
                 {
                     string m_strDateiname = lstDokumente.SelectedItem.ToString();
                     if (m_strDateiname.Substring(m_strDateiname.Length - 3).ToLower() == HiddenText.Get(-100767714 ^ -100945932))
                     {
                         string m_strPath = URepositories.UserDokumentRepository.Current.GetUserGutschriftPfad(m_strDateiname);
-                        Process.Start(objFi.xpwhcbwh0wE(m_strPath, m_strDateiname, System.Windows.Forms.Application.StartupPath, ref err));
+                        Process.Start(objFi.DownloadDokument(m_strPath, m_strDateiname, System.Windows.Forms.Application.StartupPath, ref err));
                     }
 
                 }

@@ -2,8 +2,8 @@ using Verwaltung.Properties;
 using lanneno.Data.Repositories.User;
 using lanneno.Manager;
 using lanneno.SQL;
-using MfNs7OhcK2bcARRYef8W;
-using JXkoLthMbNYYJTQ3DZvR;
+using Verwaltung;
+using Verwaltung;
 using HiddenStrings;
 using System;
 using System.Diagnostics;
@@ -63,7 +63,7 @@ namespace Verwaltung
 
         private void btnCreate_Click(object sender, EventArgs e)
         {
-            TEboAyhrKB2FVMGVkKn2 documentHelper = new TEboAyhrKB2FVMGVkKn2();
+            DokumentErsteller documentHelper = new DokumentErsteller();
             // Without a selection nothing is created, but the document list is still reloaded
             // below.
             if (lstTemplates.SelectedItem != null)
@@ -95,16 +95,16 @@ namespace Verwaltung
 
         private void frmVPDokumente_Load(object sender, EventArgs e)
         {
-            FqkbithcwKrTysVE3dYG sqlHelper = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen sqlHelper = new SqlFunktionen();
 
             // Only this document type gets the template list; every other type has creating
             // disabled.
             if (docType == HiddenText.Get(-896037957 ^ -454412407 ^ 779957072))
             {
-                TEboAyhrKB2FVMGVkKn2 documentHelper = new TEboAyhrKB2FVMGVkKn2();
-                T0vaTFhcuMWctY6RgvYJ fileHelper = new T0vaTFhcuMWctY6RgvYJ();
+                DokumentErsteller documentHelper = new DokumentErsteller();
+                DokumentDateien fileHelper = new DokumentDateien();
 
-                string[] templateFiles = fileHelper.X1RhcxuY1Xy(HiddenText.Get(1292831672 >> 4 ^ 81081977), HiddenText.Get(1735509972 ^ 1735655694));
+                string[] templateFiles = fileHelper.GetFiles(HiddenText.Get(1292831672 >> 4 ^ 81081977), HiddenText.Get(1735509972 ^ 1735655694));
                 for (int i = 0; i < templateFiles.Length; i++)
                 {
                     lstTemplates.Items.Add(Path.GetFileName(templateFiles[i]));
@@ -118,7 +118,7 @@ namespace Verwaltung
             LoadDocuments();
             // These four role values lock creating even when templates were listed. The check runs
             // after LoadDocuments, so these roles can still see and open documents.
-            if (oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 6 || oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 12 || oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 11 || oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 19)
+            if (SitzungsWerte.GetRolle() == 6 || SitzungsWerte.GetRolle() == 12 || SitzungsWerte.GetRolle() == 11 || SitzungsWerte.GetRolle() == 19)
             {
                 lstTemplates.Enabled = false;
                 btnCreate.Enabled = false;
@@ -142,7 +142,7 @@ namespace Verwaltung
         {
             string sql = "";
             string refFilter = "";
-            FqkbithcwKrTysVE3dYG sqlHelper = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen sqlHelper = new SqlFunktionen();
 
 
             // Cleared first so repeated calls after creating or opening do not add duplicate
@@ -168,8 +168,8 @@ namespace Verwaltung
         private void OpenSelectedDocument()
         {
             Exception error = null;
-            TEboAyhrKB2FVMGVkKn2 documentHelper = new TEboAyhrKB2FVMGVkKn2();
-            T0vaTFhcuMWctY6RgvYJ fileHelper = new T0vaTFhcuMWctY6RgvYJ();
+            DokumentErsteller documentHelper = new DokumentErsteller();
+            DokumentDateien fileHelper = new DokumentDateien();
             if (lstDocuments.SelectedItem != null)
             {
                 string fileName = lstDocuments.SelectedItem.ToString();
@@ -185,14 +185,14 @@ namespace Verwaltung
                     // file.
                     if (documentGroup == HiddenText.Get(-247382583 ^ -247138189))
                     {
-                        Process.Start(fileHelper.xpwhcbwh0wE(UserDokumentRepository.Current.GetRVUserGutschriftPfad(fileName), fileName, Application.StartupPath, ref error));
+                        Process.Start(fileHelper.DownloadDokument(UserDokumentRepository.Current.GetRVUserGutschriftPfad(fileName), fileName, Application.StartupPath, ref error));
                         return;
                     }
-                    Process.Start(fileHelper.xpwhcbwh0wE(UserDokumentRepository.Current.GetUserGutschriftPfad(fileName), fileName, Application.StartupPath, ref error));
+                    Process.Start(fileHelper.DownloadDokument(UserDokumentRepository.Current.GetUserGutschriftPfad(fileName), fileName, Application.StartupPath, ref error));
                     return;
                 }
                 // Other file types go to the document helper, and the list is reloaded afterwards.
-                documentHelper.GtqhrSPm7bF(fileName, true, true, true);
+                documentHelper.ErstellePdf(fileName, true, true, true);
                 LoadDocuments();
             }
         }

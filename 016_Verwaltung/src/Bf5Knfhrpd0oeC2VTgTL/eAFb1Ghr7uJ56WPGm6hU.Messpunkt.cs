@@ -1,15 +1,15 @@
 using System.Data;
 using Verwaltung;
 
-namespace Bf5Knfhrpd0oeC2VTgTL
+namespace Verwaltung
 {
-    internal partial class eAFb1Ghr7uJ56WPGm6hU
+    internal partial class StromASFunktionen
     {
         /// <summary>
-        /// The addresses (Strasse, Hausnummer, Postleitzahl, Ort) at a metering point, for dLmhrZJHvfR. The query is
-        /// in no file, so there are none (null, which dLmhrZJHvfR turns into an empty list).
+        /// The addresses (Strasse, Hausnummer, Postleitzahl, Ort) at a metering point, for GetMesspunktAdressen. The query is
+        /// in no file, so there are none (null, which GetMesspunktAdressen turns into an empty list).
         /// </summary>
-        private static DataRowCollection ItNhr2mUuV9(frmStromAS form, string messPunkt, string vertrag, string nameMesspunkt)
+        private static DataRowCollection GetMesspunktAdressZeilen(frmStromAS form, string messPunkt, string vertrag, string nameMesspunkt)
         {
             return null;
         }

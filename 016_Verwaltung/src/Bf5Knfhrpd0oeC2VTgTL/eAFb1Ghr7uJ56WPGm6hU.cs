@@ -1,4 +1,4 @@
-namespace Bf5Knfhrpd0oeC2VTgTL
+namespace Verwaltung
 {
   using lanneno;
   using lanneno.Data.DeliveryPoint;
@@ -6,7 +6,7 @@ namespace Bf5Knfhrpd0oeC2VTgTL
   using lanneno.Rollen;
   using lanneno.SQL;
   using lanneno.SQL.SQLHelpers;
-  using MfNs7OhcK2bcARRYef8W;
+  using Verwaltung;
   using System;
   using System.Collections.Generic;
   using System.Data;
@@ -16,17 +16,17 @@ namespace Bf5Knfhrpd0oeC2VTgTL
   using System.Windows.Forms.DataVisualization.Charting;
   using Verwaltung;
 
-  internal partial class eAFb1Ghr7uJ56WPGm6hU
+  internal partial class StromASFunktionen
   {
-    public static string J0phrBFOZ3g(string kst, string vst, string znummer, string edm, string vertrag)
+    public static string CheckMeasurePoints(string kst, string vst, string znummer, string edm, string vertrag)
     {
-      return lanneno.Data.DeliveryPoint.ClsDeliveryPoint.CheckMessurePoints((enumProduct) enumProdukt.enpProStrom, kst, vst, znummer, edm, vertrag, JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 1 || JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 9);
+      return lanneno.Data.DeliveryPoint.ClsDeliveryPoint.CheckMessurePoints((enumProduct) enumProdukt.enpProStrom, kst, vst, znummer, edm, vertrag, Verwaltung.SitzungsWerte.GetRolle() == 1 || Verwaltung.SitzungsWerte.GetRolle() == 9);
     }
 
-    public static List<string> dLmhrZJHvfR(frmStromAS form, string _messPunkt, string vertrag, string _NameMesspunkt)
+    public static List<string> GetMesspunktAdressen(frmStromAS form, string _messPunkt, string vertrag, string _NameMesspunkt)
     {
       List<string> item = new List<string>();
-      DataRowCollection data = ItNhr2mUuV9(form, _messPunkt, vertrag, _NameMesspunkt);
+      DataRowCollection data = GetMesspunktAdressZeilen(form, _messPunkt, vertrag, _NameMesspunkt);
       if (data != null)
       {
         foreach (DataRow row in data)
@@ -38,12 +38,12 @@ namespace Bf5Knfhrpd0oeC2VTgTL
       return item;
     }
 
-    public static bool gPRhramq2o5(frmStromAS form, params enumAsStatusIdentifier[] assi)
+    public static bool ContainsStatus(frmStromAS form, params enumAsStatusIdentifier[] assi)
     {
       return ((form.AsStatusLannenoRadDropDownList.SelectedValue != null) && lanneno.Data.DeliveryPoint.ClsDeliveryPoint.ContainsStatus((int) form.AsStatusLannenoRadDropDownList.SelectedValue, assi, (enumProduct) enumProdukt.enpProStrom));
     }
 
-    public static List<StromSparanalyseView> aBfhr9DN3Db(long PartnerID, bool OnlyPastValues = true, bool OnlyContracts = true)
+    public static List<StromSparanalyseView> GetStromSparanalyseViews(long PartnerID, bool OnlyPastValues = true, bool OnlyContracts = true)
     {
       string where = "";
       if (!new RollenManager().HatRolle(Rolle.Power_Set_Geschaeftsarten, false) & OnlyPastValues)
@@ -54,9 +54,9 @@ namespace Bf5Knfhrpd0oeC2VTgTL
       return SqlAccessor.GetList<StromSparanalyseView>(string.Format("select * from lanneno_strom_view_spa_analyse_begin where tanan_peid = {1} {0} {2}", str2, PartnerID, where));
     }
 
-    public DataSet VB5hryqbXDJ(string _kundennr = "0", string _stmSource = "", bool useCache = true, int typ = 1)
+    public DataSet GetComboData(string _kundennr = "0", string _stmSource = "", bool useCache = true, int typ = 1)
     {
-      FqkbithcwKrTysVE3dYG loader = new FqkbithcwKrTysVE3dYG();
+      SqlFunktionen loader = new SqlFunktionen();
       string[][] whereparams = new string[0x23][];
       for (int i = 0; i < whereparams.Length; i++)
       {
@@ -314,7 +314,7 @@ namespace Bf5Knfhrpd0oeC2VTgTL
       return loader.GetcboDaten(whereparams);
     }
 
-    public static void EAPhrJdOfx1(ToolTip toolTip, Chart chart, Point e, string titleFormat = null, string[] valueText = null, Point offset = new Point(), Point tooltipLocation = new Point())
+    public static void ShowChartToolTip(ToolTip toolTip, Chart chart, Point e, string titleFormat = null, string[] valueText = null, Point offset = new Point(), Point tooltipLocation = new Point())
     {
       toolTip.RemoveAll();
       HitTestResult[] resultArray = chart.HitTest(e.X, e.Y, false, new ChartElementType[] { ChartElementType.DataPoint });

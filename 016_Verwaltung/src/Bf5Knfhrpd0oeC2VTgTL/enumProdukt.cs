@@ -1,7 +1,7 @@
-namespace Bf5Knfhrpd0oeC2VTgTL
+namespace Verwaltung
 {
     /// <summary>
-    /// Legacy product numbers of eAFb1Ghr7uJ56WPGm6hU, which casts them to enumProduct: the same values.
+    /// Legacy product numbers of StromASFunktionen, which casts them to enumProduct: the same values.
     /// </summary>
     internal enum enumProdukt
     {

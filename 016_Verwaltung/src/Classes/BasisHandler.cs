@@ -6,7 +6,7 @@ namespace Verwaltung
 {
     /// <summary>
     /// Legacy SQL and value helper of the delivery-point code (readable twin of
-    /// MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG): runs SQL through lanneno.SQL.SqlAccessor and
+    /// Verwaltung.SqlFunktionen): runs SQL through lanneno.SQL.SqlAccessor and
     /// converts values with lanneno.SQL.SQLHelpers.clsConvertor.
     /// </summary>
     public class BasisHandler
@@ -38,7 +38,7 @@ namespace Verwaltung
         /// Reads the lookup tables of a form into one DataSet (entries {table, condition, name of
         /// the DataTable, column to sort by}).
         /// </summary>
-        public DataSet GetcboDaten(string[][] tables) => new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG().GetcboDaten(tables);
+        public DataSet GetcboDaten(string[][] tables) => new Verwaltung.SqlFunktionen().GetcboDaten(tables);
 
         /// <summary>
         /// Selects the value in the drop-down list; the callers' lists are filled already, so the

@@ -11,7 +11,7 @@ namespace Verwaltung.Classes
     /// <summary>
     /// The customer history (tblHistorie through lanneno's HistoryService), the filling of lookup
     /// combo boxes and SQL literals for change texts. Twin of the obfuscated
-    /// MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG members M6Zhce2menL and wpbhc0Y1Fn2.
+    /// Verwaltung.SqlFunktionen members CreateHistoryEntry and FillComboBox.
     /// </summary>
     public class HistoryClient
     {

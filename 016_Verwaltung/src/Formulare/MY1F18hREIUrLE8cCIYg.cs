@@ -11,7 +11,7 @@ namespace Verwaltung.Formulare
     /// text, signature, follow-up days, default processing status), as frmEmailClient also reads
     /// the sender mailbox from it.
     /// </summary>
-    internal class MY1F18hREIUrLE8cCIYg
+    internal class EmailClientDaten
     {
         private readonly AnfragenUbDaten daten = new AnfragenUbDaten();
 
@@ -20,13 +20,13 @@ namespace Verwaltung.Formulare
         /// <summary>
         /// Text with its placeholders replaced for the company and delivery point.
         /// </summary>
-        public string TAQhR8dh8dT(string text, long idFirma, long? idAs, string firmenname) => daten.ReplaceAllPlatzhalter(text, idFirma, idAs, firmenname);
+        public string ReplaceAllPlatzhalter(string text, long idFirma, long? idAs, string firmenname) => daten.ReplaceAllPlatzhalter(text, idFirma, idAs, firmenname);
 
         /// <summary>
         /// Loads the mail template of the status; false when the ID is not a number or no status
         /// row exists, the record then stays as it was.
         /// </summary>
-        public bool LoadRecord(string idStatus, string idKontaktart, ref OIe0kW7HFo1maX4aEVbx record)
+        public bool LoadRecord(string idStatus, string idKontaktart, ref StatusMailVorlage record)
         {
             if (!long.TryParse(idStatus, out long statusId))
                 return false;
@@ -35,15 +35,15 @@ namespace Verwaltung.Formulare
             if (status == null)
                 return false;
 
-            record = new OIe0kW7HFo1maX4aEVbx
+            record = new StatusMailVorlage
             {
-                FqT7H0eTMBh = status.EmailBetreff,
-                Uov7Hcq54oL = status.BCC,
-                TTU7HRRH1BX = status.EmailGrussformel,
-                jqh7HMVTruO = status.EmailBody,
-                GpU7HjrbHtj = (enumKontaktBearbeitungStatus)status.DefaultBearbeitungsStatus,
-                rFJ7HrGUQGF = status.WiedervorlageInTagen,
-                beL7HTLu5YU = status.EmailSignatur
+                EmailBetreff = status.EmailBetreff,
+                BCC = status.BCC,
+                EmailGrussformel = status.EmailGrussformel,
+                EmailBody = status.EmailBody,
+                DefaultBearbeitungsStatus = (enumKontaktBearbeitungStatus)status.DefaultBearbeitungsStatus,
+                WiedervorlageInTagen = status.WiedervorlageInTagen,
+                EmailSignatur = status.EmailSignatur
             };
             return true;
         }
@@ -51,28 +51,28 @@ namespace Verwaltung.Formulare
         /// <summary>
         /// The mail template of one status.
         /// </summary>
-        public struct OIe0kW7HFo1maX4aEVbx
+        public struct StatusMailVorlage
         {
             /// <summary>Subject (EmailBetreff).</summary>
-            public string FqT7H0eTMBh;
+            public string EmailBetreff;
 
             /// <summary>Blind copy addresses (BCC).</summary>
-            public string Uov7Hcq54oL;
+            public string BCC;
 
             /// <summary>Greeting (EmailGrussformel).</summary>
-            public string TTU7HRRH1BX;
+            public string EmailGrussformel;
 
             /// <summary>Mail text (EmailBody).</summary>
-            public string jqh7HMVTruO;
+            public string EmailBody;
 
             /// <summary>Processing status preset for the follow-up (DefaultBearbeitungsStatus).</summary>
-            public enumKontaktBearbeitungStatus GpU7HjrbHtj;
+            public enumKontaktBearbeitungStatus DefaultBearbeitungsStatus;
 
             /// <summary>Days until the follow-up, 0 for none (WiedervorlageInTagen).</summary>
-            public int rFJ7HrGUQGF;
+            public int WiedervorlageInTagen;
 
             /// <summary>Signature (EmailSignatur).</summary>
-            public string beL7HTLu5YU;
+            public string EmailSignatur;
         }
     }
 }

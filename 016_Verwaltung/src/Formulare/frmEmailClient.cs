@@ -42,9 +42,9 @@ namespace Verwaltung.Formulare {
         #region Felder
 
         private readonly RollenManager rollenManager;
-        private readonly yJp03mhDTOQMZhbfoy9t.Ur55j2hDMvHY0Ml7IkWv MailversandRepository;
-        private MY1F18hREIUrLE8cCIYg clhExpo;
-        private MY1F18hREIUrLE8cCIYg.OIe0kW7HFo1maX4aEVbx currentClhExp;
+        private readonly Verwaltung.Formulare.PostfachZugriff MailversandRepository;
+        private EmailClientDaten clhExpo;
+        private EmailClientDaten.StatusMailVorlage currentClhExp;
         private List<LannenoMailAttachment> attachments;
         private long firmaId;
         private string firmenname;
@@ -106,7 +106,7 @@ namespace Verwaltung.Formulare {
             // follow-up is today.
             dtpDatum.MinDate = DateTime.Today;
             dtpDatum.Value = DateTime.Today;
-            MailversandRepository = new yJp03mhDTOQMZhbfoy9t.Ur55j2hDMvHY0Ml7IkWv(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.SxOhMzymQ1m);
+            MailversandRepository = new Verwaltung.Formulare.PostfachZugriff(Verwaltung.SitzungsWerte.MelnorioClient);
             userClient = new Verwaltung.Clients.User.UserClient();
         }
 
@@ -201,7 +201,7 @@ namespace Verwaltung.Formulare {
                     // address.
                     checkInteressentenSpeicherfrist = DsgvoMailversand.CheckEmailAdressen(_EmailData.Empfaenger);
                     if (!string.IsNullOrEmpty(checkInteressentenSpeicherfrist)) {
-                        MessageBoxLanneno.ShowExclamationMessage("Es kann keine Mail an folgende" + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.lo7hMW4Ypm6() +
+                        MessageBoxLanneno.ShowExclamationMessage("Es kann keine Mail an folgende" + Verwaltung.SitzungsWerte.GetUserName() +
                                                              "Email-Addressen versendet werden: " + checkInteressentenSpeicherfrist);
                         return;
                     }
@@ -211,7 +211,7 @@ namespace Verwaltung.Formulare {
                     if (datum != null) {
                         var datumBetreffIstGültig = DsgvoMailversand.IstGültig(SQLTextbaustein.ToInt(), datum.Value);
                         if (!string.IsNullOrEmpty(datumBetreffIstGültig)) {
-                            MessageBoxLanneno.ShowExclamationMessage("Für folgende Aktionen wird das ausgewählte Datum nicht" + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.lo7hMW4Ypm6() +
+                            MessageBoxLanneno.ShowExclamationMessage("Für folgende Aktionen wird das ausgewählte Datum nicht" + Verwaltung.SitzungsWerte.GetUserName() +
                                                                  "unterstützt (Kein Datenschutz): " + datumBetreffIstGültig);
                             return;
                         }
@@ -224,7 +224,7 @@ namespace Verwaltung.Formulare {
 
                 // A hit stops sending before the preview dialog opens.
                 if (DsgvoMailversand.CheckWerbeverbotBlacklist(firmaId, löschfrist)) {
-                    MessageBoxLanneno.ShowExclamationMessage("Es kann keine Mail an folgende" + JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.lo7hMW4Ypm6() +
+                    MessageBoxLanneno.ShowExclamationMessage("Es kann keine Mail an folgende" + Verwaltung.SitzungsWerte.GetUserName() +
                                                          "Email-Addressen versendet werden: " + checkInteressentenSpeicherfrist);
                     return;
                 }
@@ -362,12 +362,12 @@ namespace Verwaltung.Formulare {
         private void Berechtigungen() {
 
             // Users in the VP group cannot change contact kind or status.
-            cboKontaktart.Enabled = !UserGroupsRepository.Current.IsUserGruppeVP(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser());
-            cboKontaktStatus.Enabled = !UserGroupsRepository.Current.IsUserGruppeVP(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser());
+            cboKontaktart.Enabled = !UserGroupsRepository.Current.IsUserGruppeVP(Verwaltung.SitzungsWerte.GetIDUser());
+            cboKontaktStatus.Enabled = !UserGroupsRepository.Current.IsUserGruppeVP(Verwaltung.SitzungsWerte.GetIDUser());
 
             // If contact is not allowed for this company and user group, sending is disabled as
             // well as the combos.
-            if (!QualifizierungManager.KontaktErlaubt(firmaId, (enumUserGroups)JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq()))
+            if (!QualifizierungManager.KontaktErlaubt(firmaId, (enumUserGroups)Verwaltung.SitzungsWerte.GetRolle()))
             {
                 cboKontaktart.Enabled = false;
                 cboKontaktStatus.Enabled = false;
@@ -384,8 +384,8 @@ namespace Verwaltung.Formulare {
         }
 
         private void Ersetzen() {
-            txtBetreff.Text = clhExpo.TAQhR8dh8dT(txtBetreff.Text, firmaId, ASID, firmenname);
-            rtbText.Text = clhExpo.TAQhR8dh8dT(rtbText.Text, firmaId, ASID, firmenname);
+            txtBetreff.Text = clhExpo.ReplaceAllPlatzhalter(txtBetreff.Text, firmaId, ASID, firmenname);
+            rtbText.Text = clhExpo.ReplaceAllPlatzhalter(rtbText.Text, firmaId, ASID, firmenname);
         }
 
         private void LadeAuswahl() {
@@ -393,23 +393,23 @@ namespace Verwaltung.Formulare {
             clhExpo.LoadRecord(cboKontaktStatus.SelectedValue.ToString(), cboKontaktart.SelectedValue.ToString(), ref currentClhExp);
             PostfaecherFuellen();
 
-            txtBetreff.Text = currentClhExp.FqT7H0eTMBh;
+            txtBetreff.Text = currentClhExp.EmailBetreff;
 
-            txtBcc.Text = currentClhExp.Uov7Hcq54oL;
+            txtBcc.Text = currentClhExp.BCC;
 
-            VorgabeUebernehmen(txtGrussformel, currentClhExp.TTU7HRRH1BX);
+            VorgabeUebernehmen(txtGrussformel, currentClhExp.EmailGrussformel);
 
-            VorgabeUebernehmen(rtbText, currentClhExp.jqh7HMVTruO);
+            VorgabeUebernehmen(rtbText, currentClhExp.EmailBody);
 
             FillSignatur(null);
-            new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG().wpbhc0Y1Fn2(((short)currentClhExp.GpU7HjrbHtj).ToString(), "cbogetaZny_TxkoSettings", "lngID", "strBeschreibung", "", ref cboBearbeitungsStatus, "tblMailversand_Einstellungen", "", "");
+            new Verwaltung.SqlFunktionen().FillComboBox(((short)currentClhExp.DefaultBearbeitungsStatus).ToString(), "cbogetaZny_TxkoSettings", "lngID", "strBeschreibung", "", ref cboBearbeitungsStatus, "tblMailversand_Einstellungen", "", "");
 
             // A non-zero day offset turns the follow-up on and sets the date that many days from
             // today. For example, 7 gives today plus 7.
-            chkWiedervorlage.Checked = currentClhExp.rFJ7HrGUQGF != 0;
+            chkWiedervorlage.Checked = currentClhExp.WiedervorlageInTagen != 0;
 
-            if (currentClhExp.rFJ7HrGUQGF != 0) {
-                dtpDatum.Value = DateTime.Today.AddDays(currentClhExp.rFJ7HrGUQGF);
+            if (currentClhExp.WiedervorlageInTagen != 0) {
+                dtpDatum.Value = DateTime.Today.AddDays(currentClhExp.WiedervorlageInTagen);
             }
 
             SetAbsenderStatusAbhaengig(StatusID.ToInt());
@@ -446,7 +446,7 @@ namespace Verwaltung.Formulare {
             Kontaktart = kontaktart;
             StatusID = idStatus;
 
-            clhExpo = new MY1F18hREIUrLE8cCIYg();
+            clhExpo = new EmailClientDaten();
         }
 
         /// <summary>
@@ -478,7 +478,7 @@ namespace Verwaltung.Formulare {
                 var datesNeeded = new[] { 650, 653, 661, 733 }.Contains(idTextbaustein);
                 if (datesNeeded) {
                     Cursor.Current = Cursors.WaitCursor;
-                    using (MailversandsDatum form = new(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.lo7hMW4Ypm6(), idTextbaustein)) {
+                    using (MailversandsDatum form = new(Verwaltung.SitzungsWerte.GetUserName(), idTextbaustein)) {
                         form.ShowDialog();
                         if (idTextbaustein == 650 || idTextbaustein == 653) {
                             dtpDatum.Value = form.DatumsFeld;
@@ -514,10 +514,10 @@ namespace Verwaltung.Formulare {
                 rtbText.Text = DsgvoMailversand.SetMailversandDatumsfeld(
                     bodyVorlage, cboKontaktStatus.SelectedValue.ToInt(), mailDate);
 
-                var userId = JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser();
+                var userId = Verwaltung.SitzungsWerte.GetIDUser();
                 // Replaces the mailbox list set in PostfaecherFuellen, so any mailbox preselected
                 // from the status is dropped here.
-                ddlPostfach.DataSource = MailversandRepository.lSjhDj2QTVX(userId);
+                ddlPostfach.DataSource = MailversandRepository.GetSendPostfaecherForUser(userId);
                 // A deletion-period mail always gets a follow-up, whatever the loaded record says.
                 chkWiedervorlage.Checked = true;
             }
@@ -618,12 +618,12 @@ namespace Verwaltung.Formulare {
             }
             else
             {
-                var userSignatur = SignaturRepository.Current.GetStandardUserSignatur((Convert.ToString(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser())).ToLong()) ??
-                      SignaturRepository.Current.GetStandardGroupSignatur((Convert.ToString(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq())).ToLong());
+                var userSignatur = SignaturRepository.Current.GetStandardUserSignatur((Convert.ToString(Verwaltung.SitzungsWerte.GetIDUser())).ToLong()) ??
+                      SignaturRepository.Current.GetStandardGroupSignatur((Convert.ToString(Verwaltung.SitzungsWerte.GetRolle())).ToLong());
 
                 // Signature order: an explicit choice, then the user's standard, then the group's
                 // standard, then the record's default text.
-                rtbSignatur.Text = userSignatur != null ? SignaturManager.FillSignatur(userSignatur.Beschreibung) : currentClhExp.beL7HTLu5YU;
+                rtbSignatur.Text = userSignatur != null ? SignaturManager.FillSignatur(userSignatur.Beschreibung) : currentClhExp.EmailSignatur;
             }
         }
 
@@ -668,8 +668,8 @@ namespace Verwaltung.Formulare {
         #region Method Mailempfängerfuellen
         private void PostfaecherFuellen()
         {
-            var userId = JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser();
-            userPostfaecher = MailversandRepository.lSjhDj2QTVX(userId);
+            var userId = Verwaltung.SitzungsWerte.GetIDUser();
+            userPostfaecher = MailversandRepository.GetSendPostfaecherForUser(userId);
             ddlPostfach.DataSource = userPostfaecher;
             ddlPostfach.DisplayMember = "MailAddress";
 
@@ -677,7 +677,7 @@ namespace Verwaltung.Formulare {
             // it, sending is disabled and the warning button appears.
             if (FindePostfach((long)cboKontaktStatus.SelectedValue, out long idPostfachAusTblStatus))
             {
-                var postfach = MailversandRepository.jbuhDrgFHuq(idPostfachAusTblStatus);
+                var postfach = MailversandRepository.GetById(idPostfachAusTblStatus);
                 bool istPostfachUser = userPostfaecher.Any(p => p.MailAddress == postfach.MailAddress);
 
                 // Shows the status mailbox in red with an explanatory tooltip when the user does
@@ -790,7 +790,7 @@ namespace Verwaltung.Formulare {
 
             rtbText.Text += "\r\nMit freundlichen Grüßen";
             rtbText.Text += "\r\n\r\n";
-            var user = userClient.GetUser(JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.GetIDUser());
+            var user = userClient.GetUser(Verwaltung.SitzungsWerte.GetIDUser());
             if (user != null)
             {
                 if (!String.IsNullOrWhiteSpace(user.Firma))

@@ -61,7 +61,7 @@ public class frmKontaktEmailDetails : System.Windows.Forms.Form
     /// </summary>
     public frmKontaktEmailDetails(long idKontakt)
     {
-        faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+        Verwaltung.ObfuscatorRuntime.Initialize();
         InitializeComponent();
         kontaktClient = new KontaktClient();
         // The same id is passed to both the e-mail lookup and the contact lookup, so the two

@@ -197,9 +197,9 @@ namespace Verwaltung.Formulare
         {
             // Group 24 and group 10 may never add contacts, even when KontaktErlaubt allows it.
             // Group 10 also loses the first list.
-            bool flag = lanneno.Qualifizierung.QualifizierungManager.KontaktErlaubt(this.IDFirma, (global::enumUserGroups)JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq());
-            bool flag2 = JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 24;
-            bool flag3 = JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq() == 10;
+            bool flag = lanneno.Qualifizierung.QualifizierungManager.KontaktErlaubt(this.IDFirma, (global::enumUserGroups)Verwaltung.SitzungsWerte.GetRolle());
+            bool flag2 = Verwaltung.SitzungsWerte.GetRolle() == 24;
+            bool flag3 = Verwaltung.SitzungsWerte.GetRolle() == 10;
             this.menuNeu.Enabled = (flag && !flag2 && !flag3);
             this.menuListe1.Enabled = !flag3;
         }

@@ -55,7 +55,7 @@ namespace Verwaltung.Formulare
 
 		public frmPasswortVergessen()
 		{
-			faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+			Verwaltung.ObfuscatorRuntime.Initialize();
 			InitializeComponent();
 		}
 
@@ -97,7 +97,7 @@ namespace Verwaltung.Formulare
 					MessageBoxLanneno.ShowWarningMessage(HiddenText.Get(1968994023 << 4 ^ 1439577612));
 					return;
 				}
-				int num = clsConvertor.ADOInt(kStc26hcOPPw3SC32Q3O.T0vaTFhcuMWctY6RgvYJ.CheckUser((LanvedexEmailAdresseTextBox).Text, (txtBenutzer).Text, (txtCode).Text));
+				int num = clsConvertor.ADOInt(Verwaltung.Formulare.PasswortVergessenSchritte.CheckUser((LanvedexEmailAdresseTextBox).Text, (txtBenutzer).Text, (txtCode).Text));
 				// A result of zero or less means the user, address and code do not match; a
 				// positive value is passed on as the user number.
 				if (num <= 0)
@@ -128,11 +128,11 @@ namespace Verwaltung.Formulare
 			}
 			// A positive result means the user ID and address match; zero disables OK until the
 			// form is reopened, and a negative result leaves it enabled for another try.
-			int num2 = clsConvertor.ADOInt(kStc26hcOPPw3SC32Q3O.T0vaTFhcuMWctY6RgvYJ.CheckUser((LanvedexEmailAdresseTextBox).Text, (txtBenutzer).Text));
+			int num2 = clsConvertor.ADOInt(Verwaltung.Formulare.PasswortVergessenSchritte.CheckUser((LanvedexEmailAdresseTextBox).Text, (txtBenutzer).Text));
 			if (num2 > 0)
 			{
 				// Only an empty return string unlocks the code stage.
-				if (kStc26hcOPPw3SC32Q3O.T0vaTFhcuMWctY6RgvYJ.xL7hc3QyhTY((LanvedexEmailAdresseTextBox).Text, num2) == "")
+				if (Verwaltung.Formulare.PasswortVergessenSchritte.SendeCode((LanvedexEmailAdresseTextBox).Text, num2) == "")
 				{
 					(grpCode).Enabled = true;
 					(txtCode).Focus();

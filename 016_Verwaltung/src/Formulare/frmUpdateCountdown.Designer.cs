@@ -24,7 +24,7 @@ public class frmUpdateCountdown : Form
 
     public frmUpdateCountdown(DateTime closeTime)
     {
-        faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+        Verwaltung.ObfuscatorRuntime.Initialize();
         _normalColor = SystemColors.ControlText;
         _warningColor = Color.Red;
 

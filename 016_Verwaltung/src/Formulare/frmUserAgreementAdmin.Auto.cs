@@ -12,7 +12,7 @@ using System.Windows.Forms;
 using lanneno.Rollen;
 using System;
 using HiddenStrings;
-using JXkoLthMbNYYJTQ3DZvR;
+using Verwaltung;
 
 
 namespace Verwaltung.Formulare {
@@ -128,8 +128,8 @@ namespace Verwaltung.Formulare {
 			// few ticks.
 			agencyRow.DateCreated = System.DateTime.Now;
 			agencyRow.DateChanged = System.DateTime.Now;
-			agencyRow.IDUserChanged = oLm5NohM3df3oE5odCO2.GetIDUser();
-			agencyRow.IDUserCreated = oLm5NohM3df3oE5odCO2.GetIDUser();
+			agencyRow.IDUserChanged = SitzungsWerte.GetIDUser();
+			agencyRow.IDUserCreated = SitzungsWerte.GetIDUser();
 			agencyRow.IDAgreementState = 1;
 			agencyRow.IDAgreementVersion = 7;
 			agencyRow.IDAgencyAgreementType = 1;
@@ -183,8 +183,8 @@ namespace Verwaltung.Formulare {
 				newLevelForm.ShowNotAvailableContracts = false;
 			}
 			newLevelForm.UserDefaultRole = userDefaultRole;
-			newLevelForm.VpidForHierarchyOnlyDownwardSearch = oLm5NohM3df3oE5odCO2.EwghMSSfVwY();
-			newLevelForm.logonUserID = oLm5NohM3df3oE5odCO2.GetIDUser().ToInt();
+			newLevelForm.VpidForHierarchyOnlyDownwardSearch = SitzungsWerte.GetVPID();
+			newLevelForm.logonUserID = SitzungsWerte.GetIDUser().ToInt();
 			newLevelForm.PerformFirstSearch();
 			newLevelForm.ShowDialog();
 			// NewLevelRow stays null when the dialog is closed without creating a level, and then
@@ -355,9 +355,9 @@ namespace Verwaltung.Formulare {
 			referenceTypes.Add(UserAgreementReferenceType.DistributionFee);
 			foreach (UserAgreementReferenceType referenceType in referenceTypes) {
 				UserAgreementProductDs.tblUserAgreementProductRow productRow = UserAgreementProductHelper.GenerateNewProductAgreement(userAgreementProductDs, levelRow.ID, referenceType,
-					oLm5NohM3df3oE5odCO2.GetIDUser());
+					SitzungsWerte.GetIDUser());
 				CommentedResult<UserAgreementProductDs> result = UserAgreementProductHelper.GenerateProductConditions(userAgreementProductDs, productRow.ID, stepAllocations.First().ID,
-					oLm5NohM3df3oE5odCO2.GetIDUser().ToInt(), new System.DateTime(2010, 1, 1));
+					SitzungsWerte.GetIDUser().ToInt(), new System.DateTime(2010, 1, 1));
 				if (result.Success) {
 					// The helper returns the dataset to use from now on, and the field is replaced
 					// with it. Saving later uses this instance.

@@ -1,6 +1,6 @@
 using Verwaltung.Services;
 
-namespace kStc26hcOPPw3SC32Q3O
+namespace Verwaltung.Formulare
 {
     /// <summary>
     /// Obfuscated name of the forgotten-password steps frmPasswortVergessen runs; each step is one
@@ -9,14 +9,14 @@ namespace kStc26hcOPPw3SC32Q3O
     /// number, 0 or less when they do not match), 2 sends the code to the address (answer: empty
     /// text when sent, else the reason), 3 checks the code (answer as for 1).
     /// </summary>
-    internal static class T0vaTFhcuMWctY6RgvYJ
+    internal static class PasswortVergessenSchritte
     {
         internal static string CheckUser(string emailAdresse, string userID)
         {
             return ServerConnection.MelnorioClient.Authentication_PasswortVergessen(emailAdresse, userID, null, null, 1);
         }
 
-        internal static string xL7hc3QyhTY(string emailAdresse, int idUser)
+        internal static string SendeCode(string emailAdresse, int idUser)
         {
             return ServerConnection.MelnorioClient.Authentication_PasswortVergessen(emailAdresse, null, idUser, null, 2);
         }

@@ -7,7 +7,7 @@ namespace Verwaltung.Helpers
     {
         public ComHelper()
         {
-            faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+            Verwaltung.ObfuscatorRuntime.Initialize();
         }
 
         /// <summary>

@@ -3,8 +3,8 @@ using System.Data;
 namespace Verwaltung.MainBusinessLayer
 {
     /// <summary>
-    /// Lookup loader of GetKooperationenHandler.GetComboData (its twin eAFb1Ghr7uJ56WPGm6hU.VB5hryqbXDJ uses
-    /// MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG): hands on to BasisHandler.
+    /// Lookup loader of GetKooperationenHandler.GetComboData (its twin StromASFunktionen.GetComboData uses
+    /// Verwaltung.SqlFunktionen): hands on to BasisHandler.
     /// </summary>
     public class About
     {

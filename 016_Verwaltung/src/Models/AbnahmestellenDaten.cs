@@ -10,7 +10,7 @@ namespace Verwaltung.Models
 	{
 		public AbnahmestellenDaten()
 		{
-			faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+			Verwaltung.ObfuscatorRuntime.Initialize();
 			this.Modus = 2;
 			this.Variante = 1;
 			this.Text01 = "";

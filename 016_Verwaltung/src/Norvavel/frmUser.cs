@@ -10,7 +10,7 @@ using LANNENO.UI.Winforms.Manager;
 using LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker;
 using FluentValidation;
 using JetBrains.Annotations;
-using MfNs7OhcK2bcARRYef8W;
+using Verwaltung;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using NLog.Extensions.Logging;
@@ -328,7 +328,7 @@ public partial class frmUser : Form
 
 	private DataSet GetCboDaten()
 	{
-		var cboDaten = new FqkbithcwKrTysVE3dYG();
+		var cboDaten = new SqlFunktionen();
 		try
 		{
 			// There are seven rows of four fields each. Field 0 is the lookup key, field 1 stays

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using lanneno.SQL.SQLHelpers;
-using MfNs7OhcK2bcARRYef8W;
+using Verwaltung;
 using Microsoft.Extensions.Logging;
 
 namespace Verwaltung.Pakete
@@ -10,12 +10,12 @@ namespace Verwaltung.Pakete
     {
         public SMPakete()
         {
-            faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+            Verwaltung.ObfuscatorRuntime.Initialize();
         }
 
         static SMPakete()
         {
-            faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+            Verwaltung.ObfuscatorRuntime.Initialize();
             SMPakete.Logger = lanneno.ServiceFactory.LoggerFactory.CreateLogger<SMPakete>();
         }
 
@@ -25,7 +25,7 @@ namespace Verwaltung.Pakete
         /// </summary>
         public static int GetSMPaket(long lngJahresverbrauchInKwhHT, int iIDBranche)
         {
-            FqkbithcwKrTysVE3dYG fqkbithcwKrTysVE3dYG = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen sqlFunktionen = new SqlFunktionen();
             string text = string.Empty;
             int result;
             try
@@ -33,7 +33,7 @@ namespace Verwaltung.Pakete
                 // The consumption is inserted twice, once for each bound of the range the query
                 // checks against; both values are numbers so no quoting is needed.
                 text = HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1412298140) + iIDBranche.ToString() + HiddenStrings.HiddenText.Get(-2139047181 ^ -2138216729) + lngJahresverbrauchInKwhHT.ToString() + HiddenStrings.HiddenText.Get(2063573671 ^ 2062712557) + lngJahresverbrauchInKwhHT.ToString() + HiddenStrings.HiddenText.Get(-1056074804 ^ -1055932560);
-                DataTable dataTable = fqkbithcwKrTysVE3dYG.MP0hccsLd4e(text);
+                DataTable dataTable = sqlFunktionen.GetDataTable(text);
                 if (dataTable.Rows.Count > 0)
                 {
                     // Only the first column of the first row is read; when several packages match,

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using MfNs7OhcK2bcARRYef8W;
+using Verwaltung;
 using Microsoft.Extensions.Logging;
 
 namespace Verwaltung.Records
@@ -9,12 +9,12 @@ namespace Verwaltung.Records
     {
         public SMRecords()
         {
-            faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+            Verwaltung.ObfuscatorRuntime.Initialize();
         }
 
         static SMRecords()
         {
-            faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+            Verwaltung.ObfuscatorRuntime.Initialize();
             SMRecords.Logger = lanneno.ServiceFactory.LoggerFactory.CreateLogger<SMRecords>();
         }
 
@@ -25,7 +25,7 @@ namespace Verwaltung.Records
         public static int DelRecord(string strID, string strASID)
         {
             string text = "";
-            FqkbithcwKrTysVE3dYG fqkbithcwKrTysVE3dYG = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen sqlFunktionen = new SqlFunktionen();
             int result;
             try
             {
@@ -35,9 +35,9 @@ namespace Verwaltung.Records
                 text = HiddenStrings.HiddenText.Get(-1420151141 ^ -1420300501) + SMRecords.SqlText(strID) + HiddenStrings.HiddenText.Get(unchecked(1909846069 - -1751619875) ^ -634367826) + SMRecords.SqlText(strASID) + HiddenStrings.HiddenText.Get(1683024670 ^ 1683146658);
                 // The delete runs only after a select on the same condition found rows, so a
                 // missing record reports 0 instead of running a no-op delete.
-                if (fqkbithcwKrTysVE3dYG.MP0hccsLd4e(HiddenStrings.HiddenText.Get(-971771041 ^ -971101883) + text).Rows.Count > 0)
+                if (sqlFunktionen.GetDataTable(HiddenStrings.HiddenText.Get(-971771041 ^ -971101883) + text).Rows.Count > 0)
                 {
-                    fqkbithcwKrTysVE3dYG.ExecuteSQL(HiddenStrings.HiddenText.Get(unchecked(-2143233985 + 1679735500) ^ -464369349) + text);
+                    sqlFunktionen.ExecuteSQL(HiddenStrings.HiddenText.Get(unchecked(-2143233985 + 1679735500) ^ -464369349) + text);
                     result = 1;
                 }
                 else
@@ -74,17 +74,17 @@ namespace Verwaltung.Records
         public static bool LoadRecord(string strID, ref SMRecords.SMRecord objSMRecord)
         {
             string text = "";
-            FqkbithcwKrTysVE3dYG fqkbithcwKrTysVE3dYG = new FqkbithcwKrTysVE3dYG();
+            SqlFunktionen sqlFunktionen = new SqlFunktionen();
             text = "";
             bool result;
             try
             {
                 text = unchecked(HiddenStrings.HiddenText.Get(2094382130 + 1232118235 ^ -968129371) + SMRecords.SqlText(strID) + HiddenStrings.HiddenText.Get(1909846069 - -1751619875 ^ -633593144));
-                if (fqkbithcwKrTysVE3dYG.MP0hccsLd4e(text).Rows.Count > 0)
+                if (sqlFunktionen.GetDataTable(text).Rows.Count > 0)
                 {
                     // The query runs a second time here, so a row deleted in between makes Rows[0]
                     // throw; that lands in the catch and returns false.
-                    objSMRecord = new SMRecords.SMRecord(fqkbithcwKrTysVE3dYG.MP0hccsLd4e(text).Rows[0]);
+                    objSMRecord = new SMRecords.SMRecord(sqlFunktionen.GetDataTable(text).Rows[0]);
                     result = true;
                 }
                 else
@@ -125,7 +125,7 @@ namespace Verwaltung.Records
             /// </summary>
             public SMRecord(DataRow a)
             {
-                faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+                Verwaltung.ObfuscatorRuntime.Initialize();
                 this.Spalte02 = a[HiddenStrings.HiddenText.Get(unchecked(-53737618 - 572014427) ^ -625824587)].ToString();
                 this.Spalte01 = a[HiddenStrings.HiddenText.Get(-1342469201 << 1 ^ 1610506072)].ToString();
                 this.Spalte03 = a[HiddenStrings.HiddenText.Get(1176897525 ^ 1177505769)].ToString();

@@ -99,8 +99,8 @@ namespace Verwaltung.Services
             // token; otherwise the current one stays.
             if (string.IsNullOrWhiteSpace(jwt) == false)
             {
-                JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.SxOhMzymQ1m.SetJwt(jwt);
-                _authenticationService.UpdateToken(jwt, H4r6IpYvq5LPkhkQ8VMa.goQ6gyYvS12GiDlw704h.FrEYvjmZ6V9);
+                Verwaltung.SitzungsWerte.MelnorioClient.SetJwt(jwt);
+                _authenticationService.UpdateToken(jwt, Verwaltung.ProgramInstanzen.AutoLogOut);
             }
         }
 

@@ -16,11 +16,11 @@ namespace Verwaltung.Stammdaten
 			{
 				return false;
 			}
-			MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG sql = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+			Verwaltung.SqlFunktionen sql = new Verwaltung.SqlFunktionen();
 			// Matches only article types 5 and 6; type 7 is checked separately by
 			// ArtikelWertVorhandenArtArt7.
 			string strSQL = "SELECT dbo.bvArtikel.ArtID FROM dbo.bvArtikel INNER JOIN dbo.bvArtikelWert ON dbo.bvArtikel.ArtID = dbo.bvArtikelWert.ArtID WHERE (dbo.bvArtikel.ArtArt = 5 OR dbo.bvArtikel.ArtArt = 6) AND (dbo.bvArtikelWert.ArtikelWert = " + wert.ToString(CultureInfo.InvariantCulture) + ")";
-			if (sql.MP0hccsLd4e(strSQL).Rows.Count > 0)
+			if (sql.GetDataTable(strSQL).Rows.Count > 0)
 			{
 				return true;
 			}
@@ -33,10 +33,10 @@ namespace Verwaltung.Stammdaten
 			{
 				return false;
 			}
-			MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG sql = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+			Verwaltung.SqlFunktionen sql = new Verwaltung.SqlFunktionen();
 			// Same parse-then-format rule as ArtikelWertVorhanden, but limited to article type 7.
 			string strSQL = "SELECT dbo.bvArtikel.ArtID FROM dbo.bvArtikel INNER JOIN dbo.bvArtikelWert ON dbo.bvArtikel.ArtID = dbo.bvArtikelWert.ArtID WHERE (dbo.bvArtikel.ArtArt = 7) AND (dbo.bvArtikelWert.ArtikelWert = " + wert.ToString(CultureInfo.InvariantCulture) + ")";
-			if (sql.MP0hccsLd4e(strSQL).Rows.Count > 0)
+			if (sql.GetDataTable(strSQL).Rows.Count > 0)
 			{
 				return true;
 			}
@@ -44,7 +44,7 @@ namespace Verwaltung.Stammdaten
 		}
 		public System.Data.DataSet GetComboDaten(string wert = "0")
 		{
-			MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG sql = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+			Verwaltung.SqlFunktionen sql = new Verwaltung.SqlFunktionen();
 			// Each of the 18 rows describes one selection list as table name, extra SQL or source,
 			// target control and display column. The array is also the cache key, so any change to
 			// its content yields a separate cache entry.
@@ -173,10 +173,10 @@ namespace Verwaltung.Classes
 {
 	public class clsFirmaExtra
 	{
-		private readonly MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG _sql;
+		private readonly Verwaltung.SqlFunktionen _sql;
 		public clsFirmaExtra()
 		{
-			_sql = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
+			_sql = new Verwaltung.SqlFunktionen();
 		}
 
 		public System.Data.DataRow FirmaExtra(string firmenId)
@@ -190,7 +190,7 @@ namespace Verwaltung.Classes
 			string strSQL = "SELECT * FROM dbo.tblFirmaExtra WHERE FirmaID = " + firmaId.ToString(CultureInfo.InvariantCulture);
 			// Assumes exactly one matching row exists; with no row, Rows[0] throws instead of
 			// returning null.
-			return _sql.MP0hccsLd4e(strSQL).Rows[0];
+			return _sql.GetDataTable(strSQL).Rows[0];
 		}
 
 		public struct struFirmaExtra

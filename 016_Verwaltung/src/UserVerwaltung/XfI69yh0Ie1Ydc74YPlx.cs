@@ -1,15 +1,15 @@
-namespace kkvtHbh0sdGp3TjZvMgg
+namespace Verwaltung
 {
     /// <summary>
     /// Obfuscated name of a helper class; frmUser splits an IBAN with it, handing on to the readable
     /// twin Verwaltung.clsErzeugeIBAN.
     /// </summary>
-    internal partial class XfI69yh0Ie1Ydc74YPlx
+    internal partial class IbanZerleger
     {
         /// <summary>
         /// clsErzeugeIBAN.IBAN_in_BLZ_KontoNr_umrechnen.
         /// </summary>
-        internal void t3ih0oPeNhO(string strIBAN, ref string strBLZ, ref string strKontonummer)
+        internal void IBAN_in_BLZ_KontoNr_umrechnen(string strIBAN, ref string strBLZ, ref string strKontonummer)
             => new Verwaltung.clsErzeugeIBAN().IBAN_in_BLZ_KontoNr_umrechnen(strIBAN, ref strBLZ, ref strKontonummer);
     }
 }

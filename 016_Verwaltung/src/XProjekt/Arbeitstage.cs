@@ -163,9 +163,9 @@ namespace XProjekt
 
 		private static DataTable LoadHolidays(DateTime a, DateTime b)
 		{
-			MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG fqkbithcwKrTysVE3dYG = new MfNs7OhcK2bcARRYef8W.FqkbithcwKrTysVE3dYG();
-			string sql = HiddenStrings.HiddenText.Get(-(-600921284) ^ 601748264) + fqkbithcwKrTysVE3dYG.owmhckDZDsh(a.ToShortDateString()) + HiddenStrings.HiddenText.Get(-1849448828 ^ -1848701212) + fqkbithcwKrTysVE3dYG.owmhckDZDsh(b.ToShortDateString());
-			return fqkbithcwKrTysVE3dYG.MP0hccsLd4e(sql);
+			Verwaltung.SqlFunktionen sqlFunktionen = new Verwaltung.SqlFunktionen();
+			string sql = HiddenStrings.HiddenText.Get(-(-600921284) ^ 601748264) + sqlFunktionen.DateToSQL(a.ToShortDateString()) + HiddenStrings.HiddenText.Get(-1849448828 ^ -1848701212) + sqlFunktionen.DateToSQL(b.ToShortDateString());
+			return sqlFunktionen.GetDataTable(sql);
 		}
 
 		private static bool IsWorkdayInTable(DateTime a, ref DataTable b)

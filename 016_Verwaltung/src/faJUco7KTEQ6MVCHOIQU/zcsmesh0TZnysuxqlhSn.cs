@@ -1,13 +1,13 @@
 using System.Collections.Generic;
 using System.Data;
 
-namespace fLM5cQh0ckwVWsalTXi5
+namespace Verwaltung
 {
     /// <summary>
     /// Obfuscated name of the delivery-point helper; hands on to its readable twin
     /// Verwaltung.clsConvertor.
     /// </summary>
-    internal class zcsmesh0TZnysuxqlhSn
+    internal class AbnahmestellenHelper
     {
         internal static bool DelRecord(string strASID) => Verwaltung.clsConvertor.DelRecord(strASID);
 
@@ -15,7 +15,7 @@ namespace fLM5cQh0ckwVWsalTXi5
         /// Records the advertising print of a delivery point for the chosen port, meter and channel
         /// (frmSmartmeterAS's print button). Added for frmSmartmeterAS.
         /// </summary>
-        internal static void cxCh059c5YD(string asId, string port, string zaehler, string channel)
+        internal static void PrintWerbung(string asId, string port, string zaehler, string channel)
         {
             // Behaviour not in the code: no table or operation for it is shown; nothing is written.
         }
@@ -26,27 +26,27 @@ namespace fLM5cQh0ckwVWsalTXi5
         /// <summary>
         /// GetcboDaten.
         /// </summary>
-        internal DataSet nSChR2Ytlqe(string a, string b, string c, bool cache) => new Verwaltung.clsConvertor().GetcboDaten(a, b, c, cache);
+        internal DataSet GetcboDaten(string a, string b, string c, bool cache) => new Verwaltung.clsConvertor().GetcboDaten(a, b, c, cache);
 
         /// <summary>
         /// SpeichereUmbauAnsprechpartner.
         /// </summary>
-        internal static void KQShRhtsWcd(int name, long idSmUmbauAnsp, string vorname, string nachname, string telefon, string email, int gsv)
+        internal static void SpeichereUmbauAnsprechpartner(int name, long idSmUmbauAnsp, string vorname, string nachname, string telefon, string email, int gsv)
             => Verwaltung.clsConvertor.SpeichereUmbauAnsprechpartner(name, idSmUmbauAnsp, vorname, nachname, telefon, email, gsv);
 
         /// <summary>
         /// pruefeObPeriodeBesteht.
         /// </summary>
-        internal static bool zUkh0kgxeIl(long idAblesung, int idPeriodeart) => Verwaltung.clsConvertor.pruefeObPeriodeBesteht(idAblesung, idPeriodeart);
+        internal static bool pruefeObPeriodeBesteht(long idAblesung, int idPeriodeart) => Verwaltung.clsConvertor.pruefeObPeriodeBesteht(idAblesung, idPeriodeart);
 
         /// <summary>
         /// SMHinweise.
         /// </summary>
-        internal static string rhrh0mIYhEq(int idStatus, string strZP, int NB) => Verwaltung.clsConvertor.SMHinweise(idStatus, strZP, NB);
+        internal static string SMHinweise(int idStatus, string strZP, int NB) => Verwaltung.clsConvertor.SMHinweise(idStatus, strZP, NB);
 
         /// <summary>
         /// NMessung.
         /// </summary>
-        internal static bool xGVh0r7QM2T(int netzbetreiberID, int id) => Verwaltung.clsConvertor.NMessung(netzbetreiberID, id);
+        internal static bool NMessung(int netzbetreiberID, int id) => Verwaltung.clsConvertor.NMessung(netzbetreiberID, id);
     }
 }

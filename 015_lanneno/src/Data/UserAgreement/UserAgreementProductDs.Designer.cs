@@ -314,7 +314,7 @@ namespace lanneno.Data.UserAgreement {
             [DebuggerNonUserCode()]
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblUserAgreementProvisionStepTypeDataTable() {
-                f9NXxCpTBU4KUBiQdctO.ultxI7pT0CjDAYAOmNtc.DYUpLcdX6sC();
+                lanneno.ObfuscatorRuntime.Initialize();
                 this.TableName = HiddenStrings.HiddenText.Get((1764498680 ^ 1764620544));
                 this.BeginInit();
                 this.r8fjgECqen();
@@ -324,7 +324,7 @@ namespace lanneno.Data.UserAgreement {
             [DebuggerNonUserCode()]
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal tblUserAgreementProvisionStepTypeDataTable(System.Data.DataTable table) {
-                f9NXxCpTBU4KUBiQdctO.ultxI7pT0CjDAYAOmNtc.DYUpLcdX6sC();
+                lanneno.ObfuscatorRuntime.Initialize();
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
                     this.CaseSensitive = table.CaseSensitive;
@@ -343,7 +343,7 @@ namespace lanneno.Data.UserAgreement {
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected tblUserAgreementProvisionStepTypeDataTable(SerializationInfo info, StreamingContext context) : 
                     base(info, context) {
-                f9NXxCpTBU4KUBiQdctO.ultxI7pT0CjDAYAOmNtc.DYUpLcdX6sC();
+                lanneno.ObfuscatorRuntime.Initialize();
                 this.oKWjqIcMEH();
             }
             

@@ -1,11 +1,11 @@
 // Stands in for the obfuscator's start-up call that its protected constructors make first
-// (f9NXxCpTBU4KUBiQdctO.ultxI7pT0CjDAYAOmNtc.DYUpLcdX6sC()). The obfuscator's runtime was not
+// (lanneno.ObfuscatorRuntime.Initialize()). The obfuscator's runtime was not
 // shipped; the call has no visible effect on the callers, so it does nothing here.
-namespace f9NXxCpTBU4KUBiQdctO
+namespace lanneno
 {
-    internal static class ultxI7pT0CjDAYAOmNtc
+    internal static class ObfuscatorRuntime
     {
-        internal static void DYUpLcdX6sC()
+        internal static void Initialize()
         {
         }
     }

@@ -523,7 +523,7 @@ namespace Verwaltung.Controller.Classes
                 else if (strType == "8388775")
                 {
                     strRet = strRet + GetGrussformelOderAnrede(objSQL.ToStr(tbl.Rows[0]["anredeid"]), true) + "&nbsp;";
-                    if (objSQL.ToStr(tbl.Rows[0]["anredeid"]) != "CZH0p8ol.yKLhrYBSb9p")
+                    if (objSQL.ToStr(tbl.Rows[0]["anredeid"]) != "CZH0p8ol.EscapeSqlText")
                     {
                         if (objSQL.ToStr(tbl.Rows[0]["BriefTitel"]) != "")
                         {

@@ -1,4 +1,4 @@
-using lanneno.Data.UserAgreement; using System;using System.Collections.Generic;using System.ComponentModel;using System.Data;using System.Drawing;using System.Linq;using System.Windows.Forms;using lanneno;using lanneno.Data.Entities.Bonität;using lanneno.Data.Repositories.Bonitaet;using lanneno.Exceptions;using lanneno.Extensions;using lanneno.Manager;using lanneno.SQL;using lanneno.UI.Forms.Controls.Grid;using JXkoLthMbNYYJTQ3DZvR;using Verwaltung.Properties;
+using lanneno.Data.UserAgreement; using System;using System.Collections.Generic;using System.ComponentModel;using System.Data;using System.Drawing;using System.Linq;using System.Windows.Forms;using lanneno;using lanneno.Data.Entities.Bonität;using lanneno.Data.Repositories.Bonitaet;using lanneno.Exceptions;using lanneno.Extensions;using lanneno.Manager;using lanneno.SQL;using lanneno.UI.Forms.Controls.Grid;using Verwaltung;using Verwaltung.Properties;
 namespace Verwaltung.Formulare.SecurityAbschlag
 {
 
@@ -10,7 +10,7 @@ namespace Verwaltung.Formulare.SecurityAbschlag
 
 		public SecurityAbschlagAuswahlForm(long firmenId)
 		{
-			faJUco7KTEQ6MVCHOIQU.t3vGs47KM43doplwoPJt.XFJ7PDWkQ88();
+			Verwaltung.ObfuscatorRuntime.Initialize();
 			InitializeComponent();
 			_firmenId = firmenId;
 		}
@@ -93,7 +93,7 @@ namespace Verwaltung.Formulare.SecurityAbschlag
                     bonityData = new BonitaetDaten()
                     { 
                         SecurityAbschlag = true, RefID = refID, Reftype = (int)refTyp, DateCreated = DateTime.Now,
-                        DateChanged = DateTime.Now, UserCreated = oLm5NohM3df3oE5odCO2.GetIDUser(), UserChanged = oLm5NohM3df3oE5odCO2.GetIDUser(),
+                        DateChanged = DateTime.Now, UserCreated = SitzungsWerte.GetIDUser(), UserChanged = SitzungsWerte.GetIDUser(),
                         Ampelauskunft = 0, Kurzauskunft = 0, Privatauskunft = 0 
                     };
 
@@ -102,7 +102,7 @@ namespace Verwaltung.Formulare.SecurityAbschlag
                 else if(bonityData != null)
                 {
                     bonityData.SecurityAbschlag = securityAbschlag;
-                    bonityData.UserChanged = oLm5NohM3df3oE5odCO2.GetIDUser();
+                    bonityData.UserChanged = SitzungsWerte.GetIDUser();
                     bonityData.DateChanged = DateTime.Now;
                     bonityData.Update();
                 }

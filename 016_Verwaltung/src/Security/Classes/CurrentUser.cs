@@ -9,8 +9,8 @@ namespace lanneno.Classes
     public static class CurrentUser
     {
         /// <summary>
-        /// The role type (vwusers.RoleID): the twin eAFb1Ghr7uJ56WPGm6hU.J0phrBFOZ3g tests the same values 1 and 9
-        /// on JXkoLthMbNYYJTQ3DZvR.oLm5NohM3df3oE5odCO2.TVDhMv2fsgq.
+        /// The role type (vwusers.RoleID): the twin StromASFunktionen.CheckMeasurePoints tests the same values 1 and 9
+        /// on Verwaltung.SitzungsWerte.GetRolle.
         /// </summary>
         public static int GetCurrentCompanyKindId() => UserSession.Current?.GetRoleID() ?? 0;
 

@@ -5,7 +5,7 @@ using Verwaltung.Classes;
 using Verwaltung;
 using Verwaltung.Helper;
 
-namespace MfNs7OhcK2bcARRYef8W
+namespace Verwaltung
 {
     /// <summary>
     /// Obfuscated name of the document file helper: puts chosen files into a document folder
@@ -13,19 +13,19 @@ namespace MfNs7OhcK2bcARRYef8W
     /// (through the SOAP proxy's DownloadFile and Verwaltung.Helper.DokumentHelper, as
     /// DokumenteClient does). Each member's job is read from its call sites.
     /// </summary>
-    internal class T0vaTFhcuMWctY6RgvYJ
+    internal class DokumentDateien
     {
         /// <summary>
         /// Copies the file into the target folder (lanneno.Files.FileProvider).
         /// </summary>
-        internal FileTransferInfo MQMhcXdSCgb(string targetFolder, string fileName) =>
+        internal FileTransferInfo GetFileTransferInfo(string targetFolder, string fileName) =>
             new FileProvider().GetFileTransferInfo(targetFolder, fileName, Destination.Netdrive);
 
         /// <summary>
         /// The files in the documents folder's subfolder (Settings.Dokumente) that match the pattern; none when the
         /// folder is missing.
         /// </summary>
-        internal string[] X1RhcxuY1Xy(string folder, string pattern)
+        internal string[] GetFiles(string folder, string pattern)
         {
             string path = Path.Combine(Verwaltung.Properties.Settings.Default.Dokumente, folder);
             return Directory.Exists(path) ? Directory.GetFiles(path, pattern) : new string[0];
@@ -35,7 +35,7 @@ namespace MfNs7OhcK2bcARRYef8W
         /// Downloads the stored document into saveToPath and returns the full local path; on
         /// failure the error is put into exception and null is returned.
         /// </summary>
-        internal string xpwhcbwh0wE(string pfad, string dateiname, string saveToPath, ref Exception exception)
+        internal string DownloadDokument(string pfad, string dateiname, string saveToPath, ref Exception exception)
         {
             try
             {
@@ -55,12 +55,12 @@ namespace MfNs7OhcK2bcARRYef8W
     /// <summary>
     /// Obfuscated name of the document helper Verwaltung.DokumentErstellen (templates, PDF).
     /// </summary>
-    internal class TEboAyhrKB2FVMGVkKn2 : DokumentErstellen
+    internal class DokumentErsteller : DokumentErstellen
     {
         /// <summary>
         /// DokumentErstellen.PdfErstellen.
         /// </summary>
-        internal void GtqhrSPm7bF(string strDoc, bool bEntfernen, bool bDokumentLoeschen, bool bOeffnen)
+        internal void ErstellePdf(string strDoc, bool bEntfernen, bool bDokumentLoeschen, bool bOeffnen)
             => PdfErstellen(strDoc, bEntfernen, bDokumentLoeschen, bOeffnen);
     }
 
@@ -68,11 +68,11 @@ namespace MfNs7OhcK2bcARRYef8W
     /// Obfuscated name of the import helper; its caller only registers the handler for error
     /// messages.
     /// </summary>
-    internal class kbHx5RhTddjC5h8cxhlB
+    internal class ImportFehlerHandler
     {
         private Action<object, ErrorMessage> _errorMessage;
 
-        internal void PZOhT4H2rjg(Action<object, ErrorMessage> errorMessage)
+        internal void SetErrorMessageHandler(Action<object, ErrorMessage> errorMessage)
         {
             _errorMessage = errorMessage;
         }

@@ -2,14 +2,14 @@ using System.Data;
 using lanneno.SQL;
 using lanneno.SQL.SQLHelpers;
 
-namespace MfNs7OhcK2bcARRYef8W
+namespace Verwaltung
 {
     /// <summary>
     /// Obfuscated name of the legacy SQL and value helper (readable twin: Verwaltung.clsSQL):
     /// runs SQL through lanneno.SQL.SqlAccessor and converts values with
     /// lanneno.SQL.SQLHelpers.clsConvertor. Each member's job is read from its call sites.
     /// </summary>
-    internal class FqkbithcwKrTysVE3dYG
+    internal class SqlFunktionen
     {
         internal void ExecuteSQL(string sql) => SqlAccessor.ExecuteSQL(sql);
 
@@ -17,71 +17,71 @@ namespace MfNs7OhcK2bcARRYef8W
         /// Fills a combo box from the lookup table of that name in the given DataSet, else from the database
         /// (FormHelper.BindComboBox). Added for frmSmartmeterAS.
         /// </summary>
-        internal void f9PhcDoSBKc(string selectedValue, string table, string displayMember, string valueMember, string filter, ref Verwaltung.Classes.LannenoControls.LannenoComboBox combo, string orderBy, DataSet daten, string reserve1, string reserve2)
+        internal void BindComboBox(string selectedValue, string table, string displayMember, string valueMember, string filter, ref Verwaltung.Classes.LannenoControls.LannenoComboBox combo, string orderBy, DataSet daten, string reserve1, string reserve2)
             => new Verwaltung.FormHelper().BindComboBox(selectedValue, table, displayMember, valueMember, filter, ref combo, orderBy, daten, reserve1, reserve2);
 
         /// <summary>
         /// GetDataTable.
         /// </summary>
-        internal DataTable MP0hccsLd4e(string sql) => SqlAccessor.GetDataTable(sql);
+        internal DataTable GetDataTable(string sql) => SqlAccessor.GetDataTable(sql);
 
         /// <summary>
         /// ToStr: DBNull gives "".
         /// </summary>
-        internal string em9hcnYx6fP(object value) => clsConvertor.ADOString(value);
+        internal string ToStr(object value) => clsConvertor.ADOString(value);
 
         /// <summary>
         /// ToStr, for values shown in text boxes: DBNull gives "".
         /// </summary>
-        internal string yXQhcIPDp4i(object value) => clsConvertor.ADOString(value);
+        internal string NoNull(object value) => clsConvertor.ADOString(value);
 
         /// <summary>
         /// ToLong: DBNull and "" give 0.
         /// </summary>
-        internal long RyshcFjixJg(object value) => clsConvertor.ADOLong(value);
+        internal long ToLong(object value) => clsConvertor.ADOLong(value);
 
         /// <summary>
         /// ToInt: DBNull and "" give 0.
         /// </summary>
-        internal int kB4hco552h5(object value) => clsConvertor.ADOInt(value);
+        internal int ToInt(object value) => clsConvertor.ADOInt(value);
 
         /// <summary>
         /// ToDouble: DBNull and "" give 0.
         /// </summary>
-        internal double qZkhclJyKIE(object value) => clsConvertor.ADODbl(value);
+        internal double ToDouble(object value) => clsConvertor.ADODbl(value);
 
         /// <summary>
         /// ToBool: DBNull gives false.
         /// </summary>
-        internal bool zU5hcLg394M(object value) => clsConvertor.ADOBool(value);
+        internal bool ToBool(object value) => clsConvertor.ADOBool(value);
 
         /// <summary>
         /// The text for use between the quotes of an SQL text literal (quotes doubled); null
         /// and DBNull give "".
         /// </summary>
-        internal string yKLhrYBSb9p(object value) => clsConvertor.ADOString(value ?? "").Replace("'", "''");
+        internal string EscapeSqlText(object value) => clsConvertor.ADOString(value ?? "").Replace("'", "''");
 
         /// <summary>
         /// Value of the sales partner for the member search's supervisor filter, given the
         /// user's id; what it looked up is not in the code, so the value goes into the SQL text
-        /// as given, quoted like yKLhrYBSb9p.
+        /// as given, quoted like EscapeSqlText.
         /// </summary>
-        internal string GetVPPLZ(string idUser) => yKLhrYBSb9p(idUser);
+        internal string GetVPPLZ(string idUser) => EscapeSqlText(idUser);
 
         /// <summary>
         /// The number as an SQL literal with a decimal point and two places.
         /// </summary>
-        internal string JCihci08rFw(object value) => clsConvertor.SqlDecimal(value);
+        internal string ToSqlDecimal(object value) => clsConvertor.SqlDecimal(value);
 
         /// <summary>
         /// The date as a quoted SQL literal; NULL when it is not a valid date.
         /// </summary>
-        internal string owmhckDZDsh(string value) => clsConvertor.SqlDate(value);
+        internal string DateToSQL(string value) => clsConvertor.SqlDate(value);
 
         /// <summary>
         /// History entry (twin: Verwaltung.Classes.HistoryClient.CreateEntry).
         /// </summary>
-        internal void M6Zhce2menL(int aktivitaetID, string firma, string bemerkung, string herkunft, string objectID)
+        internal void CreateHistoryEntry(int aktivitaetID, string firma, string bemerkung, string herkunft, string objectID)
             => new Verwaltung.Classes.HistoryClient().CreateEntry(aktivitaetID, firma, bemerkung, herkunft, objectID);
 
         /// <summary>
@@ -96,14 +96,14 @@ namespace MfNs7OhcK2bcARRYef8W
         /// readable arguments (frmEmailClient) gives the combo's key, the value and display columns, the filter, the
         /// combo and then the table.
         /// </summary>
-        internal void wpbhc0Y1Fn2(string selectedValue, string key, string valueMember, string displayMember, string filter, ref Verwaltung.Classes.LannenoControls.LannenoComboBox combo, string table, string reserve1, string reserve2)
+        internal void FillComboBox(string selectedValue, string key, string valueMember, string displayMember, string filter, ref Verwaltung.Classes.LannenoControls.LannenoComboBox combo, string table, string reserve1, string reserve2)
             => new Verwaltung.Classes.HistoryClient().FillComboBox(selectedValue, table, displayMember, valueMember, filter, ref combo, "", reserve1, reserve2);
 
         /// <summary>
         /// Fills a drop-down list from a table and selects the given value (the drop-down
-        /// counterpart of wpbhc0Y1Fn2; same SQL as HistoryClient.FillComboBox).
+        /// counterpart of FillComboBox; same SQL as HistoryClient.FillComboBox).
         /// </summary>
-        internal void YEehcgeHPaf(long selectedValue, string table, string displayMember, string valueMember, string filter, string orderBy, Telerik.WinControls.UI.RadDropDownList dropDown, string reserve1, string reserve2)
+        internal void FillDropDownList(long selectedValue, string table, string displayMember, string valueMember, string filter, string orderBy, Telerik.WinControls.UI.RadDropDownList dropDown, string reserve1, string reserve2)
         {
             string sql = "SELECT " + valueMember + ", " + displayMember + " FROM " + table + " WHERE 1 = 1 " + filter;
             if (!string.IsNullOrEmpty(orderBy))

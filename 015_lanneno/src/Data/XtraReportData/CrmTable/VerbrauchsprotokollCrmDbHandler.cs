@@ -61,7 +61,7 @@ namespace lanneno.Data.XtraReportData.CrmTable
 
         public VerbrauchsprotokollCrmDbHandler()
         {
-            f9NXxCpTBU4KUBiQdctO.ultxI7pT0CjDAYAOmNtc.DYUpLcdX6sC();
+            lanneno.ObfuscatorRuntime.Initialize();
         }
     }
 }

@@ -54,7 +54,7 @@ namespace lanneno.Data.XtraReportData.CrmTable
         /// </summary>
         public VerbrauchsprotokollCrmProvider()
         {
-            f9NXxCpTBU4KUBiQdctO.ultxI7pT0CjDAYAOmNtc.DYUpLcdX6sC();
+            lanneno.ObfuscatorRuntime.Initialize();
             _dbHandler = new VerbrauchsprotokollCrmDbHandler();
         }
     }

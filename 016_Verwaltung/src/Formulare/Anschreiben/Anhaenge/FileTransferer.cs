@@ -6,7 +6,7 @@ namespace Verwaltung.Formulare.Anschreiben.Anhaenge
 {
     /// <summary>
     /// Stores an attachment's bytes in the target folder under a safe, free name (through
-    /// lanneno.Files.FileHandler, as the document file helper T0vaTFhcuMWctY6RgvYJ does) and
+    /// lanneno.Files.FileHandler, as the document file helper DokumentDateien does) and
     /// tells the caller the stored name; errors go into ExceptionList.
     /// </summary>
     internal class FileTransferer
