@@ -141,7 +141,7 @@ namespace lanneno.Data.User {
         public partial class tblUserDataTable : global::System.Data.TypedTableBase<tblUserRow> {
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn tRoOasOqgj {
+            private global::System.Data.DataColumn ColumnID {
                 get {
                     return this.columnID;
                 }
@@ -151,7 +151,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn Vc8O5MUAwj {
+            private global::System.Data.DataColumn LoginNameColumn {
                 get {
                     return this.columnLoginName;
                 }
@@ -161,7 +161,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn AKSOp9RoWj {
+            private global::System.Data.DataColumn iAccessHashColumn {
                 get {
                     return this.columniAccessHash;
                 }
@@ -171,7 +171,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn LAWOVFLNgA {
+            private global::System.Data.DataColumn NickNameColumn {
                 get {
                     return this.columnNickName;
                 }
@@ -181,7 +181,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn qDUOSxX0qy {
+            private global::System.Data.DataColumn ColumnEmail {
                 get {
                     return this.columnEmail;
                 }
@@ -191,7 +191,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn wDeONhAmwn {
+            private global::System.Data.DataColumn TitleColumn {
                 get {
                     return this.columnTitle;
                 }
@@ -201,7 +201,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn O1XOrcG7KN {
+            private global::System.Data.DataColumn FirstnameColumn {
                 get {
                     return this.columnFirstname;
                 }
@@ -211,7 +211,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn WxLOcsEYlZ {
+            private global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
@@ -221,7 +221,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn yTmO1gEIbM {
+            private global::System.Data.DataColumn CompTypeColumn {
                 get {
                     return this.columnCompType;
                 }
@@ -231,7 +231,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn O7YOl9EKJq {
+            private global::System.Data.DataColumn PositionColumn {
                 get {
                     return this.columnPosition;
                 }
@@ -241,7 +241,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn mkjOm9KJsv {
+            private global::System.Data.DataColumn PartColumn {
                 get {
                     return this.columnPart;
                 }
@@ -251,7 +251,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn YPqOWVKHRj {
+            private global::System.Data.DataColumn FunctionColumn {
                 get {
                     return this.columnFunction;
                 }
@@ -261,7 +261,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn LdvOiRxLio {
+            private global::System.Data.DataColumn CompNameColumn {
                 get {
                     return this.columnCompName;
                 }
@@ -271,7 +271,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn LC1O9lMnIq {
+            private global::System.Data.DataColumn CompLocationColumn {
                 get {
                     return this.columnCompLocation;
                 }
@@ -281,7 +281,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn tunOHFra0V {
+            private global::System.Data.DataColumn iFaxColumn {
                 get {
                     return this.columniFax;
                 }
@@ -291,7 +291,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn SS2O8CGQJT {
+            private global::System.Data.DataColumn iFax2Column {
                 get {
                     return this.columniFax2;
                 }
@@ -301,7 +301,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn kCSOtq9mdY {
+            private global::System.Data.DataColumn PlaceColumn {
                 get {
                     return this.columnPlace;
                 }
@@ -311,7 +311,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn eOGO2QPkTC {
+            private global::System.Data.DataColumn iTelColumn {
                 get {
                     return this.columniTel;
                 }
@@ -321,7 +321,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn U2VOoIuPhC {
+            private global::System.Data.DataColumn CompCityColumn {
                 get {
                     return this.columnCompCity;
                 }
@@ -331,7 +331,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn wslOxT8Ssb {
+            private global::System.Data.DataColumn mobilColumn {
                 get {
                     return this.columnmobil;
                 }
@@ -341,7 +341,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn iGJOn5VShN {
+            private global::System.Data.DataColumn StreetColumn {
                 get {
                     return this.columnStreet;
                 }
@@ -351,7 +351,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn WhjOG6wjZn {
+            private global::System.Data.DataColumn SendDateColumn {
                 get {
                     return this.columnSendDate;
                 }
@@ -361,7 +361,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn Q0iOODIduN {
+            private global::System.Data.DataColumn ErrorColumn {
                 get {
                     return this.columnError;
                 }
@@ -371,7 +371,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn fhuOqLCUwq {
+            private global::System.Data.DataColumn contactColumn {
                 get {
                     return this.columncontact;
                 }
@@ -381,7 +381,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn jXYOgWwURj {
+            private global::System.Data.DataColumn PhoneColumn {
                 get {
                     return this.columnPhone;
                 }
@@ -391,7 +391,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn ATFOUVlsld {
+            private global::System.Data.DataColumn FaxesColumn {
                 get {
                     return this.columnFaxes;
                 }
@@ -401,7 +401,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn THWOInGTIc {
+            private global::System.Data.DataColumn OpinionColumn {
                 get {
                     return this.columnOpinion;
                 }
@@ -411,7 +411,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn yZcOvcXtKQ {
+            private global::System.Data.DataColumn XingBirthdateColumn {
                 get {
                     return this.columnXingBirthdate;
                 }
@@ -421,7 +421,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn YwWO3Y9eoA {
+            private global::System.Data.DataColumn XingFollowerColumn {
                 get {
                     return this.columnXingFollower;
                 }
@@ -431,7 +431,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn H93OjBiWn3 {
+            private global::System.Data.DataColumn XingReplayColumn {
                 get {
                     return this.columnXingReplay;
                 }
@@ -441,7 +441,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn nYFOC8ORbx {
+            private global::System.Data.DataColumn XingAccessTokenColumn {
                 get {
                     return this.columnXingAccessToken;
                 }
@@ -451,7 +451,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn EnFORbsCRf {
+            private global::System.Data.DataColumn XingAccessTokenSecretColumn {
                 get {
                     return this.columnXingAccessTokenSecret;
                 }
@@ -461,7 +461,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn rV8OAN7FVn {
+            private global::System.Data.DataColumn CompPhoneColumn {
                 get {
                     return this.columnCompPhone;
                 }
@@ -471,7 +471,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn gd7Ow6pJu7 {
+            private global::System.Data.DataColumn vCardFileTimestampColumn {
                 get {
                     return this.columnvCardFileTimestamp;
                 }
@@ -481,7 +481,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn CrOOYAOW9C {
+            private global::System.Data.DataColumn vCardHashColumn {
                 get {
                     return this.columnvCardHash;
                 }
@@ -491,7 +491,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn dFqOKyqXk3 {
+            private global::System.Data.DataColumn OKNUMBERColumn {
                 get {
                     return this.columnOKNUMBER;
                 }
@@ -501,7 +501,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn KxqOdx9MY6 {
+            private global::System.Data.DataColumn KDNUMBERColumn {
                 get {
                     return this.columnKDNUMBER;
                 }
@@ -511,7 +511,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn FwdOuHvF9v {
+            private global::System.Data.DataColumn iFaxRG2040Column {
                 get {
                     return this.columniFaxRG2040;
                 }
@@ -521,7 +521,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn IObOhLWr5O {
+            private global::System.Data.DataColumn compLetztePersTelefonatColumn {
                 get {
                     return this.columncompLetztePersTelefonat;
                 }
@@ -531,7 +531,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn F2gO6yhT0f {
+            private global::System.Data.DataColumn compLetzteZeitTelefonatColumn {
                 get {
                     return this.columncompLetzteZeitTelefonat;
                 }
@@ -541,7 +541,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn egLOQrh0on {
+            private global::System.Data.DataColumn lFollowupColumn {
                 get {
                     return this.columnlFollowup;
                 }
@@ -551,7 +551,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn xbhODipDgP {
+            private global::System.Data.DataColumn parcelNummerColumn {
                 get {
                     return this.columnparcelNummer;
                 }
@@ -561,7 +561,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn RNqOTpdr3B {
+            private global::System.Data.DataColumn llIDColumn {
                 get {
                     return this.columnllID;
                 }
@@ -571,7 +571,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn M3pObJ17ZW {
+            private global::System.Data.DataColumn AKZColumn {
                 get {
                     return this.columnAKZ;
                 }
@@ -581,7 +581,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn IIWOPZdWFA {
+            private global::System.Data.DataColumn iAccessHash2Column {
                 get {
                     return this.columniAccessHash2;
                 }
@@ -591,7 +591,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn qS7OL3ZkcB {
+            private global::System.Data.DataColumn unikodColumn {
                 get {
                     return this.columnunikod;
                 }
@@ -601,7 +601,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn XcMO7W28q4 {
+            private global::System.Data.DataColumn datumDomainColumn {
                 get {
                     return this.columndatumDomain;
                 }
@@ -611,7 +611,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn knJOMi9pmt {
+            private global::System.Data.DataColumn domainNrColumn {
                 get {
                     return this.columndomainNr;
                 }
@@ -621,7 +621,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn R13OE47Gmk {
+            private global::System.Data.DataColumn dateTimeColumn {
                 get {
                     return this.columndateTime;
                 }
@@ -631,7 +631,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn OsiOyNobUV {
+            private global::System.Data.DataColumn msgColumn {
                 get {
                     return this.columnmsg;
                 }
@@ -641,7 +641,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn MUUOe9MqdZ {
+            private global::System.Data.DataColumn bUseXingUpColumn {
                 get {
                     return this.columnbUseXingUp;
                 }
@@ -651,7 +651,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn r7sO0Kdx6M {
+            private global::System.Data.DataColumn bUseXingColumn {
                 get {
                     return this.columnbUseXing;
                 }
@@ -661,7 +661,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn XFKOBHEaki {
+            private global::System.Data.DataColumn bSendMailColumn {
                 get {
                     return this.columnbSendMail;
                 }
@@ -671,7 +671,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn OMROZtYpmw {
+            private global::System.Data.DataColumn bUseErpReaderLoginOnlyColumn {
                 get {
                     return this.columnbUseErpReaderLoginOnly;
                 }
@@ -681,7 +681,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn SiMO42Yyjq {
+            private global::System.Data.DataColumn bUseErpReaderColumn {
                 get {
                     return this.columnbUseErpReader;
                 }
@@ -691,7 +691,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn g5IOs5K0br {
+            private global::System.Data.DataColumn Phone3Column {
                 get {
                     return this.columnPhone3;
                 }
@@ -701,7 +701,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn EEEOFmNhRX {
+            private global::System.Data.DataColumn iAccessHash3Column {
                 get {
                     return this.columniAccessHash3;
                 }
@@ -711,7 +711,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn Xv2OJdlR48 {
+            private global::System.Data.DataColumn SocialMediaIdColumn {
                 get {
                     return this.columnSocialMediaId;
                 }
@@ -721,7 +721,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn JcfOfiKyyU {
+            private global::System.Data.DataColumn bSentViaWebhookColumn {
                 get {
                     return this.columnbSentViaWebhook;
                 }
@@ -731,7 +731,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn NaHOXOax8A {
+            private global::System.Data.DataColumn fCreateDateColumn {
                 get {
                     return this.columnfCreateDate;
                 }
@@ -741,7 +741,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn J4mOkwmavF {
+            private global::System.Data.DataColumn fModifyDateColumn {
                 get {
                     return this.columnfModifyDate;
                 }
@@ -751,7 +751,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn HkrOzFH0fu {
+            private global::System.Data.DataColumn SourceOverrideColumn {
                 get {
                     return this.columnSourceOverride;
                 }
@@ -761,7 +761,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn zesqabYRBe {
+            private global::System.Data.DataColumn ZwinkerNameColumn {
                 get {
                     return this.columnZwinkerName;
                 }
@@ -771,7 +771,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn UTsq5JYaiA {
+            private global::System.Data.DataColumn ZwinkerBirthdateColumn {
                 get {
                     return this.columnZwinkerBirthdate;
                 }
@@ -781,7 +781,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn wlKqpkpAKk {
+            private global::System.Data.DataColumn bUseMailInFollowUpMailColumn {
                 get {
                     return this.columnbUseMailInFollowUpMail;
                 }
@@ -791,7 +791,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn uc5qVh4RqL {
+            private global::System.Data.DataColumn bNoContactForReminderColumn {
                 get {
                     return this.columnbNoContactForReminder;
                 }
@@ -801,7 +801,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn uxYqSBLfix {
+            private global::System.Data.DataColumn iSalutationColumn {
                 get {
                     return this.columniSalutation;
                 }
@@ -811,7 +811,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn u0UqNKc9BP {
+            private global::System.Data.DataColumn bLockedColumn {
                 get {
                     return this.columnbLocked;
                 }
@@ -821,7 +821,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn cIRqrLoRew {
+            private global::System.Data.DataColumn ModifySourceColumn {
                 get {
                     return this.columnModifySource;
                 }
@@ -831,7 +831,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn AX5qcqCvSb {
+            private global::System.Data.DataColumn LimiterColumn {
                 get {
                     return this.columnLimiter;
                 }
@@ -841,7 +841,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn QVqq16xclH {
+            private global::System.Data.DataColumn bAddressToCompanyColumn {
                 get {
                     return this.columnbAddressToCompany;
                 }
@@ -851,7 +851,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn nIBqlGRnZN {
+            private global::System.Data.DataColumn ActivatedColumn {
                 get {
                     return this.columnActivated;
                 }
@@ -861,7 +861,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn QNWqmnqq7I {
+            private global::System.Data.DataColumn RuleTimeRangeColumn {
                 get {
                     return this.columnRuleTimeRange;
                 }
@@ -871,7 +871,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn pYHqWkLMA6 {
+            private global::System.Data.DataColumn InputLockedColumn {
                 get {
                     return this.columnInputLocked;
                 }
@@ -881,7 +881,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn kY0qiF2ThZ {
+            private global::System.Data.DataColumn LockUntilDateColumn {
                 get {
                     return this.columnLockUntilDate;
                 }
@@ -891,7 +891,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn CLyq9kQ6S9 {
+            private global::System.Data.DataColumn FaxLimiterColumn {
                 get {
                     return this.columnFaxLimiter;
                 }
@@ -901,7 +901,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn pOaqHsXeQI {
+            private global::System.Data.DataColumn ErrorCountColumn {
                 get {
                     return this.columnErrorCount;
                 }
@@ -911,7 +911,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn Kyiq8nZG8U {
+            private global::System.Data.DataColumn ErrorTimeColumn {
                 get {
                     return this.columnErrorTime;
                 }
@@ -921,7 +921,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn JcQqt9bsP3 {
+            private global::System.Data.DataColumn ModifyDateColumn {
                 get {
                     return this.columnModifyDate;
                 }
@@ -931,7 +931,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn dTLq25Ykq5 {
+            private global::System.Data.DataColumn CreateDateColumn {
                 get {
                     return this.columnCreateDate;
                 }
@@ -941,7 +941,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn c5fqot7adC {
+            private global::System.Data.DataColumn bSoftInfoColumn {
                 get {
                     return this.columnbSoftInfo;
                 }
@@ -951,7 +951,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn HJdqxbh0oU {
+            private global::System.Data.DataColumn bDontCallColumn {
                 get {
                     return this.columnbDontCall;
                 }
@@ -961,7 +961,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn hOkqnGstFk {
+            private global::System.Data.DataColumn OKCHECKColumn {
                 get {
                     return this.columnOKCHECK;
                 }
@@ -971,7 +971,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn awPqGnlmw7 {
+            private global::System.Data.DataColumn uMPortColumn {
                 get {
                     return this.columnuMPort;
                 }
@@ -981,7 +981,7 @@ namespace lanneno.Data.User {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn nWNqOBCbiP {
+            private global::System.Data.DataColumn compExtProKeyColumn {
                 get {
                     return this.columncompExtProKey;
                 }

@@ -18,7 +18,7 @@ namespace lanneno.Data.UserAgreement {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
-                    return this.PgGCMpWLaw;
+                    return this.eventAction;
                 }
             }
         }

@@ -173,7 +173,7 @@ namespace lanneno.Data.UserAgreement {
             this.tabletblUserAgreementProduct = ((tblUserAgreementProductDataTable)(base.Tables["tblUserAgreementProduct"]));
             if ((initTable == true)) {
                 if ((this.tabletblUserAgreementProduct != null)) {
-                    this.tabletblUserAgreementProduct.cvejmkFw94();
+                    this.tabletblUserAgreementProduct.InitVars();
                 }
             }
             this.tabletblUserAgreementProvisionStepPercentage = ((tblUserAgreementProvisionStepPercentageDataTable)(base.Tables["tblUserAgreementProvisionStepPercentage"]));
@@ -191,7 +191,7 @@ namespace lanneno.Data.UserAgreement {
             this.tabletblUserAgreementProvisionStepType = ((tblUserAgreementProvisionStepTypeDataTable)(base.Tables[HiddenStrings.HiddenText.Get((1764498680 ^ 1764620544))]));
             if ((initTable == true)) {
                 if ((this.tabletblUserAgreementProvisionStepType != null)) {
-                    this.tabletblUserAgreementProvisionStepType.oKWjqIcMEH();
+                    this.tabletblUserAgreementProvisionStepType.InitVars();
                 }
             }
             this.tabletblUserAgreementReferenceType = ((tblUserAgreementReferenceTypeDataTable)(base.Tables["tblUserAgreementReferenceType"]));
@@ -1005,34 +1005,34 @@ namespace lanneno.Data.UserAgreement {
 
         public partial class tblUserAgreementProductDataTable : global::System.Data.TypedTableBase<tblUserAgreementProductRow> {
 
-            private tblUserAgreementProductRowChangeEventHandler N2WjxNe0sn;
+            private tblUserAgreementProductRowChangeEventHandler tblUserAgreementProductRowChangingHandler;
 
-            private tblUserAgreementProductRowChangeEventHandler OrljnxI4pb;
+            private tblUserAgreementProductRowChangeEventHandler tblUserAgreementProductRowChangedHandler;
 
-            private tblUserAgreementProductRowChangeEventHandler J9XjGVRJew;
+            private tblUserAgreementProductRowChangeEventHandler tblUserAgreementProductRowDeletingHandler;
 
-            private tblUserAgreementProductRowChangeEventHandler RaGjOWhuYs;
-
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn NmYjiWhSwE;
+            private tblUserAgreementProductRowChangeEventHandler tblUserAgreementProductRowDeletedHandler;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn Q3oj9Rvqwi;
+            private global::System.Data.DataColumn columnID;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn DGdjH7MYHt;
+            private global::System.Data.DataColumn columnIDLevelAgreement;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn KIwj8UJgcy;
+            private global::System.Data.DataColumn columnIDRefType;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn jKXjtxvxnA;
+            private global::System.Data.DataColumn columnDateSubscribed;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn gN0j2pL3Ql;
+            private global::System.Data.DataColumn columnDateTerminated;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn gSVjorM3rC;
+            private global::System.Data.DataColumn columnEffectiveFrom;
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private global::System.Data.DataColumn columnEffectiveTill;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private global::System.Data.DataColumn columnIDUserAgreementLevel;
@@ -1057,7 +1057,7 @@ namespace lanneno.Data.UserAgreement {
             public tblUserAgreementProductDataTable() {
                 this.TableName = "tblUserAgreementProduct";
                 this.BeginInit();
-                this.mgujW4VDfB();
+                this.InitClass();
                 this.EndInit();
             }
 
@@ -1082,14 +1082,14 @@ namespace lanneno.Data.UserAgreement {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected tblUserAgreementProductDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
-                this.cvejmkFw94();
+                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public global::System.Data.DataColumn IDColumn {
                 get {
-                    return this.NmYjiWhSwE;
+                    return this.columnID;
                 }
             }
 
@@ -1097,7 +1097,7 @@ namespace lanneno.Data.UserAgreement {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public global::System.Data.DataColumn IDLevelAgreementColumn {
                 get {
-                    return this.Q3oj9Rvqwi;
+                    return this.columnIDLevelAgreement;
                 }
             }
 
@@ -1105,7 +1105,7 @@ namespace lanneno.Data.UserAgreement {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public global::System.Data.DataColumn IDRefTypeColumn {
                 get {
-                    return this.DGdjH7MYHt;
+                    return this.columnIDRefType;
                 }
             }
 
@@ -1113,7 +1113,7 @@ namespace lanneno.Data.UserAgreement {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public global::System.Data.DataColumn DateSubscribedColumn {
                 get {
-                    return this.KIwj8UJgcy;
+                    return this.columnDateSubscribed;
                 }
             }
 
@@ -1121,7 +1121,7 @@ namespace lanneno.Data.UserAgreement {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public global::System.Data.DataColumn DateTerminatedColumn {
                 get {
-                    return this.jKXjtxvxnA;
+                    return this.columnDateTerminated;
                 }
             }
 
@@ -1129,7 +1129,7 @@ namespace lanneno.Data.UserAgreement {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public global::System.Data.DataColumn EffectiveFromColumn {
                 get {
-                    return this.gN0j2pL3Ql;
+                    return this.columnEffectiveFrom;
                 }
             }
 
@@ -1137,7 +1137,7 @@ namespace lanneno.Data.UserAgreement {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public global::System.Data.DataColumn EffectiveTillColumn {
                 get {
-                    return this.gSVjorM3rC;
+                    return this.columnEffectiveTill;
                 }
             }
 
@@ -2737,30 +2737,30 @@ namespace lanneno.Data.UserAgreement {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event tblUserAgreementProvisionStepTypeRowChangeEventHandler tblUserAgreementProvisionStepTypeRowChanged {
                 add {
-                    this.IFwjCLKKQp += value;
+                    this.tblUserAgreementProvisionStepTypeRowChangedHandler += value;
                 }
                 remove {
-                    this.IFwjCLKKQp -= value;
+                    this.tblUserAgreementProvisionStepTypeRowChangedHandler -= value;
                 }
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event tblUserAgreementProvisionStepTypeRowChangeEventHandler tblUserAgreementProvisionStepTypeRowDeleting {
                 add {
-                    this.F54jRvgWaN += value;
+                    this.tblUserAgreementProvisionStepTypeRowDeletingHandler += value;
                 }
                 remove {
-                    this.F54jRvgWaN -= value;
+                    this.tblUserAgreementProvisionStepTypeRowDeletingHandler -= value;
                 }
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event tblUserAgreementProvisionStepTypeRowChangeEventHandler tblUserAgreementProvisionStepTypeRowDeleted {
                 add {
-                    this.UFxjABcvOA += value;
+                    this.tblUserAgreementProvisionStepTypeRowDeletedHandler += value;
                 }
                 remove {
-                    this.UFxjABcvOA -= value;
+                    this.tblUserAgreementProvisionStepTypeRowDeletedHandler -= value;
                 }
             }
 
@@ -2781,7 +2781,7 @@ namespace lanneno.Data.UserAgreement {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public override global::System.Data.DataTable Clone() {
                 tblUserAgreementProvisionStepTypeDataTable cln = ((tblUserAgreementProvisionStepTypeDataTable)(base.Clone()));
-                cln.oKWjqIcMEH();
+                cln.InitVars();
                 return cln;
             }
 
@@ -2793,31 +2793,31 @@ namespace lanneno.Data.UserAgreement {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal void oKWjqIcMEH() {
-                this.c0gjUOGs3N = base.Columns["ID"];
-                this.zvkjIwU7H0 = base.Columns["Description"];
-                this.zr6jvNf7XB = base.Columns["DescriptionShort"];
-                this.nogj3KwORL = base.Columns["ZOrder"];
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnDescriptionShort = base.Columns["DescriptionShort"];
+                this.columnZOrder = base.Columns["ZOrder"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private void r8fjgECqen() {
-                this.c0gjUOGs3N = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.c0gjUOGs3N);
-                this.zvkjIwU7H0 = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.zvkjIwU7H0);
-                this.zr6jvNf7XB = new global::System.Data.DataColumn("DescriptionShort", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.zr6jvNf7XB);
-                this.nogj3KwORL = new global::System.Data.DataColumn("ZOrder", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.nogj3KwORL);
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnDescriptionShort = new global::System.Data.DataColumn("DescriptionShort", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescriptionShort);
+                this.columnZOrder = new global::System.Data.DataColumn("ZOrder", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZOrder);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                            this.c0gjUOGs3N}, true));
-                this.c0gjUOGs3N.AutoIncrement = true;
-                this.c0gjUOGs3N.AutoIncrementSeed = -1;
-                this.c0gjUOGs3N.AutoIncrementStep = -1;
-                this.c0gjUOGs3N.AllowDBNull = false;
-                this.c0gjUOGs3N.Unique = true;
+                            this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AutoIncrementSeed = -1;
+                this.columnID.AutoIncrementStep = -1;
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2842,8 +2842,8 @@ namespace lanneno.Data.UserAgreement {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.IFwjCLKKQp != null)) {
-                    this.IFwjCLKKQp(this, new tblUserAgreementProvisionStepTypeRowChangeEvent(((tblUserAgreementProvisionStepTypeRow)(e.Row)), e.Action));
+                if ((this.tblUserAgreementProvisionStepTypeRowChangedHandler != null)) {
+                    this.tblUserAgreementProvisionStepTypeRowChangedHandler(this, new tblUserAgreementProvisionStepTypeRowChangeEvent(((tblUserAgreementProvisionStepTypeRow)(e.Row)), e.Action));
                 }
             }
 
@@ -2851,8 +2851,8 @@ namespace lanneno.Data.UserAgreement {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.QHLjj1BaGW != null)) {
-                    this.QHLjj1BaGW(this, new tblUserAgreementProvisionStepTypeRowChangeEvent(((tblUserAgreementProvisionStepTypeRow)(e.Row)), e.Action));
+                if ((this.tblUserAgreementProvisionStepTypeRowChangingHandler != null)) {
+                    this.tblUserAgreementProvisionStepTypeRowChangingHandler(this, new tblUserAgreementProvisionStepTypeRowChangeEvent(((tblUserAgreementProvisionStepTypeRow)(e.Row)), e.Action));
                 }
             }
 
@@ -2860,8 +2860,8 @@ namespace lanneno.Data.UserAgreement {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.UFxjABcvOA != null)) {
-                    this.UFxjABcvOA(this, new tblUserAgreementProvisionStepTypeRowChangeEvent(((tblUserAgreementProvisionStepTypeRow)(e.Row)), e.Action));
+                if ((this.tblUserAgreementProvisionStepTypeRowDeletedHandler != null)) {
+                    this.tblUserAgreementProvisionStepTypeRowDeletedHandler(this, new tblUserAgreementProvisionStepTypeRowChangeEvent(((tblUserAgreementProvisionStepTypeRow)(e.Row)), e.Action));
                 }
             }
 
@@ -2869,8 +2869,8 @@ namespace lanneno.Data.UserAgreement {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.F54jRvgWaN != null)) {
-                    this.F54jRvgWaN(this, new tblUserAgreementProvisionStepTypeRowChangeEvent(((tblUserAgreementProvisionStepTypeRow)(e.Row)), e.Action));
+                if ((this.tblUserAgreementProvisionStepTypeRowDeletingHandler != null)) {
+                    this.tblUserAgreementProvisionStepTypeRowDeletingHandler(this, new tblUserAgreementProvisionStepTypeRowChangeEvent(((tblUserAgreementProvisionStepTypeRow)(e.Row)), e.Action));
                 }
             }
 
@@ -3705,13 +3705,13 @@ namespace lanneno.Data.UserAgreement {
 
             private tblUserAgreementProvisionStepPercentageTemplatesRow eventRow;
 
-            private global::System.Data.DataRowAction PgGCMpWLaw;
+            private global::System.Data.DataRowAction eventAction;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblUserAgreementProvisionStepPercentageTemplatesRowChangeEvent(tblUserAgreementProvisionStepPercentageTemplatesRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
-                this.PgGCMpWLaw = action;
+                this.eventAction = action;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -16,40 +16,40 @@ namespace lanneno.Data.UserAgreement {
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event tblUserAgreementProductRowChangeEventHandler tblUserAgreementProductRowChanging {
                 add {
-                    this.N2WjxNe0sn += value;
+                    this.tblUserAgreementProductRowChangingHandler += value;
                 }
                 remove {
-                    this.N2WjxNe0sn -= value;
+                    this.tblUserAgreementProductRowChangingHandler -= value;
                 }
             }
 
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event tblUserAgreementProductRowChangeEventHandler tblUserAgreementProductRowChanged {
                 add {
-                    this.OrljnxI4pb += value;
+                    this.tblUserAgreementProductRowChangedHandler += value;
                 }
                 remove {
-                    this.OrljnxI4pb -= value;
+                    this.tblUserAgreementProductRowChangedHandler -= value;
                 }
             }
 
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event tblUserAgreementProductRowChangeEventHandler tblUserAgreementProductRowDeleting {
                 add {
-                    this.J9XjGVRJew += value;
+                    this.tblUserAgreementProductRowDeletingHandler += value;
                 }
                 remove {
-                    this.J9XjGVRJew -= value;
+                    this.tblUserAgreementProductRowDeletingHandler -= value;
                 }
             }
 
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event tblUserAgreementProductRowChangeEventHandler tblUserAgreementProductRowDeleted {
                 add {
-                    this.RaGjOWhuYs += value;
+                    this.tblUserAgreementProductRowDeletedHandler += value;
                 }
                 remove {
-                    this.RaGjOWhuYs -= value;
+                    this.tblUserAgreementProductRowDeletedHandler -= value;
                 }
             }
 
@@ -90,7 +90,7 @@ namespace lanneno.Data.UserAgreement {
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public override DataTable Clone() {
                 tblUserAgreementProductDataTable cln = ((tblUserAgreementProductDataTable)(base.Clone()));
-                cln.cvejmkFw94();
+                cln.InitVars();
                 return cln;
             }
 
@@ -102,14 +102,14 @@ namespace lanneno.Data.UserAgreement {
 
             [DebuggerNonUserCode()]
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal void cvejmkFw94() {
-                this.NmYjiWhSwE = base.Columns[HiddenStrings.HiddenText.Get(-956338596 ^ -956341916)];
-                this.Q3oj9Rvqwi = base.Columns[HiddenStrings.HiddenText.Get(1625376870 ^ 1226980829 ^ 700619003)];
-                this.DGdjH7MYHt = base.Columns[HiddenStrings.HiddenText.Get(unchecked(608870615 - 1023892397) ^ -415061780)];
-                this.KIwj8UJgcy = base.Columns[HiddenStrings.HiddenText.Get(-2033838047 ^ -2033737365)];
-                this.jKXjtxvxnA = base.Columns[HiddenStrings.HiddenText.Get(-1969877838 ^ -1969769064)];
-                this.gN0j2pL3Ql = base.Columns[HiddenStrings.HiddenText.Get(unchecked(-(643819735)) ^ -643715089)];
-                this.gSVjorM3rC = base.Columns[HiddenStrings.HiddenText.Get(509755928 << 2 ^ 2039001220)];
+            internal void InitVars() {
+                this.columnID = base.Columns[HiddenStrings.HiddenText.Get(-956338596 ^ -956341916)];
+                this.columnIDLevelAgreement = base.Columns[HiddenStrings.HiddenText.Get(1625376870 ^ 1226980829 ^ 700619003)];
+                this.columnIDRefType = base.Columns[HiddenStrings.HiddenText.Get(unchecked(608870615 - 1023892397) ^ -415061780)];
+                this.columnDateSubscribed = base.Columns[HiddenStrings.HiddenText.Get(-2033838047 ^ -2033737365)];
+                this.columnDateTerminated = base.Columns[HiddenStrings.HiddenText.Get(-1969877838 ^ -1969769064)];
+                this.columnEffectiveFrom = base.Columns[HiddenStrings.HiddenText.Get(unchecked(-(643819735)) ^ -643715089)];
+                this.columnEffectiveTill = base.Columns[HiddenStrings.HiddenText.Get(509755928 << 2 ^ 2039001220)];
                 this.columnIDUserAgreementLevel = base.Columns["IDUserAgreementLevel"];
                 this.columnBenefits3rdParties = base.Columns["Benefits3rdParties"];
                 this.columnPrevisionValueD = base.Columns["PrevisionValueD"];
@@ -120,21 +120,21 @@ namespace lanneno.Data.UserAgreement {
 
             [DebuggerNonUserCode()]
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private void mgujW4VDfB() {
-                this.NmYjiWhSwE = new DataColumn(HiddenStrings.HiddenText.Get(-534703817 ^ 1270689737 ^ -1415827002), typeof(long), null, MappingType.Element);
-                base.Columns.Add(this.NmYjiWhSwE);
-                this.Q3oj9Rvqwi = new DataColumn(HiddenStrings.HiddenText.Get(unchecked(-1919049640 + -1527433707) ^ 848509741), typeof(long), null, MappingType.Element);
-                base.Columns.Add(this.Q3oj9Rvqwi);
-                this.DGdjH7MYHt = new DataColumn(HiddenStrings.HiddenText.Get(~-2092208147 ^ 2092269012), typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.DGdjH7MYHt);
-                this.KIwj8UJgcy = new DataColumn(HiddenStrings.HiddenText.Get(-760344844 ^ -760236098), typeof(System.DateTime), null, MappingType.Element);
-                base.Columns.Add(this.KIwj8UJgcy);
-                this.jKXjtxvxnA = new DataColumn(HiddenStrings.HiddenText.Get(-1863739943 << 4 ^ 244901050), typeof(System.DateTime), null, MappingType.Element);
-                base.Columns.Add(this.jKXjtxvxnA);
-                this.gN0j2pL3Ql = new DataColumn(HiddenStrings.HiddenText.Get(unchecked(381140207 + 1830966342) ^ -2082756109), typeof(System.DateTime), null, MappingType.Element);
-                base.Columns.Add(this.gN0j2pL3Ql);
-                this.gSVjorM3rC = new DataColumn(HiddenStrings.HiddenText.Get(-680748539 >> 4 ^ -42503868), typeof(System.DateTime), null, MappingType.Element);
-                base.Columns.Add(this.gSVjorM3rC);
+            private void InitClass() {
+                this.columnID = new DataColumn(HiddenStrings.HiddenText.Get(-534703817 ^ 1270689737 ^ -1415827002), typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnIDLevelAgreement = new DataColumn(HiddenStrings.HiddenText.Get(unchecked(-1919049640 + -1527433707) ^ 848509741), typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnIDLevelAgreement);
+                this.columnIDRefType = new DataColumn(HiddenStrings.HiddenText.Get(~-2092208147 ^ 2092269012), typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnIDRefType);
+                this.columnDateSubscribed = new DataColumn(HiddenStrings.HiddenText.Get(-760344844 ^ -760236098), typeof(System.DateTime), null, MappingType.Element);
+                base.Columns.Add(this.columnDateSubscribed);
+                this.columnDateTerminated = new DataColumn(HiddenStrings.HiddenText.Get(-1863739943 << 4 ^ 244901050), typeof(System.DateTime), null, MappingType.Element);
+                base.Columns.Add(this.columnDateTerminated);
+                this.columnEffectiveFrom = new DataColumn(HiddenStrings.HiddenText.Get(unchecked(381140207 + 1830966342) ^ -2082756109), typeof(System.DateTime), null, MappingType.Element);
+                base.Columns.Add(this.columnEffectiveFrom);
+                this.columnEffectiveTill = new DataColumn(HiddenStrings.HiddenText.Get(-680748539 >> 4 ^ -42503868), typeof(System.DateTime), null, MappingType.Element);
+                base.Columns.Add(this.columnEffectiveTill);
                 this.columnIDUserAgreementLevel = new DataColumn("IDUserAgreementLevel", typeof(long), null, MappingType.Element);
                 base.Columns.Add(this.columnIDUserAgreementLevel);
                 this.columnBenefits3rdParties = new DataColumn("Benefits3rdParties", typeof(bool), null, MappingType.Element);
@@ -153,12 +153,12 @@ namespace lanneno.Data.UserAgreement {
                 base.Columns.Add(new DataColumn("UserCreated", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("UserChanged", typeof(int), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint(HiddenStrings.HiddenText.Get(1808504643 ^ 1808437251), new DataColumn[] {
-                                this.NmYjiWhSwE}, true));
-                this.NmYjiWhSwE.AutoIncrement = true;
-                this.NmYjiWhSwE.AutoIncrementSeed = -1;
-                this.NmYjiWhSwE.AutoIncrementStep = -1;
-                this.NmYjiWhSwE.AllowDBNull = false;
-                this.NmYjiWhSwE.Unique = true;
+                                this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AutoIncrementSeed = -1;
+                this.columnID.AutoIncrementStep = -1;
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
             }
 
             [DebuggerNonUserCode()]
@@ -183,8 +183,8 @@ namespace lanneno.Data.UserAgreement {
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.OrljnxI4pb != null)) {
-                    this.OrljnxI4pb(this, new tblUserAgreementProductRowChangeEvent(((tblUserAgreementProductRow)(e.Row)), e.Action));
+                if ((this.tblUserAgreementProductRowChangedHandler != null)) {
+                    this.tblUserAgreementProductRowChangedHandler(this, new tblUserAgreementProductRowChangeEvent(((tblUserAgreementProductRow)(e.Row)), e.Action));
                 }
             }
 
@@ -192,8 +192,8 @@ namespace lanneno.Data.UserAgreement {
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.N2WjxNe0sn != null)) {
-                    this.N2WjxNe0sn(this, new tblUserAgreementProductRowChangeEvent(((tblUserAgreementProductRow)(e.Row)), e.Action));
+                if ((this.tblUserAgreementProductRowChangingHandler != null)) {
+                    this.tblUserAgreementProductRowChangingHandler(this, new tblUserAgreementProductRowChangeEvent(((tblUserAgreementProductRow)(e.Row)), e.Action));
                 }
             }
 
@@ -201,8 +201,8 @@ namespace lanneno.Data.UserAgreement {
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.RaGjOWhuYs != null)) {
-                    this.RaGjOWhuYs(this, new tblUserAgreementProductRowChangeEvent(((tblUserAgreementProductRow)(e.Row)), e.Action));
+                if ((this.tblUserAgreementProductRowDeletedHandler != null)) {
+                    this.tblUserAgreementProductRowDeletedHandler(this, new tblUserAgreementProductRowChangeEvent(((tblUserAgreementProductRow)(e.Row)), e.Action));
                 }
             }
 
@@ -210,8 +210,8 @@ namespace lanneno.Data.UserAgreement {
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.J9XjGVRJew != null)) {
-                    this.J9XjGVRJew(this, new tblUserAgreementProductRowChangeEvent(((tblUserAgreementProductRow)(e.Row)), e.Action));
+                if ((this.tblUserAgreementProductRowDeletingHandler != null)) {
+                    this.tblUserAgreementProductRowDeletingHandler(this, new tblUserAgreementProductRowChangeEvent(((tblUserAgreementProductRow)(e.Row)), e.Action));
                 }
             }
 
@@ -292,24 +292,24 @@ namespace lanneno.Data.UserAgreement {
         public partial class tblUserAgreementProvisionStepTypeDataTable : TypedTableBase<tblUserAgreementProvisionStepTypeRow> {
             
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private DataColumn c0gjUOGs3N;
+            private DataColumn columnID;
             
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private DataColumn zvkjIwU7H0;
+            private DataColumn columnDescription;
             
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private DataColumn zr6jvNf7XB;
+            private DataColumn columnDescriptionShort;
             
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private DataColumn nogj3KwORL;
+            private DataColumn columnZOrder;
 
-            private tblUserAgreementProvisionStepTypeRowChangeEventHandler QHLjj1BaGW;
+            private tblUserAgreementProvisionStepTypeRowChangeEventHandler tblUserAgreementProvisionStepTypeRowChangingHandler;
 
-            private tblUserAgreementProvisionStepTypeRowChangeEventHandler IFwjCLKKQp;
+            private tblUserAgreementProvisionStepTypeRowChangeEventHandler tblUserAgreementProvisionStepTypeRowChangedHandler;
 
-            private tblUserAgreementProvisionStepTypeRowChangeEventHandler F54jRvgWaN;
+            private tblUserAgreementProvisionStepTypeRowChangeEventHandler tblUserAgreementProvisionStepTypeRowDeletingHandler;
 
-            private tblUserAgreementProvisionStepTypeRowChangeEventHandler UFxjABcvOA;
+            private tblUserAgreementProvisionStepTypeRowChangeEventHandler tblUserAgreementProvisionStepTypeRowDeletedHandler;
 
             [DebuggerNonUserCode()]
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -317,7 +317,7 @@ namespace lanneno.Data.UserAgreement {
                 lanneno.ObfuscatorRuntime.Initialize();
                 this.TableName = HiddenStrings.HiddenText.Get((1764498680 ^ 1764620544));
                 this.BeginInit();
-                this.r8fjgECqen();
+                this.InitClass();
                 this.EndInit();
             }
             
@@ -344,14 +344,14 @@ namespace lanneno.Data.UserAgreement {
             protected tblUserAgreementProvisionStepTypeDataTable(SerializationInfo info, StreamingContext context) : 
                     base(info, context) {
                 lanneno.ObfuscatorRuntime.Initialize();
-                this.oKWjqIcMEH();
+                this.InitVars();
             }
             
             [DebuggerNonUserCode()]
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public DataColumn IDColumn {
                 get {
-                    return this.c0gjUOGs3N;
+                    return this.columnID;
                 }
             }
             
@@ -359,7 +359,7 @@ namespace lanneno.Data.UserAgreement {
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public DataColumn DescriptionColumn {
                 get {
-                    return this.zvkjIwU7H0;
+                    return this.columnDescription;
                 }
             }
             
@@ -367,7 +367,7 @@ namespace lanneno.Data.UserAgreement {
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public DataColumn DescriptionShortColumn {
                 get {
-                    return this.zr6jvNf7XB;
+                    return this.columnDescriptionShort;
                 }
             }
             
@@ -375,7 +375,7 @@ namespace lanneno.Data.UserAgreement {
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public DataColumn ZOrderColumn {
                 get {
-                    return this.nogj3KwORL;
+                    return this.columnZOrder;
                 }
             }
             
@@ -399,10 +399,10 @@ namespace lanneno.Data.UserAgreement {
             [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event tblUserAgreementProvisionStepTypeRowChangeEventHandler tblUserAgreementProvisionStepTypeRowChanging {
                 add {
-                    this.QHLjj1BaGW += value;
+                    this.tblUserAgreementProvisionStepTypeRowChangingHandler += value;
                 }
                 remove {
-                    this.QHLjj1BaGW -= value;
+                    this.tblUserAgreementProvisionStepTypeRowChangingHandler -= value;
                 }
             }
         }

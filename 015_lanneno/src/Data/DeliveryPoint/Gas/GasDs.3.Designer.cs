@@ -14,43 +14,43 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDeletedNull() {
-                this[this.JVapg0e7xUq.DeletedColumn] = global::System.Convert.DBNull;
+                this[this.tabletblGasAS.DeletedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public bool IsDel_DatumNull() {
-                return this.IsNull(this.JVapg0e7xUq.Del_DatumColumn);
+                return this.IsNull(this.tabletblGasAS.Del_DatumColumn);
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDel_DatumNull() {
-                this[this.JVapg0e7xUq.Del_DatumColumn] = global::System.Convert.DBNull;
+                this[this.tabletblGasAS.Del_DatumColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public bool IsDel_IDUserNull() {
-                return this.IsNull(this.JVapg0e7xUq.Del_IDUserColumn);
+                return this.IsNull(this.tabletblGasAS.Del_IDUserColumn);
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDel_IDUserNull() {
-                this[this.JVapg0e7xUq.Del_IDUserColumn] = global::System.Convert.DBNull;
+                this[this.tabletblGasAS.Del_IDUserColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public bool IsGV_TarifNull() {
-                return this.IsNull(this.JVapg0e7xUq.GV_TarifColumn);
+                return this.IsNull(this.tabletblGasAS.GV_TarifColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void SetGV_TarifNull() {
-                this[this.JVapg0e7xUq.GV_TarifColumn] = global::System.Convert.DBNull;
+                this[this.tabletblGasAS.GV_TarifColumn] = global::System.Convert.DBNull;
             }
         }
         

@@ -124,7 +124,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
         public partial class tblGasASDataTable : global::System.Data.TypedTableBase<tblGasASRow> {
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn FKBpq5ysSTQ {
+            private global::System.Data.DataColumn ColumnId {
                 get {
                     return this.columnId;
                 }
@@ -134,7 +134,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn d53pqpQ159N {
+            private global::System.Data.DataColumn CustomerIdColumn {
                 get {
                     return this.columnCustomerId;
                 }
@@ -144,7 +144,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn uxypqVxZHKl {
+            private global::System.Data.DataColumn ProfileIdColumn {
                 get {
                     return this.columnProfileId;
                 }
@@ -154,7 +154,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn t6LpqSuWkYa {
+            private global::System.Data.DataColumn ProfileCategoryIdColumn {
                 get {
                     return this.columnProfileCategoryId;
                 }
@@ -164,7 +164,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn wwOpqNpfxbB {
+            private global::System.Data.DataColumn ZipColumn {
                 get {
                     return this.columnZip;
                 }
@@ -174,7 +174,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn vylpqrZFfW4 {
+            private global::System.Data.DataColumn SupplyCityColumn {
                 get {
                     return this.columnSupplyCity;
                 }
@@ -184,7 +184,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn Npdpqc6gVdr {
+            private global::System.Data.DataColumn SupplyStreetColumn {
                 get {
                     return this.columnSupplyStreet;
                 }
@@ -194,7 +194,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn xM8pq1Uwut1 {
+            private global::System.Data.DataColumn SupplyStreetNoColumn {
                 get {
                     return this.columnSupplyStreetNo;
                 }
@@ -204,7 +204,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn BR7pqlZMG0m {
+            private global::System.Data.DataColumn SupplyBuildingNoColumn {
                 get {
                     return this.columnSupplyBuildingNo;
                 }
@@ -214,7 +214,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn LHjpqmRuhXP {
+            private global::System.Data.DataColumn SupplyPropertyNoColumn {
                 get {
                     return this.columnSupplyPropertyNo;
                 }
@@ -224,7 +224,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn gCEpqWsFTnb {
+            private global::System.Data.DataColumn SupplyPlaceColumn {
                 get {
                     return this.columnSupplyPlace;
                 }
@@ -234,7 +234,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn L3Fpqi3S5Cy {
+            private global::System.Data.DataColumn CustomerCodeColumn {
                 get {
                     return this.columnCustomerCode;
                 }
@@ -244,7 +244,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn KPGpq9iX4gb {
+            private global::System.Data.DataColumn SupplyPointColumn {
                 get {
                     return this.columnSupplyPoint;
                 }
@@ -254,7 +254,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn hFapqHkf4vG {
+            private global::System.Data.DataColumn SupplierCodeColumn {
                 get {
                     return this.columnSupplierCode;
                 }
@@ -264,7 +264,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn jmmpq8VcKN2 {
+            private global::System.Data.DataColumn SupplierNameColumn {
                 get {
                     return this.columnSupplierName;
                 }
@@ -274,7 +274,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn xdPpqtD6Xb5 {
+            private global::System.Data.DataColumn BillingStreetColumn {
                 get {
                     return this.columnBillingStreet;
                 }
@@ -284,7 +284,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn ho0pq2ZCYUK {
+            private global::System.Data.DataColumn BillingStreetNoColumn {
                 get {
                     return this.columnBillingStreetNo;
                 }
@@ -294,7 +294,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn mhkpqoRMujU {
+            private global::System.Data.DataColumn BillingBuildingNoColumn {
                 get {
                     return this.columnBillingBuildingNo;
                 }
@@ -304,7 +304,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn GbwpqxWF3yH {
+            private global::System.Data.DataColumn BillingPropertyNoColumn {
                 get {
                     return this.columnBillingPropertyNo;
                 }
@@ -314,7 +314,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn F0kpqnEuZiE {
+            private global::System.Data.DataColumn BillingPlaceColumn {
                 get {
                     return this.columnBillingPlace;
                 }
@@ -324,7 +324,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn baopqGMMIU9 {
+            private global::System.Data.DataColumn ReadColumn {
                 get {
                     return this.columnRead;
                 }
@@ -334,7 +334,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn XxQpqO1vpva {
+            private global::System.Data.DataColumn ConsumerNameColumn {
                 get {
                     return this.columnConsumerName;
                 }
@@ -344,7 +344,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn QobpqqDi1cB {
+            private global::System.Data.DataColumn BillingZipColumn {
                 get {
                     return this.columnBillingZip;
                 }
@@ -354,7 +354,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn lgGpqgfVGkh {
+            private global::System.Data.DataColumn AnnualConsumptionColumn {
                 get {
                     return this.columnAnnualConsumption;
                 }
@@ -364,7 +364,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn SDvpqULTZUv {
+            private global::System.Data.DataColumn BillingCityColumn {
                 get {
                     return this.columnBillingCity;
                 }
@@ -374,7 +374,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn GDupqIIiV5C {
+            private global::System.Data.DataColumn AnnualConsumptionProposalColumn {
                 get {
                     return this.columnAnnualConsumptionProposal;
                 }
@@ -384,7 +384,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn n8ppqvs4BlV {
+            private global::System.Data.DataColumn ValidFromColumn {
                 get {
                     return this.columnValidFrom;
                 }
@@ -394,7 +394,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn cInpq3RhtIk {
+            private global::System.Data.DataColumn LastConsumptionColumn {
                 get {
                     return this.columnLastConsumption;
                 }
@@ -404,7 +404,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn ClqpqjAYQHO {
+            private global::System.Data.DataColumn ValidToColumn {
                 get {
                     return this.columnValidTo;
                 }
@@ -414,7 +414,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn Ev7pqCBtoqJ {
+            private global::System.Data.DataColumn ContractStartDateColumn {
                 get {
                     return this.columnContractStartDate;
                 }
@@ -424,7 +424,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn mGIpqRZjYj0 {
+            private global::System.Data.DataColumn ContractEndDateColumn {
                 get {
                     return this.columnContractEndDate;
                 }
@@ -434,7 +434,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn STGpqAuObNK {
+            private global::System.Data.DataColumn ReadPeriodIdColumn {
                 get {
                     return this.columnReadPeriodId;
                 }
@@ -444,7 +444,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn CshpqwcrbAx {
+            private global::System.Data.DataColumn BillingCustomerIdColumn {
                 get {
                     return this.columnBillingCustomerId;
                 }
@@ -454,7 +454,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn OcApqYgZnAq {
+            private global::System.Data.DataColumn AbsorbedMeterFlushSpaceSequenceIdColumn {
                 get {
                     return this.columnAbsorbedMeterFlushSpaceSequenceId;
                 }
@@ -464,7 +464,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn Cc6pqKZMBAU {
+            private global::System.Data.DataColumn CircuitFlushSpaceSequenceIdColumn {
                 get {
                     return this.columnCircuitFlushSpaceSequenceId;
                 }
@@ -474,7 +474,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn h8PpqdjhxTO {
+            private global::System.Data.DataColumn ProfileFlushSpaceSequenceIdColumn {
                 get {
                     return this.columnProfileFlushSpaceSequenceId;
                 }
@@ -484,7 +484,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn OUmpquDnJWg {
+            private global::System.Data.DataColumn CapacityColumn {
                 get {
                     return this.columnCapacity;
                 }
@@ -494,7 +494,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn du8pqhAEM72 {
+            private global::System.Data.DataColumn ComputedCapacityDateColumn {
                 get {
                     return this.columnComputedCapacityDate;
                 }
@@ -504,7 +504,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn fYwpq6oanSu {
+            private global::System.Data.DataColumn ComputedCapacityLastDateColumn {
                 get {
                     return this.columnComputedCapacityLastDate;
                 }
@@ -514,7 +514,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn cVlpqQf71Q3 {
+            private global::System.Data.DataColumn BranchCodeColumn {
                 get {
                     return this.columnBranchCode;
                 }
@@ -524,7 +524,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn hTspqDuUidW {
+            private global::System.Data.DataColumn TariffRateGroupsColumn {
                 get {
                     return this.columnTariffRateGroups;
                 }
@@ -534,7 +534,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn LpppqTI7sol {
+            private global::System.Data.DataColumn LowPressureColumn {
                 get {
                     return this.columnLowPressure;
                 }
@@ -544,7 +544,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn DFTpqbGRgSs {
+            private global::System.Data.DataColumn Public2549Column {
                 get {
                     return this.columnPublic2549;
                 }
@@ -554,7 +554,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn et6pqPfcMbh {
+            private global::System.Data.DataColumn NonstopColumn {
                 get {
                     return this.columnNonstop;
                 }
@@ -564,7 +564,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn c38pqL58EXm {
+            private global::System.Data.DataColumn CommodityDailyConsumptionPrognoseValidFromColumn {
                 get {
                     return this.columnCommodityDailyConsumptionPrognoseValidFrom;
                 }
@@ -574,7 +574,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn JY8pq7bdUNr {
+            private global::System.Data.DataColumn CommodityDailyConsumptionPrognoseValidToColumn {
                 get {
                     return this.columnCommodityDailyConsumptionPrognoseValidTo;
                 }
@@ -584,7 +584,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn W49pqMZXmGx {
+            private global::System.Data.DataColumn CustomerTypeIdColumn {
                 get {
                     return this.columnCustomerTypeId;
                 }
@@ -594,7 +594,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn knGpqEcaOen {
+            private global::System.Data.DataColumn CustomerFixedColumn {
                 get {
                     return this.columnCustomerFixed;
                 }
@@ -604,7 +604,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn xempqyF6dRc {
+            private global::System.Data.DataColumn TariffIdColumn {
                 get {
                     return this.columnTariffId;
                 }
@@ -614,7 +614,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn X91pqeOpZq8 {
+            private global::System.Data.DataColumn TariffDateColumn {
                 get {
                     return this.columnTariffDate;
                 }
@@ -624,7 +624,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn xsqpq0sxJJL {
+            private global::System.Data.DataColumn LastConsumptionInterimColumn {
                 get {
                     return this.columnLastConsumptionInterim;
                 }
@@ -634,7 +634,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn OeUpqBJ7UjZ {
+            private global::System.Data.DataColumn BillingCycleColumn {
                 get {
                     return this.columnBillingCycle;
                 }
@@ -644,7 +644,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn IEqpqZ7h34X {
+            private global::System.Data.DataColumn ContractCapacityColumn {
                 get {
                     return this.columnContractCapacity;
                 }
@@ -654,7 +654,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn PK3pq4WCfKn {
+            private global::System.Data.DataColumn PlannedConsumptionPerHourColumn {
                 get {
                     return this.columnPlannedConsumptionPerHour;
                 }
@@ -664,7 +664,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn Escpqsxgydr {
+            private global::System.Data.DataColumn GasFeeAdditionalStartDateRealColumn {
                 get {
                     return this.columnGasFeeAdditionalStartDateReal;
                 }
@@ -674,7 +674,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn hOfpqFT8WTa {
+            private global::System.Data.DataColumn YearFeeColumn {
                 get {
                     return this.columnYearFee;
                 }
@@ -684,7 +684,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn bZtpqJUpMqy {
+            private global::System.Data.DataColumn TariffId2Column {
                 get {
                     return this.columnTariffId2;
                 }
@@ -694,7 +694,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn dUUpqfpD3km {
+            private global::System.Data.DataColumn TariffId3Column {
                 get {
                     return this.columnTariffId3;
                 }
@@ -704,7 +704,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn zUlpqXbd0JU {
+            private global::System.Data.DataColumn GasFee2Column {
                 get {
                     return this.columnGasFee2;
                 }
@@ -714,7 +714,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn sR5pqkVygR7 {
+            private global::System.Data.DataColumn YearFee2Column {
                 get {
                     return this.columnYearFee2;
                 }
@@ -724,7 +724,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn gFipqzPWATU {
+            private global::System.Data.DataColumn Read2298Column {
                 get {
                     return this.columnRead2298;
                 }
@@ -734,7 +734,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn A3bpgaUkdts {
+            private global::System.Data.DataColumn AnnualConsumptionModelColumn {
                 get {
                     return this.columnAnnualConsumptionModel;
                 }
@@ -744,7 +744,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn lBMpg5Z6cZF {
+            private global::System.Data.DataColumn GasReadingSequenceClassColumn {
                 get {
                     return this.columnGasReadingSequenceClass;
                 }
@@ -754,7 +754,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn UR9pgp2PilH {
+            private global::System.Data.DataColumn GasOrder4754Column {
                 get {
                     return this.columnGasOrder4754;
                 }
@@ -764,7 +764,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn CiQpgVjLYQm {
+            private global::System.Data.DataColumn GasOrder8657Column {
                 get {
                     return this.columnGasOrder8657;
                 }
@@ -774,7 +774,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn QXTpgSnY6Xc {
+            private global::System.Data.DataColumn GasControlledCapacityColumn {
                 get {
                     return this.columnGasControlledCapacity;
                 }
@@ -784,7 +784,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn kRbpgN5OKqy {
+            private global::System.Data.DataColumn GasOrder3422Column {
                 get {
                     return this.columnGasOrder3422;
                 }
@@ -794,7 +794,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn N8NpgrIqir3 {
+            private global::System.Data.DataColumn GasTotalSupplyingCapacityColumn {
                 get {
                     return this.columnGasTotalSupplyingCapacity;
                 }
@@ -804,7 +804,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn KCIpgc5PkNk {
+            private global::System.Data.DataColumn StopDateColumn {
                 get {
                     return this.columnStopDate;
                 }
@@ -814,7 +814,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn CW0pg1H3b2K {
+            private global::System.Data.DataColumn ConsumptionFullyColumn {
                 get {
                     return this.columnConsumptionFully;
                 }
@@ -824,7 +824,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn Nx7pglYZTuh {
+            private global::System.Data.DataColumn GasMaxStandardDailyConsumptionWarningPercentageColumn {
                 get {
                     return this.columnGasMaxStandardDailyConsumptionWarningPercentage;
                 }
@@ -834,7 +834,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn T6epgmo1Ued {
+            private global::System.Data.DataColumn SupplierMarketShareIdColumn {
                 get {
                     return this.columnSupplierMarketShareId;
                 }
@@ -844,7 +844,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn fy5pgWKd1mI {
+            private global::System.Data.DataColumn GasCustomerDistributionSystemOperatorColumn {
                 get {
                     return this.columnGasCustomerDistributionSystemOperator;
                 }
@@ -854,7 +854,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn OirpgicwKBq {
+            private global::System.Data.DataColumn AnnualConsumptionModelIdColumn {
                 get {
                     return this.columnAnnualConsumptionModelId;
                 }
@@ -864,7 +864,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn VQGpg9MgoaB {
+            private global::System.Data.DataColumn ConsumptionDaysColumn {
                 get {
                     return this.columnConsumptionDays;
                 }
@@ -874,7 +874,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn RUrpgH077s2 {
+            private global::System.Data.DataColumn ReadingSequenceIdColumn {
                 get {
                     return this.columnReadingSequenceId;
                 }
@@ -884,7 +884,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn xrIpg863RQv {
+            private global::System.Data.DataColumn GasFeeColumn {
                 get {
                     return this.columnGasFee;
                 }
@@ -894,7 +894,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn jrEpgte7mpB {
+            private global::System.Data.DataColumn OptionalBranchColumn {
                 get {
                     return this.columnOptionalBranch;
                 }
@@ -904,7 +904,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn Ue9pg2aXRDV {
+            private global::System.Data.DataColumn LastConsumptionDateFromColumn {
                 get {
                     return this.columnLastConsumptionDateFrom;
                 }
@@ -914,7 +914,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn aJupgo7QMOH {
+            private global::System.Data.DataColumn GasCustomerSupplierColumn {
                 get {
                     return this.columnGasCustomerSupplier;
                 }
@@ -924,7 +924,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn IekpgxB3MoU {
+            private global::System.Data.DataColumn LastConsumptionDateToColumn {
                 get {
                     return this.columnLastConsumptionDateTo;
                 }
@@ -934,7 +934,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn U8OpgnphE4I {
+            private global::System.Data.DataColumn YearFeeStartDateColumn {
                 get {
                     return this.columnYearFeeStartDate;
                 }
@@ -944,7 +944,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn CsOpgGlaAvi {
+            private global::System.Data.DataColumn GasOrderNumberColumn {
                 get {
                     return this.columnGasOrderNumber;
                 }
@@ -954,7 +954,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn FltpgOl6At2 {
+            private global::System.Data.DataColumn NoteColumn {
                 get {
                     return this.columnNote;
                 }
@@ -964,7 +964,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn M07pgqpiiyq {
+            private global::System.Data.DataColumn GasOrder4754CapacityColumn {
                 get {
                     return this.columnGasOrder4754Capacity;
                 }
@@ -974,7 +974,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn Aj0pgg7lPGT {
+            private global::System.Data.DataColumn GasOrder4754DateFromColumn {
                 get {
                     return this.columnGasOrder4754DateFrom;
                 }
@@ -984,7 +984,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn GNgpgU3LS6x {
+            private global::System.Data.DataColumn IdleDaysColumn {
                 get {
                     return this.columnIdleDays;
                 }
@@ -994,7 +994,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn R2ypgIek6aG {
+            private global::System.Data.DataColumn IsArchivedColumn {
                 get {
                     return this.columnIsArchived;
                 }
@@ -1004,7 +1004,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn iWcpgvhK0VX {
+            private global::System.Data.DataColumn DeliveryPointCodeColumn {
                 get {
                     return this.columnDeliveryPointCode;
                 }
@@ -1014,7 +1014,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn ka7pg37AXQL {
+            private global::System.Data.DataColumn ImageDataColumn {
                 get {
                     return this.columnImageData;
                 }
@@ -1024,7 +1024,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn xLLpgjKijiU {
+            private global::System.Data.DataColumn IsExternalDistributorColumn {
                 get {
                     return this.columnIsExternalDistributor;
                 }
@@ -1034,7 +1034,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn Ju6pgCviapi {
+            private global::System.Data.DataColumn IsSealedColumn {
                 get {
                     return this.columnIsSealed;
                 }
@@ -1044,7 +1044,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn xw5pgR2YWXl {
+            private global::System.Data.DataColumn ArchivedServiceCountColumn {
                 get {
                     return this.columnArchivedServiceCount;
                 }
@@ -1054,7 +1054,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn BcepgAXHQT5 {
+            private global::System.Data.DataColumn GasReadingSequenceCapacityColumn {
                 get {
                     return this.columnGasReadingSequenceCapacity;
                 }
@@ -1064,7 +1064,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn TrUpgwr9VAA {
+            private global::System.Data.DataColumn GasCapacityControllerColumn {
                 get {
                     return this.columnGasCapacityController;
                 }
@@ -1074,7 +1074,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn i5OpgY9aSVh {
+            private global::System.Data.DataColumn GasControlledCapacityIsPubliclyVisibleColumn {
                 get {
                     return this.columnGasControlledCapacityIsPubliclyVisible;
                 }
@@ -1084,7 +1084,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn YEopgK0RvZb {
+            private global::System.Data.DataColumn GasPriceDefinitionDateFromColumn {
                 get {
                     return this.columnGasPriceDefinitionDateFrom;
                 }
@@ -1094,7 +1094,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn lHppgdhcE1l {
+            private global::System.Data.DataColumn GasUserAttentionNameColumn {
                 get {
                     return this.columnGasUserAttentionName;
                 }
@@ -1104,7 +1104,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn rKYpgumJBY3 {
+            private global::System.Data.DataColumn ConsumptionTypeColumn {
                 get {
                     return this.columnConsumptionType;
                 }
@@ -1114,7 +1114,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn vrKpghtxi6T {
+            private global::System.Data.DataColumn GasInvoicingTypeIdColumn {
                 get {
                     return this.columnGasInvoicingTypeId;
                 }
@@ -1124,7 +1124,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn elFpg6yMGXM {
+            private global::System.Data.DataColumn GasIsImportedColumn {
                 get {
                     return this.columnGasIsImported;
                 }
@@ -1134,7 +1134,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn XhCpgQSDiIy {
+            private global::System.Data.DataColumn GasReadingDateFromColumn {
                 get {
                     return this.columnGasReadingDateFrom;
                 }
@@ -1144,7 +1144,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn sKEpgDLVwnW {
+            private global::System.Data.DataColumn GasReadingDateToColumn {
                 get {
                     return this.columnGasReadingDateTo;
                 }
@@ -1154,7 +1154,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn io1pgTpw48E {
+            private global::System.Data.DataColumn LastSupplierColumn {
                 get {
                     return this.columnLastSupplier;
                 }
@@ -1164,7 +1164,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn IahpgbVvF5K {
+            private global::System.Data.DataColumn GasCountedMaxStandardDailyConsumptionColumn {
                 get {
                     return this.columnGasCountedMaxStandardDailyConsumption;
                 }
@@ -1174,7 +1174,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn PCupgPIXchs {
+            private global::System.Data.DataColumn GasPriceDefinitionDateTimeColumn {
                 get {
                     return this.columnGasPriceDefinitionDateTime;
                 }
@@ -1184,7 +1184,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn tGfpgL6mS6H {
+            private global::System.Data.DataColumn GasTimeZoneIdColumn {
                 get {
                     return this.columnGasTimeZoneId;
                 }
@@ -1194,7 +1194,7 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private global::System.Data.DataColumn Tmxpg7AJmnO {
+            private global::System.Data.DataColumn HasPendingDocumentCreateRequestColumn {
                 get {
                     return this.columnHasPendingDocumentCreateRequest;
                 }
@@ -1752,23 +1752,23 @@ namespace lanneno.Data.DeliveryPoint.Gas {
         public partial class tblGasASRow : global::System.Data.DataRow {
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private tblGasASDataTable JVapg0e7xUq;
+            private tblGasASDataTable tabletblGasAS;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal tblGasASRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.JVapg0e7xUq = ((tblGasASDataTable)(this.Table));
+                this.tabletblGasAS = ((tblGasASDataTable)(this.Table));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public long Id {
                 get {
-                    return ((long)(this[this.JVapg0e7xUq.IdColumn]));
+                    return ((long)(this[this.tabletblGasAS.IdColumn]));
                 }
                 set {
-                    this[this.JVapg0e7xUq.IdColumn] = value;
+                    this[this.tabletblGasAS.IdColumn] = value;
                 }
             }
 
@@ -1777,21 +1777,21 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             public int Deleted {
                 get {
                     try {
-                        return ((int)(this[this.JVapg0e7xUq.DeletedColumn]));
+                        return ((int)(this[this.tabletblGasAS.DeletedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Deleted\' in table \'tblGasAS\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.JVapg0e7xUq.DeletedColumn] = value;
+                    this[this.tabletblGasAS.DeletedColumn] = value;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public bool IsDeletedNull() {
-                return this.IsNull(this.JVapg0e7xUq.DeletedColumn);
+                return this.IsNull(this.tabletblGasAS.DeletedColumn);
             }
 
 
@@ -1800,14 +1800,14 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             public global::System.DateTime Del_Datum {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.JVapg0e7xUq.Del_DatumColumn]));
+                        return ((global::System.DateTime)(this[this.tabletblGasAS.Del_DatumColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Del_Datum\' in table \'tblGasAS\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.JVapg0e7xUq.Del_DatumColumn] = value;
+                    this[this.tabletblGasAS.Del_DatumColumn] = value;
                 }
             }
 
@@ -1818,14 +1818,14 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             public int Del_IDUser {
                 get {
                     try {
-                        return ((int)(this[this.JVapg0e7xUq.Del_IDUserColumn]));
+                        return ((int)(this[this.tabletblGasAS.Del_IDUserColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Del_IDUser\' in table \'tblGasAS\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.JVapg0e7xUq.Del_IDUserColumn] = value;
+                    this[this.tabletblGasAS.Del_IDUserColumn] = value;
                 }
             }
 
@@ -1836,14 +1836,14 @@ namespace lanneno.Data.DeliveryPoint.Gas {
             public string GV_Tarif {
                 get {
                     try {
-                        return ((string)(this[this.JVapg0e7xUq.GV_TarifColumn]));
+                        return ((string)(this[this.tabletblGasAS.GV_TarifColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'GV_Tarif\' in table \'tblGasAS\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.JVapg0e7xUq.GV_TarifColumn] = value;
+                    this[this.tabletblGasAS.GV_TarifColumn] = value;
                 }
             }
 
