@@ -266,11 +266,11 @@ namespace Lanneno.Tests
             {
                 form.Show();
 
-                Assert.Equal("Bäckerinnung Bremen", Field<Control>(form, "LLfNqTWXJQA").Text);
-                Assert.Equal(100, Field<TextBoxBase>(form, "LLfNqTWXJQA").MaxLength);
-                Assert.Equal("Innung", Field<Control>(form, "blnNLrXYQpg").Text);
+                Assert.Equal("Bäckerinnung Bremen", Field<Control>(form, "txtVertragsname").Text);
+                Assert.Equal(100, Field<TextBoxBase>(form, "txtVertragsname").MaxLength);
+                Assert.Equal("Innung", Field<Control>(form, "dplKategorie").Text);
                 Assert.Equal("buchhaltung@baeckerinnung.example.org", Field<Control>(form, "txtEmailBezahlung").Text);
-                Assert.Equal(60001L, Field<RadDropDownList>(form, "GSFNqLBu66K").SelectedValue);
+                Assert.Equal(60001L, Field<RadDropDownList>(form, "dplBranche").SelectedValue);
             }
         }
 

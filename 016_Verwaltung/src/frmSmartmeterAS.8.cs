@@ -277,7 +277,7 @@ namespace Verwaltung
                     // save continues from the current service provider state.
                     PQGV94v6fK = ergebnis1;
                     YFkVynkknW = ergebnis2;
-                    this.rGnVCJQM5j.HQZh55kB7To(this.WOdLCPjahQ, false, null, ix6V2dnt78.ToLong(), enumProduct.SmartMeter, Color.White);
+                    this.rGnVCJQM5j.ZuordnungKennzeichnen(this.WOdLCPjahQ, false, null, ix6V2dnt78.ToLong(), enumProduct.SmartMeter, Color.White);
                     lanneno.Manager.MessageBoxLanneno.ShowInfoMessage("Die Abnahmestelle wurde erfolgreich gespeichert.");
                 }
                 catch (Exception ex)

@@ -187,7 +187,7 @@ namespace Verwaltung
                 Cursor.Current = Cursors.WaitCursor;
                 // The data comes from the current grid row.
                 GridViewRowInfo row = ((RadGridView)PqrLpQEZgB).CurrentRow;
-                var daten = rGnVCJQM5j.r6Ph5iu5c6P(row, N92V1kstPn, enumProduct.AddEntnahmestellen);
+                var daten = rGnVCJQM5j.ErstelleZuordnungAusZeile(row, N92V1kstPn, enumProduct.AddEntnahmestellen);
                 var rechnungsadresse = daten.Item2;
                 var zuordnung = daten.Item1;
                 // The yearly consumption is read from the grid cell, not from the text boxes on
@@ -200,8 +200,8 @@ namespace Verwaltung
                 zuordnung.AbnahmestellenStatus = cboDLStatus.Text;
                 // The filter is built only after the form values have been written into zuordnung,
                 // so the search uses what was entered rather than the stored row values.
-                var duplikatsFilter = rGnVCJQM5j.YH1h5gKakJU(zuordnung, enumProduct.AddEntnahmestellen, rechnungsadresse, rechnungsadresse.IDAnrede, ((Control)pZbSsojR0P).Text);
-                rGnVCJQM5j.fuTh5eknDKH(MdiParent, this, duplikatsFilter);
+                var duplikatsFilter = rGnVCJQM5j.ErstelleDuplikatsFilterFuerAbnahmestelle(zuordnung, enumProduct.AddEntnahmestellen, rechnungsadresse, rechnungsadresse.IDAnrede, ((Control)pZbSsojR0P).Text);
+                rGnVCJQM5j.DuplikatssucheOeffnen(MdiParent, this, duplikatsFilter);
             }
         }
 
@@ -209,7 +209,7 @@ namespace Verwaltung
         {
             Cursor.Current = Cursors.WaitCursor;
             // ix6V2dnt78 is converted with ToLong when the partner is shown.
-            rGnVCJQM5j.HQZh55kB7To(WOdLCPjahQ, false, null, ix6V2dnt78.ToLong(), enumProduct.AddEntnahmestellen, System.Drawing.Color.White);
+            rGnVCJQM5j.ZuordnungKennzeichnen(WOdLCPjahQ, false, null, ix6V2dnt78.ToLong(), enumProduct.AddEntnahmestellen, System.Drawing.Color.White);
         }
 
         protected override void Dispose(bool disposing)

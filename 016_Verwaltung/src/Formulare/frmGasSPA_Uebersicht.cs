@@ -44,11 +44,11 @@ public partial class frmGasSPA_Uebersicht : System.Windows.Forms.Form
         m_ObjFormPapa = objFormPapa;
     }
 
-    private void AddVergleichsdatensatz(Helfer.SPA.clsSPAWert pstrkalk, int pintIndex, string Strom66Wert, int pintSpaTyp, string pstrSpaTyp)
+    private void AddVergleichsdatensatz(Helfer.SPA.clsSPAWert pstrkalk, int pintIndex, string pstrName, int pintSpaTyp, string pstrSpaTyp)
     {
         Helfer.SPA.GasSpaSort pclsDatensatz = new()
         {
-            mstrName = Strom66Wert,
+            mstrName = pstrName,
             mstrID = pstrSpaTyp,
             mintKalkIndex = pintIndex,
             mintSpaModeId = pintSpaTyp

@@ -29,20 +29,20 @@ public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged
     /// </summary>
     public frmUserAgreementAdmin()
     {
-        NZIN7cYOBd8 = new UserAgreementDataHandler();
-        s0sN7jTPSky = new UserAgreementProductDs();
+        DataHandler = new UserAgreementDataHandler();
+        AgreementProductDs = new UserAgreementProductDs();
         InitializeComponent();
-        BW9N7rGJx6T = new RollenManager();
+        RoleManager = new RollenManager();
 
         LoadAdded();
         DataObject();
         UIFillToolTipTexts();
         // The product dataset is created again here, so the lookup and template tables are filled
         // into a fresh instance and anything loaded into the earlier one is dropped.
-        s0sN7jTPSky = new UserAgreementProductDs();
+        AgreementProductDs = new UserAgreementProductDs();
         var userAgreementProductDataHandler = new UserAgreementProductDataHandler();
-        userAgreementProductDataHandler.FillLookupTables(s0sN7jTPSky);
-        userAgreementProductDataHandler.FillTemplateTable(s0sN7jTPSky);
+        userAgreementProductDataHandler.FillLookupTables(AgreementProductDs);
+        userAgreementProductDataHandler.FillTemplateTable(AgreementProductDs);
 
         ItlN7z2yn3I.Enabled = false;
         // Assigning zero runs the UserRights setter, which hides every rights-dependent control
@@ -52,8 +52,8 @@ public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged
         // flag per control.
         foreach (var control in new List<Control>
                  {
-                     OXlNpaQmvIB, DldNpLaEWD7, gIyNpI7sWe2, ve2NpCotUXj, RwoNpEn6Btu, xFRNpSmL6hG,
-                     t4GNpVH0XYr, pv0NpbpiaXB, N3xNpXldMPB
+                     btnAddHv, btnAddHvVd, pnlHvDetails, pnlHvMetaData, btnDeleteHv, btnAddLevelAgreement,
+                     btnDeleteLevelAgreement, pnlLevelAgreementData, pnlLevelAgreementMetaData
                  })
         {
             control.Visible = false;
@@ -63,7 +63,7 @@ public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged
         ControlProvisionTypeBehaviour();
         // The stamp search always allows these three modes; full portfolio search is added only by
         // the UserRights setter.
-        wXGNp3DjhGL.Rights |= DistributionStampRights.SearchByWill |
+        DistributionStamp.Rights |= DistributionStampRights.SearchByWill |
                               DistributionStampRights.SearchByProductCategory |
                               DistributionStampRights.SearchByPICompany;
         // ValidateIdUser is called again for each comparison, so its result is evaluated up to
@@ -71,43 +71,43 @@ public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged
         if (ValidateIdUser() == ValidationErrorResponse.NO_IDUSER_IN_TMPUSER ||
             ValidateIdUser() == ValidationErrorResponse.NO_IDUSER_MATCHES_IDUSER)
         {
-            MDBNpntWHH5.Visible = true;
+            lblUserWarning.Visible = true;
         }
 
         DoubleBuffered = true;
-        wQaNBBYx2co.AutoScrollPosition = new Point(0, 0);
-        wQaNBBYx2co.AutoScrollPosition = new Point(0, 0);
-        wQaNBBYx2co.AutoScrollPosition = new Point(0, 0);
+        ContentPanel.AutoScrollPosition = new Point(0, 0);
+        ContentPanel.AutoScrollPosition = new Point(0, 0);
+        ContentPanel.AutoScrollPosition = new Point(0, 0);
     }
 
     private void DataObject()
     {
         // The text column comes before the key column, as DataTableExtensions.FillLookupTextColumn takes them
         // (lookupColumnName, dataPropertyName); the two were the other way round here.
-        DataTableExtensions.FillLookupTextColumn(b3FNpOv6LSn.tblUserAgreementLevel,
-            b3FNpOv6LSn.tblUserAgreementLevel.Text_LevelColumn.ColumnName,
-            b3FNpOv6LSn.tblUserAgreementLevel.FK_Level2LevelType_IDColumn.ColumnName,
-            b3FNpOv6LSn.tblUserAgreementLevelType,
-            b3FNpOv6LSn.tblUserAgreementLevelType.IDColumn.ColumnName,
-            b3FNpOv6LSn.tblUserAgreementLevelType.Text_LevelTypeColumn.ColumnName);
-        DataTableExtensions.FillLookupTextColumn(b3FNpOv6LSn.tblUserAgreementAgency,
-            b3FNpOv6LSn.tblUserAgreementAgency.SVA_Gen_NOColumn.ColumnName,
-            b3FNpOv6LSn.tblUserAgreementAgency.FK_State2Agency_IDColumn.ColumnName,
-            b3FNpOv6LSn.tblUserAgreementState,
-            b3FNpOv6LSn.tblUserAgreementState.IDColumn.ColumnName,
-            b3FNpOv6LSn.tblUserAgreementState.Value_StateColumn.ColumnName);
-        DataTableExtensions.FillLookupTextColumn(b3FNpOv6LSn.tblUserAgreementAgency,
-            b3FNpOv6LSn.tblUserAgreementAgency.SVA_Gen_NOColumn.ColumnName,
-            b3FNpOv6LSn.tblUserAgreementAgency.IDColumn.ColumnName,
-            b3FNpOv6LSn.tblUserAgreementVersion,
-            b3FNpOv6LSn.tblUserAgreementVersion.FK_Agency2Version_IDColumn.ColumnName,
-            b3FNpOv6LSn.tblUserAgreementVersion.Name_VersionColumn.ColumnName);
-        DataTableExtensions.FillLookupTextColumn(b3FNpOv6LSn.tblUserAgreementAgency,
-            b3FNpOv6LSn.tblUserAgreementAgency.SVA_Gen_NOColumn.ColumnName,
-            b3FNpOv6LSn.tblUserAgreementAgency.FK_AgencyType2Agency_IDColumn.ColumnName,
-            b3FNpOv6LSn.tblUserAgreementAgencyType,
-            b3FNpOv6LSn.tblUserAgreementAgencyType.IDColumn.ColumnName,
-            b3FNpOv6LSn.tblUserAgreementAgencyType.DescriptionColumn.ColumnName);
+        DataTableExtensions.FillLookupTextColumn(AgreementDs.tblUserAgreementLevel,
+            AgreementDs.tblUserAgreementLevel.Text_LevelColumn.ColumnName,
+            AgreementDs.tblUserAgreementLevel.FK_Level2LevelType_IDColumn.ColumnName,
+            AgreementDs.tblUserAgreementLevelType,
+            AgreementDs.tblUserAgreementLevelType.IDColumn.ColumnName,
+            AgreementDs.tblUserAgreementLevelType.Text_LevelTypeColumn.ColumnName);
+        DataTableExtensions.FillLookupTextColumn(AgreementDs.tblUserAgreementAgency,
+            AgreementDs.tblUserAgreementAgency.SVA_Gen_NOColumn.ColumnName,
+            AgreementDs.tblUserAgreementAgency.FK_State2Agency_IDColumn.ColumnName,
+            AgreementDs.tblUserAgreementState,
+            AgreementDs.tblUserAgreementState.IDColumn.ColumnName,
+            AgreementDs.tblUserAgreementState.Value_StateColumn.ColumnName);
+        DataTableExtensions.FillLookupTextColumn(AgreementDs.tblUserAgreementAgency,
+            AgreementDs.tblUserAgreementAgency.SVA_Gen_NOColumn.ColumnName,
+            AgreementDs.tblUserAgreementAgency.IDColumn.ColumnName,
+            AgreementDs.tblUserAgreementVersion,
+            AgreementDs.tblUserAgreementVersion.FK_Agency2Version_IDColumn.ColumnName,
+            AgreementDs.tblUserAgreementVersion.Name_VersionColumn.ColumnName);
+        DataTableExtensions.FillLookupTextColumn(AgreementDs.tblUserAgreementAgency,
+            AgreementDs.tblUserAgreementAgency.SVA_Gen_NOColumn.ColumnName,
+            AgreementDs.tblUserAgreementAgency.FK_AgencyType2Agency_IDColumn.ColumnName,
+            AgreementDs.tblUserAgreementAgencyType,
+            AgreementDs.tblUserAgreementAgencyType.IDColumn.ColumnName,
+            AgreementDs.tblUserAgreementAgencyType.DescriptionColumn.ColumnName);
     }
 
 
@@ -156,11 +156,11 @@ public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged
     {
         // Only rows with a negative ID can be deleted from the context menu; rows with a positive
         // ID keep the delete item disabled.
-        if (NUANBybZfPx.CurrentRow?.DataBoundItem == null) return;
-        var row = (UserAgreementProductDs.tblUserAgreementProvisionStepPercentageRow)((DataRowView)NUANBybZfPx
+        if (OverviewGrid.CurrentRow?.DataBoundItem == null) return;
+        var row = (UserAgreementProductDs.tblUserAgreementProvisionStepPercentageRow)((DataRowView)OverviewGrid
                 .CurrentRow.DataBoundItem)
             .Row;
-        NUANBybZfPx.SetCustomContextMenuItemEnabled(Resources.Loeschen, row.ID < 0);
+        OverviewGrid.SetCustomContextMenuItemEnabled(Resources.Loeschen, row.ID < 0);
     }
 
     public event PropertyChangedEventHandler PropertyChanged;
@@ -176,25 +176,25 @@ public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged
     /// </summary>
     public Rights UserRights
     {
-        get => mLDN75Vdeig;
+        get => CurrentRights;
         set
         {
-            mLDN75Vdeig = value;
+            CurrentRights = value;
 
-            OXlNpaQmvIB.Visible = value.HasFlag(Rights.AddHV);
-            DldNpLaEWD7.Visible = value.HasFlag(Rights.AddHV_VD);
+            btnAddHv.Visible = value.HasFlag(Rights.AddHV);
+            btnAddHvVd.Visible = value.HasFlag(Rights.AddHV_VD);
             // Once any agreement rows exist, the AddHV_VD button stays visible but disabled.
-            if (eEPNBaIKquV.Rows.Count > 0)
+            if (AgencyGrid.Rows.Count > 0)
             {
-                DldNpLaEWD7.Enabled = false;
-                DldNpLaEWD7.ToolTipText = "Vorhandene Höchstgrenzverträge";
+                btnAddHvVd.Enabled = false;
+                btnAddHvVd.ToolTipText = "Vorhandene Höchstgrenzverträge";
             }
 
             var canViewDetails = value.HasFlag(Rights.ViewHVDetails);
-            gIyNpI7sWe2.Visible = canViewDetails;
-            cRFNp9Z2yhw.Visible = canViewDetails;
-            SdXNpJCve4T.Visible = canViewDetails;
-            KXdNpya7eIs.Visible = canViewDetails;
+            pnlHvDetails.Visible = canViewDetails;
+            txtHvDetail1.Visible = canViewDetails;
+            txtHvDetail2.Visible = canViewDetails;
+            txtHvDetail3.Visible = canViewDetails;
             // Without ViewHVDetails, ViewHvDetailsVd still shows the detail panel, but with its
             // child controls hidden and the three detail fields read-only.
             if (!canViewDetails)
@@ -203,36 +203,36 @@ public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged
                                        value.HasFlag(Rights.ViewHVDetails);
                 if (canViewDetailsVd)
                 {
-                    gIyNpI7sWe2.Visible = canViewDetailsVd;
-                    foreach (Control control in gIyNpI7sWe2.Controls) control.Visible = false;
+                    pnlHvDetails.Visible = canViewDetailsVd;
+                    foreach (Control control in pnlHvDetails.Controls) control.Visible = false;
                 }
 
-                cRFNp9Z2yhw.Visible = canViewDetailsVd;
-                SdXNpJCve4T.Visible = canViewDetailsVd;
-                KXdNpya7eIs.Visible = canViewDetailsVd;
-                cRFNp9Z2yhw.ReadOnly = canViewDetailsVd;
-                SdXNpJCve4T.ReadOnly = canViewDetailsVd;
-                KXdNpya7eIs.ReadOnly = canViewDetailsVd;
+                txtHvDetail1.Visible = canViewDetailsVd;
+                txtHvDetail2.Visible = canViewDetailsVd;
+                txtHvDetail3.Visible = canViewDetailsVd;
+                txtHvDetail1.ReadOnly = canViewDetailsVd;
+                txtHvDetail2.ReadOnly = canViewDetailsVd;
+                txtHvDetail3.ReadOnly = canViewDetailsVd;
             }
 
-            ve2NpCotUXj.Visible = value.HasFlag(Rights.ViewHVMetaData);
-            RwoNpEn6Btu.Visible = value.HasFlag(Rights.DeleteHv);
-            xFRNpSmL6hG.Visible = value.HasFlag(Rights.AddLevelAgreement);
-            t4GNpVH0XYr.Visible = value.HasFlag(Rights.DeleteLevelAgreement);
-            pv0NpbpiaXB.Visible = value.HasFlag(Rights.ViewLevelAgreementData);
-            N3xNpXldMPB.Visible = value.HasFlag(Rights.ViewLevelAgreementMetaData);
+            pnlHvMetaData.Visible = value.HasFlag(Rights.ViewHVMetaData);
+            btnDeleteHv.Visible = value.HasFlag(Rights.DeleteHv);
+            btnAddLevelAgreement.Visible = value.HasFlag(Rights.AddLevelAgreement);
+            btnDeleteLevelAgreement.Visible = value.HasFlag(Rights.DeleteLevelAgreement);
+            pnlLevelAgreementData.Visible = value.HasFlag(Rights.ViewLevelAgreementData);
+            pnlLevelAgreementMetaData.Visible = value.HasFlag(Rights.ViewLevelAgreementMetaData);
 
             // This only adds the full search flag; setting rights again without
             // AllowFullStampSearch does not remove it.
             if (value.HasFlag(Rights.AllowFullStampSearch))
             {
-                wXGNp3DjhGL.Rights |= DistributionStampRights.FullProductPortfolioSearch;
+                DistributionStamp.Rights |= DistributionStampRights.FullProductPortfolioSearch;
             }
 
-            jyANpi3GuU1.Visible = false;
+            pnlProductInfo.Visible = false;
             if (value.HasFlag(Rights.SeeProductInfo))
             {
-                jyANpi3GuU1.Visible = true;
+                pnlProductInfo.Visible = true;
             }
         }
     }
@@ -244,16 +244,16 @@ public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged
     /// </summary>
     public long IdUser
     {
-        get => OrkN7ecfiNw;
+        get => CurrentId;
         set
         {
-            OrkN7ecfiNw = value;
-            b3FNpOv6LSn = NZIN7cYOBd8.LoadByUserId(value);
-            var products = b3FNpOv6LSn.tblUserAgreementLevel
+            CurrentId = value;
+            AgreementDs = DataHandler.LoadByUserId(value);
+            var products = AgreementDs.tblUserAgreementLevel
                 .Select(level => level.ID)
                 .ToList();
             UserAgreementProductDataHandler handler = new UserAgreementProductDataHandler();
-            handler.FillByIdLvlAgreements(s0sN7jTPSky, products);
+            handler.FillByIdLvlAgreements(AgreementProductDs, products);
 
             // The lookup texts are filled again because LoadByUserId returned a new dataset
             // without them.
@@ -264,11 +264,11 @@ public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged
 
     public int UserRole
     {
-        get => hbvN7gJFUPG;
+        get => DefaultRole;
         set
         {
-            hbvN7gJFUPG = value;
-            KfGNps6FRrB.Value = value.ToString();
+            DefaultRole = value;
+            txtUserRole.Value = value.ToString();
         }
     }
 
@@ -282,12 +282,12 @@ public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged
         object sender,
         PrimaryKeyUpdatedEventArgs e)
     {
-        if (e.tableName == b3FNpOv6LSn.tblUserAgreementLevel.TableName)
+        if (e.tableName == AgreementDs.tblUserAgreementLevel.TableName)
         {
-            foreach (var row in s0sN7jTPSky.tblUserAgreementProduct.Where(row => row.IDLevelAgreement == e.oldPkID))
+            foreach (var row in AgreementProductDs.tblUserAgreementProduct.Where(row => row.IDLevelAgreement == e.oldPkID))
                 row.IDLevelAgreement = e.newPkID;
 
-            foreach (var row in s0sN7jTPSky.tblUserAgreementProvisionStepPercentage.Where(row => row.IDLevelAgreement == e.oldPkID))
+            foreach (var row in AgreementProductDs.tblUserAgreementProvisionStepPercentage.Where(row => row.IDLevelAgreement == e.oldPkID))
                 row.IDLevelAgreement = e.newPkID;
         }
     }
@@ -298,9 +298,9 @@ public partial class frmUserAgreementAdmin : Form, INotifyPropertyChanged
     /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
     protected override void Dispose(bool disposing)
     {
-        if (disposing && (UGuN7UOoGQ3 != null))
+        if (disposing && (ComponentContainer != null))
         {
-            UGuN7UOoGQ3.Dispose();
+            ComponentContainer.Dispose();
         }
         base.Dispose(disposing);
     }

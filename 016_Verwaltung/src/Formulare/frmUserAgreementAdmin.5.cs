@@ -112,10 +112,10 @@ namespace Verwaltung.Formulare
         }
 
         // Obfuscated names of the pieces, handed on to their readable twins.
-        private void c6sN7WCrveW() => DataObject();
+        private void RefillLookupTexts() => DataObject();
 
-        private void uy2N7L187ek() => ShowDeleteStatus();
+        private void RefreshDeleteStatus() => ShowDeleteStatus();
 
-        private void zd9N7IN75ed() => ControlProvisionTypeBehaviour();
+        private void ApplyProvisionTypeBehaviour() => ControlProvisionTypeBehaviour();
     }
 }

@@ -196,7 +196,7 @@ namespace Verwaltung.Formulare {
 				string rowFilter = userAgreementDs.tblUserAgreementLevel.DefaultView.RowFilter;
 				CreateProductAgreements(newLevelForm.NewLevelRow);
 				userAgreementDs.tblUserAgreementLevel.DefaultView.RowFilter = "";
-				c6sN7WCrveW();
+				RefillLookupTexts();
 				userAgreementDs.tblUserAgreementLevel.DefaultView.RowFilter = rowFilter;
 			}
 		}
@@ -246,13 +246,13 @@ namespace Verwaltung.Formulare {
 				// The handler is attached only for the agreement save, so primary keys assigned by
 				// the database are passed on while the save runs. The agreement data is saved
 				// before the product data.
-				userAgreementDataHandler.PrimaryKeyUpdated += KCRN7nqU0Rh;
+				userAgreementDataHandler.PrimaryKeyUpdated += userAgreementDataHandler_PrimaryKeyUpdated;
 				lanneno.Data.Components.DbHandler.SaveResult saveResult = userAgreementDataHandler.SaveDataSet(userAgreementDs);
 				if (!saveResult.Success) {
 					MessageBoxLanneno.ShowErrorMessage(HiddenText.Get(623746) + saveResult.Error.Message);
 					return;
 				}
-				userAgreementDataHandler.PrimaryKeyUpdated -= KCRN7nqU0Rh;
+				userAgreementDataHandler.PrimaryKeyUpdated -= userAgreementDataHandler_PrimaryKeyUpdated;
 				// A failed product save is reported and the form stays open; the agreement data
 				// stays saved.
 				saveResult = new UserAgreementProductDataHandler().SaveDataSet(userAgreementProductDs);
@@ -284,7 +284,7 @@ namespace Verwaltung.Formulare {
 			if (currencyManager.Position >= 0) {
 				UserAgreementDs.tblUserAgreementAgencyRow agencyRow = (UserAgreementDs.tblUserAgreementAgencyRow)((DataRowView)currencyManager.Current).Row;
 				(gridLevels.DataSource as DataTable).DefaultView.RowFilter = string.Format(HiddenText.Get(623946), agencyRow.ID);
-				uy2N7L187ek();
+				RefreshDeleteStatus();
 				btnNewStandardAgreement.Enabled = false;
 				// A standard agreement can only be created for an agency that has no levels yet.
 				if (gridLevels.Rows.Count == 0) {
@@ -327,10 +327,10 @@ namespace Verwaltung.Formulare {
 				// Adding pages programmatically does not raise the Selecting event, so the handler
 				// is called directly to load the first tab's content.
 				if (((TabControl)tabProducts).TabPages.Count > 0) {
-					UqvN7odgSYD(this, new System.Windows.Forms.TabControlCancelEventArgs(((TabControl)tabProducts).TabPages[0], 0, false,
+					tabProducts_Selecting(this, new System.Windows.Forms.TabControlCancelEventArgs(((TabControl)tabProducts).TabPages[0], 0, false,
 						TabControlAction.Selecting));
 				}
-				zd9N7IN75ed();
+				ApplyProvisionTypeBehaviour();
 			}
 		}
 
@@ -375,9 +375,9 @@ namespace Verwaltung.Formulare {
 		}
 		private void AddContextMenuItems() {
 			Telerik.WinControls.UI.RadMenuItem firstMenuItem = new Telerik.WinControls.UI.RadMenuItem(HiddenText.Get(624132));
-			firstMenuItem.Click += f9dN7qeb8Y0;
+			firstMenuItem.Click += NewProvisionMenuItem_Click;
 			Telerik.WinControls.UI.RadMenuItem secondMenuItem = new Telerik.WinControls.UI.RadMenuItem(HiddenText.Get(624176));
-			secondMenuItem.Click += C3PN7SCyGNB;
+			secondMenuItem.Click += EditProvisionMenuItem_Click;
 			gridOverview.AddCustomContextMenuItem(firstMenuItem);
 			gridOverview.AddCustomContextMenuItem(secondMenuItem);
 		}

@@ -121,7 +121,7 @@ namespace Verwaltung.Formulare
         private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo CreatedeBy;
         private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo radLabel2;
         private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo radLabel15;
-        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo KfGNps6FRrB;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo txtUserRole;
         private lanneno.UI.Forms.Controls.LannenoComboBoxLabelCombo cboUA_LeveType;
         private lanneno.UI.Forms.Controls.LannenoComboBoxLabelCombo UA_Version;
         private lanneno.UI.Forms.Controls.LannenoComboBoxLabelCombo UA_Arttype;
@@ -129,44 +129,44 @@ namespace Verwaltung.Formulare
         private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView radGridView1 => gridAgencies;
         private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView radGridView2 => gridLevels;
         private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView radGridView3 => gridOverview;
-        private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView NUANBybZfPx => gridOverview;
-        private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView eEPNBaIKquV => gridAgencies;
+        private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView OverviewGrid => gridOverview;
+        private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView AgencyGrid => gridAgencies;
         private System.Windows.Forms.TabControl tabControl1 => tabProducts;
         private lanneno.UI.Forms.Controls.LannenoButton btnDeleteAgreement;
-        private System.Windows.Forms.Control OXlNpaQmvIB;
-        private lanneno.UI.Forms.Controls.LannenoButton DldNpLaEWD7;
-        private System.Windows.Forms.Control gIyNpI7sWe2;
-        private System.Windows.Forms.Control ve2NpCotUXj;
-        private System.Windows.Forms.Control RwoNpEn6Btu;
-        private System.Windows.Forms.Control xFRNpSmL6hG;
-        private System.Windows.Forms.Control t4GNpVH0XYr;
-        private System.Windows.Forms.Control pv0NpbpiaXB;
-        private System.Windows.Forms.Control N3xNpXldMPB;
-        private System.Windows.Forms.Control MDBNpntWHH5;
-        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo cRFNp9Z2yhw;
-        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo SdXNpJCve4T;
-        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo KXdNpya7eIs;
-        private System.Windows.Forms.Control jyANpi3GuU1;
+        private System.Windows.Forms.Control btnAddHv;
+        private lanneno.UI.Forms.Controls.LannenoButton btnAddHvVd;
+        private System.Windows.Forms.Control pnlHvDetails;
+        private System.Windows.Forms.Control pnlHvMetaData;
+        private System.Windows.Forms.Control btnDeleteHv;
+        private System.Windows.Forms.Control btnAddLevelAgreement;
+        private System.Windows.Forms.Control btnDeleteLevelAgreement;
+        private System.Windows.Forms.Control pnlLevelAgreementData;
+        private System.Windows.Forms.Control pnlLevelAgreementMetaData;
+        private System.Windows.Forms.Control lblUserWarning;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo txtHvDetail1;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo txtHvDetail2;
+        private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo txtHvDetail3;
+        private System.Windows.Forms.Control pnlProductInfo;
         private System.Windows.Forms.Control ItlN7z2yn3I;
         private UserAgreementDs UserAgreementDs => userAgreementDs;
         private UserAgreementProductDs ProductDs => userAgreementProductDs;
         #endregion
 
         #region Names used by the constructor piece (frmUserAgreementAdmin.2.cs)
-        private IContainer UGuN7UOoGQ3 => components;
-        private UserAgreementDataHandler NZIN7cYOBd8 { get => userAgreementDataHandler; set => userAgreementDataHandler = value; }
-        private UserAgreementProductDs s0sN7jTPSky { get => userAgreementProductDs; set => userAgreementProductDs = value; }
-        private RollenManager BW9N7rGJx6T { get => rollenManager; set => rollenManager = value; }
-        private UserAgreementDs b3FNpOv6LSn { get => userAgreementDs; set => userAgreementDs = value; }
-        private lanneno.UI.Forms.Controls.Provision.LannenoDistributionStamp wXGNp3DjhGL => distributionStamp;
-        private FlowLayoutPanel wQaNBBYx2co => flpContent;
-        private Rights mLDN75Vdeig { get => rights; set => rights = value; }
-        private long OrkN7ecfiNw { get => currentId; set => currentId = value; }
-        private int hbvN7gJFUPG { get => userDefaultRole; set => userDefaultRole = value; }
-        private void UqvN7odgSYD(object sender, TabControlCancelEventArgs e) => tabControl1_Selecting(sender, e);
-        private void f9dN7qeb8Y0(object sender, EventArgs e) => NewProvision_Click(sender, e);
-        private void C3PN7SCyGNB(object sender, EventArgs e) => EditProvision_Click(sender, e);
-        private void KCRN7nqU0Rh(object sender, PrimaryKeyUpdatedEventArgs e) => FK_IDAgency_PrimaryKeyUpdated(sender, e);
+        private IContainer ComponentContainer => components;
+        private UserAgreementDataHandler DataHandler { get => userAgreementDataHandler; set => userAgreementDataHandler = value; }
+        private UserAgreementProductDs AgreementProductDs { get => userAgreementProductDs; set => userAgreementProductDs = value; }
+        private RollenManager RoleManager { get => rollenManager; set => rollenManager = value; }
+        private UserAgreementDs AgreementDs { get => userAgreementDs; set => userAgreementDs = value; }
+        private lanneno.UI.Forms.Controls.Provision.LannenoDistributionStamp DistributionStamp => distributionStamp;
+        private FlowLayoutPanel ContentPanel => flpContent;
+        private Rights CurrentRights { get => rights; set => rights = value; }
+        private long CurrentId { get => currentId; set => currentId = value; }
+        private int DefaultRole { get => userDefaultRole; set => userDefaultRole = value; }
+        private void tabProducts_Selecting(object sender, TabControlCancelEventArgs e) => tabControl1_Selecting(sender, e);
+        private void NewProvisionMenuItem_Click(object sender, EventArgs e) => NewProvision_Click(sender, e);
+        private void EditProvisionMenuItem_Click(object sender, EventArgs e) => EditProvision_Click(sender, e);
+        private void userAgreementDataHandler_PrimaryKeyUpdated(object sender, PrimaryKeyUpdatedEventArgs e) => FK_IDAgency_PrimaryKeyUpdated(sender, e);
         #endregion
 
         private void btnOk_Click(object sender, EventArgs e) => btnSave_Click(sender, e);

@@ -23,26 +23,26 @@ namespace Verwaltung.Formulare.Berechtigungen
     {
         private bool WriteData()
         {
-            // With RlhhPupK0Nn false there is nothing to persist, and the method reports success
+            // With WurdeGeaendert false there is nothing to persist, and the method reports success
             // so the caller can carry on as if a save had happened.
-            if (!RlhhPupK0Nn)
+            if (!WurdeGeaendert)
                 return true;
 
-            // A false result from K0ehKeu6cbO aborts before any repository is touched, so nothing
+            // A false result from IstAuswahlVorhanden aborts before any repository is touched, so nothing
             // is written partially.
-            if (!K0ehKeu6cbO())
+            if (!IstAuswahlVorhanden())
                 return false;
 
-            RadPageViewPageCollection seiten = mUohPVF8B0a.Pages;
+            RadPageViewPageCollection seiten = BoxenReiter.Pages;
             // The workflow gets the loaded-tab map and all tab grids at once; it is built before
             // the branch because every entity kind uses the same grids.
-            var workflow = new ZuweisungSpeichernWorkflow(JkPhPHSVRNX, seiten, Gj0hPDRBOiN, KxwhPrgpN1g, CLshVZRuuUU, KPghVNQxEZd, mjbhPUAEoam);
+            var workflow = new ZuweisungSpeichernWorkflow(GeladeneSeiten, seiten, GridButtonRechte, GridRollenRechte, GridErweiterteSuchenRechte, GridDatenabfrageRechte, GridSpaltenRechte);
 
             // Unlike GetAusgewaehlteIds, every page other than users and groups falls through to
             // departments here, so an unexpected page is saved as departments.
-            if (E87hVErEiIE.SelectedPage == eeFhV9c6c2W)
+            if (HauptReiter.SelectedPage == SeiteUserRechte)
             {
-                List<int> benutzerIds = cr3hVCi6w2Y.GetDataSourceAsEntitiesOfType<UserEntityView>()
+                List<int> benutzerIds = GridRollenUser.GetDataSourceAsEntitiesOfType<UserEntityView>()
                     .Select(benutzer => (int)benutzer.ID)
                     .ToList();
                 workflow.ZuweisungenSpeichern<UserButton, UserRolle, ErweiterteSucheBenutzer>(
@@ -54,9 +54,9 @@ namespace Verwaltung.Formulare.Berechtigungen
                     HiddenStrings.HiddenText.Get(~-434665299 ^ 434823156),
                     Suchbegriff.User);
             }
-            else if (E87hVErEiIE.SelectedPage == q6IhV8lImQh)
+            else if (HauptReiter.SelectedPage == SeiteGruppenRechte)
             {
-                List<int> gruppenIds = p2ZhVu0iBSX.GetDataSourceAsEntitiesOfType<UserGroupsEntity>()
+                List<int> gruppenIds = GridGruppeRechte.GetDataSourceAsEntitiesOfType<UserGroupsEntity>()
                     .Select(gruppe => (int)gruppe.ID)
                     .ToList();
                 workflow.ZuweisungenSpeichern<UserGroupButton, UserGroupRolle, ErweiterteSucheGruppe>(
@@ -70,7 +70,7 @@ namespace Verwaltung.Formulare.Berechtigungen
             }
             else
             {
-                List<int> fachbereichIds = zQ7hVGcma5Z.GetDataSourceAsEntitiesOfType<Fachbereich>()
+                List<int> fachbereichIds = GridRollenFbereich.GetDataSourceAsEntitiesOfType<Fachbereich>()
                     .Select(fachbereich => fachbereich.FachbereichID)
                     .ToList();
                 workflow.ZuweisungenSpeichern<FachbereichButton, FachbereichRolle, ErweiterteSucheFachbereich>(
@@ -85,21 +85,21 @@ namespace Verwaltung.Formulare.Berechtigungen
 
             // Runs only after a successful save; it is never reached when the check above returns
             // false.
-            z6KhPpgvq3S(false);
+            SetzeGeaendert(false);
             return true;
         }
 
         /// <summary>
         /// Lazily registers an unseen tab as not loaded, so the lookup below never throws
-        /// KeyNotFoundException. JkPhPHSVRNX is also passed to the save workflow, so the same
+        /// KeyNotFoundException. GeladeneSeiten is also passed to the save workflow, so the same
         /// per-tab flags are visible there.
         /// </summary>
         private bool IstSeiteGeladen(RadPageViewPage seite)
         {
-            if (!JkPhPHSVRNX.ContainsKey(seite))
-                JkPhPHSVRNX.Add(seite, false);
+            if (!GeladeneSeiten.ContainsKey(seite))
+                GeladeneSeiten.Add(seite, false);
 
-            return JkPhPHSVRNX[seite];
+            return GeladeneSeiten[seite];
         }
 
         private void LadeAktuelleSeite()
@@ -107,23 +107,23 @@ namespace Verwaltung.Formulare.Berechtigungen
             List<int> ids = GetAusgewaehlteIds();
 
             // The IDs are collected before the cache check, so GetAusgewaehlteIds and its
-            // m8AhPhKQWET call run on every tab switch, even when the tab's content is already
+            // FuegeEintragHinzu call run on every tab switch, even when the tab's content is already
             // loaded.
-            if (IstSeiteGeladen(mUohPVF8B0a.SelectedPage))
+            if (IstSeiteGeladen(BoxenReiter.SelectedPage))
                 return;
 
-            if (mUohPVF8B0a.SelectedPage == vvshPq2w9Wn)
+            if (BoxenReiter.SelectedPage == SeiteRollenRechte)
                 FuelleRollen(ids);
-            else if (mUohPVF8B0a.SelectedPage == N9ThPS8PakD)
+            else if (BoxenReiter.SelectedPage == SeiteButtonRechte)
                 FuelleSchaltflaechen(ids);
-            else if (mUohPVF8B0a.SelectedPage == LwLhPL8Vsht)
+            else if (BoxenReiter.SelectedPage == SeiteGrpRechte)
                 FuelleExport(ids);
-            else if (mUohPVF8B0a.SelectedPage == foghPIRQwWe)
+            else if (BoxenReiter.SelectedPage == SeiteErwSuche)
                 FuelleErweiterteSuche(ids);
 
             // Marked as loaded only after the Fuelle call returns, so if a fill throws, the tab is
             // not flagged and is loaded again the next time it is shown.
-            JkPhPHSVRNX[mUohPVF8B0a.SelectedPage] = true;
+            GeladeneSeiten[BoxenReiter.SelectedPage] = true;
         }
 
         /// <summary>
@@ -133,26 +133,26 @@ namespace Verwaltung.Formulare.Berechtigungen
         {
             var ids = new List<int>();
 
-            if (E87hVErEiIE.SelectedPage == eeFhV9c6c2W)
+            if (HauptReiter.SelectedPage == SeiteUserRechte)
             {
-                ids = cr3hVCi6w2Y.GetDataSourceAsEntitiesOfType<UserEntityView>()
+                ids = GridRollenUser.GetDataSourceAsEntitiesOfType<UserEntityView>()
                     .Select(benutzer => (int)benutzer.ID)
                     .ToList();
             }
-            else if (E87hVErEiIE.SelectedPage == q6IhV8lImQh)
+            else if (HauptReiter.SelectedPage == SeiteGruppenRechte)
             {
-                ids = p2ZhVu0iBSX.GetDataSourceAsEntitiesOfType<UserGroupsEntity>()
+                ids = GridGruppeRechte.GetDataSourceAsEntitiesOfType<UserGroupsEntity>()
                     .Select(gruppe => (int)gruppe.ID)
                     .ToList();
             }
-            else if (E87hVErEiIE.SelectedPage == Tb4hVxbTnhY)
+            else if (HauptReiter.SelectedPage == SeiteFachbereicheSuche)
             {
-                ids = zQ7hVGcma5Z.GetDataSourceAsEntitiesOfType<Fachbereich>()
+                ids = GridRollenFbereich.GetDataSourceAsEntitiesOfType<Fachbereich>()
                     .Select(fachbereich => fachbereich.FachbereichID)
                     .ToList();
             }
 
-            this.m8AhPhKQWET<int>(ids, 0);
+            this.FuegeEintragHinzu<int>(ids, 0);
             return ids;
         }
 
@@ -160,36 +160,36 @@ namespace Verwaltung.Formulare.Berechtigungen
         {
             // Each Fuelle method picks the repository by the outer tab (users, groups,
             // departments); the last branch is the catch-all for departments.
-            if (E87hVErEiIE.SelectedPage == eeFhV9c6c2W)
+            if (HauptReiter.SelectedPage == SeiteUserRechte)
             {
-                ZuweisungOberflaecheWorkflow.FillPage<FormButton>(UkEhPni4H7C, Gj0hPDRBOiN, ids, UserButtonRepository.Current);
+                ZuweisungOberflaecheWorkflow.FillPage<FormButton>(GridButtons, GridButtonRechte, ids, UserButtonRepository.Current);
                 return;
             }
 
-            if (E87hVErEiIE.SelectedPage == q6IhV8lImQh)
+            if (HauptReiter.SelectedPage == SeiteGruppenRechte)
             {
-                ZuweisungOberflaecheWorkflow.FillPage<FormButton>(UkEhPni4H7C, Gj0hPDRBOiN, ids, UserGroupButtonRepository.Current);
+                ZuweisungOberflaecheWorkflow.FillPage<FormButton>(GridButtons, GridButtonRechte, ids, UserGroupButtonRepository.Current);
                 return;
             }
 
-            ZuweisungOberflaecheWorkflow.FillPage<FormButton>(UkEhPni4H7C, Gj0hPDRBOiN, ids, FachbereichButtonRepository.Current);
+            ZuweisungOberflaecheWorkflow.FillPage<FormButton>(GridButtons, GridButtonRechte, ids, FachbereichButtonRepository.Current);
         }
 
         private void FuelleRollen(List<int> ids)
         {
-            if (E87hVErEiIE.SelectedPage == eeFhV9c6c2W)
+            if (HauptReiter.SelectedPage == SeiteUserRechte)
             {
-                ZuweisungOberflaecheWorkflow.FillPage<Rolle>(vVThPTurYn2, KxwhPrgpN1g, ids, UserRollenZuweisungRepository.Current);
+                ZuweisungOberflaecheWorkflow.FillPage<Rolle>(GridRollen, GridRollenRechte, ids, UserRollenZuweisungRepository.Current);
                 return;
             }
 
-            if (E87hVErEiIE.SelectedPage == q6IhV8lImQh)
+            if (HauptReiter.SelectedPage == SeiteGruppenRechte)
             {
-                ZuweisungOberflaecheWorkflow.FillPage<Rolle>(vVThPTurYn2, KxwhPrgpN1g, ids, UserGroupRollenZuweisungRepository.Current);
+                ZuweisungOberflaecheWorkflow.FillPage<Rolle>(GridRollen, GridRollenRechte, ids, UserGroupRollenZuweisungRepository.Current);
                 return;
             }
 
-            ZuweisungOberflaecheWorkflow.FillPage<Rolle>(vVThPTurYn2, KxwhPrgpN1g, ids, FachbereichRollenZuweisungRepository.Current);
+            ZuweisungOberflaecheWorkflow.FillPage<Rolle>(GridRollen, GridRollenRechte, ids, FachbereichRollenZuweisungRepository.Current);
         }
 
         /// <summary>
@@ -198,39 +198,39 @@ namespace Verwaltung.Formulare.Berechtigungen
         /// </summary>
         private void FuelleExport(List<int> ids)
         {
-            if (E87hVErEiIE.SelectedPage == eeFhV9c6c2W)
+            if (HauptReiter.SelectedPage == SeiteUserRechte)
             {
-                ZuweisungOberflaecheWorkflow.FillTabellePage(sh7hV1uR8JL, KPghVNQxEZd, HiddenStrings.HiddenText.Get(-1704267490 ^ -1704437320), ids);
-                ZuweisungOberflaecheWorkflow.FillSpaltePage(VeWhPeN76M1, mjbhPUAEoam, HiddenStrings.HiddenText.Get(-384709833 ^ -384605295), ids);
+                ZuweisungOberflaecheWorkflow.FillTabellePage(GridDatenabfrage, GridDatenabfrageRechte, HiddenStrings.HiddenText.Get(-1704267490 ^ -1704437320), ids);
+                ZuweisungOberflaecheWorkflow.FillSpaltePage(GridSpalten, GridSpaltenRechte, HiddenStrings.HiddenText.Get(-384709833 ^ -384605295), ids);
                 return;
             }
 
-            if (E87hVErEiIE.SelectedPage == q6IhV8lImQh)
+            if (HauptReiter.SelectedPage == SeiteGruppenRechte)
             {
-                ZuweisungOberflaecheWorkflow.FillTabellePage(sh7hV1uR8JL, KPghVNQxEZd, HiddenStrings.HiddenText.Get(908060288 ^ 907561546), ids);
-                ZuweisungOberflaecheWorkflow.FillSpaltePage(VeWhPeN76M1, mjbhPUAEoam, HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639) ^ -1994811019), ids);
+                ZuweisungOberflaecheWorkflow.FillTabellePage(GridDatenabfrage, GridDatenabfrageRechte, HiddenStrings.HiddenText.Get(908060288 ^ 907561546), ids);
+                ZuweisungOberflaecheWorkflow.FillSpaltePage(GridSpalten, GridSpaltenRechte, HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639) ^ -1994811019), ids);
                 return;
             }
 
-            ZuweisungOberflaecheWorkflow.FillTabellePage(sh7hV1uR8JL, KPghVNQxEZd, HiddenStrings.HiddenText.Get(-822087818 ^ -822398064), ids);
-            ZuweisungOberflaecheWorkflow.FillSpaltePage(VeWhPeN76M1, mjbhPUAEoam, HiddenStrings.HiddenText.Get(unchecked(-(558261242)) ^ -558022432), ids);
+            ZuweisungOberflaecheWorkflow.FillTabellePage(GridDatenabfrage, GridDatenabfrageRechte, HiddenStrings.HiddenText.Get(-822087818 ^ -822398064), ids);
+            ZuweisungOberflaecheWorkflow.FillSpaltePage(GridSpalten, GridSpaltenRechte, HiddenStrings.HiddenText.Get(unchecked(-(558261242)) ^ -558022432), ids);
         }
 
         private void FuelleErweiterteSuche(List<int> ids)
         {
-            if (E87hVErEiIE.SelectedPage == eeFhV9c6c2W)
+            if (HauptReiter.SelectedPage == SeiteUserRechte)
             {
-                ZuweisungOberflaecheWorkflow.FillPage<AbfrageSpeziell>(HjHhVByTgi4, CLshVZRuuUU, ids, BenutzerErweiterteSucheRepository.Current);
+                ZuweisungOberflaecheWorkflow.FillPage<AbfrageSpeziell>(GridErweiterteSuchen, GridErweiterteSuchenRechte, ids, BenutzerErweiterteSucheRepository.Current);
                 return;
             }
 
-            if (E87hVErEiIE.SelectedPage == q6IhV8lImQh)
+            if (HauptReiter.SelectedPage == SeiteGruppenRechte)
             {
-                ZuweisungOberflaecheWorkflow.FillPage<AbfrageSpeziell>(HjHhVByTgi4, CLshVZRuuUU, ids, GruppenErweiterteSucheRepository.Current);
+                ZuweisungOberflaecheWorkflow.FillPage<AbfrageSpeziell>(GridErweiterteSuchen, GridErweiterteSuchenRechte, ids, GruppenErweiterteSucheRepository.Current);
                 return;
             }
 
-            ZuweisungOberflaecheWorkflow.FillPage<AbfrageSpeziell>(HjHhVByTgi4, CLshVZRuuUU, ids, FachbereichErweiterteSucheRepository.Current);
+            ZuweisungOberflaecheWorkflow.FillPage<AbfrageSpeziell>(GridErweiterteSuchen, GridErweiterteSuchenRechte, ids, FachbereichErweiterteSucheRepository.Current);
         }
 
         /// <summary>
@@ -255,10 +255,10 @@ namespace Verwaltung.Formulare.Berechtigungen
         /// </summary>
         private void SetzeReiterTags()
         {
-            vvshPq2w9Wn.Tag = ReiterBezeichnung.Rolle.ToDescription();
-            LwLhPL8Vsht.Tag = ReiterBezeichnung.Export.ToDescription();
-            foghPIRQwWe.Tag = ReiterBezeichnung.ErweiterteSuche.ToDescription();
-            N9ThPS8PakD.Tag = ReiterBezeichnung.Schaltflaechen.ToDescription();
+            SeiteRollenRechte.Tag = ReiterBezeichnung.Rolle.ToDescription();
+            SeiteGrpRechte.Tag = ReiterBezeichnung.Export.ToDescription();
+            SeiteErwSuche.Tag = ReiterBezeichnung.ErweiterteSuche.ToDescription();
+            SeiteButtonRechte.Tag = ReiterBezeichnung.Schaltflaechen.ToDescription();
         }
 
         /// <summary>
@@ -267,16 +267,16 @@ namespace Verwaltung.Formulare.Berechtigungen
         /// </summary>
         private void MarkiereNeueZuweisungen()
         {
-            if (a0uhPxoH8sb.Any())
-                MarkiereZeilen(a0uhPxoH8sb, KxwhPrgpN1g, HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2125426));
+            if (RollenIds.Any())
+                MarkiereZeilen(RollenIds, GridRollenRechte, HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2125426));
 
-            if (QhPhPXjZDag.Any())
-                MarkiereZeilen(QhPhPXjZDag, Gj0hPDRBOiN, HiddenStrings.HiddenText.Get(unchecked(-819934822 - 1201321893) ^ -2020988091));
+            if (ButtonsIds.Any())
+                MarkiereZeilen(ButtonsIds, GridButtonRechte, HiddenStrings.HiddenText.Get(unchecked(-819934822 - 1201321893) ^ -2020988091));
 
-            // xaGhP4fWMcr holds values of another numeric type; they are cast to int so they
+            // ErweiterteSuchenIds holds values of another numeric type; they are cast to int so they
             // compare with the converted cell values.
-            if (xaGhP4fWMcr.Any())
-                MarkiereZeilen(xaGhP4fWMcr.Select(id => (int)id), CLshVZRuuUU, HiddenStrings.HiddenText.Get(-225773698 ^ -148099336 ^ 94785776));
+            if (ErweiterteSuchenIds.Any())
+                MarkiereZeilen(ErweiterteSuchenIds.Select(id => (int)id), GridErweiterteSuchenRechte, HiddenStrings.HiddenText.Get(-225773698 ^ -148099336 ^ 94785776));
         }
 
         /// <summary>
@@ -307,10 +307,10 @@ namespace Verwaltung.Formulare.Berechtigungen
 
         protected override void Dispose(bool disposing)
         {
-            // D6thPAYC4Xy is disposed only when disposing is true and it is not null; the base
+            // ComponentContainer is disposed only when disposing is true and it is not null; the base
             // class still disposes the form in every case.
-            if (disposing && D6thPAYC4Xy != null)
-                D6thPAYC4Xy.Dispose();
+            if (disposing && ComponentContainer != null)
+                ComponentContainer.Dispose();
 
             base.Dispose(disposing);
         }

@@ -81,37 +81,37 @@ namespace Verwaltung.Formulare.Berechtigungen
         #endregion
 
         #region Names used by the save and load piece
-        private bool RlhhPupK0Nn => _wasChanged;
-        private RadPageView mUohPVF8B0a => rpvBoxen;
-        private Dictionary<RadPageViewPage, bool> JkPhPHSVRNX => _savedSearch;
-        private RadPageView E87hVErEiIE => rpvMain;
-        private RadPageViewPage eeFhV9c6c2W => rpvUserRechte;
-        private RadPageViewPage q6IhV8lImQh => rpvGruppenRechte;
-        private RadPageViewPage Tb4hVxbTnhY => rpvFachbereicheSuche;
-        private LannenoRadGridView cr3hVCi6w2Y => gvRollenUser;
-        private LannenoRadGridView p2ZhVu0iBSX => gvGruppeRechte;
-        private LannenoRadGridView zQ7hVGcma5Z => gvRollenFbereich;
-        private RadPageViewPage vvshPq2w9Wn => rpvRollenRechte;
-        private RadPageViewPage N9ThPS8PakD => rpvButtonRechte;
-        private RadPageViewPage LwLhPL8Vsht => rpvGrpRechte;
-        private RadPageViewPage foghPIRQwWe => rpvErwSuche;
-        private LannenoRadGridView UkEhPni4H7C => gvButtons;
-        private LannenoRadGridView Gj0hPDRBOiN => gvButtonRechte;
-        private LannenoRadGridView vVThPTurYn2 => gvRollen;
-        private LannenoRadGridView KxwhPrgpN1g => gvRollenRechte;
-        private LannenoRadGridView sh7hV1uR8JL => gvDatenabfrage;
-        private LannenoRadGridView KPghVNQxEZd => gvDatenabfrageRechte;
-        private LannenoRadGridView VeWhPeN76M1 => gvSpalten;
-        private LannenoRadGridView mjbhPUAEoam => gvSpaltenRechte;
-        private LannenoRadGridView HjHhVByTgi4 => gvErweiterteSuchen;
-        private LannenoRadGridView CLshVZRuuUU => gvErweiterteSuchenRechte;
-        private List<int> a0uhPxoH8sb => _rollenIds;
-        private List<int> QhPhPXjZDag => _buttonsIds;
-        private List<long> xaGhP4fWMcr => _erweiterteSuchenIds;
-        private IContainer D6thPAYC4Xy => components;
-        private bool K0ehKeu6cbO() => KeinePageAusgewählt();
-        private void z6KhPpgvq3S(bool a) => SetWasChanged(a);
-        private void m8AhPhKQWET<TGruppentyp>(ICollection<TGruppentyp> gruppenIds, object id) => HinzufuegeEintrag(gruppenIds, id);
+        private bool WurdeGeaendert => _wasChanged;
+        private RadPageView BoxenReiter => rpvBoxen;
+        private Dictionary<RadPageViewPage, bool> GeladeneSeiten => _savedSearch;
+        private RadPageView HauptReiter => rpvMain;
+        private RadPageViewPage SeiteUserRechte => rpvUserRechte;
+        private RadPageViewPage SeiteGruppenRechte => rpvGruppenRechte;
+        private RadPageViewPage SeiteFachbereicheSuche => rpvFachbereicheSuche;
+        private LannenoRadGridView GridRollenUser => gvRollenUser;
+        private LannenoRadGridView GridGruppeRechte => gvGruppeRechte;
+        private LannenoRadGridView GridRollenFbereich => gvRollenFbereich;
+        private RadPageViewPage SeiteRollenRechte => rpvRollenRechte;
+        private RadPageViewPage SeiteButtonRechte => rpvButtonRechte;
+        private RadPageViewPage SeiteGrpRechte => rpvGrpRechte;
+        private RadPageViewPage SeiteErwSuche => rpvErwSuche;
+        private LannenoRadGridView GridButtons => gvButtons;
+        private LannenoRadGridView GridButtonRechte => gvButtonRechte;
+        private LannenoRadGridView GridRollen => gvRollen;
+        private LannenoRadGridView GridRollenRechte => gvRollenRechte;
+        private LannenoRadGridView GridDatenabfrage => gvDatenabfrage;
+        private LannenoRadGridView GridDatenabfrageRechte => gvDatenabfrageRechte;
+        private LannenoRadGridView GridSpalten => gvSpalten;
+        private LannenoRadGridView GridSpaltenRechte => gvSpaltenRechte;
+        private LannenoRadGridView GridErweiterteSuchen => gvErweiterteSuchen;
+        private LannenoRadGridView GridErweiterteSuchenRechte => gvErweiterteSuchenRechte;
+        private List<int> RollenIds => _rollenIds;
+        private List<int> ButtonsIds => _buttonsIds;
+        private List<long> ErweiterteSuchenIds => _erweiterteSuchenIds;
+        private IContainer ComponentContainer => components;
+        private bool IstAuswahlVorhanden() => KeinePageAusgewählt();
+        private void SetzeGeaendert(bool a) => SetWasChanged(a);
+        private void FuegeEintragHinzu<TGruppentyp>(ICollection<TGruppentyp> gruppenIds, object id) => HinzufuegeEintrag(gruppenIds, id);
         #endregion
 
         #region Handlers named by InitializeComponent

@@ -34,46 +34,46 @@ public partial class frmKooperationsEdit : Form
         // A record with the same name and category may exist only if it is the record being
         // edited. A new record has ID 0, so any match counts as a duplicate.
         if (lanneno.Data.Repositories.Kooperationen.SonderkonditionenRepository.Current.ReturnPrimaryKey(
-                LLfNqTWXJQA.Text, GLHNqriX3x6.SelectedValue.ToInt()) is var num and not 0 &&
+                txtVertragsname.Text, dplVertragstyp.SelectedValue.ToInt()) is var num and not 0 &&
             num != _sonderkondition.SonderkonditionID)
         {
-            MessageBoxLanneno.ShowExclamationMessage($"{LLfNqTWXJQA.Text} mit gleicher Kategorie {GLHNqriX3x6.SelectedItem} ist bereits vorhanden. Bitte ändern!");
-            LLfNqTWXJQA.Focus();
+            MessageBoxLanneno.ShowExclamationMessage($"{txtVertragsname.Text} mit gleicher Kategorie {dplVertragstyp.SelectedItem} ist bereits vorhanden. Bitte ändern!");
+            txtVertragsname.Focus();
             return false;
         }
 
-        if (string.IsNullOrWhiteSpace(LLfNqTWXJQA.Text))
+        if (string.IsNullOrWhiteSpace(txtVertragsname.Text))
         {
-            MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + x4GNqMV0kFb.Text);
-            LLfNqTWXJQA.Focus();
+            MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + lblVertragsname.Text);
+            txtVertragsname.Focus();
             return false;
         }
 
-        if (GLHNqriX3x6.SelectedValue == null)
+        if (dplVertragstyp.SelectedValue == null)
         {
-            MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + uKgNqcE5iB8.Text);
-            LLfNqTWXJQA.Focus();
+            MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + lblVertragstyp.Text);
+            txtVertragsname.Focus();
             return false;
         }
 
         if (string.IsNullOrWhiteSpace(txtFirma.Text))
         {
-            MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + lMENqJtGKs6.Text);
+            MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + lblFirma.Text);
             txtFirma.Focus();
             return false;
         }
 
-        if (string.IsNullOrWhiteSpace(rNqNqQLT9sU.Text))
+        if (string.IsNullOrWhiteSpace(txtNachnameAnsprechpartner.Text))
         {
-            MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + XwfNqXqfvn9.Text);
-            rNqNqQLT9sU.Focus();
+            MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + lblNachnameAnsprechpartner.Text);
+            txtNachnameAnsprechpartner.Focus();
             return false;
         }
 
-        if (GSFNqLBu66K.SelectedValue == null)
+        if (dplBranche.SelectedValue == null)
         {
-            MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + tLZNqq8PkOS.Text);
-            GSFNqLBu66K.ShowDropDown();
+            MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + lblBranche.Text);
+            dplBranche.ShowDropDown();
             return false;
         }
 
@@ -81,7 +81,7 @@ public partial class frmKooperationsEdit : Form
         // the Single type, further below.
         if (!mskPLZ.MaskedEditBoxElement.Provider.Validate(mskPLZ.Text))
         {
-            MessageBoxLanneno.ShowExclamationMessage("Bitte prüfen: " + WuZNqvKPnoZ.Text);
+            MessageBoxLanneno.ShowExclamationMessage("Bitte prüfen: " + lblPLZ.Text);
             mskPLZ.Focus();
             return false;
         }
@@ -100,7 +100,7 @@ public partial class frmKooperationsEdit : Form
         _bankverbindung = (Bankverbindungen)bankverbindungControl1.Bankverbindungen;
         // An IBAN is required only when a refund is set, that is, when either the cent or the
         // percent commission is not zero.
-        if (TfkNLM7G5sP.Value != 0 || swNNLRVMokF.Value != 0)
+        if (spnProvisionCent.Value != 0 || spnProvisionProzent.Value != 0)
         {
             if (string.IsNullOrWhiteSpace(_bankverbindung.IBAN))
             {
@@ -121,53 +121,53 @@ public partial class frmKooperationsEdit : Form
         }
 
         // Only the Single type needs the full address, phone, e-mail and broker.
-        if ((SonderkonditionTyp?)GLHNqriX3x6.SelectedValue == SonderkonditionTyp.Single)
+        if ((SonderkonditionTyp?)dplVertragstyp.SelectedValue == SonderkonditionTyp.Single)
         {
-            if (string.IsNullOrWhiteSpace(TVENqVhl5rH.Text))
+            if (string.IsNullOrWhiteSpace(txtStrasse.Text))
             {
-                MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + S3GNqPsyGPE.Text);
-                TVENqVhl5rH.Focus();
+                MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + lblStrasseKooperationspartner.Text);
+                txtStrasse.Focus();
                 return false;
             }
 
-            if (string.IsNullOrWhiteSpace(VyWNqKkT4jN.Text))
+            if (string.IsNullOrWhiteSpace(txtHausnummer.Text))
             {
-                MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + aeONqwfMNiQ.Text);
-                VyWNqKkT4jN.Focus();
+                MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + lblHausnummer.Text);
+                txtHausnummer.Focus();
                 return false;
             }
 
             if (string.IsNullOrWhiteSpace(mskPLZ.Text))
             {
-                MessageBoxLanneno.ShowExclamationMessage("Bitte ausfüllen: " + WuZNqvKPnoZ.Text);
+                MessageBoxLanneno.ShowExclamationMessage("Bitte ausfüllen: " + lblPLZ.Text);
                 mskPLZ.Focus();
                 return false;
             }
 
             if (string.IsNullOrWhiteSpace(txtCity.Text))
             {
-                MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + V5yNqHUiGPS.Text);
+                MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + lblOrt.Text);
                 txtCity.Focus();
                 return false;
             }
 
-            if (string.IsNullOrWhiteSpace(xBcNL62GPYc.Number))
+            if (string.IsNullOrWhiteSpace(telTelefonAnsprechpartner.Number))
             {
-                MessageBoxLanneno.ShowExclamationMessage("Bitte ausfüllen: " + rEHNq4daASB.Text);
-                xBcNL62GPYc.Focus();
+                MessageBoxLanneno.ShowExclamationMessage("Bitte ausfüllen: " + lblTelefon.Text);
+                telTelefonAnsprechpartner.Focus();
                 return false;
             }
 
             if (string.IsNullOrWhiteSpace(txtemail.Text))
             {
-                MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + TWKNqdiLBKp.Text);
+                MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + lblEmail.Text);
                 txtemail.Focus();
                 return false;
             }
 
             if (string.IsNullOrWhiteSpace(txtVertriebspartner.Text))
             {
-                MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + zOcNqlOhisd.Text);
+                MessageBoxLanneno.ShowExclamationMessage("Bitte eingeben: " + lblVertriebspartner.Text);
                 txtVertriebspartner.Focus();
                 return false;
             }
@@ -273,35 +273,35 @@ public partial class frmKooperationsEdit : Form
         _ladenAktiv = true;
         try
         {
-            LLfNqTWXJQA.Text = _sonderkondition.Vertragsname;
-            GLHNqriX3x6.SelectedValue = _sonderkondition.SonderkonditionTypID;
+            txtVertragsname.Text = _sonderkondition.Vertragsname;
+            dplVertragstyp.SelectedValue = _sonderkondition.SonderkonditionTypID;
 
             txtFirma.Text = _sonderkondition.NameKooperationspartner;
-            TVENqVhl5rH.Text = _sonderkondition.StrasseKooperationspartner;
-            VyWNqKkT4jN.Text = _sonderkondition.HausnummerKooperationspartner;
+            txtStrasse.Text = _sonderkondition.StrasseKooperationspartner;
+            txtHausnummer.Text = _sonderkondition.HausnummerKooperationspartner;
             mskPLZ.Text = _sonderkondition.PlzKooperationspartner;
             txtCity.Text = _sonderkondition.OrtKooperationspartner;
 
-            DGnNLNsXaWf.SelectedValue = _sonderkondition.AnredeID;
-            p2nNqfwprRY.Text = _sonderkondition.VornameAnsprechpartner;
-            rNqNqQLT9sU.Text = _sonderkondition.NachnameAnsprechpartner;
-            xBcNL62GPYc.LandesvorwahlID = _sonderkondition.TelNrAnsprechpartnerVorwahl;
-            xBcNL62GPYc.Number = _sonderkondition.TelNrAnsprechpartner;
+            dplAnrede.SelectedValue = _sonderkondition.AnredeID;
+            txtVornameAnsprechpartner.Text = _sonderkondition.VornameAnsprechpartner;
+            txtNachnameAnsprechpartner.Text = _sonderkondition.NachnameAnsprechpartner;
+            telTelefonAnsprechpartner.LandesvorwahlID = _sonderkondition.TelNrAnsprechpartnerVorwahl;
+            telTelefonAnsprechpartner.Number = _sonderkondition.TelNrAnsprechpartner;
 
-            Xe4NL8gHbcW.LandesvorwahlID = _sonderkondition.MobilAnsprechpartnerVorwahl;
-            Xe4NL8gHbcW.Number = _sonderkondition.MobilAnsprechpartner;
+            telMobilAnsprechpartner.LandesvorwahlID = _sonderkondition.MobilAnsprechpartnerVorwahl;
+            telMobilAnsprechpartner.Number = _sonderkondition.MobilAnsprechpartner;
             txtemail.Text = _sonderkondition.EmailAnsprechpartner;
 
             dtbGueltigAb.NullableValue = _sonderkondition.Vertragsbeginn;
             dtbGueltigBis.NullableValue = _sonderkondition.Vertragsende;
 
-            VP0Nqu1JWI1.SelectedValue = _sonderkondition.KuendigungsfristMonatID;
-            UgpNqFsggLO.SelectedValue = _sonderkondition.KuendigungsfristZumID;
+            dplKuendigungsfristMonat.SelectedValue = _sonderkondition.KuendigungsfristMonatID;
+            dplKuendigungsfristZum.SelectedValue = _sonderkondition.KuendigungsfristZumID;
             txtBemerkung.Text = _sonderkondition.Kommentar;
 
-            GSFNqLBu66K.SelectedValue = _sonderkondition.BrancheID;
-            zHINqI3Hx2T.Value = _sonderkondition.Mitgliederpotential;
-            blnNLrXYQpg.SetSelectedValue(_sonderkondition.KooperationenKategorieID);
+            dplBranche.SelectedValue = _sonderkondition.BrancheID;
+            spnMitgliederpotential.Value = _sonderkondition.Mitgliederpotential;
+            dplKategorie.SetSelectedValue(_sonderkondition.KooperationenKategorieID);
 
 
             txtSteuerIDJuristischePerson.Text = _provision.UStID;
@@ -310,8 +310,8 @@ public partial class frmKooperationsEdit : Form
 
             // A missing commission is shown as 0. With 0 in both fields, ValidateInput does not
             // ask for an IBAN.
-            TfkNLM7G5sP.NullableValue = _provision.ProvisionCent.GetValueOrDefault();
-            swNNLRVMokF.NullableValue = _provision.ProvisionProzent.GetValueOrDefault();
+            spnProvisionCent.NullableValue = _provision.ProvisionCent.GetValueOrDefault();
+            spnProvisionProzent.NullableValue = _provision.ProvisionProzent.GetValueOrDefault();
             radCheckBox1.Checked = _provision.Kleinunternehmer.ToBool();
 
             if (!_sonderkondition.VermittlerBenutzer.HasValue)
@@ -340,8 +340,8 @@ public partial class frmKooperationsEdit : Form
             // With no members, the button only shows an info icon and is disabled.
             if (mitglieder == null || mitglieder.Rows.Count == 0)
             {
-                PRGNLh2D93d.Image = new Bitmap(Resources.icon_info, new Size(16, 16));
-                PRGNLh2D93d.Enabled = false;
+                btnMitglieder.Image = new Bitmap(Resources.icon_info, new Size(16, 16));
+                btnMitglieder.Enabled = false;
             }
 
             ZuordnungsTabAktualisieren();
@@ -369,10 +369,10 @@ public partial class frmKooperationsEdit : Form
             return;
         }
 
-        qHuNqYfTxNj = BearbeiterWorkflow.GetUserId(txtVertriebspartner.Text);
-        if (qHuNqYfTxNj > 0)
+        _vermittlerUserId = BearbeiterWorkflow.GetUserId(txtVertriebspartner.Text);
+        if (_vermittlerUserId > 0)
         {
-            var activeAgreements = lanneno.Data.UserAgreement.clsUserAgreement.GetActiveAgreements(qHuNqYfTxNj);
+            var activeAgreements = lanneno.Data.UserAgreement.clsUserAgreement.GetActiveAgreements(_vermittlerUserId);
             if (activeAgreements.Count == 1)
             {
                 var num = activeAgreements[0];
@@ -383,7 +383,7 @@ public partial class frmKooperationsEdit : Form
             else
             {
                 var userEntity = UserRepository.Current.Get(txtVertriebspartner.Text);
-                bQcNL2kjORh.Text = userEntity.Nachname + @", " + userEntity.Vorname + @" - " + userEntity.VPID;
+                lblVermittlerName.Text = userEntity.Nachname + @", " + userEntity.Vorname + @" - " + userEntity.VPID;
 
                 SetStampVisibility(false, true);
             }
@@ -411,30 +411,30 @@ public partial class frmKooperationsEdit : Form
     private void InitializeDataSources()
     {
         // The columns "Value" and "Text" from ToDataTable are used as value and display members.
-        GLHNqriX3x6.DataSource = typeof(SonderkonditionTyp).ToDataTable<SonderkonditionTyp>();
-        GLHNqriX3x6.ValueMember = "Value";
-        GLHNqriX3x6.DisplayMember = "Text";
+        dplVertragstyp.DataSource = typeof(SonderkonditionTyp).ToDataTable<SonderkonditionTyp>();
+        dplVertragstyp.ValueMember = "Value";
+        dplVertragstyp.DisplayMember = "Text";
 
-        DGnNLNsXaWf.DataSource = AnredeRepository.Current.GetAnredeListe();
-        DGnNLNsXaWf.ValueMember = "AnredeID";
-        DGnNLNsXaWf.DisplayMember = "Bezeichnung";
+        dplAnrede.DataSource = AnredeRepository.Current.GetAnredeListe();
+        dplAnrede.ValueMember = "AnredeID";
+        dplAnrede.DisplayMember = "Bezeichnung";
 
-        VP0Nqu1JWI1.DataSource = typeof(KuendigungsfristMonat).ToDataTable<KuendigungsfristMonat>();
-        VP0Nqu1JWI1.ValueMember = "Value";
-        VP0Nqu1JWI1.DisplayMember = "Text";
+        dplKuendigungsfristMonat.DataSource = typeof(KuendigungsfristMonat).ToDataTable<KuendigungsfristMonat>();
+        dplKuendigungsfristMonat.ValueMember = "Value";
+        dplKuendigungsfristMonat.DisplayMember = "Text";
         // No sorting, so the entries keep the order of the enum.
-        VP0Nqu1JWI1.SortStyle = SortStyle.None;
+        dplKuendigungsfristMonat.SortStyle = SortStyle.None;
 
-        UgpNqFsggLO.DataSource = typeof(KuendigungsfristZum).ToDataTable<KuendigungsfristZum>();
-        UgpNqFsggLO.ValueMember = "Value";
-        UgpNqFsggLO.DisplayMember = "Text";
-        UgpNqFsggLO.SortStyle = SortStyle.None;
+        dplKuendigungsfristZum.DataSource = typeof(KuendigungsfristZum).ToDataTable<KuendigungsfristZum>();
+        dplKuendigungsfristZum.ValueMember = "Value";
+        dplKuendigungsfristZum.DisplayMember = "Text";
+        dplKuendigungsfristZum.SortStyle = SortStyle.None;
 
-        GSFNqLBu66K.DataSource = BrancheRepository.Current.Get();
-        GSFNqLBu66K.ValueMember = "ID";
-        GSFNqLBu66K.DisplayMember = "Beschreibung";
+        dplBranche.DataSource = BrancheRepository.Current.Get();
+        dplBranche.ValueMember = "ID";
+        dplBranche.DisplayMember = "Beschreibung";
 
-        blnNLrXYQpg.DataSource = _kategorieClient.GetKooperationenKategorien();
+        dplKategorie.DataSource = _kategorieClient.GetKooperationenKategorien();
     }
 
     /// <summary>
@@ -447,24 +447,24 @@ public partial class frmKooperationsEdit : Form
         var tableSchemaClient = new TableSchemaClient();
         var schema = tableSchemaClient.GetSchema(lanneno.SQL.EntityManager.GetTableName(typeof(Sonderkondition)));
 
-        LLfNqTWXJQA.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.Vertragsname))
+        txtVertragsname.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.Vertragsname))
             .CharacterMaxLength!.Value;
         txtFirma.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.NameKooperationspartner))
             .CharacterMaxLength!.Value;
-        TVENqVhl5rH.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.StrasseKooperationspartner))
+        txtStrasse.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.StrasseKooperationspartner))
             .CharacterMaxLength!.Value;
-        VyWNqKkT4jN.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.HausnummerKooperationspartner))
+        txtHausnummer.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.HausnummerKooperationspartner))
             .CharacterMaxLength!.Value;
         txtCity.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.OrtKooperationspartner))
             .CharacterMaxLength!.Value;
-        p2nNqfwprRY.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.VornameAnsprechpartner))
+        txtVornameAnsprechpartner.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.VornameAnsprechpartner))
             .CharacterMaxLength!.Value;
-        rNqNqQLT9sU.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.NachnameAnsprechpartner))
+        txtNachnameAnsprechpartner.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.NachnameAnsprechpartner))
             .CharacterMaxLength!.Value;
         txtBemerkung.MaxLength = schema.ColumnSchema(nameof(Sonderkondition.Kommentar))
             .CharacterMaxLength!.Value;
         // int.MaxValue leaves this field with no real limit.
-        zHINqI3Hx2T.Maximum = int.MaxValue;
+        spnMitgliederpotential.Maximum = int.MaxValue;
 
 
         txtVertriebspartner.MaxLength = int.MaxValue;
@@ -476,15 +476,15 @@ public partial class frmKooperationsEdit : Form
         txtSteuernummerGewerbe.MaxLength = schema.ColumnSchema(nameof(SonderkonditionenProvision.StNummer))
             .CharacterMaxLength!.Value;
         // Scale 1 divides 25 by 10, so the cent commission ranges from 0 to 2.5.
-        TfkNLM7G5sP.Maximum = new decimal(25, 0, 0, false, 1);
-        TfkNLM7G5sP.Minimum = 0.0m;
+        spnProvisionCent.Maximum = new decimal(25, 0, 0, false, 1);
+        spnProvisionCent.Minimum = 0.0m;
         // The percent commission is capped at 30. Its minimum is not set here.
-        swNNLRVMokF.Maximum = new decimal(30);
+        spnProvisionProzent.Maximum = new decimal(30);
     }
 
     private void SetStampVisibility(bool showStamp, bool showVermittlerInfo)
     {
         lannenoDistributionStamp1.Visible = showStamp;
-        fJDNLBHWAHI.Visible = showVermittlerInfo;
+        lblVermittlerInfo.Visible = showVermittlerInfo;
     }
 }

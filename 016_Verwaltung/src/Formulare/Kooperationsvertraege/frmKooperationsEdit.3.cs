@@ -49,38 +49,38 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
                 ZuordnungsTabAktualisieren();
                 return true;
             }
-            _sonderkondition.Vertragsname = LLfNqTWXJQA.Text;
-            _sonderkondition.SonderkonditionTypID = GLHNqriX3x6.SelectedValue.ToInt();
+            _sonderkondition.Vertragsname = txtVertragsname.Text;
+            _sonderkondition.SonderkonditionTypID = dplVertragstyp.SelectedValue.ToInt();
             _sonderkondition.NameKooperationspartner = txtFirma.Text;
-            _sonderkondition.StrasseKooperationspartner = TVENqVhl5rH.Text;
-            _sonderkondition.HausnummerKooperationspartner = VyWNqKkT4jN.Text;
+            _sonderkondition.StrasseKooperationspartner = txtStrasse.Text;
+            _sonderkondition.HausnummerKooperationspartner = txtHausnummer.Text;
             _sonderkondition.PlzKooperationspartner = mskPLZ.Text;
             _sonderkondition.OrtKooperationspartner = txtCity.Text;
-            _sonderkondition.AnredeID = DGnNLNsXaWf.SelectedValue.ToLong();
-            _sonderkondition.VornameAnsprechpartner = p2nNqfwprRY.Text;
-            _sonderkondition.NachnameAnsprechpartner = rNqNqQLT9sU.Text;
-            _sonderkondition.TelNrAnsprechpartnerVorwahl = xBcNL62GPYc.LandesvorwahlID;
-            _sonderkondition.TelNrAnsprechpartner = xBcNL62GPYc.Number;
-            _sonderkondition.MobilAnsprechpartnerVorwahl = Xe4NL8gHbcW.LandesvorwahlID;
-            _sonderkondition.MobilAnsprechpartner = Xe4NL8gHbcW.Number;
+            _sonderkondition.AnredeID = dplAnrede.SelectedValue.ToLong();
+            _sonderkondition.VornameAnsprechpartner = txtVornameAnsprechpartner.Text;
+            _sonderkondition.NachnameAnsprechpartner = txtNachnameAnsprechpartner.Text;
+            _sonderkondition.TelNrAnsprechpartnerVorwahl = telTelefonAnsprechpartner.LandesvorwahlID;
+            _sonderkondition.TelNrAnsprechpartner = telTelefonAnsprechpartner.Number;
+            _sonderkondition.MobilAnsprechpartnerVorwahl = telMobilAnsprechpartner.LandesvorwahlID;
+            _sonderkondition.MobilAnsprechpartner = telMobilAnsprechpartner.Number;
             _sonderkondition.EmailAnsprechpartner = txtemail.Text;
             _sonderkondition.Vertragsbeginn = dtbGueltigAb.NullableValue;
             _sonderkondition.Vertragsende = dtbGueltigBis.NullableValue;
-            _sonderkondition.KuendigungsfristMonatID = VP0Nqu1JWI1.SelectedValue.ToInt();
-            _sonderkondition.KuendigungsfristZumID = UgpNqFsggLO.SelectedValue.ToInt();
+            _sonderkondition.KuendigungsfristMonatID = dplKuendigungsfristMonat.SelectedValue.ToInt();
+            _sonderkondition.KuendigungsfristZumID = dplKuendigungsfristZum.SelectedValue.ToInt();
             _sonderkondition.Kommentar = txtBemerkung.Text;
-            _sonderkondition.BrancheID = GSFNqLBu66K.SelectedValue.ToLong();
-            _sonderkondition.Mitgliederpotential = zHINqI3Hx2T.Value.ToInt();
-            _sonderkondition.BrancheID = GSFNqLBu66K.SelectedValue.ToLong();
-            _sonderkondition.Mitgliederpotential = zHINqI3Hx2T.Value.ToInt();
-            _sonderkondition.KooperationenKategorieID = blnNLrXYQpg.GetSelectedValue<int?>();
+            _sonderkondition.BrancheID = dplBranche.SelectedValue.ToLong();
+            _sonderkondition.Mitgliederpotential = spnMitgliederpotential.Value.ToInt();
+            _sonderkondition.BrancheID = dplBranche.SelectedValue.ToLong();
+            _sonderkondition.Mitgliederpotential = spnMitgliederpotential.Value.ToInt();
+            _sonderkondition.KooperationenKategorieID = dplKategorie.GetSelectedValue<int?>();
 
             //Provision
             _provision.UStID = txtSteuerIDJuristischePerson.Text;
             _provision.StNummer = txtSteuernummerGewerbe.Text;
             _provision.Email = txtEmailBezahlung.Text;
-            _provision.ProvisionCent = TfkNLM7G5sP.NullableValue.ToDecimalNullableAware();
-            _provision.ProvisionProzent = swNNLRVMokF.NullableValue.ToDecimalNullableAware();
+            _provision.ProvisionCent = spnProvisionCent.NullableValue.ToDecimalNullableAware();
+            _provision.ProvisionProzent = spnProvisionProzent.NullableValue.ToDecimalNullableAware();
             _provision.Kleinunternehmer = radCheckBox1.Checked;
 
             BankverbindungClient bc;
@@ -174,23 +174,23 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             btnOK.Enabled = false; //OK Button
             btnApply.Enabled = false; //Speichern Button
 
-            LLfNqTWXJQA.ReadOnly = true; //Vertragsname
+            txtVertragsname.ReadOnly = true; //Vertragsname
             txtFirma.ReadOnly = true; //Kooperationspartner
-            GLHNqriX3x6.Enabled = false; //Vertragstyp
+            dplVertragstyp.Enabled = false; //Vertragstyp
 
-            TVENqVhl5rH.Enabled = false; //Strasse
-            VyWNqKkT4jN.Enabled = false; //Hausnummer
+            txtStrasse.Enabled = false; //Strasse
+            txtHausnummer.Enabled = false; //Hausnummer
             mskPLZ.Enabled = false; //PLZ
             txtCity.Enabled = false; //Ort
-            wj4NqO8x52e.Enabled = false; //Ansprechpartner
+            grpAnsprechpartner.Enabled = false; //Ansprechpartner
 
-            QF0Nqt1UlcK.Enabled = false; //Vertragslaufzeit
-            qNmNq6Es8Hl.Enabled = false; //Kündigungsfrist
+            grpVertragslaufzeit.Enabled = false; //Vertragslaufzeit
+            grpKuendigungsfrist.Enabled = false; //Kündigungsfrist
 
-            WCqNLaoLQR3.Enabled = false; //Bearbeiter
+            grpBearbeiter.Enabled = false; //Bearbeiter
 
-            wF7NLIBExKt.Enabled = false; //Rechnungsempfänger
-            n3GNLWNnU9M.Enabled = false; //Provision
+            grpRechnungsempfaenger.Enabled = false; //Rechnungsempfänger
+            grpProvision.Enabled = false; //Provision
             bankverbindungControl1.Enabled = false;
 
             S5INLQFjQx8.Enabled = false;
@@ -206,16 +206,16 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
 
         private void PflichtfelderFaerben()
         {
-            _felderColorManager.ColorSetzen(GLHNqriX3x6, true);
-            _felderColorManager.ColorSetzen(LLfNqTWXJQA, true);
+            _felderColorManager.ColorSetzen(dplVertragstyp, true);
+            _felderColorManager.ColorSetzen(txtVertragsname, true);
             _felderColorManager.ColorSetzen(txtFirma, true);
-            _felderColorManager.ColorSetzen(rNqNqQLT9sU, true);
+            _felderColorManager.ColorSetzen(txtNachnameAnsprechpartner, true);
         }
 
         private void AdressfelderFaerben(bool pflicht)
         {
-            _felderColorManager.ColorSetzen(TVENqVhl5rH, pflicht);
-            _felderColorManager.ColorSetzen(VyWNqKkT4jN, pflicht);
+            _felderColorManager.ColorSetzen(txtStrasse, pflicht);
+            _felderColorManager.ColorSetzen(txtHausnummer, pflicht);
             _felderColorManager.ColorSetzen(mskPLZ, pflicht);
             _felderColorManager.ColorSetzen(txtCity, pflicht);
             _felderColorManager.ColorSetzen(txtVertriebspartner, pflicht);

@@ -11,52 +11,52 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
     {
         // Controls the code pieces use but no piece declares (their designer part is missing), each with the
         // type its use implies.
-        private RadTextBox LLfNqTWXJQA;
-        private RadTextBox rNqNqQLT9sU;
-        private RadTextBox TVENqVhl5rH;
-        private RadTextBox VyWNqKkT4jN;
-        private RadTextBox p2nNqfwprRY;
-        private RadLabel x4GNqMV0kFb;
-        private RadLabel uKgNqcE5iB8;
-        private RadLabel lMENqJtGKs6;
-        private RadLabel XwfNqXqfvn9;
-        private RadLabel tLZNqq8PkOS;
-        private RadLabel S3GNqPsyGPE;
-        private RadLabel aeONqwfMNiQ;
-        private RadLabel V5yNqHUiGPS;
-        private RadLabel TWKNqdiLBKp;
-        private RadLabel zOcNqlOhisd;
-        private RadLabel WuZNqvKPnoZ;
-        private RadLabel rEHNq4daASB;
-        private RadLabel bQcNL2kjORh;
-        private RadLabel fJDNLBHWAHI;
-        private RadDropDownList GLHNqriX3x6;
-        private RadDropDownList GSFNqLBu66K;
-        private RadDropDownList DGnNLNsXaWf;
-        private RadDropDownList VP0Nqu1JWI1;
-        private RadDropDownList UgpNqFsggLO;
-        private RadDropDownList blnNLrXYQpg;
-        private RadSpinEditor TfkNLM7G5sP;
-        private RadSpinEditor swNNLRVMokF;
-        private RadSpinEditor zHINqI3Hx2T;
-        private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl xBcNL62GPYc;
-        private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl Xe4NL8gHbcW;
-        private RadGroupBox wj4NqO8x52e;
-        private RadGroupBox QF0Nqt1UlcK;
-        private RadGroupBox qNmNq6Es8Hl;
-        private RadGroupBox WCqNLaoLQR3;
-        private RadGroupBox wF7NLIBExKt;
-        private RadGroupBox n3GNLWNnU9M;
+        private RadTextBox txtVertragsname;
+        private RadTextBox txtNachnameAnsprechpartner;
+        private RadTextBox txtStrasse;
+        private RadTextBox txtHausnummer;
+        private RadTextBox txtVornameAnsprechpartner;
+        private RadLabel lblVertragsname;
+        private RadLabel lblVertragstyp;
+        private RadLabel lblFirma;
+        private RadLabel lblNachnameAnsprechpartner;
+        private RadLabel lblBranche;
+        private RadLabel lblStrasseKooperationspartner;
+        private RadLabel lblHausnummer;
+        private RadLabel lblOrt;
+        private RadLabel lblEmail;
+        private RadLabel lblVertriebspartner;
+        private RadLabel lblPLZ;
+        private RadLabel lblTelefon;
+        private RadLabel lblVermittlerName;
+        private RadLabel lblVermittlerInfo;
+        private RadDropDownList dplVertragstyp;
+        private RadDropDownList dplBranche;
+        private RadDropDownList dplAnrede;
+        private RadDropDownList dplKuendigungsfristMonat;
+        private RadDropDownList dplKuendigungsfristZum;
+        private RadDropDownList dplKategorie;
+        private RadSpinEditor spnProvisionCent;
+        private RadSpinEditor spnProvisionProzent;
+        private RadSpinEditor spnMitgliederpotential;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl telTelefonAnsprechpartner;
+        private LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl telMobilAnsprechpartner;
+        private RadGroupBox grpAnsprechpartner;
+        private RadGroupBox grpVertragslaufzeit;
+        private RadGroupBox grpKuendigungsfrist;
+        private RadGroupBox grpBearbeiter;
+        private RadGroupBox grpRechnungsempfaenger;
+        private RadGroupBox grpProvision;
         private RadButton S5INLQFjQx8;
         private RadButton FS7NLGperFM;
         private RadButton vJpNLKof5g1;
         private RadButton MsrNLwipgcv;
-        private RadButton PRGNLh2D93d;
+        private RadButton btnMitglieder;
 
         /// <summary>
         /// The user ID of the sales partner in the text box, as UpdateVermittler last read it.
         /// </summary>
-        private long qHuNqYfTxNj;
+        private long _vermittlerUserId;
 
         /// <summary>
         /// Creates the controls above, and the sales partner box and the small-business check box that the main
@@ -64,53 +64,53 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         /// </summary>
         private void InitializeZusatzsteuerelemente()
         {
-            LLfNqTWXJQA = new RadTextBox { Name = nameof(LLfNqTWXJQA) };
-            rNqNqQLT9sU = new RadTextBox { Name = nameof(rNqNqQLT9sU) };
-            TVENqVhl5rH = new RadTextBox { Name = nameof(TVENqVhl5rH) };
-            VyWNqKkT4jN = new RadTextBox { Name = nameof(VyWNqKkT4jN) };
-            p2nNqfwprRY = new RadTextBox { Name = nameof(p2nNqfwprRY) };
-            x4GNqMV0kFb = new RadLabel { Name = nameof(x4GNqMV0kFb) };
-            uKgNqcE5iB8 = new RadLabel { Name = nameof(uKgNqcE5iB8) };
-            lMENqJtGKs6 = new RadLabel { Name = nameof(lMENqJtGKs6) };
-            XwfNqXqfvn9 = new RadLabel { Name = nameof(XwfNqXqfvn9) };
-            tLZNqq8PkOS = new RadLabel { Name = nameof(tLZNqq8PkOS) };
-            S3GNqPsyGPE = new RadLabel { Name = nameof(S3GNqPsyGPE) };
-            aeONqwfMNiQ = new RadLabel { Name = nameof(aeONqwfMNiQ) };
-            V5yNqHUiGPS = new RadLabel { Name = nameof(V5yNqHUiGPS) };
-            TWKNqdiLBKp = new RadLabel { Name = nameof(TWKNqdiLBKp) };
-            zOcNqlOhisd = new RadLabel { Name = nameof(zOcNqlOhisd) };
-            WuZNqvKPnoZ = new RadLabel { Name = nameof(WuZNqvKPnoZ) };
-            rEHNq4daASB = new RadLabel { Name = nameof(rEHNq4daASB) };
-            bQcNL2kjORh = new RadLabel { Name = nameof(bQcNL2kjORh) };
-            fJDNLBHWAHI = new RadLabel { Name = nameof(fJDNLBHWAHI) };
-            GLHNqriX3x6 = new RadDropDownList { Name = nameof(GLHNqriX3x6) };
-            GSFNqLBu66K = new RadDropDownList { Name = nameof(GSFNqLBu66K) };
-            DGnNLNsXaWf = new RadDropDownList { Name = nameof(DGnNLNsXaWf) };
-            VP0Nqu1JWI1 = new RadDropDownList { Name = nameof(VP0Nqu1JWI1) };
-            UgpNqFsggLO = new RadDropDownList { Name = nameof(UgpNqFsggLO) };
-            blnNLrXYQpg = new RadDropDownList { Name = nameof(blnNLrXYQpg), ValueMember = "ID", DisplayMember = "Bezeichnung" };
-            TfkNLM7G5sP = new RadSpinEditor { Name = nameof(TfkNLM7G5sP) };
-            swNNLRVMokF = new RadSpinEditor { Name = nameof(swNNLRVMokF) };
-            zHINqI3Hx2T = new RadSpinEditor { Name = nameof(zHINqI3Hx2T) };
-            xBcNL62GPYc = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl { Name = nameof(xBcNL62GPYc) };
-            Xe4NL8gHbcW = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl { Name = nameof(Xe4NL8gHbcW) };
-            wj4NqO8x52e = new RadGroupBox { Name = nameof(wj4NqO8x52e) };
-            QF0Nqt1UlcK = new RadGroupBox { Name = nameof(QF0Nqt1UlcK) };
-            qNmNq6Es8Hl = new RadGroupBox { Name = nameof(qNmNq6Es8Hl) };
-            WCqNLaoLQR3 = new RadGroupBox { Name = nameof(WCqNLaoLQR3) };
-            wF7NLIBExKt = new RadGroupBox { Name = nameof(wF7NLIBExKt) };
-            n3GNLWNnU9M = new RadGroupBox { Name = nameof(n3GNLWNnU9M) };
+            txtVertragsname = new RadTextBox { Name = nameof(txtVertragsname) };
+            txtNachnameAnsprechpartner = new RadTextBox { Name = nameof(txtNachnameAnsprechpartner) };
+            txtStrasse = new RadTextBox { Name = nameof(txtStrasse) };
+            txtHausnummer = new RadTextBox { Name = nameof(txtHausnummer) };
+            txtVornameAnsprechpartner = new RadTextBox { Name = nameof(txtVornameAnsprechpartner) };
+            lblVertragsname = new RadLabel { Name = nameof(lblVertragsname) };
+            lblVertragstyp = new RadLabel { Name = nameof(lblVertragstyp) };
+            lblFirma = new RadLabel { Name = nameof(lblFirma) };
+            lblNachnameAnsprechpartner = new RadLabel { Name = nameof(lblNachnameAnsprechpartner) };
+            lblBranche = new RadLabel { Name = nameof(lblBranche) };
+            lblStrasseKooperationspartner = new RadLabel { Name = nameof(lblStrasseKooperationspartner) };
+            lblHausnummer = new RadLabel { Name = nameof(lblHausnummer) };
+            lblOrt = new RadLabel { Name = nameof(lblOrt) };
+            lblEmail = new RadLabel { Name = nameof(lblEmail) };
+            lblVertriebspartner = new RadLabel { Name = nameof(lblVertriebspartner) };
+            lblPLZ = new RadLabel { Name = nameof(lblPLZ) };
+            lblTelefon = new RadLabel { Name = nameof(lblTelefon) };
+            lblVermittlerName = new RadLabel { Name = nameof(lblVermittlerName) };
+            lblVermittlerInfo = new RadLabel { Name = nameof(lblVermittlerInfo) };
+            dplVertragstyp = new RadDropDownList { Name = nameof(dplVertragstyp) };
+            dplBranche = new RadDropDownList { Name = nameof(dplBranche) };
+            dplAnrede = new RadDropDownList { Name = nameof(dplAnrede) };
+            dplKuendigungsfristMonat = new RadDropDownList { Name = nameof(dplKuendigungsfristMonat) };
+            dplKuendigungsfristZum = new RadDropDownList { Name = nameof(dplKuendigungsfristZum) };
+            dplKategorie = new RadDropDownList { Name = nameof(dplKategorie), ValueMember = "ID", DisplayMember = "Bezeichnung" };
+            spnProvisionCent = new RadSpinEditor { Name = nameof(spnProvisionCent) };
+            spnProvisionProzent = new RadSpinEditor { Name = nameof(spnProvisionProzent) };
+            spnMitgliederpotential = new RadSpinEditor { Name = nameof(spnMitgliederpotential) };
+            telTelefonAnsprechpartner = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl { Name = nameof(telTelefonAnsprechpartner) };
+            telMobilAnsprechpartner = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl { Name = nameof(telMobilAnsprechpartner) };
+            grpAnsprechpartner = new RadGroupBox { Name = nameof(grpAnsprechpartner) };
+            grpVertragslaufzeit = new RadGroupBox { Name = nameof(grpVertragslaufzeit) };
+            grpKuendigungsfrist = new RadGroupBox { Name = nameof(grpKuendigungsfrist) };
+            grpBearbeiter = new RadGroupBox { Name = nameof(grpBearbeiter) };
+            grpRechnungsempfaenger = new RadGroupBox { Name = nameof(grpRechnungsempfaenger) };
+            grpProvision = new RadGroupBox { Name = nameof(grpProvision) };
             S5INLQFjQx8 = new RadButton { Name = nameof(S5INLQFjQx8) };
             FS7NLGperFM = new RadButton { Name = nameof(FS7NLGperFM) };
             vJpNLKof5g1 = new RadButton { Name = nameof(vJpNLKof5g1) };
             MsrNLwipgcv = new RadButton { Name = nameof(MsrNLwipgcv) };
-            PRGNLh2D93d = new RadButton { Name = nameof(PRGNLh2D93d) };
+            btnMitglieder = new RadButton { Name = nameof(btnMitglieder) };
 
             txtVertriebspartner = new RadTextBox { Name = nameof(txtVertriebspartner) };
             radCheckBox1 = new RadCheckBox { Name = nameof(radCheckBox1) };
 
             var panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 200, AutoScroll = true };
-            panel.Controls.AddRange(new Control[] { txtVertriebspartner, radCheckBox1, LLfNqTWXJQA, rNqNqQLT9sU, TVENqVhl5rH, VyWNqKkT4jN, p2nNqfwprRY, x4GNqMV0kFb, uKgNqcE5iB8, lMENqJtGKs6, XwfNqXqfvn9, tLZNqq8PkOS, S3GNqPsyGPE, aeONqwfMNiQ, V5yNqHUiGPS, TWKNqdiLBKp, zOcNqlOhisd, WuZNqvKPnoZ, rEHNq4daASB, bQcNL2kjORh, fJDNLBHWAHI, GLHNqriX3x6, GSFNqLBu66K, DGnNLNsXaWf, VP0Nqu1JWI1, UgpNqFsggLO, blnNLrXYQpg, TfkNLM7G5sP, swNNLRVMokF, zHINqI3Hx2T, xBcNL62GPYc, Xe4NL8gHbcW, wj4NqO8x52e, QF0Nqt1UlcK, qNmNq6Es8Hl, WCqNLaoLQR3, wF7NLIBExKt, n3GNLWNnU9M, S5INLQFjQx8, FS7NLGperFM, vJpNLKof5g1, MsrNLwipgcv, PRGNLh2D93d });
+            panel.Controls.AddRange(new Control[] { txtVertriebspartner, radCheckBox1, txtVertragsname, txtNachnameAnsprechpartner, txtStrasse, txtHausnummer, txtVornameAnsprechpartner, lblVertragsname, lblVertragstyp, lblFirma, lblNachnameAnsprechpartner, lblBranche, lblStrasseKooperationspartner, lblHausnummer, lblOrt, lblEmail, lblVertriebspartner, lblPLZ, lblTelefon, lblVermittlerName, lblVermittlerInfo, dplVertragstyp, dplBranche, dplAnrede, dplKuendigungsfristMonat, dplKuendigungsfristZum, dplKategorie, spnProvisionCent, spnProvisionProzent, spnMitgliederpotential, telTelefonAnsprechpartner, telMobilAnsprechpartner, grpAnsprechpartner, grpVertragslaufzeit, grpKuendigungsfrist, grpBearbeiter, grpRechnungsempfaenger, grpProvision, S5INLQFjQx8, FS7NLGperFM, vJpNLKof5g1, MsrNLwipgcv, btnMitglieder });
             Controls.Add(panel);
         }
 
@@ -119,8 +119,8 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
         /// </summary>
         private void InitializeKategorien()
         {
-            blnNLrXYQpg.DataSource = _kategorieClient.GetKooperationenKategorien();
-            blnNLrXYQpg.SetSelectedValue(_sonderkondition.KooperationenKategorieID);
+            dplKategorie.DataSource = _kategorieClient.GetKooperationenKategorien();
+            dplKategorie.SetSelectedValue(_sonderkondition.KooperationenKategorieID);
         }
 
         /// <summary>

@@ -70,22 +70,22 @@ namespace Verwaltung
             => _zuordnungHelper.ZuordnungKennzeichnen(control, istRadButton, firmaId, asid, produkt, standardFarbe);
 
         /// <inheritdoc cref="SetButtonState"/>
-        public void HQZh55kB7To(Control control, bool istRadButton, long? firmaId, long? asid, enumProduct? produkt, Color? standardFarbe)
+        public void ZuordnungKennzeichnen(Control control, bool istRadButton, long? firmaId, long? asid, enumProduct? produkt, Color? standardFarbe)
             => _zuordnungHelper.ZuordnungKennzeichnen(control, istRadButton, firmaId, asid, produkt, standardFarbe);
 
         /// <inheritdoc cref="CreateFilter"/>
-        public GeschaeftspartnerDuplikatsFilter YH1h5gKakJU(GeschaeftspartnerZuAbnahmestelleView zuAbnahmestelleView, enumProduct produkt, IAdresse adresse, int? anredeId, string emails)
+        public GeschaeftspartnerDuplikatsFilter ErstelleDuplikatsFilterFuerAbnahmestelle(GeschaeftspartnerZuAbnahmestelleView zuAbnahmestelleView, enumProduct produkt, IAdresse adresse, int? anredeId, string emails)
             => _zuordnungHelper.ErstelleDuplikatsFilterFuerAbnahmestelle(zuAbnahmestelleView, produkt, adresse, anredeId, emails);
 
         /// <inheritdoc cref="OpenChildDuplicatDialog"/>
-        public void fuTh5eknDKH(Form mdiParent, Form aufrufer, GeschaeftspartnerDuplikatsFilter filter)
+        public void DuplikatssucheOeffnen(Form mdiParent, Form aufrufer, GeschaeftspartnerDuplikatsFilter filter)
             => _zuordnungHelper.DuplikatssucheOeffnen(mdiParent, aufrufer, filter);
 
         /// <summary>
         /// The assignment with its billing address built from a row of the delivery points
         /// (ErstelleZuordnungAusZeile).
         /// </summary>
-        public (GeschaeftspartnerZuAbnahmestelleView, Rechnungsadresse) r6Ph5iu5c6P(GridViewRowInfo zeile, frmFirma firmaForm, enumProduct produkt)
+        public (GeschaeftspartnerZuAbnahmestelleView, Rechnungsadresse) ErstelleZuordnungAusZeile(GridViewRowInfo zeile, frmFirma firmaForm, enumProduct produkt)
             => _zuordnungHelper.ErstelleZuordnungAusZeile(zeile, firmaForm, produkt);
     }
 }
