@@ -129,7 +129,7 @@ namespace Lanneno.Tests
         [Fact]
         public void TheCustomerNumberFilterComparesWithTheNumber()
         {
-            _eingaben["CRx2hJDmdx"] = "K-4711";
+            _eingaben["txtProjektKundennummer"] = "K-4711";
             Assert.Contains(" AND projectsCustomerNumber = 'K-4711'", Suche(9105, "", Rolle.KundenUndASSucheDarfDatenAllerVPsSehen));
         }
 

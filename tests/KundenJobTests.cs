@@ -65,14 +65,14 @@ namespace Lanneno.Tests
             using (var form = new frmMitglieder())
             {
                 form.Suchen();
-                var ids = ((DataTable)Field(form, "zgrvQWtpes")).Rows.Cast<DataRow>().Select(row => Convert.ToInt64(row["firma"])).ToList();
+                var ids = ((DataTable)Field(form, "dtMitglieder")).Rows.Cast<DataRow>().Select(row => Convert.ToInt64(row["firma"])).ToList();
                 Assert.Contains(4711L, ids);
                 Assert.Contains(10001L, ids);
                 Assert.Contains(10006L, ids);
 
-                ((CheckBox)Field(form, "lJmwqQ3g1W")).Checked = true;
+                ((CheckBox)Field(form, "chkEntfall")).Checked = true;
                 form.Suchen();
-                DataTable gefiltert = (DataTable)Field(form, "zgrvQWtpes");
+                DataTable gefiltert = (DataTable)Field(form, "dtMitglieder");
                 Assert.Equal(new[] { 10006L }, gefiltert.Rows.Cast<DataRow>().Select(row => Convert.ToInt64(row["firma"])).ToArray());
             }
         }

@@ -16,55 +16,55 @@ namespace Verwaltung
         public void FilterZuruecksetzen()
         {
             uoPpqj0wY5.Text = "";
-            HOipTVlesp.Text = "";
-            vQDpl2OfWS.Text = "";
-            cQbpFfW4ma.Text = "";
-            U1spn0RKrC.Text = "";
-            hsFBud0dNp.Text = "";
-            Yl8pMumy5a.Text = "";
+            txtLandkreis.Text = "";
+            txtKontaktName.Text = "";
+            txtKontaktPLZ.Text = "";
+            txtListenVersion.Text = "";
+            txtLayoutVersion.Text = "";
+            txtKontaktOrt.Text = "";
             // The status combo is reset only while it is enabled, so a status that is fixed for
             // this user stays as it is.
             if (cboStatus.Enabled)
                 cboStatus.SelectedValue = 200;
             lyfBcYV98C.CheckedItems.Clear();
-            Lykpg6E2hj.Text = "";
+            txtKundenVersion.Text = "";
             AZpp5AgOfp.Text = "";
             welpje7SbN.Text = "";
-            lUPBeJ5LDG.Reset();
-            yKcBD38X9q.CheckedItems.Clear();
-            SqiB5oOEgE.CheckedItems.Clear();
+            KontaktTelefonNrControl.Reset();
+            cboASStatus.CheckedItems.Clear();
+            cboGasvertragsuebergabe.CheckedItems.Clear();
             cboBranche.SelectedValue = 0;
             VA4B1TIuKd.Text = "";
-            b61piTkgij.Text = "";
+            txtKontaktEmail.Text = "";
             lwNBNv9Lag.Text = "";
             n0HBZdev8S.Text = "";
             emyBEDmd6h.Text = "";
-            TjFB7tLWYp.Text = "";
-            h6rBymuaNF.Text = "";
+            txtRechnungsempfaenger.Text = "";
+            txtStrasseSuche.Text = "";
             D5IBoN08uw.Checked = false;
             S0lB22HtPw.Checked = false;
             itTB8np9l6.SelectedValue = -1;
             // This default and the one on the next line are selected values, not indices; they
             // only take effect if the combo's data source holds those values.
-            Fx8pDP6Lhj.SelectedValue = 3;
+            cboSucheAnzahl.SelectedValue = 3;
             Sj4BbeH9XV.SelectedValue = 0;
-            T0rBXO6a6r.SelectedIndex = 0;
-            dPOBKsEb97.SelectedIndex = -1;
+            cboVerteilzentrum.SelectedIndex = 0;
+            cboVertragsart.SelectedIndex = -1;
             JdwBwSNYoV.SelectedIndex = -1;
-            TsSBSEGuTD.Text = "";
+            txtZeitraum.Text = "";
             tuKBqHgt0I.SelectedIndex = 0;
             mdUBsjd5Dw.SelectedIndex = -1;
             cboGasNetzbetreiber.SelectedIndex = -1;
             cboGasVorversorger.SelectedIndex = -1;
-            Qj2B4dD53B.SelectedIndex = -1;
-            DWDBQyqJXO.SelectedIndex = -1;
+            cboPostleitzahl.SelectedIndex = -1;
+            cboNetzbetreiber.SelectedIndex = -1;
             RDtBTXPymo.SelectedIndex = -1;
             GasNachversorgerComboBox.SelectedIndex = -1;
             P7MBrBgxFg.CheckedItems.Clear();
-            j27BjNU1WV.Checked = false;
+            chkOhneMobileLayout.Checked = false;
             hp6B3xaKdy.Checked = false;
-            CRx2hJDmdx.Text = "";
-            Eg62YtJ9k5.Text = "";
+            txtProjektKundennummer.Text = "";
+            txtSuchtext.Text = "";
             // Clears column filters set directly on the grid, which the text boxes above do not
             // cover.
             gsNB0YYuZs.FilterDescriptors.Clear();
@@ -89,10 +89,10 @@ namespace Verwaltung
             b += QtZp8jrxFc("CONCAT_WS(' ', asliste.COF_KDNR_ASN, lieferant.EPT_FIRMA)", aSichtbareColumns);
             // The column code checked here ends in "RechnungsempfaengerName", while the other two
             // views check "Rechnungsempfaenger"; a renamed column code silently drops this filter.
-            if (TjFB7tLWYp.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------RechnungsempfaengerName"))
-                b = b + " and " + c.EscapeSqlText(TjFB7tLWYp.Text.Trim() + "");
-            if (h6rBymuaNF.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------StraßenNr"))
-                b = b + " and " + c.EscapeSqlText(h6rBymuaNF.Text.Trim() + "");
+            if (txtRechnungsempfaenger.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------RechnungsempfaengerName"))
+                b = b + " and " + c.EscapeSqlText(txtRechnungsempfaenger.Text.Trim() + "");
+            if (txtStrasseSuche.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------StraßenNr"))
+                b = b + " and " + c.EscapeSqlText(txtStrasseSuche.Text.Trim() + "");
             // Added without a visibility check, so it applies even when no matching column is
             // shown.
             if (hp6B3xaKdy.Checked)
@@ -105,16 +105,16 @@ namespace Verwaltung
                     b = b + " and asliste.EPT_LFN_ID_VNB_altlief=" + c.ToLong(cboGasVorversorger.SelectedValue).ToString();
             // "(Alle)" is the entry that means no restriction; comparing by text means a changed
             // caption would turn it into a real filter.
-            if (T0rBXO6a6r.SelectedIndex >= 0 && T0rBXO6a6r.Text != "(Alle)")
+            if (cboVerteilzentrum.SelectedIndex >= 0 && cboVerteilzentrum.Text != "(Alle)")
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Verteilzentrum"))
-                    b = b + " and asliste.EVZ_FIRMA=" + c.EscapeSqlText(T0rBXO6a6r.Text);
+                    b = b + " and asliste.EVZ_FIRMA=" + c.EscapeSqlText(cboVerteilzentrum.Text);
             // Either contract-type control forces the type to 1 in this view, whatever is actually
             // selected.
-            if (dPOBKsEb97.SelectedIndex != -1 || !string.IsNullOrEmpty(JdwBwSNYoV.Text))
+            if (cboVertragsart.SelectedIndex != -1 || !string.IsNullOrEmpty(JdwBwSNYoV.Text))
                 b += " and asliste.EAA_ID_asart = 1";
-            if (!string.IsNullOrWhiteSpace(TsSBSEGuTD.Text.Trim()))
+            if (!string.IsNullOrWhiteSpace(txtZeitraum.Text.Trim()))
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Zeitraum"))
-                    b = b + " and ASL_ZEITRAUM=" + clsConvertor.DbString(TsSBSEGuTD.Text.Trim());
+                    b = b + " and ASL_ZEITRAUM=" + clsConvertor.DbString(txtZeitraum.Text.Trim());
             // FhAptLOClb(2) returns the column expression to test; an empty result leaves the
             // filter out even though items are checked.
             if (P7MBrBgxFg.CheckedItems.Count > 0 && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------GasBestellarten"))
@@ -139,21 +139,21 @@ namespace Verwaltung
             if (clsConvertor.ADOInt(Sj4BbeH9XV.SelectedValue) == 1 || clsConvertor.ADOInt(Sj4BbeH9XV.SelectedValue) == 2 || clsConvertor.ADOInt(Sj4BbeH9XV.SelectedValue) == 4 || clsConvertor.ADOInt(Sj4BbeH9XV.SelectedValue) == 10)
                 b += "*";
             b += QtZp8jrxFc("CONCAT_WS(' ', asliste.COF_KDNR_ASN, lieferant.EPT_FIRMA)", aSichtbareColumns);
-            if (TjFB7tLWYp.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Rechnungsempfaenger"))
-                b = b + " and " + c.EscapeSqlText(TjFB7tLWYp.Text.Trim() + "");
-            if (h6rBymuaNF.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Strasse"))
-                b = b + " and " + c.EscapeSqlText(h6rBymuaNF.Text.Trim() + "");
-            if (dPOBKsEb97.SelectedIndex != -1 || !string.IsNullOrEmpty(JdwBwSNYoV.Text))
+            if (txtRechnungsempfaenger.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Rechnungsempfaenger"))
+                b = b + " and " + c.EscapeSqlText(txtRechnungsempfaenger.Text.Trim() + "");
+            if (txtStrasseSuche.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Strasse"))
+                b = b + " and " + c.EscapeSqlText(txtStrasseSuche.Text.Trim() + "");
+            if (cboVertragsart.SelectedIndex != -1 || !string.IsNullOrEmpty(JdwBwSNYoV.Text))
                 b += " and asliste.EAA_ID_asart = 1";
-            if (!string.IsNullOrWhiteSpace(TsSBSEGuTD.Text.Trim()))
+            if (!string.IsNullOrWhiteSpace(txtZeitraum.Text.Trim()))
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Zeitraum"))
-                    b = b + " and ASL_ZEITRAUM=" + clsConvertor.DbString(TsSBSEGuTD.Text.Trim());
-            if (Qj2B4dD53B.SelectedIndex >= 0 && Qj2B4dD53B.Text != "")
+                    b = b + " and ASL_ZEITRAUM=" + clsConvertor.DbString(txtZeitraum.Text.Trim());
+            if (cboPostleitzahl.SelectedIndex >= 0 && cboPostleitzahl.Text != "")
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Postleitzahl"))
-                    b = b + " and asliste.EPO_ID=" + c.ToLong(Qj2B4dD53B.SelectedValue).ToString();
-            if (DWDBQyqJXO.SelectedIndex >= 0 && DWDBQyqJXO.Text != "")
+                    b = b + " and asliste.EPO_ID=" + c.ToLong(cboPostleitzahl.SelectedValue).ToString();
+            if (cboNetzbetreiber.SelectedIndex >= 0 && cboNetzbetreiber.Text != "")
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Netzbetreiber"))
-                    b = b + " and asliste.EPT_netz=" + c.ToLong(DWDBQyqJXO.SelectedValue).ToString();
+                    b = b + " and asliste.EPT_netz=" + c.ToLong(cboNetzbetreiber.SelectedValue).ToString();
             return b;
         }
 
@@ -171,12 +171,12 @@ namespace Verwaltung
             b += QtZp8jrxFc("CONCAT_WS(' ', asliste.COF_KDNR_ASN, lieferant.EPT_FIRMA)", aSichtbareColumns);
             // Unlike the other two views, the street filter is added without a column-visibility
             // check.
-            if (h6rBymuaNF.Text.Trim() != "")
+            if (txtStrasseSuche.Text.Trim() != "")
             {
-                b = b + " and " + c.EscapeSqlText(h6rBymuaNF.Text.Trim() + "");
+                b = b + " and " + c.EscapeSqlText(txtStrasseSuche.Text.Trim() + "");
             }
-            if (TjFB7tLWYp.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Rechnungsempfaenger"))
-                b = b + " and " + c.EscapeSqlText(TjFB7tLWYp.Text.Trim() + "");
+            if (txtRechnungsempfaenger.Text.Trim() != "" && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Rechnungsempfaenger"))
+                b = b + " and " + c.EscapeSqlText(txtRechnungsempfaenger.Text.Trim() + "");
             // COALESCE uses STO_IS_ANS when it is present and otherwise falls back to
             // asliste.STO_ID.
             if (S0lB22HtPw.Checked)
@@ -189,25 +189,25 @@ namespace Verwaltung
                 if (!string.IsNullOrWhiteSpace(s))
                     b = b + " and " + s + " is not null";
             }
-            if (T0rBXO6a6r.SelectedIndex >= 0 && T0rBXO6a6r.Text != "(Alle)")
+            if (cboVerteilzentrum.SelectedIndex >= 0 && cboVerteilzentrum.Text != "(Alle)")
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Verteilzentrum"))
-                    b = b + " and asliste.EVZ_FIRMA=" + c.EscapeSqlText(T0rBXO6a6r.Text);
+                    b = b + " and asliste.EVZ_FIRMA=" + c.EscapeSqlText(cboVerteilzentrum.Text);
             // If both contract-type controls are set, two EAA_ID_asart conditions are ANDed, so
             // rows must match both.
-            if (dPOBKsEb97.SelectedIndex != -1)
-                b = b + " and asliste.EAA_ID_asart=" + clsConvertor.ADOInt(dPOBKsEb97.SelectedValue).ToString();
+            if (cboVertragsart.SelectedIndex != -1)
+                b = b + " and asliste.EAA_ID_asart=" + clsConvertor.ADOInt(cboVertragsart.SelectedValue).ToString();
             if (!string.IsNullOrEmpty(JdwBwSNYoV.Text))
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Vertragsart"))
                     b = b + " and asliste.EAA_ID_asart=" + clsConvertor.ADOInt(JdwBwSNYoV.SelectedValue).ToString();
-            if (!string.IsNullOrWhiteSpace(TsSBSEGuTD.Text.Trim()))
+            if (!string.IsNullOrWhiteSpace(txtZeitraum.Text.Trim()))
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Zeitraum"))
-                    b = b + " and ASL_ZEITRAUM=" + clsConvertor.DbString(TsSBSEGuTD.Text.Trim());
-            if (Qj2B4dD53B.SelectedIndex >= 0 && Qj2B4dD53B.Text != "")
+                    b = b + " and ASL_ZEITRAUM=" + clsConvertor.DbString(txtZeitraum.Text.Trim());
+            if (cboPostleitzahl.SelectedIndex >= 0 && cboPostleitzahl.Text != "")
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Postleitzahl"))
-                    b = b + " and asliste.EPO_ID=" + c.ToLong(Qj2B4dD53B.SelectedValue).ToString();
-            if (DWDBQyqJXO.SelectedIndex >= 0 && DWDBQyqJXO.Text != "")
+                    b = b + " and asliste.EPO_ID=" + c.ToLong(cboPostleitzahl.SelectedValue).ToString();
+            if (cboNetzbetreiber.SelectedIndex >= 0 && cboNetzbetreiber.Text != "")
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Netzbetreiber"))
-                    b = b + " and asliste.EPT_netz=" + c.ToLong(DWDBQyqJXO.SelectedValue).ToString();
+                    b = b + " and asliste.EPT_netz=" + c.ToLong(cboNetzbetreiber.SelectedValue).ToString();
             return b;
         }
     }

@@ -29,86 +29,86 @@ namespace Verwaltung
 			List<GridColumn> Ausgeblendete_Columns = GemischteAnsichtWorkflow.GetSichtbareColumns(mixedView, "V9gFBufvRb", "RtmFBFnd5n");
 			// The team fragment is added for selector values 1, 2, 3 or 10, or when any of the
 			// three text fields holds more than whitespace.
-			if ((((SQLHelpers.clsConvertor.ADOInt(this.Sj4BbeH9XV.SelectedValue) == 3) || (SQLHelpers.clsConvertor.ADOInt(this.Sj4BbeH9XV.SelectedValue) == 2)) || (SQLHelpers.clsConvertor.ADOInt(this.Sj4BbeH9XV.SelectedValue) == 1)) || (SQLHelpers.clsConvertor.ADOInt(this.Sj4BbeH9XV.SelectedValue) == 10) || this.h6rBymuaNF.Text.Trim() != "" || this.TjFB7tLWYp.Text.Trim() != "" || this.TsSBSEGuTD.Text.Trim() != "")
+			if ((((SQLHelpers.clsConvertor.ADOInt(this.Sj4BbeH9XV.SelectedValue) == 3) || (SQLHelpers.clsConvertor.ADOInt(this.Sj4BbeH9XV.SelectedValue) == 2)) || (SQLHelpers.clsConvertor.ADOInt(this.Sj4BbeH9XV.SelectedValue) == 1)) || (SQLHelpers.clsConvertor.ADOInt(this.Sj4BbeH9XV.SelectedValue) == 10) || this.txtStrasseSuche.Text.Trim() != "" || this.txtRechnungsempfaenger.Text.Trim() != "" || this.txtZeitraum.Text.Trim() != "")
 			{
 				whereJoin += "team JOIN";
 			}
-			if (this.dPOBKsEb97.SelectedIndex != -1 || !string.IsNullOrEmpty(this.JdwBwSNYoV.Text))
+			if (this.cboVertragsart.SelectedIndex != -1 || !string.IsNullOrEmpty(this.JdwBwSNYoV.Text))
 			{
 				whereJoin += "state JOIN";
 			}
-			if (this.HOipTVlesp.Text.Trim() != "")
+			if (this.txtLandkreis.Text.Trim() != "")
 			{
 				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34959")))
 				{
 					// The district is matched twice, once with the raw quoted input and once with
 					// the ToLikeValue form. The trailing % makes both prefix matches, and the
 					// collation ignores case and accents.
-					whereJoin = whereJoin + " AND (contact.Landkreis LIKE " + SQLHelpers.clsConvertor.SqlStr(this.HOipTVlesp.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\' OR contact.Landkreis LIKE " + likeHelper.ToLikeValue(this.HOipTVlesp.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\') ";
+					whereJoin = whereJoin + " AND (contact.Landkreis LIKE " + SQLHelpers.clsConvertor.SqlStr(this.txtLandkreis.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\' OR contact.Landkreis LIKE " + likeHelper.ToLikeValue(this.txtLandkreis.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\') ";
 				}
 			}
-			if (this.vQDpl2OfWS.Text.Trim() != "")
+			if (this.txtKontaktName.Text.Trim() != "")
 			{
 				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34960")))
 				{
-					whereJoin = whereJoin + " AND (contact.Name LIKE " + SQLHelpers.clsConvertor.SqlStr(this.vQDpl2OfWS.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\') ";
+					whereJoin = whereJoin + " AND (contact.Name LIKE " + SQLHelpers.clsConvertor.SqlStr(this.txtKontaktName.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\') ";
 				}
 			}
-			if (this.Yl8pMumy5a.Text.Trim() != "")
+			if (this.txtKontaktOrt.Text.Trim() != "")
 			{
 				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34955")))
 				{
-					whereJoin = whereJoin + " AND (contact.Ort LIKE " + SQLHelpers.clsConvertor.SqlStr(this.Yl8pMumy5a.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\') ";
+					whereJoin = whereJoin + " AND (contact.Ort LIKE " + SQLHelpers.clsConvertor.SqlStr(this.txtKontaktOrt.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\') ";
 				}
 			}
-			if (this.cQbpFfW4ma.Text.Trim() != "")
+			if (this.txtKontaktPLZ.Text.Trim() != "")
 			{
 				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34967")))
 				{
-					whereJoin = whereJoin + " AND (contact.PLZ LIKE " + SQLHelpers.clsConvertor.SqlStr(this.cQbpFfW4ma.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\') ";
+					whereJoin = whereJoin + " AND (contact.PLZ LIKE " + SQLHelpers.clsConvertor.SqlStr(this.txtKontaktPLZ.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\') ";
 				}
 			}
-			if (this.U1spn0RKrC.Text.Trim() != "")
+			if (this.txtListenVersion.Text.Trim() != "")
 			{
 				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34950")))
 				{
-					whereJoin = whereJoin + " AND (lannenoList.Version LIKE " + SQLHelpers.clsConvertor.SqlStr(this.U1spn0RKrC.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\') ";
+					whereJoin = whereJoin + " AND (lannenoList.Version LIKE " + SQLHelpers.clsConvertor.SqlStr(this.txtListenVersion.Text.Trim() + "%") + " COLLATE Latin1_General_CI_AI ESCAPE '\\') ";
 				}
 			}
-			if (this.hsFBud0dNp.Text.Trim() != "")
+			if (this.txtLayoutVersion.Text.Trim() != "")
 			{
 				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34951")))
 				{
-					whereJoin = whereJoin + " AND print_update_layout_version.Version LIKE " + SQLHelpers.clsConvertor.SqlStr(this.hsFBud0dNp.Text.Trim() + "%");
+					whereJoin = whereJoin + " AND print_update_layout_version.Version LIKE " + SQLHelpers.clsConvertor.SqlStr(this.txtLayoutVersion.Text.Trim() + "%");
 				}
 			}
-			if (this.Lykpg6E2hj.Text.Trim() != "")
+			if (this.txtKundenVersion.Text.Trim() != "")
 			{
 				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34953")))
 				{
-					whereJoin = whereJoin + " AND customerVersion.Version LIKE " + SQLHelpers.clsConvertor.SqlStr(this.Lykpg6E2hj.Text.Trim() + "%");
+					whereJoin = whereJoin + " AND customerVersion.Version LIKE " + SQLHelpers.clsConvertor.SqlStr(this.txtKundenVersion.Text.Trim() + "%");
 				}
 			}
-			if (this.lUPBeJ5LDG.Number != "")
+			if (this.KontaktTelefonNrControl.Number != "")
 			{
 				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34963")))
 				{
 					// The phone number goes through ToLikeValue with a trailing % appended. The
 					// country-code id is nullable and is compared only when it is set.
-					string number = likeHelper.ToLikeValue(this.lUPBeJ5LDG.Number + "%");
-					long? landvorwahlId = this.lUPBeJ5LDG.LandesvorwahlID;
+					string number = likeHelper.ToLikeValue(this.KontaktTelefonNrControl.Number + "%");
+					long? landvorwahlId = this.KontaktTelefonNrControl.LandesvorwahlID;
 					whereJoin += landvorwahlId.HasValue
 						? $" AND (contact.Phone LIKE {number} ESCAPE '\\' AND contact.IdLandesvorwahl = {landvorwahlId})"
 						: $" AND (contact.Phone LIKE {number} ESCAPE '\\')";
 				}
 			}
-			if (this.b61piTkgij.Text.Trim() != "")
+			if (this.txtKontaktEmail.Text.Trim() != "")
 			{
 				if (Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34956")))
 				{
 					// Percent signs are removed from the input and none is appended, so this
 					// pattern gives no prefix match.
-					whereJoin = whereJoin + " AND contact.Email LIKE " + SQLHelpers.clsConvertor.SqlStr(this.b61piTkgij.Text.Trim().Replace("%", ""));
+					whereJoin = whereJoin + " AND contact.Email LIKE " + SQLHelpers.clsConvertor.SqlStr(this.txtKontaktEmail.Text.Trim().Replace("%", ""));
 				}
 			}
 			if (this.D5IBoN08uw.Checked)
@@ -116,17 +116,17 @@ namespace Verwaltung
 				whereJoin += "instance JOIN";
 			}
 			// The mobile-layout exclusion applies only to users holding role 107 or 109.
-			if (this.j27BjNU1WV.Checked && 
+			if (this.chkOhneMobileLayout.Checked && 
 				(this._rollenManager.HatRolle(lanneno.Rollen.Rolle.ROLLE_107, false)
 				|| this._rollenManager.HatRolle(lanneno.Rollen.Rolle.GutschriftExportAlsCSV, false)))
 			{
 				whereJoin += " AND adequateVersions.LayoutState !=  'Mobile'";
 			}
-			if (this.CRx2hJDmdx.Text.Trim() != "")
+			if (this.txtProjektKundennummer.Text.Trim() != "")
 			{
-				whereJoin = whereJoin + " AND projectsCustomerNumber = " + SQLHelpers.clsConvertor.SqlStr(this.CRx2hJDmdx.Text.Trim());
+				whereJoin = whereJoin + " AND projectsCustomerNumber = " + SQLHelpers.clsConvertor.SqlStr(this.txtProjektKundennummer.Text.Trim());
 			}
-			if (this.yKcBD38X9q.CheckedItems.Count > 0 && 
+			if (this.cboASStatus.CheckedItems.Count > 0 && 
 				Ausgeblendete_Columns.Exists((GridColumn x) => x.GridColumnID.ToString().Equals("34949")))
 			{
 				whereJoin = whereJoin + " AND (operator.Status_Text IN('" + this.GetCheckedStatusValues() + "')) ";
@@ -137,9 +137,9 @@ namespace Verwaltung
 			{
 				whereJoin += $" AND (contact.New_Contact_AS_Id = {this.cboStatus.SelectedValue.ToInt()})";
 			}
-			if (this.Eg62YtJ9k5.Text.Trim() != "")
+			if (this.txtSuchtext.Text.Trim() != "")
 			{
-				whereJoin = whereJoin + " AND contact.Searchtext LIKE " + SQLHelpers.clsConvertor.SqlStr(this.Eg62YtJ9k5.Text.Trim());
+				whereJoin = whereJoin + " AND contact.Searchtext LIKE " + SQLHelpers.clsConvertor.SqlStr(this.txtSuchtext.Text.Trim());
 			}
 			return whereJoin;
 		}
@@ -151,13 +151,13 @@ namespace Verwaltung
 		/// </summary>
 		private string GetCheckedStatusValues()
 		{
-			List<object> checkedItems = yKcBD38X9q.GetCheckedItems();
+			List<object> checkedItems = cboASStatus.GetCheckedItems();
 			return string.Join("','", checkedItems.Select(item => Convert.ToString(item)?.Replace("'", "''")));
 		}
 
 		private string GetCheckedSelectionValues()
 		{
-			List<object> checkedItems = SqiB5oOEgE.GetCheckedItems();
+			List<object> checkedItems = cboGasvertragsuebergabe.GetCheckedItems();
 			return string.Join("','", checkedItems.Select(item => Convert.ToString(item)?.Replace("'", "''")));
 		}
 

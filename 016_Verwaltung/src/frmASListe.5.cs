@@ -31,16 +31,16 @@ namespace Verwaltung
             // The "1 = 1" gives strValue a condition to follow, so the product filter can be
             // appended with a second strValue.
             if (SpartenFilter.IsActive()) strWhere += " " + strValue + " 1 = 1 " + strValue + " WhereSparten(" + clsConvertor.SqlStr(SpartenFilter.GetSparte()) + ", v.IDAbnahmestelle) = 1";
-            if (b61piTkgij.Text.Trim() != "")
+            if (txtKontaktEmail.Text.Trim() != "")
             {
                 if (columns.Exists(col => col.ColumnName == "CardId"))
                 {
                     // Dashes are stripped so a card number typed in grouped form still matches the
                     // stored value.
-                    strWhere += " " + strValue + " vbr.card_id = " + objAll.ToSqlString(b61piTkgij.Text.Trim().Replace("-", ""));
+                    strWhere += " " + strValue + " vbr.card_id = " + objAll.ToSqlString(txtKontaktEmail.Text.Trim().Replace("-", ""));
                 }
             }
-            if (yKcBD38X9q.CheckedItems.Count > 0)
+            if (cboASStatus.CheckedItems.Count > 0)
             {
                 if (columns.Exists(col => col.ColumnName == "Status"))
                 {
@@ -54,76 +54,76 @@ namespace Verwaltung
                     strWhere += " " + strValue + " v.ExtraInfo = " + objAll.ToSqlNumber(cboBranche.SelectedValue).ToString();
                 }
             }
-            if (HOipTVlesp.Text.Trim() != "")
+            if (txtLandkreis.Text.Trim() != "")
             {
                 if (columns.Exists(col => col.ColumnName == "Telefon"))
                 {
                     // A phone prefix matches either the telephone or the fax number.
-                    strWhere += " " + strValue + " (gf.Telefon LIKE " + objAll.ToSqlString(HOipTVlesp.Text.Trim() + "%") + " OR gf.FaxNr LIKE " + objAll.ToSqlString(HOipTVlesp.Text.Trim() + "%") + ")";
+                    strWhere += " " + strValue + " (gf.Telefon LIKE " + objAll.ToSqlString(txtLandkreis.Text.Trim() + "%") + " OR gf.FaxNr LIKE " + objAll.ToSqlString(txtLandkreis.Text.Trim() + "%") + ")";
                 }
             }
-            if (vQDpl2OfWS.Text.Trim() != "")
+            if (txtKontaktName.Text.Trim() != "")
             {
                 if (columns.Exists(col => col.ColumnName == "Name"))
                 {
-                    strWhere += " " + strValue + " LOWER(v.name) LIKE " + objAll.ToSqlString(vQDpl2OfWS.Text.Trim() + "%") + " ";
+                    strWhere += " " + strValue + " LOWER(v.name) LIKE " + objAll.ToSqlString(txtKontaktName.Text.Trim() + "%") + " ";
                 }
             }
-            if (Yl8pMumy5a.Text.Trim() != "")
+            if (txtKontaktOrt.Text.Trim() != "")
             {
                 if (columns.Exists(col => col.ColumnName == "Bezeichnung"))
                 {
-                    strWhere += " " + strValue + " LOWER(vf.Bez1Firma) LIKE " + objAll.ToSqlString(Yl8pMumy5a.Text.Trim() + "%") + " ";
+                    strWhere += " " + strValue + " LOWER(vf.Bez1Firma) LIKE " + objAll.ToSqlString(txtKontaktOrt.Text.Trim() + "%") + " ";
                 }
             }
-            if (cQbpFfW4ma.Text.Trim() != "")
+            if (txtKontaktPLZ.Text.Trim() != "")
             {
                 if (columns.Exists(col => col.ColumnName == "Lieferant"))
                 {
-                    strWhere += " " + strValue + " LOWER(gf.Bez1Firma) LIKE " + objAll.ToSqlString(cQbpFfW4ma.Text.Trim() + "%") + " ";
+                    strWhere += " " + strValue + " LOWER(gf.Bez1Firma) LIKE " + objAll.ToSqlString(txtKontaktPLZ.Text.Trim() + "%") + " ";
                 }
             }
-            if (U1spn0RKrC.Text.Trim() != "")
+            if (txtListenVersion.Text.Trim() != "")
             {
                 if (columns.Exists(col => col.ColumnName == "Building"))
                 {
-                    strWhere += " " + strValue + " LOWER(v.building) LIKE " + objAll.ToSqlString(U1spn0RKrC.Text.Trim() + "%") + " ";
+                    strWhere += " " + strValue + " LOWER(v.building) LIKE " + objAll.ToSqlString(txtListenVersion.Text.Trim() + "%") + " ";
                 }
             }
-            if (hsFBud0dNp.Text.Trim() != "")
+            if (txtLayoutVersion.Text.Trim() != "")
             {
                 if (columns.Exists(col => col.ColumnName == "Strasse"))
                 {
-                    strWhere += " " + strValue + " gf.street LIKE " + objAll.ToSqlString(hsFBud0dNp.Text.Trim() + "%");
+                    strWhere += " " + strValue + " gf.street LIKE " + objAll.ToSqlString(txtLayoutVersion.Text.Trim() + "%");
                 }
             }
             // The postcode conditions are wrapped in one bracket and joined by OR, so a postcode
             // matches any of the shown postcode columns. strValue comes before the opening
             // bracket, so the keyword joins the whole group.
-            if (Lykpg6E2hj.Text.Trim() != "")
+            if (txtKundenVersion.Text.Trim() != "")
             {
                 int plzStart = strWhere.Length;
                 strWhere += " " + strValue + " (";
                 if (columns.Exists(col => col.ColumnName == "PLZ"))
                 {
-                    strWhere += " v.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
+                    strWhere += " v.PostCode LIKE " + objAll.ToSqlString(txtKundenVersion.Text.Trim() + "%");
                     strWhere += " OR ";
                 }
                 if (columns.Exists(col => col.ColumnName == "PLZ Abrechnung"))
                 {
-                    strWhere += " vbr.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
+                    strWhere += " vbr.PostCode LIKE " + objAll.ToSqlString(txtKundenVersion.Text.Trim() + "%");
                     strWhere += " OR ";
                 }
                 if (columns.Exists(col => col.ColumnName == "PLZ VS"))
                 {
-                    strWhere += " vgf.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
+                    strWhere += " vgf.PostCode LIKE " + objAll.ToSqlString(txtKundenVersion.Text.Trim() + "%");
                     strWhere += " OR ";
                 }
                 // The supplier postcode is added only when strValue is not "WHERE", and it is the
                 // only branch that adds no trailing " OR ".
                 if (columns.Exists(col => col.ColumnName == "PLZ Lieferant") && "WHERE" != strValue)
                 {
-                    strWhere += " gf.PostCode LIKE " + objAll.ToSqlString(Lykpg6E2hj.Text.Trim() + "%");
+                    strWhere += " gf.PostCode LIKE " + objAll.ToSqlString(txtKundenVersion.Text.Trim() + "%");
                 }
                 // Removes the last trailing " OR " and closes the bracket. If no postcode column
                 // exists, the else branch drops the empty bracket.
@@ -141,12 +141,12 @@ namespace Verwaltung
                     strWhere = strWhere.EndsWith("(") ? strWhere.Substring(0, plzStart) : strWhere + ")";
                 }
             }
-            if (lUPBeJ5LDG.Number != "")
+            if (KontaktTelefonNrControl.Number != "")
             {
                 if (columns.Exists(col => col.ColumnName == "Telereihe"))
                 {
-                    var nummer = objAll.ToSqlString(lUPBeJ5LDG.Number + "%");
-                    var landesvorwahlId = lUPBeJ5LDG.LandesvorwahlID;
+                    var nummer = objAll.ToSqlString(KontaktTelefonNrControl.Number + "%");
+                    var landesvorwahlId = KontaktTelefonNrControl.LandesvorwahlID;
                     // Placeholder {2} is never used in the format string. {3} takes the country
                     // code ID, which goes in unquoted, and the number is matched as a prefix.
                     strWhere += string.Format(" {0} EXISTS (" +
@@ -157,11 +157,11 @@ namespace Verwaltung
                      "AND v.None=tel.FirmaAS)", strValue, nummer, strValue, landesvorwahlId);
                 }
             }
-            if (CRx2hJDmdx.Text.Trim() != "")
+            if (txtProjektKundennummer.Text.Trim() != "")
             {
                 // Only the last 20 characters of the stored phone are compared, so the input must
                 // match that tail exactly.
-                strWhere += " " + strValue + " RIGHT(vbr.phone, 20) = " + objAll.ToSqlString(CRx2hJDmdx.Text.Trim());
+                strWhere += " " + strValue + " RIGHT(vbr.phone, 20) = " + objAll.ToSqlString(txtProjektKundennummer.Text.Trim());
             }
             // Users without the archive role never see archived or deleted points.
             if (!_rollenManager.HatRolle(Rolle.AS_Liste_Archiv, false))
@@ -173,7 +173,7 @@ namespace Verwaltung
             {
                 strWhere += " AND (v.anrede LIKE 'Herr' OR v.anrede LIKE 'Herrn') ";
             }
-            if (j27BjNU1WV.Checked)
+            if (chkOhneMobileLayout.Checked)
             {
                 // The sort filter applies only to users with one of the two sort roles, even when
                 // the box is checked.
@@ -182,11 +182,11 @@ namespace Verwaltung
                     strWhere += " AND v.Sortierung IS NOT NULL";
                 }
             }
-            if (Eg62YtJ9k5.Text.Trim() != "")
+            if (txtSuchtext.Text.Trim() != "")
             {
                 // No "%" is appended, so this matches the balance group exactly unless the user
                 // types wildcards.
-                strWhere += " AND v.BalanceGroup LIKE " + objAll.ToSqlString(Eg62YtJ9k5.Text.Trim());
+                strWhere += " AND v.BalanceGroup LIKE " + objAll.ToSqlString(txtSuchtext.Text.Trim());
             }
 
             return strWhere;
@@ -219,19 +219,19 @@ namespace Verwaltung
 
         private void InitComboBoxes()
         {
-            Fx8pDP6Lhj.DataSource = SucheAnzahl.Erste100.ToDataTable();
-            Fx8pDP6Lhj.DisplayMember = nameof(ExtensionStruct.Num);
-            Fx8pDP6Lhj.ValueMember = nameof(ExtensionStruct.ID);
+            cboSucheAnzahl.DataSource = SucheAnzahl.Erste100.ToDataTable();
+            cboSucheAnzahl.DisplayMember = nameof(ExtensionStruct.Num);
+            cboSucheAnzahl.ValueMember = nameof(ExtensionStruct.ID);
 
-            yKcBD38X9q.DataSource = new AbnahmestellenClient().GetAbnahmestellenStatus();
-            yKcBD38X9q.DisplayMember = "Status";
-            yKcBD38X9q.ValueMember = "IDASStatusDefinition";
+            cboASStatus.DataSource = new AbnahmestellenClient().GetAbnahmestellenStatus();
+            cboASStatus.DisplayMember = "Status";
+            cboASStatus.ValueMember = "IDASStatusDefinition";
 
             // DisplayMember and ValueMember are set before DataSource here, so the first binding
             // already uses the right columns.
-            SqiB5oOEgE.DisplayMember = "Gasvertragsuebergabe";
-            SqiB5oOEgE.ValueMember = "Value";
-            SqiB5oOEgE.DataSource = VertragsUebergabeGasRepository.Current.Get();
+            cboGasvertragsuebergabe.DisplayMember = "Gasvertragsuebergabe";
+            cboGasvertragsuebergabe.ValueMember = "Value";
+            cboGasvertragsuebergabe.DataSource = VertragsUebergabeGasRepository.Current.Get();
         }
 
         /// <summary>

@@ -58,14 +58,14 @@ namespace Verwaltung
 
         // Controls the pieces use that no piece declares; created in InitializeComponent.
         private RadCheckedDropDownList lyfBcYV98C;
-        private RadCheckedDropDownList yKcBD38X9q;
-        private RadCheckedDropDownList SqiB5oOEgE;
+        private RadCheckedDropDownList cboASStatus;
+        private RadCheckedDropDownList cboGasvertragsuebergabe;
         private RadCheckedDropDownList P7MBrBgxFg;
         private RadCheckedDropDownList cboTarifzusaetze;
         private RadCheckedDropDownList cboGruppen;
         private RadCheckedDropDownList cboKategorien;
         private RadCheckedDropDownList lbVertragsart;
-        private Verwaltung.Classes.LannenoControls.LannenoComboBox Fx8pDP6Lhj;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox cboSucheAnzahl;
         private Verwaltung.Classes.LannenoControls.LannenoComboBox RDtBTXPymo;
 
         // Query built from its four product parts (GetAnsichtsAbfrage).
@@ -107,7 +107,7 @@ namespace Verwaltung
         /// </summary>
         private string GetCheckedStatusIds()
         {
-            return string.Join(",", yKcBD38X9q.GetCheckedItems().Select(item => clsConvertor.ADOLong(item).ToString()));
+            return string.Join(",", cboASStatus.GetCheckedItems().Select(item => clsConvertor.ADOLong(item).ToString()));
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace Verwaltung
         /// <summary>
         /// End of the year list: today.
         /// </summary>
-        internal DateTime V8KhcrAHCJC() => DateTime.Today;
+        internal DateTime GetJahreslisteEnde() => DateTime.Today;
     }
 
     /// <summary>

@@ -342,11 +342,11 @@ namespace Verwaltung
                 Leistungsempfaenger = "";
             }
 
-            string HatRollen62 = "";
-            string HatRollen63 = "";
+            string kundenDetailFilter = "";
+            string kundenDetailTarifFilter = "";
             string idTariff = "";
 
-            // Without the tariff checkbox, HatRollen62, HatRollen63 and idTariff all stay empty.
+            // Without the tariff checkbox, kundenDetailFilter, kundenDetailTarifFilter and idTariff all stay empty.
             // Each product query then returns every customer detail instead of only the latest
             // one.
             if (cbxTariffSearch.Checked)
@@ -361,8 +361,8 @@ namespace Verwaltung
                 // The MAX(VK2.id) subquery keeps only the newest tblKundenDetail row with Zusatz =
                 // 0 per VM.id. Without it, one supply point with several detail rows would appear
                 // once per row.
-                HatRollen62 = " and (VK.IdKundenDetail is not null AND VK.ID = (SELECT MAX(VK2.id) FROM tblKundenDetail VK2 WHERE VK2.idRef = VM.id AND VK2.Zusatz = 0)) ";
-                HatRollen63 = " and (VK.IdKundenDetail is not null AND VK.ID = (SELECT MAX(VK2.id) FROM tblKundenDetail VK2 WHERE VK2.idRef = VM.id AND VK2.Zusatz = 0)) " + idTariff;
+                kundenDetailFilter = " and (VK.IdKundenDetail is not null AND VK.ID = (SELECT MAX(VK2.id) FROM tblKundenDetail VK2 WHERE VK2.idRef = VM.id AND VK2.Zusatz = 0)) ";
+                kundenDetailTarifFilter = " and (VK.IdKundenDetail is not null AND VK.ID = (SELECT MAX(VK2.id) FROM tblKundenDetail VK2 WHERE VK2.idRef = VM.id AND VK2.Zusatz = 0)) " + idTariff;
             }
 
             string fromGemischteSicht = gemischteAnsichtAktiv ? " Inner join tblWorkflow as WS ON WS.idRef = VM.id " : "";
@@ -385,12 +385,12 @@ namespace Verwaltung
                 + "" + angebot
                 + "" + joinZusatz
                 + "" + Leistungsempfaenger
-                + "" + HatRollen62
+                + "" + kundenDetailFilter
                 + "" + GetSpalten("")
                 + "" + GetProduktFilter(enumProduct.Strom)
                 + "" + GetZusatzFilter()
                 + "" + fromGemischteSicht
-                + "" + HatRollen63
+                + "" + kundenDetailTarifFilter
                 + "" + GetProduktJoins(enumProduct.Strom).Item2
                 + "" + erfassungsaufraege
                 + "" + GetProduktBedingung(enumProduct.Strom)
@@ -439,7 +439,7 @@ namespace Verwaltung
             }
             if (cbxTariffSearch.Checked)
             {
-                HatRollen63 = " and (VK.IdKundenDetail is not null AND VK.ID = (SELECT MAX(VK2.id) FROM tblKundenDetail VK2 WHERE VK2.idRef = VM.id AND VK2.Zusatz = 0)) " + idTariff;
+                kundenDetailTarifFilter = " and (VK.IdKundenDetail is not null AND VK.ID = (SELECT MAX(VK2.id) FROM tblKundenDetail VK2 WHERE VK2.idRef = VM.id AND VK2.Zusatz = 0)) " + idTariff;
             }
             fromGemischteSicht = gemischteAnsichtAktiv ? " Inner join tblWorkflow as WS ON WS.idRef = VM.id " : "";
 
@@ -456,12 +456,12 @@ namespace Verwaltung
                 + "" + angebot
                 + "" + joinZusatz
                 + "" + Leistungsempfaenger
-                + "" + HatRollen62
+                + "" + kundenDetailFilter
                 + "" + GetSpalten("")
                 + "" + GetProduktFilter(enumProduct.Gas)
                 + "" + GetZusatzFilter()
                 + "" + fromGemischteSicht
-                + "" + HatRollen63
+                + "" + kundenDetailTarifFilter
                 + "" + GetProduktJoins(enumProduct.Gas).Item2
                 + "" + erfassungsaufraege
                 + "" + GetProduktBedingung(enumProduct.Gas)
@@ -501,7 +501,7 @@ namespace Verwaltung
             }
             if (cbxTariffSearch.Checked)
             {
-                HatRollen63 = " and (VK.IdKundenDetail is not null AND VK.ID = (SELECT MAX(VK2.id) FROM tblKundenDetail VK2 WHERE VK2.idRef = VM.id AND VK2.Zusatz = 0)) " + idTariff;
+                kundenDetailTarifFilter = " and (VK.IdKundenDetail is not null AND VK.ID = (SELECT MAX(VK2.id) FROM tblKundenDetail VK2 WHERE VK2.idRef = VM.id AND VK2.Zusatz = 0)) " + idTariff;
             }
 
             string tarifzusatzFilter3 = "";
@@ -519,12 +519,12 @@ namespace Verwaltung
                 + "" + angebot
                 + "" + joinZusatz
                 + "" + Leistungsempfaenger
-                + "" + HatRollen62
+                + "" + kundenDetailFilter
                 + "" + GetSpalten("")
                 + "" + GetProduktFilter(enumProduct.Waerme)
                 + "" + GetZusatzFilter()
                 + "" + fromGemischteSicht
-                + "" + HatRollen63
+                + "" + kundenDetailTarifFilter
                 + "" + GetProduktJoins(enumProduct.Waerme).Item2
                 + "" + erfassungsaufraege
                 + "" + GetProduktBedingung(enumProduct.Waerme)
@@ -563,7 +563,7 @@ namespace Verwaltung
             }
             if (cbxTariffSearch.Checked)
             {
-                HatRollen63 = " and (VK.IdKundenDetail is not null AND VK.ID = (SELECT MAX(VK2.id) FROM tblKundenDetail VK2 WHERE VK2.idRef = VM.id AND VK2.Zusatz = 0)) " + idTariff;
+                kundenDetailTarifFilter = " and (VK.IdKundenDetail is not null AND VK.ID = (SELECT MAX(VK2.id) FROM tblKundenDetail VK2 WHERE VK2.idRef = VM.id AND VK2.Zusatz = 0)) " + idTariff;
             }
 
             string kategorieFilter = "";
@@ -589,12 +589,12 @@ namespace Verwaltung
                 + "" + angebot
                 + "" + joinZusatz
                 + "" + Leistungsempfaenger
-                + "" + HatRollen62
+                + "" + kundenDetailFilter
                 + "" + GetSpalten("")
                 + "" + GetProduktFilter(enumProduct.Wasser)
                 + "" + GetZusatzFilter()
                 + "" + fromGemischteSicht
-                + "" + HatRollen63
+                + "" + kundenDetailTarifFilter
                 + "" + erfassungsaufraege
                 + "" + GetProduktBedingung(enumProduct.Wasser)
                 + "" + regionsRolle

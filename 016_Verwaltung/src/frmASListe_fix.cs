@@ -127,7 +127,7 @@ namespace Verwaltung
 				// These are disabled only in the 12/23 and 10 branches. Every other client type
 				// leaves them editable.
 				cboStatus.Enabled = false;
-				yKcBD38X9q.Enabled = false;
+				cboASStatus.Enabled = false;
 			}
 			else if (Verwaltung.SitzungsWerte.GetRolle() == 10)
 			{
@@ -136,7 +136,7 @@ namespace Verwaltung
 					clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(~-1309064381 ^ 1309029152), HiddenStrings.HiddenText.Get(999572213 ^ 999607265), HiddenStrings.HiddenText.Get(-1243378169 ^ -1243412623), HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474211), HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536115809), ref cboStatus, HiddenStrings.HiddenText.Get(-1924676807 ^ -1924707147), cacheDataSet, "", "");
 				}
 				cboStatus.Enabled = false;
-				yKcBD38X9q.Enabled = false;
+				cboASStatus.Enabled = false;
 			}
 			// This runs for every client type other than 12, 23 and 10, so the restricted
 			// lists from the branches above are kept.
@@ -162,11 +162,11 @@ namespace Verwaltung
 			clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735856086), HiddenStrings.HiddenText.Get(2135622901 ^ 2135657953), HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335367267), HiddenStrings.HiddenText.Get(-1557102546 ^ -1557132752), "", ref cboBranche, HiddenStrings.HiddenText.Get(1617237723 ^ 1617272783), cacheDataSet, "", "");
 			unchecked
 			{
-				clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(243779243 - -1557094154 ^ 1800907267), HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2125332), HiddenStrings.HiddenText.Get(2098550782 ^ 2098585224), HiddenStrings.HiddenText.Get(-(-71005075) ^ 71039399), "", ref T0rBXO6a6r, HiddenStrings.HiddenText.Get(-1909248522 ^ -1909218078), cacheDataSet, "", "");
+				clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(243779243 - -1557094154 ^ 1800907267), HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2125332), HiddenStrings.HiddenText.Get(2098550782 ^ 2098585224), HiddenStrings.HiddenText.Get(-(-71005075) ^ 71039399), "", ref cboVerteilzentrum, HiddenStrings.HiddenText.Get(-1909248522 ^ -1909218078), cacheDataSet, "", "");
 			}
 			unchecked
 			{
-				clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536115893), HiddenStrings.HiddenText.Get(1968994023 << 4 ^ 1439164260), HiddenStrings.HiddenText.Get(867844371 - 941115020 ^ -73305103), HiddenStrings.HiddenText.Get(689478744 - -1370604663 ^ 2060119005), "", ref dPOBKsEb97, HiddenStrings.HiddenText.Get(~103432711 ^ -103467890), cacheDataSet, "", "");
+				clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536115893), HiddenStrings.HiddenText.Get(1968994023 << 4 ^ 1439164260), HiddenStrings.HiddenText.Get(867844371 - 941115020 ^ -73305103), HiddenStrings.HiddenText.Get(689478744 - -1370604663 ^ 2060119005), "", ref cboVertragsart, HiddenStrings.HiddenText.Get(~103432711 ^ -103467890), cacheDataSet, "", "");
 			}
 			unchecked
 			{
@@ -176,10 +176,10 @@ namespace Verwaltung
 			JdwBwSNYoV.Items.Clear();
 			DateTime dateTime = LannenoKonstanten.MinLannenoDate;
 			// num limits the loop to about 1001 years. This stops it from running forever if the
-			// end date is far off or not valid. If V8KhcrAHCJC returns a date on or before
+			// end date is far off or not valid. If GetJahreslisteEnde returns a date on or before
 			// MinLannenoDate, the list stays empty.
 			int num = 0;
-			while (dateTime < clsDataDetail.V8KhcrAHCJC())
+			while (dateTime < clsDataDetail.GetJahreslisteEnde())
 			{
 				// Only the year is added. The step is one year per pass, starting from the year of
 				// MinLannenoDate and ending at the last year before the end date.
@@ -220,14 +220,14 @@ namespace Verwaltung
 			}
 			clsDataDetail.FillComboBox(HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269154438), HiddenStrings.HiddenText.Get(1566264572 ^ 1566295852), HiddenStrings.HiddenText.Get(1204585264 ^ 1204553870), HiddenStrings.HiddenText.Get(-1420151141 ^ -1420116723), "", ref cboGasNetzbetreiber, HiddenStrings.HiddenText.Get(-646614715 ^ -646579563), "", "");
 			clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(-1451290958 ^ -1451261682), HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93668977), HiddenStrings.HiddenText.Get(-384709833 ^ -384744895), HiddenStrings.HiddenText.Get(147669182 ^ -1829253067 ^ -1707474275), HiddenStrings.HiddenText.Get(-109315852 ^ -109352262), ref cboGasVorversorger, HiddenStrings.HiddenText.Get(1176897525 ^ 1176933903), cacheDataSet, "", "");
-			clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694927028), HiddenStrings.HiddenText.Get(-2066497947 ^ -2066534497), HiddenStrings.HiddenText.Get(-62938002 ^ -62968552), HiddenStrings.HiddenText.Get(-1342469201 << 1 ^ 1610057032), HiddenStrings.HiddenText.Get(1894340142 ^ 1894368342), ref DWDBQyqJXO, HiddenStrings.HiddenText.Get(unchecked(-(-512803964)) ^ 512775558), cacheDataSet, "", "");
+			clsDataDetail.BindComboBox(HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694927028), HiddenStrings.HiddenText.Get(-2066497947 ^ -2066534497), HiddenStrings.HiddenText.Get(-62938002 ^ -62968552), HiddenStrings.HiddenText.Get(-1342469201 << 1 ^ 1610057032), HiddenStrings.HiddenText.Get(1894340142 ^ 1894368342), ref cboNetzbetreiber, HiddenStrings.HiddenText.Get(unchecked(-(-512803964)) ^ 512775558), cacheDataSet, "", "");
 			// Both lists of next suppliers come straight from the repository, one for power and
 			// one for gas. SetDataSourceAndResetSelectedValue clears whatever was selected before.
 			RDtBTXPymo.SetDataSourceAndResetSelectedValue(MarktrolleRepository.GetMarktVersorger(enumProduct.Strom));
 			GasNachversorgerComboBox.SetDataSourceAndResetSelectedValue(MarktrolleRepository.GetMarktVersorger(enumProduct.Gas));
 			unchecked
 			{
-				clsDataDetail.FillComboBox(HiddenStrings.HiddenText.Get(-27016850 - 1381121662 ^ -1408168628), HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474879), HiddenStrings.HiddenText.Get(2135622901 ^ 2135657433), HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269154350), "", ref Qj2B4dD53B, HiddenStrings.HiddenText.Get(1109902479 ^ 1109871537), "", "");
+				clsDataDetail.FillComboBox(HiddenStrings.HiddenText.Get(-27016850 - 1381121662 ^ -1408168628), HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474879), HiddenStrings.HiddenText.Get(2135622901 ^ 2135657433), HiddenStrings.HiddenText.Get(14722079 ^ 283824933 ^ 269154350), "", ref cboPostleitzahl, HiddenStrings.HiddenText.Get(1109902479 ^ 1109871537), "", "");
 			}
 			// This cast needs Sj4BbeH9XV to have been bound to a DataTable by the FillComboBox call
 			// above. If it were bound another way, the cast would fail.

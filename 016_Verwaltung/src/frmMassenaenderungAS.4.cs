@@ -63,8 +63,8 @@ namespace Verwaltung
 
         private void SetupAuswahlPanels()
         {
-            this.bGiHva3u7f.DataSource = AnredeRepository.Current.GetAnredeListe();
-            this.YpiHjsQ3vZ.DataSource = AnredeRepository.Current.GetAnredeListe();
+            this.cboBriefanrede.DataSource = AnredeRepository.Current.GetAnredeListe();
+            this.cboLieferstelleAnrede.DataSource = AnredeRepository.Current.GetAnredeListe();
         }
 
         private void NeuerDatensatz(long iIDAuftragsdaten, int iIDkombi)
@@ -75,14 +75,14 @@ namespace Verwaltung
             // comes first, then the partner, then the delivery point.
             string sSQL = string.Format("UPDATE CRM_AuftragDatenPrivat SET BriefAnrede={0}, Vorname1={1}, Name1={2}, Vorname2={3}, Name2={4}, Kundennummer={5}, Weblogin={6}, Webpasswort={7} WHERE IDAuftragDatenAb={8}; ", new object[]
                 {
-                    dg.RetDB(this.bGiHva3u7f.SelectedValue),
-                    dg.RetDB(this.ETpHbTUxhv.Text),
-                    dg.RetDB(this.CAdHOP5685.Text),
-                    dg.RetDB(this.qJuHtuvU9v.Text),
-                    dg.RetDB(this.H8KHqmpUc4.Text),
-                    dg.RetDB(this.eWcHVHsIjQ.Text),
-                    dg.RetDB(this.U1wHKL4o4N.Text),
-                    dg.RetDB(this.n7iHAwAAGN.Text),
+                    dg.RetDB(this.cboBriefanrede.SelectedValue),
+                    dg.RetDB(this.txtVorname1.Text),
+                    dg.RetDB(this.txtName1.Text),
+                    dg.RetDB(this.txtVorname2.Text),
+                    dg.RetDB(this.txtName2.Text),
+                    dg.RetDB(this.txtKundennummer.Text),
+                    dg.RetDB(this.txtWeblogin.Text),
+                    dg.RetDB(this.txtWebpasswort.Text),
                     iIDAuftragsdaten });
 
             // This helper queries the database again to choose between UPDATE and INSERT, and it
@@ -97,62 +97,62 @@ namespace Verwaltung
         {
             DataGateway dg = new DataGateway();
             //Adressdaten
-            zZwGidk1DQ = KundeLaden.GetKundenAuftragsdaten(iIDAuftragsdaten);
+            dtKundenAuftragsdaten = KundeLaden.GetKundenAuftragsdaten(iIDAuftragsdaten);
 
-            if (zZwGidk1DQ.Rows.Count > 0)
+            if (dtKundenAuftragsdaten.Rows.Count > 0)
             {
-                this.zkWHx5pGb5.Text = dg.GetString(zZwGidk1DQ.Rows[0]["KdID"]);
-                this.bGiHva3u7f.SelectedValue = dg.GetInt(zZwGidk1DQ.Rows[0]["Briefanrede"]);
-                this.ETpHbTUxhv.Text = dg.GetString(zZwGidk1DQ.Rows[0]["Vorname1"]);
-                this.CAdHOP5685.Text = dg.GetString(zZwGidk1DQ.Rows[0]["Name1"]);
-                this.qJuHtuvU9v.Text = dg.GetString(zZwGidk1DQ.Rows[0]["Vorname2"]);
-                this.H8KHqmpUc4.Text = dg.GetString(zZwGidk1DQ.Rows[0]["Name2"]);
-                this.eWcHVHsIjQ.Text = dg.GetString(zZwGidk1DQ.Rows[0]["Kundennummer"]);
-                this.U1wHKL4o4N.Text = dg.GetString(zZwGidk1DQ.Rows[0]["Weblogin"]);
-                this.n7iHAwAAGN.Text = dg.GetString(zZwGidk1DQ.Rows[0]["Webpasswort"]);
+                this.txtKdID.Text = dg.GetString(dtKundenAuftragsdaten.Rows[0]["KdID"]);
+                this.cboBriefanrede.SelectedValue = dg.GetInt(dtKundenAuftragsdaten.Rows[0]["Briefanrede"]);
+                this.txtVorname1.Text = dg.GetString(dtKundenAuftragsdaten.Rows[0]["Vorname1"]);
+                this.txtName1.Text = dg.GetString(dtKundenAuftragsdaten.Rows[0]["Name1"]);
+                this.txtVorname2.Text = dg.GetString(dtKundenAuftragsdaten.Rows[0]["Vorname2"]);
+                this.txtName2.Text = dg.GetString(dtKundenAuftragsdaten.Rows[0]["Name2"]);
+                this.txtKundennummer.Text = dg.GetString(dtKundenAuftragsdaten.Rows[0]["Kundennummer"]);
+                this.txtWeblogin.Text = dg.GetString(dtKundenAuftragsdaten.Rows[0]["Weblogin"]);
+                this.txtWebpasswort.Text = dg.GetString(dtKundenAuftragsdaten.Rows[0]["Webpasswort"]);
             }
 
             //Auftragsdaten
-            kVjGk0FFRH = KundeLaden.GetDatenAB(iIDAuftragsdaten, iIDkombi);
+            dtGeschaeftspartner = KundeLaden.GetDatenAB(iIDAuftragsdaten, iIDkombi);
 
-            if (kVjGk0FFRH.Rows.Count > 0)
+            if (dtGeschaeftspartner.Rows.Count > 0)
             {
-                this.DpGHfrsvjq.Text = dg.GetString(kVjGk0FFRH.Rows[0]["Name"]);
-                this.HwQHlG9CjE.Text = dg.GetString(kVjGk0FFRH.Rows[0]["HerrnFrau"]);
-                this.fA4HIHHbwC.Text = dg.GetString(kVjGk0FFRH.Rows[0]["AnsprechpartnerVorname"]);
+                this.txtGeschaeftspartnerName.Text = dg.GetString(dtGeschaeftspartner.Rows[0]["Name"]);
+                this.txtHerrnFrau.Text = dg.GetString(dtGeschaeftspartner.Rows[0]["HerrnFrau"]);
+                this.txtAnsprechpartnerVorname.Text = dg.GetString(dtGeschaeftspartner.Rows[0]["AnsprechpartnerVorname"]);
             }
             else
             {
-                this.DpGHfrsvjq.Text = string.Empty;
-                this.HwQHlG9CjE.Text = string.Empty;
-                this.fA4HIHHbwC.Text = string.Empty;
+                this.txtGeschaeftspartnerName.Text = string.Empty;
+                this.txtHerrnFrau.Text = string.Empty;
+                this.txtAnsprechpartnerVorname.Text = string.Empty;
             }
 
             //Lieferstelle
-            YZTGzcsIN8 = KundeLaden.GetLieferstelleForOrder(iIDAuftragsdaten);
+            dtLieferstelle = KundeLaden.GetLieferstelleForOrder(iIDAuftragsdaten);
 
-            if (YZTGzcsIN8.Rows.Count > 0)
+            if (dtLieferstelle.Rows.Count > 0)
             {
-                this.YpiHjsQ3vZ.SelectedValue = dg.GetInt(YZTGzcsIN8.Rows[0]["Anrede"]);
-                this.pdLHcO7ZDp.Text = dg.GetString(YZTGzcsIN8.Rows[0]["Strasse"]);
-                this.A4fHMc9gD9.Text = dg.GetString(YZTGzcsIN8.Rows[0]["PLZ"]);
-                this.UFFHD1tm4G.Text = dg.GetString(YZTGzcsIN8.Rows[0]["Ort"]);
-                this.tduHWrHZNX.Text = dg.GetString(YZTGzcsIN8.Rows[0]["Ansprechpartner"]);
+                this.cboLieferstelleAnrede.SelectedValue = dg.GetInt(dtLieferstelle.Rows[0]["Anrede"]);
+                this.txtLieferstelleStrasse.Text = dg.GetString(dtLieferstelle.Rows[0]["Strasse"]);
+                this.txtLieferstellePLZ.Text = dg.GetString(dtLieferstelle.Rows[0]["PLZ"]);
+                this.txtLieferstelleOrt.Text = dg.GetString(dtLieferstelle.Rows[0]["Ort"]);
+                this.txtLieferstelleAnsprechpartner.Text = dg.GetString(dtLieferstelle.Rows[0]["Ansprechpartner"]);
             }
             else
             {
                 // Zero is used as the "no salutation" selection when no delivery point exists.
-                this.YpiHjsQ3vZ.SelectedValue = 0;
-                this.pdLHcO7ZDp.Text = string.Empty;
-                this.A4fHMc9gD9.Text = string.Empty;
-                this.UFFHD1tm4G.Text = string.Empty;
-                this.tduHWrHZNX.Text = string.Empty;
+                this.cboLieferstelleAnrede.SelectedValue = 0;
+                this.txtLieferstelleStrasse.Text = string.Empty;
+                this.txtLieferstellePLZ.Text = string.Empty;
+                this.txtLieferstelleOrt.Text = string.Empty;
+                this.txtLieferstelleAnsprechpartner.Text = string.Empty;
             }
 
-            this.b2EH5puVUu.Text = string.Format("Daten für IDAuftragsdaten {0}", iIDAuftragsdaten);
+            this.txtAuftragsdatenInfo.Text = string.Format("Daten für IDAuftragsdaten {0}", iIDAuftragsdaten);
             // Runs after all fields are filled, so change events raised by loading do not leave
             // the form marked as edited.
-            yQjGU2P6qJ = false;
+            istBearbeitet = false;
         }
 
         #region Helper void 
@@ -164,18 +164,18 @@ namespace Verwaltung
 
             // An order with no delivery-point row gets one inserted, so saving twice updates on
             // the second run.
-            YZTGzcsIN8 = KundeLaden.GetLieferstelleForOrder(iIDAuftragsdaten);
+            dtLieferstelle = KundeLaden.GetLieferstelleForOrder(iIDAuftragsdaten);
 
-            if (YZTGzcsIN8.Rows.Count > 0)
+            if (dtLieferstelle.Rows.Count > 0)
             {
                 sSQL = string.Format("UPDATE Lieferstelle SET Anrede={0}, PLZ={1}, Strasse={2}, Ort={3}, Ansprechpartner={4}, Titel={5} WHERE IDAuftragdatenAB={6}; ", new object[]
                 {
-                    dg.RetDB(this.YpiHjsQ3vZ.SelectedValue),
-                    dg.RetDB(this.A4fHMc9gD9.Text),
-                    dg.RetDB(this.pdLHcO7ZDp.Text),
-                    dg.RetDB(this.UFFHD1tm4G.Text),
-                    dg.RetDB(this.tduHWrHZNX.Text),
-                    dg.RetDB(this.FseHoJn4eA.Text),
+                    dg.RetDB(this.cboLieferstelleAnrede.SelectedValue),
+                    dg.RetDB(this.txtLieferstellePLZ.Text),
+                    dg.RetDB(this.txtLieferstelleStrasse.Text),
+                    dg.RetDB(this.txtLieferstelleOrt.Text),
+                    dg.RetDB(this.txtLieferstelleAnsprechpartner.Text),
+                    dg.RetDB(this.txtLieferstelleTitel.Text),
                     iIDAuftragsdaten });
             }
             else
@@ -184,12 +184,12 @@ namespace Verwaltung
                     "{5}, {6}); ", new object[]
                 {
                     iIDAuftragsdaten,
-                    dg.RetDB(this.A4fHMc9gD9.Text),
-                    dg.RetDB(this.pdLHcO7ZDp.Text),
-                    dg.RetDB(this.YpiHjsQ3vZ.SelectedValue),
-                    dg.RetDB(this.UFFHD1tm4G.Text),
-                    dg.RetDB(this.FseHoJn4eA.Text),
-                    dg.RetDB(this.tduHWrHZNX.Text)
+                    dg.RetDB(this.txtLieferstellePLZ.Text),
+                    dg.RetDB(this.txtLieferstelleStrasse.Text),
+                    dg.RetDB(this.cboLieferstelleAnrede.SelectedValue),
+                    dg.RetDB(this.txtLieferstelleOrt.Text),
+                    dg.RetDB(this.txtLieferstelleTitel.Text),
+                    dg.RetDB(this.txtLieferstelleAnsprechpartner.Text)
                 });
             }
             return sSQL;
@@ -200,15 +200,15 @@ namespace Verwaltung
             DataGateway dg = new DataGateway();
             string sSQL = "";
 
-            kVjGk0FFRH = KundeLaden.GetDatenAB(iIDAuftragsdaten, iIDkombi);
+            dtGeschaeftspartner = KundeLaden.GetDatenAB(iIDAuftragsdaten, iIDkombi);
 
-            if (kVjGk0FFRH.Rows.Count > 0)
+            if (dtGeschaeftspartner.Rows.Count > 0)
             {
                 sSQL = string.Format("UPDATE CRM_AuftragDatenAB SET Name={0}, HerrnFrau={1}, AnsprechpartnerVorname={2} WHERE IDAuftragDatenAb={3}; ", new object[]
                 {
-                    dg.RetDB(this.DpGHfrsvjq.Text),
-                    dg.RetDB(this.HwQHlG9CjE.Text),
-                    dg.RetDB(this.fA4HIHHbwC.Text),
+                    dg.RetDB(this.txtGeschaeftspartnerName.Text),
+                    dg.RetDB(this.txtHerrnFrau.Text),
+                    dg.RetDB(this.txtAnsprechpartnerVorname.Text),
                     iIDAuftragsdaten,
                     iIDkombi });
             }
@@ -220,9 +220,9 @@ namespace Verwaltung
                     "{1}, {2}, {3}, 0, 0, 0); ", new object[]
                 {
                     iIDAuftragsdaten,
-                    dg.RetDB(this.DpGHfrsvjq.Text),
-                    dg.RetDB(this.HwQHlG9CjE.Text),
-                    dg.RetDB(this.fA4HIHHbwC.Text),
+                    dg.RetDB(this.txtGeschaeftspartnerName.Text),
+                    dg.RetDB(this.txtHerrnFrau.Text),
+                    dg.RetDB(this.txtAnsprechpartnerVorname.Text),
                     iIDkombi });
             }
             return sSQL;
@@ -235,7 +235,7 @@ namespace Verwaltung
         /// </summary>
         private void AddEventHandlersForDataChanged(Control control)
         {
-            yQjGU2P6qJ = false;
+            istBearbeitet = false;
 
             foreach (Control subcontrol in control.Controls)
             {
@@ -260,13 +260,13 @@ namespace Verwaltung
         {
             var kundentyp = Globals.Jobs.IstPrivateKunde(IA9GgQJHJS.ToString()) ? enumKundentyp.Privatkunde : enumKundentyp.Geschaeftskunde;
 
-            sabAdX4w6J.SetDataSourceAndResetSelectedValue(TarifRepository.Current.GetStromTarife(kundentyp), "Tarifname", "IDTarif");
-            BrnAx8SJT4.SetDataSourceAndResetSelectedValue(TarifRepository.Current.GetGasTarife(kundentyp), "Tarifname", "IDTarif");
+            cmbStromTarif.SetDataSourceAndResetSelectedValue(TarifRepository.Current.GetStromTarife(kundentyp), "Tarifname", "IDTarif");
+            cmbGasTarif.SetDataSourceAndResetSelectedValue(TarifRepository.Current.GetGasTarife(kundentyp), "Tarifname", "IDTarif");
 
             // Kind 1 is electricity and kind 2 is gas. SpeichereStrom and SpeichereGas pass the
             // same numbers when saving.
-            uSeAQTLDI8.DataSource = uEufpDgYsf.GetAbnahmestelleZuordnungen(null, 1);
-            PtqAGtyU5T.DataSource = uEufpDgYsf.GetAbnahmestelleZuordnungen(null, 2);
+            cboStromTarifzusaetze.DataSource = uEufpDgYsf.GetAbnahmestelleZuordnungen(null, 1);
+            cboGasTarifzusaetze.DataSource = uEufpDgYsf.GetAbnahmestelleZuordnungen(null, 2);
         }
 
         #endregion
@@ -274,14 +274,14 @@ namespace Verwaltung
 
         private DialogResult CheckValidation()
         {
-            // A tariff is required only while its section is enabled and kGOfBLYeR3 is false. When
-            // kGOfBLYeR3 is set, a save without a tariff is allowed.
-            if (KRcAOSxGjt.Enabled && sabAdX4w6J.SelectedValue == null && !kGOfBLYeR3)
+            // A tariff is required only while its section is enabled and tarifzusaetzeGeaendert is false. When
+            // tarifzusaetzeGeaendert is set, a save without a tariff is allowed.
+            if (KRcAOSxGjt.Enabled && cmbStromTarif.SelectedValue == null && !tarifzusaetzeGeaendert)
             {
                 MessageBoxLanneno.ShowWarningMessage("Bitte wählen Sie einen Stromtarif aus.");
                 return DialogResult.Cancel;
             }
-            if (PegAudopZF.Enabled && BrnAx8SJT4.SelectedValue == null && !kGOfBLYeR3)
+            if (PegAudopZF.Enabled && cmbGasTarif.SelectedValue == null && !tarifzusaetzeGeaendert)
             {
                 MessageBoxLanneno.ShowWarningMessage("Bitte wählen Sie einen Gastarif aus.");
                 return DialogResult.Cancel;
@@ -316,7 +316,7 @@ namespace Verwaltung
 
             // Reset only after the loop, so the add-on assignments are written for every selected
             // row, not just the first one.
-            kGOfBLYeR3 = false;
+            tarifzusaetzeGeaendert = false;
         }
 
         private void SpeichereGas(long idAuftragsdaten)
@@ -329,17 +329,17 @@ namespace Verwaltung
             {
                 // With no gas tariff selected, the existing tariff of the supply point stays
                 // unchanged.
-                if (BrnAx8SJT4.SelectedValue != null)
+                if (cmbGasTarif.SelectedValue != null)
                 {
-                    repoGasAbnahmestelleId.Value.IDTarif = BrnAx8SJT4.GetSelectedValue<int>(); 
+                    repoGasAbnahmestelleId.Value.IDTarif = cmbGasTarif.GetSelectedValue<int>(); 
                     LNMfNx57cP.UpdateGasAS(repoGasAbnahmestelleId.Value);
                 }
 
-                if (kGOfBLYeR3)
+                if (tarifzusaetzeGeaendert)
                 {
                     // The cast assumes the grid is still bound to the list assigned in
                     // TarifeLaden. Any other data source throws here.
-                    var zuordnungen = (List<TarifzusatzZuordnung>)PtqAGtyU5T.DataSource;
+                    var zuordnungen = (List<TarifzusatzZuordnung>)cboGasTarifzusaetze.DataSource;
                     uEufpDgYsf.AbnahmestelleZuordnungenSpeichern(zuordnungen, idAuftragsdaten, 2);
                 }
             }
@@ -353,15 +353,15 @@ namespace Verwaltung
             // keeps the current tariff.
             if (!repoStromAbnahmestelleId.IsError)
             {
-                if (sabAdX4w6J.SelectedValue != null)
+                if (cmbStromTarif.SelectedValue != null)
                 {
-                    repoStromAbnahmestelleId.Value.IDTarif = sabAdX4w6J.GetSelectedValue<int>(); 
+                    repoStromAbnahmestelleId.Value.IDTarif = cmbStromTarif.GetSelectedValue<int>(); 
                     i6JfhfGAEV.UpdateStromAS(repoStromAbnahmestelleId.Value);
                 }
 
-                if (kGOfBLYeR3)
+                if (tarifzusaetzeGeaendert)
                 {
-                    var zuordnungen = (List<TarifzusatzZuordnung>)uSeAQTLDI8.DataSource;
+                    var zuordnungen = (List<TarifzusatzZuordnung>)cboStromTarifzusaetze.DataSource;
                     // The same edited add-on list is written to every selected electricity supply
                     // point.
                     uEufpDgYsf.AbnahmestelleZuordnungenSpeichern(zuordnungen, idAuftragsdaten, 1);

@@ -66,20 +66,20 @@ namespace Verwaltung
                 switch (pProduct)
                 {
                     case enumProduct.Strom:
-                        uSeAQTLDI8.DataSource = tarifzusatzZuordnung;
+                        cboStromTarifzusaetze.DataSource = tarifzusatzZuordnung;
                         // Exactly one of the two checkboxes is set, marking whether all rows share
                         // the same add-ons.
-                        lUVAHX0daS.Checked = isEqually;
-                        xoTAv5TK2K.Checked = !isEqually;
+                        chkStromTarifzusaetzeGleich.Checked = isEqually;
+                        chkStromTarifzusaetzeUnterschiedlich.Checked = !isEqually;
                         // A common value is shown only when every compared row has it; otherwise
                         // the selection is cleared with null.
-                        sabAdX4w6J.SetSelectedValue(isRowSelecedEqually ? selectedValue : null);
+                        cmbStromTarif.SetSelectedValue(isRowSelecedEqually ? selectedValue : null);
                         break;
                     case enumProduct.Gas:
-                        PtqAGtyU5T.DataSource = tarifzusatzZuordnung;
-                        kkUAVrLVvm.Checked = isEqually;
-                        UOjAKjtWbq.Checked = !isEqually;
-                        BrnAx8SJT4.SetSelectedValue(isRowSelecedEqually ? selectedValue : null);
+                        cboGasTarifzusaetze.DataSource = tarifzusatzZuordnung;
+                        chkGasTarifzusaetzeGleich.Checked = isEqually;
+                        chkGasTarifzusaetzeUnterschiedlich.Checked = !isEqually;
+                        cmbGasTarif.SetSelectedValue(isRowSelecedEqually ? selectedValue : null);
 
                         break;
                 }

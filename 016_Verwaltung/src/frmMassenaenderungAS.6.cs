@@ -39,8 +39,8 @@ namespace Verwaltung
         // State of the form.
         private Dictionary<int, string> _dictionary = new Dictionary<int, string>();
         private bool WillStatusChange;
-        private bool kGOfBLYeR3;
-        private bool yQjGU2P6qJ;
+        private bool tarifzusaetzeGeaendert;
+        private bool istBearbeitet;
         private bool mAussteuerungInitialisiert;
         // Delivery points of the last load.
         private DataTable _list0;
@@ -56,8 +56,8 @@ namespace Verwaltung
         private GridViewDataColumn ColIDAuftragDatenAb;
 
         // Controls the pieces use that no piece declares; created in InitializeComponent.
-        private RadDropDownList sabAdX4w6J;
-        private RadDropDownList BrnAx8SJT4;
+        private RadDropDownList cmbStromTarif;
+        private RadDropDownList cmbGasTarif;
         private TextBox tbTarifgruppenWO;
         private TextBox tbTarifgruppenGO;
         private TextBox tbTarifgruppenMO;

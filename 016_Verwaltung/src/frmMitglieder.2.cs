@@ -20,7 +20,7 @@ namespace Verwaltung
             rwkwoGHH5d.Visible = KotvGGAwYy.HatRolle((Rolle)466, false);
             jZKwnUfPPF.Visible = KotvGGAwYy.HatRolle((Rolle)464, false);
             ilUwGHroRw.Visible = KotvGGAwYy.HatRolle((Rolle)5, false);
-            ncswv7VTQP.Visible = KotvGGAwYy.HatRolle((Rolle)120, false);
+            chkNurEigene.Visible = KotvGGAwYy.HatRolle((Rolle)120, false);
             bool zeigeTextfeld = KotvGGAwYy.HatRolle((Rolle)197, false);
             gkxww6IBsE.Visible = zeigeTextfeld;
             fZZwKxo0aY.Visible = zeigeTextfeld;
@@ -32,7 +32,7 @@ namespace Verwaltung
             oaww9G5V7H.Visible = darfFiltern;
             GwCK1Ue074.Enabled = darfFiltern;
             GwCK1Ue074.Visible = darfFiltern;
-            wGrwS7hVKY.Visible = KotvGGAwYy.HatRolle((Rolle)237, false) || KotvGGAwYy.HatRolle((Rolle)235, false);
+            chkGesperrt.Visible = KotvGGAwYy.HatRolle((Rolle)237, false) || KotvGGAwYy.HatRolle((Rolle)235, false);
             bool zeigeZusatzfeld = KotvGGAwYy.HatRolle((Rolle)407, false);
             lVMwj9CkN4.Visible = zeigeZusatzfeld;
             CK6wrguvcr.Visible = zeigeZusatzfeld;
@@ -40,25 +40,25 @@ namespace Verwaltung
             ScnwmkFYsI.Visible = U9ivA5PPKI;
             bool zeigeZusatzoptionen = KotvGGAwYy.HatRolle((Rolle)486, false);
             bAIwU25JaJ.Visible = zeigeZusatzoptionen;
-            AvKwifI2GE.Visible = zeigeZusatzoptionen;
-            Ta6wzrJGWW.Visible = zeigeZusatzoptionen;
+            txtMitgliedsNr.Visible = zeigeZusatzoptionen;
+            chkMitgliedsNr.Visible = zeigeZusatzoptionen;
             VUdv3GRCbT();
         }
 
         public void ErweiterteSuchen()
         {
             SqlFunktionen datenZugriff = new SqlFunktionen();
-            Ds9voW3GmA.SelectedIndex = 3;
+            cboBetreuer.SelectedIndex = 3;
             string statusFilter;
-            if (Ds9voW3GmA.Text == HiddenStrings.HiddenText.Get(1944968659 ^ 1944931389))
+            if (cboBetreuer.Text == HiddenStrings.HiddenText.Get(1944968659 ^ 1944931389))
             {
                 statusFilter = "";
             }
             else
             {
                 statusFilter = HiddenStrings.HiddenText.Get(~-256361088 ^ 256337583)
-                    + (Ds9voW3GmA.Text != ""
-                        ? Ds9voW3GmA.Text
+                    + (cboBetreuer.Text != ""
+                        ? cboBetreuer.Text
                         : HiddenStrings.HiddenText.Get(-1316657662 ^ -1316633890));
             }
             string where = strSQLWhere;
@@ -106,8 +106,8 @@ namespace Verwaltung
                     + where
                     + HiddenStrings.HiddenText.Get(-1762705775 ^ -1762908881);
             }
-            zgrvQWtpes = datenZugriff.GetDataTable(sql);
-            TMQwlRklQT.DataSource = zgrvQWtpes;
+            dtMitglieder = datenZugriff.GetDataTable(sql);
+            TMQwlRklQT.DataSource = dtMitglieder;
         }
     }
 }

@@ -19,7 +19,7 @@ public partial class frmMitglieder : Form
     #region Methoden
 
     /// <summary>
-    /// Builds the member query into Op2vXrQcIH and fills the grid, either through the consent
+    /// Builds the member query into mitgliederAbfrage and fills the grid, either through the consent
     /// workflow or by a direct query. Every filter below is a string fragment that starts with AND
     /// or OR, so the pieces can be joined without their own connectors.
     /// </summary>
@@ -37,19 +37,19 @@ public partial class frmMitglieder : Form
 
         SqlFunktionen stringHelper = new SqlFunktionen();
 
-        Op2vXrQcIH = "";
+        mitgliederAbfrage = "";
 
         string betreuerString;
 
         // The combo's null text means no supervisor filter; an empty text filters on '0' instead.
-        if (Ds9voW3GmA.Text == Ds9voW3GmA.NullValuePublic)
+        if (cboBetreuer.Text == cboBetreuer.NullValuePublic)
         {
             betreuerString = "";
         }
         else
         {
             // Quotes are doubled so the combo text stays inside the SQL literal.
-            betreuerString = " AND KUNDENKARTE.MNR_K1 = '" + (Ds9voW3GmA.Text != "" ? Ds9voW3GmA.Text : "0").Replace("'", "''") + "'";
+            betreuerString = " AND KUNDENKARTE.MNR_K1 = '" + (cboBetreuer.Text != "" ? cboBetreuer.Text : "0").Replace("'", "''") + "'";
         }
 
         // Without verwaltungsrecht, only rows with no ABTEID are shown. abteilungString is
@@ -262,7 +262,7 @@ public partial class frmMitglieder : Form
         string nurEigeneString = "";
         // Only users holding role 120 get the own-members restriction, even when the box is
         // ticked.
-        if (ncswv7VTQP.Checked && KotvGGAwYy.HatRolle((lanneno.Rollen.Rolle)120, false))
+        if (chkNurEigene.Checked && KotvGGAwYy.HatRolle((lanneno.Rollen.Rolle)120, false))
         {
             nurEigeneString = " AND KUNDENKARTE.MNR_K1 <> '0' ";
         }
@@ -271,7 +271,7 @@ public partial class frmMitglieder : Form
         string gesperrtZusatzString = "";
         // The blocked filter needs both the ticked box and role 235 or 237. Otherwise the box is
         // ignored.
-        if (((System.Windows.Forms.CheckBox)wGrwS7hVKY).Checked)
+        if (((System.Windows.Forms.CheckBox)chkGesperrt).Checked)
         {
             if (KotvGGAwYy.HatRolle((lanneno.Rollen.Rolle)235, false) || KotvGGAwYy.HatRolle((lanneno.Rollen.Rolle)237, false))
             {
@@ -281,7 +281,7 @@ public partial class frmMitglieder : Form
         }
 
         string entfallString = "";
-        if (((System.Windows.Forms.CheckBox)lJmwqQ3g1W).Checked)
+        if (((System.Windows.Forms.CheckBox)chkEntfall).Checked)
         {
             entfallString = " AND KUNDENKARTE.ENTFALLGRUND = '1' ";
         }
@@ -300,47 +300,47 @@ public partial class frmMitglieder : Form
         }
         // This is the common part of both paths. The order of the fragments matters only for the
         // bracket pair at the start; the rest are plain AND clauses.
-        Op2vXrQcIH = "SELECT * FROM KUNDENKARTE WHERE ((1 = 1" + betreuerString + ")" + ohneBetreuerString + " " + klammerString + ")" + verwaltungString + " " + gesperrtString + " " + nurEigeneString + " " + wiedervorlageString + " " + gesperrtZusatzString + " " + wiedervorlageDatumString + " ";
+        mitgliederAbfrage = "SELECT * FROM KUNDENKARTE WHERE ((1 = 1" + betreuerString + ")" + ohneBetreuerString + " " + klammerString + ")" + verwaltungString + " " + gesperrtString + " " + nurEigeneString + " " + wiedervorlageString + " " + gesperrtZusatzString + " " + wiedervorlageDatumString + " ";
 
         var workflow = new GemischteAnsichtWorkflow(this.Name, TMQwlRklQT.Name);
 
         // The blocked-customer condition and the cancellation filter go after the base query and
         // before abteilungString.
         string where = BasisWorkflow.WhereGesperrteKunden();
-        Op2vXrQcIH = Op2vXrQcIH + " " + where + " " + entfallString;
+        mitgliederAbfrage = mitgliederAbfrage + " " + where + " " + entfallString;
         // The workflow is used only when the agreement is known to be missing (false). Null and
         // true both take the direct query. rollenString and statusString are applied only on the
         // direct path.
         if (workflow.VereinbarungAbgeschlossen != null && workflow.VereinbarungAbgeschlossen == false)
         {
-            Op2vXrQcIH += abteilungString;
+            mitgliederAbfrage += abteilungString;
             // Repeats the supervisor value rule from the top, but unquoted and unescaped, because
             // the workflow receives it as a value for column MNR_K1.
             string betreuerWert;
-            if (Ds9voW3GmA.Text == Ds9voW3GmA.NullValuePublic)
+            if (cboBetreuer.Text == cboBetreuer.NullValuePublic)
             {
                 betreuerWert = "";
             }
             else
             {
-                betreuerWert = Ds9voW3GmA.Text != "" ? Ds9voW3GmA.Text : "0";
+                betreuerWert = cboBetreuer.Text != "" ? cboBetreuer.Text : "0";
             }
             // The workflow gets two variants of the query, built with GhHvyBBREZ(true) and
             // GhHvyBBREZ(false).
             string abfrageZusatz = GhHvyBBREZ(true);
             string abfrageZusatzOhne = GhHvyBBREZ(false);
-            DataTable daten = workflow.StartWorkflow(Op2vXrQcIH + abfrageZusatz, Op2vXrQcIH + abfrageZusatzOhne, betreuerWert, "MNR_K1");
+            DataTable daten = workflow.StartWorkflow(mitgliederAbfrage + abfrageZusatz, mitgliederAbfrage + abfrageZusatzOhne, betreuerWert, "MNR_K1");
             this.TMQwlRklQT.DataSource = daten;
         }
         else
         {
             // The "(1 = 1" prefixes keep each bracket valid when rollenString or statusString is
             // empty.
-            Op2vXrQcIH = Op2vXrQcIH + abteilungString + " " + GhHvyBBREZ(true) + " AND (1 = 1" + rollenString + ") AND (1 = 1" + statusString + ")";
-            // zgrvQWtpes is refreshed only on this path. After a workflow search it still holds
+            mitgliederAbfrage = mitgliederAbfrage + abteilungString + " " + GhHvyBBREZ(true) + " AND (1 = 1" + rollenString + ") AND (1 = 1" + statusString + ")";
+            // dtMitglieder is refreshed only on this path. After a workflow search it still holds
             // the previous direct result.
-            this.zgrvQWtpes = SqlAccessor.GetDataTable.Invoke(Op2vXrQcIH);
-            this.TMQwlRklQT.DataSource = this.zgrvQWtpes;
+            this.dtMitglieder = SqlAccessor.GetDataTable.Invoke(mitgliederAbfrage);
+            this.TMQwlRklQT.DataSource = this.dtMitglieder;
         }
 
         // Runs after either path, once the grid has its new data source.

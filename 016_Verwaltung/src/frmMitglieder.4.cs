@@ -32,10 +32,10 @@ public partial class frmMitglieder : Form
     /// </summary>
     private bool PruefeMitgliedsnummerFilter()
     {
-        if (Ta6wzrJGWW.Checked && string.IsNullOrWhiteSpace(AvKwifI2GE.Text))
+        if (chkMitgliedsNr.Checked && string.IsNullOrWhiteSpace(txtMitgliedsNr.Text))
         {
             MessageBoxLanneno.ShowExclamationMessage("Bitte eine Mitgliedsnummer angeben!");
-            AvKwifI2GE.Focus();
+            txtMitgliedsNr.Focus();
             return false;
         }
         return true;
@@ -76,21 +76,21 @@ public partial class frmMitglieder : Form
         L86waGEEsH.Checked = false;
         D9mwEDJjM5.Checked = false;
         ntpwx2tQlU.Checked = false;
-        ncswv7VTQP.Checked = false;
+        chkNurEigene.Checked = false;
 
         // Dropdowns mit Default Wert, welche immer zurückgesetzt werden
         T63wJylkrc.SelectedIndex = 2;
         wppwuOjWut.SelectedValue = 0;
         gNLw3gEvmo.SelectedValue = -1;
-        Ds9voW3GmA.SelectedValue = 3;
+        cboBetreuer.SelectedValue = 3;
         fyXwAITe7o.SelectedIndex = 0;
 
         // Suchtext-NutzungsBedingung
         gkxww6IBsE.Text = "";
 
         //Filter Chkb Kata AR
-        wGrwS7hVKY.Checked = false;
-        lJmwqQ3g1W.Checked = false;
+        chkGesperrt.Checked = false;
+        chkEntfall.Checked = false;
         YbVwX3F8B7.Checked = false;
         ilUwGHroRw.Checked = false;
         PKnwf6VKIN.Checked = false;
@@ -101,9 +101,9 @@ public partial class frmMitglieder : Form
         TMQwlRklQT.FilterDescriptors.Clear();
 
         //Mitgliedsnummer
-        AvKwifI2GE.Text = "";
+        txtMitgliedsNr.Text = "";
 
-        Ta6wzrJGWW.Checked = false;
+        chkMitgliedsNr.Checked = false;
     }
 
     /// <summary>

@@ -105,7 +105,7 @@ namespace Verwaltung
         /// </summary>
         private void btnExportExcel()
         {
-            DataTable daten = TMQwlRklQT.DataSource as DataTable ?? zgrvQWtpes;
+            DataTable daten = TMQwlRklQT.DataSource as DataTable ?? dtMitglieder;
             if (daten == null)
             {
                 return;
@@ -189,9 +189,9 @@ namespace Verwaltung
         // creates and the form disposes when it closes.
         private global::Verwaltung.Services.ExternalApplicationLaunch.ExternApplicationService _externerAnwendungsAbrufer => _externApplicationService;
 
-        // The member-number box of the search (AvKwifI2GE, shown with Ta6wzrJGWW) under the name
+        // The member-number box of the search (txtMitgliedsNr, shown with chkMitgliedsNr) under the name
         // piece 6 reads it by.
-        private global::Verwaltung.Classes.LannenoControls.LannenoTextBox autoCompleteTextBoxMitgliedsNr => AvKwifI2GE;
+        private global::Verwaltung.Classes.LannenoControls.LannenoTextBox autoCompleteTextBoxMitgliedsNr => txtMitgliedsNr;
 
         /// <summary>
         /// The entry chosen in an autocomplete text box, converted to T. An empty or non-numeric

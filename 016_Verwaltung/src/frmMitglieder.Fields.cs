@@ -10,18 +10,18 @@ namespace Verwaltung
         private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView TMQwlRklQT => dgSelect;
         private lanneno.Rollen.RollenManager benutzerRechte => _rollenManager;
         // Result of the last search, shown in the grid.
-        private DataTable zgrvQWtpes;
+        private DataTable dtMitglieder;
         // SQL of the last member search.
-        private string Op2vXrQcIH;
+        private string mitgliederAbfrage;
         // Controls the pieces use under obfuscated names that no piece declares; created in
         // InitializeComponent and stacked in pnlWeitereFelder, typed by their use.
         private global::Verwaltung.Classes.LannenoControls.LannenoTextBox ANTvr5niUk;
-        private global::Verwaltung.Classes.LannenoControls.LannenoTextBox AvKwifI2GE;
+        private global::Verwaltung.Classes.LannenoControls.LannenoTextBox txtMitgliedsNr;
         private global::Verwaltung.Classes.LannenoControls.LannenoTextBox CK6wrguvcr;
         private global::Verwaltung.Classes.LannenoControls.LannenoTextBox D5OvSDfmEX;
         private global::System.Windows.Forms.CheckBox D9mwEDJjM5;
         private global::LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl Dk1wL1l7NI;
-        private MitgliederComboBox Ds9voW3GmA;
+        private MitgliederComboBox cboBetreuer;
         private global::Verwaltung.Classes.LannenoControls.LannenoTextBox FuTwZAM5oQ;
         private global::Telerik.WinControls.UI.RadCheckedDropDownList GwCK1Ue074;
         private global::lanneno.UI.Forms.Controls.LannenoComboBox IxKvUre2w4;
@@ -37,7 +37,7 @@ namespace Verwaltung
         private global::System.Windows.Forms.Label ScnwmkFYsI;
         private global::Verwaltung.Classes.LannenoControls.LannenoTextBox SoFwdDfMFi;
         private global::lanneno.UI.Forms.Controls.LannenoComboBox T63wJylkrc;
-        private global::System.Windows.Forms.CheckBox Ta6wzrJGWW;
+        private global::System.Windows.Forms.CheckBox chkMitgliedsNr;
         private global::Verwaltung.Classes.LannenoControls.LannenoTextBox VusvIW2esV;
         private global::Verwaltung.Classes.LannenoControls.LannenoTextBox XbSvnq8WcS;
         private global::System.Windows.Forms.CheckBox YbVwX3F8B7;
@@ -51,17 +51,17 @@ namespace Verwaltung
         private global::System.Windows.Forms.CheckBox ilUwGHroRw;
         private global::System.Windows.Forms.Label jZKwnUfPPF;
         private global::Verwaltung.Classes.LannenoControls.LannenoTextBox jmqvPjq2dH;
-        private global::System.Windows.Forms.CheckBox lJmwqQ3g1W;
+        private global::System.Windows.Forms.CheckBox chkEntfall;
         private global::System.Windows.Forms.Label lVMwj9CkN4;
         private global::Verwaltung.Classes.LannenoControls.LannenoTextBox mY9wVikhd4;
         private global::Verwaltung.Classes.LannenoControls.LannenoTextBox mtRwh2vRsV;
-        private global::System.Windows.Forms.CheckBox ncswv7VTQP;
+        private global::System.Windows.Forms.CheckBox chkNurEigene;
         private global::System.Windows.Forms.CheckBox ntpwx2tQlU;
         private global::Verwaltung.Classes.LannenoControls.LannenoTextBox oBXwBo8w83;
         private global::System.Windows.Forms.Label oaww9G5V7H;
         private global::System.Windows.Forms.Label rwkwoGHH5d;
         private global::Verwaltung.Classes.LannenoControls.LannenoTextBox vUOvziEAQG;
-        private global::System.Windows.Forms.CheckBox wGrwS7hVKY;
+        private global::System.Windows.Forms.CheckBox chkGesperrt;
         private global::lanneno.UI.Forms.Controls.LannenoComboBox wppwuOjWut;
         private global::Verwaltung.Classes.LannenoControls.LannenoTextBox y92v0TNxnB;
     }

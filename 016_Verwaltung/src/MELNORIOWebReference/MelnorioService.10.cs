@@ -11,13 +11,13 @@ namespace Verwaltung.MELNORIOWebReference
             add {
                 // += combines delegates into a new multicast instance, so a handler added twice is
                 // called twice, once for each time it was added.
-                this.xKFYDLoTGIm += value;
+                this.AlleRisikoKategorienErmittelnCompletedEvent += value;
             }
             remove {
                 // -= removes the last matching occurrence of the handler. Removing a handler that
                 // was never added does nothing and does not throw. When the last handler goes, the
                 // field becomes null again.
-                this.xKFYDLoTGIm -= value;
+                this.AlleRisikoKategorienErmittelnCompletedEvent -= value;
             }
         }
         
@@ -28,10 +28,10 @@ namespace Verwaltung.MELNORIOWebReference
         /// </summary>
         public event AlleHistorischenRisikoKategorienErmittelnCompletedEventHandler AlleHistorischenRisikoKategorienErmittelnCompleted {
             add {
-                this.W4NYDIqXQgY += value;
+                this.AlleHistorischenRisikoKategorienErmittelnCompletedEvent += value;
             }
             remove {
-                this.W4NYDIqXQgY -= value;
+                this.AlleHistorischenRisikoKategorienErmittelnCompletedEvent -= value;
             }
         }
         
@@ -41,19 +41,19 @@ namespace Verwaltung.MELNORIOWebReference
         /// </summary>
         public event GetVirtualFileCompletedEventHandler GetVirtualFileCompleted {
             add {
-                this.N2hYDsQLgqR += value;
+                this.GetVirtualFileCompletedEvent += value;
             }
             remove {
-                this.N2hYDsQLgqR -= value;
+                this.GetVirtualFileCompletedEvent -= value;
             }
         }
         
         public event PushVirtualFileCompletedEventHandler PushVirtualFileCompleted {
             add {
-                this.o3NYDl66oe6 += value;
+                this.PushVirtualFileCompletedEvent += value;
             }
             remove {
-                this.o3NYDl66oe6 -= value;
+                this.PushVirtualFileCompletedEvent -= value;
             }
         }
         
@@ -63,37 +63,37 @@ namespace Verwaltung.MELNORIOWebReference
         /// </summary>
         public event KontakteMitarbeiterUmschreibenCompletedEventHandler KontakteMitarbeiterUmschreibenCompleted {
             add {
-                this.GvbYDFXPhAs += value;
+                this.KontakteMitarbeiterUmschreibenCompletedEvent += value;
             }
             remove {
-                this.GvbYDFXPhAs -= value;
+                this.KontakteMitarbeiterUmschreibenCompletedEvent -= value;
             }
         }
         
         public event KontakteExterneTeilnehmerUmschreibenCompletedEventHandler KontakteExterneTeilnehmerUmschreibenCompleted {
             add {
-                this.lehYDoKDowx += value;
+                this.KontakteExterneTeilnehmerUmschreibenCompletedEvent += value;
             }
             remove {
-                this.lehYDoKDowx -= value;
+                this.KontakteExterneTeilnehmerUmschreibenCompletedEvent -= value;
             }
         }
         
         public event UserAnhandUserIDErmittelnCompletedEventHandler UserAnhandUserIDErmittelnCompleted {
             add {
-                this.BSRYDn4rYLk += value;
+                this.UserAnhandUserIDErmittelnCompletedEvent += value;
             }
             remove {
-                this.BSRYDn4rYLk -= value;
+                this.UserAnhandUserIDErmittelnCompletedEvent -= value;
             }
         }
         
         public event AlleUserGroupsErmittelnCompletedEventHandler AlleUserGroupsErmittelnCompleted {
             add {
-                this.VeNYDWSTI6y += value;
+                this.AlleUserGroupsErmittelnCompletedEvent += value;
             }
             remove {
-                this.VeNYDWSTI6y -= value;
+                this.AlleUserGroupsErmittelnCompletedEvent -= value;
             }
         }
         
@@ -103,46 +103,46 @@ namespace Verwaltung.MELNORIOWebReference
         /// </summary>
         public event UserGroupInVerwendungCompletedEventHandler UserGroupInVerwendungCompleted {
             add {
-                this.hahYDDLgxXG += value;
+                this.UserGroupInVerwendungCompletedEvent += value;
             }
             remove {
-                this.hahYDDLgxXG -= value;
+                this.UserGroupInVerwendungCompletedEvent -= value;
             }
         }
         
         public event UserGroupLoeschenCompletedEventHandler UserGroupLoeschenCompleted {
             add {
-                this.hQIYD0FFaVq += value;
+                this.UserGroupLoeschenCompletedEvent += value;
             }
             remove {
-                this.hQIYD0FFaVq -= value;
+                this.UserGroupLoeschenCompletedEvent -= value;
             }
         }
         
         public event UserGroupHinzufuegenCompletedEventHandler UserGroupHinzufuegenCompleted {
             add {
-                this.eiiYDRVbHwb += value;
+                this.UserGroupHinzufuegenCompletedEvent += value;
             }
             remove {
-                this.eiiYDRVbHwb -= value;
+                this.UserGroupHinzufuegenCompletedEvent -= value;
             }
         }
         
         public event UserGroupAktualisierenCompletedEventHandler UserGroupAktualisierenCompleted {
             add {
-                this.ydEYDMOvlKI += value;
+                this.UserGroupAktualisierenCompletedEvent += value;
             }
             remove {
-                this.ydEYDMOvlKI -= value;
+                this.UserGroupAktualisierenCompletedEvent -= value;
             }
         }
         
         public event ProduktAbnahmestelleErmittelnCompletedEventHandler ProduktAbnahmestelleErmittelnCompleted {
             add {
-                this.PbpYDTqdamH += value;
+                this.ProduktAbnahmestelleErmittelnCompletedEvent += value;
             }
             remove {
-                this.PbpYDTqdamH -= value;
+                this.ProduktAbnahmestelleErmittelnCompletedEvent -= value;
             }
         }
         
@@ -152,64 +152,64 @@ namespace Verwaltung.MELNORIOWebReference
         /// </summary>
         public event AbnahmestelleInGeschaeftspartnerZuAbnahmestelleVorhandenCompletedEventHandler AbnahmestelleInGeschaeftspartnerZuAbnahmestelleVorhandenCompleted {
             add {
-                this.p1xYDc0QhWq += value;
+                this.AbnahmestelleInGeschaeftspartnerZuAbnahmestelleVorhandenCompletedEvent += value;
             }
             remove {
-                this.p1xYDc0QhWq -= value;
+                this.AbnahmestelleInGeschaeftspartnerZuAbnahmestelleVorhandenCompletedEvent -= value;
             }
         }
         
         public event CheckDataRisikoBerechnungCompletedEventHandler CheckDataRisikoBerechnungCompleted {
             add {
-                this.KbMYDr3apd7 += value;
+                this.CheckDataRisikoBerechnungCompletedEvent += value;
             }
             remove {
-                this.KbMYDr3apd7 -= value;
+                this.CheckDataRisikoBerechnungCompletedEvent -= value;
             }
         }
         
         public event GeschaeftspartnerZuAbnahmestelleLoeschenCompletedEventHandler GeschaeftspartnerZuAbnahmestelleLoeschenCompleted {
             add {
-                this.wnRYDjrPATj += value;
+                this.GeschaeftspartnerZuAbnahmestelleLoeschenCompletedEvent += value;
             }
             remove {
-                this.wnRYDjrPATj -= value;
+                this.GeschaeftspartnerZuAbnahmestelleLoeschenCompletedEvent -= value;
             }
         }
         
         public event VertriebscenterUebersichtErmittelnCompletedEventHandler VertriebscenterUebersichtErmittelnCompleted {
             add {
-                this.s50YDm2cZA7 += value;
+                this.VertriebscenterUebersichtErmittelnCompletedEvent += value;
             }
             remove {
-                this.s50YDm2cZA7 -= value;
+                this.VertriebscenterUebersichtErmittelnCompletedEvent -= value;
             }
         }
         
         public event VerfuegbareAkquiseProdukteProFirmaErmittelnCompletedEventHandler VerfuegbareAkquiseProdukteProFirmaErmittelnCompleted {
             add {
-                this.F8sYD5aqovj += value;
+                this.VerfuegbareAkquiseProdukteProFirmaErmittelnCompletedEvent += value;
             }
             remove {
-                this.F8sYD5aqovj -= value;
+                this.VerfuegbareAkquiseProdukteProFirmaErmittelnCompletedEvent -= value;
             }
         }
         
         public event IstKooperationFirmaUndBenutzerZugewiesenCompletedEventHandler IstKooperationFirmaUndBenutzerZugewiesenCompleted {
             add {
-                this.GQoYDe5TZQ0 += value;
+                this.IstKooperationFirmaUndBenutzerZugewiesenCompletedEvent += value;
             }
             remove {
-                this.GQoYDe5TZQ0 -= value;
+                this.IstKooperationFirmaUndBenutzerZugewiesenCompletedEvent -= value;
             }
         }
         
         public event AlleGeschaeftspartnerZuFirmenErmittelnCompletedEventHandler AlleGeschaeftspartnerZuFirmenErmittelnCompleted {
             add {
-                this.cWaYDgLeVxH += value;
+                this.AlleGeschaeftspartnerZuFirmenErmittelnCompletedEvent += value;
             }
             remove {
-                this.cWaYDgLeVxH -= value;
+                this.AlleGeschaeftspartnerZuFirmenErmittelnCompletedEvent -= value;
             }
         }
     }

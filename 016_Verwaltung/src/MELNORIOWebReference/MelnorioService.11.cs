@@ -8,13 +8,13 @@ namespace Verwaltung.MELNORIOWebReference {
         /// a handler that was never added leaves the list unchanged and throws nothing.
         /// </summary>
         public event GeschaeftspartnerZuFirmenErmittelnCompletedEventHandler GeschaeftspartnerZuFirmenErmittelnCompleted {
-            add { UMbYDUiDUhQ += value; }
-            remove { UMbYDUiDUhQ -= value; }
+            add { GeschaeftspartnerZuFirmenErmittelnCompletedEvent += value; }
+            remove { GeschaeftspartnerZuFirmenErmittelnCompletedEvent -= value; }
         }
         
         public event FirmaInGeschaeftspartnerZuFirmaVorhandenCompletedEventHandler FirmaInGeschaeftspartnerZuFirmaVorhandenCompleted {
-            add { hhcYDiy22K5 += value; }
-            remove { hhcYDiy22K5 -= value; }
+            add { FirmaInGeschaeftspartnerZuFirmaVorhandenCompletedEvent += value; }
+            remove { FirmaInGeschaeftspartnerZuFirmaVorhandenCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -22,18 +22,18 @@ namespace Verwaltung.MELNORIOWebReference {
         /// removing handlers from more than one thread at once can lose a subscription.
         /// </summary>
         public event GeschaeftspartnerZuFirmaAktualisierenCompletedEventHandler GeschaeftspartnerZuFirmaAktualisierenCompleted {
-            add { jVgYDkloXcH += value; }
-            remove { jVgYDkloXcH -= value; }
+            add { GeschaeftspartnerZuFirmaAktualisierenCompletedEvent += value; }
+            remove { GeschaeftspartnerZuFirmaAktualisierenCompletedEvent -= value; }
         }
         
         public event GeschaeftspartnerZuFirmaLoeschenCompletedEventHandler GeschaeftspartnerZuFirmaLoeschenCompleted {
-            add { JDBYDz0whXY += value; }
-            remove { JDBYDz0whXY -= value; }
+            add { GeschaeftspartnerZuFirmaLoeschenCompletedEvent += value; }
+            remove { GeschaeftspartnerZuFirmaLoeschenCompletedEvent -= value; }
         }
         
         public event GeschaeftspartnerZuFirmaUmhaengenCompletedEventHandler GeschaeftspartnerZuFirmaUmhaengenCompleted {
-            add { UTLY01tyDQO += value; }
-            remove { UTLY01tyDQO -= value; }
+            add { GeschaeftspartnerZuFirmaUmhaengenCompletedEvent += value; }
+            remove { GeschaeftspartnerZuFirmaUmhaengenCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -41,48 +41,48 @@ namespace Verwaltung.MELNORIOWebReference {
         /// "Abnahmestelle". Callers have to match each spelling exactly.
         /// </summary>
         public event GeschaeftspartnerZuAbnahmnestelleUmhaengenCompletedEventHandler GeschaeftspartnerZuAbnahmnestelleUmhaengenCompleted {
-            add { mK6Y0Yaymc4 += value; }
-            remove { mK6Y0Yaymc4 -= value; }
+            add { GeschaeftspartnerZuAbnahmnestelleUmhaengenCompletedEvent += value; }
+            remove { GeschaeftspartnerZuAbnahmnestelleUmhaengenCompletedEvent -= value; }
         }
         
         public event GeschaeftspartnerZuordnungenUmhaengenCompletedEventHandler GeschaeftspartnerZuordnungenUmhaengenCompleted {
-            add { dwSY0NYpk0U += value; }
-            remove { dwSY0NYpk0U -= value; }
+            add { GeschaeftspartnerZuordnungenUmhaengenCompletedEvent += value; }
+            remove { GeschaeftspartnerZuordnungenUmhaengenCompletedEvent -= value; }
         }
         
         public event IstFirmaVorhandenCompletedEventHandler IstFirmaVorhandenCompleted {
-            add { OYqY0hmgkgr += value; }
-            remove { OYqY0hmgkgr -= value; }
+            add { IstFirmaVorhandenCompletedEvent += value; }
+            remove { IstFirmaVorhandenCompletedEvent -= value; }
         }
         
         public event AlleAbnahmestellenStatusErmittelnCompletedEventHandler AlleAbnahmestellenStatusErmittelnCompleted {
-            add { jYSY07fMS0s += value; }
-            remove { jYSY07fMS0s -= value; }
+            add { AlleAbnahmestellenStatusErmittelnCompletedEvent += value; }
+            remove { AlleAbnahmestellenStatusErmittelnCompletedEvent -= value; }
         }
         
         public event AlleGeschaeftspartnerZuordnungenErmittelnCompletedEventHandler AlleGeschaeftspartnerZuordnungenErmittelnCompleted {
-            add { d9oY0p94lcn += value; }
-            remove { d9oY0p94lcn -= value; }
+            add { AlleGeschaeftspartnerZuordnungenErmittelnCompletedEvent += value; }
+            remove { AlleGeschaeftspartnerZuordnungenErmittelnCompletedEvent -= value; }
         }
         
         public event GeschaeftspartnerZuAbnahmestellenViewErmittelnCompletedEventHandler GeschaeftspartnerZuAbnahmestellenViewErmittelnCompleted {
-            add { H9UY0BIPhZP += value; }
-            remove { H9UY0BIPhZP -= value; }
+            add { GeschaeftspartnerZuAbnahmestellenViewErmittelnCompletedEvent += value; }
+            remove { GeschaeftspartnerZuAbnahmestellenViewErmittelnCompletedEvent -= value; }
         }
         
         public event GeschaeftspartnerZuFirmenViewErmittelnCompletedEventHandler GeschaeftspartnerZuFirmenViewErmittelnCompleted {
-            add { bRyY02kQI5H += value; }
-            remove { bRyY02kQI5H -= value; }
+            add { GeschaeftspartnerZuFirmenViewErmittelnCompletedEvent += value; }
+            remove { GeschaeftspartnerZuFirmenViewErmittelnCompletedEvent -= value; }
         }
         
         public event GeschaeftspartnerViewErmittelnCompletedEventHandler GeschaeftspartnerViewErmittelnCompleted {
-            add { NM4Y0ZPNiUl += value; }
-            remove { NM4Y0ZPNiUl -= value; }
+            add { GeschaeftspartnerViewErmittelnCompletedEvent += value; }
+            remove { GeschaeftspartnerViewErmittelnCompletedEvent -= value; }
         }
         
         public event RisikoBerechnungenVorhandenCompletedEventHandler RisikoBerechnungenVorhandenCompleted {
-            add { rf7Y0aPl17i += value; }
-            remove { rf7Y0aPl17i -= value; }
+            add { RisikoBerechnungenVorhandenCompletedEvent += value; }
+            remove { RisikoBerechnungenVorhandenCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -90,23 +90,23 @@ namespace Verwaltung.MELNORIOWebReference {
         /// before it stops being called.
         /// </summary>
         public event RolleAktualisierenCompletedEventHandler RolleAktualisierenCompleted {
-            add { hBsY0EG5FGA += value; }
-            remove { hBsY0EG5FGA -= value; }
+            add { RolleAktualisierenCompletedEvent += value; }
+            remove { RolleAktualisierenCompletedEvent -= value; }
         }
         
         public event DienstleisterIdentAnlegenCompletedEventHandler DienstleisterIdentAnlegenCompleted {
-            add { HshY09NImr2 += value; }
-            remove { HshY09NImr2 -= value; }
+            add { DienstleisterIdentAnlegenCompletedEvent += value; }
+            remove { DienstleisterIdentAnlegenCompletedEvent -= value; }
         }
         
         public event GeschaeftspartnerZuAbnahmestelleAnlegenCompletedEventHandler GeschaeftspartnerZuAbnahmestelleAnlegenCompleted {
-            add { tQUY0yCZ8L2 += value; }
-            remove { tQUY0yCZ8L2 -= value; }
+            add { GeschaeftspartnerZuAbnahmestelleAnlegenCompletedEvent += value; }
+            remove { GeschaeftspartnerZuAbnahmestelleAnlegenCompletedEvent -= value; }
         }
         
         public event DienstleisterZuordnungAufhebenFirmaCompletedEventHandler DienstleisterZuordnungAufhebenFirmaCompleted {
-            add { SjxY0JWea1J += value; }
-            remove { SjxY0JWea1J -= value; }
+            add { DienstleisterZuordnungAufhebenFirmaCompletedEvent += value; }
+            remove { DienstleisterZuordnungAufhebenFirmaCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -114,8 +114,8 @@ namespace Verwaltung.MELNORIOWebReference {
         /// handler added to one event is not called when the other call completes.
         /// </summary>
         public event DienstleisterZuordnungAufhebenASCompletedEventHandler DienstleisterZuordnungAufhebenASCompleted {
-            add { APHY0CGgvTV += value; }
-            remove { APHY0CGgvTV -= value; }
+            add { DienstleisterZuordnungAufhebenASCompletedEvent += value; }
+            remove { DienstleisterZuordnungAufhebenASCompletedEvent -= value; }
         }
     }
 #pragma warning restore 1591

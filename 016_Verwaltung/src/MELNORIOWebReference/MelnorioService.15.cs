@@ -5,130 +5,130 @@ namespace Verwaltung.MELNORIOWebReference {
         
         // Backing fields of the completed events and callbacks that pieces 10, 11 and 12 use under
         // these names; their readable twins are left out of MelnorioService.cs, so each is held once.
-        private AbnahmestelleInGeschaeftspartnerZuAbnahmestelleVorhandenCompletedEventHandler p1xYDc0QhWq;
+        private AbnahmestelleInGeschaeftspartnerZuAbnahmestelleVorhandenCompletedEventHandler AbnahmestelleInGeschaeftspartnerZuAbnahmestelleVorhandenCompletedEvent;
         
-        private AlleAbnahmestellenStatusErmittelnCompletedEventHandler jYSY07fMS0s;
+        private AlleAbnahmestellenStatusErmittelnCompletedEventHandler AlleAbnahmestellenStatusErmittelnCompletedEvent;
         
-        private AlleGasUmlageTypenErmittelnCompletedEventHandler LjVY0fHK96l;
+        private AlleGasUmlageTypenErmittelnCompletedEventHandler AlleGasUmlageTypenErmittelnCompletedEvent;
         
-        private AlleGeschaeftspartnerZuFirmenErmittelnCompletedEventHandler cWaYDgLeVxH;
+        private AlleGeschaeftspartnerZuFirmenErmittelnCompletedEventHandler AlleGeschaeftspartnerZuFirmenErmittelnCompletedEvent;
         
-        private AlleGeschaeftspartnerZuordnungenErmittelnCompletedEventHandler d9oY0p94lcn;
+        private AlleGeschaeftspartnerZuordnungenErmittelnCompletedEventHandler AlleGeschaeftspartnerZuordnungenErmittelnCompletedEvent;
         
-        private AlleHistorischenRisikoKategorienErmittelnCompletedEventHandler W4NYDIqXQgY;
+        private AlleHistorischenRisikoKategorienErmittelnCompletedEventHandler AlleHistorischenRisikoKategorienErmittelnCompletedEvent;
         
-        private AlleLaenderkennzeichenErmittelnCompletedEventHandler MhHY0tOJveG;
+        private AlleLaenderkennzeichenErmittelnCompletedEventHandler AlleLaenderkennzeichenErmittelnCompletedEvent;
         
-        private AlleRisikoKategorienErmittelnCompletedEventHandler xKFYDLoTGIm;
+        private AlleRisikoKategorienErmittelnCompletedEventHandler AlleRisikoKategorienErmittelnCompletedEvent;
         
-        private AlleUserGroupsErmittelnCompletedEventHandler VeNYDWSTI6y;
+        private AlleUserGroupsErmittelnCompletedEventHandler AlleUserGroupsErmittelnCompletedEvent;
         
-        private CheckDataRisikoBerechnungCompletedEventHandler KbMYDr3apd7;
+        private CheckDataRisikoBerechnungCompletedEventHandler CheckDataRisikoBerechnungCompletedEvent;
         
-        private DienstleisterIdentAnlegenCompletedEventHandler HshY09NImr2;
+        private DienstleisterIdentAnlegenCompletedEventHandler DienstleisterIdentAnlegenCompletedEvent;
         
-        private DienstleisterZuordnungAufhebenASCompletedEventHandler APHY0CGgvTV;
+        private DienstleisterZuordnungAufhebenASCompletedEventHandler DienstleisterZuordnungAufhebenASCompletedEvent;
         
-        private DienstleisterZuordnungAufhebenFirmaCompletedEventHandler SjxY0JWea1J;
+        private DienstleisterZuordnungAufhebenFirmaCompletedEventHandler DienstleisterZuordnungAufhebenFirmaCompletedEvent;
         
-        private FirmaInGeschaeftspartnerZuFirmaVorhandenCompletedEventHandler hhcYDiy22K5;
+        private FirmaInGeschaeftspartnerZuFirmaVorhandenCompletedEventHandler FirmaInGeschaeftspartnerZuFirmaVorhandenCompletedEvent;
         
-        private GasMarktgebieteErmittelnCompletedEventHandler vxoY0x6uh9o;
+        private GasMarktgebieteErmittelnCompletedEventHandler GasMarktgebieteErmittelnCompletedEvent;
         
-        private GasUmlageAktualisierenCompletedEventHandler OIOY0XwBsZV;
+        private GasUmlageAktualisierenCompletedEventHandler GasUmlageAktualisierenCompletedEvent;
         
-        private GasUmlageTypAktualisierenCompletedEventHandler cnvY0HTv7yw;
+        private GasUmlageTypAktualisierenCompletedEventHandler GasUmlageTypAktualisierenCompletedEvent;
         
-        private GasUmlageTypLoeschenCompletedEventHandler tWBY0Adwxob;
+        private GasUmlageTypLoeschenCompletedEventHandler GasUmlageTypLoeschenCompletedEvent;
         
-        private GasUmlageVorhandenCompletedEventHandler DV5Y0G0dF2E;
+        private GasUmlageVorhandenCompletedEventHandler GasUmlageVorhandenCompletedEvent;
         
-        private GasUmlagenErmittelnCompletedEventHandler kVuY04YBG30;
+        private GasUmlagenErmittelnCompletedEventHandler GasUmlagenErmittelnCompletedEvent;
         
-        private GasUmlagenLoeschenCompletedEventHandler i2QY0Qcg3lP;
+        private GasUmlagenLoeschenCompletedEventHandler GasUmlagenLoeschenCompletedEvent;
         
-        private GeschaeftspartnerViewErmittelnCompletedEventHandler NM4Y0ZPNiUl;
+        private GeschaeftspartnerViewErmittelnCompletedEventHandler GeschaeftspartnerViewErmittelnCompletedEvent;
         
-        private GeschaeftspartnerZuAbnahmestelleAnlegenCompletedEventHandler tQUY0yCZ8L2;
+        private GeschaeftspartnerZuAbnahmestelleAnlegenCompletedEventHandler GeschaeftspartnerZuAbnahmestelleAnlegenCompletedEvent;
         
-        private GeschaeftspartnerZuAbnahmestelleLoeschenCompletedEventHandler wnRYDjrPATj;
+        private GeschaeftspartnerZuAbnahmestelleLoeschenCompletedEventHandler GeschaeftspartnerZuAbnahmestelleLoeschenCompletedEvent;
         
-        private GeschaeftspartnerZuAbnahmestellenViewErmittelnCompletedEventHandler H9UY0BIPhZP;
+        private GeschaeftspartnerZuAbnahmestellenViewErmittelnCompletedEventHandler GeschaeftspartnerZuAbnahmestellenViewErmittelnCompletedEvent;
         
-        private GeschaeftspartnerZuAbnahmnestelleUmhaengenCompletedEventHandler mK6Y0Yaymc4;
+        private GeschaeftspartnerZuAbnahmnestelleUmhaengenCompletedEventHandler GeschaeftspartnerZuAbnahmnestelleUmhaengenCompletedEvent;
         
-        private GeschaeftspartnerZuFirmaAktualisierenCompletedEventHandler jVgYDkloXcH;
+        private GeschaeftspartnerZuFirmaAktualisierenCompletedEventHandler GeschaeftspartnerZuFirmaAktualisierenCompletedEvent;
         
-        private GeschaeftspartnerZuFirmaLoeschenCompletedEventHandler JDBYDz0whXY;
+        private GeschaeftspartnerZuFirmaLoeschenCompletedEventHandler GeschaeftspartnerZuFirmaLoeschenCompletedEvent;
         
-        private GeschaeftspartnerZuFirmaUmhaengenCompletedEventHandler UTLY01tyDQO;
+        private GeschaeftspartnerZuFirmaUmhaengenCompletedEventHandler GeschaeftspartnerZuFirmaUmhaengenCompletedEvent;
         
-        private GeschaeftspartnerZuFirmenErmittelnCompletedEventHandler UMbYDUiDUhQ;
+        private GeschaeftspartnerZuFirmenErmittelnCompletedEventHandler GeschaeftspartnerZuFirmenErmittelnCompletedEvent;
         
-        private GeschaeftspartnerZuFirmenViewErmittelnCompletedEventHandler bRyY02kQI5H;
+        private GeschaeftspartnerZuFirmenViewErmittelnCompletedEventHandler GeschaeftspartnerZuFirmenViewErmittelnCompletedEvent;
         
-        private GeschaeftspartnerZuordnungenUmhaengenCompletedEventHandler dwSY0NYpk0U;
+        private GeschaeftspartnerZuordnungenUmhaengenCompletedEventHandler GeschaeftspartnerZuordnungenUmhaengenCompletedEvent;
         
-        private GetAktiveDienstleisterZuordnungASCompletedEventHandler v8LY065TMhN;
+        private GetAktiveDienstleisterZuordnungASCompletedEventHandler GetAktiveDienstleisterZuordnungASCompletedEvent;
         
-        private GetAktiveDienstleisterZuordnungFirmaCompletedEventHandler M63Y08o4mOu;
+        private GetAktiveDienstleisterZuordnungFirmaCompletedEventHandler GetAktiveDienstleisterZuordnungFirmaCompletedEvent;
         
-        private GetIDFirmaCompletedEventHandler KyEYowCv3m6;
+        private GetIDFirmaCompletedEventHandler GetIDFirmaCompletedEvent;
         
-        private System.Threading.SendOrPostCallback X86YIwp3sN6;
+        private System.Threading.SendOrPostCallback GetIDFirmaOperationCompleted;
         
-        private GetVirtualFileCompletedEventHandler N2hYDsQLgqR;
+        private GetVirtualFileCompletedEventHandler GetVirtualFileCompletedEvent;
         
-        private IstFirmaVorhandenCompletedEventHandler OYqY0hmgkgr;
+        private IstFirmaVorhandenCompletedEventHandler IstFirmaVorhandenCompletedEvent;
         
-        private IstKooperationFirmaUndBenutzerZugewiesenCompletedEventHandler GQoYDe5TZQ0;
+        private IstKooperationFirmaUndBenutzerZugewiesenCompletedEventHandler IstKooperationFirmaUndBenutzerZugewiesenCompletedEvent;
         
-        private KontakteExterneTeilnehmerUmschreibenCompletedEventHandler lehYDoKDowx;
+        private KontakteExterneTeilnehmerUmschreibenCompletedEventHandler KontakteExterneTeilnehmerUmschreibenCompletedEvent;
         
-        private KontakteMitarbeiterUmschreibenCompletedEventHandler GvbYDFXPhAs;
+        private KontakteMitarbeiterUmschreibenCompletedEventHandler KontakteMitarbeiterUmschreibenCompletedEvent;
         
-        private LaenderkennzeichenAktualisierenCompletedEventHandler UTeY03XNj4B;
+        private LaenderkennzeichenAktualisierenCompletedEventHandler LaenderkennzeichenAktualisierenCompletedEvent;
         
-        private LaenderkennzeichenInVerwendungCompletedEventHandler FPKY0d5W6mc;
+        private LaenderkennzeichenInVerwendungCompletedEventHandler LaenderkennzeichenInVerwendungCompletedEvent;
         
-        private LaenderkennzeichenLoeschenCompletedEventHandler uD0Y0bWrJX5;
+        private LaenderkennzeichenLoeschenCompletedEventHandler LaenderkennzeichenLoeschenCompletedEvent;
         
-        private LaenderkennzeichenTableSchemaErmittelnCompletedEventHandler tSsY0Occ3IU;
+        private LaenderkennzeichenTableSchemaErmittelnCompletedEventHandler LaenderkennzeichenTableSchemaErmittelnCompletedEvent;
         
-        private NaechsteUmlagenTypIDErmittelnCompletedEventHandler zY0YoPQH5gc;
+        private NaechsteUmlagenTypIDErmittelnCompletedEventHandler NaechsteUmlagenTypIDErmittelnCompletedEvent;
         
-        private System.Threading.SendOrPostCallback Lc8YIPJZBSh;
+        private System.Threading.SendOrPostCallback NaechsteUmlagenTypIDErmittelnOperationCompleted;
         
-        private ProduktAbnahmestelleErmittelnCompletedEventHandler PbpYDTqdamH;
+        private ProduktAbnahmestelleErmittelnCompletedEventHandler ProduktAbnahmestelleErmittelnCompletedEvent;
         
-        private ProvisionImportStartenCompletedEventHandler A6fY0utosZA;
+        private ProvisionImportStartenCompletedEventHandler ProvisionImportStartenCompletedEvent;
         
-        private PushVirtualFileCompletedEventHandler o3NYDl66oe6;
+        private PushVirtualFileCompletedEventHandler PushVirtualFileCompletedEvent;
         
-        private RisikoBerechnungenVorhandenCompletedEventHandler rf7Y0aPl17i;
+        private RisikoBerechnungenVorhandenCompletedEventHandler RisikoBerechnungenVorhandenCompletedEvent;
         
-        private RolleAktualisierenCompletedEventHandler hBsY0EG5FGA;
+        private RolleAktualisierenCompletedEventHandler RolleAktualisierenCompletedEvent;
         
-        private UmlageTypTableSchemaErmittelnCompletedEventHandler yASYoKLV5Uv;
+        private UmlageTypTableSchemaErmittelnCompletedEventHandler UmlageTypTableSchemaErmittelnCompletedEvent;
         
-        private System.Threading.SendOrPostCallback YkkYIKfnK84;
+        private System.Threading.SendOrPostCallback UmlageTypTableSchemaErmittelnOperationCompleted;
         
-        private UmlagenTypIDSchonVorhandenCompletedEventHandler IcVYoVOSgVs;
+        private UmlagenTypIDSchonVorhandenCompletedEventHandler UmlagenTypIDSchonVorhandenCompletedEvent;
         
-        private System.Threading.SendOrPostCallback miPYIVKGGpf;
+        private System.Threading.SendOrPostCallback UmlagenTypIDSchonVorhandenOperationCompleted;
         
-        private UserAnhandUserIDErmittelnCompletedEventHandler BSRYDn4rYLk;
+        private UserAnhandUserIDErmittelnCompletedEventHandler UserAnhandUserIDErmittelnCompletedEvent;
         
-        private UserGroupAktualisierenCompletedEventHandler ydEYDMOvlKI;
+        private UserGroupAktualisierenCompletedEventHandler UserGroupAktualisierenCompletedEvent;
         
-        private UserGroupHinzufuegenCompletedEventHandler eiiYDRVbHwb;
+        private UserGroupHinzufuegenCompletedEventHandler UserGroupHinzufuegenCompletedEvent;
         
-        private UserGroupInVerwendungCompletedEventHandler hahYDDLgxXG;
+        private UserGroupInVerwendungCompletedEventHandler UserGroupInVerwendungCompletedEvent;
         
-        private UserGroupLoeschenCompletedEventHandler hQIYD0FFaVq;
+        private UserGroupLoeschenCompletedEventHandler UserGroupLoeschenCompletedEvent;
         
-        private VerfuegbareAkquiseProdukteProFirmaErmittelnCompletedEventHandler F8sYD5aqovj;
+        private VerfuegbareAkquiseProdukteProFirmaErmittelnCompletedEventHandler VerfuegbareAkquiseProdukteProFirmaErmittelnCompletedEvent;
         
-        private VertriebscenterUebersichtErmittelnCompletedEventHandler s50YDm2cZA7;
+        private VertriebscenterUebersichtErmittelnCompletedEventHandler VertriebscenterUebersichtErmittelnCompletedEvent;
     }
 }
