@@ -44,7 +44,7 @@ namespace Lanneno.Tests
                     firma.InitForm("32101", 0, 0);
                     ClosingMessageBoxes(firma.Show);
                     fehler.Clear();
-                    ClosingMessageBoxes(Field<Button>(firma, "AZNXbv5PjE").PerformClick);
+                    ClosingMessageBoxes(Field<Button>(firma, "btnChangeGasAS").PerformClick);
                     var gas = Application.OpenForms.OfType<frmGasAS>().Single();
                     try
                     {

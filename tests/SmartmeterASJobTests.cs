@@ -75,7 +75,7 @@ namespace Lanneno.Tests
                 firma.LoadFirma();
                 // The smart-meter button's click as frmFirma joins it (PerformClick needs the customer file shown, and its
                 // Load's error report leaves later tests without their message boxes).
-                MitDialogen(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Feld<Button>(firma, "Ax7XO28J2r"), new object[] { EventArgs.Empty }));
+                MitDialogen(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Feld<Button>(firma, "btnChangeHW"), new object[] { EventArgs.Empty }));
                 var form = Application.OpenForms.OfType<frmSmartmeterAS>().Single();
                 var liste = Feld<RadGridView>(form, "PqrLpQEZgB");
                 liste.Rows.Single(r => r.Cells["ID"].Value.ToString() == punkt.ToString()).IsCurrent = true;

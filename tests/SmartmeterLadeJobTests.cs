@@ -48,7 +48,7 @@ namespace Lanneno.Tests
                 Application.ThreadException += beimLaden;
                 firma.Show();
                 Application.ThreadException -= beimLaden;
-                ((Button)firma.Controls.Find("Ax7XO28J2r", true)[0]).PerformClick();
+                ((Button)firma.Controls.Find("btnChangeHW", true)[0]).PerformClick();
                 using (var form = Application.OpenForms.OfType<frmSmartmeterAS>().Single())
                 {
                     var liste = Feld<RadGridView>(form, "PqrLpQEZgB");

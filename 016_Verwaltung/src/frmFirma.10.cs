@@ -42,26 +42,26 @@ public partial class frmFirma
 {
     private void LadeFirmainfos()
 	{
-		// Loads the customer named by ivRbGF6fNc; if the service reports an error, the form
+		// Loads the customer named by mlngKundenID; if the service reports an error, the form
 		// carries on with an empty KundeEntity, so the address control still gets a non-null
 		// entity to bind.
-		ErrorOr<Lanneno.Api.Model.Models.Firma.Firma?> firma = UCJdcjitxM.GetFirma(ivRbGF6fNc);
+		ErrorOr<Lanneno.Api.Model.Models.Firma.Firma?> firma = kundeClient.GetFirma(mlngKundenID);
 		if (firma.IsError)
 		{
-			Agad52PPW2 = new KundeEntity();
+			mKundeEntity = new KundeEntity();
 
 		}
 		else
 		{
 			// The mapped entity has no country key of its own, so the country ID is looked up from
 			// the LKZ the service returned.
-			Agad52PPW2 = L6Pdrs8fmh.Map<KundeEntity>(firma.Value);
-			Agad52PPW2.LaenderkennzeichenID =
-			TSobfPuk5t.GetLaenderkennzeichenByLkz(firma.Value.LKZ).ID;
+			mKundeEntity = mapper.Map<KundeEntity>(firma.Value);
+			mKundeEntity.LaenderkennzeichenID =
+			laenderkennzeichenService.GetLaenderkennzeichenByLkz(firma.Value.LKZ).ID;
 		}
 		// The address control is always initialised, on success or on error, so it is bound before
 		// any edit or save reads AdresseControl.Adresse.
-		AdresseControl.Init(Agad52PPW2,
+		AdresseControl.Init(mKundeEntity,
 			new LaenderkennzeichenService(LaenderkennzeichenRepository.Current,
 				new DienstleisterIdentAdresseService(DienstleisterIdentAdresseRepository.Current)),
 			new DienstleisterIdentAdresseService(DienstleisterIdentAdresseRepository.Current),
@@ -72,7 +72,7 @@ public partial class frmFirma
 
 	public void ReadDataKontakte()
 	{
-		YmhbODSw4w?.ReadData();
+		ctrKontakte?.ReadData();
 	}
 
 	private void frmKontakt_Load_Betroffener(string lngWiedervorlageID)
@@ -91,10 +91,10 @@ public partial class frmFirma
 	{
 		// The change check is run first and then discarded when the save control is disabled or
 		// hidden, so a user without save rights is never asked to keep changes.
-		hg7dxGyQD1 = CheckChanges(false);
+		strAenderungen = CheckChanges(false);
 		if (!TvWXK53Lma.Enabled || !TvWXK53Lma.Visible)
 		{
-			hg7dxGyQD1 = "";
+			strAenderungen = "";
 		}
 
 		if (U34XPnN3Yq.Enabled || TvWXK53Lma.Enabled)
@@ -102,7 +102,7 @@ public partial class frmFirma
 			// The close is cancelled only when there are changes, the user answers No and
 			// CheckFormIO returns false; in every other case the resources are released and the
 			// form closes.
-			if (hg7dxGyQD1 != ""
+			if (strAenderungen != ""
 				&& MessageBoxLanneno.ShowQuestionMessage(Verwaltung.UI.Messages.Message.asd28071) == DialogResult.No
 				&& !CheckFormIO())
 			{
@@ -127,7 +127,7 @@ public partial class frmFirma
 		// The button is disabled and the wait cursor shown while the workflow and window are
 		// built, and both are restored at the end; an exception on the way would leave the button
 		// disabled.
-		AZNXbv5PjE.Enabled = false;
+		btnChangeGasAS.Enabled = false;
 		Cursor.Current = Cursors.WaitCursor;
 		// Only one gas window may be open; if one exists it is brought to the front instead,
 		// keeping the customer it was opened for.
@@ -138,7 +138,7 @@ public partial class frmFirma
 			var workflow = new VertragsstrafenZuordnungWorkflow(mstrFirma.ToLong(), enumProduct.Gas);
 			// The workflow runs before the window is created, because its result and the locked
 			// sites are passed into the constructor.
-			formFormStas = new frmGasAS(workflow.StartWorkflow(), workflow.GesperrteAbnahmestellen, shPdGUocQQ)
+			formFormStas = new frmGasAS(workflow.StartWorkflow(), workflow.GesperrteAbnahmestellen, dienstleisterClient)
 			{
 				MdiParent = MdiParent
 			};
@@ -156,7 +156,7 @@ public partial class frmFirma
 			formFormStas.Select();
 		}
 
-		AZNXbv5PjE.Enabled = true;
+		btnChangeGasAS.Enabled = true;
 		Cursor.Current = Cursors.Default;
 	}
 
@@ -164,24 +164,24 @@ public partial class frmFirma
     {
 		
 		// A customer type of 2 forces the sector to 68 and locks the sector list; the previous
-		// choice is kept in ohJb4458Ag so it can be put back when the type changes again.
+		// choice is kept in mBrancheVorKundentyp so it can be put back when the type changes again.
 		var belNetz = ((RadDropDownList)cboKundentyp).SelectedValue.ADOInt() == 2;
 
         if (belNetz)
         {
-            ohJb4458Ag = BASxxKmyva.SelectedValue;
-            BASxxKmyva.SelectedValue = 68;
+            mBrancheVorKundentyp = cboBranche.SelectedValue;
+            cboBranche.SelectedValue = 68;
         }
         else
         {
             // The stored sector is only restored if one was saved, so the user's current choice
             // stays when the type was never 2.
-            if (ohJb4458Ag != null)
+            if (mBrancheVorKundentyp != null)
             {
-                BASxxKmyva.SelectedValue = ohJb4458Ag;
+                cboBranche.SelectedValue = mBrancheVorKundentyp;
             }
         }
-        BASxxKmyva.Enabled = !belNetz;
+        cboBranche.Enabled = !belNetz;
     }
 
 	private void btnLadeHardware_Click(string Type, int Position)
@@ -193,7 +193,7 @@ public partial class frmFirma
 		}
 
 		Cursor.Current = Cursors.WaitCursor;
-		W7iXdfOj6h.Enabled = false;
+		btnLadeHardware.Enabled = false;
 		var formLadeAs = (frmLadeAs)LANNENO.UI.Winforms.Manager.MdiManager.IsFormAlreadyOpen(typeof(frmLadeAs));
 		if (formLadeAs == null)
 		{
@@ -202,7 +202,7 @@ public partial class frmFirma
 			var workflowActive = workflow.StartWorkflow();
 			// Unlike the other site windows, this one gets the ID as a number and the form in its
 			// constructor, and no FirmaChanged handler is attached.
-			formLadeAs = new frmLadeAs((long)mstrFirma.ADOInt(), ref form, workflowActive, workflow.GesperrteAbnahmestellen, shPdGUocQQ)
+			formLadeAs = new frmLadeAs((long)mstrFirma.ADOInt(), ref form, workflowActive, workflow.GesperrteAbnahmestellen, dienstleisterClient)
 			{
 				MdiParent = MdiParent
 			};
@@ -213,7 +213,7 @@ public partial class frmFirma
 			formLadeAs.Select();
 		}
 
-		W7iXdfOj6h.Enabled = true;
+		btnLadeHardware.Enabled = true;
 		Cursor.Current = Cursors.Default;
 	}
 
@@ -224,14 +224,14 @@ public partial class frmFirma
 			MessageBoxLanneno.ShowExclamationMessage(Verwaltung.UI.Messages.Message.asd2000);
 			return;
 		}
-		Ax7XO28J2r.Enabled = false;
+		btnChangeHW.Enabled = false;
 		Cursor.Current = Cursors.WaitCursor;
 		var formFormStas = (frmSmartmeterAS)LANNENO.UI.Winforms.Manager.MdiManager.IsFormAlreadyOpen(typeof(frmSmartmeterAS));
 		if (formFormStas == null)
 		{
 			var form = this;
 			var workflow = new VertragsstrafenZuordnungWorkflow(mstrFirma.ToLong(), enumProduct.SmartMeter);
-			formFormStas = new frmSmartmeterAS(workflow.StartWorkflow(), workflow.GesperrteAbnahmestellen, shPdGUocQQ)
+			formFormStas = new frmSmartmeterAS(workflow.StartWorkflow(), workflow.GesperrteAbnahmestellen, dienstleisterClient)
 			{
 				MdiParent = MdiParent
 			};
@@ -253,7 +253,7 @@ public partial class frmFirma
 			formFormStas.Select();
 		}
 
-		Ax7XO28J2r.Enabled = true;
+		btnChangeHW.Enabled = true;
 		Cursor.Current = Cursors.Default;
 	}
 
@@ -271,7 +271,7 @@ public partial class frmFirma
 			{
 				var form = this;
 				var workflow = new VertragsstrafenZuordnungWorkflow(mstrFirma.ToLong(), enumProduct.Strom);
-				formstromAS = new frmStromAS(workflow.StartWorkflow(), workflow.GesperrteAbnahmestellen, shPdGUocQQ);
+				formstromAS = new frmStromAS(workflow.StartWorkflow(), workflow.GesperrteAbnahmestellen, dienstleisterClient);
 				formstromAS.FirmaChanged += FirmaChanged;
 				formstromAS.MdiParent = MdiParent;
 				formstromAS.InitForm(mstrFirma, ref form, ustrType);
@@ -304,7 +304,7 @@ public partial class frmFirma
 			}
 
 			lngGeandertAmSchonDB();
-			dRTXq2X45x.BackColor = BerechneFarbewert();
+			lblAmpel.BackColor = BerechneFarbewert();
 		}
 
 		private void frmKontakte_ReadDataFromChild(object sender, lanneno.Events.EventArgs.Kunden.FirmaEventArgs e)
@@ -321,7 +321,7 @@ public partial class frmFirma
 			// The change stamp comes back as bytes and is read as a 64-bit value; BitConverter
 			// uses the machine's byte order and needs at least 8 bytes.
 			byte[] b_geandert = KundenRepository.GetGeandertAm(mstrFirma.ToLong());
-			lYNbAdYJwC = BitConverter.ToInt64(b_geandert, 0);
+			lngGeaendertAm = BitConverter.ToInt64(b_geandert, 0);
 		}
 
 		private string writeData(bool blnInsertMode)
@@ -335,7 +335,7 @@ public partial class frmFirma
 			{
 				// In insert mode a null result means the save failed; an empty string is returned
 				// to signal that to the caller.
-				var newFirma = UCJdcjitxM.InsertFirma(WriteDataCreateModel());
+				var newFirma = kundeClient.InsertFirma(WriteDataCreateModel());
 				if (newFirma == null)
 				{
 					return string.Empty;
@@ -345,10 +345,10 @@ public partial class frmFirma
 				var newId = strFirmaID.ToLong();
 				// The new ID is passed to the contacts control and to the agreement reference, so
 				// both point to the customer that was just created.
-				YmhbODSw4w.IDFirma = newId;
+				ctrKontakte.IDFirma = newId;
 
-				XUf4mKDdRp.Reference = new LannenoReference(newId, UserAgreementReferenceType.Firma);
-				XUf4mKDdRp.SetNewCustomerLevelId(XUf4mKDdRp.IDLvlAgreement);
+				DistributionStamp.Reference = new LannenoReference(newId, UserAgreementReferenceType.Firma);
+				DistributionStamp.SetNewCustomerLevelId(DistributionStamp.IDLvlAgreement);
 			}
 			else
 			{
@@ -358,7 +358,7 @@ public partial class frmFirma
 					return string.Empty;
 				}
 
-				var updateResult = UCJdcjitxM.UpdateFirma(firmaModel.Value);
+				var updateResult = kundeClient.UpdateFirma(firmaModel.Value);
 				if (updateResult.IsError)
 				{
 					return string.Empty;
@@ -368,9 +368,9 @@ public partial class frmFirma
 			}
 
 			// The changed flag has to be read before SaveReference, because saving can reset it.
-			var LvLChanged = XUf4mKDdRp.LvlAgreementHasChanged;
-			var unaReference = XUf4mKDdRp.SaveReference();
-			XUf4mKDdRp.ReloadStampByReference();
+			var LvLChanged = DistributionStamp.LvlAgreementHasChanged;
+			var unaReference = DistributionStamp.SaveReference();
+			DistributionStamp.ReloadStampByReference();
 
 			if (LvLChanged)
 			{
@@ -395,7 +395,7 @@ public partial class frmFirma
 		{
 			// For an update the stored record is loaded first and only the fields on this form are
 			// overwritten, so fields the form does not show keep their stored values.
-			ErrorOr<Lanneno.Api.Model.Models.Firma.Firma?> firmaModelResult = UCJdcjitxM.GetFirma(mstrFirma.ToLong());
+			ErrorOr<Lanneno.Api.Model.Models.Firma.Firma?> firmaModelResult = kundeClient.GetFirma(mstrFirma.ToLong());
 			if (firmaModelResult.IsError)
 			{
 				return firmaModelResult.Errors;
@@ -418,7 +418,7 @@ public partial class frmFirma
 			firmaModel.Firmenname = FirmennameRadDropDownList.GetText();
 			firmaModel.IDAnrede = cboAnrede.SelectedValue.ToIntNullableAware();
 			firmaModel.Titel = txtTitel.Text;
-			firmaModel.Titel_Zusatz = D4fxEHrHly.Text;
+			firmaModel.Titel_Zusatz = txtTitelZusatz.Text;
 			firmaModel.Vorname = txtVorname.Text;
 			firmaModel.Name = txtName.Text;
 			firmaModel.Adress_Zussatz = AdresseControl.Adresse.AdressZusatz;
@@ -438,22 +438,22 @@ public partial class frmFirma
 			firmaModel.Telefon3 = TelefonNr3Control.Number;
 			firmaModel.Telefon3Vorwahl = TelefonNr3Control.LandesvorwahlID;
 
-			firmaModel.Info1 = bUtxJEbkbg.Text;
-			firmaModel.Info2 = erWXYZoYtL.Text;
-			firmaModel.Info3 = qtmxC0GNWf.Text;
-			firmaModel.Geburtstag = nAkx3Q6XbF.NullableValue;
+			firmaModel.Info1 = txtInfo1.Text;
+			firmaModel.Info2 = txtInfo2.Text;
+			firmaModel.Info3 = txtInfo3.Text;
+			firmaModel.Geburtstag = dtpGeburtstag.NullableValue;
 			firmaModel.Fax = FaxNrControl.Number;
 			firmaModel.FaxVorwahl = FaxNrControl.LandesvorwahlID;
 			firmaModel.Email = EmailLannenoEmailTextbox.Text;
 			firmaModel.Mitgliedsnr = txtKdnr.Text.ToInt();
-			firmaModel.Branche = BASxxKmyva.SelectedValue.ToLongNullableAware();
-			firmaModel.Website = PIJxuueyU2.Text;
-			firmaModel.BLZ = dZaxv3BCC6.Text;
-			firmaModel.Kontonr = aN34LxJNEX.Text;
-			firmaModel.KontoInhaber = zcdxH8CqbT.Text;
-			firmaModel.Bankname = daFxwfKa84.Text;
-			firmaModel.BIC = ECsxivhj1M.Text;
-			firmaModel.IBAN = iTE4Is9aGB.Text;
+			firmaModel.Branche = cboBranche.SelectedValue.ToLongNullableAware();
+			firmaModel.Website = txtWebsite.Text;
+			firmaModel.BLZ = txtBankleitzahl.Text;
+			firmaModel.Kontonr = txtKontonummer.Text;
+			firmaModel.KontoInhaber = txtKontoInhaber.Text;
+			firmaModel.Bankname = txtBanknameFirma.Text;
+			firmaModel.BIC = txtBICFirma.Text;
+			firmaModel.IBAN = txtIBANFirma.Text;
 			firmaModel.VPID = txtVPNr.Text;
 			firmaModel.UVPID = txtUVP.Text;
 			firmaModel.RDID = txtRD.Text;
@@ -466,59 +466,59 @@ public partial class frmFirma
 			firmaModel.IDStatus = cboStatus.SelectedValue.ToIntNullableAware();
 			firmaModel.IDFunktion = cboFunktionen.SelectedValue.ToIntNullableAware();
 			// The status date is set to now whenever the selected status differs from the one
-			// stored in W2hd7IJcGG; otherwise the date in the field is kept.
-			firmaModel.StatusDatum = W2hd7IJcGG != cboStatus.SelectedValue?.ToString()
+			// stored in altStatus; otherwise the date in the field is kept.
+			firmaModel.StatusDatum = altStatus != cboStatus.SelectedValue?.ToString()
 				? DateTime.Now
-				: SsGxIoNBSK.NullableValue;
-			firmaModel.FreiText = XN5xFCZ8Uw.Text;
+				: dtpStatusDatumFirma.NullableValue;
+			firmaModel.FreiText = txtFreiText.Text;
 			firmaModel.SummeVerbrauch = StromJahresverbrauchLannenoTextBox.NullableValue.ToLongNullableAware();
 			firmaModel.SummeGasVerbrauch = GasJahresverbrauchLannenoTextBox.NullableValue.ToLongNullableAware();
-			firmaModel.DatBeitrittsErk = c5Yxn0KS3D.NullableValue;
-			firmaModel.Titel2 = DurxM8P7fG.Text;
-			firmaModel.IDAnrede2 = pYOx0yHjeo.SelectedValue.ToByteNullableAware();
-			firmaModel.IDFunktion2 = hwGxrlaGH2.SelectedValue.ToIntNullableAware();
-			firmaModel.Name2 = ILIxmq7Nrf.Text;
-			firmaModel.Vorname2 = Urgxe9K9nG.Text;
-			firmaModel.Geburtstag2 = j9FxclF8e9.NullableValue;
+			firmaModel.DatBeitrittsErk = dtpBeitrittserklaerung.NullableValue;
+			firmaModel.Titel2 = txtTitel2.Text;
+			firmaModel.IDAnrede2 = cboAnrede2.SelectedValue.ToByteNullableAware();
+			firmaModel.IDFunktion2 = cboFunktionen2.SelectedValue.ToIntNullableAware();
+			firmaModel.Name2 = txtName2.Text;
+			firmaModel.Vorname2 = txtVorname2.Text;
+			firmaModel.Geburtstag2 = dtpGeburtstag2.NullableValue;
 			// NichtAbbuchen, LDFrei and Kuendigungseingang are always written as 0 or null on
 			// every save, whatever was stored before.
 			firmaModel.NichtAbbuchen = 0;
 			firmaModel.IDOptin = cboOptin.SelectedValue.ToIntNullableAware();
 			firmaModel.LDFrei = 0;
 			firmaModel.Prioritaet = cboVIP.SelectedValue.ToShortNullableAware();
-			firmaModel.Auftragseingang = v6w41vskGl.NullableValue;
-			firmaModel.AuftragseingangGas = yBl49R6lIy.NullableValue;
-			firmaModel.AuftragseingangMSB = oJs4TWMFFc.NullableValue;
-			firmaModel.AuftragseingangLT = vQs4iUQuel.NullableValue;
-			firmaModel.AltesModell = I6lX9SUndy.Checked;
-			firmaModel.Selbstzahler = GkgXnxvBGo.Checked;
-			firmaModel.RefKunde = i1R4YDcGbT.Checked;
-			firmaModel.RA_Mahndaten = RiMXDVgJLK.Checked;
-			firmaModel.Ignore_Dublettenschutz = DHp4bS8nSD.Checked;
+			firmaModel.Auftragseingang = dtpAuftragseingang.NullableValue;
+			firmaModel.AuftragseingangGas = dtpAuftragseingangGas.NullableValue;
+			firmaModel.AuftragseingangMSB = dtpAuftragseingangMSB.NullableValue;
+			firmaModel.AuftragseingangLT = dtpAuftragseingangLT.NullableValue;
+			firmaModel.AltesModell = chkAltesModell.Checked;
+			firmaModel.Selbstzahler = chkSelbstzahler.Checked;
+			firmaModel.RefKunde = chkRefKunde.Checked;
+			firmaModel.RA_Mahndaten = chkRAMahndaten.Checked;
+			firmaModel.Ignore_Dublettenschutz = chkIgnoreDublettenschutz.Checked;
 			firmaModel.IDVersandart = cboVersandart.SelectedValue.ToIntNullableAware();
-			firmaModel.IDAktion = nAN4d1kGf1.SelectedValue.ToShortNullableAware();
-			firmaModel.Kanzlei = IcUXo9a8Nt.Checked;
-			firmaModel.VD_Versicherung = Wj7XyjaBY0.Checked;
-			firmaModel.IDAdressenquelle = Ejb4W8Mnkk.SelectedValue.ToIntNullableAware();
+			firmaModel.IDAktion = cboAktion.SelectedValue.ToShortNullableAware();
+			firmaModel.Kanzlei = chkKanzlei.Checked;
+			firmaModel.VD_Versicherung = chkVDVersicherung.Checked;
+			firmaModel.IDAdressenquelle = cboAdressenquelle.SelectedValue.ToIntNullableAware();
 			firmaModel.IDSpaModus = cboSPAModusStrom.SelectedValue.ToIntNullableAware();
 			firmaModel.IDGasSpaModus = cboSPAModusGas.SelectedValue.ToIntNullableAware();
 			firmaModel.IDSpaTyp = cboSpaTyp.SelectedValue.ToIntNullableAware();
 			firmaModel.Kuendigungseingang = null;
 			firmaModel.IDKundenTyp = ((RadDropDownList)cboKundentyp).SelectedValue.ToIntNullableAware();
-			firmaModel.KeinServiceabschlag = SAPXFFGjqw.Checked;
-			firmaModel.CrefoAbgabe = VSmX0v822B.Checked;
-			firmaModel.SelbstzahlerFM = q4OXWQB8wo.Checked;
+			firmaModel.KeinServiceabschlag = chkKeinServiceabschlag.Checked;
+			firmaModel.CrefoAbgabe = chkCrefoAbgabe.Checked;
+			firmaModel.SelbstzahlerFM = chkSelbstzahlerFM.Checked;
 			// Unlike the other lists, the legal form uses ToInt, not the nullable-aware version.
-			firmaModel.IDRechtsformNeu = ((RadDropDownList)cGT4guYAAT).SelectedValue.ToInt();
+			firmaModel.IDRechtsformNeu = ((RadDropDownList)cboRechtsformNeu).SelectedValue.ToInt();
 			firmaModel.RechtformText = txtRechtsform.Text;
 			// For a new customer there is no ID yet, so the service is given null, the creation
 			// time is now and there is no earlier qualification date.
 			var lastQualService = new LetzteQualifizierungService(isInsertmode ? null : mstrFirma.ToLong());
 			var qualDate = lastQualService.GetLetzteQualifizierung(
 				cboStatus.SelectedValue.ToInt(),
-				c5Yxn0KS3D.NullableValue,
+				dtpBeitrittserklaerung.NullableValue,
 				isInsertmode ? DateTime.Now : firmaModel.Erstelldatum,
-				nAN4d1kGf1.SelectedValue.ToIntNullableAware(),
+				cboAktion.SelectedValue.ToIntNullableAware(),
 				isInsertmode ? null : firmaModel.LetzteQualifizierung);
 
 			firmaModel.LetzteQualifizierung = qualDate;

@@ -115,7 +115,7 @@ public partial class frmFirma : Form
 
         // The button stays disabled while the window is looked up or created. It is re-enabled on
         // both paths, but not on the early returns above, where it was never disabled.
-        BVuXIZROsk.Enabled = false;
+        btnFirmenBemerkung.Enabled = false;
         System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
         Formulare.FirmaBemerkung.frmFirmaBemerkung frmFirmenBemerkung = null;
@@ -137,7 +137,7 @@ public partial class frmFirma : Form
             frmFirmenBemerkung.Select();
         }
 
-        BVuXIZROsk.Enabled = true;
+        btnFirmenBemerkung.Enabled = true;
         System.Windows.Forms.Cursor.Current = Cursors.Default;
     }
 
@@ -178,26 +178,26 @@ public partial class frmFirma : Form
     {
         // Without the role, only fields that already hold a value are locked. Empty fields stay
         // editable so a value can still be entered once.
-        if (!HTLdQuJ1cm.HatRolle(Rolle.PIKBearbeitung))
+        if (!rollenManager.HatRolle(Rolle.PIKBearbeitung))
         {
-            if (v6w41vskGl.NullableValue.HasValue)
+            if (dtpAuftragseingang.NullableValue.HasValue)
             {
-                v6w41vskGl.Enabled = false;
+                dtpAuftragseingang.Enabled = false;
             }
 
-            if (yBl49R6lIy.NullableValue.HasValue)
+            if (dtpAuftragseingangGas.NullableValue.HasValue)
             {
-                yBl49R6lIy.Enabled = false;
+                dtpAuftragseingangGas.Enabled = false;
             }
 
-            if (oJs4TWMFFc.NullableValue.HasValue)
+            if (dtpAuftragseingangMSB.NullableValue.HasValue)
             {
-                oJs4TWMFFc.Enabled = false;
+                dtpAuftragseingangMSB.Enabled = false;
             }
 
-            if (vQs4iUQuel.NullableValue.HasValue)
+            if (dtpAuftragseingangLT.NullableValue.HasValue)
             {
-                vQs4iUQuel.Enabled = false;
+                dtpAuftragseingangLT.Enabled = false;
             }
         }
     }
@@ -296,72 +296,72 @@ public partial class frmFirma : Form
     private void txtField_MouseDown(object sender,
         MouseEventArgs e)
     {
-        if (HTLdQuJ1cm.HatRolle(Rolle.ProzessBearbeitung) &&
+        if (rollenManager.HatRolle(Rolle.ProzessBearbeitung) &&
             e.Button == MouseButtons.Right)
         {
             // The menu and its click handler are created only once. Reusing them keeps the handler
             // from being attached again on every right-click.
-            if (ro0bxajAyt == null)
+            if (ctxMenu == null)
             {
-                ro0bxajAyt = new ContextMenuStrip();
+                ctxMenu = new ContextMenuStrip();
 
-                ro0bxajAyt.ItemClicked += ctxMenu_ItemClicked;
+                ctxMenu.ItemClicked += ctxMenu_ItemClicked;
             }
 
             // Items from the previous control are removed so the menu only offers the value of the
             // control just clicked.
-            ro0bxajAyt.Items.Clear();
+            ctxMenu.Items.Clear();
 
-            ((Control)sender).ContextMenuStrip = ro0bxajAyt;
+            ((Control)sender).ContextMenuStrip = ctxMenu;
             // The copy value is reset here so a sender not listed below leaves it empty, and then
             // no menu item is added.
-            Ixuddni32j = "";
+            strKopierText = "";
 
             var strCap = "Kopiere ";
 
             string strNachricht = "";
 
-            if (sender == YbXxV9PrpT)
+            if (sender == ctlUVP)
             {
-                strNachricht = strCap + (Ixuddni32j = txtUVP.Text);
+                strNachricht = strCap + (strKopierText = txtUVP.Text);
             }
-            else if (sender == BxIxSfw6hj)
+            else if (sender == ctlVPNr)
             {
-                strNachricht = strCap + (Ixuddni32j = txtVPNr.Text);
+                strNachricht = strCap + (strKopierText = txtVPNr.Text);
             }
-            else if (sender == lnB4hMMi5A)
+            else if (sender == ctlRD)
             {
-                strNachricht = strCap + (Ixuddni32j = txtRD.Text);
+                strNachricht = strCap + (strKopierText = txtRD.Text);
             }
-            else if (sender == GAy4N0i3H4)
+            else if (sender == ctlVD)
             {
-                strNachricht = strCap + (Ixuddni32j = txtVD.Text);
+                strNachricht = strCap + (strKopierText = txtVD.Text);
             }
-            else if (sender == XZE4pwRdnK)
+            else if (sender == ctlTG)
             {
-                strNachricht = strCap + (Ixuddni32j = txtTG.Text);
+                strNachricht = strCap + (strKopierText = txtTG.Text);
             }
-            else if (sender == AWw4aN2MPs)
+            else if (sender == ctlURA)
             {
-                strNachricht = strCap + (Ixuddni32j = txtURA.Text);
+                strNachricht = strCap + (strKopierText = txtURA.Text);
             }
-            else if (sender == fQ14HuPttU)
+            else if (sender == ctlTG_S)
             {
-                strNachricht = strCap + (Ixuddni32j = txtTG_S.Text);
+                strNachricht = strCap + (strKopierText = txtTG_S.Text);
             }
-            else if (sender == uk942S0SrZ)
+            else if (sender == ctlRA)
             {
-                strNachricht = strCap + (Ixuddni32j = txtRA.Text);
+                strNachricht = strCap + (strKopierText = txtRA.Text);
             }
-            else if (sender == Qcw4QxK0GM)
+            else if (sender == ctlRL_S)
             {
-                strNachricht = strCap + (Ixuddni32j = txtRL_S.Text);
+                strNachricht = strCap + (strKopierText = txtRL_S.Text);
             }
 
             // An item is offered only when there is non-blank text to copy.
-            if (!string.IsNullOrWhiteSpace(Ixuddni32j))
+            if (!string.IsNullOrWhiteSpace(strKopierText))
             {
-                ro0bxajAyt.Items.Add(strNachricht, Properties.Resources.PositiveAckMessage);
+                ctxMenu.Items.Add(strNachricht, Properties.Resources.PositiveAckMessage);
             }
         }
     }
@@ -394,12 +394,12 @@ public partial class frmFirma : Form
         // as it was.
         if (dHabenKautionsforderung > 0)
         {
-            wx0XLpHrTT.BackColor = Color.LightGreen;
+            lblKaution.BackColor = Color.LightGreen;
         }
 
         if (dKautionsforderung < 0)
         {
-            wx0XLpHrTT.BackColor = Color.Red;
+            lblKaution.BackColor = Color.Red;
         }
     }
 
@@ -409,11 +409,11 @@ public partial class frmFirma : Form
 
     private void SonderkonditionenFarbgebung()
     {
-        var sonderkonditionenVorhanden = SonderkonditionKundeRepository.Current.SonderkonditionenVorhanden(ivRbGF6fNc);
+        var sonderkonditionenVorhanden = SonderkonditionKundeRepository.Current.SonderkonditionenVorhanden(mlngKundenID);
 
         // default(Color) is Color.Empty, which drops the highlight and lets the control use its
         // normal colour.
-        sHJXQkOQ1Y.BackColor = sonderkonditionenVorhanden ? Color.LightGreen : default(Color);
+        lblSonderkonditionen.BackColor = sonderkonditionenVorhanden ? Color.LightGreen : default(Color);
     }
 
     #endregion
@@ -422,7 +422,7 @@ public partial class frmFirma : Form
 
     private void ChangeVertragsdokumentColor()
     {
-        bool vertragsDokumentVorhanden = IU4dADhnVq.VertragsDokumentVorhanden(ivRbGF6fNc);
+        bool vertragsDokumentVorhanden = vertragsDokumentClient.VertragsDokumentVorhanden(mlngKundenID);
 
         wEgXsGYnUl.BackColor = vertragsDokumentVorhanden ? Color.LightGreen : default(Color);
     }
@@ -433,22 +433,22 @@ public partial class frmFirma : Form
 
     private void openKontaktdatenFenster()
     {
-        if ((YmhbODSw4w = (Formulare.frmKontakte)MdiManager.IsFormAlreadyOpen(typeof(Formulare.frmKontakte))) == null)
+        if ((ctrKontakte = (Formulare.frmKontakte)MdiManager.IsFormAlreadyOpen(typeof(Formulare.frmKontakte))) == null)
         {
-            YmhbODSw4w = new Formulare.frmKontakte(ivRbGF6fNc, this)
+            ctrKontakte = new Formulare.frmKontakte(mlngKundenID, this)
             {
                 MdiParent = MdiParent
             };
-            YmhbODSw4w.PinStateChanged += ctrKontakte_PinStateChanged;
+            ctrKontakte.PinStateChanged += ctrKontakte_PinStateChanged;
             // The flag is set only while Show runs, so pin-state changes raised during showing are
             // treated as internal.
-            YmhbODSw4w.PinStateChangeIntern = true;
-            YmhbODSw4w.Show();
-            YmhbODSw4w.PinStateChangeIntern = false;
+            ctrKontakte.PinStateChangeIntern = true;
+            ctrKontakte.Show();
+            ctrKontakte.PinStateChangeIntern = false;
         }
         else
         {
-            YmhbODSw4w.Select();
+            ctrKontakte.Select();
         }
     }
 
@@ -458,19 +458,19 @@ public partial class frmFirma : Form
 
     private void frmFirma_LocationChanged()
     {
-        if (YmhbODSw4w.IsPinned)
+        if (ctrKontakte.IsPinned)
         {
             // The caller's flag value is saved and restored rather than reset to false, so this
             // also works when it runs inside another internal change.
-            var bTemp = YmhbODSw4w.PinStateChangeIntern;
+            var bTemp = ctrKontakte.PinStateChangeIntern;
 
-            YmhbODSw4w.PinStateChangeIntern = true;
+            ctrKontakte.PinStateChangeIntern = true;
 
             // The pinned window sits against the right edge of this form. For example, X 100 and
             // width 800 put it at X 900 with the same Y.
-            YmhbODSw4w.Location = new Point(Location.X + Width, Location.Y);
+            ctrKontakte.Location = new Point(Location.X + Width, Location.Y);
 
-            YmhbODSw4w.PinStateChangeIntern = bTemp;
+            ctrKontakte.PinStateChangeIntern = bTemp;
         }
     }
 
@@ -483,13 +483,13 @@ public partial class frmFirma : Form
     /// </summary>
     private void enableCombos(bool blnEnable)
     {
-        cGT4guYAAT.Enabled = !blnEnable;
+        cboRechtsformNeu.Enabled = !blnEnable;
         txtRechtsform.Enabled = !blnEnable;
         cboFunktionen.Enabled = !blnEnable;
         // The company-name list also stays enabled while it holds text, even when the others are
         // disabled.
         FirmennameRadDropDownList.Enabled = !blnEnable || !string.IsNullOrEmpty(FirmennameRadDropDownList.GetText());
-        BASxxKmyva.Enabled = !blnEnable;
+        cboBranche.Enabled = !blnEnable;
     }
 
     #endregion
@@ -524,7 +524,7 @@ public partial class frmFirma : Form
         System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
         // The window opens only for users with the role, and only while that indicator is red.
-        if (!HTLdQuJ1cm.HatRolle(Rolle.AmpelStatusFoicieren) || dRTXq2X45x.BackColor != Color.Red)
+        if (!rollenManager.HatRolle(Rolle.AmpelStatusFoicieren) || lblAmpel.BackColor != Color.Red)
         {
             return;
         }
@@ -558,8 +558,8 @@ public partial class frmFirma : Form
     {
         // The notice is hidden and its text set before the status check, so with no status
         // selected it stays hidden and the fields keep their previous state.
-        BLIX29aovJ.Visible = false;
-        BLIX29aovJ.Text = UucdTMGmL2;
+        txtSperrHinweis.Visible = false;
+        txtSperrHinweis.Text = strMeldungUmsatzsteuerID;
 
         var status = cboStatus.SelectedValue.ToIntNullableAware();
         if (!status.HasValue)
@@ -571,19 +571,19 @@ public partial class frmFirma : Form
         var enabled = status != (int)Bearbeitungsstatus.ÜbergebenAnInkasso &&
                       status != (int)Bearbeitungsstatus.BereitsBeiInkasso;
 
-        dZaxv3BCC6.Enabled = enabled;
-        aN34LxJNEX.Enabled = enabled;
-        zcdxH8CqbT.Enabled = enabled;
-        daFxwfKa84.Enabled = enabled;
+        txtBankleitzahl.Enabled = enabled;
+        txtKontonummer.Enabled = enabled;
+        txtKontoInhaber.Enabled = enabled;
+        txtBanknameFirma.Enabled = enabled;
         // This field is always read-only, whatever the status; only Enabled follows the status.
-        daFxwfKa84.ReadOnly = true;
-        iTE4Is9aGB.Enabled = enabled;
-        ECsxivhj1M.Enabled = enabled;
+        txtBanknameFirma.ReadOnly = true;
+        txtIBANFirma.Enabled = enabled;
+        txtBICFirma.Enabled = enabled;
 
         // The control is shown only when the fields are enabled and the user has the role.
-        QS2XSI1pub.Visible = enabled ? HTLdQuJ1cm.HatRolle(Rolle.AuffälligkeitRasterEingeben) : enabled;
+        btnAuffaelligkeitRaster.Visible = enabled ? rollenManager.HatRolle(Rolle.AuffälligkeitRasterEingeben) : enabled;
         // The notice appears exactly when the fields are locked.
-        BLIX29aovJ.Visible = !enabled;
+        txtSperrHinweis.Visible = !enabled;
     }
 
     #endregion
@@ -592,7 +592,7 @@ public partial class frmFirma : Form
 
     private void getMeldung()
     {
-        UucdTMGmL2 = NUWdHET0ac.GetMeldung(lanneno.enums.Meldung.Meldung.KeineDatenUmsatzsteuerID);
+        strMeldungUmsatzsteuerID = meldungClient.GetMeldung(lanneno.enums.Meldung.Meldung.KeineDatenUmsatzsteuerID);
     }
 
     #endregion
@@ -606,13 +606,13 @@ public partial class frmFirma : Form
         var enabled = StringExtensions.ToInt(cboStatus.SelectedValue) == (int)Bearbeitungsstatus.ÜbergebenAnInkasso ||
                       StringExtensions.ToInt(cboStatus.SelectedValue) == (int)Bearbeitungsstatus.BereitsBeiInkasso;
 
-        DBdXAkxpFW.ButtonElement.Enabled = enabled;
+        btnBonidruck.ButtonElement.Enabled = enabled;
 
         // The tooltip is set only when printing is disabled. Enabling the button again does not
         // remove it.
         if (!enabled)
         {
-            aQe4sEYpQa.SetToolTip(DBdXAkxpFW, MeldungRepository.Current.Get((int)lanneno.enums.Meldung.Meldung.KeinInkassoBoniausdruck).Beschreibung);
+            toolTip.SetToolTip(btnBonidruck, MeldungRepository.Current.Get((int)lanneno.enums.Meldung.Meldung.KeinInkassoBoniausdruck).Beschreibung);
         }
     }
 
@@ -624,8 +624,8 @@ public partial class frmFirma : Form
     {
         // A superuser can always change the customer type. Otherwise it needs the edit role and
         // the "open" status.
-        cboKundentyp.Enabled = HTLdQuJ1cm.HatRolle(Rolle.Superuser)
-                               || (HTLdQuJ1cm.HatRolle(Rolle.FirmaBearbeiten) && cboStatus.SelectedValue.ToInt() == (int)Bearbeitungsstatus.Offen);
+        cboKundentyp.Enabled = rollenManager.HatRolle(Rolle.Superuser)
+                               || (rollenManager.HatRolle(Rolle.FirmaBearbeiten) && cboStatus.SelectedValue.ToInt() == (int)Bearbeitungsstatus.Offen);
     }
 
     #endregion
@@ -636,7 +636,7 @@ public partial class frmFirma : Form
     {
         // Only a new record, opened by a user allowed to create companies, gets the new-customer
         // title and the address-check notice.
-        if (iLZd4gujjj == (int)FirmaBearbeitenOptions.Neuanlage && HTLdQuJ1cm.HatRolle(Rolle.NeueFirmaAnlegen))
+        if (mBearbeitenOption == (int)FirmaBearbeitenOptions.Neuanlage && rollenManager.HatRolle(Rolle.NeueFirmaAnlegen))
         {
             Text = "Neuer Kunde";
             OpenKontaktdatenFenster();
@@ -689,15 +689,15 @@ public partial class frmFirma : Form
         var lastDayOfMonth = new DateTime(dtNow.Year, dtNow.Month, daysInMonth, 23, 59, 59, DateTimeKind.Local);
 
         // Prüfe, ob das Datum im aktuellen Monat liegt
-        if (v6w41vskGl.Value >= lastDayOfMonth)
+        if (dtpAuftragseingang.Value >= lastDayOfMonth)
         {
-            v6w41vskGl.Value = default;
+            dtpAuftragseingang.Value = default;
             return false;
         }
 
-        if (yBl49R6lIy.Value >= lastDayOfMonth)
+        if (dtpAuftragseingangGas.Value >= lastDayOfMonth)
         {
-            yBl49R6lIy.Value = default;
+            dtpAuftragseingangGas.Value = default;
             return false;
         }
 

@@ -86,20 +86,20 @@ namespace Verwaltung
         public void InitForm(string pstrFirma, long lKontaktID, long lAbnahmestelleID)
         {
             mstrFirma = pstrFirma;
-            BTxbXypt5c = lKontaktID;
-            SosbQT6kIh = lAbnahmestelleID;
-            ivRbGF6fNc = mstrFirma.ToLong();
-            XUf4mKDdRp.VpidForHierarchyOnlyDownwardSearch = GlobalStore.GetVPID();
-            XUf4mKDdRp.Rights = (DistributionStampRights)67633260L;
-            if (HTLdQuJ1cm.HatRolle((Rolle)102, false))
+            mlngKontaktID = lKontaktID;
+            mlngAbnahmestelleID = lAbnahmestelleID;
+            mlngKundenID = mstrFirma.ToLong();
+            DistributionStamp.VpidForHierarchyOnlyDownwardSearch = GlobalStore.GetVPID();
+            DistributionStamp.Rights = (DistributionStampRights)67633260L;
+            if (rollenManager.HatRolle((Rolle)102, false))
             {
-                XUf4mKDdRp.Rights |= (DistributionStampRights)128L;
+                DistributionStamp.Rights |= (DistributionStampRights)128L;
             }
 
-            XUf4mKDdRp.LevelAgreementChanged += new LannenoDistributionStamp.LevelAgreementChenageOldStampEventHandler(DistributionStamp_StampGeaendert);
-            XUf4mKDdRp.IDUser = ((object)GlobalStore.GetIDUser()).ToInt();
-            XUf4mKDdRp.MakePhoneCall += Telefon_PhoneCall;
-            ((RadElement)SAPXFFGjqw.ButtonElement).ToolTipText = GetHiddenText("67fba91d" + "-ea7e-" + "415d" + "-8656-" + "77bddc46f108");
+            DistributionStamp.LevelAgreementChanged += new LannenoDistributionStamp.LevelAgreementChenageOldStampEventHandler(DistributionStamp_StampGeaendert);
+            DistributionStamp.IDUser = ((object)GlobalStore.GetIDUser()).ToInt();
+            DistributionStamp.MakePhoneCall += Telefon_PhoneCall;
+            ((RadElement)chkKeinServiceabschlag.ButtonElement).ToolTipText = GetHiddenText("67fba91d" + "-ea7e-" + "415d" + "-8656-" + "77bddc46f108");
             // This runs last so that the IDs and stamp settings above are already set.
             hFh3kmUkME();
         }
@@ -107,7 +107,7 @@ namespace Verwaltung
         public void InitForm(string pstrFirma, ref frmMitglieder objForm, long lKontaktID, long lAbnahmestelleID)
         {
             // Stores the calling list form before the shared initialisation runs.
-            A3pbd4bfWi = objForm;
+            mfrmMitglieder = objForm;
             InitForm(pstrFirma, lKontaktID, lAbnahmestelleID);
         }
 
@@ -119,9 +119,9 @@ namespace Verwaltung
             if (GlobalStore.GetKostentraeger() == 1 || GlobalStore.GetKostentraeger() == 13 || GlobalStore.GetKostentraeger() == 9 || GlobalStore.GetKostentraeger() == 25) return true;
             else if (GlobalStore.GetKostentraeger() == 2)
             {
-                // && binds tighter than ||, so this is true whenever the VP ID equals ElibcESDm9,
-                // whatever H8LbTuGECL holds.
-                if (GlobalStore.GetVPID() == H8LbTuGECL == true && GlobalStore.GetVPID() == ElibcESDm9 == true || GlobalStore.GetVPID() == ElibcESDm9 == true)
+                // && binds tighter than ||, so this is true whenever the VP ID equals altUVP,
+                // whatever altVPNr holds.
+                if (GlobalStore.GetVPID() == altVPNr == true && GlobalStore.GetVPID() == altUVP == true || GlobalStore.GetVPID() == altUVP == true)
                 {
                     // With no status selected, SelectedValue is null and compares unequal to every
                     // status here.
@@ -134,8 +134,8 @@ namespace Verwaltung
             else if (GlobalStore.GetKostentraeger() == 22)
             {
                 // The non-short-circuit & still binds tighter than ||, so only the comparison with
-                // rTvbU9taZs decides this condition.
-                if (GlobalStore.GetVPID() == R8FbgQrbig == true & GlobalStore.GetVPID() == rTvbU9taZs == true || GlobalStore.GetVPID() == rTvbU9taZs == true)
+                // altTG_S decides this condition.
+                if (GlobalStore.GetVPID() == altRL_S == true & GlobalStore.GetVPID() == altTG_S == true || GlobalStore.GetVPID() == altTG_S == true)
                 {
                     if ((cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("17"))) == false)
                     {
@@ -160,18 +160,18 @@ namespace Verwaltung
             }
             else if (GlobalStore.GetKostentraeger() == 17)
             {
-                // Only the comparison with MUfbmNd43v decides this condition; a user matching only
-                // frqb5s0N5w is handled by the next check.
-                if (GlobalStore.GetVPID() == frqb5s0N5w == true & GlobalStore.GetVPID() == MUfbmNd43v == true || GlobalStore.GetVPID() == MUfbmNd43v == true)
+                // Only the comparison with altURA decides this condition; a user matching only
+                // altRA is handled by the next check.
+                if (GlobalStore.GetVPID() == altRA == true & GlobalStore.GetVPID() == altURA == true || GlobalStore.GetVPID() == altURA == true)
                 {
                     if ((cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("13"))) == false)
                     {
                         return true;
                     }
                 }
-                // This grants editing for the frqb5s0N5w user exactly in the status the check
+                // This grants editing for the altRA user exactly in the status the check
                 // above excludes.
-                if (GlobalStore.GetVPID() == frqb5s0N5w == true && cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("17")))
+                if (GlobalStore.GetVPID() == altRA == true && cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("17")))
                 {
                     return true;
                 }
@@ -179,28 +179,28 @@ namespace Verwaltung
 
             else if (GlobalStore.GetKostentraeger() == 8)
             {
-                if (GlobalStore.GetVPID() == ElibcESDm9 == true && cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("12")) != true)
+                if (GlobalStore.GetVPID() == altUVP == true && cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("12")) != true)
                 {
                     return true;
                 }
             }
             else if (GlobalStore.GetKostentraeger() == 21)
             {
-                if (GlobalStore.GetVPID() == rTvbU9taZs == true && cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("18")) != true)
+                if (GlobalStore.GetVPID() == altTG_S == true && cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("18")) != true)
                 {
                     return true;
                 }
             }
             else if (GlobalStore.GetKostentraeger() == 18)
             {
-                if (GlobalStore.GetVPID() == MUfbmNd43v == true && cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("19")) != true)
+                if (GlobalStore.GetVPID() == altURA == true && cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("19")) != true)
                 {
                     return true;
                 }
             }
             else if (GlobalStore.GetKostentraeger() == 16)
             {
-                if (GlobalStore.GetVPID() == GNEbeHcme2 == true && cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("19")) != true)
+                if (GlobalStore.GetVPID() == altTG == true && cboStatus.SelectedValue?.ToString() == GetHiddenText(Conversions.ToLong("19")) != true)
                 {
                     return true;
                 }
@@ -209,18 +209,18 @@ namespace Verwaltung
             else if (GlobalStore.GetKostentraeger() == 14)
             {
                 // Together with the next two checks this grants editing whenever the VP ID equals
-                // ElibcESDm9; otherwise only the status check at the end decides.
-                if (GlobalStore.GetVPID() == H8LbTuGECL == true && GlobalStore.GetVPID() == ElibcESDm9 == true && GlobalStore.GetVPID() == fPLbrAK03g == true)
+                // altUVP; otherwise only the status check at the end decides.
+                if (GlobalStore.GetVPID() == altVPNr == true && GlobalStore.GetVPID() == altUVP == true && GlobalStore.GetVPID() == altRD == true)
                 {
                     return true;
                 }
 
-                if (GlobalStore.GetVPID() == H8LbTuGECL == true && GlobalStore.GetVPID() == ElibcESDm9 == true && GlobalStore.GetVPID() != fPLbrAK03g == true)
+                if (GlobalStore.GetVPID() == altVPNr == true && GlobalStore.GetVPID() == altUVP == true && GlobalStore.GetVPID() != altRD == true)
                 {
                     return true;
                 }
 
-                if (GlobalStore.GetVPID() != H8LbTuGECL == true && GlobalStore.GetVPID() == ElibcESDm9 == true && GlobalStore.GetVPID() != fPLbrAK03g == true)
+                if (GlobalStore.GetVPID() != altVPNr == true && GlobalStore.GetVPID() == altUVP == true && GlobalStore.GetVPID() != altRD == true)
                 {
                     return true;
                 }
@@ -236,23 +236,23 @@ namespace Verwaltung
             else if (GlobalStore.GetKostentraeger() == 7)
             {
                 // Together with the next three checks this grants editing whenever the VP ID
-                // equals ElibcESDm9; otherwise only the status check decides.
-                if (GlobalStore.GetVPID() == H8LbTuGECL && GlobalStore.GetVPID() == ElibcESDm9 && GlobalStore.GetVPID() == fPLbrAK03g && GlobalStore.GetVPID() == vpZbj19PnC)
+                // equals altUVP; otherwise only the status check decides.
+                if (GlobalStore.GetVPID() == altVPNr && GlobalStore.GetVPID() == altUVP && GlobalStore.GetVPID() == altRD && GlobalStore.GetVPID() == altVD)
                 {
                     return true;
                 }
 
-                if (GlobalStore.GetVPID() == H8LbTuGECL && GlobalStore.GetVPID() == ElibcESDm9 && GlobalStore.GetVPID() == fPLbrAK03g && GlobalStore.GetVPID() != vpZbj19PnC)
+                if (GlobalStore.GetVPID() == altVPNr && GlobalStore.GetVPID() == altUVP && GlobalStore.GetVPID() == altRD && GlobalStore.GetVPID() != altVD)
                 {
                     return true;
                 }
 
-                if (GlobalStore.GetVPID() == H8LbTuGECL && GlobalStore.GetVPID() == ElibcESDm9 && GlobalStore.GetVPID() != fPLbrAK03g && GlobalStore.GetVPID() != vpZbj19PnC)
+                if (GlobalStore.GetVPID() == altVPNr && GlobalStore.GetVPID() == altUVP && GlobalStore.GetVPID() != altRD && GlobalStore.GetVPID() != altVD)
                 {
                     return true;
                 }
 
-                if (GlobalStore.GetVPID() != H8LbTuGECL && GlobalStore.GetVPID() == ElibcESDm9 && GlobalStore.GetVPID() != fPLbrAK03g && GlobalStore.GetVPID() != vpZbj19PnC)
+                if (GlobalStore.GetVPID() != altVPNr && GlobalStore.GetVPID() == altUVP && GlobalStore.GetVPID() != altRD && GlobalStore.GetVPID() != altVD)
                 {
                     return true;
                 }
@@ -267,22 +267,22 @@ namespace Verwaltung
             {
                 // This cost unit compares the VD ID instead of the VP ID, with the same pattern as
                 // the branch for 7.
-                if (GlobalStore.GetVDID() == H8LbTuGECL && GlobalStore.GetVDID() == ElibcESDm9 && GlobalStore.GetVDID() == fPLbrAK03g && GlobalStore.GetVDID() == vpZbj19PnC)
+                if (GlobalStore.GetVDID() == altVPNr && GlobalStore.GetVDID() == altUVP && GlobalStore.GetVDID() == altRD && GlobalStore.GetVDID() == altVD)
                 {
                     return true;
                 }
 
-                if (GlobalStore.GetVDID() == H8LbTuGECL && GlobalStore.GetVDID() == ElibcESDm9 && GlobalStore.GetVDID() == fPLbrAK03g && GlobalStore.GetVDID() != vpZbj19PnC)
+                if (GlobalStore.GetVDID() == altVPNr && GlobalStore.GetVDID() == altUVP && GlobalStore.GetVDID() == altRD && GlobalStore.GetVDID() != altVD)
                 {
                     return true;
                 }
 
-                if (GlobalStore.GetVDID() == H8LbTuGECL && GlobalStore.GetVDID() == ElibcESDm9 && GlobalStore.GetVDID() != fPLbrAK03g && GlobalStore.GetVDID() != vpZbj19PnC)
+                if (GlobalStore.GetVDID() == altVPNr && GlobalStore.GetVDID() == altUVP && GlobalStore.GetVDID() != altRD && GlobalStore.GetVDID() != altVD)
                 {
                     return true;
                 }
 
-                if (GlobalStore.GetVDID() != H8LbTuGECL && GlobalStore.GetVDID() == ElibcESDm9 && GlobalStore.GetVDID() != fPLbrAK03g && GlobalStore.GetVDID() != vpZbj19PnC)
+                if (GlobalStore.GetVDID() != altVPNr && GlobalStore.GetVDID() == altUVP && GlobalStore.GetVDID() != altRD && GlobalStore.GetVDID() != altVD)
                 {
                     return true;
                 }
@@ -306,7 +306,7 @@ namespace Verwaltung
             string CheckData = "";
             Result = "";
 
-            if (BASxxKmyva.Text.Trim().Equals(""))
+            if (cboBranche.Text.Trim().Equals(""))
             {
                 CheckData = CheckData + GetHiddenText("");
             }
@@ -338,7 +338,7 @@ namespace Verwaltung
             }
 
             // Users with role 202 skip all dispatch-method checks, so Result stays empty for them.
-            if (HTLdQuJ1cm.HatRolle((Rolle)202, false))
+            if (rollenManager.HatRolle((Rolle)202, false))
             {
                 return CheckData;
             }

@@ -39,9 +39,9 @@ namespace Verwaltung {
 			Verwaltung.SqlFunktionen protokoll = new Verwaltung.SqlFunktionen();
 			// Read before any save so the name comparison further down sees the company name as
 			// stored, not as just written by this method.
-			KundeEntity KundenValue = m6wdfh5NV6.GetFirma(ivRbGF6fNc);
+			KundeEntity KundenValue = kundeService.GetFirma(mlngKundenID);
 			if(!ValidateChildren()) { return false; }
-			if (!gWFbEcXoeE())
+			if (!HatFirmenname())
 			{
 				MessageBoxLanneno.ShowInfoMessage(HiddenStrings.HiddenText.Get(-852842979 << 3 ^ 1767312772));
 				return false;
@@ -54,7 +54,7 @@ namespace Verwaltung {
 				MessageBoxLanneno.ShowExclamationMessage(hinweisHG);
 				return false;
 			}
-			if(!Vd5dIuHk5N) {
+			if(!altUpload) {
 				long? l = mstrFirma.ToNLong();
 				string str = AdresseControl.Adresse.Strasse;
 				string str1 = AdresseControl.Adresse.HausNummer;
@@ -90,32 +90,32 @@ namespace Verwaltung {
 				}
 					// Passing true creates the record; an empty result means creation did not
 					// happen and the method stops before any follow-up step uses the id.
-					mstrFirma = OPk3FwbWVt(true);
+					mstrFirma = FirmaSchreiben(true);
 					if (string.IsNullOrEmpty(mstrFirma))
 							return false;
 					// The new id has to be in place before the user-agreement reference, the log
 					// entries and the service-provider steps below, which all key on mstrFirma.
-					ivRbGF6fNc = mstrFirma.ToLong();
-					HZBX118Spa.Text = mstrFirma;
-					A3pbd4bfWi.FilterZuruecksetzen();
-					Msb3lErRc4();
+					mlngKundenID = mstrFirma.ToLong();
+					txtFirmaID.Text = mstrFirma;
+					mfrmMitglieder.FilterZuruecksetzen();
+					AenderungsstempelLesen();
 					// Marks this save as a creation, so the creation log entry is written instead
 					// of a change diff and the user-agreement reference is saved.
-					sKfdwjFwBj = true;
+					blnNeuAngelegt = true;
 					// The current field values become the new baseline for later change detection.
-					H8LbTuGECL = txtVPNr.Text;
-					ElibcESDm9 = txtUVP.Text;
-					vpZbj19PnC = txtVD.Text;
-					fPLbrAK03g = txtRD.Text;
-					MUfbmNd43v = txtURA.Text;
-					GNEbeHcme2 = txtTG.Text;
-					frqb5s0N5w = txtRA.Text;
-					rTvbU9taZs = txtTG_S.Text;
-					R8FbgQrbig = txtRL_S.Text;
+					altVPNr = txtVPNr.Text;
+					altUVP = txtUVP.Text;
+					altVD = txtVD.Text;
+					altRD = txtRD.Text;
+					altURA = txtURA.Text;
+					altTG = txtTG.Text;
+					altRA = txtRA.Text;
+					altTG_S = txtTG_S.Text;
+					altRL_S = txtRL_S.Text;
 				}
 			else
 			{
-				if (FfT3x0cL26())
+				if (HatBearbeitungsrecht())
 				{
 					if (cboStatus.SelectedValue != null && cboStatus.SelectedValue.ToString() == HiddenStrings.HiddenText.Get(2088647615 ^ 2088678435))
 					{
@@ -130,7 +130,7 @@ namespace Verwaltung {
 						{
 							MessageBoxLanneno.ShowExclamationMessage(
 							HiddenStrings.HiddenText.Get(-225773698 ^ -148099336 ^ 94696346) + _strHinweis);
-							if (HTLdQuJ1cm.HatRolle(Rolle.AnsicherungAktivieren, false))
+							if (rollenManager.HatRolle(Rolle.AnsicherungAktivieren, false))
 							{
 								if (MessageBoxLanneno.ShowQuestionMessage(HiddenStrings.HiddenText.Get(-1924676807 ^ -1924798135)) == DialogResult.No)
 									return false;
@@ -142,8 +142,8 @@ namespace Verwaltung {
 					// Optimistic concurrency check: the stored change stamp, read as a 64-bit
 					// value, must still equal the stamp loaded with the form. A loaded stamp of 0
 					// skips the check, so a record read without a stamp is never rejected here.
-					if (System.BitConverter.ToInt64(KundenRepository.GetGeandertAm(mstrFirma.ToLong()), 0) != lYNbAdYJwC &&
-					lYNbAdYJwC != 0L)
+					if (System.BitConverter.ToInt64(KundenRepository.GetGeandertAm(mstrFirma.ToLong()), 0) != lngGeaendertAm &&
+					lngGeaendertAm != 0L)
 					{
 						MessageBoxLanneno.ShowExclamationMessage(
 						HiddenStrings.HiddenText.Get(unchecked(-(1006452533)) ^ -1006599729));
@@ -151,9 +151,9 @@ namespace Verwaltung {
 					}
 					// Passing false updates the existing record; an empty result aborts before
 					// anything is logged.
-					if(string.IsNullOrEmpty(OPk3FwbWVt(false)))
+					if(string.IsNullOrEmpty(FirmaSchreiben(false)))
 					return false;
-					Msb3lErRc4();
+					AenderungsstempelLesen();
 				}
 				else
 				{
@@ -161,25 +161,25 @@ namespace Verwaltung {
 					HiddenStrings.HiddenText.Get(unchecked(1632438737 - -1701779645) ^ -960601280));
 					return false;
 				}
-				if (sKfdwjFwBj) {
+				if (blnNeuAngelegt) {
 					protokoll.CreateHistoryEntry(15, mstrFirma,
 					HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411542208)
 					, "", HiddenStrings.HiddenText.Get(unchecked(-(2090267018)) ^ -2090237504));
 				} else {
 					// The change diff is stored in the field so the same text is both logged and
 					// kept for later use.
-					hg7dxGyQD1 = CheckChanges(true);
-					if (hg7dxGyQD1 != "") {
-						protokoll.CreateHistoryEntry(1, mstrFirma, hg7dxGyQD1, "", HiddenStrings.HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735856086));
+					strAenderungen = CheckChanges(true);
+					if (strAenderungen != "") {
+						protokoll.CreateHistoryEntry(1, mstrFirma, strAenderungen, "", HiddenStrings.HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735856086));
 					}
 				}
 			}
-			if (sKfdwjFwBj)
+			if (blnNeuAngelegt)
 			{
 				long lngFirmenId = mstrFirma.ToLong();
-				XUf4mKDdRp.Reference = new LannenoReference(lngFirmenId, UserAgreementReferenceType.Firma);
-				XUf4mKDdRp.SaveReference();
-				XUf4mKDdRp.ReloadStampByReference();
+				DistributionStamp.Reference = new LannenoReference(lngFirmenId, UserAgreementReferenceType.Firma);
+				DistributionStamp.SaveReference();
+				DistributionStamp.ReloadStampByReference();
 			}
 			if (Le0dbkB9n4 != "")
 			{
@@ -191,11 +191,11 @@ namespace Verwaltung {
 			if (!string.IsNullOrEmpty(txtKdnr.Text) && 
 			String.Compare(txtKdnr.Text, HiddenStrings.HiddenText.Get(-1865452101 ^ -1865418233)) != 0 && 
 			String.Compare(txtKdnr.Text, HiddenStrings.HiddenText.Get(-1865452101 ^ -1865418227)) != 0)
-			vwL3jyNQwT();
+			KundennummerUebernehmen();
 			// Customer type 1 gets a service-provider ident and its address created on each save.
 			if (cboKundentyp.SelectedValue.ToInt() == 1)
 			{
-				DienstleisterIdentReturnItem Item1 = shPdGUocQQ.DienstleisterIdentAnlegen(FirmennameRadDropDownList, mstrFirma.ToLong(), lanneno.enums.MitgliedAbnahmestelleAuswahl.Abnahmestelle, default(enumProduct), 0L, false);
+				DienstleisterIdentReturnItem Item1 = dienstleisterClient.DienstleisterIdentAnlegen(FirmennameRadDropDownList, mstrFirma.ToLong(), lanneno.enums.MitgliedAbnahmestelleAuswahl.Abnahmestelle, default(enumProduct), 0L, false);
 				
 				DienstleisterIdentAdresseManager Manager = new DienstleisterIdentAdresseManager();
 				Manager.DienstleisterAdresseAnlegen(Item1);
@@ -204,21 +204,21 @@ namespace Verwaltung {
 			{
 				// Assignments are reset only when the company has an active business partner, the
 				// selected name is not an SSU company and the name differs from the stored one, or
-				// when the LaxdF1oDrq flag is set.
-				bool flgHatAk = ((object)shPdGUocQQ.GetAktiveGeschaeftspartnerZuFirma(mstrFirma.ToLong())) != null;
+				// when the blnKundentypFirmaGesetzt flag is set.
+				bool flgHatAk = ((object)dienstleisterClient.GetAktiveGeschaeftspartnerZuFirma(mstrFirma.ToLong())) != null;
 				long lDienstleisterID = KonfigurationService.Instance.GetValue<long>(HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411506226), true);
 				bool blnAbSsu = !FirmennameRadDropDownList.SSUFirmaAusgewaehlt();
 				bool blnFirmenkopfgeaendert = FirmennameRadDropDownList.Text != KundenValue.Firma;
-				if((flgHatAk && blnAbSsu && blnFirmenkopfgeaendert) || LaxdF1oDrq)
+				if((flgHatAk && blnAbSsu && blnFirmenkopfgeaendert) || blnKundentypFirmaGesetzt)
 
 				{
 					// The flag also restores the contract-management defaults before the
 					// assignment is removed, and is cleared afterwards so the reset happens once.
-					if (LaxdF1oDrq)
-						CuFdebaeu8.SetStandardwertVertragsverwaltung(mstrFirma.ToLong());
+					if (blnKundentypFirmaGesetzt)
+						vertragsverwaltungsManager.SetStandardwertVertragsverwaltung(mstrFirma.ToLong());
 
-					shPdGUocQQ.DienstleisterZuordnungAufhebenFirma(mstrFirma.ToLong(), lDienstleisterID);
-					LaxdF1oDrq = false;
+					dienstleisterClient.DienstleisterZuordnungAufhebenFirma(mstrFirma.ToLong(), lDienstleisterID);
+					blnKundentypFirmaGesetzt = false;
 				}
 			}
 			// Runs after every successful save path, creation or update, just before the success

@@ -20,7 +20,7 @@ namespace Verwaltung
         {
             // The check runs only when the user holds the EanPruefung role or ScanWFModus()
             // returns 1; otherwise the method does nothing, not even the null check below.
-            if (HTLdQuJ1cm.HatRolle(Rolle.EanPruefung, false) || Globals.AUTO.ScanWFModus() == 1)
+            if (rollenManager.HatRolle(Rolle.EanPruefung, false) || Globals.AUTO.ScanWFModus() == 1)
             {
                 UVPDublicateCheck uVPDublicateCheck = new UVPDublicateCheck();
                 // A null or empty table means there is nothing to compare against, so every field
@@ -31,10 +31,10 @@ namespace Verwaltung
                 }
                 // The balloon style and delays are set again on every call, before any SetToolTip,
                 // so each tooltip set below appears with them.
-                aQe4sEYpQa.IsBalloon = true;
-                aQe4sEYpQa.ShowAlways = true;
-                aQe4sEYpQa.InitialDelay = 10;
-                aQe4sEYpQa.ReshowDelay = 300;
+                toolTip.IsBalloon = true;
+                toolTip.ShowAlways = true;
+                toolTip.InitialDelay = 10;
+                toolTip.ReshowDelay = 300;
                 // Each field runs its own if/else-if chain, so at most one message and colour is
                 // applied per field, and the first matching condition wins. The order is AdresId
                 // of 0, then FIRMA_Id of 2 (both yellow), then the newsletter flag (magenta), then
@@ -44,12 +44,12 @@ namespace Verwaltung
                 {
                     if (uVPDublicateCheck.ToInt(table.Rows[0]["AdresId"]) == 0)
                     {
-                        aQe4sEYpQa.SetToolTip(txtVPNr, "Firma existiert bereits in der Firmentabelle!");
+                        toolTip.SetToolTip(txtVPNr, "Firma existiert bereits in der Firmentabelle!");
                         txtVPNr.BackColor = System.Drawing.Color.Yellow;
                     }
                     else if (uVPDublicateCheck.ToInt(table.Rows[0]["FIRMA_Id"]) == 2)
                     {
-                        aQe4sEYpQa.SetToolTip(txtVPNr, "Ist bereits als Kundennummer bzw. VP-Nr im Auftrag enthalten.");
+                        toolTip.SetToolTip(txtVPNr, "Ist bereits als Kundennummer bzw. VP-Nr im Auftrag enthalten.");
                         txtVPNr.BackColor = System.Drawing.Color.Yellow;
                     }
                     else if (uVPDublicateCheck.ToBool(table.Rows[0]["KD_Nummer"]))
@@ -59,17 +59,17 @@ namespace Verwaltung
                         // yields non-empty text. The colour is the same either way.
                         if (uVPDublicateCheck.ToInt(table.Rows[0]["Kundennummer"]) == 1 && !string.IsNullOrEmpty(uVPDublicateCheck.ToText(table.Rows[0]["KD_Nummer"])))
                         {
-                            aQe4sEYpQa.SetToolTip(txtVPNr, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden. Adresse existiert bereits in der Firmentabelle!");
+                            toolTip.SetToolTip(txtVPNr, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden. Adresse existiert bereits in der Firmentabelle!");
                         }
                         else
                         {
-                            aQe4sEYpQa.SetToolTip(txtVPNr, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden.");
+                            toolTip.SetToolTip(txtVPNr, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden.");
                         }
                         txtVPNr.BackColor = System.Drawing.Color.Magenta;
                     }
                     else if (uVPDublicateCheck.ToInt(table.Rows[0]["Kundennummer"]) == 1 && !string.IsNullOrEmpty(uVPDublicateCheck.ToText(table.Rows[0]["KD_Nummer"])))
                     {
-                        aQe4sEYpQa.SetToolTip(txtVPNr, "KD-Nummer wurde im Company Datasystem gefunden! Adresse existiert bereits in der Firmentabelle!");
+                        toolTip.SetToolTip(txtVPNr, "KD-Nummer wurde im Company Datasystem gefunden! Adresse existiert bereits in der Firmentabelle!");
                         txtVPNr.BackColor = System.Drawing.Color.Orange;
                     }
                 }
@@ -81,29 +81,29 @@ namespace Verwaltung
                 {
                     if (uVPDublicateCheck.ToInt(table.Rows[0]["AdresId"]) == 0)
                     {
-                        aQe4sEYpQa.SetToolTip(txtUVP, "Firma existiert bereits in der Firmentabelle!");
+                        toolTip.SetToolTip(txtUVP, "Firma existiert bereits in der Firmentabelle!");
                         txtUVP.BackColor = System.Drawing.Color.Yellow;
                     }
                     else if (uVPDublicateCheck.ToInt(table.Rows[0]["FIRMA_Id"]) == 2)
                     {
-                        aQe4sEYpQa.SetToolTip(txtUVP, "Ist bereits als Kundennummer bzw. VP-Nr im Auftrag enthalten.");
+                        toolTip.SetToolTip(txtUVP, "Ist bereits als Kundennummer bzw. VP-Nr im Auftrag enthalten.");
                         txtUVP.BackColor = System.Drawing.Color.Yellow;
                     }
                     else if (uVPDublicateCheck.ToBool(table.Rows[0]["KDNR"]))
                     {
                         if (uVPDublicateCheck.ToInt(table.Rows[0]["Kundennummer"]) == 1 && !string.IsNullOrEmpty(uVPDublicateCheck.ToText(table.Rows[0]["KD_Nummer"])))
                         {
-                            aQe4sEYpQa.SetToolTip(txtUVP, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden! Adresse existiert bereits in der Firmentabelle!");
+                            toolTip.SetToolTip(txtUVP, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden! Adresse existiert bereits in der Firmentabelle!");
                         }
                         else
                         {
-                            aQe4sEYpQa.SetToolTip(txtUVP, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden!");
+                            toolTip.SetToolTip(txtUVP, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden!");
                         }
                         txtUVP.BackColor = System.Drawing.Color.Magenta;
                     }
                     else if (uVPDublicateCheck.ToInt(table.Rows[0]["VPNR"]) == 1 && !string.IsNullOrEmpty(uVPDublicateCheck.ToText(table.Rows[0]["VP_Nummer_abfragen"])))
                     {
-                        aQe4sEYpQa.SetToolTip(txtUVP, "KD-Nummer wurde im Company Datasystem gefunden! Adresse existiert bereits in der Firmentabelle!");
+                        toolTip.SetToolTip(txtUVP, "KD-Nummer wurde im Company Datasystem gefunden! Adresse existiert bereits in der Firmentabelle!");
                         txtUVP.BackColor = System.Drawing.Color.Orange;
                     }
                 }
@@ -113,29 +113,29 @@ namespace Verwaltung
                 {
                     if (uVPDublicateCheck.ToInt(table.Rows[0]["AdresId"]) == 0)
                     {
-                        aQe4sEYpQa.SetToolTip(txtRD, "Firma existiert bereits in der Firmentabelle!");
+                        toolTip.SetToolTip(txtRD, "Firma existiert bereits in der Firmentabelle!");
                         txtRD.BackColor = System.Drawing.Color.Yellow;
                     }
                     else if (uVPDublicateCheck.ToInt(table.Rows[0]["FIRMA_Id"]) == 2)
                     {
-                        aQe4sEYpQa.SetToolTip(txtRD, "Ist bereits als Kundennummer bzw. VP-Nr im Auftrag enthalten.");
+                        toolTip.SetToolTip(txtRD, "Ist bereits als Kundennummer bzw. VP-Nr im Auftrag enthalten.");
                         txtRD.BackColor = System.Drawing.Color.Yellow;
                     }
                     else if (uVPDublicateCheck.ToBool(table.Rows[0]["KD_Nummer"]))
                     {
                         if (uVPDublicateCheck.ToInt(table.Rows[0]["Kundennummer"]) == 1 && !string.IsNullOrEmpty(uVPDublicateCheck.ToText(table.Rows[0]["KD_Nummer"])))
                         {
-                            aQe4sEYpQa.SetToolTip(txtRD, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden. Adresse existiert bereits in der Firmentabelle!");
+                            toolTip.SetToolTip(txtRD, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden. Adresse existiert bereits in der Firmentabelle!");
                         }
                         else
                         {
-                            aQe4sEYpQa.SetToolTip(txtRD, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden.");
+                            toolTip.SetToolTip(txtRD, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden.");
                         }
                         txtRD.BackColor = System.Drawing.Color.Magenta;
                     }
                     else if (uVPDublicateCheck.ToInt(table.Rows[0]["Kundennummer"]) == 1 && !string.IsNullOrEmpty(uVPDublicateCheck.ToText(table.Rows[0]["KD_Nummer"])))
                     {
-                        aQe4sEYpQa.SetToolTip(txtRD, "KD-Nummer wurde im Company Datasystem gefunden! Adresse existiert bereits in der Firmentabelle!");
+                        toolTip.SetToolTip(txtRD, "KD-Nummer wurde im Company Datasystem gefunden! Adresse existiert bereits in der Firmentabelle!");
                         txtRD.BackColor = System.Drawing.Color.Orange;
                     }
                 }
@@ -147,29 +147,29 @@ namespace Verwaltung
                 {
                     if (uVPDublicateCheck.ToInt(table.Rows[0]["AdresId"]) == 0)
                     {
-                        aQe4sEYpQa.SetToolTip(txtVD, "Firma existiert bereits in der Firmentabelle!");
+                        toolTip.SetToolTip(txtVD, "Firma existiert bereits in der Firmentabelle!");
                         txtVD.BackColor = System.Drawing.Color.Yellow;
                     }
                     else if (uVPDublicateCheck.ToInt(table.Rows[0]["FIRMA_Id"]) == 2)
                     {
-                        aQe4sEYpQa.SetToolTip(txtVD, "Ist bereits als Kundennummer bzw. VP-Nr im Auftrag enthalten.");
+                        toolTip.SetToolTip(txtVD, "Ist bereits als Kundennummer bzw. VP-Nr im Auftrag enthalten.");
                         txtVD.BackColor = System.Drawing.Color.Yellow;
                     }
                     else if (uVPDublicateCheck.ToBool(table.Rows[0]["KD_Nummer"]))
                     {
                         if (uVPDublicateCheck.ToInt(table.Rows[0]["Kundennummer"]) == 1 && !string.IsNullOrEmpty(uVPDublicateCheck.ToText(table.Rows[0]["KD_Nummer"])))
                         {
-                            aQe4sEYpQa.SetToolTip(txtVD, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden. Adresse existiert bereits in der Firmentabelle!");
+                            toolTip.SetToolTip(txtVD, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden. Adresse existiert bereits in der Firmentabelle!");
                         }
                         else
                         {
-                            aQe4sEYpQa.SetToolTip(txtVD, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden.");
+                            toolTip.SetToolTip(txtVD, "KD-Nummer wurde im Newsletterabfragesystem in Abfrage Gültigkeit KD-Nummer gefunden.");
                         }
                         txtVD.BackColor = System.Drawing.Color.Magenta;
                     }
                     else if (uVPDublicateCheck.ToInt(table.Rows[0]["Kundennummer"]) == 1 && !string.IsNullOrEmpty(uVPDublicateCheck.ToText(table.Rows[0]["KD_Nummer"])))
                     {
-                        aQe4sEYpQa.SetToolTip(txtVD, "KD-Nummer wurde im Company Datasystem gefunden! Adresse existiert bereits in der Firmentabelle!");
+                        toolTip.SetToolTip(txtVD, "KD-Nummer wurde im Company Datasystem gefunden! Adresse existiert bereits in der Firmentabelle!");
                         txtVD.BackColor = System.Drawing.Color.Orange;
                     }
                 }

@@ -16,24 +16,24 @@ namespace Verwaltung
     public partial class frmFirma
     {
         // Id of the company shown; LoadFirma and FirmaSpeichern set it from mstrFirma.
-        private long ivRbGF6fNc;
-        private long kundenId => ivRbGF6fNc;
-        private long mlngFirmaID => ivRbGF6fNc;
+        private long mlngKundenID;
+        private long kundenId => mlngKundenID;
+        private long mlngFirmaID => mlngKundenID;
         // The company as loaded, handed to the address control.
-        private KundeEntity Agad52PPW2;
-        private Formulare.frmKontakte YmhbODSw4w;
-        private System.Windows.Forms.ToolTip aQe4sEYpQa = new System.Windows.Forms.ToolTip();
+        private KundeEntity mKundeEntity;
+        private Formulare.frmKontakte ctrKontakte;
+        private System.Windows.Forms.ToolTip toolTip = new System.Windows.Forms.ToolTip();
 
-        private lanneno.Rollen.RollenManager HTLdQuJ1cm => m_RollenManager;
+        private lanneno.Rollen.RollenManager rollenManager => m_RollenManager;
         private lanneno.Rollen.RollenManager mBenutzer => m_RollenManager;
         private lanneno.Rollen.RollenManager aktuellerBenutzer => m_RollenManager;
-        private Verwaltung.Clients.Kunde.KundeClient UCJdcjitxM => m_KundeClient;
-        private lanneno.Data.Services.Kunde.KundeService m6wdfh5NV6 => m_KundeService;
-        private MapsterMapper.IMapper L6Pdrs8fmh => m_Mapper;
-        private Verwaltung.Clients.VertragsDokumente.VertragsDokumentClient IU4dADhnVq => m_VertragsDokumentClient;
-        private Verwaltung.Clients.Dienstleister.DienstleisterClient shPdGUocQQ => m_DienstleisterClient;
-        private Verwaltung.Clients.Meldung.MeldungClient NUWdHET0ac => m_MeldungClient;
-        private lanneno.UI.Forms.Controls.Provision.LannenoDistributionStamp ctlDistributionStamp => XUf4mKDdRp;
+        private Verwaltung.Clients.Kunde.KundeClient kundeClient => m_KundeClient;
+        private lanneno.Data.Services.Kunde.KundeService kundeService => m_KundeService;
+        private MapsterMapper.IMapper mapper => m_Mapper;
+        private Verwaltung.Clients.VertragsDokumente.VertragsDokumentClient vertragsDokumentClient => m_VertragsDokumentClient;
+        private Verwaltung.Clients.Dienstleister.DienstleisterClient dienstleisterClient => m_DienstleisterClient;
+        private Verwaltung.Clients.Meldung.MeldungClient meldungClient => m_MeldungClient;
+        private lanneno.UI.Forms.Controls.Provision.LannenoDistributionStamp ctlDistributionStamp => DistributionStamp;
         private System.ComponentModel.IContainer lC1xh89QNa => components;
     }
 }
@@ -45,32 +45,32 @@ namespace Verwaltung
     {
         // Values as last compared by CheckChanges (bInsert true takes the controls' values over);
         // the change text lists these old values.
-        private string p1PbSYcly9, Uglbw6O1h1, E49bKD9lgk, xhRbV5BMrC, jfxbPpRlZg, zvVbqLXvQk, fUrbLVri9Q, DxabITKMVZ, R5BbsG3qDb, r7wblWSq7d, DKNbFisVoq, aiabo84mo0, FgPbn6wI3G, WY0bWk73Kr, pjFbD2k4Qs, X4Ob0iAmGm, SvGbRNu35q, ijKbMc38mD, w5AdBpXC5W, BKQd2ShJLj, NtndZVLfyR, AwFdawIVVB, Sw4dEQgOqt, Coad983q1g, I1kd6OVsZV, tyQd3rdm4M, RYRdJCaWQE, HUQbiHtxnE, ea0dY7yp8I, fyHdpQf2eK, apybvKSZpS, W2hd7IJcGG, UcsdN5Qdbg, TS7dh7Hk8r, xEjdtNg0FK, cNDduRvyca, H8LbTuGECL, ElibcESDm9, MUfbmNd43v, frqb5s0N5w, GNEbeHcme2, R8FbgQrbig, rTvbU9taZs, oMFd8qHyUe, yO2dCvij4U, YPxbk63JZd;
-        private long jnWbz3kNaR, Irtd1F6mBG;
-        private DateTime? rBMdWXCiw8, mN3dD123T8, TUjd02Pynw, NLhdR2VFyI, gxDdMr6qBL;
-        private bool E9gdvgm89R, Vd5dIuHk5N, RRadq9ncnv, xbZdLU5KUa, vRWdVFFmPd, ydMdPFulbC, hGkdK24gbt;
+        private string altFirmenname, altTitel2, altTitelZusatz, altName2, altVorname2, altAdressZusatz, altStrasse, altPostfach, altPLZ, altOrt, altTelefon1, altTelefon2, altTelefon3, altInfo1, altInfo2, altInfo3, altFax, altKdnr, altFunktion, altAdressenquelle, altSPAModusStrom, altSPAModusGas, altSpaTyp, altKundentyp, altFunktion2, altRechtsformNeu, altVIP, altBranche, altWebsite, altTelefaxEmail, altPOA, altStatus, altUmsatzW, altUmsatzWE, altUmsatzHT, altGasVBLNetz, altVPNr, altUVP, altURA, altRA, altTG, altRL_S, altTG_S, altMitglied, altVersandart, altOptin;
+        private long altStromJahresverbrauch, altGasJahresverbrauch;
+        private DateTime? altVertragVon, altVertragBis, altGDVon, altGDBis, altGDUnterschrift;
+        private bool altERechnung, altUpload, altMandatsreferenz, altVDVersicherung, altRefKunde, altRAMahndaten, hGkdK24gbt;
 
         // Ids of the sales hierarchy compared with the user's VP id in the edit-permission checks.
-        private string fPLbrAK03g, vpZbj19PnC;
+        private string altRD, altVD;
 
         // Set by InitForm: the contact and the delivery point the form was opened for, and the
         // member list that opened it.
-        private long BTxbXypt5c;
-        private long SosbQT6kIh;
-        private frmMitglieder A3pbd4bfWi;
+        private long mlngKontaktID;
+        private long mlngAbnahmestelleID;
+        private frmMitglieder mfrmMitglieder;
 
         // Text copied by the context menu of the hierarchy boxes.
-        private string Ixuddni32j;
-        private string UucdTMGmL2;
-        private string hg7dxGyQD1 = "";
-        private object ohJb4458Ag;
-        private long lYNbAdYJwC;
-        private int iLZd4gujjj;
+        private string strKopierText;
+        private string strMeldungUmsatzsteuerID;
+        private string strAenderungen = "";
+        private object mBrancheVorKundentyp;
+        private long lngGeaendertAm;
+        private int mBearbeitenOption;
         private string Le0dbkB9n4 = "";
         // Set when the customer type is changed to company; the save then resets the service
         // provider assignment once.
-        private bool LaxdF1oDrq;
-        private bool sKfdwjFwBj;
+        private bool blnKundentypFirmaGesetzt;
+        private bool blnNeuAngelegt;
 
         // Values as loaded by LoadFirma.
         private string strFirma, strInternet, strSuchwort, strInternetVergleich, strTelefax, strAdresszusatz,
@@ -90,7 +90,7 @@ namespace Verwaltung
             blnLadetechnikPreisgarantie, blnLadetechnikIsLeasingLoeschen, blnAutoladeLeasingLoeschen, blnLastgang;
         private long firmaTimeStamp;
         private long lngStartNummer;
-        private long lngIDFirma => ivRbGF6fNc;
+        private long lngIDFirma => mlngKundenID;
 
         private string mstrServiceDesk = "";
         private string mstrAuswahl = "";
@@ -107,21 +107,21 @@ namespace Verwaltung
         private Verwaltung.Formulare.frmEmailClient mfrmEmailClient;
 
         // Copy sources of the context menu: the hierarchy text boxes themselves.
-        private System.Windows.Forms.Control YbXxV9PrpT => txtUVP;
-        private System.Windows.Forms.Control BxIxSfw6hj => txtVPNr;
-        private System.Windows.Forms.Control lnB4hMMi5A => txtRD;
-        private System.Windows.Forms.Control GAy4N0i3H4 => txtVD;
-        private System.Windows.Forms.Control XZE4pwRdnK => txtTG;
-        private System.Windows.Forms.Control AWw4aN2MPs => txtURA;
-        private System.Windows.Forms.Control fQ14HuPttU => txtTG_S;
-        private System.Windows.Forms.Control uk942S0SrZ => txtRA;
-        private System.Windows.Forms.Control Qcw4QxK0GM => txtRL_S;
+        private System.Windows.Forms.Control ctlUVP => txtUVP;
+        private System.Windows.Forms.Control ctlVPNr => txtVPNr;
+        private System.Windows.Forms.Control ctlRD => txtRD;
+        private System.Windows.Forms.Control ctlVD => txtVD;
+        private System.Windows.Forms.Control ctlTG => txtTG;
+        private System.Windows.Forms.Control ctlURA => txtURA;
+        private System.Windows.Forms.Control ctlTG_S => txtTG_S;
+        private System.Windows.Forms.Control ctlRA => txtRA;
+        private System.Windows.Forms.Control ctlRL_S => txtRL_S;
 
-        private lanneno.Data.Services.Adresse.LaenderkennzeichenService TSobfPuk5t => m_LaenderkennzeichenService;
-        private Verwaltung.Classes.Abnahmestellen.VertragsverwaltungsManager CuFdebaeu8 => m_VertragsverwaltungsManager;
+        private lanneno.Data.Services.Adresse.LaenderkennzeichenService laenderkennzeichenService => m_LaenderkennzeichenService;
+        private Verwaltung.Classes.Abnahmestellen.VertragsverwaltungsManager vertragsverwaltungsManager => m_VertragsverwaltungsManager;
         private lanneno.Rollen.RollenManager rollenService => m_RollenManager;
         private Verwaltung.Classes.Massenaenderungstool.MassenaenderungstoolRights firmaBerechtigungen => m_MassenaenderungstoolRights;
-        private lanneno.Data.Entities.Kunden.KundeEntity mFirma => Agad52PPW2;
+        private lanneno.Data.Entities.Kunden.KundeEntity mFirma => mKundeEntity;
         private LANNENO.UI.Winforms.Manager.MdiManager mFormOpener => m_MdiManager;
         private LANNENO.UI.Winforms.Manager.MdiManager eSmartSelectForm => m_MdiManager;
         private Verwaltung.Clients.VertragsDokumente.VertragsDokumentClient dokumentManager => m_VertragsDokumentClient;
@@ -259,7 +259,7 @@ namespace Verwaltung
             // A pinned contact list stays in front of this window.
             if (e)
             {
-                YmhbODSw4w.BringToFront();
+                ctrKontakte.BringToFront();
             }
         }
 
@@ -268,9 +268,9 @@ namespace Verwaltung
         /// </summary>
         private void ctxMenu_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
-            if (!string.IsNullOrWhiteSpace(Ixuddni32j))
+            if (!string.IsNullOrWhiteSpace(strKopierText))
             {
-                Clipboard.SetText(Ixuddni32j);
+                Clipboard.SetText(strKopierText);
             }
         }
 
@@ -308,7 +308,7 @@ namespace Verwaltung
         private void InitNeueFirma()
         {
             mstrFirma = "";
-            ivRbGF6fNc = 0;
+            mlngKundenID = 0;
         }
 
         private void LadeVorlage(string vorlageFirmaID)
@@ -359,7 +359,7 @@ namespace Verwaltung
             return result;
         }
 
-        private bool gWFbEcXoeE()
+        private bool HatFirmenname()
         {
             return HasName();
         }
@@ -370,7 +370,7 @@ namespace Verwaltung
             return "";
         }
 
-        private bool FfT3x0cL26()
+        private bool HatBearbeitungsrecht()
         {
             return HasEditPermission();
         }
@@ -389,17 +389,17 @@ namespace Verwaltung
         /// Writes the company: true creates it, false updates it. The result is the company's id,
         /// empty when nothing was written.
         /// </summary>
-        private string OPk3FwbWVt(bool neu)
+        private string FirmaSchreiben(bool neu)
         {
             return writeData(neu);
         }
 
-        private void Msb3lErRc4()
+        private void AenderungsstempelLesen()
         {
             lngGeandertAmSchonDB();
         }
 
-        private void vwL3jyNQwT()
+        private void KundennummerUebernehmen()
         {
             NachKundennummerVergabe();
         }
@@ -560,7 +560,7 @@ namespace Verwaltung
 
         private void FillAddressfromdatabase()
         {
-            AdresseControl.Init(Agad52PPW2, m_LaenderkennzeichenService,
+            AdresseControl.Init(mKundeEntity, m_LaenderkennzeichenService,
                 new lanneno.Data.Services.Adresse.DienstleisterIdentAdresseService(lanneno.Data.Repositories.Adresse.DienstleisterIdentAdresseRepository.Current),
                 new lanneno.Data.Services.Adresse.DHLOrteService(lanneno.Data.Repositories.DHL.DHLOrteRepository.Current),
                 new lanneno.Data.Services.Adresse.DHLStrasseService(lanneno.Data.Repositories.DHL.DHLStrasseRepository.Current),

@@ -107,19 +107,19 @@ public partial class frmUser : Form
 
 	private void btnVPIDGenerieren_Click(object sender, EventArgs e)
 	{
-		string text = this.n6yM2s7TQO.Text;
+		string text = this.txtVPID.Text;
 		if (string.IsNullOrWhiteSpace(text) || text == global::HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195736265))
 		{
-			string text2 = this.qpERUxbHRB.Text.Trim();
+			string text2 = this.txtUserPLZ.Text.Trim();
 			if (string.IsNullOrWhiteSpace(text2) || text2.Length <= 1)
 			{
 				MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93402333));
-				this.qpERUxbHRB.Focus();
+				this.txtUserPLZ.Focus();
 				return;
 			}
-			enumUserGroups enumUserGroups = (enumUserGroups)this.g9gTkXNLKk.SelectedValue.ToInt();
-			this.n6yM2s7TQO.Text = this._userClient.GenerateVPID(text2, enumUserGroups, SitzungsWerte.GetVPID());
-			this.txtUserID.Text = this.n6yM2s7TQO.Text;
+			enumUserGroups enumUserGroups = (enumUserGroups)this.cboUserGruppe.SelectedValue.ToInt();
+			this.txtVPID.Text = this._userClient.GenerateVPID(text2, enumUserGroups, SitzungsWerte.GetVPID());
+			this.txtUserID.Text = this.txtVPID.Text;
 		}
 	}
 
@@ -157,7 +157,7 @@ public partial class frmUser : Form
 			{
 				MdiParent = this.MdiParent
 			};
-			frmVPDokumente.InitForm(this.n6yM2s7TQO.Text, this.User, global::HiddenStrings.HiddenText.Get(~523308686 ^ -523338221), global::HiddenStrings.HiddenText.Get(~1975732551 ^ -1975764722));
+			frmVPDokumente.InitForm(this.txtVPID.Text, this.User, global::HiddenStrings.HiddenText.Get(~523308686 ^ -523338221), global::HiddenStrings.HiddenText.Get(~1975732551 ^ -1975764722));
 			frmVPDokumente.Show();
 			return;
 		}
@@ -167,29 +167,29 @@ public partial class frmUser : Form
 	private void btnKalender1_Click(object sender, EventArgs e)
 	{
 		this.EKXMXHhO80.Visible = true;
-		this.YJBR8yLRO8 = 0;
+		this._kalenderZiel = 0;
 	}
 
 	private void calKalender_MouseUp(object sender, MouseEventArgs e)
 	{
-		switch (this.YJBR8yLRO8)
+		switch (this._kalenderZiel)
 		{
 		default:
 			return;
 		case 0:
-			this.V58MxBQnLJ.Text = this.EKXMXHhO80.SelectionStart.ToShortDateString();
+			this.txtVertragsdatum.Text = this.EKXMXHhO80.SelectionStart.ToShortDateString();
 			return;
 		case 1:
-			this.pwGMmLTTvc.Text = this.EKXMXHhO80.SelectionStart.ToShortDateString();
+			this.txtProvisionsende.Text = this.EKXMXHhO80.SelectionStart.ToShortDateString();
 			return;
 		case 2:
-			this.mDcMeOi4RR.Text = this.EKXMXHhO80.SelectionStart.ToShortDateString();
+			this.txtBasisschulung.Text = this.EKXMXHhO80.SelectionStart.ToShortDateString();
 			return;
 		case 4:
-			this.KGsTVcu0HC.Text = this.EKXMXHhO80.SelectionStart.ToShortDateString();
+			this.txtStartDatum.Text = this.EKXMXHhO80.SelectionStart.ToShortDateString();
 			return;
 		case 5:
-			this.K6xTwbyyeM.Text = this.EKXMXHhO80.SelectionStart.ToShortDateString();
+			this.txtEndeDatum.Text = this.EKXMXHhO80.SelectionStart.ToShortDateString();
 			return;
 		}
 	}
@@ -201,7 +201,7 @@ public partial class frmUser : Form
 
 	private void btnPasswortZuruecksetzen_Click(object sender, EventArgs e)
 	{
-		if (!this.iFv0eB1gyc())
+		if (!this.HatGespeichertenUser())
 		{
 			return;
 		}
@@ -218,7 +218,7 @@ public partial class frmUser : Form
 				MessageBoxLanneno.ShowErrorMessage(global::HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411697280));
 				return;
 			}
-			this.TWDR75nkpS(neuesPasswort);
+			this.PasswortZurueckgesetzt(neuesPasswort);
 		}
 	}
 
@@ -234,7 +234,7 @@ public partial class frmUser : Form
 			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(336098835 ^ 336368873));
 			return;
 		}
-		if (this.g9gTkXNLKk.SelectedValue == null)
+		if (this.cboUserGruppe.SelectedValue == null)
 		{
 			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(unchecked(1085605076 - 262013648) ^ 823387880));
 			return;
@@ -254,9 +254,9 @@ public partial class frmUser : Form
 
 	private void cboProcessStatus_SelectedIndexChanged(object sender, EventArgs e)
 	{
-		if (this.cboProcessStatus.SelectedValue != null && this.kUkRCV75eF != this.cboProcessStatus.SelectedValue.ToString())
+		if (this.cboProcessStatus.SelectedValue != null && this._originalProcessStatus != this.cboProcessStatus.SelectedValue.ToString())
 		{
-			this.rADML0eHwL.Text = DateTime.Now.ToShortDateString();
+			this.txtStatusdatum.Text = DateTime.Now.ToShortDateString();
 		}
 	}
 
@@ -267,7 +267,7 @@ public partial class frmUser : Form
 			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(unchecked(1632438737 - -1701779645) ^ -960970636));
 			return;
 		}
-		if (this.g9gTkXNLKk.SelectedValue == null)
+		if (this.cboUserGruppe.SelectedValue == null)
 		{
 			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(-1423649541 ^ -1423953897));
 			return;
@@ -279,7 +279,7 @@ public partial class frmUser : Form
 			{
 				MdiParent = this.MdiParent
 			};
-			frmUserHierarchie.InitForm(this.g9gTkXNLKk.SelectedValue.ToInt(), this.n6yM2s7TQO.Text);
+			frmUserHierarchie.InitForm(this.cboUserGruppe.SelectedValue.ToInt(), this.txtVPID.Text);
 			frmUserHierarchie.Show();
 			return;
 		}
@@ -291,7 +291,7 @@ public partial class frmUser : Form
 		SqlFunktionen sqlFunktionen = new SqlFunktionen();
 		string text = "";
 		string text2 = "";
-		text = global::HiddenStrings.HiddenText.Get(unchecked(-649743040 + -1393376220 ^ -2042954746)) + this.n6yM2s7TQO.Text.Replace("'", "''") + global::HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639 ^ -1994608485));
+		text = global::HiddenStrings.HiddenText.Get(unchecked(-649743040 + -1393376220 ^ -2042954746)) + this.txtVPID.Text.Replace("'", "''") + global::HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639 ^ -1994608485));
 		DataTable dataTable = SqlAccessor.GetDataTable(text);
 		if (dataTable.Rows.Count > 0)
 		{
@@ -325,20 +325,20 @@ public partial class frmUser : Form
 	private void btnKalender2_Click(object sender, EventArgs e)
 	{
 		this.EKXMXHhO80.Visible = true;
-		this.YJBR8yLRO8 = 1;
+		this._kalenderZiel = 1;
 	}
 
 	private void btnKalender3_Click(object sender, EventArgs e)
 	{
 		this.EKXMXHhO80.Visible = true;
-		this.YJBR8yLRO8 = 2;
+		this._kalenderZiel = 2;
 	}
 
 	private void btnDatumSpeichern_Click(object sender, EventArgs e)
 	{
 		SqlFunktionen sqlFunktionen = new SqlFunktionen();
 		this.T1WMUYJup7.Enabled = false;
-		string sqlString = global::HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335093919) + sqlFunktionen.DateToSQL(this.mDcMeOi4RR.Text) + global::HiddenStrings.HiddenText.Get(-891596611 ^ -891308703) + Convert.ToInt16(this.M5PMgZjWBo.Checked).ToString() + global::HiddenStrings.HiddenText.Get(unchecked(-(-653186460)) ^ 653225242) + this.User;
+		string sqlString = global::HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335093919) + sqlFunktionen.DateToSQL(this.txtBasisschulung.Text) + global::HiddenStrings.HiddenText.Get(-891596611 ^ -891308703) + Convert.ToInt16(this.chkBasisschulung.Checked).ToString() + global::HiddenStrings.HiddenText.Get(unchecked(-(-653186460)) ^ 653225242) + this.User;
 		sqlFunktionen.ExecuteSQL(sqlString);
 		this.T1WMUYJup7.Enabled = true;
 	}
@@ -392,7 +392,7 @@ public partial class frmUser : Form
 			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(~-256361088 ^ 256057477));
 			return;
 		}
-		if (this.g9gTkXNLKk.SelectedValue == null)
+		if (this.cboUserGruppe.SelectedValue == null)
 		{
 			MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(-247382583 ^ -247080667));
 			return;
@@ -434,12 +434,12 @@ public partial class frmUser : Form
 
 	private void txtIBAN_TextChanged(object sender, EventArgs e)
 	{
-		if (IBANLen(this.im4TtGcoER.Text))
+		if (IBANLen(this.xtxtIBAN.Text))
 		{
-			this.im4TtGcoER.BackColor = Color.GreenYellow;
+			this.xtxtIBAN.BackColor = Color.GreenYellow;
 			return;
 		}
-		this.im4TtGcoER.BackColor = this.jqURjJsWlR.BackColor;
+		this.xtxtIBAN.BackColor = this.jqURjJsWlR.BackColor;
 	}
 
 	private void txtBIC_TextChanged(object sender, EventArgs e)
@@ -470,7 +470,7 @@ public partial class frmUser : Form
 		SqlFunktionen sqlFunktionen = new SqlFunktionen();
 		string sqlString = "";
 		this.M2tT7xPh1t.Enabled = false;
-		sqlString = global::HiddenStrings.HiddenText.Get(-1830444317 ^ -1830730523) + sqlFunktionen.EscapeSqlText(this.MLNThZtQ9k.Text) + global::HiddenStrings.HiddenText.Get(unchecked(-(-600921284)) ^ 600894530) + this.User;
+		sqlString = global::HiddenStrings.HiddenText.Get(-1830444317 ^ -1830730523) + sqlFunktionen.EscapeSqlText(this.txtAllgemeineBemerkung.Text) + global::HiddenStrings.HiddenText.Get(unchecked(-(-600921284)) ^ 600894530) + this.User;
 		sqlFunktionen.ExecuteSQL(sqlString);
 		this.M2tT7xPh1t.Enabled = true;
 	}
@@ -482,7 +482,7 @@ public partial class frmUser : Form
 			var kontoPruefung = new BankleitzahlKontonummerView
 			{
 				Bankleitzahl = (this.txtBLZ.Text.ToInt()),
-				Kontonummer = this.wvsT6dfrHp.Text.Trim(),
+				Kontonummer = this.xtxtKontonummer.Text.Trim(),
 				Laenderkennzeichen = global::HiddenStrings.HiddenText.Get(1894340142 ^ 1894312324)
 			};
 
@@ -503,13 +503,13 @@ public partial class frmUser : Form
 				MessageBoxLanneno.ShowFlexibleWarningMessage(this, response.ErrorMessages.ToList());
 				e.AcceptChange = false;
 			}
-			else if (this.im4TtGcoER.Text != response.Iban)
+			else if (this.xtxtIBAN.Text != response.Iban)
 			{
-				if (!string.IsNullOrWhiteSpace(this.im4TtGcoER.Text) && MessageBoxLanneno.ShowQuestionMessage(global::HiddenStrings.HiddenText.Get(unchecked(-53737618 - 572014427) ^ -625874949)) == DialogResult.No)
+				if (!string.IsNullOrWhiteSpace(this.xtxtIBAN.Text) && MessageBoxLanneno.ShowQuestionMessage(global::HiddenStrings.HiddenText.Get(unchecked(-53737618 - 572014427) ^ -625874949)) == DialogResult.No)
 				{
 					return;
 				}
-				this.im4TtGcoER.Text = response.Iban;
+				this.xtxtIBAN.Text = response.Iban;
 			}
 		}
 		catch (Exception ex)
@@ -527,7 +527,7 @@ public partial class frmUser : Form
 	{
 		try
 		{
-			if (this.im4TtGcoER.Text.Length != 22 && !this._rollenManager.HatRolle(Rolle.Verkauf, false) && !this._rollenManager.HatRolle(Rolle.Administration, false))
+			if (this.xtxtIBAN.Text.Length != 22 && !this._rollenManager.HatRolle(Rolle.Verkauf, false) && !this._rollenManager.HatRolle(Rolle.Administration, false))
 			{
 				MessageBoxLanneno.ShowExclamationMessage(global::HiddenStrings.HiddenText.Get(unchecked(246189880 + -1637383713) ^ -1391396955));
 				e.AcceptChange = false;
@@ -537,17 +537,17 @@ public partial class frmUser : Form
 				var ibanZerleger = new IbanZerleger();
 				var text = "";
 				var text2 = "";
-				ibanZerleger.IBAN_in_BLZ_KontoNr_umrechnen(this.im4TtGcoER.Text, ref text, ref text2);
+				ibanZerleger.IBAN_in_BLZ_KontoNr_umrechnen(this.xtxtIBAN.Text, ref text, ref text2);
 				if (text != "" && text2 != "")
 				{
 					this.txtBLZ.Text = text;
-					this.wvsT6dfrHp.Text = text2;
+					this.xtxtKontonummer.Text = text2;
 				}
 
 				var kontoPruefung = new BankleitzahlKontonummerView
 				{
 					Bankleitzahl = (this.txtBLZ.Text.ToInt()),
-					Kontonummer=this.wvsT6dfrHp.Text.Trim(),
+					Kontonummer=this.xtxtKontonummer.Text.Trim(),
 					Laenderkennzeichen = global::HiddenStrings.HiddenText.Get(-110112592 ^ -382116640 ^ 274150394)
 				};
 				var pruefung = this._bankClient.KontoValidierung(kontoPruefung);

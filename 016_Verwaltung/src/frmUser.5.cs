@@ -20,7 +20,7 @@ namespace Verwaltung
         /// </summary>
         private Int32? GetKontopraefix(Int64 iduser)
         {
-            var istVp = _userGroupsClient.Get(((RadDropDownList)g9gTkXNLKk).SelectedValue.ToLong()).VP;
+            var istVp = _userGroupsClient.Get(((RadDropDownList)cboUserGruppe).SelectedValue.ToLong()).VP;
             if (!istVp)
                 return null;
             // Default for new accounts (iduser 0) and for stored accounts without a saved prefix.
@@ -71,7 +71,7 @@ namespace Verwaltung
 
         public void LoadKontakte(DataTable ptblKontakt)
         {
-            QTfTiVSxX7.DataSource = ptblKontakt;
+            gridUserKontakte.DataSource = ptblKontakt;
         }
 
         /// <summary>
@@ -84,9 +84,9 @@ namespace Verwaltung
         {
             var values = new List<enumUserGroups>();
             enumUserGroups EinstellungUser = (enumUserGroups)lanneno.Security.Security.Current.GetUserGroup();
-            if (g9gTkXNLKk.SelectedValue != null)
+            if (cboUserGruppe.SelectedValue != null)
             {
-                values.Add((enumUserGroups)g9gTkXNLKk.SelectedValue.ToInt());
+                values.Add((enumUserGroups)cboUserGruppe.SelectedValue.ToInt());
             }
             if (!all)
             {
@@ -213,26 +213,26 @@ namespace Verwaltung
             cm.ProcessToolStrip(ref vmQTdmgsny, @"MASCHINEN_CONTROL", lanneno.Security.Security.Current.GetIDUser());
             cm.ProcessToolStrip(ref sqFMblQAi7, @"TOOLSTRIP_KEY_H", lanneno.Security.Security.Current.GetIDUser());
             cm.ProcessToolStrip(ref YtkTLWteyk, @"LOG_DATEI", lanneno.Security.Security.Current.GetIDUser());
-            VKlM7Dxt2v.Visible = _rollenManager.HatRolle((Rolle)333);
+            btnBranche.Visible = _rollenManager.HatRolle((Rolle)333);
             NttTqw07Fw.Enabled = NttTqw07Fw.Visible = _rollenManager.HatRolle((Rolle)43);
             txtVorlage.Enabled = _rollenManager.HatRolle(Rolle.BenutzerVorlagenpfadBearbeiten);
             HgTcavq54v.Visible = avKMO4tf52.Visible = _rollenManager.HatRolle((Rolle)336);
             ((System.Windows.Forms.Control)HgTcavq54v).Enabled = _rollenManager.HatRolle((Rolle)337);
-            V58MxBQnLJ.Enabled = Nl9MdZcrAg.Visible = _rollenManager.HatRolle((Rolle)338);
+            txtVertragsdatum.Enabled = Nl9MdZcrAg.Visible = _rollenManager.HatRolle((Rolle)338);
             QxMMYdJJ33.Visible = _rollenManager.HatRolle((Rolle)339);
-            nNsMFEUZOH.Enabled = _rollenManager.HatRolle((Rolle)340);
+            cmbStatus.Enabled = _rollenManager.HatRolle((Rolle)340);
             Rv7MwteJIt.Visible = OF7MvUf1Au.Visible = _rollenManager.HatRolle((Rolle)341);
-            rADML0eHwL.Visible = dBgMINO2ge.Visible = _rollenManager.HatRolle((Rolle)344);
+            txtStatusdatum.Visible = dBgMINO2ge.Visible = _rollenManager.HatRolle((Rolle)344);
             nI1MMu33og.Enabled = _rollenManager.HatRolle((Rolle)345);
             O0RT2Zunpq.Visible = CtnTZZChtT.Visible = _rollenManager.HatRolle((Rolle)346);
             // One role both enables three controls and shows a fourth.
-            BcrToSJWPX.Enabled = M5PMgZjWBo.Enabled = mDcMeOi4RR.Enabled = T1WMUYJup7.Visible = _rollenManager.HatRolle((Rolle)347);
+            BcrToSJWPX.Enabled = chkBasisschulung.Enabled = txtBasisschulung.Enabled = T1WMUYJup7.Visible = _rollenManager.HatRolle((Rolle)347);
             EYxTB06UYl.Visible = J8nTY0nDZM.Visible = _rollenManager.HatRolle((Rolle)348);
             JcUTaawlxW.Visible = _rollenManager.HatRolle((Rolle)349);
-            sdlTNUHrKh.Visible = MLNThZtQ9k.Visible = _rollenManager.HatRolle((Rolle)350);
+            sdlTNUHrKh.Visible = txtAllgemeineBemerkung.Visible = _rollenManager.HatRolle((Rolle)350);
             // Must run after the toolstrip processing above, because read-only here follows the
             // Visible state that processing left on M2tT7xPh1t.
-            MLNThZtQ9k.ReadOnly = ((M2tT7xPh1t.Visible == false));
+            txtAllgemeineBemerkung.ReadOnly = ((M2tT7xPh1t.Visible == false));
             eedTyZ7OOU.Visible = _rollenManager.HatRolle((Rolle)351);
             NBNTO2mEAs.Visible = m7PT3eCxGt.Visible = _rollenManager.HatRolle((Rolle)352);
             iKgTxgfuQF.Visible = _rollenManager.HatRolle((Rolle)353);
@@ -243,13 +243,13 @@ namespace Verwaltung
             if (_rollenManager.HatRolle(Rolle.Bankverbindug_Klartext))
             {
                 
-                im4TtGcoER.Behaviour = Verwaltung.Classes.ctrlXTextbox.enumXBehaviour.UnMasked;
-                wvsT6dfrHp.Behaviour = Verwaltung.Classes.ctrlXTextbox.enumXBehaviour.UnMasked;
+                xtxtIBAN.Behaviour = Verwaltung.Classes.ctrlXTextbox.enumXBehaviour.UnMasked;
+                xtxtKontonummer.Behaviour = Verwaltung.Classes.ctrlXTextbox.enumXBehaviour.UnMasked;
             }
             else
             {
-                im4TtGcoER.Behaviour = Verwaltung.Classes.ctrlXTextbox.enumXBehaviour.Masked;
-                wvsT6dfrHp.Behaviour = Verwaltung.Classes.ctrlXTextbox.enumXBehaviour.Masked;
+                xtxtIBAN.Behaviour = Verwaltung.Classes.ctrlXTextbox.enumXBehaviour.Masked;
+                xtxtKontonummer.Behaviour = Verwaltung.Classes.ctrlXTextbox.enumXBehaviour.Masked;
             }
 
             // Mobilfunk Reiter
@@ -277,13 +277,13 @@ namespace Verwaltung
 
             // Visibility for ark PIN
             var _visible2 = _rollenManager.HatRolle(Rolle.UserProvisionsende);
-            pwGMmLTTvc.Visible = _visible2;
+            txtProvisionsende.Visible = _visible2;
             K5xMjQX5HX.Visible = _visible2;
             g14M5a2bZo.Visible = _visible2;
-            KGsTVcu0HC.Visible = _visible2;
+            txtStartDatum.Visible = _visible2;
             RU1TP2eYyp.Visible = _visible2;
             UyETSjHgL2.Visible = _visible2;
-            K6xTwbyyeM.Visible = _visible2;
+            txtEndeDatum.Visible = _visible2;
             aHyTvc6n6Q.Visible = _visible2;
             nAqTKSEHUr.Visible = _visible2;
 
@@ -308,16 +308,16 @@ namespace Verwaltung
 
             j4SMnFvbvH.Visible = _rollenManager.HatRolle((Rolle)164);
             cOMTuQeAo8.Visible = _rollenManager.HatRolle((Rolle)162);
-            M68MrdZHgm.Visible = _rollenManager.HatRolle((Rolle)165);
+            btnAlteMitgliederBerechnen.Visible = _rollenManager.HatRolle((Rolle)165);
             mFyT9E1TlQ.Visible = _rollenManager.HatRolle((Rolle)166);
 
-            ((Telerik.WinControls.UI.RadDropDownList)g9gTkXNLKk).ReadOnly = ((_rollenManager.HatRolle((Rolle)169) == false));
+            ((Telerik.WinControls.UI.RadDropDownList)cboUserGruppe).ReadOnly = ((_rollenManager.HatRolle((Rolle)169) == false));
 
             // A single role controls the call button on all three phone controls.
             var visibleCall = _rollenManager.HatRolle(Rolle.VPAnrufenUeberCRM);
-            BKuc2WQDyn.AnrufButtonVisible = visibleCall;
-            oAJcBQ8cd2.AnrufButtonVisible = visibleCall;
-            xhNcpmrahu.AnrufButtonVisible = visibleCall;
+            TelefonNr1Control.AnrufButtonVisible = visibleCall;
+            TelefonNr2Control.AnrufButtonVisible = visibleCall;
+            MobilNrControl.AnrufButtonVisible = visibleCall;
 
             // Ark Anmeldung
 
@@ -327,7 +327,7 @@ namespace Verwaltung
 
             // HnB Accounting App
             rSwTf3RYSR.Visible = _rollenManager.HatRolle((Rolle)188);
-            jrFTHX0IIg.Visible = _rollenManager.HatRolle((Rolle)188);
+            cboVPTyp.Visible = _rollenManager.HatRolle((Rolle)188);
 
             // Checks the shown account's group, not the signed-in person's.
             bool isvp = lanneno.Data.Repositories.User.UserGroupsRepository.Current.IsUserGruppeVP(User.ToInt());
@@ -335,7 +335,7 @@ namespace Verwaltung
             // Can only hide this toolstrip further: it keeps the visibility set by its toolstrip
             // processing above and is hidden for accounts outside the sales-partner groups.
             Ng8Tbms4bL.Visible = isvp && Ng8Tbms4bL.Visible;
-            OSvMBL48ei.Visible = _rollenManager.HatRolle((Rolle)181);
+            btnBerechtigungszuweisungen.Visible = _rollenManager.HatRolle((Rolle)181);
 
 
         }

@@ -65,21 +65,21 @@ namespace Verwaltung
         {
             var userEntity = new UserEntity();
             var userAdresseRepository = new UseradresseRepository();
-            userEntity.Strasse = qofRidkTWn.Text;
-            userEntity.PLZ = qpERUxbHRB.Text;
-            userEntity.Ort = G6bRkKmPNF.Text;
-            userEntity.Email = WIMTm2xukF.Text;
-            userEntity.Telefon1Vorwahl = BKuc2WQDyn.LandesvorwahlID;
-            userEntity.Telefon1 = BKuc2WQDyn.Number;
-            userEntity.Telefon2Vorwahl = oAJcBQ8cd2.LandesvorwahlID;
-            userEntity.Telefon2 = oAJcBQ8cd2.Number;
-            userEntity.MobilVorwahl = xhNcpmrahu.LandesvorwahlID;
-            userEntity.Mobil = xhNcpmrahu.Number;
-            userEntity.FaxVorwahl = iH8c712Giy.LandesvorwahlID;
-            userEntity.Fax = iH8c712Giy.Number;
+            userEntity.Strasse = txtUserStrasse.Text;
+            userEntity.PLZ = txtUserPLZ.Text;
+            userEntity.Ort = txtUserOrt.Text;
+            userEntity.Email = txtUserEmail.Text;
+            userEntity.Telefon1Vorwahl = TelefonNr1Control.LandesvorwahlID;
+            userEntity.Telefon1 = TelefonNr1Control.Number;
+            userEntity.Telefon2Vorwahl = TelefonNr2Control.LandesvorwahlID;
+            userEntity.Telefon2 = TelefonNr2Control.Number;
+            userEntity.MobilVorwahl = MobilNrControl.LandesvorwahlID;
+            userEntity.Mobil = MobilNrControl.Number;
+            userEntity.FaxVorwahl = FaxNrControl.LandesvorwahlID;
+            userEntity.Fax = FaxNrControl.Number;
             // The ID comes from the form's User value, so it must be numeric or Convert throws.
             userEntity.ID = Convert.ToInt32(User);
-            userEntity.AdresseOK = BVPT5OKD5Z.Checked;
+            userEntity.AdresseOK = chkAdresseOK.Checked;
             userAdresseRepository.UpdateUserAdresse(userEntity);
         }
 
@@ -88,22 +88,22 @@ namespace Verwaltung
             var result = "";
             // Trim makes whitespace-only entries fail the length checks; town and e-mail are only
             // checked for emptiness, not trimmed.
-            if (qofRidkTWn.Text.Trim().Length < 3)
+            if (txtUserStrasse.Text.Trim().Length < 3)
             {
                 result += "Die Straße muss größer als 2 Zeichen lang sein!" + Environment.NewLine;
             }
 
-            if (qpERUxbHRB.Text.Trim().Length < 4)
+            if (txtUserPLZ.Text.Trim().Length < 4)
             {
                 result += "Die PLZ muss größer als 3 Zeichen lang sein!" + Environment.NewLine;
             }
 
-            if (string.IsNullOrEmpty(G6bRkKmPNF.Text))
+            if (string.IsNullOrEmpty(txtUserOrt.Text))
             {
                 result += "Ort kann nicht NULL sein!" + Environment.NewLine;
             }
 
-            if (string.IsNullOrEmpty(WIMTm2xukF.Text))
+            if (string.IsNullOrEmpty(txtUserEmail.Text))
             {
                 result += "Email kann nicht NULL sein!" + Environment.NewLine;
             }
@@ -117,12 +117,12 @@ namespace Verwaltung
 
             // E-mail is required unless the selected value is 2 and the group has no VP flag; a
             // null selected value throws at Value.
-            return jrFTHX0IIg.SelectedValue.ToIntNullableAware().Value != 2 || userGroupsEntity.VP;
+            return cboVPTyp.SelectedValue.ToIntNullableAware().Value != 2 || userGroupsEntity.VP;
         }
 
         private bool CheckVpIdAndUserName(bool isNewFromReg)
         {
-            var vpID = n6yM2s7TQO.Text.Trim();
+            var vpID = txtVPID.Text.Trim();
             if (!string.IsNullOrWhiteSpace(vpID))
             {
                 // The VP-Id is checked for format first, so an invalid ID never reaches the
@@ -130,7 +130,7 @@ namespace Verwaltung
                 if (!lanneno.Data.User.User.CheckVpID(vpID))
                 {
                     MessageBoxLanneno.ShowExclamationMessage("Die VP-Id " + vpID + " ist ungültig.");
-                    n6yM2s7TQO.Focus();
+                    txtVPID.Focus();
 
                     return false;
                 }
@@ -141,7 +141,7 @@ namespace Verwaltung
                 {
                     MessageBoxLanneno.ShowExclamationMessage("Die VP-Id: " + vpID +
                                                          " existiert schon, bitte wählen Sie eine andere VP-Id.");
-                    n6yM2s7TQO.Focus();
+                    txtVPID.Focus();
                     return false;
                 }
             }
@@ -236,7 +236,7 @@ namespace Verwaltung
             var imagePath = Directory.GetCurrentDirectory();
 
             var errorText = EmailHandler.SoapEmailSenden(
-                "LANNENO_202", WIMTm2xukF.Text.Trim(), "", salutation, cltContact,
+                "LANNENO_202", txtUserEmail.Text.Trim(), "", salutation, cltContact,
                 new[] {Path.Combine(imagePath, "EO-Portal202California.jpg")}, imagePath + "\\", "");
             if (!errorText.Success)
             {
@@ -250,12 +250,12 @@ namespace Verwaltung
             if (userEntity.Aktiv == 0)
             {
                 userEntity.Aktiv = 1;
-                nNsMFEUZOH.SelectedValue = userEntity.Aktiv.Value;
+                cmbStatus.SelectedValue = userEntity.Aktiv.Value;
                 _userClient.Update(userEntity);
             }
 
             // The contact log stores only the recipient address in brackets, not the mail body.
-            cltContact = "[" + WIMTm2xukF.Text.Trim() + "]";
+            cltContact = "[" + txtUserEmail.Text.Trim() + "]";
             var usr = new clsContact();
             var dtm = DateTime.Now;
             usr.GenerateUserContact(User.ToLong(), null, CurrentUserID.GetIDUser(), dtm, salutation,

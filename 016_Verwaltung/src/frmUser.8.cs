@@ -106,7 +106,7 @@ namespace Verwaltung
 		/// <summary>
 		/// Precondition of the password reset: the form holds a saved user.
 		/// </summary>
-		private bool iFv0eB1gyc()
+		private bool HatGespeichertenUser()
 		{
 			return !string.IsNullOrEmpty(User) && User != "0";
 		}
@@ -115,7 +115,7 @@ namespace Verwaltung
 		/// Called with the new password after the reset was saved; what was done with it is not in
 		/// the code.
 		/// </summary>
-		private void TWDR75nkpS(string neuesPasswort)
+		private void PasswortZurueckgesetzt(string neuesPasswort)
 		{
 		}
 

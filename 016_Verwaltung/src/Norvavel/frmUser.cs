@@ -61,7 +61,7 @@ public partial class frmUser : Form
 
 	private void BtnAuswertungEvents(object sender, EventArgs e)
 	{
-		if (this.n6yM2s7TQO.Text.Trim() == "")
+		if (this.txtVPID.Text.Trim() == "")
 		{
 			MessageBoxLanneno.ShowExclamationMessage("Es wurde noch kein Kennzeichen eingegeben.");
 			return;
@@ -69,7 +69,7 @@ public partial class frmUser : Form
 		if (MdiManager.IsFormAlreadyOpen(typeof(frmHistorie)) is not frmHistorie frmHistorie)
 		{
 			frmHistorie = new frmHistorie();
-			frmHistorie.InitForm(this.Name, this.n6yM2s7TQO.Text.Trim());
+			frmHistorie.InitForm(this.Name, this.txtVPID.Text.Trim());
 			frmHistorie.Show();
 		}
 		else
@@ -117,7 +117,7 @@ public partial class frmUser : Form
 		}
 
 		// The dialog is modal and is disposed when it closes.
-		using (var userStufeUebersicht = new UserStufeUebersicht(this.n6yM2s7TQO.Text, Convert.ToInt32(this.g9gTkXNLKk.SelectedValue)))
+		using (var userStufeUebersicht = new UserStufeUebersicht(this.txtVPID.Text, Convert.ToInt32(this.cboUserGruppe.SelectedValue)))
 			userStufeUebersicht.ShowDialog(this);
 	}
 
@@ -130,7 +130,7 @@ public partial class frmUser : Form
 			return;
 		}
 		// Type selection is required here, though not when opening the other user forms.
-		if (this.g9gTkXNLKk.SelectedValue == null)
+		if (this.cboUserGruppe.SelectedValue == null)
 		{
 			MessageBoxLanneno.ShowExclamationMessage("Es wurde noch keine Benutzertype ausgewählt.");
 			return;
@@ -150,13 +150,13 @@ public partial class frmUser : Form
 		this.EKXMXHhO80.Visible = true;
 		// Records that the start-date button opened the shared picker. The value 5 below marks the
 		// end-date button.
-		this.YJBR8yLRO8 = 4;
+		this._kalenderZiel = 4;
 	}
 
 	private void btnEndeDatum_Click(object sender, EventArgs e)
 	{
 		this.EKXMXHhO80.Visible = true;
-		this.YJBR8yLRO8 = 5;
+		this._kalenderZiel = 5;
 	}
 
 	private void CmbStatus_SelectionChangeCommitted(object sender, EventArgs e)
@@ -164,21 +164,21 @@ public partial class frmUser : Form
 		// Users with this role get no status checks here at all.
 		if (this._rollenManager.HatRolle(Rolle.StatusAendernVerboten))
 			return;
-		if (this.nNsMFEUZOH.SelectedValue != null && this.UserStatusHasChanged())
+		if (this.cmbStatus.SelectedValue != null && this.UserStatusHasChanged())
 		{
 			// A change from 0 to 1 is accepted silently. From 1 to 2 the user gets a warning and
 			// the list is reset to the stored status before returning. Any other change shows the
-			// message and resets the list to the stored status in d5gRtW4a7C.
-			if ((this.d5gRtW4a7C == 0) && (SQLHelpers.clsConvertor.ADOInt(this.nNsMFEUZOH.SelectedValue) == 1))
+			// message and resets the list to the stored status in _gespeicherterStatus.
+			if ((this._gespeicherterStatus == 0) && (SQLHelpers.clsConvertor.ADOInt(this.cmbStatus.SelectedValue) == 1))
 				return;
-			if ((this.d5gRtW4a7C == 1) && (SQLHelpers.clsConvertor.ADOInt(this.nNsMFEUZOH.SelectedValue) == 2))
+			if ((this._gespeicherterStatus == 1) && (SQLHelpers.clsConvertor.ADOInt(this.cmbStatus.SelectedValue) == 2))
 			{
 				MessageBoxLanneno.ShowExclamationMessage("Inaktiv kann nicht aktiv gesetzt werden");
-				this.nNsMFEUZOH.SelectedValue = this.d5gRtW4a7C;
+				this.cmbStatus.SelectedValue = this._gespeicherterStatus;
 				return;
 			}
-			MessageBoxLanneno.ShowExclamationMessage("Der User wurde von inaktiv auf " + this.nNsMFEUZOH.Text + " gesetzt.");
-			this.nNsMFEUZOH.SelectedValue = this.d5gRtW4a7C;
+			MessageBoxLanneno.ShowExclamationMessage("Der User wurde von inaktiv auf " + this.cmbStatus.Text + " gesetzt.");
+			this.cmbStatus.SelectedValue = this._gespeicherterStatus;
 		}
 	}
 
@@ -221,7 +221,7 @@ public partial class frmUser : Form
 			if (this._rollenManager.HatRolle(Rolle.TeamleiterHvProduktUeberblickErweitert))
 				frmUserAgreementAdmin.UserRights |= frmUserAgreementAdmin.Rights.DeleteHv | frmUserAgreementAdmin.Rights.DeleteLevelAgreement;
 			// The selected user type is passed on as the role.
-			frmUserAgreementAdmin.UserRole = this.g9gTkXNLKk.SelectedValue.ToInt();
+			frmUserAgreementAdmin.UserRole = this.cboUserGruppe.SelectedValue.ToInt();
 			frmUserAgreementAdmin.ShowDialog();
 			// Refreshes the overview label after the dialog closes, since agreements may have
 			// changed.
@@ -258,7 +258,7 @@ public partial class frmUser : Form
 		else
 		{
 			// The checkbox is cleared again when generation fails.
-			this.BVPT5OKD5Z.Checked = false;
+			this.chkAdresseOK.Checked = false;
 			MessageBoxLanneno.ShowErrorMessage(strName);
 		}
 	}
@@ -268,8 +268,8 @@ public partial class frmUser : Form
 		Cursor.Current = Cursors.WaitCursor;
 		// The grid stays disabled while the contact form is created, so a second double-click
 		// cannot open another copy. Show is non-modal, so the grid is enabled again straight away.
-		this.QTfTiVSxX7.Enabled = false;
-		var currentRow = this.QTfTiVSxX7.CurrentRow;
+		this.gridUserKontakte.Enabled = false;
+		var currentRow = this.gridUserKontakte.CurrentRow;
 		var me = this;
 		frmUserKontakt frmUserKontakt = new frmUserKontakt()
 		{
@@ -278,13 +278,13 @@ public partial class frmUser : Form
 		// This passes the row's ID, unlike the button handler, which passes an empty ID.
 		frmUserKontakt.InitForm(this.User, currentRow.Cells["ID"].Value.ToString(), ref me);
 		frmUserKontakt.Show();
-		this.QTfTiVSxX7.Enabled = true;
+		this.gridUserKontakte.Enabled = true;
 	}
 
 	private void radDropDownList1_PopupOpening(object sender, System.ComponentModel.CancelEventArgs e)
 	{
 		// Cancelling the popup keeps a read-only list from being changed through its dropdown.
-		if (this.g9gTkXNLKk.ReadOnly)
+		if (this.cboUserGruppe.ReadOnly)
 			e.Cancel = true;
 	}
 
@@ -320,7 +320,7 @@ public partial class frmUser : Form
 	{
 		var clsUser = this._userClient.UserAnhandUserIDErmitteln(this.txtUserID.Text);
 		var liAktiv       = clsUser?.Aktiv;
-		var liCodASelect = this.nNsMFEUZOH.SelectedValue.ToInt();
+		var liCodASelect = this.cmbStatus.SelectedValue.ToInt();
 		// If no user is found, liAktiv is null, and null compared with any int counts as a change,
 		// so this returns true.
 		return liAktiv != liCodASelect;
@@ -368,7 +368,7 @@ public partial class frmUser : Form
 			
 			// Only groups whose Datum1 is on or before today are listed. The date is built into
 			// the SQL text as a literal.
-			this.AMaT0V0Rnu.DataSource = SqlAccessor.GetDataTable("select ID,Name from TBHGRUPPEN where Datum1 <='" + SQLHelpers.clsConvertor.SqlDateFromParts(DateTime.Now) + "'");
+			this.cboHGruppen.DataSource = SqlAccessor.GetDataTable("select ID,Name from TBHGRUPPEN where Datum1 <='" + SQLHelpers.clsConvertor.SqlDateFromParts(DateTime.Now) + "'");
 			return cboDaten.GetcboDaten(strArray);
 		}
 		catch (Exception exception)
@@ -384,10 +384,10 @@ public partial class frmUser : Form
 	{
 		this.User = pstrUser;
 		this._userListe = pobjForm;
-		this.mZ9TIHsqeo.Visible = false;
+		this.btnProduktUeberblick.Visible = false;
 		// The control is shown if either role is present.
 		if (this._rollenManager.HatRolle(Rolle.ManagerProduktUeberblick) || this._rollenManager.HatRolle(Rolle.TeamleiterProduktUeberblick))
-			this.mZ9TIHsqeo.Visible = true;
+			this.btnProduktUeberblick.Visible = true;
 		
 		// ReSharper disable once BitwiseOperatorOnEnumWithoutFlags
 		this.distributionStamp.Rights |= lanneno.UI.Forms.Controls.Provision.DistributionStampRights.HasError | lanneno.UI.Forms.Controls.Provision.DistributionStampRights.ProvisionEdit | lanneno.UI.Forms.Controls.Provision.DistributionStampRights.ConfigEdit;
