@@ -88,7 +88,7 @@ namespace Lanneno.Tests
         {
             MitGasAS(gas =>
             {
-                Field<Button>(gas, "DPMYaOXJ6GP").PerformClick();
+                Field<Button>(gas, "btnVertragspartner").PerformClick();
                 var partner = Field<Vertragspartner>(Offen<frmVertragspartner>(), "vertragspartner");
                 Assert.Equal("Malz", partner.Nachname);
                 Assert.Equal(32201, partner.IDAbnahmestelle);
@@ -104,7 +104,7 @@ namespace Lanneno.Tests
                 Assert.Equal("32201", Field<string>(Offen<frmStatusHistorie>(), "_abnahmestelleId"));
                 Assert.Equal(2, Field<int>(Offen<frmStatusHistorie>(), "_produktId"));
 
-                Field<Button>(gas, "zGoYa6PPoWD").PerformClick();
+                Field<Button>(gas, "btnZaehlerHistorie").PerformClick();
                 Assert.Equal("32201", Field<string>(Offen<frmZaehlerHistorie>(), "_abnahmestelleId"));
                 Assert.Equal(2, Field<int>(Offen<frmZaehlerHistorie>(), "_produktId"));
             });

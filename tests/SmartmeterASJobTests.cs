@@ -163,8 +163,8 @@ namespace Lanneno.Tests
                 Klick(form, "btnEMAIL_smbearb");
                 Klick(form, "btnEMAIL_vbmsbearb");
                 Klick(form, "btnEMAIL_auftragbearb");
-                Assert.Equal("info@lademann.example", Feld<Control>(form, "EAQL7PyRMc").Text);
-                Assert.Equal("info@lademann.example", Feld<Control>(form, "kryqz8Ro8B").Text);
+                Assert.Equal("info@lademann.example", Feld<Control>(form, "txtEMAIL_smbearb").Text);
+                Assert.Equal("info@lademann.example", Feld<Control>(form, "txtEMAIL_vbmsbearb").Text);
                 Assert.Equal("info@lademann.example", Feld<Control>(form, "kaqqmjYGac").Text);
             });
         }
@@ -203,11 +203,11 @@ namespace Lanneno.Tests
             MitPunkt(5030012, (form, firma) =>
             {
                 Klick(form, "btnLoadTimeReading");
-                var kalender = Feld<MonthCalendar>(form, "WrkVRhZ6FW");
+                var kalender = Feld<MonthCalendar>(form, "calKalender");
                 Assert.True(kalender.Visible);
                 kalender.SetDate(new DateTime(2026, 12, 1));
                 typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kalender, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
-                Assert.Equal(new DateTime(2026, 12, 1).ToShortDateString(), Feld<Control>(form, "qi0SMkYbA6").Text);
+                Assert.Equal(new DateTime(2026, 12, 1).ToShortDateString(), Feld<Control>(form, "txtLoadTimeReadingDatum").Text);
             });
         }
 
@@ -244,10 +244,10 @@ namespace Lanneno.Tests
         {
             MitPunkt(5030012, (form, firma) =>
             {
-                Klick(form, "xqxq9YxmIl");
-                Klick(form, "mKxqXor569");
+                Klick(form, "btnGestasMeldenHausmeister");
+                Klick(form, "btnVertragspartner");
                 Klick(form, "sIQqEBFRvY");
-                Klick(form, "jU6Vs5691X");
+                Klick(form, "btnStrassenliste");
                 Klick(form, "btnStromAS");
                 var offen = Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name).ToList();
                 Assert.Contains("frmSmartmeter_Hausmeister", offen);

@@ -108,7 +108,7 @@ namespace Verwaltung
 
             // Reset before the private-customer and special-condition lookups so values from an
             // earlier point do not carry over.
-            FHCY9C3mZ6b.SetToNullValue();
+            dtpPortalzugriffBis.SetToNullValue();
             istPrivatKunde = Verwaltung.Controller.Classes.clsFunctions.IstPrivateKunde(currentFirmaId);
 
             // Only the special condition valid at the moment the form opens is loaded.
@@ -122,7 +122,7 @@ namespace Verwaltung
             var AbnahmestelleId = row.Cells["F3_10_AbnahmestelleID"].Value.ToInt();
             var Bezugszeitraum_von = row.Cells["F3_15_Bezugszeitraum_von"].Value.ToDateTime();
             var Bezugszeitraum_bis = row.Cells["F3_16_Bezugszeitraum_bis"].Value.ToDateTime();
-            zudYBRfoaZ0(AbnahmestelleId, Bezugszeitraum_von, Bezugszeitraum_bis);
+            ZaehlwerksstaendeAnzeigen(AbnahmestelleId, Bezugszeitraum_von, Bezugszeitraum_bis);
         }
 
         private void AsStatusLannenoRadDropDownList_EditorInitialized(object a, CancelEventArgs b)
@@ -136,12 +136,12 @@ namespace Verwaltung
         private void AsStatusLannenoRadDropDownList_PositionChanging(object a, Telerik.WinControls.UI.Data.PositionChangingCancelEventArgs b)
         {
             // Remembers the status before the change so a rejected selection can be restored.
-            hnMY2ioDNSg = AsStatusLannenoRadDropDownList.SelectedValue.ToInt();
+            vorherigerAsStatus = AsStatusLannenoRadDropDownList.SelectedValue.ToInt();
         }
 
         private void AsStatusLannenoRadDropDownList_SelectedIndexChanged(object a, EventArgs b)
         {
-            if (h5tY2IRxssd) return;
+            if (statusWirdZurueckgesetzt) return;
 
             var newStatus = AsStatusLannenoRadDropDownList.SelectedValue.ToInt();
             // Read-only state must not trigger checks or messages when the value is set
@@ -154,10 +154,10 @@ namespace Verwaltung
                                                      " Die INI-Datei zählt hierfür nicht.");
                 // The guard flag stops the restore assignment from re-entering this handler and
                 // repeating the role check.
-                h5tY2IRxssd = true;
-                AsStatusLannenoRadDropDownList.SelectedValue = hnMY2ioDNSg;
-                newStatus = hnMY2ioDNSg;
-                h5tY2IRxssd = false;
+                statusWirdZurueckgesetzt = true;
+                AsStatusLannenoRadDropDownList.SelectedValue = vorherigerAsStatus;
+                newStatus = vorherigerAsStatus;
+                statusWirdZurueckgesetzt = false;
             }
 
             var funktionenInstance = new Verwaltung.SqlFunktionen();

@@ -51,7 +51,7 @@ namespace Verwaltung
             var loader = new Verwaltung.Classes.VertragspartnerLoader();
             // The button is disabled while the window opens, to block repeated clicks. An
             // exception before it is re-enabled would leave it disabled.
-            DPMYaOXJ6GP.Enabled = false;
+            btnVertragspartner.Enabled = false;
             Cursor.Current = Cursors.WaitCursor;
 
             frmVertragspartner vertragspartnerForm;
@@ -71,7 +71,7 @@ namespace Verwaltung
                 vertragspartnerForm.Select();
             }
 
-            DPMYaOXJ6GP.Enabled = true;
+            btnVertragspartner.Enabled = true;
             Cursor.Current = Cursors.Default;
         }
 
@@ -83,7 +83,7 @@ namespace Verwaltung
                 return;
             }
 
-            AG8YaG3LdSW.Enabled = false;
+            btnVertraege.Enabled = false;
             Cursor.Current = Cursors.WaitCursor;
 
             frmVertragsverwaltung vertragsForm;
@@ -99,13 +99,13 @@ namespace Verwaltung
                 vertragsForm.Select();
             }
 
-            AG8YaG3LdSW.Enabled = true;
+            btnVertraege.Enabled = true;
             Cursor.Current = Cursors.Default;
         }
 
         private void btnAuswahlZuruecksetzen_Click(object sender, EventArgs e)
         {
-            Uh0YEExmE3J.SelectedValue = 0;
+            cboAltLieferant.SelectedValue = 0;
         }
 
         private void btnZaehlerFinden_Click(object sender, EventArgs e)
@@ -121,7 +121,7 @@ namespace Verwaltung
                 return;
             }
 
-            zGoYa6PPoWD.Enabled = false;
+            btnZaehlerHistorie.Enabled = false;
             Cursor.Current = Cursors.WaitCursor;
 
             frmZaehlerHistorie historieForm;
@@ -138,7 +138,7 @@ namespace Verwaltung
                 historieForm.Select();
             }
 
-            zGoYa6PPoWD.Enabled = true;
+            btnZaehlerHistorie.Enabled = true;
             Cursor.Current = Cursors.Default;
         }
 
@@ -153,9 +153,9 @@ namespace Verwaltung
 
         private void SearchableComboBox_Leave(object sender, EventArgs e)
         {
-            if (Uh0YEExmE3J.FindStringExact(Uh0YEExmE3J.Text) < 0 && Uh0YEExmE3J.Text != "")
+            if (cboAltLieferant.FindStringExact(cboAltLieferant.Text) < 0 && cboAltLieferant.Text != "")
             {
-                Uh0YEExmE3J.Focus();
+                cboAltLieferant.Focus();
             }
         }
 
@@ -164,8 +164,8 @@ namespace Verwaltung
             if (AsStatusLannenoRadDropDownList != null && AsStatusLannenoRadDropDownList.SelectedValue != null && ORUYZqGwJuE.SelectedValue != null && AsStatusLannenoRadDropDownList.Text != null)
             {
                 int statusId = StringExtensions.ToInt(AsStatusLannenoRadDropDownList.SelectedValue);
-                DateTime? abmeldedatum = nyuY9Swes2h.NullableValue;
-                DateTime? anmeldedatum = jKwY9PLqhRM.NullableValue;
+                DateTime? abmeldedatum = dtpAbmeldedatum.NullableValue;
+                DateTime? anmeldedatum = dtpWechseldatum.NullableValue;
                 // The manager decides from the status id and both dates whether a date conflicts
                 // with the new status. Keine means both dates can stay.
                 lanneno.Abnahmestellen.Anmeldungsaktion aktion = AnmeldungsparameterManager.GetAnmeldungsaktion(statusId, abmeldedatum, anmeldedatum);
@@ -174,34 +174,34 @@ namespace Verwaltung
                 {
                     case lanneno.Abnahmestellen.Anmeldungsaktion.AbmeldedatumEntfernen:
                     {
-                        // nyuY9Swes2h.Value is read here, not NullableValue, so the prompt shows
+                        // dtpAbmeldedatum.Value is read here, not NullableValue, so the prompt shows
                         // the current picker value.
-                        DialogResult antwort = MessageBoxLanneno.ShowQuestionMessage("[Text 4]" + nyuY9Swes2h.Value.ToShortDateString() + "[Text 5]");
+                        DialogResult antwort = MessageBoxLanneno.ShowQuestionMessage("[Text 4]" + dtpAbmeldedatum.Value.ToShortDateString() + "[Text 5]");
                         // Any answer other than Yes or No leaves the date and the new status in
                         // place.
                         if (antwort == DialogResult.Yes)
                         {
-                            nyuY9Swes2h.SetToNullValue();
+                            dtpAbmeldedatum.SetToNullValue();
                         }
                         else if (antwort == DialogResult.No)
                         {
                             // Declining puts the previous status back. Assigning SelectedValue can
                             // raise this handler again with the old status.
-                            AsStatusLannenoRadDropDownList.SelectedValue = g2aYZhgOhdm;
+                            AsStatusLannenoRadDropDownList.SelectedValue = akzeptierterAsStatus;
                             return;
                         }
                         break;
                     }
                     case lanneno.Abnahmestellen.Anmeldungsaktion.AnmeldedatumEntfernen:
                     {
-                        DialogResult antwort = MessageBoxLanneno.ShowQuestionMessage("[Text 6]" + jKwY9PLqhRM.Value.ToShortDateString() + "[Text 7]");
+                        DialogResult antwort = MessageBoxLanneno.ShowQuestionMessage("[Text 6]" + dtpWechseldatum.Value.ToShortDateString() + "[Text 7]");
                         if (antwort == DialogResult.Yes)
                         {
-                            jKwY9PLqhRM.SetToNullValue();
+                            dtpWechseldatum.SetToNullValue();
                         }
                         else if (antwort == DialogResult.No)
                         {
-                            AsStatusLannenoRadDropDownList.SelectedValue = g2aYZhgOhdm;
+                            AsStatusLannenoRadDropDownList.SelectedValue = akzeptierterAsStatus;
                             return;
                         }
                         break;
@@ -213,13 +213,13 @@ namespace Verwaltung
                 // Remembers the accepted status only after the date checks pass, so a later "No"
                 // answer can restore it. Both "No" branches return before this line, so the
                 // rejected status is never stored.
-                g2aYZhgOhdm = lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(AsStatusLannenoRadDropDownList.SelectedValue);
+                akzeptierterAsStatus = lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(AsStatusLannenoRadDropDownList.SelectedValue);
                 UpdateDatumsfelderEnabled();
                 // Both flags are cleared before the text checks, so only the branch that matches
                 // the status sets one again. An unmatched status text leaves both false and does
                 // not call SetStatusDaten.
                 Neueinzug = false;
-                HrQY2U0DEVN = false;
+                reineNetzanmeldung = false;
                 // A billing cycle value of 2 is taken as yearly here. The same value is passed to
                 // SetStatusDaten for each status below.
                 bool istJaehrlich = lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(ORUYZqGwJuE.SelectedValue) == 2;
@@ -231,7 +231,7 @@ namespace Verwaltung
                 }
                 else if (statusText == "[Text 9]")
                 {
-                    HrQY2U0DEVN = true;
+                    reineNetzanmeldung = true;
                     SetStatusDaten(0, istJaehrlich, DateTime.Now);
                 }
                 else if (statusText == "[Text 10]" || statusText == "[Text 11]")
@@ -246,13 +246,13 @@ namespace Verwaltung
 
                 // The registration date field is focused last when both fields are enabled, so it
                 // ends up with the focus.
-                if (nyuY9Swes2h.Enabled)
+                if (dtpAbmeldedatum.Enabled)
                 {
-                    nyuY9Swes2h.Focus();
+                    dtpAbmeldedatum.Focus();
                 }
-                if (jKwY9PLqhRM.Enabled)
+                if (dtpWechseldatum.Enabled)
                 {
-                    jKwY9PLqhRM.Focus();
+                    dtpWechseldatum.Focus();
                 }
             }
         }
@@ -265,15 +265,15 @@ namespace Verwaltung
 
             // Any note other than the default value turns the box and its label red with white
             // text. The default value or no value restores the system colors.
-            if (uL2YEGpbT4u.SelectedValue != null && uL2YEGpbT4u.SelectedValue.ToString() != "[Text 13]")
+            if (cboInsolvenzstatus.SelectedValue != null && cboInsolvenzstatus.SelectedValue.ToString() != "[Text 13]")
             {
                 textFarbe = Color.White;
                 hintergrundFarbe = Color.Red;
                 labelFarbe = Color.Red;
             }
 
-            uL2YEGpbT4u.BackColor = hintergrundFarbe;
-            uL2YEGpbT4u.ForeColor = textFarbe;
+            cboInsolvenzstatus.BackColor = hintergrundFarbe;
+            cboInsolvenzstatus.ForeColor = textFarbe;
             ejMYEQCVplm.BackColor = labelFarbe;
             ejMYEQCVplm.ForeColor = textFarbe;
         }
@@ -293,17 +293,17 @@ namespace Verwaltung
 
             // Only empty phone fields get the country's code preset, so numbers already entered
             // keep their country code.
-            if (string.IsNullOrEmpty(jYFY9fmqNiT.Number))
+            if (string.IsNullOrEmpty(telTelefon1.Number))
             {
-                jYFY9fmqNiT.LandesvorwahlID = landesvorwahlId;
+                telTelefon1.LandesvorwahlID = landesvorwahlId;
             }
-            if (string.IsNullOrEmpty(rxCY9Gb6udX.Number))
+            if (string.IsNullOrEmpty(telTelefon2.Number))
             {
-                rxCY9Gb6udX.LandesvorwahlID = landesvorwahlId;
+                telTelefon2.LandesvorwahlID = landesvorwahlId;
             }
-            if (string.IsNullOrEmpty(PWCY9QdWhZk.Number))
+            if (string.IsNullOrEmpty(telFaxAS.Number))
             {
-                PWCY9QdWhZk.LandesvorwahlID = landesvorwahlId;
+                telFaxAS.LandesvorwahlID = landesvorwahlId;
             }
         }
 
@@ -341,13 +341,13 @@ namespace Verwaltung
                     // Yearly billing uses the SLP gas tariff of the special conditions, and
                     // monthly billing uses the RLM tariff. The helper gets the current selection
                     // and status and returns the value to select.
-                    YP5YZwRpYTf.SelectedValue = SonderkonditionKundeDataTransferService.SetSonderkonditionsTarifOrSelectedValue(sonderkonditionKunde.TarifIDGasSLP, YP5YZwRpYTf.SelectedValue, (lanneno.enums.AS.AbnahmestellenStatus)asStatus);
+                    cboTarifAS.SelectedValue = SonderkonditionKundeDataTransferService.SetSonderkonditionsTarifOrSelectedValue(sonderkonditionKunde.TarifIDGasSLP, cboTarifAS.SelectedValue, (lanneno.enums.AS.AbnahmestellenStatus)asStatus);
                     // The last argument is 2 for yearly and 1 for monthly. It selects which
                     // cycle's surcharge assignments are loaded.
                     zuordnungen = TarifzusatzClientProvider.TarifzusatzClient.GetSonderkonditionKundeZuordnungen(sonderkonditionKunde.SonderkonditionKundeID, 2, 2);
                     break;
                 case enumRechnungsturnus.Monatlich:
-                    YP5YZwRpYTf.SelectedValue = SonderkonditionKundeDataTransferService.SetSonderkonditionsTarifOrSelectedValue(sonderkonditionKunde.TarifIDGasRLM, YP5YZwRpYTf.SelectedValue, (lanneno.enums.AS.AbnahmestellenStatus)asStatus);
+                    cboTarifAS.SelectedValue = SonderkonditionKundeDataTransferService.SetSonderkonditionsTarifOrSelectedValue(sonderkonditionKunde.TarifIDGasRLM, cboTarifAS.SelectedValue, (lanneno.enums.AS.AbnahmestellenStatus)asStatus);
                     zuordnungen = TarifzusatzClientProvider.TarifzusatzClient.GetSonderkonditionKundeZuordnungen(sonderkonditionKunde.SonderkonditionKundeID, 2, 1);
                     break;
                 case enumRechnungsturnus.Keine:
@@ -365,7 +365,7 @@ namespace Verwaltung
                 return;
             }
 
-            eRSY9yDaCRB.DataSource = zuordnungen;
+            grdTarifzusaetze.DataSource = zuordnungen;
         }
 
         private void UpdateDatumsfelderEnabled()
@@ -380,30 +380,30 @@ namespace Verwaltung
             // Status values below 1 lock all three date fields. Values 1 and 2 allow only the
             // registration date, and 3 to 5 allow only the deregistration date. For 6 and above,
             // the fields keep their previous state.
-            if (g2aYZhgOhdm < 1)
+            if (akzeptierterAsStatus < 1)
             {
                 gT8YElDp9fo.Enabled = false;
-                jKwY9PLqhRM.Enabled = false;
-                nyuY9Swes2h.Enabled = false;
+                dtpWechseldatum.Enabled = false;
+                dtpAbmeldedatum.Enabled = false;
             }
-            else if (g2aYZhgOhdm < 3)
+            else if (akzeptierterAsStatus < 3)
             {
                 gT8YElDp9fo.Enabled = true;
-                jKwY9PLqhRM.Enabled = true;
-                nyuY9Swes2h.Enabled = false;
+                dtpWechseldatum.Enabled = true;
+                dtpAbmeldedatum.Enabled = false;
             }
-            else if (g2aYZhgOhdm < 6)
+            else if (akzeptierterAsStatus < 6)
             {
                 gT8YElDp9fo.Enabled = true;
-                jKwY9PLqhRM.Enabled = false;
-                nyuY9Swes2h.Enabled = true;
+                dtpWechseldatum.Enabled = false;
+                dtpAbmeldedatum.Enabled = true;
             }
 
             // Even after the status rules, a write-protected form never allows the deregistration
             // date.
             if (Verwaltung.Classes.FormZugriff.IstSchreibgeschuetzt(this))
             {
-                nyuY9Swes2h.Enabled = false;
+                dtpAbmeldedatum.Enabled = false;
             }
         }
     }

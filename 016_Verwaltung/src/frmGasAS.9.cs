@@ -22,8 +22,8 @@ namespace Verwaltung
         #region Loaden (falls eine Kunden_ID vorhanden ist)
         private void LoadListe()
         {
-            bool temp_FormularLaden = SG2Y2s9asJW;
-            SG2Y2s9asJW = true;
+            bool temp_FormularLaden = formularLaden;
+            formularLaden = true;
 
 
             try
@@ -52,7 +52,7 @@ namespace Verwaltung
                     dt.DefaultView.Sort = "ID";
 
                     //es muss gleich nach der vorhandenen ID gesucht werden
-                    if (WoPY2T5T4d0) currentAbnahmestelleId = rhbYZNKq07b;
+                    if (ersatzschluesselVerwenden) currentAbnahmestelleId = ersatzschluessel;
 
                     //zum vorhandenen positionieren
                     int intPos = dt.DefaultView.Find(currentAbnahmestelleId);
@@ -72,23 +72,23 @@ namespace Verwaltung
 
                 provisionsAktionControl.ReadData(currentAbnahmestelleId.ToLongNullableAware());
 
-                tgVYE6O381N.Text = "Zählpunkt " + currentAbnahmestelleId;
+                lblAktuelleAbnahmestelle.Text = "Zählpunkt " + currentAbnahmestelleId;
 
                 #region BtnStatus und Panelstatus Regler
                 if (((RadGridView)dgv_AS_Auflistung).RowCount == 0) //also wenn ueberhaupt nix Angezeigt wird, ist auch keine ID vorhanden  
                 {
                     //Buttons sperren
-                    mb1YaysmDZ5.Enabled = false; //löschen
-                    vbAYa9QXndv.Enabled = false; //bearbeiten
-                    nYaYaAkIaU0.Enabled = false; //druckem
+                    btnLoeschenAS.Enabled = false; //löschen
+                    btnBearbeiten.Enabled = false; //bearbeiten
+                    btnDrucken.Enabled = false; //druckem
                     selectedRow = null;
                 }
                 else
                 {
                     //Buttons freigeben          
-                    mb1YaysmDZ5.Enabled = true; //löschen ?
-                    vbAYa9QXndv.Enabled = true; //bearbeiten
-                    nYaYaAkIaU0.Enabled = true; //druckem
+                    btnLoeschenAS.Enabled = true; //löschen ?
+                    btnBearbeiten.Enabled = true; //bearbeiten
+                    btnDrucken.Enabled = true; //druckem
                     selectedRow = ((RadGridView)dgv_AS_Auflistung).CurrentRow;
                 }
                 #endregion
@@ -98,7 +98,7 @@ namespace Verwaltung
             }
             finally
             {
-                SG2Y2s9asJW = temp_FormularLaden;
+                formularLaden = temp_FormularLaden;
             }
         }
         #endregion
@@ -110,11 +110,11 @@ namespace Verwaltung
             if (prodResult.IsError is true)
                 return prodResult.Errors;
 
-            prodResult = dDFYBDQS1Q8(prodResult.Value);
+            prodResult = GasAbnahmestelleBefuellen(prodResult.Value);
             return prodResult.Value;
         }
 
-        private GasAbnahmestelle dDFYBDQS1Q8(GasAbnahmestelle gasAS)
+        private GasAbnahmestelle GasAbnahmestelleBefuellen(GasAbnahmestelle gasAS)
         {
             if (gasAS == null) gasAS = new GasAbnahmestelle();
 
@@ -139,16 +139,16 @@ namespace Verwaltung
             gasAS.LKZ = cboLandM.SelectedValue.ToString();
             gasAS.Postfach = txtPostfach.Text;
             gasAS.Ort = cboOrteM.Text;
-            gasAS.Telefon1 = jYFY9fmqNiT.Number;
-            gasAS.Telefon1Vorwahl = jYFY9fmqNiT.LandesvorwahlID;
-            gasAS.Telefon2 = rxCY9Gb6udX.Number;
-            gasAS.Telefon2Vorwahl = rxCY9Gb6udX.LandesvorwahlID;
-            gasAS.Fax = PWCY9QdWhZk.Number;
-            gasAS.FaxVorwahl = PWCY9QdWhZk.LandesvorwahlID;
+            gasAS.Telefon1 = telTelefon1.Number;
+            gasAS.Telefon1Vorwahl = telTelefon1.LandesvorwahlID;
+            gasAS.Telefon2 = telTelefon2.Number;
+            gasAS.Telefon2Vorwahl = telTelefon2.LandesvorwahlID;
+            gasAS.Fax = telFaxAS.Number;
+            gasAS.FaxVorwahl = telFaxAS.LandesvorwahlID;
             gasAS.Email = txtEmail.Text;
-            gasAS.EMailRechnungsversand = IHvY9YVSSHp.Text;
-            gasAS.EMailMahnungsversand = CQYY99mOva7.Text;
-            gasAS.EmailAbschlagsschreiben = y6gY9vNDViu.Text;
+            gasAS.EMailRechnungsversand = txtEmailRechnungsversand.Text;
+            gasAS.EMailMahnungsversand = txtEmailMahnungsversand.Text;
+            gasAS.EmailAbschlagsschreiben = txtEmailAbschlagsschreiben.Text;
             gasAS.IDFunktion = cURYZFPUIMw.SelectedValue.ToIntNullableAware();
             gasAS.JahresverbrauchInKwh = txtVerbrauch.NullableValue.ToLongNullableAware();
             gasAS.Zählernr = txtZaehlernr.Text;
@@ -156,18 +156,18 @@ namespace Verwaltung
             gasAS.DLBemerkungen = kOhYapHhKtE.Text;
 
             //Vormaliger Versorger
-            gasAS.AltLieferantID = Uh0YEExmE3J.SelectedValue.ToLongNullableAware();
-            gasAS.AltTarifID = ovtYEZx0g6M.SelectedValue.ToLongNullableAware();
+            gasAS.AltLieferantID = cboAltLieferant.SelectedValue.ToLongNullableAware();
+            gasAS.AltTarifID = cboAltTarif.SelectedValue.ToLongNullableAware();
 
             //Profil
             gasAS.IDProfile = ORUYZqGwJuE.SelectedValue.ToIntNullableAware();
 
             //Tarif	
-            gasAS.IDTarif = YP5YZwRpYTf.SelectedValue.ToIntNullableAware();
+            gasAS.IDTarif = cboTarifAS.SelectedValue.ToIntNullableAware();
 
 
             //kundennr alter Versorger
-            gasAS.AltLieferantKundennr = y8DYE9NXXF2.Text;
+            gasAS.AltLieferantKundennr = txtAltLieferantKundennr.Text;
 
             //ASStatusID
             gasAS.ASStatusID = ((RadDropDownList)AsStatusLannenoRadDropDownList).SelectedValue.ToInt();
@@ -187,43 +187,43 @@ namespace Verwaltung
             gasAS.GasKostenJahr = txtGaskostenJahr.NullableValue.ToLongNullableAware();
             gasAS.GasverbrauchZeitraum = txtGasverbrauch.NullableValue.ToLongNullableAware();
             gasAS.GasKostenZeitraum = txtGaskosten.NullableValue.ToLongNullableAware();
-            gasAS.EinreichenAb = ((RadDateTimePicker)LI1Y9VIQI0c).NullableValue;
-            gasAS.Nachgereichtam = ((RadDateTimePicker)YpfY9I41KrF).NullableValue;
+            gasAS.EinreichenAb = ((RadDateTimePicker)dtpEinreichenAb).NullableValue;
+            gasAS.Nachgereichtam = ((RadDateTimePicker)dtpNachgereichtAm).NullableValue;
             gasAS.Lieferende = ((RadDateTimePicker)dtpLieferende).NullableValue;
-            gasAS.Anmeldungsdatum = ((RadDateTimePicker)nyuY9Swes2h).NullableValue;
+            gasAS.Anmeldungsdatum = ((RadDateTimePicker)dtpAbmeldedatum).NullableValue;
             gasAS.NetzbetreiberID = ((RadDropDownList)cboNetzbetreiber).SelectedValue.ToIntNullableAware();
             gasAS.WP_NetzbetreiberID = ((RadDropDownList)cboWP_Netzbetreiber).SelectedValue.ToIntNullableAware();
             gasAS.Akt_NetzbetreiberID = ((RadDropDownList)cboAkt_Netzbetreiber).SelectedValue.ToIntNullableAware();
-            gasAS.IDSorte = S87Yaj7cPPA.SelectedValue.ToIntNullableAware();
+            gasAS.IDSorte = cboSorte.SelectedValue.ToIntNullableAware();
             gasAS.IDSpaTyp = SpaTypLannenoComboBox.SelectedValue.ToIntNullableAware();
-            gasAS.IDGebiet = BlaYae6udnd.SelectedValue.ToIntNullableAware();
-            gasAS.IDDruckstufe = mppYaRvZ41g.SelectedValue.ToInt();
-            gasAS.IDZaehlermodel = JHRYa05SULo.SelectedValue.ToIntNullableAware();
+            gasAS.IDGebiet = cboGebiet.SelectedValue.ToIntNullableAware();
+            gasAS.IDDruckstufe = cboDruckstufe.SelectedValue.ToInt();
+            gasAS.IDZaehlermodel = cboZaehlermodel.SelectedValue.ToIntNullableAware();
             gasAS.IDZaehlergroesse = qatYacjQheD.SelectedValue.ToDecimalNullableAware();
             gasAS.IDBranche = EeZYaDFowgI.SelectedValue.ToLongNullableAware();
             gasAS.LeistungsspitzeInkW = txtLeistungsspitzeInkW.NullableValue;
             gasAS.NeueinzugJaNein = (short)(Neueinzug ? 1 : 0);
-            gasAS.BE_Bemerkungen = imWYaXMTcg1.Text;
-            gasAS.Selbstzahler = C4AYabPodLQ.Checked;
-            gasAS.GV_Tarif = Id9YE0aMiH3.Checked;
+            gasAS.BE_Bemerkungen = txtBeBemerkungen.Text;
+            gasAS.Selbstzahler = chkSelbstzahler.Checked;
+            gasAS.GV_Tarif = chkGvTarif.Checked;
             gasAS.EMailVertraglicheUmsetzung = emailBenachrichtigungControl.Activated;
             gasAS.AVR_Rechnr = txtRechnungsnr.Text;
             gasAS.IDVersandart = cboVersandart.SelectedValue.ToIntNullableAware();
-            gasAS.VD_Versicherung = ufWYEXwKi4U.Checked;
-            gasAS.IDInsolvenzstatus = uL2YEGpbT4u.SelectedValue.ToIntNullableAware();
-            gasAS.Vertragslaufzeit = ((RadDateTimePicker)kXxY9wOQbj8).NullableValue;
-            gasAS.KeineAp = yZ7YEPpa64K.Checked;
-            gasAS.KeineBp = KnwYES0B8Ff.Checked;
-            gasAS.Transaktionsgrund = g2aYZhgOhdm.ToIntNullableAware();
-            gasAS.Reine_Netzanmeldung = HrQY2U0DEVN;
-            gasAS.Wechseldatum = ((RadDateTimePicker)jKwY9PLqhRM).NullableValue;
+            gasAS.VD_Versicherung = chkVdVersicherung.Checked;
+            gasAS.IDInsolvenzstatus = cboInsolvenzstatus.SelectedValue.ToIntNullableAware();
+            gasAS.Vertragslaufzeit = ((RadDateTimePicker)dtpVertragslaufzeit).NullableValue;
+            gasAS.KeineAp = chkKeineAp.Checked;
+            gasAS.KeineBp = chkKeineBp.Checked;
+            gasAS.Transaktionsgrund = akzeptierterAsStatus.ToIntNullableAware();
+            gasAS.Reine_Netzanmeldung = reineNetzanmeldung;
+            gasAS.Wechseldatum = ((RadDateTimePicker)dtpWechseldatum).NullableValue;
             gasAS.Kuendigungseingang = ((RadDateTimePicker)txtKuendigungseingang).NullableValue;
             gasAS.MarktlokationsID = txtMarktlokationsID.Text;
-            gasAS.LastgangdatenDownload = hVIYEeAjkX9.Checked;
-            gasAS.KundenReferenzID = ntSY9pDfhsx.Text;
-            gasAS.AktenzeichenKanzlei = ACgY92oZMn1.Text;
-            gasAS.PortalzugriffBis = ((RadDateTimePicker)FHCY9C3mZ6b).NullableValue;
-            gasAS.BearbeitungspauschaleID = ((RadDropDownList)vU7Y9xE1pS9).SelectedValue.ToInt();
+            gasAS.LastgangdatenDownload = chkLastgangdatenDownload.Checked;
+            gasAS.KundenReferenzID = txtKundenReferenzId.Text;
+            gasAS.AktenzeichenKanzlei = txtAktenzeichenKanzlei.Text;
+            gasAS.PortalzugriffBis = ((RadDateTimePicker)dtpPortalzugriffBis).NullableValue;
+            gasAS.BearbeitungspauschaleID = ((RadDropDownList)cboBearbeitungspauschale).SelectedValue.ToInt();
 
             return gasAS;
         }
@@ -292,8 +292,8 @@ namespace Verwaltung
             #endregion
 
             //Anzeigen
-            kategorieClient.LoadKategorieComboBox(strTarifSql, "Gebiet", "ID", "Bezeichnung", "", ref BlaYae6udnd, "WT_Gebiet", "", "");
-            kategorieClient.LoadKategorieComboBox(strProfilSql, "Sorte", "ID", "Bezeichnung", "", ref S87Yaj7cPPA, "WT_sorte", "", "");
+            kategorieClient.LoadKategorieComboBox(strTarifSql, "Gebiet", "ID", "Bezeichnung", "", ref cboGebiet, "WT_Gebiet", "", "");
+            kategorieClient.LoadKategorieComboBox(strProfilSql, "Sorte", "ID", "Bezeichnung", "", ref cboSorte, "WT_sorte", "", "");
 
             return lstRet;
         }
@@ -303,7 +303,7 @@ namespace Verwaltung
             return Convert.ToString(value)?.Replace("'", "''");
         }
 
-        private void zudYBRfoaZ0(int zpID, DateTime from, DateTime till)
+        private void ZaehlwerksstaendeAnzeigen(int zpID, DateTime from, DateTime till)
         {
             var form = new frmZaehwerksStaende()
             {

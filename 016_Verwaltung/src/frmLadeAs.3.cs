@@ -37,11 +37,11 @@ namespace Verwaltung
 		private void ReloadBestellungen()
 		{
 			(XfZJrCJdsA.DataSource as DataTable).DefaultView.RowFilter =
-					"IDFirma = " + j8byEDbX0E().yvchiciAFgV().ToString();
+					"IDFirma = " + AusgewaehlterEintrag().yvchiciAFgV().ToString();
 
-			EG6yCV6d96.LoadTermineByAsId(fJQJfqq4Af, j8byEDbX0E().yvchiciAFgV());
+			ladestationDataHandler.LoadTermineByAsId(ladestationDs, AusgewaehlterEintrag().yvchiciAFgV());
 
-			EG6yCV6d96.LoadByOrderId(fJQJfqq4Af, IdBestellung);
+			ladestationDataHandler.LoadByOrderId(ladestationDs, IdBestellung);
 
 			// After filtering, the first visible order becomes the current one; with no visible
 			// orders IdBestellung falls back to 0.
@@ -56,7 +56,7 @@ namespace Verwaltung
 				IdBestellung = 0;
 			}
 
-			fJQJfqq4Af.UpdateTblOrderLookupColums();
+			ladestationDs.UpdateTblOrderLookupColums();
 
 			XfZJrCJdsA.Refresh();
 
@@ -66,18 +66,18 @@ namespace Verwaltung
 		private void LadeDaten()
 		{
 			// Remove all data in Rows Collection
-			foreach (string tableName in clsDbHandler.GetDataSetSaveOrder(fJQJfqq4Af).ToList().AsEnumerable().Reverse())
+			foreach (string tableName in clsDbHandler.GetDataSetSaveOrder(ladestationDs).ToList().AsEnumerable().Reverse())
 			{
-				fJQJfqq4Af.Tables[tableName].Rows.Clear();
+				ladestationDs.Tables[tableName].Rows.Clear();
 			}
 
-			EG6yCV6d96.MergeLookupTables(fJQJfqq4Af);
-			EG6yCV6d96.LoadByFirmaId(fJQJfqq4Af, IdFirma);
+			ladestationDataHandler.MergeLookupTables(ladestationDs);
+			ladestationDataHandler.LoadByFirmaId(ladestationDs, IdFirma);
 
 			//get AddressDS by FirmaID
-			sgdJHaM1e2 = QWfy8qJDmo.LoadByFirmaId(IdFirma);
-			uExy6872X9.LoadByCustomerId(SWxJyZgDoM, IdFirma);
-			IvkyOn2NW2.LoadByFirmaId(G77JFy3aDR, IdFirma);
+			adressDs = adressDataHandler.LoadByFirmaId(IdFirma);
+			kontaktHandler.LoadByCustomerId(SWxJyZgDoM, IdFirma);
+			rechnungsadresseDataHandler.LoadByFirmaId(rechnungsadresseDs, IdFirma);
 
 			WnYElVOinU();
 		}
@@ -88,7 +88,7 @@ namespace Verwaltung
 			// loaded orders.
 			XfZJrCJdsA.CurrentRow = XfZJrCJdsA.Rows.First(x => x.Cells[AppSettings.Id].Value.ToLong() == id);
 			IdBestellung = id;
-			tg6E0Sn4wB(id);
+			BestellpositionenAnzeigen(id);
 		}
 
 		private void ProzessStatusClicked(object sender, EventArgs e)
@@ -97,7 +97,7 @@ namespace Verwaltung
 
 			// Status 20 blocks the process dialog, and the message reports it as the inactive
 			// state.
-			if (fJQJfqq4Af.tblLadeOrder.Where(fcVy1F6yWB).First().ASStatusID == 20)
+			if (ladestationDs.tblLadeOrder.Where(IstGewaehlteBestellung).First().ASStatusID == 20)
 			{
 				MessageBoxLanneno.ShowExclamationMessage("Die Lade-AS-Bestellung ist bereits als \"Inaktiv\" markiert!");
 
@@ -106,7 +106,7 @@ namespace Verwaltung
 
 			Cursor.Current = Cursors.WaitCursor;
 
-			var frmProg = new frmLadeBestellung(fJQJfqq4Af, j8byEDbX0E().yvchiciAFgV(), JYDy4Eh2HF);
+			var frmProg = new frmLadeBestellung(ladestationDs, AusgewaehlterEintrag().yvchiciAFgV(), bestellungId);
 
 			_ = frmProg.ShowDialog();
 		}
@@ -133,12 +133,12 @@ namespace Verwaltung
 
 			}
 
-			Q9QydMc4Vp = LxIyxtXQqu.LoadDataSet();
-			var invoiceDelivery = InvoiceDelivery.CreateRow(AppSettings.GetIDUser().ToInt(), Q9QydMc4Vp);
+			rechnungsversandDs = LxIyxtXQqu.LoadDataSet();
+			var invoiceDelivery = InvoiceDelivery.CreateRow(AppSettings.GetIDUser().ToInt(), rechnungsversandDs);
 
 			var data = (ChargingStationDs.tblLadeOrderRow)((DataRowView)XfZJrCJdsA.SelectedRows[0].DataBoundItem).Row;
 
-			using frmRechnungEdit frmRechnungAnlegen = new frmRechnungEdit(invoiceDelivery, Q9QydMc4Vp, IdFirma.ToString(), MENEWR4j61().ToString(),
+			using frmRechnungEdit frmRechnungAnlegen = new frmRechnungEdit(invoiceDelivery, rechnungsversandDs, IdFirma.ToString(), MENEWR4j61().ToString(),
 				InvoiceDelivery.GetLatestOrderNumberID(data.ID));
 			frmRechnungAnlegen.ShowDialog(this);
 		}
@@ -186,20 +186,20 @@ namespace Verwaltung
 			{
 				// The status is set to Inactive before the history entry is written, so the entry
 				// records the new status of the order row.
-				var alterStatus = (AbnahmestellenStatus)fJQJfqq4Af.tblLadeOrder.First(fCkyYeCLAo).ASStatusID;
-				QBL98E7Lx6(AbnahmestellenStatus.Inaktiv);
+				var alterStatus = (AbnahmestellenStatus)ladestationDs.tblLadeOrder.First(fCkyYeCLAo).ASStatusID;
+				BestellstatusSetzen(AbnahmestellenStatus.Inaktiv);
 
 				// The status passed as the old status is the order row's status before it was set
 				// to Inactive, and 2 is recorded as the change source of this history
 				// entry.
-				ChangeChargingStationStatus(fJQJfqq4Af.tblLadeOrder.First(fCkyYeCLAo), alterStatus, 2);
+				ChangeChargingStationStatus(ladestationDs.tblLadeOrder.First(fCkyYeCLAo), alterStatus, 2);
 				MessageBoxLanneno.ShowInfoMessage("Die Rechnung wurde erfolgreich auf \"Versendet\" gesetzt!");
 			}
 		}
 
 		private void OnChargingStationSaved(ChargingStationDs.tblLadeOrderRow sender, bool isNew)
 		{
-			EG6yCV6d96.SaveDataSet(fJQJfqq4Af);
+			ladestationDataHandler.SaveDataSet(ladestationDs);
 		}
 
 		private void ChangeChargingStationStatus(ChargingStationDs.tblLadeOrderRow row, AbnahmestellenStatus? alterStatus, int aenderungsQuelle)
@@ -232,7 +232,7 @@ namespace Verwaltung
 
 			// Max throws on an empty order table, so this must only run when at least one order is
 			// loaded.
-			var maxOrderID = fJQJfqq4Af.tblLadeOrder.Select(x => x.ID).Max();
+			var maxOrderID = ladestationDs.tblLadeOrder.Select(x => x.ID).Max();
 
 			IdBestellung = maxOrderID;
 
@@ -255,7 +255,7 @@ namespace Verwaltung
 
 		private string GetTerminByIDAndOrderID(string termintyp, long id)
 		{
-			var termine = fJQJfqq4Af.tblLadeTermin.Where(t => t.ID == id);
+			var termine = ladestationDs.tblLadeTermin.Where(t => t.ID == id);
 
 			// An unknown id gives an empty string instead of a date, so callers can show an empty
 			// field.
@@ -301,7 +301,7 @@ namespace Verwaltung
 
 		private void StyleKundendatenTB()
 		{
-			if (G77JFy3aDR.tblRechnungsadresse.FirstOrDefault(W7AyNntioT) != null)
+			if (rechnungsadresseDs.tblRechnungsadresse.FirstOrDefault(IstRechnungsadresseDerStation) != null)
 			{
 				EfcJlrJfpG.BackColor = Color.LightGreen;
 			}
@@ -337,42 +337,42 @@ namespace Verwaltung
 
 			// Both date fields and their appointment ids are written to the same order row, and
 			// the lookup columns are refreshed afterwards so the grid shows the new dates.
-			var bestellung = fJQJfqq4Af.tblLadeOrder.First(XgVyh5oevX);
+			var bestellung = ladestationDs.tblLadeOrder.First(GehoertZurBestellung);
 
 			if (isLiefertermin)
 			{
-				mKRJUfk0EX.Value = selectedRow.Datum;
+				dtpPnC.Value = selectedRow.Datum;
 				bestellung.IDLiefertermin = selectedRow.ID;
 			}
 			else
 			{
 				// The connection date control takes text, so the date is formatted here while the
 				// delivery date is assigned as a value.
-				OT3JYULry5.Value = selectedRow.Datum.ToString("dd.MM.yyyy");
+				txtAnschlusstermin.Value = selectedRow.Datum.ToString("dd.MM.yyyy");
 				bestellung.IDAnschlusstermin = selectedRow.ID;
 			}
 
-			fJQJfqq4Af.UpdateTblOrderLookupColums();
+			ladestationDs.UpdateTblOrderLookupColums();
 		}
 
 		private void grdTermine_PopUpOpening(object sender, CancelEventArgs e)
 		{
-			nWFyi2aFiP.Enabled = false;
-			Q7hygVt2aV.Enabled = false;
+			tsbtnDelTermin.Enabled = false;
+			tsbtnEditTermin.Enabled = false;
 			k2byefXLZg.Enabled = false;
-			RqLykJuFi5.Enabled = true;
+			tsbtnNewTermin.Enabled = true;
 
 			// Edit and the other single-row action need exactly one selected appointment; delete
 			// works on one or more.
 			if (QDCJmaOmYB.SelectedRows.Count == 1)
 			{
-				Q7hygVt2aV.Enabled = true;
+				tsbtnEditTermin.Enabled = true;
 				k2byefXLZg.Enabled = true;
 			}
 
 			if (QDCJmaOmYB.SelectedRows.Count >= 1)
 			{
-				nWFyi2aFiP.Enabled = true;
+				tsbtnDelTermin.Enabled = true;
 			}
 		}
 
@@ -382,7 +382,7 @@ namespace Verwaltung
 			deleteText.Append("Möchten Sie die ausgewählten Termine wirklich endgültig löschen?");
 			deleteText.AppendLine();
 
-			var bestellung = fJQJfqq4Af.tblLadeOrder.FindByID(JYDy4Eh2HF);
+			var bestellung = ladestationDs.tblLadeOrder.FindByID(bestellungId);
 
 			bool isLiefertermin = false;
 			bool isAnschlusstermin = false;
@@ -445,12 +445,12 @@ namespace Verwaltung
 					bestellung.IDLiefertermin = 0;
 				}
 
-				EG6yCV6d96.SaveDataSet(fJQJfqq4Af);
+				ladestationDataHandler.SaveDataSet(ladestationDs);
 
-				fJQJfqq4Af.UpdateTblOrderLookupColums();
+				ladestationDs.UpdateTblOrderLookupColums();
 
-				tg6E0Sn4wB(JYDy4Eh2HF);
-				ReloadTermine(JYDy4Eh2HF);
+				BestellpositionenAnzeigen(bestellungId);
+				ReloadTermine(bestellungId);
 			}
 		}
 		private void tsbtnNewTermin_Click(object sender, EventArgs e)
@@ -465,31 +465,31 @@ namespace Verwaltung
 			ChargingStationDs.tblLadeTerminRow rowTermin = null;
 			// An existing id means the dialog edited an appointment; otherwise a new row is added
 			// to the current order.
-			if (fJQJfqq4Af.tblLadeTermin.Any(x => x.ID == neuerTermin.Id))
+			if (ladestationDs.tblLadeTermin.Any(x => x.ID == neuerTermin.Id))
 			{
-				rowTermin = fJQJfqq4Af.tblLadeTermin.First(x => x.ID == neuerTermin.Id);
+				rowTermin = ladestationDs.tblLadeTermin.First(x => x.ID == neuerTermin.Id);
 			}
 			else
 			{
-				rowTermin = fJQJfqq4Af.tblLadeTermin.NewtblLadeTerminRow();
+				rowTermin = ladestationDs.tblLadeTermin.NewtblLadeTerminRow();
 
 				rowTermin.IDOrder = IdBestellung;
 
-				fJQJfqq4Af.tblLadeTermin.AddtblLadeTerminRow(rowTermin);
+				ladestationDs.tblLadeTermin.AddtblLadeTerminRow(rowTermin);
 			}
 
 			rowTermin.Datum = neuerTermin.Date;
 			rowTermin.Bemerkung = neuerTermin.Text;
 
-			EG6yCV6d96.SaveDataSet(fJQJfqq4Af);
+			ladestationDataHandler.SaveDataSet(ladestationDs);
 
-			ReloadTermine(JYDy4Eh2HF);
+			ReloadTermine(bestellungId);
 
-			fJQJfqq4Af.UpdateTblOrderLookupColums();
+			ladestationDs.UpdateTblOrderLookupColums();
 		}
 		private void ReloadTermine(long idOrder)
 		{
-			EG6yCV6d96.LoadTermineByOrderId(fJQJfqq4Af, idOrder);
+			ladestationDataHandler.LoadTermineByOrderId(ladestationDs, idOrder);
 			(QDCJmaOmYB.DataSource as DataTable).DefaultView.RowFilter = "IDOrder = " + IdBestellung;
 		}
 

@@ -29,16 +29,16 @@ namespace Verwaltung
         {
             if (TsYJIanBrE.Value.Length == 0)
             {
-                hTlJVjD1v8.Visible = false;
-                XekJq0vIxk.Text = "";
+                picKundeStatus.Visible = false;
+                txtKundeName.Text = "";
                 xjZJShVOnF.Text = "";
                 return;
             }
-            FMSyuek2Z7.MergeUserByVpId(xT1JsPMHKR, TsYJIanBrE.Value);
-            lanneno.Data.User.UserDs.tblUserRow tblUserRow = xT1JsPMHKR.tblUser.FirstOrDefault(CompanyFilter);
+            benutzerDataHandler.MergeUserByVpId(benutzerDs, TsYJIanBrE.Value);
+            lanneno.Data.User.UserDs.tblUserRow tblUserRow = benutzerDs.tblUser.FirstOrDefault(CompanyFilter);
             if (tblUserRow != null)
             {
-                XekJq0vIxk.Text = tblUserRow.Vorname + " " + tblUserRow.Nachname;
+                txtKundeName.Text = tblUserRow.Vorname + " " + tblUserRow.Nachname;
                 string text = tblUserRow.Strasse + " " + tblUserRow.StNummer + " " + tblUserRow.PLZ + " " + tblUserRow.Ort;
                 // The address is cut to 30 characters plus "...", so a 35-character address shows
                 // as 33 characters.
@@ -47,14 +47,14 @@ namespace Verwaltung
                     text = text.Substring(0, 30) + "...";
                 }
                 xjZJShVOnF.Text = text;
-                hTlJVjD1v8.Image = Resources.Ok_icon;
-                hTlJVjD1v8.Visible = true;
+                picKundeStatus.Image = Resources.Ok_icon;
+                picKundeStatus.Visible = true;
                 return;
             }
-            XekJq0vIxk.Text = "Keine passende KundenNr gefunden";
+            txtKundeName.Text = "Keine passende KundenNr gefunden";
             xjZJShVOnF.Text = "";
-            hTlJVjD1v8.Image = Resources.error;
-            hTlJVjD1v8.Visible = true;
+            picKundeStatus.Image = Resources.error;
+            picKundeStatus.Visible = true;
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace Verwaltung
         /// </summary>
         private void frmLadeAs_Load(object sender, EventArgs e)
         {
-            if (!this.kukyfTS4Iu.HatRolle(Rolle.AccessCards, false))
+            if (!this.rollen.HatRolle(Rolle.AccessCards, false))
             {
                 this.RYyyniVSbX.TabPages.Remove(this.VruJMBRECq);
             }
@@ -91,7 +91,7 @@ namespace Verwaltung
             }
             // The grid is bound to a DataView, so the typed contact row is reached through
             // DataRowView.Row.
-            lanneno.Data.Kontakt.KontaktDs.tblKontaktRow row = (lanneno.Data.Kontakt.KontaktDs.tblKontaktRow)((DataRowView)(this.WvGJ5HB9cJ.Rows[e.RowIndex].DataBoundItem)).Row;
+            lanneno.Data.Kontakt.KontaktDs.tblKontaktRow row = (lanneno.Data.Kontakt.KontaktDs.tblKontaktRow)((DataRowView)(this.rdgLaden.Rows[e.RowIndex].DataBoundItem)).Row;
             frmKontakt frmKontakt = new frmKontakt() { MdiParent = this.MdiParent };
             frmKontakt.InitForm(row.IDFirma, row.ID.ToString());
             frmKontakt.StartPosition = FormStartPosition.CenterScreen;
@@ -119,14 +119,14 @@ namespace Verwaltung
         /// </summary>
         private void ZeigePlusNStartAuswahl()
         {
-            if (this.nWyJj2lqnG.SelectedRows.Count == 0)
+            if (this.rdgPlusNStart.SelectedRows.Count == 0)
             {
                 return;
             }
-            DataRowView dataRowView = (DataRowView)this.nWyJj2lqnG.SelectedRows[0].DataBoundItem;
-            this.mKRJUfk0EX.Value = dataRowView["KundenendeNeu"].ToDateTime();
-            this.fHEJi9HWaD.Text = dataRowView["KwPnC"].ToString();
-            this.IPpC2FWPE3.Text = dataRowView["JahrPnC"].ToString();
+            DataRowView dataRowView = (DataRowView)this.rdgPlusNStart.SelectedRows[0].DataBoundItem;
+            this.dtpPnC.Value = dataRowView["KundenendeNeu"].ToDateTime();
+            this.txtKwPnC.Text = dataRowView["KwPnC"].ToString();
+            this.txtJahrPnC.Text = dataRowView["JahrPnC"].ToString();
             this.BXlJkrAlqR.Checked = dataRowView["PnC"].ToBool();
         }
 
@@ -151,7 +151,7 @@ namespace Verwaltung
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
             long id = ((DataRowView)this.XfZJrCJdsA.CurrentRow.DataBoundItem)["ID"].ToLong();
-            long num = ((DataRowView)this.nWyJj2lqnG.CurrentRow.DataBoundItem)["ID"].ToLong();
+            long num = ((DataRowView)this.rdgPlusNStart.CurrentRow.DataBoundItem)["ID"].ToLong();
             PlugNChargePositionExport pnCstExp = new PlugNChargePositionExport(id, num);
             this.ShowMailingAssistent(pfad => pnCstExp.Export(pfad));
         }
@@ -162,7 +162,7 @@ namespace Verwaltung
         private void btnNachUpdaten_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            foreach (GridViewRowInfo current in this.nWyJj2lqnG.Rows)
+            foreach (GridViewRowInfo current in this.rdgPlusNStart.Rows)
             {
                 this.chk_PnC_CheckedChanged(current);
             }
@@ -171,7 +171,7 @@ namespace Verwaltung
         private void btnPluNAktualisieren_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            this.chk_PnC_CheckedChanged(this.nWyJj2lqnG.CurrentRow);
+            this.chk_PnC_CheckedChanged(this.rdgPlusNStart.CurrentRow);
         }
 
         /// <summary>
@@ -181,13 +181,13 @@ namespace Verwaltung
         /// </summary>
         private void chk_PnC_CheckedChanged(GridViewRowInfo currentRow)
         {
-            DateTime? nullableValue = this.mKRJUfk0EX.NullableValue;
+            DateTime? nullableValue = this.dtpPnC.NullableValue;
             if (nullableValue.HasValue)
             {
                 currentRow.Cells["KwPnC"].Value = nullableValue.Value.GetKw().ToShort();
                 // The year comes from the year text box rather than the picked date, so a manually
                 // edited year is kept.
-                currentRow.Cells["JahrPnC"].Value = this.IPpC2FWPE3.Text.ToShortNullableAware();
+                currentRow.Cells["JahrPnC"].Value = this.txtJahrPnC.Text.ToShortNullableAware();
                 currentRow.Cells["KundenendeNeu"].Value = nullableValue.Value;
             }
             currentRow.Cells["PnC"].Value = this.BXlJkrAlqR.Checked;
@@ -200,8 +200,8 @@ namespace Verwaltung
         /// </summary>
         private void dtpPnC_ValueChanged(object sender, EventArgs e)
         {
-            this.fHEJi9HWaD.Text = this.mKRJUfk0EX.Value.GetKw();
-            this.IPpC2FWPE3.Text = this.mKRJUfk0EX.Value.Year.ToString();
+            this.txtKwPnC.Text = this.dtpPnC.Value.GetKw();
+            this.txtJahrPnC.Text = this.dtpPnC.Value.Year.ToString();
         }
         
         /// <summary>
@@ -223,7 +223,7 @@ namespace Verwaltung
         private void cboLieferstützpunkte_SelectedIndexChanged(object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            Company company = this.L2aCakodhb.GetSelectedEntity();
+            Company company = this.cboLieferstützpunkte.GetSelectedEntity();
             if (company == null)
             {
                 return;
@@ -236,7 +236,7 @@ namespace Verwaltung
             
             
             // The caret is moved to the end of the combo text after the selection.
-            this.L2aCakodhb.SelectionStart = this.L2aCakodhb.Text.Length;
+            this.cboLieferstützpunkte.SelectionStart = this.cboLieferstützpunkte.Text.Length;
 
         }
 
@@ -290,10 +290,10 @@ namespace Verwaltung
                 ASID = tblLadeASRow.ID,
                 
                 // Kunden
-                Mitgliedsnr = this.cDwy3aNdnw.txtKdnr.Text.ToInt(),
-                KundenStatus = ((enumKundenStatus)(this.cDwy3aNdnw.cboStatus.SelectedValue.ToInt())).ToString(),
-                KundenTypID = ((RadDropDownList)this.cDwy3aNdnw.cboKundentyp).SelectedValue.ToInt(),
-                KundenTyp = this.cDwy3aNdnw.cboKundentyp.SelectedItem.DisplayValue.ToString(),
+                Mitgliedsnr = this.firmaForm.txtKdnr.Text.ToInt(),
+                KundenStatus = ((enumKundenStatus)(this.firmaForm.cboStatus.SelectedValue.ToInt())).ToString(),
+                KundenTypID = ((RadDropDownList)this.firmaForm.cboKundentyp).SelectedValue.ToInt(),
+                KundenTyp = this.firmaForm.cboKundentyp.SelectedItem.DisplayValue.ToString(),
                 
                 Hausnr = rechnungsadresse.Hausnr,
                 Ort = rechnungsadresse.Ort,
@@ -311,9 +311,9 @@ namespace Verwaltung
             
             // The duplicate dialog opens only after the filter is built from the view, the billing
             // address, the salutation and the station's email.
-            GeschaeftspartnerDuplikatsFilter filter = this.UDAyPLi1Qq.CreateFilter(dblookupData, enumProduct.LadeAS, rechnungsadresse, tblAddressRow.IDAnrede, tblLadeASRow.EMail);
+            GeschaeftspartnerDuplikatsFilter filter = this.geschaeftspartnerManager.CreateFilter(dblookupData, enumProduct.LadeAS, rechnungsadresse, tblAddressRow.IDAnrede, tblLadeASRow.EMail);
             
-            this.UDAyPLi1Qq.OpenChildDuplicatDialog(this.MdiParent, this, filter);
+            this.geschaeftspartnerManager.OpenChildDuplicatDialog(this.MdiParent, this, filter);
         }
 
         private void btnPruefenAuftrag_Click(object sender, EventArgs e)
@@ -321,14 +321,14 @@ namespace Verwaltung
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
             // The contract form is opened for product LadeAS and the current station id, with a
             // white color passed in.
-            this.UDAyPLi1Qq.OpenVertragForm(this.QXkCOPsgIr, false, null, new long?(this.getHeaderData().getLadeAsId()), new enumProduct?(enumProduct.LadeAS), new System.Drawing.Color?(Color.White));
+            this.geschaeftspartnerManager.OpenVertragForm(this.QXkCOPsgIr, false, null, new long?(this.getHeaderData().getLadeAsId()), new enumProduct?(enumProduct.LadeAS), new System.Drawing.Color?(Color.White));
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && this.Sllyq9Br3f != null)
+            if (disposing && this.komponenten != null)
             {
-                this.Sllyq9Br3f.Dispose();
+                this.komponenten.Dispose();
             }
             base.Dispose(disposing);
         }

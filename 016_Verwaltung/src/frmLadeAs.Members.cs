@@ -32,31 +32,31 @@ public partial class frmLadeAs
     private ChargingStationDs ChargingStationDs => _chargingStationDs;
     private ChargingStationDs chargingStationDs => _chargingStationDs;
     private ChargingStationDs _dsChargingStation => _chargingStationDs;
-    private ChargingStationDs fJQJfqq4Af => _chargingStationDs;
+    private ChargingStationDs ladestationDs => _chargingStationDs;
     private ChargingStationDataHandler ChargingStationDataHandler => _chargingStationDataHandler;
     private ChargingStationDataHandler chargingStationDataHandler => _chargingStationDataHandler;
     private ChargingStationDataHandler dataHandler => _chargingStationDataHandler;
-    private ChargingStationDataHandler EG6yCV6d96 => _chargingStationDataHandler;
+    private ChargingStationDataHandler ladestationDataHandler => _chargingStationDataHandler;
 
     // Addresses.
     private AddressDs AddressDs => addressDs;
     private AddressDs dsAddress => addressDs;
-    private AddressDs sgdJHaM1e2
+    private AddressDs adressDs
     {
         get => addressDs;
         set => addressDs = value;
     }
     private AddressDataHandler addressDataHandler => _addressDataHandler;
-    private AddressDataHandler QWfy8qJDmo => _addressDataHandler;
+    private AddressDataHandler adressDataHandler => _addressDataHandler;
 
     // Contacts.
     private KontaktDs SWxJyZgDoM => kontaktDs;
-    private KontaktDataHandler uExy6872X9 => kontaktDataHandler;
+    private KontaktDataHandler kontaktHandler => kontaktDataHandler;
 
     // Invoice addresses and invoice deliveries.
-    private InvoiceAddressDs G77JFy3aDR => _invoiceAddressDs;
-    private InvoiceAddressDataHandler IvkyOn2NW2 => _invoiceAddressDataHandler;
-    private InvoiceDeliveryDataSet Q9QydMc4Vp
+    private InvoiceAddressDs rechnungsadresseDs => _invoiceAddressDs;
+    private InvoiceAddressDataHandler rechnungsadresseDataHandler => _invoiceAddressDataHandler;
+    private InvoiceDeliveryDataSet rechnungsversandDs
     {
         get => _invoiceDeliveryDataSet;
         set => _invoiceDeliveryDataSet = value;
@@ -65,11 +65,11 @@ public partial class frmLadeAs
     private RechnungsadresseClient HLnyKjnLic => _invoiceAddressClient;
 
     // Users and roles.
-    private UserDs xT1JsPMHKR => _userDs;
+    private UserDs benutzerDs => _userDs;
     private UserDs vduUser => _userDs;
-    private UserDataHandler FMSyuek2Z7 => _userDataHandler;
+    private UserDataHandler benutzerDataHandler => _userDataHandler;
     private RollenManager alkUserData => _rollenManager;
-    private RollenManager kukyfTS4Iu => _rollenManager;
+    private RollenManager rollen => _rollenManager;
 
     // Clients.
     private DienstleisterClient _dienstleisterClient => _dienstLeisterClient;
@@ -78,14 +78,14 @@ public partial class frmLadeAs
 
     // The firm form this one was opened from supplies the company data and the customer fields.
     private frmFirma ucCompanyData => _objFirma;
-    private frmFirma cDwy3aNdnw => _objFirma;
+    private frmFirma firmaForm => _objFirma;
 
-    private System.ComponentModel.IContainer Sllyq9Br3f => components;
+    private System.ComponentModel.IContainer komponenten => components;
 
     // The partner-assignment helper (GeschaeftspartnerManager) under the names the pieces use.
     private GeschaeftspartnerManager buttonStateHelper => _geschaeftspartnerManager;
     private GeschaeftspartnerManager dokumenteControl => _geschaeftspartnerManager;
-    private GeschaeftspartnerManager UDAyPLi1Qq => _geschaeftspartnerManager;
+    private GeschaeftspartnerManager geschaeftspartnerManager => _geschaeftspartnerManager;
 
     /// <summary>
     /// The button the partner helper colours for the current station (as after the assignment is
@@ -187,7 +187,7 @@ public partial class frmLadeAs
     private LannenoRadGridView radGridViewOrderOverview => grdLadestationen;
     private LannenoTabControl tabAufstellflaeche => _lannenoTabControl;
     private Panel pnlLadeASListe => grdLadeAdressen;
-    private PictureBox hTlJVjD1v8 => pictureBox1;
+    private PictureBox picKundeStatus => pictureBox1;
     private EMailBenachrichtigungVertraglicheUmsetzung checkboxeMailVertraglicheUmsetzung => ctlVertraglicheUmsetzung;
     private EMailBenachrichtigungVertraglicheUmsetzung checkEMailVertraglicheUmsetzung => ctlVertraglicheUmsetzung;
 
@@ -208,7 +208,7 @@ public partial class frmLadeAs
     private LadeAsEntry GetSelectedEntry() => _selectedEntry ??= new LadeAsEntry();
     private LadeAsEntry dataControler() => GetSelectedEntry();
     private LadeAsEntry getHeaderData() => GetSelectedEntry();
-    private LadeAsEntry j8byEDbX0E() => GetSelectedEntry();
+    private LadeAsEntry AusgewaehlterEintrag() => GetSelectedEntry();
 
     private void establishAddr(LadeAsEntry entry)
     {
@@ -218,21 +218,21 @@ public partial class frmLadeAs
     private long _ladeAs => GetSelectedEntry().GetId();
 
     // The current order.
-    private long JYDy4Eh2HF => IdBestellung;
+    private long bestellungId => IdBestellung;
     private long selectedOrderId => IdBestellung;
 
     private bool IstAktuelleBestellung(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
     private bool IsSelectedOrder(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
-    private bool fcVy1F6yWB(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
+    private bool IstGewaehlteBestellung(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
     private bool fCkyYeCLAo(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
-    private bool XgVyh5oevX(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
+    private bool GehoertZurBestellung(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
 
     /// <summary>
     /// The user whose VPID was typed into the customer field.
     /// </summary>
     private bool CompanyFilter(UserDs.tblUserRow row) => row.VPID == TsYJIanBrE.Value;
 
-    private void tg6E0Sn4wB(long idOrder) => ShowOrderPositions(idOrder);
+    private void BestellpositionenAnzeigen(long idOrder) => ShowOrderPositions(idOrder);
 
     // Set while a newly added station has not been saved, and when a partner is to be linked on
     // the next save.
@@ -318,7 +318,7 @@ public partial class frmLadeAs
         SetLoadOrderState(status);
     }
 
-    private void QBL98E7Lx6(AbnahmestellenStatus status)
+    private void BestellstatusSetzen(AbnahmestellenStatus status)
     {
         SetLoadOrderState(status);
     }
@@ -436,7 +436,7 @@ public partial class frmLadeAs
     /// <summary>
     /// The invoice address of the station being edited.
     /// </summary>
-    private bool W7AyNntioT(InvoiceAddressDs.tblRechnungsadresseRow row) => row.IDAbnahmestelle == GetSelectedEntry().GetId();
+    private bool IstRechnungsadresseDerStation(InvoiceAddressDs.tblRechnungsadresseRow row) => row.IDAbnahmestelle == GetSelectedEntry().GetId();
 
     /// <summary>
     /// Shown in the question before a new version of an order is made; no contract is known

@@ -19,11 +19,11 @@ namespace Verwaltung
 
 		public string Anrede => nYaSSAPSLi.SelectedValue.ToString();
 
-		public string Postfach => sxRSPfJ3tX.Text;
+		public string Postfach => txtPostfachAS.Text;
 
 		public string Plz => txtPlz.Text;
 
-		public string AdresseZusatz => y9GSKFuj9r.Text;
+		public string AdresseZusatz => txtAdresszusatzAS.Text;
 
 		public string Titel => hamSwVLcAM.Text;
 
@@ -31,7 +31,7 @@ namespace Verwaltung
 
 		public string Vorname => NtpSviiKqB.Text;
 
-		public string Nachname => lS2SAh79BH.Text;
+		public string Nachname => txtNachnameAS.Text;
 
 		public string Ort => YAsSLIiDZW.SelectedValue.ToString();
 
@@ -50,14 +50,14 @@ namespace Verwaltung
 
 		private void EmailClient_FormClosed(object sender, FormClosedEventArgs e)
 		{
-			DC1Pet9nqp.Dispose();
+			EmailClientForm.Dispose();
 			Cursor.Current = Cursors.WaitCursor;
-			N92V1kstPn.ReadDataKontakte();
+			FirmaForm.ReadDataKontakte();
 		}
 
 		private bool IsMatchingRow(GridViewRowInfo row)
 		{
-			return Convert.ToString(row.Cells[Get(14722079 ^ 283824933 ^ 269155916)].Value) == ix6V2dnt78;
+			return Convert.ToString(row.Cells[Get(14722079 ^ 283824933 ^ 269155916)].Value) == AbnahmestelleId;
 		}
 
 		private void Adresse_Selected(object sender, AdressSelectionEventArgs e)

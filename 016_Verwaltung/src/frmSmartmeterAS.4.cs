@@ -26,10 +26,10 @@ namespace Verwaltung
 
         private void ShowTerminDatum(object sender, EventArgs e)
         {
-            WrkVRhZ6FW.Visible = true;
+            calKalender.Visible = true;
             // The value 9 tells the shared date picker which field the picked date goes into; the
             // load-time button sets 0 for the same picker.
-            hk0PzbfjhI = 9;
+            KalenderZiel = 9;
         }
         #endregion
         #region "Historie"
@@ -46,7 +46,7 @@ namespace Verwaltung
 
             // The permission check uses the delivery point id; without the right the method
             // returns before anything is reset, and the wait cursor set above is left as is.
-            if (!EoeVZKqNGd.DarfAbnahmestelleAnlegen(StringExtensions.ToLong(l4pVYkZLtk)))
+            if (!EoeVZKqNGd.DarfAbnahmestelleAnlegen(StringExtensions.ToLong(FirmaId)))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Sie besitzen nicht die Rechte, um diese Aktion auszuführen");
                 return;
@@ -54,8 +54,8 @@ namespace Verwaltung
 
             // The order here matters: buttons are disabled while the new record is set up and a
             // new stamp is created, and only enabled again after that.
-            r7mPLdsPAE();
-            W0KPU6wbP4 = true;
+            AbhaengigeFormulareSchliessen();
+            NeuerDatensatz = true;
 
             eCXSERt2KJ.Enabled = false;
             SetBereicheEnabled(true);
@@ -64,10 +64,10 @@ namespace Verwaltung
             YQkS6sVBcU.Enabled = false;
             YFkVynkknW = true;
 
-            eiqPZx52Ri();
+            FelderZuruecksetzen();
             // long.Parse throws on an empty or non-numeric id, unlike the ToLong call used in the
             // permission check above.
-            YKeVpaUIy0 = clsVertriebsStempel.CreateNewStempelVonFirma(long.Parse(l4pVYkZLtk), 0L, enumStempelTyp.Smartmeter);
+            VertriebsStempel = clsVertriebsStempel.CreateNewStempelVonFirma(long.Parse(FirmaId), 0L, enumStempelTyp.Smartmeter);
             oBEKCnOeoo();
 
             eCXSERt2KJ.Enabled = true;
@@ -76,12 +76,12 @@ namespace Verwaltung
             YQkS6sVBcU.Enabled = true;
 
             Berechtigungen();
-            ErTPdd27c7();
+            ListeWaehrendBearbeitungSperren();
 
             // The credit tab may not exist, hence the null-conditional call.
-            pgDPi2A5w9?.ReadBonitaetReiter(StringExtensions.ToLong(ix6V2dnt78));
+            BonitaetReiter?.ReadBonitaetReiter(StringExtensions.ToLong(AbnahmestelleId));
 
-            rGnVCJQM5j.AktualisiereButton(WOdLCPjahQ, false, null, null, enumProduct.SmartMeter, Color.White);
+            GeschaeftspartnerHelper.AktualisiereButton(WOdLCPjahQ, false, null, null, enumProduct.SmartMeter, Color.White);
 
             Cursor.Current = Cursors.Default;
             dwoVBBJGKC = "";
@@ -91,7 +91,7 @@ namespace Verwaltung
         {
             // All of these dialogs need a saved contract; an empty contract id means nothing is
             // stored yet.
-            if (ix6V2dnt78 == "")
+            if (AbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Es müssen erst alle Pflichtfelder des Smartmeter-Vertrages ausgefüllt und der Vertrag gespeichert werden.");
                 return;
@@ -100,8 +100,8 @@ namespace Verwaltung
 
             // Convert.ToInt64 throws if the id box holds anything but digits, so only the empty
             // case is guarded.
-            long smVertragId = System.Convert.ToInt64(ix6V2dnt78);
-            long firmaId = System.Convert.ToInt64(l4pVYkZLtk);
+            long smVertragId = System.Convert.ToInt64(AbnahmestelleId);
+            long firmaId = System.Convert.ToInt64(FirmaId);
             long jahresverbrauch = StringExtensions.ToLong(txtJahresverbrach.Text);
             using (frmSMPaket sMPaket = new frmSMPaket(smVertragId, firmaId, jahresverbrauch))
             {
@@ -111,12 +111,12 @@ namespace Verwaltung
 
         private void ShowPaketDialog(object sender, EventArgs e)
         {
-            if (ix6V2dnt78 == "")
+            if (AbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Es müssen erst alle Pflichtfelder des Smartmeter-Vertrages ausgefüllt und der Vertrag gespeichert werden.");
                 return;
             }
-            mBUP66lRiV();
+            RechnungsadresseOeffnen();
         }
 
         #region "Speichern"
@@ -132,21 +132,21 @@ namespace Verwaltung
             // entered data.
             if (WriteData())
             {
-                r7mPLdsPAE();
+                AbhaengigeFormulareSchliessen();
                 Close();
             }
         }
 
         private void btnGestasMeldenHausmeister_Click(object sender, EventArgs e)
         {
-            if (ix6V2dnt78 == "")
+            if (AbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Es müssen erst alle Pflichtfelder des Smartmeter-Vertrages ausgefüllt und der Vertrag gespeichert werden.");
                 return;
             }
 
             var con = new clsSQLcon();
-            xqxq9YxmIl.Enabled = false;
+            btnGestasMeldenHausmeister.Enabled = false;
             Cursor.Current = Cursors.WaitCursor;
 
             // Only one instance of this child form is kept; if one is already open it is brought
@@ -159,15 +159,15 @@ namespace Verwaltung
                 frmHausmeister.MdiParent = MdiParent;
                 // The contract id is passed on as the first argument, although the variable is
                 // named as a company id.
-                var firmaId = con.ConvertAdoLong(ix6V2dnt78);
+                var firmaId = con.ConvertAdoLong(AbnahmestelleId);
                 var firmennummer = NtpSviiKqB.Text;
-                var firma = lS2SAh79BH.Text;
+                var firma = txtNachnameAS.Text;
                 var anspr = con.ConvertAnrede(nYaSSAPSLi.SelectedValue);
                 var tel = IOELyfyJaS.Number;
                 var telLandesvorwahlId = IOELyfyJaS.LandesvorwahlID;
-                var mob = drJLEn9if0.Number;
-                var mobLandesvorwahlId = drJLEn9if0.LandesvorwahlID;
-                var mail = pZbSsojR0P.Text;
+                var mob = telMobilAS.Number;
+                var mobLandesvorwahlId = telMobilAS.LandesvorwahlID;
+                var mail = txtEmailAS.Text;
 
                 frmHausmeister.InitForm(firmaId, firmennummer, firma, anspr, tel, telLandesvorwahlId, mob, mobLandesvorwahlId, mail);
                 frmHausmeister.Show();
@@ -177,7 +177,7 @@ namespace Verwaltung
                 frmHausmeister.Select();
             }
 
-            xqxq9YxmIl.Enabled = true;
+            btnGestasMeldenHausmeister.Enabled = true;
             Cursor.Current = Cursors.Default;
         }
 
@@ -188,7 +188,7 @@ namespace Verwaltung
 
         private void btnUmbauAnsp_Click(object sender, EventArgs e)
         {
-            if (ix6V2dnt78 == "")
+            if (AbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Es müssen erst alle Pflichtfelder des Smartmeter-Vertrages ausgefüllt und der Vertrag gespeichert werden.");
                 return;
@@ -204,15 +204,15 @@ namespace Verwaltung
             {
                 frmBast = new frmSmartmeter_Umbau_Ansp();
                 frmBast.MdiParent = MdiParent;
-                var frmId = con.ConvertAdoLong(ix6V2dnt78);
+                var frmId = con.ConvertAdoLong(AbnahmestelleId);
                 var nr = NtpSviiKqB.Text;
-                var fn = lS2SAh79BH.Text;
+                var fn = txtNachnameAS.Text;
                 var an = con.ConvertAnrede(nYaSSAPSLi.SelectedValue);
                 var tel = IOELyfyJaS.Number;
                 var telLandesvorwahlId = IOELyfyJaS.LandesvorwahlID;
-                var mob = drJLEn9if0.Number;
-                var mobLandesvorwahlId = drJLEn9if0.LandesvorwahlID;
-                var mail = pZbSsojR0P.Text;
+                var mob = telMobilAS.Number;
+                var mobLandesvorwahlId = telMobilAS.LandesvorwahlID;
+                var mail = txtEmailAS.Text;
                 frmBast.InitForm(frmId, nr, fn, an, tel, telLandesvorwahlId, mob, mobLandesvorwahlId, mail);
 
                 frmBast.Show();
@@ -228,20 +228,20 @@ namespace Verwaltung
 
         private void btnLoadTimeReading_Click(object sender, EventArgs e)
         {
-            WrkVRhZ6FW.Visible = true;
-            hk0PzbfjhI = 0;
+            calKalender.Visible = true;
+            KalenderZiel = 0;
         }
 
         private void btnVertragspartner_Click(object sender, EventArgs e)
         {
-            if (ix6V2dnt78 == "")
+            if (AbnahmestelleId == "")
             {
                 MessageBoxLanneno.ShowExclamationMessage("Es müssen erst alle Pflichtfelder des Smartmeter-Vertrages ausgefüllt und der Vertrag gespeichert werden.");
                 return;
             }
 
             var con = new clsSQLcon();
-            mKxqXor569.Enabled = false;
+            btnVertragspartner.Enabled = false;
             Cursor.Current = Cursors.WaitCursor;
 
 
@@ -254,20 +254,20 @@ namespace Verwaltung
                 var smartmeterWindow = this;
                 vertragspartnerForm = new frmVertragspartner();
                 vertragspartnerForm.MdiParent = MdiParent;
-                vertragspartnerForm.InitForm(ref smartmeterWindow, con.ConvertAdoLong(ix6V2dnt78));
+                vertragspartnerForm.InitForm(ref smartmeterWindow, con.ConvertAdoLong(AbnahmestelleId));
                 vertragspartnerForm.Show();
             }
             else
             {
                 vertragspartnerForm.Select();
             }
-            mKxqXor569.Enabled = true;
+            btnVertragspartner.Enabled = true;
             Cursor.Current = Cursors.Default;
         }
 
         private void btnPrintWerbung_Click(object sender, EventArgs e)
         {
-            VW2Pyu6b2y();
+            WerbedruckErfassen();
         }
 
         #endregion
@@ -276,7 +276,7 @@ namespace Verwaltung
         {
             // Stamps today's date into the date box only when the selected status differs from the
             // DLStatus_ID value held in the grid row.
-            if (GridRowPruefungen.CheckIfValueChanged(ijfV7kOCDs, StringExtensions.ToInt(cboDLStatus.SelectedValue), "DLStatus_ID"))
+            if (GridRowPruefungen.CheckIfValueChanged(AktuelleZeile, StringExtensions.ToInt(cboDLStatus.SelectedValue), "DLStatus_ID"))
             {
                 dOqSDZVEoZ.Text = DateTime.Now.ToShortDateString();
             }
@@ -284,7 +284,7 @@ namespace Verwaltung
             // Recommends an AB number only when the status value is 8, the contract type of this
             // delivery point is 5 and the customer number box is empty; this is a warning, so
             // saving is not blocked.
-            if (clsConvertor.ADOInt(cboDLStatus.SelectedValue) == 8 && (new VertragService().GetVertragsart(l4pVYkZLtk) == 5) && string.IsNullOrEmpty(N92V1kstPn.txtKdnr.Text))
+            if (clsConvertor.ADOInt(cboDLStatus.SelectedValue) == 8 && (new VertragService().GetVertragsart(FirmaId) == 5) && string.IsNullOrEmpty(FirmaForm.txtKdnr.Text))
             {
                 MessageBoxLanneno.ShowWarningMessage("Eine AB-Nr. wird empfohlen");
             }
@@ -292,16 +292,16 @@ namespace Verwaltung
 
         private void cboLand_SelectionChanged(object sender, EventArgs e)
         {
-            if (lv8SVrO289.SelectedItem == null)
+            if (cboLandAS.SelectedItem == null)
             {
                 return;
             }
 
-            var row = (DataRowView)lv8SVrO289.SelectedItem;
+            var row = (DataRowView)cboLandAS.SelectedItem;
             var kennung = Convert.ToString(row["Kennung"]);
             // Single throws when no entry or more than one entry has this Kennung, so the country
             // list and the code list must share exactly one matching Kennung per country.
-            var laenderkezichen = T7kVaCPMV1.Single(x => x.Kennung == kennung);
+            var laenderkezichen = Landeskennungen.Single(x => x.Kennung == kennung);
             var codeNbr = laenderkezichen.ID;
             // Only phone fields that are still empty get the new country prefix, so a number
             // already typed keeps the prefix it was entered with.
@@ -315,15 +315,15 @@ namespace Verwaltung
                 x10L9N4Qje.LandesvorwahlID = codeNbr;
             }
 
-            if (string.IsNullOrEmpty(drJLEn9if0.Number))
+            if (string.IsNullOrEmpty(telMobilAS.Number))
             {
-                drJLEn9if0.LandesvorwahlID = codeNbr;
+                telMobilAS.LandesvorwahlID = codeNbr;
             }
         }
 
         private void tarifArtSel_SelectionChanged(object sender, EventArgs e)
         {
-            if (clsConvertor.ADOInt(l2rqYOlpji.SelectedValue) == 4)
+            if (clsConvertor.ADOInt(cboTarifart.SelectedValue) == 4)
             {
                 MessageBoxLanneno.ShowWarningMessage("Bitte prüfen Sie manuell, ob das Produkt HTA+Domäne benötigt wird!");
             }
@@ -331,14 +331,14 @@ namespace Verwaltung
 
         private void comboParts_SelectionChanged(object sender, EventArgs e)
         {
-            var erster = clsConvertor.ADOInt(dWxqvqaL7H.SelectedValue);
-            var zweiter = clsConvertor.ADOInt(mAyqqbMm8u.SelectedValue);
+            var erster = clsConvertor.ADOInt(cboTaxe1.SelectedValue);
+            var zweiter = clsConvertor.ADOInt(cboTaxe2.SelectedValue);
 
             // Equal values also raise the message, so the first selection must be strictly below
             // the second; for example 3 and 3 warns, 2 and 3 does not.
             if (erster >= zweiter)
             {
-                MessageBoxLanneno.ShowExclamationMessage("Die " + clsConvertor.ADOString(dWxqvqaL7H.Text) + " Taxe darf nicht teurer sein als die " + clsConvertor.ADOString(mAyqqbMm8u.Text) + " Taxe!");
+                MessageBoxLanneno.ShowExclamationMessage("Die " + clsConvertor.ADOString(cboTaxe1.Text) + " Taxe darf nicht teurer sein als die " + clsConvertor.ADOString(cboTaxe2.Text) + " Taxe!");
             }
         }
 
@@ -417,7 +417,7 @@ namespace Verwaltung
             // columns are built and the row is written, so the database value is still the old one
             // when compared.
             var hasVertraglicheUmsetzungChanged = ASVertragWorkflowHelpers.GetVertraglicheUmsetzungDatenbankUndAktuell(
-                ijfV7kOCDs, zQ7qcilFrq);
+                AktuelleZeile, emailVertraglicheUmsetzung);
 
             xWcPEWKyMt(columns, conditions);
 
@@ -433,11 +433,11 @@ namespace Verwaltung
             else
             {
                 con.ExecuteSQL(clsSQLGen.GenerateUpdateQuery("smvertraglieferstelle", columns, conditions));
-                vertragsId = Convert.ToInt64(ix6V2dnt78);
-                hl4VNNYGDW.SaveHistory(ix6V2dnt78, l4pVYkZLtk, true, "");
+                vertragsId = Convert.ToInt64(AbnahmestelleId);
+                hl4VNNYGDW.SaveHistory(AbnahmestelleId, FirmaId, true, "");
             }
 
-            var abnahmestelleId = Convert.ToInt64(l4pVYkZLtk);
+            var abnahmestelleId = Convert.ToInt64(FirmaId);
             var asVertragWorkflow = new lanneno.Abnahmestellen.ASVertragWorkflow(
                 new lanneno.Data.Services.History.HistoryService(
                     lanneno.Data.Repositories.Historie.HistorieRepository.Current
@@ -458,19 +458,19 @@ namespace Verwaltung
         private void mBModifiedDateUpdate(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            SyncTblSMLieferstelle.DoSync(ix6V2dnt78);
+            SyncTblSMLieferstelle.DoSync(AbnahmestelleId);
         }
 
         #endregion
         #region "Email Buttons"
         private void btnEMAIL_smbearb_Click(object sender, EventArgs e)
         {
-            WSCPbLfivc(EAQL7PyRMc);
+            WSCPbLfivc(txtEMAIL_smbearb);
         }
 
         private void btnEMAIL_vbmsbearb_Click(object sender, EventArgs e)
         {
-            WSCPbLfivc(kryqz8Ro8B);
+            WSCPbLfivc(txtEMAIL_vbmsbearb);
         }
 
         private void btnEMAIL_auftragbearb_Click(object sender, EventArgs e)
@@ -492,9 +492,9 @@ namespace Verwaltung
         /// </summary>
         private void frmSmartmeterAS_FormClosed(object sender, FormClosedEventArgs e)
         {
-            DC1Pet9nqp?.Dispose();
-            GlobalEvents.AbnahmestellenDatenGeaendert -= lTuK96UeJE;
-            r7mPLdsPAE();
+            EmailClientForm?.Dispose();
+            GlobalEvents.AbnahmestellenDatenGeaendert -= AbnahmestellenDatenGeaendertHandler;
+            AbhaengigeFormulareSchliessen();
         }
         #endregion
 
@@ -513,10 +513,10 @@ namespace Verwaltung
             {
                 new clsSQLcon();
 
-                kvqVhK8rcs = new clsAdressen();
+                abnahmestellenListe = new clsAdressen();
                 LoadListe();
 
-                var distance = new Verwaltung.Classes.DSGVO.ZuordnungElementeWorkflow(Name, StringExtensions.ToInt(l4pVYkZLtk));
+                var distance = new Verwaltung.Classes.DSGVO.ZuordnungElementeWorkflow(Name, StringExtensions.ToInt(FirmaId));
                 distance.StartWorkflow(this);
 
                 SetBereicheEnabled(false);
@@ -532,11 +532,11 @@ namespace Verwaltung
 
                 // Tabs are removed, not hidden, when the role is missing, so code that later looks
                 // up these pages must handle them being absent.
-                if (!CNcPr9QoEc.HatRolle(Rolle.ASVertrag_Pakete, false))
+                if (!BenutzerRollen.HatRolle(Rolle.ASVertrag_Pakete, false))
                     rh5Vt7dLml.TabPages.Remove(TQMqykXAZ3);
 
-                if (!CNcPr9QoEc.HatRolle(Rolle.ASVertrag_SMKunde_Änderung, false))
-                    rh5Vt7dLml.TabPages.Remove(TltqTn7Scc);
+                if (!BenutzerRollen.HatRolle(Rolle.ASVertrag_SMKunde_Änderung, false))
+                    rh5Vt7dLml.TabPages.Remove(tabSmKundeAenderung);
 
                 SetProperties();
             }
@@ -572,8 +572,8 @@ namespace Verwaltung
             // no saved contract the id part is empty.
             var vorbeliefererNew = new GridViewTextBoxColumn
             {
-                Name = "Vorbelieferer_NEW_" + ix6V2dnt78 + "_",
-                HeaderText = "Vorbelieferer_NEW_" + ix6V2dnt78 + "_",
+                Name = "Vorbelieferer_NEW_" + AbnahmestelleId + "_",
+                HeaderText = "Vorbelieferer_NEW_" + AbnahmestelleId + "_",
                 FieldName = "Vorbelieferer_NEW",
                 MaxLength = 500,
                 ReadOnly = true,

@@ -28,16 +28,16 @@ namespace Verwaltung
             // This DataSet is passed to every BindComboBox call below, so it must be loaded before
             // any combo box is filled. If it is moved later, the lists are filled from an empty
             // set.
-            dataSet = loader.GetcboDaten("", HiddenStrings.HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073415108), l4pVYkZLtk, true);
+            dataSet = loader.GetcboDaten("", HiddenStrings.HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073415108), FirmaId, true);
             FuJKzlCHWY(true);
-            // The query text ends with a value derived from l4pVYkZLtk, so the defaults read below
+            // The query text ends with a value derived from FirmaId, so the defaults read below
             // depend on that field's value at the time of the call.
-            text = HiddenStrings.HiddenText.Get(-1451290958 ^ -1451449524) + helper.EscapeSqlText(l4pVYkZLtk);
+            text = HiddenStrings.HiddenText.Get(-1451290958 ^ -1451449524) + helper.EscapeSqlText(FirmaId);
             table = SqlAccessor.GetDataTable(text);
-            // ix6V2dnt78 is cleared before the lists are filled and before ReadBonitaetReiter at
+            // AbnahmestelleId is cleared before the lists are filled and before ReadBonitaetReiter at
             // the end. That call therefore gets the converted value of an empty string, not the
             // key of the previously shown entry.
-            ix6V2dnt78 = "";
+            AbnahmestelleId = "";
             // Clearing the selection here means nYaSSAPSLi shows nothing until it is refilled
             // further down.
             nYaSSAPSLi.SelectedIndex = -1;
@@ -46,36 +46,36 @@ namespace Verwaltung
             hamSwVLcAM.Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(31808419 ^ 31759319)]);
             ((Control)uQDLaMaadD).Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(unchecked(-(1006452533)) ^ -1006417805)]);
             NtpSviiKqB.Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(2098550782 ^ 2098519956)]);
-            lS2SAh79BH.Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(unchecked(2094382130 + 1232118235) ^ -968435727)]);
-            y9GSKFuj9r.Text = "";
+            txtNachnameAS.Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(unchecked(2094382130 + 1232118235) ^ -968435727)]);
+            txtAdresszusatzAS.Text = "";
             txtStrasse.Text = "";
             PKjSbeGEpT.Text = "";
             ADgSIvObag.Text = "";
             txtPlz.Text = "";
             IOELyfyJaS.Reset();
             x10L9N4Qje.Reset();
-            drJLEn9if0.Reset();
+            telMobilAS.Reset();
             gGjScCo1Hv.Text = "";
-            IahSFA1o23.Text = "";
+            txtZaehlernummerAS.Text = "";
             F1ESTRW6Yo.Text = "";
-            Ux2SfdPE9B.Text = "";
-            qi0SMkYbA6.Text = "";
+            txtZaehlpunktAS.Text = "";
+            txtLoadTimeReadingDatum.Text = "";
             tbXSRgRBPI.Text = "";
             txtJahresverbrach.Text = "";
             txtJahresverbrachHT.Text = "";
             txtJahresverbrachNT.Text = "";
             PZLqbMDsnx.Text = "";
-            lPgSlBHu9a.Text = "";
+            txtTerminDatum.Text = "";
             chkNeueinzug.Checked = false;
             X2Oq46wm9h.Text = "";
-            pZbSsojR0P.Text = string.Empty;
-            EAQL7PyRMc.Text = string.Empty;
+            txtEmailAS.Text = string.Empty;
+            txtEMAIL_smbearb.Text = string.Empty;
             kaqqmjYGac.Text = string.Empty;
-            kryqz8Ro8B.Text = string.Empty;
-            uYnq82utL9.Text = "";
+            txtEMAIL_vbmsbearb.Text = string.Empty;
+            txtMarktlokationsIdAS.Text = "";
             // Called after the text is cleared, so the colour reflects the empty value rather than
             // the previous entry's ID.
-            ClsDeliveryPointHelpers.SetMarktlokationsIDColor(uYnq82utL9);
+            ClsDeliveryPointHelpers.SetMarktlokationsIDColor(txtMarktlokationsIdAS);
             helper.FillDropDownList(0, HiddenStrings.HiddenText.Get(-911223397 ^ -911260575), HiddenStrings.HiddenText.Get(unchecked(-(-653186460)) ^ 653155562), HiddenStrings.HiddenText.Get(-837716897 << 3 ^ 1888170222), "", HiddenStrings.HiddenText.Get(~103432711 ^ -103470078), cboAltlieferant, "", "");
             helper.FillDropDownList(0, HiddenStrings.HiddenText.Get(336098835 ^ 336132397), HiddenStrings.HiddenText.Get(-1986749407 ^ -1986784499), HiddenStrings.HiddenText.Get(-1901846550 ^ 901357267 ^ -1155723731), "", HiddenStrings.HiddenText.Get(2135622901 ^ 2135657419), cboNetzbetreiber_WP, "", "");
             helper.FillDropDownList(0, HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694863472), HiddenStrings.HiddenText.Get(~-326355389 ^ 326131244), HiddenStrings.HiddenText.Get(-852842979 << 3 ^ 1767286598), "", HiddenStrings.HiddenText.Get(-537963154 ^ -538131954), cboAktMessstellenbetreiber, "", "");
@@ -94,18 +94,18 @@ namespace Verwaltung
                 {
                     helper.BindComboBox(HiddenStrings.HiddenText.Get(-537963154 ^ -537929000), HiddenStrings.HiddenText.Get(246189880 + -1637383713 ^ -1391159061), HiddenStrings.HiddenText.Get(~1759945822 ^ -1760023723), HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536116343), HiddenStrings.HiddenText.Get(-(-105211983) ^ 105312473), ref cboDLStatus, HiddenStrings.HiddenText.Get(~1759457439 ^ -1759395948), dataSet, "", "");
                 }
-                // Only in this branch does W0KPU6wbP4 control whether cboDLStatus can be edited.
+                // Only in this branch does NeuerDatensatz control whether cboDLStatus can be edited.
                 // After the first branch, the control keeps whatever Enabled state it already had.
-                cboDLStatus.Enabled = !W0KPU6wbP4;
+                cboDLStatus.Enabled = !NeuerDatensatz;
             }
             // A new entry starts dated today, formatted with the current culture's short date
             // pattern.
             dOqSDZVEoZ.Text = DateTime.Now.ToShortDateString();
             h9lSnMmapo.Text = "";
-            DewS0tBRuf.Text = "";
+            txtLieferende.Text = "";
             // Neueinzug is made editable again in case an earlier step disabled it.
             chkNeueinzug.Enabled = true;
-            NXMV3FnM88.Checked = false;
+            chkEinzugsermaechtigung.Checked = false;
             u4kquZTU1Q.Checked = false;
             chkKeinEnergiereport.Checked = false;
             K6WSWFiQa2.SelectedIndex = -1;
@@ -117,7 +117,7 @@ namespace Verwaltung
             {
                 helper.BindComboBox(HiddenStrings.HiddenText.Get(1894340142 ^ 1894373784), HiddenStrings.HiddenText.Get(1968994023 << 4 ^ 1439164260), HiddenStrings.HiddenText.Get(967810959 << 4 ^ -1694928506), HiddenStrings.HiddenText.Get(-422431661 - 113715548 ^ -536253093), "", ref D04SqoWqhx, HiddenStrings.HiddenText.Get(1763631792 - -536826639 ^ -1994474325), dataSet, "", "");
             }
-            helper.BindComboBox(HiddenStrings.HiddenText.Get(1109765375 << 6 ^ -1989509014), HiddenStrings.HiddenText.Get(-1056074804 ^ -1056045080), HiddenStrings.HiddenText.Get(-537963154 ^ -538132108), HiddenStrings.HiddenText.Get(1617237723 ^ 1617330923), "", ref lv8SVrO289, HiddenStrings.HiddenText.Get(~905709725 ^ -905944250), dataSet, "", "");
+            helper.BindComboBox(HiddenStrings.HiddenText.Get(1109765375 << 6 ^ -1989509014), HiddenStrings.HiddenText.Get(-1056074804 ^ -1056045080), HiddenStrings.HiddenText.Get(-537963154 ^ -538132108), HiddenStrings.HiddenText.Get(1617237723 ^ 1617330923), "", ref cboLandAS, HiddenStrings.HiddenText.Get(~905709725 ^ -905944250), dataSet, "", "");
             unchecked
             {
                 helper.BindComboBox(HiddenStrings.HiddenText.Get(-1773337807 + 187918662 ^ -1585388607), HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335399117), HiddenStrings.HiddenText.Get(246189880 + -1637383713 ^ -1391159199), HiddenStrings.HiddenText.Get(-1924676807 ^ -1924902779), "", ref qV6SH6rDNa, HiddenStrings.HiddenText.Get(-1316657662 ^ -1316622476), dataSet, "", "");
@@ -133,7 +133,7 @@ namespace Verwaltung
             helper.FillDropDownList(1, HiddenStrings.HiddenText.Get(-282746935 ^ 1886413205 ^ -1621788856), HiddenStrings.HiddenText.Get(-2098821518 ^ -2098852092), HiddenStrings.HiddenText.Get(unchecked(689478744 - -1370604663) ^ 2060056175), "", HiddenStrings.HiddenText.Get(-1684691351 ^ -1684721795), cboZaehlerEbene, "", "");
             unchecked
             {
-                helper.BindComboBox(HiddenStrings.HiddenText.Get(~-605820740 ^ 605853941), HiddenStrings.HiddenText.Get(-(2090267018) ^ -2090269778), HiddenStrings.HiddenText.Get(1125730375 ^ 1125761329), HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93735779), "", ref l2rqYOlpji, HiddenStrings.HiddenText.Get(-1773337807 + 187918662 ^ -1585388287), dataSet, "", "");
+                helper.BindComboBox(HiddenStrings.HiddenText.Get(~-605820740 ^ 605853941), HiddenStrings.HiddenText.Get(-(2090267018) ^ -2090269778), HiddenStrings.HiddenText.Get(1125730375 ^ 1125761329), HiddenStrings.HiddenText.Get(-749648984 >> 3 ^ -93735779), "", ref cboTarifart, HiddenStrings.HiddenText.Get(-1773337807 + 187918662 ^ -1585388287), dataSet, "", "");
             }
             helper.BindComboBox(HiddenStrings.HiddenText.Get(-852842979 << 3 ^ 1767227230), HiddenStrings.HiddenText.Get(147669182 ^ -1829253067 ^ -1707434669), HiddenStrings.HiddenText.Get(~-122598561 ^ 122568150), HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195665987), "", ref ONIq2JgAs6, HiddenStrings.HiddenText.Get(-911223397 ^ -911254291), dataSet, "", "");
             unchecked
@@ -142,74 +142,74 @@ namespace Verwaltung
             }
             unchecked
             {
-                helper.BindComboBox(HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411424650), HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790150141), HiddenStrings.HiddenText.Get(1909846069 - -1751619875 ^ -633536466), HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195668633), HiddenStrings.HiddenText.Get(-250732141 + -1232208207 ^ -1482704826), ref dWxqvqaL7H, HiddenStrings.HiddenText.Get(-1451290958 ^ -1451452782), dataSet, "", "");
+                helper.BindComboBox(HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411424650), HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790150141), HiddenStrings.HiddenText.Get(1909846069 - -1751619875 ^ -633536466), HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195668633), HiddenStrings.HiddenText.Get(-250732141 + -1232208207 ^ -1482704826), ref cboTaxe1, HiddenStrings.HiddenText.Get(-1451290958 ^ -1451452782), dataSet, "", "");
             }
             unchecked
             {
-                helper.BindComboBox(HiddenStrings.HiddenText.Get(-2143233985 + 1679735500 ^ -463528771), HiddenStrings.HiddenText.Get(~1759457439 ^ -1759492492), HiddenStrings.HiddenText.Get(-1849448828 ^ -1849479182), HiddenStrings.HiddenText.Get(2042886799 ^ 2042654057), HiddenStrings.HiddenText.Get(-1901846550 ^ 901357267 ^ -1155655409), ref mAyqqbMm8u, HiddenStrings.HiddenText.Get(1952683120 ^ 1952451664), dataSet, "", "");
+                helper.BindComboBox(HiddenStrings.HiddenText.Get(-2143233985 + 1679735500 ^ -463528771), HiddenStrings.HiddenText.Get(~1759457439 ^ -1759492492), HiddenStrings.HiddenText.Get(-1849448828 ^ -1849479182), HiddenStrings.HiddenText.Get(2042886799 ^ 2042654057), HiddenStrings.HiddenText.Get(-1901846550 ^ 901357267 ^ -1155655409), ref cboTaxe2, HiddenStrings.HiddenText.Get(1952683120 ^ 1952451664), dataSet, "", "");
             }
             // The default for cboVersandart is also taken from the first row of the table, like
             // mReSoRZKnx above.
             helper.BindComboBox(helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411532344)]), HiddenStrings.HiddenText.Get(1109902479 ^ 1109872027), HiddenStrings.HiddenText.Get(-1606869829 ^ -1606838835), HiddenStrings.HiddenText.Get(-1714805011 ^ -1714925879), "", ref cboVersandart, HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335367169), dataSet, "", "");
             helper.BindComboBox(HiddenStrings.HiddenText.Get(2136728135 >> 6 ^ 33415231), HiddenStrings.HiddenText.Get(1194199758 ^ 1194230712), HiddenStrings.HiddenText.Get(31808419 ^ 31838933), HiddenStrings.HiddenText.Get(336098835 ^ 336126275), "", ref QQIqGHYo4D, HiddenStrings.HiddenText.Get(-911223397 ^ -911254291), dataSet, "", "");
             // When this column of the first row evaluates to 2, the fax number is copied from
-            // N92V1kstPn's FaxNrControl. Otherwise drJLEn9if0 stays in the reset state it was
+            // FirmaForm's FaxNrControl. Otherwise telMobilAS stays in the reset state it was
             // given earlier.
             if (helper.ToLong(table.Rows[0][HiddenStrings.HiddenText.Get(~-1309064381 ^ 1308939444)]) == 2)
             {
-                drJLEn9if0.LandesvorwahlID = N92V1kstPn.FaxNrControl.LandesvorwahlID;
-                drJLEn9if0.Number = N92V1kstPn.FaxNrControl.Number;
+                telMobilAS.LandesvorwahlID = FirmaForm.FaxNrControl.LandesvorwahlID;
+                telMobilAS.Number = FirmaForm.FaxNrControl.Number;
             }
 
-            // If pgDPi2A5w9 is null, this call is skipped and no exception is thrown.
-            pgDPi2A5w9?.ReadBonitaetReiter(ix6V2dnt78.ToLong());
+            // If BonitaetReiter is null, this call is skipped and no exception is thrown.
+            BonitaetReiter?.ReadBonitaetReiter(AbnahmestelleId.ToLong());
             zxeqirNq8E.Text = "";
             cLlL1LuKX1.Text = "";
         }
 
         /// <summary>
-        /// Fills ERdqoQjMPc with the contact list for the entry identified by l4pVYkZLtk.
+        /// Fills ERdqoQjMPc with the contact list for the entry identified by FirmaId.
         /// </summary>
         private void LoadKontakte()
         {
-            ERdqoQjMPc.LoadData(Verwaltung.SmartmeterKontaktHelper.Get_Kontakt_Liste(l4pVYkZLtk, HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639) ^ -1994548227)));
+            ERdqoQjMPc.LoadData(Verwaltung.SmartmeterKontaktHelper.Get_Kontakt_Liste(FirmaId, HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639) ^ -1994548227)));
         }
 
         /// <summary>
-        /// Reloads the overview grid and moves the current row to the entry in ix6V2dnt78, if one
+        /// Reloads the overview grid and moves the current row to the entry in AbnahmestelleId, if one
         /// is set. Then it enables or disables three controls depending on whether the grid has any
         /// rows.
         /// </summary>
         private void LoadListe()
         {
-            // The previous value of qo4P5GUtUn is saved and set to true for the whole reload. The
+            // The previous value of LadeVorgangAktiv is saved and set to true for the whole reload. The
             // finally block restores it even if loading throws, so nested calls do not switch it
             // off too early.
-            bool flag = qo4P5GUtUn;
-            qo4P5GUtUn = true;
+            bool flag = LadeVorgangAktiv;
+            LadeVorgangAktiv = true;
             try
             {
-                r7mPLdsPAE();
-                DataTable value = kvqVhK8rcs.LoadListe(l4pVYkZLtk, Name, ((Control)PqrLpQEZgB).Name, PFLPcDOyP3, N0gPRSMKGg);
+                AbhaengigeFormulareSchliessen();
+                DataTable value = abnahmestellenListe.LoadListe(FirmaId, Name, ((Control)PqrLpQEZgB).Name, VertragsstrafeVerstanden, GesperrteAbnahmestellen);
                 ((RadGridView)PqrLpQEZgB).DataSource = value;
                 bool flag2;
                 // With no key (an empty string), no row is made current and the grid keeps the
                 // position set by the binding.
-                if (ix6V2dnt78 != "")
+                if (AbnahmestelleId != "")
                 {
                     // Setting a primary key fails if the key column holds duplicate values.
                     value.PrimaryKey = new DataColumn[1] { value.Columns[HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2125426)] };
                     value.DefaultView.Sort = HiddenStrings.HiddenText.Get(unchecked(-2143233985 + 1679735500) ^ -463529347);
-                    if (Bn9P09EIgJ)
+                    if (ersatzschluesselVerwenden)
                     {
-                        // When Bn9P09EIgJ is set, bHEPT27rCS replaces the key before the lookup.
-                        // This replacement happens only inside this branch, so it needs ix6V2dnt78
+                        // When ersatzschluesselVerwenden is set, ersatzschluessel replaces the key before the lookup.
+                        // This replacement happens only inside this branch, so it needs AbnahmestelleId
                         // to be non-empty beforehand.
-                        ix6V2dnt78 = bHEPT27rCS;
+                        AbnahmestelleId = ersatzschluessel;
                     }
                     // The position returned by Find is discarded. The row that is actually
                     // selected comes from the SingleOrDefault call below.
-                    value.DefaultView.Find(ix6V2dnt78);
+                    value.DefaultView.Find(AbnahmestelleId);
                     // SingleOrDefault throws if more than one row matches SnVPnotDyV. If no row
                     // matches, the current row is left unchanged.
                     GridViewRowInfo gridViewRowInfo = ((RadGridView)PqrLpQEZgB).Rows.SingleOrDefault(SnVPnotDyV);
@@ -219,8 +219,8 @@ namespace Verwaltung
                     }
                 }
                 // The label shows the key after any replacement made above.
-                iUESXiOUAT.Text = HiddenStrings.HiddenText.Get(unchecked(243779243 - -1557094154) ^ 1800713809) + ix6V2dnt78;
-                // With an empty grid, all three controls are disabled and ijfV7kOCDs is set to
+                iUESXiOUAT.Text = HiddenStrings.HiddenText.Get(unchecked(243779243 - -1557094154) ^ 1800713809) + AbnahmestelleId;
+                // With an empty grid, all three controls are disabled and AktuelleZeile is set to
                 // null, so code that reads it must handle null.
                 flag2 = ((RadGridView)PqrLpQEZgB).RowCount > 0;
                 if (flag2)
@@ -228,22 +228,22 @@ namespace Verwaltung
                     qB0S9NcmDk.Enabled = flag2;
                     TR7SyXPkMq.Enabled = flag2;
                     xwuSapjXh1.Enabled = flag2;
-                    ijfV7kOCDs = ((RadGridView)PqrLpQEZgB).CurrentRow;
+                    AktuelleZeile = ((RadGridView)PqrLpQEZgB).CurrentRow;
                 }
                 else
                 {
                     qB0S9NcmDk.Enabled = flag2;
                     TR7SyXPkMq.Enabled = flag2;
                     xwuSapjXh1.Enabled = flag2;
-                    ijfV7kOCDs = null;
+                    AktuelleZeile = null;
                 }
-                // ErTPdd27c7 runs while qo4P5GUtUn is still true, before the finally block
+                // ListeWaehrendBearbeitungSperren runs while LadeVorgangAktiv is still true, before the finally block
                 // restores the saved value.
-                ErTPdd27c7();
+                ListeWaehrendBearbeitungSperren();
             }
             finally
             {
-                qo4P5GUtUn = flag;
+                LadeVorgangAktiv = flag;
             }
         }
     }

@@ -12,15 +12,15 @@ namespace Verwaltung
     {
         private void Löschen()
         {
-            ijfV7kOCDs = this.PqrLpQEZgB.CurrentRow;
+            AktuelleZeile = this.PqrLpQEZgB.CurrentRow;
                 // Because of the && short-circuit, DelRecord is called only when the row's
                 // ID_Abnahmestelle converts to 0. Any other ID shows the failure message without
                 // trying the delete.
                 if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.PqrLpQEZgB.CurrentRow.Cells["ID_Abnahmestelle"].Value) == 0 && Verwaltung.AbnahmestellenHelper.DelRecord(this.PqrLpQEZgB.CurrentRow.Cells["Impulszaehler"].Value.ToString()))
                 {
                     lanneno.Manager.MessageBoxLanneno.ShowInfoMessage("Die Abnahmestelle wurde erfolgreich gelöscht.");
-                    this.ix6V2dnt78 = "";
-                    qAcPMrJMB4.DienstleisterZuordnungAufhebenAS(this.ix6V2dnt78.ToLong(), lanneno.Konfiguration.KonfigurationService.Instance.GetValue<long>("Dienstleister.SmartmeterDienstleisterMGB"));
+                    this.AbnahmestelleId = "";
+                    DienstleisterClientInstanz.DienstleisterZuordnungAufhebenAS(this.AbnahmestelleId.ToLong(), lanneno.Konfiguration.KonfigurationService.Instance.GetValue<long>("Dienstleister.SmartmeterDienstleisterMGB"));
                     Cursor.Current = Cursors.WaitCursor;
                     // The list is reloaded so the deleted row disappears from the grid.
                     LoadListe();
@@ -30,65 +30,65 @@ namespace Verwaltung
                     lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage("Die Abnahmestelle konnte nicht gelöscht werden.");
                 }
         }
-        private void VW2Pyu6b2y()
+        private void WerbedruckErfassen()
         {
             Cursor.Current = Cursors.WaitCursor;
             // Without a selected row, nothing is written and the view is not refreshed.
             var row = this.jNaLBYLK8p.CurrentRow;
             if (row == null)
                 return;
-            Verwaltung.AbnahmestellenHelper.PrintWerbung(ix6V2dnt78, row.Cells["Port"].Value.ToString(), row.Cells["Zaehler"].Value.ToString(), row.Cells["Channel"].Value.ToString());
-            ruwP9cEtym();
+            Verwaltung.AbnahmestellenHelper.PrintWerbung(AbnahmestelleId, row.Cells["Port"].Value.ToString(), row.Cells["Zaehler"].Value.ToString(), row.Cells["Channel"].Value.ToString());
+            ListeNachWerbedruckLaden();
         }
         /// <summary>
-        /// hk0PzbfjhI tells which date field the shared calendar is writing to. Value 2 and
+        /// KalenderZiel tells which date field the shared calendar is writing to. Value 2 and
         /// unlisted values leave every field unchanged.
         /// </summary>
-        private void MsRPJBdIG7(object sender, MouseEventArgs e)
+        private void calKalender_MouseUp(object sender, MouseEventArgs e)
         {
-            switch (this.hk0PzbfjhI)
+            switch (this.KalenderZiel)
             {
                 case 0:
-                    this.qi0SMkYbA6.Text = this.WrkVRhZ6FW.SelectionStart.ToShortDateString();
+                    this.txtLoadTimeReadingDatum.Text = this.calKalender.SelectionStart.ToShortDateString();
                     break;
                 case 1:
-                    this.tbXSRgRBPI.Text = this.WrkVRhZ6FW.SelectionStart.ToShortDateString();
+                    this.tbXSRgRBPI.Text = this.calKalender.SelectionStart.ToShortDateString();
                     break;
                 case 3:
-                    this.DewS0tBRuf.Text = this.WrkVRhZ6FW.SelectionStart.ToShortDateString();
+                    this.txtLieferende.Text = this.calKalender.SelectionStart.ToShortDateString();
                     break;
                 case 9:
-                    this.lPgSlBHu9a.Text = this.WrkVRhZ6FW.SelectionStart.ToShortDateString();
+                    this.txtTerminDatum.Text = this.calKalender.SelectionStart.ToShortDateString();
                     break;
                 case 2:
                     break;
             }
         }
-        private void dHcPC3VEjv(object sender, EventArgs e)
+        private void calKalender_Leave(object sender, EventArgs e)
         {
-            this.WrkVRhZ6FW.Visible = false;
+            this.calKalender.Visible = false;
         }
         private List<string> NBFinden()
         {
             return Verwaltung.AbnahmestellenHelper.NBFinden(txtPlz.Text, YAsSLIiDZW.Text, txtStrasse.Text, this.PKjSbeGEpT.Text, "MGB", lanneno.SQL.SQLHelpers.clsConvertor.ADOString(this.K6WSWFiQa2.SelectedValue), lanneno.SQL.SQLHelpers.clsConvertor.ADOString(cboDLStatus.SelectedValue), System.DateTime.Now.ToShortDateString(), System.DateTime.Now.ToShortDateString(), ref cboNetzbetreiber_WP, ref cboAktMessstellenbetreiber);
         }
         /// <summary>
-        /// Leaves edit mode first so that ErTPdd27c7 unlocks the grid before the list is reloaded.
+        /// Leaves edit mode first so that ListeWaehrendBearbeitungSperren unlocks the grid before the list is reloaded.
         /// </summary>
-        private void XTcP8bunfm(object sender, EventArgs e)
+        private void btnBearbeitungAbbrechen_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            W0KPU6wbP4 = false;
+            NeuerDatensatz = false;
             Bearbeiten();
-            ErTPdd27c7();
+            ListeWaehrendBearbeitungSperren();
             LoadListe();
         }
-        private void mBUP66lRiV()
+        private void RechnungsadresseOeffnen()
         {
             Cursor.Current = Cursors.WaitCursor;
             lanneno.enums.AS.AbnahmestellenStatus status = (lanneno.enums.AS.AbnahmestellenStatus)lanneno.Extensions.MyExtensions.GetSelectedValue<int>(this.cboDLStatus);
             
-            Verwaltung.ProgramInstanzen.MdiManagerInstance.OpenOrSelectForm<frmRechnungsadresse>(this.MdiParent, this, l4pVYkZLtk.ToLong(), ix6V2dnt78.ToLong(), enumProduct.SmartMeter, status);
+            Verwaltung.ProgramInstanzen.MdiManagerInstance.OpenOrSelectForm<frmRechnungsadresse>(this.MdiParent, this, FirmaId.ToLong(), AbnahmestelleId.ToLong(), enumProduct.SmartMeter, status);
         }
         /// <summary>
         /// A postcode is required because the street list is opened filtered by it.
@@ -107,7 +107,7 @@ namespace Verwaltung
             {
                 // The button is disabled while the window opens so that repeated clicks do not
                 // start it twice.
-                this.jU6Vs5691X.Enabled = false;
+                this.btnStrassenliste.Enabled = false;
                 Cursor.Current = Cursors.WaitCursor;
 
                 StrassenlisteForm strassenliste;
@@ -117,7 +117,7 @@ namespace Verwaltung
                 if ((strassenliste = (StrassenlisteForm)LANNENO.UI.Winforms.Manager.MdiManager.IsFormAlreadyOpen(typeof(StrassenlisteForm))) == null)
                 {
                     strassenliste = new StrassenlisteForm(new lanneno.Data.Services.Adresse.DHLOrteService(lanneno.Data.Repositories.DHL.DHLOrteRepository.Current), new lanneno.Data.Services.Adresse.DHLStrasseService(lanneno.Data.Repositories.DHL.DHLStrasseRepository.Current));
-                    strassenliste.AdressSelected += Aj8PWJfVAS;
+                    strassenliste.AdressSelected += Strassenliste_AdressSelected;
                     strassenliste.MdiParent = this.MdiParent;
                     strassenliste.PLZ = this.txtPlz.Text;
                     strassenliste.Ort = this.YAsSLIiDZW.Text;
@@ -128,14 +128,14 @@ namespace Verwaltung
                     strassenliste.Select();
                 }
 
-                this.jU6Vs5691X.Enabled = true;
+                this.btnStrassenliste.Enabled = true;
                 Cursor.Current = Cursors.Default;
             }
         }
         /// <summary>
         /// Saves the form. GSXPmbw219 is set for the whole save and its earlier value is put back
         /// in the finally block, so a nested call sees the flag without losing the caller's state.
-        /// The finally block also leaves edit mode (W0KPU6wbP4 = false) and re-enables the grid,
+        /// The finally block also leaves edit mode (NeuerDatensatz = false) and re-enables the grid,
         /// whichever way the method exits.
         /// </summary>
         private bool WriteData()
@@ -146,7 +146,7 @@ namespace Verwaltung
             try
             {
                 lanneno.Data.Entities.AS.SMLieferstelle lieferstelle = new lanneno.Data.Entities.AS.SMLieferstelle();
-                if (string.IsNullOrEmpty(ix6V2dnt78))
+                if (string.IsNullOrEmpty(AbnahmestelleId))
                 {
                     lieferstelle = null;
                 }
@@ -156,7 +156,7 @@ namespace Verwaltung
                             lanneno.Data.Repositories.AS.ASRepository.Current,
                             lanneno.Provider.TarifzusatzClientProvider.TarifzusatzClient,
                             lqBVJQGfEX);
-                    lieferstelle = server.Get<lanneno.Data.Entities.AS.SMLieferstelle>(this.ix6V2dnt78.ToLong());
+                    lieferstelle = server.Get<lanneno.Data.Entities.AS.SMLieferstelle>(this.AbnahmestelleId.ToLong());
                 }
 
                 // With no mode set in dwoVBBJGKC, nothing has been validated or written, so the
@@ -166,7 +166,7 @@ namespace Verwaltung
                     return false;
                 }
                 
-                bool darfEntsperren = CNcPr9QoEc.HatRolle(lanneno.Rollen.Rolle.dr_LSA_entsperren, false);
+                bool darfEntsperren = BenutzerRollen.HatRolle(lanneno.Rollen.Rolle.dr_LSA_entsperren, false);
                 if (!oQYPugjNLh())
                 {
                     // A failed check blocks the save for users without the unlock role. Users with
@@ -178,7 +178,7 @@ namespace Verwaltung
                 }
                 // This write runs before the notice list and before the insert or update below, so
                 // it happens even if the later block throws.
-                Verwaltung.AbnahmestellenHelper.SpeichereUmbauAnsprechpartner(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboDLStatus.SelectedValue), lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(ix6V2dnt78), this.pZbSsojR0P.Text, NtpSviiKqB.Text, lS2SAh79BH.Text, IOELyfyJaS.FullNumber, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.nYaSSAPSLi.SelectedValue));
+                Verwaltung.AbnahmestellenHelper.SpeichereUmbauAnsprechpartner(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboDLStatus.SelectedValue), lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(AbnahmestelleId), this.txtEmailAS.Text, NtpSviiKqB.Text, txtNachnameAS.Text, IOELyfyJaS.FullNumber, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.nYaSSAPSLi.SelectedValue));
 
                 List<string> hinweise = new List<string>();
                 Verwaltung.SqlFunktionen helper = new Verwaltung.SqlFunktionen();
@@ -189,7 +189,7 @@ namespace Verwaltung
                 // The network operator lookup adds notices only for the "MGB" operator or when the
                 // postcode differs from the grid row. This avoids a lookup on every save.
                 if (helper.ToStr(cboNetzbetreiber_WP.SelectedValue) == "MGB" ||
-                    Verwaltung.Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(ijfV7kOCDs, this.txtPlz.Text, "Postleitzahl") )
+                    Verwaltung.Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(AktuelleZeile, this.txtPlz.Text, "Postleitzahl") )
                 {
                     hinweise.AddRange(this.NBFinden());
                 }
@@ -197,23 +197,23 @@ namespace Verwaltung
 
                 try
                 {
-                    HpRPOtdH33(false);
+                    AktionsButtonsFreigeben(false);
                     PTDPxwFK04();
-                    // In create mode the new ID from X2gKe16px3(true) replaces ix6V2dnt78. Every
+                    // In create mode the new ID from DatenSchreiben(true) replaces AbnahmestelleId. Every
                     // later step, including sync, meter data, log and service provider, uses this
                     // new ID.
                     if (this.dwoVBBJGKC == "Anlegen")
                     {
-                        ix6V2dnt78 = this.X2gKe16px3(true).ToString();
-                        this.SyncTblSMLieferstelle.DoSync(ix6V2dnt78);
+                        AbnahmestelleId = this.DatenSchreiben(true).ToString();
+                        this.SyncTblSMLieferstelle.DoSync(AbnahmestelleId);
                         // A new delivery point always gets its meter data written. When editing,
                         // this only happens when a meter number has changed.
-                        new lanneno.Data.Services.Abnahmestellen.AbnahmestellenZaehlerdatenService(ix6V2dnt78.ToLong(), IahSFA1o23.Text, Ux2SfdPE9B.Text, enumProduct.SmartMeter).WriteData(false);
-                        helper.CreateHistoryEntry(15, l4pVYkZLtk, " Abnahmestelle angelegt - ID_Abnahmestelle: " + ix6V2dnt78 + ", AbnahmestelleType: Smartmeter", "", "162");
-                        if (this.JkFPj2dGUA == null)
+                        new lanneno.Data.Services.Abnahmestellen.AbnahmestellenZaehlerdatenService(AbnahmestelleId.ToLong(), txtZaehlernummerAS.Text, txtZaehlpunktAS.Text, enumProduct.SmartMeter).WriteData(false);
+                        helper.CreateHistoryEntry(15, FirmaId, " Abnahmestelle angelegt - ID_Abnahmestelle: " + AbnahmestelleId + ", AbnahmestelleType: Smartmeter", "", "162");
+                        if (this.lookupDatenNachSpeichern == null)
                         {
                             var abnahmestellenHelper = new Verwaltung.AbnahmestellenHelper();
-                            this.JkFPj2dGUA = abnahmestellenHelper.GetcboDaten(txtPlz.Text, this.ix6V2dnt78, this.l4pVYkZLtk, false);
+                            this.lookupDatenNachSpeichern = abnahmestellenHelper.GetcboDaten(txtPlz.Text, this.AbnahmestelleId, this.FirmaId, false);
                         }
                         // Switching to edit mode means a second save on the same form updates the
                         // record instead of creating a duplicate.
@@ -221,15 +221,15 @@ namespace Verwaltung
                     }
                     else
                     {
-                        // Unless Bn9P09EIgJ is set, the grid's current row is taken as the
+                        // Unless ersatzschluesselVerwenden is set, the grid's current row is taken as the
                         // reference row for the change checks below.
-                        if (!Bn9P09EIgJ)
+                        if (!ersatzschluesselVerwenden)
                         {
-                            ijfV7kOCDs = this.PqrLpQEZgB.CurrentRow;
+                            AktuelleZeile = this.PqrLpQEZgB.CurrentRow;
                         }
                         // If the record changed since it was loaded, the form closes without
                         // writing. This keeps another user's newer data from being overwritten.
-                        if (!this.SyncTblSMLieferstelle.IsSyncronized(ix6V2dnt78))
+                        if (!this.SyncTblSMLieferstelle.IsSyncronized(AbnahmestelleId))
                         {
                             lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage("Die Abnahmestelle wurde mitlerweile neu angelegt.");
                             Close();
@@ -237,47 +237,47 @@ namespace Verwaltung
                         }
 
 
-                        this.X2gKe16px3(false);
+                        this.DatenSchreiben(false);
 
-                        this.SyncTblSMLieferstelle.DoSync(ix6V2dnt78);
+                        this.SyncTblSMLieferstelle.DoSync(AbnahmestelleId);
                         // Meter data is rewritten only when the meter number or data meter differs
                         // from the value in the reference grid row.
-                        if (Verwaltung.Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(ijfV7kOCDs, this.IahSFA1o23.Text, "Zählernummer") ||
-                            Verwaltung.Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(ijfV7kOCDs, this.Ux2SfdPE9B.Text, "Datenzähler"))
+                        if (Verwaltung.Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(AktuelleZeile, this.txtZaehlernummerAS.Text, "Zählernummer") ||
+                            Verwaltung.Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(AktuelleZeile, this.txtZaehlpunktAS.Text, "Datenzähler"))
                         {
-                            new lanneno.Data.Services.Abnahmestellen.AbnahmestellenZaehlerdatenService(ix6V2dnt78.ToLong(), IahSFA1o23.Text, Ux2SfdPE9B.Text, enumProduct.SmartMeter)
+                            new lanneno.Data.Services.Abnahmestellen.AbnahmestellenZaehlerdatenService(AbnahmestelleId.ToLong(), txtZaehlernummerAS.Text, txtZaehlpunktAS.Text, enumProduct.SmartMeter)
                                 .WriteData(true);
                         }
                     }
 
-                    if (YKeVpaUIy0 != null)
+                    if (VertriebsStempel != null)
                     {
-                        if (YKeVpaUIy0.hasChanges)
+                        if (VertriebsStempel.hasChanges)
                         {
                             // RefID is 0 for a delivery point created in this same save, so it
                             // takes the new ID before the changes are written.
-                            if(YKeVpaUIy0.RefID == 0)
-                                YKeVpaUIy0.RefID = long.Parse(ix6V2dnt78);
+                            if(VertriebsStempel.RefID == 0)
+                                VertriebsStempel.RefID = long.Parse(AbnahmestelleId);
                             this.oBEKCnOeoo();
                         }
                     }
 
                     // Controls are re-enabled only after the write. LoadListe then refreshes the
                     // grid so it shows the saved values.
-                    this.HpRPOtdH33(true);
+                    this.AktionsButtonsFreigeben(true);
                     LoadListe();
-                    this.pgDPi2A5w9?.WriteBonitaetReiter(wsYV8GVuQS, ix6V2dnt78.ToLong());
+                    this.BonitaetReiter?.WriteBonitaetReiter(FirmaChangedHandler, AbnahmestelleId.ToLong());
 
 
-                    var dls = new Classes.Dienstleister.DienstleisterIdentManager(this.qAcPMrJMB4);
-                    var (ergebnis1, ergebnis2) = dls.DienstleisterAnlegenAbnahmestelle(lieferstelle, ix6V2dnt78.ToLong(), this.l4pVYkZLtk.ToLong(), enumProduct.SmartMeter, uQDLaMaadD,
-                        this.N92V1kstPn.FirmennameRadDropDownList.Text, PQGV94v6fK, YFkVynkknW);
+                    var dls = new Classes.Dienstleister.DienstleisterIdentManager(this.DienstleisterClientInstanz);
+                    var (ergebnis1, ergebnis2) = dls.DienstleisterAnlegenAbnahmestelle(lieferstelle, AbnahmestelleId.ToLong(), this.FirmaId.ToLong(), enumProduct.SmartMeter, uQDLaMaadD,
+                        this.FirmaForm.FirmennameRadDropDownList.Text, partnerdatenUebernommen, YFkVynkknW);
 
                     // Both results are kept in fields and passed into the next call, so a later
                     // save continues from the current service provider state.
-                    PQGV94v6fK = ergebnis1;
+                    partnerdatenUebernommen = ergebnis1;
                     YFkVynkknW = ergebnis2;
-                    this.rGnVCJQM5j.ZuordnungKennzeichnen(this.WOdLCPjahQ, false, null, ix6V2dnt78.ToLong(), enumProduct.SmartMeter, Color.White);
+                    this.GeschaeftspartnerHelper.ZuordnungKennzeichnen(this.WOdLCPjahQ, false, null, AbnahmestelleId.ToLong(), enumProduct.SmartMeter, Color.White);
                     lanneno.Manager.MessageBoxLanneno.ShowInfoMessage("Die Abnahmestelle wurde erfolgreich gespeichert.");
                 }
                 catch (Exception ex)
@@ -285,15 +285,15 @@ namespace Verwaltung
                     // Errors in the write block are logged and the controls are unlocked again.
                     // The user gets no success message in this case.
                     lqBVJQGfEX.LogError(ex, "Die Abnahmestelle kann nicht bearbeitet werden , Fehler: {message}", ex.Message);
-                    this.HpRPOtdH33(true);
+                    this.AktionsButtonsFreigeben(true);
                 }
             }
             finally
             {
                 GSXPmbw219 = vorherigerWert;
-                W0KPU6wbP4 = false;
-                ErTPdd27c7();
-                cboDLStatus.Enabled = !W0KPU6wbP4;
+                NeuerDatensatz = false;
+                ListeWaehrendBearbeitungSperren();
+                cboDLStatus.Enabled = !NeuerDatensatz;
             }
             return true;
         }
@@ -304,8 +304,8 @@ namespace Verwaltung
         private List<string> FormularHinweise()
         {
             List<string> hinweise = new List<string>{
-                kvqVhK8rcs.ZP_Exists(Ux2SfdPE9B.Text, ix6V2dnt78), 
-                EoeVZKqNGd.BankverbindungPruefen(NXMV3FnM88.Checked, lanneno.Extensions.ObjectExtensions.ToIntNullableAware(cboDLStatus.SelectedValue), ix6V2dnt78.ToLong())
+                abnahmestellenListe.ZP_Exists(txtZaehlpunktAS.Text, AbnahmestelleId), 
+                EoeVZKqNGd.BankverbindungPruefen(chkEinzugsermaechtigung.Checked, lanneno.Extensions.ObjectExtensions.ToIntNullableAware(cboDLStatus.SelectedValue), AbnahmestelleId.ToLong())
                 };
 
             if (this.chkWandlermessung.Checked)
@@ -315,30 +315,30 @@ namespace Verwaltung
                 if (Verwaltung.SitzungsWerte.GetRolle() == 1 || Verwaltung.SitzungsWerte.GetRolle() == 13 ||
                     Verwaltung.SitzungsWerte.GetRolle() == 9)
                 {
-                    if (!Verwaltung.AbnahmestellenHelper.pruefeObPeriodeBesteht(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(ix6V2dnt78), 4))
+                    if (!Verwaltung.AbnahmestellenHelper.pruefeObPeriodeBesteht(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(AbnahmestelleId), 4))
                     {
                         hinweise.Add("Die Messtechnik wird nicht \"OK\"-erkannt. Bitte nehmen sie Kontakt mit der Forecasting-Abteilung auf!");
                     }
                 }
             }
             // The last argument is true only for GetRolle values 1 or 9.
-            hinweise.Add(lanneno.Data.DeliveryPoint.ClsDeliveryPoint.CheckMessurePoints(enumProduct.SmartMeter, Ux2SfdPE9B.Text, IahSFA1o23.Text, ix6V2dnt78, txtPlz.Text, uYnq82utL9.Text, Verwaltung.SitzungsWerte.GetRolle() == 1 || Verwaltung.SitzungsWerte.GetRolle() == 9));
+            hinweise.Add(lanneno.Data.DeliveryPoint.ClsDeliveryPoint.CheckMessurePoints(enumProduct.SmartMeter, txtZaehlpunktAS.Text, txtZaehlernummerAS.Text, AbnahmestelleId, txtPlz.Text, txtMarktlokationsIdAS.Text, Verwaltung.SitzungsWerte.GetRolle() == 1 || Verwaltung.SitzungsWerte.GetRolle() == 9));
            
-            hinweise.Add(Verwaltung.AbnahmestellenHelper.SMHinweise(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboDLStatus.SelectedValue), ix6V2dnt78, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboBilanzierungsart.SelectedValue)));
+            hinweise.Add(Verwaltung.AbnahmestellenHelper.SMHinweise(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboDLStatus.SelectedValue), AbnahmestelleId, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboBilanzierungsart.SelectedValue)));
             return hinweise;
         }
         /// <summary>
         /// Checks run in order, and the first failure shows its message and stops the save.
-        /// K1mPKKFZfS runs first and reports its own failures.
+        /// PflichtfelderVorSpeichernPruefen runs first and reports its own failures.
         /// </summary>
         private bool oQYPugjNLh()
         {
-            if (!K1mPKKFZfS())
+            if (!PflichtfelderVorSpeichernPruefen())
                 return false;
             // An e-mail address is required only when Versandart is 1 and the status is not 0.
             if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.cboVersandart.SelectedValue) == 1 &&
                 lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.cboDLStatus.SelectedValue) != 0 &&
-                string.IsNullOrWhiteSpace(this.pZbSsojR0P.Text))
+                string.IsNullOrWhiteSpace(this.txtEmailAS.Text))
             {
                 lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage("Vor dem Freischalten wird eine gültige E-Mail benötigt!");
                 return false;
@@ -350,12 +350,12 @@ namespace Verwaltung
                 return false;
             }
 
-            if (!lanneno.Data.DeliveryPoint.ClsDeliveryPointHelpers.CheckMaLoID(this.uYnq82utL9.Text))
+            if (!lanneno.Data.DeliveryPoint.ClsDeliveryPointHelpers.CheckMaLoID(this.txtMarktlokationsIdAS.Text))
             {
                 lanneno.Manager.MessageBoxLanneno.ShowWarningMessage("Die MaLo-ID des Messpunktes wurde schon vergeben.");
                 return false;
             }
-            if (!Verwaltung.AbnahmestellenHelper.NMessung(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.cboDLStatus.SelectedValue),lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.N92V1kstPn.cboStatus.SelectedValue)))
+            if (!Verwaltung.AbnahmestellenHelper.NMessung(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.cboDLStatus.SelectedValue),lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.FirmaForm.cboStatus.SelectedValue)))
             {
                 lanneno.Manager.MessageBoxLanneno.ShowWarningMessage("Der Status Kunden-Arbeiten-Einstellung muss wenn nicht \"gesperrt\" ist.");
                 return false;
@@ -367,7 +367,7 @@ namespace Verwaltung
         /// Users in the VP group cannot use the two buttons while the status is anything other than
         /// Gesperrt, even when enabled is true. IkvSJwMpgB always follows enabled.
         /// </summary>
-        private void HpRPOtdH33(bool enabled)
+        private void AktionsButtonsFreigeben(bool enabled)
         {
             if (enabled && lanneno.Data.Repositories.User.UserGroupsRepository.Current.IsUserGruppeVP(Verwaltung.SitzungsWerte.GetIDUser()) && lanneno.Extensions.StringExtensions.ToInt(this.cboDLStatus.SelectedValue) != (int)lanneno.enums.AS.AbnahmestellenStatus.Gesperrt)
             {
@@ -384,18 +384,18 @@ namespace Verwaltung
         }
         /// <summary>
         /// Looks for the row of the current delivery point only when no valid reference row is
-        /// held. IDs are compared case-insensitively. If nothing matches, ijfV7kOCDs stays as it
+        /// held. IDs are compared case-insensitively. If nothing matches, AktuelleZeile stays as it
         /// was.
         /// </summary>
-        private void pKsP3P0k0c()
+        private void AktuelleZeileSuchen()
         {
-            if (this.ijfV7kOCDs == null || this.ijfV7kOCDs.Index == -1)
+            if (this.AktuelleZeile == null || this.AktuelleZeile.Index == -1)
             {
                 for (int i = 0; i < this.PqrLpQEZgB.RowCount; i++)
                 {
-                    if (string.Compare(ix6V2dnt78, this.PqrLpQEZgB.Rows[i].Cells["ID_Abnahmestelle"].Value.ToString(), true) == 0)
+                    if (string.Compare(AbnahmestelleId, this.PqrLpQEZgB.Rows[i].Cells["ID_Abnahmestelle"].Value.ToString(), true) == 0)
                     {
-                        ijfV7kOCDs = this.PqrLpQEZgB.Rows[i];
+                        AktuelleZeile = this.PqrLpQEZgB.Rows[i];
                         break;
                     }
                 }
@@ -410,25 +410,25 @@ namespace Verwaltung
         {
             if (!string.IsNullOrEmpty(emailTextbox.Text))
             {
-                if (string.Compare(emailTextbox.Text, this.N92V1kstPn.EmailLannenoEmailTextbox.Text, true) != 0)
+                if (string.Compare(emailTextbox.Text, this.FirmaForm.EmailLannenoEmailTextbox.Text, true) != 0)
                 {
                     if (lanneno.Manager.MessageBoxLanneno.ShowQuestionMessage("Handelt es sich um die E-Mail-Adresse des Ansprechpartners?") ==
                     System.Windows.Forms.DialogResult.No)
                         return;
                 }
             }
-            emailTextbox.Text = this.N92V1kstPn.EmailLannenoEmailTextbox.Text;
-            this.l5qSQlg8TC.SetToolTip(this.rj9Vxwt1I2, "Die E-Mail-Adresse wurde vom Ansprechpartner übernommen.");
+            emailTextbox.Text = this.FirmaForm.EmailLannenoEmailTextbox.Text;
+            this.toolTipEmailHinweis.SetToolTip(this.lblEmailHinweis, "Die E-Mail-Adresse wurde vom Ansprechpartner übernommen.");
         }
         /// <summary>
-        /// While editing (W0KPU6wbP4), the grid and TR7SyXPkMq are locked and HexL2BG67p is shown,
+        /// While editing (NeuerDatensatz), the grid and TR7SyXPkMq are locked and btnBearbeitungAbbrechen is shown,
         /// so the selected row cannot change mid-edit.
         /// </summary>
-        private void ErTPdd27c7()
+        private void ListeWaehrendBearbeitungSperren()
         {
-            this.PqrLpQEZgB.Enabled = !W0KPU6wbP4;
-            this.HexL2BG67p.Visible = W0KPU6wbP4;
-            this.TR7SyXPkMq.Enabled = !W0KPU6wbP4;
+            this.PqrLpQEZgB.Enabled = !NeuerDatensatz;
+            this.btnBearbeitungAbbrechen.Visible = NeuerDatensatz;
+            this.TR7SyXPkMq.Enabled = !NeuerDatensatz;
         }
         private void PTDPxwFK04()
         {
@@ -468,37 +468,37 @@ namespace Verwaltung
                 }
             }
         }
-        private void OhnP4LKwaP(object sender, EventArgs e)
+        private void btnMassenimportStromAS_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
 
             // A successful import (OK) closes this form, because its data no longer matches the
             // database.
-            using (var importForm = new Verwaltung.Formulare.Massenimport.frmMassenimportStromAS(Convert.ToInt64(this.l4pVYkZLtk)))
+            using (var importForm = new Verwaltung.Formulare.Massenimport.frmMassenimportStromAS(Convert.ToInt64(this.FirmaId)))
             {
                 importForm.ShowDialog(this);
                 if (importForm.DialogResult == System.Windows.Forms.DialogResult.OK)
                     this.Close();
             }
         }
-        private void NiAPXxSs5E(object sender, EventArgs e)
+        private void btnStromAS_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            var workflow = new Verwaltung.Classes.DSGVO.VertragsstrafenZuordnungWorkflow(this.l4pVYkZLtk.ToLong(), enumProduct.Strom);
+            var workflow = new Verwaltung.Classes.DSGVO.VertragsstrafenZuordnungWorkflow(this.FirmaId.ToLong(), enumProduct.Strom);
             // If the workflow does not start, no form is opened.
             if (!workflow.StartWorkflow())
                 return;
-            var stromForm = new frmStromAS(true, workflow.GesperrteAbnahmestellen, qAcPMrJMB4)
+            var stromForm = new frmStromAS(true, workflow.GesperrteAbnahmestellen, DienstleisterClientInstanz)
             {
-                MdiParent = this.N92V1kstPn.MdiParent
+                MdiParent = this.FirmaForm.MdiParent
             };
             // Falls back to 0 when no ID_Abnahmestelle is available.
-            var idAbnahmestelle = this.u9gPpjKUER<long>("ID_Abnahmestelle", 0);
-            stromForm.InitForm(this.l4pVYkZLtk, ref this.N92V1kstPn, idAbnahmestelle.ToString());
+            var idAbnahmestelle = this.AktuelleZeileWert<long>("ID_Abnahmestelle", 0);
+            stromForm.InitForm(this.FirmaId, ref this.FirmaForm, idAbnahmestelle.ToString());
             stromForm.StartPosition = FormStartPosition.CenterScreen;
             stromForm.Show();
         }
-        private void WACPQAiJ1i(object sender, DrawItemEventArgs e)
+        private void tabControl_DrawItem(object sender, DrawItemEventArgs e)
         {
             TabControl tc = (TabControl)sender;
             TabPage tp = tc.TabPages[e.Index];
@@ -506,7 +506,7 @@ namespace Verwaltung
             hide.Inflate(-2, -2);
             // The credit decision tab is drawn with a green background when it has data, so it
             // stands out from the other tabs.
-            if (tp.Text == "Bonitäts-Entscheidung" && this.h9EqeMx8J3.HasData)
+            if (tp.Text == "Bonitäts-Entscheidung" && this.BonitaetsEntscheidungControl.HasData)
             {
                 Pen p = new Pen(Brushes.LightGreen, 100);
                 e.Graphics.FillRectangle(Brushes.LightGreen, hide);
@@ -517,47 +517,47 @@ namespace Verwaltung
         }
         private void BRhPGZfltm(object sender, EventArgs e)
         {
-            this.ERdqoQjMPc.mstrIDFirma = this.l4pVYkZLtk;
-            this.ERdqoQjMPc.mstrASID = this.ix6V2dnt78;
+            this.ERdqoQjMPc.mstrIDFirma = this.FirmaId;
+            this.ERdqoQjMPc.mstrASID = this.AbnahmestelleId;
             this.ERdqoQjMPc.mstrIDKontaktartGruppe = "fu0kCIDp3rajwUTnD";
             this.YMPPa74EDF();
         }
         /// <summary>
         /// Total consumption is HT plus NT. For example, HT 12000 and NT 3000 give 15000, formatted
-        /// by FormatPrintBetrag. I5sPqvV5Ra supplies the HT value.
+        /// by FormatPrintBetrag. TextBoxAlsLong supplies the HT value.
         /// </summary>
-        private void AHpPfZ65NW(object sender, EventArgs e)
+        private void txtJahresverbrachHT_Leave(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            long verbrauch = this.I5sPqvV5Ra(txtJahresverbrachHT);
+            long verbrauch = this.TextBoxAlsLong(txtJahresverbrachHT);
 
             txtJahresverbrach.Text = lanneno.SQL.SQLHelpers.clsConvertor.FormatPrintBetrag(verbrauch + lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(this.txtJahresverbrachNT.Text));
         }
-        private void zp2PH4CYaX(object sender, EventArgs e)
+        private void txtJahresverbrachNT_Leave(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            // Same total as for HT, with the changed NT field read through I5sPqvV5Ra and HT taken
+            // Same total as for HT, with the changed NT field read through TextBoxAlsLong and HT taken
             // as it stands.
-            long verbrauch = this.I5sPqvV5Ra(txtJahresverbrachNT);
+            long verbrauch = this.TextBoxAlsLong(txtJahresverbrachNT);
             txtJahresverbrach.Text = lanneno.SQL.SQLHelpers.clsConvertor.FormatPrintBetrag(verbrauch + lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(this.txtJahresverbrachHT.Text));
         }
-        private void kxmPA9kIiG(object sender, EventArgs e)
+        private void Ort_Enter(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             // The town is resolved again when none is selected or the reference row's town differs
             // from the stored SQtPksGOqK. The postcode that is looked up is then stored in
             // SQtPksGOqK.
             if (YAsSLIiDZW.SelectedValue == null || lanneno.Extensions.StringExtensions.ToInt(this.YAsSLIiDZW.SelectedValue) == -1 ||
-                this.ijfV7kOCDs?.Cells["Ort"].Value.ToString() != this.SQtPksGOqK) 
+                this.AktuelleZeile?.Cells["Ort"].Value.ToString() != this.SQtPksGOqK) 
             { 
                 // Mit der eingegebenen Postleitzahl soll der Ort des Kunden aufgelöst werden,
                 // weil bei der Datenübernahme von Nachsorge in VP nicht der Ort, sondern der Ortsteil übernommen wird.
 
-                Verwaltung.Classes.Allgemein.AdressdatenPruefungen.GetOrt("", YAsSLIiDZW, txtPlz.Text, ref CjSPgxI0sd);
+                Verwaltung.Classes.Allgemein.AdressdatenPruefungen.GetOrt("", YAsSLIiDZW, txtPlz.Text, ref ortsauswahlAnzeigen);
                 SQtPksGOqK = txtPlz.Text;
             }
             // The flag is reset on every call, whether or not a lookup ran.
-            this.CjSPgxI0sd = false;
+            this.ortsauswahlAnzeigen = false;
         }
     }
 }

@@ -22,15 +22,15 @@ namespace Verwaltung
         private void txtZaehlpunkt_TextChanged(object sender, EventArgs e)
         {
             // Exactly 33 characters marks the value as complete; any other length restores the
-            // colour taken from IahSFA1o23.
-            if (Ux2SfdPE9B.Text.Length == 33) { Ux2SfdPE9B.BackColor = System.Drawing.Color.GreenYellow; }
-            else { Ux2SfdPE9B.BackColor = IahSFA1o23.BackColor; }
+            // colour taken from txtZaehlernummerAS.
+            if (txtZaehlpunktAS.Text.Length == 33) { txtZaehlpunktAS.BackColor = System.Drawing.Color.GreenYellow; }
+            else { txtZaehlpunktAS.BackColor = txtZaehlernummerAS.BackColor; }
         }
 
         private bool PflichtfelderPruefen()
         {
             //Prüfen ob Pflichtfelder gefüllt sind
-            if (((lanneno.UI.Forms.Controls.DescriptionRadDropDownList.DescriptionRadDropDownList<Lanneno.Company.Api.Model.Models.Company>)uQDLaMaadD).GetText() == "" && lS2SAh79BH.Text.Trim() == "") { lS2SAh79BH.Required = true; }
+            if (((lanneno.UI.Forms.Controls.DescriptionRadDropDownList.DescriptionRadDropDownList<Lanneno.Company.Api.Model.Models.Company>)uQDLaMaadD).GetText() == "" && txtNachnameAS.Text.Trim() == "") { txtNachnameAS.Required = true; }
             txtStrasse.Required = true;
             PKjSbeGEpT.Required = true;
             txtPlz.Required = true;
@@ -70,11 +70,11 @@ namespace Verwaltung
 
                 // Outside a new move-in, at least one of the two identifiers must be filled in;
                 // both become mandatory only when both are empty.
-                if (Ux2SfdPE9B.Text.Trim() == "" && IahSFA1o23.Text.Trim() == "")
+                if (txtZaehlpunktAS.Text.Trim() == "" && txtZaehlernummerAS.Text.Trim() == "")
                 {
-                    Ux2SfdPE9B.Required = true;
-                    Ux2SfdPE9B.ShowToolTip(HiddenStrings.HiddenText.Get(-2066497947 ^ -2066743291), null, ToolTipIcon.None, 5000);
-                    IahSFA1o23.Required = true;
+                    txtZaehlpunktAS.Required = true;
+                    txtZaehlpunktAS.ShowToolTip(HiddenStrings.HiddenText.Get(-2066497947 ^ -2066743291), null, ToolTipIcon.None, 5000);
+                    txtZaehlernummerAS.Required = true;
                 }
             }
 
@@ -85,7 +85,7 @@ namespace Verwaltung
 
             if (chkBHKWVorhanden.Checked || chkBHKWgeplant.Checked)
             {
-                kXxSgi37UK.Required = true;
+                txtBHKWLeistung.Required = true;
             }
 
             if (chkLeistungueber10kw.Checked)
@@ -100,7 +100,7 @@ namespace Verwaltung
 
             // Every flag set above is cleared again whatever the result, so a later validation of
             // a single control does not flag fields that are only conditionally mandatory.
-            lS2SAh79BH.Required = false;
+            txtNachnameAS.Required = false;
             NtpSviiKqB.Required = false;
             txtStrasse.Required = false;
             PKjSbeGEpT.Required = false;
@@ -108,11 +108,11 @@ namespace Verwaltung
             txtJahresverbrach.Required = false;
             txtJahresverbrachHT.Required = false;
             txtJahresverbrachNT.Required = false;
-            Ux2SfdPE9B.Required = false;
+            txtZaehlpunktAS.Required = false;
             txtStrasse.Required = false;
             txtPlz.Required = false;
             PKjSbeGEpT.Required = false;
-            IahSFA1o23.Required = false;
+            txtZaehlernummerAS.Required = false;
             cboAnschlussEbene.Required = false;
             cboZaehlerEbene.Required = false;
             nYaSSAPSLi.Required = false;
@@ -126,7 +126,7 @@ namespace Verwaltung
             cboAltlieferant.Required = false;
             cboAktMessstellenbetreiber.Required = false;
             YIMSiavQPv.Required = false;
-            kXxSgi37UK.Required = false;
+            txtBHKWLeistung.Required = false;
             bS6q71wf7Z.Required = false;
             ixrqNqlmXh.Required = false;
             return functionReturnValue;
@@ -135,7 +135,7 @@ namespace Verwaltung
         private void AdressdatenFuellen(object sender, System.EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            AdressdatenPruefungen.FillAddressDetails(uQDLaMaadD, (TextBox)txtPlz, (TextBox)txtStrasse, (TextBox)PKjSbeGEpT, (ComboBox)lv8SVrO289, (ComboBox)YAsSLIiDZW, ref CjSPgxI0sd);
+            AdressdatenPruefungen.FillAddressDetails(uQDLaMaadD, (TextBox)txtPlz, (TextBox)txtStrasse, (TextBox)PKjSbeGEpT, (ComboBox)cboLandAS, (ComboBox)YAsSLIiDZW, ref ortsauswahlAnzeigen);
         }
 
         private void NurZiffern_KeyPress(object sender, KeyPressEventArgs e)
@@ -176,9 +176,9 @@ namespace Verwaltung
 
         private void DuplikatePruefen_Click(object sender, EventArgs e)
         {
-            // Without a value in ix6V2dnt78 there is nothing to compare against, so only a warning
+            // Without a value in AbnahmestelleId there is nothing to compare against, so only a warning
             // is shown.
-            if (ix6V2dnt78 == "")
+            if (AbnahmestelleId == "")
             {
                 lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage(HiddenStrings.HiddenText.Get(-1714805011 ^ -1714686883));
             }
@@ -187,37 +187,37 @@ namespace Verwaltung
                 Cursor.Current = Cursors.WaitCursor;
                 // The data comes from the current grid row.
                 GridViewRowInfo row = ((RadGridView)PqrLpQEZgB).CurrentRow;
-                var daten = rGnVCJQM5j.ErstelleZuordnungAusZeile(row, N92V1kstPn, enumProduct.AddEntnahmestellen);
+                var daten = GeschaeftspartnerHelper.ErstelleZuordnungAusZeile(row, FirmaForm, enumProduct.AddEntnahmestellen);
                 var rechnungsadresse = daten.Item2;
                 var zuordnung = daten.Item1;
                 // The yearly consumption is read from the grid cell, not from the text boxes on
                 // the form.
                 zuordnung.JahresverbrauchInKwh = lanneno.Extensions.ObjectExtensions.ToLongNullableAware(row.Cells[HiddenStrings.HiddenText.Get(-558261242 ^ -558233990)].Value);
                 ((lanneno.Data.Entities.Geschaeftspartner.LannenoGeschaeftspartnerZuAbnahmestelle)zuordnung).Liefertermin = tbXSRgRBPI.Text.ToDateTimeNullableAware();
-                ((lanneno.Data.Entities.Geschaeftspartner.LannenoGeschaeftspartnerZuAbnahmestelle)zuordnung).Lieferende = DewS0tBRuf.Text.ToDateTimeNullableAware();
-                zuordnung.Zaehlernummer = IahSFA1o23.Text;
-                zuordnung.Zaehlpunkt = Ux2SfdPE9B.Text;
+                ((lanneno.Data.Entities.Geschaeftspartner.LannenoGeschaeftspartnerZuAbnahmestelle)zuordnung).Lieferende = txtLieferende.Text.ToDateTimeNullableAware();
+                zuordnung.Zaehlernummer = txtZaehlernummerAS.Text;
+                zuordnung.Zaehlpunkt = txtZaehlpunktAS.Text;
                 zuordnung.AbnahmestellenStatus = cboDLStatus.Text;
                 // The filter is built only after the form values have been written into zuordnung,
                 // so the search uses what was entered rather than the stored row values.
-                var duplikatsFilter = rGnVCJQM5j.ErstelleDuplikatsFilterFuerAbnahmestelle(zuordnung, enumProduct.AddEntnahmestellen, rechnungsadresse, rechnungsadresse.IDAnrede, ((Control)pZbSsojR0P).Text);
-                rGnVCJQM5j.DuplikatssucheOeffnen(MdiParent, this, duplikatsFilter);
+                var duplikatsFilter = GeschaeftspartnerHelper.ErstelleDuplikatsFilterFuerAbnahmestelle(zuordnung, enumProduct.AddEntnahmestellen, rechnungsadresse, rechnungsadresse.IDAnrede, ((Control)txtEmailAS).Text);
+                GeschaeftspartnerHelper.DuplikatssucheOeffnen(MdiParent, this, duplikatsFilter);
             }
         }
 
         private void GeschaeftspartnerAnzeigen_Click(object sender, System.EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            // ix6V2dnt78 is converted with ToLong when the partner is shown.
-            rGnVCJQM5j.ZuordnungKennzeichnen(WOdLCPjahQ, false, null, ix6V2dnt78.ToLong(), enumProduct.AddEntnahmestellen, System.Drawing.Color.White);
+            // AbnahmestelleId is converted with ToLong when the partner is shown.
+            GeschaeftspartnerHelper.ZuordnungKennzeichnen(WOdLCPjahQ, false, null, AbnahmestelleId.ToLong(), enumProduct.AddEntnahmestellen, System.Drawing.Color.White);
         }
 
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
-                // xhHV6P800K is disposed only on an explicit Dispose, not from the finalizer path.
-                if (xhHV6P800K != null) xhHV6P800K.Dispose();
+                // Komponenten is disposed only on an explicit Dispose, not from the finalizer path.
+                if (Komponenten != null) Komponenten.Dispose();
             }
             base.Dispose(disposing);
         }

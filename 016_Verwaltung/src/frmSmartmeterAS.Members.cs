@@ -15,7 +15,7 @@ namespace Verwaltung
     public partial class frmSmartmeterAS
     {
         // The delivery point's id as text (InitForm, or the new id after the first save).
-        private string ix6V2dnt78
+        private string AbnahmestelleId
         {
             get => abnahmestelleId;
             set => abnahmestelleId = value;
@@ -24,17 +24,17 @@ namespace Verwaltung
         private string _asId => abnahmestelleId;
 
         // The firm's id as text (InitForm).
-        private string l4pVYkZLtk => firma;
+        private string FirmaId => firma;
 
         private string _kundenId => firma;
 
         // The firm form this one was opened from (its customer fields and contacts).
         private frmFirma ucKunde => firmaForm;
 
-        private ref frmFirma N92V1kstPn => ref firmaForm;
+        private ref frmFirma FirmaForm => ref firmaForm;
 
         // Set while a new delivery point is being created.
-        private bool W0KPU6wbP4
+        private bool NeuerDatensatz
         {
             get => neuerDatensatz;
             set => neuerDatensatz = value;
@@ -50,7 +50,7 @@ namespace Verwaltung
         }
 
         // The grid row the record was loaded from; the change checks compare against it.
-        private GridViewRowInfo ijfV7kOCDs
+        private GridViewRowInfo AktuelleZeile
         {
             get => aktuelleZeile;
             set => aktuelleZeile = value;
@@ -59,7 +59,7 @@ namespace Verwaltung
         private GridViewRowInfo _aktuelleZeile => aktuelleZeile;
 
         // The sales stamp of the delivery point.
-        private clsVertriebsStempel.clsStempel YKeVpaUIy0
+        private clsVertriebsStempel.clsStempel VertriebsStempel
         {
             get => stempel;
             set => stempel = value;
@@ -128,17 +128,17 @@ namespace Verwaltung
         private static Microsoft.Extensions.Logging.ILogger<frmSmartmeterAS> lqBVJQGfEX;
 
         // The e-mail client opened from this form; disposed when it is closed.
-        private frmEmailClient DC1Pet9nqp => emailClient;
+        private frmEmailClient EmailClientForm => emailClient;
 
         private void Child_Close(object sender, FormClosedEventArgs e) => EmailClient_FormClosed(sender, e);
 
         // The partner-assignment helper (GeschaeftspartnerZuordnungHelper through
         // GeschaeftspartnerManager), made on first use.
         private GeschaeftspartnerManager _geschaeftspartnerManager;
-        private GeschaeftspartnerManager rGnVCJQM5j => _geschaeftspartnerManager ??= new GeschaeftspartnerManager(rollenManager, new Verwaltung.Clients.Geschaeftspartner.GeschaeftspartnerClient(), new Verwaltung.Clients.Adresse.RechnungsadresseClient());
+        private GeschaeftspartnerManager GeschaeftspartnerHelper => _geschaeftspartnerManager ??= new GeschaeftspartnerManager(rollenManager, new Verwaltung.Clients.Geschaeftspartner.GeschaeftspartnerClient(), new Verwaltung.Clients.Adresse.RechnungsadresseClient());
 
         // The delivery-point list helper (LoadListe, ZP_Exists).
-        private clsAdressen kvqVhK8rcs;
+        private clsAdressen abnahmestellenListe;
 
         // The permission checks of the delivery point (create, edit by status, bank details).
         private AbnahmestelleBerechtigungenService EoeVZKqNGd => berechtigungenService;
@@ -146,40 +146,40 @@ namespace Verwaltung
 
         // The flags DienstleisterAnlegenAbnahmestelle takes and gives back: partner data taken
         // over from the firm, and a new delivery point being created (set by btnNeu_Click).
-        private bool PQGV94v6fK;
+        private bool partnerdatenUebernommen;
         private bool YFkVynkknW;
 
         // The handler subscribed to GlobalEvents.AbnahmestellenDatenGeaendert in the constructor,
         // removed again when the form closes.
-        private System.EventHandler<long> lTuK96UeJE => OnAbnahmestellenDatenGeaendert;
+        private System.EventHandler<long> AbnahmestellenDatenGeaendertHandler => OnAbnahmestellenDatenGeaendert;
 
         /// <summary>
         /// Closes the dependent forms (before a new record, a reload, and closing).
         /// </summary>
-        private void r7mPLdsPAE() => UnterformulareSchliessen();
+        private void AbhaengigeFormulareSchliessen() => UnterformulareSchliessen();
 
         /// <summary>
         /// Resets the fields and fills the lists for a new record.
         /// </summary>
-        private void eiqPZx52Ri() => ClearFields();
+        private void FelderZuruecksetzen() => ClearFields();
 
         // The contract penalty was acknowledged, and the delivery points locked for this firm
         // (constructor arguments), as the list loader takes them.
-        private bool PFLPcDOyP3 => vertragsstrafeVerstanden;
-        private System.Collections.Generic.List<long> N0gPRSMKGg => gesperrteAbnahmestellen;
+        private bool VertragsstrafeVerstanden => vertragsstrafeVerstanden;
+        private System.Collections.Generic.List<long> GesperrteAbnahmestellen => gesperrteAbnahmestellen;
 
         // The lookup data of a delivery point created in this form, read once after the first save.
-        private System.Data.DataSet JkFPj2dGUA;
+        private System.Data.DataSet lookupDatenNachSpeichern;
 
         /// <summary>
         /// Writes the delivery point and gives its contract id.
         /// </summary>
-        private long X2gKe16px3(bool isNewEntity) => DoSave(isNewEntity);
+        private long DatenSchreiben(bool isNewEntity) => DoSave(isNewEntity);
 
         /// <summary>
         /// The number in a text box (a message and 0 when it is not one).
         /// </summary>
-        private long I5sPqvV5Ra(Verwaltung.Classes.LannenoControls.LannenoTextBox textBox) => TextAlsLong(textBox);
+        private long TextBoxAlsLong(Verwaltung.Classes.LannenoControls.LannenoTextBox textBox) => TextAlsLong(textBox);
 
         // The form's change history (SaveHistory after a save).
         private clsFormHistory hl4VNNYGDW => formHistory;
@@ -192,7 +192,7 @@ namespace Verwaltung
         /// <summary>
         /// The required-field check, the first of the checks before a save.
         /// </summary>
-        private bool K1mPKKFZfS() => PflichtfelderPruefen();
+        private bool PflichtfelderVorSpeichernPruefen() => PflichtfelderPruefen();
 
         // The signed-in user's client (vwusers.MandantID); 0 while nobody is signed in.
         private int _mandantId => Verwaltung.Session.UserSession.Current?.GetMandantID() ?? 0;
@@ -204,16 +204,16 @@ namespace Verwaltung
 
         // A key to select instead of the current one when the list is reloaded. No piece sets
         // them, so the list keeps the current key.
-        private bool Bn9P09EIgJ;
-        private string bHEPT27rCS;
+        private bool ersatzschluesselVerwenden;
+        private string ersatzschluessel;
 
         // The key of the smart-meter row (EAW_ID), the id DoSave updates.
-        private string iEAW_ID => ix6V2dnt78;
+        private string iEAW_ID => AbnahmestelleId;
 
         /// <summary>
         /// A street chosen in the street list fills the address fields.
         /// </summary>
-        private void Aj8PWJfVAS(object sender, lanneno.UI.Forms.Controls.AdressSelectionEventArgs e) => Adresse_Selected(sender, e);
+        private void Strassenliste_AdressSelected(object sender, lanneno.UI.Forms.Controls.AdressSelectionEventArgs e) => Adresse_Selected(sender, e);
 
         /// <summary>
         /// Loads the contacts of the delivery point (after the contact control got its keys).
@@ -224,19 +224,19 @@ namespace Verwaltung
         private SmartmeterKontakteControl ERdqoQjMPc => kontakteControl;
 
         // The handler of this form's FirmaChanged event, handed to the credit tab when it is written.
-        private FirmaChangedEventHandler wsYV8GVuQS => firmaChangedHandler;
+        private FirmaChangedEventHandler FirmaChangedHandler => firmaChangedHandler;
 
         // The credit-decision control (green tab when it has data).
-        private BonitaetsControl h9EqeMx8J3 => bonitaetsControl;
+        private BonitaetsControl BonitaetsEntscheidungControl => bonitaetsControl;
 
         // Whether the city list is to be dropped down (set by AdressdatenPruefungen.GetOrt); the
         // same flag the address check uses.
-        private ref bool _ortId => ref CjSPgxI0sd;
+        private ref bool _ortId => ref ortsauswahlAnzeigen;
 
         // The delivery point's city list and its drop-down flag under the names Bearbeiten uses
         // (the same pair the postcode check in piece 8 hands to GetOrt).
         private Verwaltung.Classes.LannenoControls.LannenoComboBox dsOrt => YAsSLIiDZW;
-        private ref bool OrtIDOld => ref CjSPgxI0sd;
+        private ref bool OrtIDOld => ref ortsauswahlAnzeigen;
 
         // While set, Bearbeiten does nothing (the form is being set up or saved).
         private bool lockBearbeiten;
@@ -247,7 +247,7 @@ namespace Verwaltung
         /// <summary>
         /// Locks (false) or unlocks (true) the action buttons, as during a save.
         /// </summary>
-        private void AktionAbbrechenButton(bool enabled) => HpRPOtdH33(enabled);
+        private void AktionAbbrechenButton(bool enabled) => AktionsButtonsFreigeben(enabled);
 
         /// <summary>
         /// Reads the list and then the open record again (as after a change of the site's data).
@@ -262,7 +262,7 @@ namespace Verwaltung
         /// A value of the current row of the delivery-point list; the fallback without a row or
         /// with an empty cell.
         /// </summary>
-        private T u9gPpjKUER<T>(string column, T fallback)
+        private T AktuelleZeileWert<T>(string column, T fallback)
         {
             var value = PqrLpQEZgB.CurrentRow?.Cells[column].Value;
             if (value == null || value == System.DBNull.Value)
@@ -278,7 +278,7 @@ namespace Verwaltung
         private void xWcPEWKyMt(System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> columns, System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> conditions) => AddSmartmeterColumns(columns, conditions);
 
 
-        private lanneno.Rollen.RollenManager CNcPr9QoEc => rollenManager;
+        private lanneno.Rollen.RollenManager BenutzerRollen => rollenManager;
 
         /// <summary>
         /// What the search field searches: 1 customer, 3 market location (MaLo), 4 free term.
@@ -294,16 +294,16 @@ namespace Verwaltung
         }
 
 
-        private Verwaltung.Clients.Dienstleister.DienstleisterClient qAcPMrJMB4 => dienstleisterClient;
+        private Verwaltung.Clients.Dienstleister.DienstleisterClient DienstleisterClientInstanz => dienstleisterClient;
 
         private lanneno.Rollen.RollenManager rollenTools => rollenManager;
 
-        private BonitaetReiterManager pgDPi2A5w9 => bonitaetReiterManager;
+        private BonitaetReiterManager BonitaetReiter => bonitaetReiterManager;
 
         // The credit tab under the name Bearbeiten uses (it reads the same tab for the site id).
         private BonitaetReiterManager MaloIdUCTemplateSM_PF1 => bonitaetReiterManager;
 
-        private System.ComponentModel.IContainer xhHV6P800K => components;
+        private System.ComponentModel.IContainer Komponenten => components;
 
         // The post code the delivery point had when it was loaded.
         private string SQtPksGOqK
@@ -317,7 +317,7 @@ namespace Verwaltung
         /// AdressdatenPruefungen.GetOrt); one flag for the delivery point's and one for the
         /// customer's address.
         /// </summary>
-        private bool CjSPgxI0sd;
+        private bool ortsauswahlAnzeigen;
 
         private bool _ortsauswahlObjekt;
 
@@ -342,7 +342,7 @@ namespace Verwaltung
 
 
         // Set while the list grid is being filled.
-        private bool qo4P5GUtUn
+        private bool LadeVorgangAktiv
         {
             get => ladeVorgangAktiv;
             set => ladeVorgangAktiv = value;
@@ -357,7 +357,7 @@ namespace Verwaltung
         /// </summary>
         private int kalenderZiel;
 
-        private int hk0PzbfjhI
+        private int KalenderZiel
         {
             get => kalenderZiel;
             set => kalenderZiel = value;
@@ -406,7 +406,7 @@ namespace Verwaltung
 
         // The partner-assignment marker under the names Bearbeiten uses: the manager colours the
         // business-partner button for the loaded site (as btnNeu_Click does with AktualisiereButton).
-        private GeschaeftspartnerManager MaloHeader1 => rGnVCJQM5j;
+        private GeschaeftspartnerManager MaloHeader1 => GeschaeftspartnerHelper;
         private Button Scollbranche1 => WOdLCPjahQ;
 
         // The connection whose plan data are offered: the delivery point's id.
@@ -414,7 +414,7 @@ namespace Verwaltung
 
         // The country codes the country selection looks up (read in the constructor), by the
         // country's code (LKZ, as the gas form matches it) under the name Kennung.
-        private System.Collections.Generic.IEnumerable<Landeskennung> T7kVaCPMV1 => System.Linq.Enumerable.Select(laenderkennzeichen, l => new Landeskennung { ID = l.ID, Kennung = l.LKZ });
+        private System.Collections.Generic.IEnumerable<Landeskennung> Landeskennungen => System.Linq.Enumerable.Select(laenderkennzeichen, l => new Landeskennung { ID = l.ID, Kennung = l.LKZ });
 
         private sealed class Landeskennung
         {
@@ -440,7 +440,7 @@ namespace Verwaltung
         /// <summary>
         /// The list is read again after the advertising print was recorded.
         /// </summary>
-        private void ruwP9cEtym() => LoadListe();
+        private void ListeNachWerbedruckLaden() => LoadListe();
 
         /// <summary>
         /// Bearbeiten's lock: false while the fields are being filled (their change handlers do not
@@ -454,7 +454,7 @@ namespace Verwaltung
         /// </summary>
         private void loadAfterSaveSmM()
         {
-            JkFPj2dGUA = null;
+            lookupDatenNachSpeichern = null;
         }
 
         /// <summary>
@@ -584,7 +584,7 @@ namespace Verwaltung
         /// <summary>
         /// Enables the form's actions once a record is loaded (the action buttons, as after a save).
         /// </summary>
-        private void berufENFormTrue() => HpRPOtdH33(true);
+        private void berufENFormTrue() => AktionsButtonsFreigeben(true);
 
         /// <summary>
         /// Takes the list's current row as the row the record is loaded from (the change checks

@@ -271,7 +271,7 @@ editor.Text = Math.Floor(_modFunctions.cNDbl(editor.Text)).ToString();
 
 // Recalculation requires both cost and consumption to be non-zero, which keeps the division away
 // from zero. The user must also confirm it.
-if (VertragspartnerID != "" && GridRowPruefungen.CheckIfValueChanged(C2bluNeNiq, editor.Text.ToDouble(), OldValue) && txtStromkostenJahr.Value != 0 && txtVerbrauch.Value != 0) 
+if (VertragspartnerID != "" && GridRowPruefungen.CheckIfValueChanged(ausgewaehlteZeile, editor.Text.ToDouble(), OldValue) && txtStromkostenJahr.Value != 0 && txtVerbrauch.Value != 0) 
 { 
 if (MessageBoxLanneno.ShowQuestionMessage("Der Verbrauch hat sich geändert! soll der Abschlagspreis neu berechnet werden?") == DialogResult.No) 
 { 

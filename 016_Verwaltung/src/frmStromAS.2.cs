@@ -77,12 +77,12 @@ namespace Verwaltung
             if (clsConvertor.ADOInt(Mm2FdTYiGk.SelectedValue) == 2 && txtStromverbrauchNT.Value.ToLong() > 0)
             {
                 Gh5nAnUXm4.SelectedValue = 2;
-                oGvoFck9qM.SelectedValue = 1;
+                cboWandlertyp.SelectedValue = 1;
             }
             else if (clsConvertor.ADOInt(Mm2FdTYiGk.SelectedValue) == 2 && txtStromverbrauchNT.Value == 0)
             {
                 Gh5nAnUXm4.SelectedValue = 1;
-                oGvoFck9qM.SelectedValue = 1;
+                cboWandlertyp.SelectedValue = 1;
             }
         }
 
@@ -187,9 +187,9 @@ namespace Verwaltung
             _kundeId = pstrFirma;
             firmaForm = objForm;
             strActualAnalyse = strAbnahmestelleID;
-            vKFnoYuK4q.FillComboBox();
+            zahlungsmodalitaetenControl.FillComboBox();
             a6XngJrPr6.SetToNullValue();
-            nABl835rhj = Verwaltung.Controller.Classes.clsFunctions.IstPrivateKunde(_kundeId);
+            istPrivatkunde = Verwaltung.Controller.Classes.clsFunctions.IstPrivateKunde(_kundeId);
             sonderkonditionKunde = SonderkonditionKundeRepository.Current.GetGueltigeSonderkondition(_kundeId.ToLong(), DateTime.Now);
         }
 
@@ -200,8 +200,8 @@ namespace Verwaltung
         {
             // The previous flag value is restored in finally, so a nested call keeps the outer
             // state and the flag is reset even if the query throws.
-            bool oldLoadList = h1ClYiKRU5;
-            h1ClYiKRU5 = true;
+            bool oldLoadList = ladeVorgangAktiv;
+            ladeVorgangAktiv = true;
 
             try
             {
@@ -270,9 +270,9 @@ namespace Verwaltung
                     daten.PrimaryKey = new DataColumn[] { daten.Columns["IDAbnahmestelle"] };
                     daten.DefaultView.Sort = "IDAbnahmestelle";
 
-                    if (bGSl9NWZ0F)
+                    if (ersatzschluesselVerwenden)
                     {
-                        strActualAnalyse = GgQlGW6iNZ;
+                        strActualAnalyse = ersatzschluessel;
                     }
 
                     int rowindex = daten.DefaultView.Find(strActualAnalyse);
@@ -291,7 +291,7 @@ namespace Verwaltung
                 provisionsAktionControl.ReadData(strActualAnalyse.ToLongNullableAware());
                 
 
-                LAWorCI4sO.Text = "Abnahmestelle ID " + strActualAnalyse;
+                lblAktuelleAbnahmestelle.Text = "Abnahmestelle ID " + strActualAnalyse;
 
                 // With an empty grid the buttons are disabled and the current row is cleared, so
                 // no action runs against a stale row.
@@ -300,7 +300,7 @@ namespace Verwaltung
                     A5KFh5HVXO.Enabled = false;
                     fTgFyEET0U.Enabled = false;
                     sSVo2Ft8en.Enabled = false;
-                    C2bluNeNiq = null;
+                    ausgewaehlteZeile = null;
                 }
                 else
                 {
@@ -308,7 +308,7 @@ namespace Verwaltung
                     fTgFyEET0U.Enabled = true;
                     sSVo2Ft8en.Enabled = true;
 
-                    C2bluNeNiq = u74njyDtu4.CurrentRow;
+                    ausgewaehlteZeile = u74njyDtu4.CurrentRow;
                 }
 
                 EnableDisableAnweisungAusserbetriebnahmeButton();
@@ -316,7 +316,7 @@ namespace Verwaltung
             }
             finally
             {
-                h1ClYiKRU5 = oldLoadList;
+                ladeVorgangAktiv = oldLoadList;
             }
         }
 
@@ -349,14 +349,14 @@ namespace Verwaltung
         /// </summary>
         private bool HasPendingChanges()
         {
-            if (CheckChanges() != "" || string.IsNullOrEmpty(strActualAnalyse) || vKFnoYuK4q.HasChanged)
+            if (CheckChanges() != "" || string.IsNullOrEmpty(strActualAnalyse) || zahlungsmodalitaetenControl.HasChanged)
                 return true;
             return false;
         }
 
         private void btnGehezuPreis_Click(object sender, EventArgs e)
         {
-            var row = ATbn52DqFn.CurrentRow;
+            var row = grdDokumente.CurrentRow;
             int asId = row.Cells["IDAbnahmestelle"].Value.ToInt();
             DateTime von = row.Cells["Supplyfrom"].Value.ToDateTime();
             DateTime bis = row.Cells["Supplyto"].Value.ToDateTime();
@@ -384,12 +384,12 @@ namespace Verwaltung
         }
         
         /// <summary>
-        /// jGil1mAx4w is set around the programmatic revert below, because assigning SelectedValue
+        /// formularWirdGeladen is set around the programmatic revert below, because assigning SelectedValue
         /// raises this event again and would re-run the checks.
         /// </summary>
         private void AsStatusLannenoRadDropDownList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (jGil1mAx4w)
+            if (formularWirdGeladen)
                 return;
 
             int newAsstatus = AsStatusLannenoRadDropDownList.SelectedValue.ToInt();
@@ -404,10 +404,10 @@ namespace Verwaltung
             if (!CommonManager.CheckAsStatusRolle(newAsstatus, ReturnAktuellInaktiv))
             {
                 MessageBoxLanneno.ShowExclamationMessage(MessageKeineBerechtigung);
-                jGil1mAx4w = true;
+                formularWirdGeladen = true;
                 AsStatusLannenoRadDropDownList.SelectedValue = HByldvmhi6;
                 newAsstatus = HByldvmhi6;
-                jGil1mAx4w = false;
+                formularWirdGeladen = false;
             }
 
             if (dqalZyoanL == newAsstatus)
@@ -418,9 +418,9 @@ namespace Verwaltung
                 case 1:
                     // For this one firm id, when the previous status is 0, an extra warning is
                     // shown before the usual messages.
-                    if (clsConvertor.ADOLong(C2bluNeNiq?.Cells["IDFirma"].Value) == 222971 && dqalZyoanL == 0)
+                    if (clsConvertor.ADOLong(ausgewaehlteZeile?.Cells["IDFirma"].Value) == 222971 && dqalZyoanL == 0)
                     {
-                        MessageBoxLanneno.ShowExclamationMessage(MessageNichtAlsFehleingabeVormerken_0 + clsConvertor.ADOString(C2bluNeNiq?.Cells["Firma"].Value));
+                        MessageBoxLanneno.ShowExclamationMessage(MessageNichtAlsFehleingabeVormerken_0 + clsConvertor.ADOString(ausgewaehlteZeile?.Cells["Firma"].Value));
                     }
                     MessageBoxLanneno.ShowFlexibleWarningMessage(this, NBFinden());
                     NBEinpflegen();
@@ -432,13 +432,13 @@ namespace Verwaltung
             }
 
             // Warns when value 2 is selected but differs from the Wandlertyp in the current row.
-            if (oGvoFck9qM.SelectedValue != null && oGvoFck9qM.SelectedValue.ToInt() == 2 && GridRowPruefungen.CheckIfValueChanged(C2bluNeNiq, oGvoFck9qM.SelectedValue.ToInt(), "Wandlertyp"))
+            if (cboWandlertyp.SelectedValue != null && cboWandlertyp.SelectedValue.ToInt() == 2 && GridRowPruefungen.CheckIfValueChanged(ausgewaehlteZeile, cboWandlertyp.SelectedValue.ToInt(), "Wandlertyp"))
             {
                 MessageBoxLanneno.ShowExclamationMessage(MessageWandlertypIstNochNichtAngepasst);
             }
 
             // Stamps today's date whenever the status actually changes.
-            VUaFCbw39v.Text = DateTime.Now.ToShortDateString();
+            lblStatusGeaendertAm.Text = DateTime.Now.ToShortDateString();
         }
 
         /// <summary>

@@ -55,15 +55,15 @@ namespace Verwaltung
 			string text = "";
 			clsKontakt clsKontakt = new clsKontakt();
 			UpdateAbnahmestellenData();
-			if (Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(C2bluNeNiq, cboNetzbetreiber_WP.SelectedValue.ToInt(), "Netzbetreiber_WP"))
+			if (Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(ausgewaehlteZeile, cboNetzbetreiber_WP.SelectedValue.ToInt(), "Netzbetreiber_WP"))
 			{
 				// The "from" part is always zUJlQH98Rh, not the previous operator from the row,
 				// while the "to" part is looked up from the row cell.
-				text = text + "<br> WP geändert von " + strActualAnalyse + " auf " + clsKontakt.GetNetzbetreiber(C2bluNeNiq.Cells["Netzbetreiber_WP"].Value.ToString()) + "</br>";
+				text = text + "<br> WP geändert von " + strActualAnalyse + " auf " + clsKontakt.GetNetzbetreiber(ausgewaehlteZeile.Cells["Netzbetreiber_WP"].Value.ToString()) + "</br>";
 			}
-			if (Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(C2bluNeNiq, cboNetzbetreiber_Akt.SelectedValue.ToInt(), "Netzbetreiber_Akt"))
+			if (Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(ausgewaehlteZeile, cboNetzbetreiber_Akt.SelectedValue.ToInt(), "Netzbetreiber_Akt"))
 			{
-				text = text + "<br> AKT geändert von " + strActualAnalyse + " auf " + clsKontakt.GetNetzbetreiber(C2bluNeNiq.Cells["Netzbetreiber_Akt"].Value.ToString()) + "</br>";
+				text = text + "<br> AKT geändert von " + strActualAnalyse + " auf " + clsKontakt.GetNetzbetreiber(ausgewaehlteZeile.Cells["Netzbetreiber_Akt"].Value.ToString()) + "</br>";
 			}
 			// A note is written only when at least one of the two operators changed; with no
 			// change nothing is stored and no message appears.
@@ -88,7 +88,7 @@ namespace Verwaltung
 		private void OpenDokument_Click(object sender, EventArgs e)
 		{
 			Exception Error = null;
-			string filename = ATbn52DqFn.SelectedRows[0].Cells["filename"].Value.ToString();
+			string filename = grdDokumente.SelectedRows[0].Cells["filename"].Value.ToString();
 			if (!(filename == string.Empty))
 			{
 				string dir = TempFolder.CreateAndClearPdfTempFolder();
@@ -100,9 +100,9 @@ namespace Verwaltung
 		private void gvwKontakte_CurrentRowChanged(object sender, CurrentRowChangedEventArgs e)
 		{
 			Cursor.Current = Cursors.WaitCursor;
-			// jGil1mAx4w is set while the form is loading in frmStromAS_Shown, so row changes
+			// formularWirdGeladen is set while the form is loading in frmStromAS_Shown, so row changes
 			// during loading do nothing. The wait cursor is still set before this return.
-			if (jGil1mAx4w || u74njyDtu4.CurrentRow?.DataBoundItem == null)
+			if (formularWirdGeladen || u74njyDtu4.CurrentRow?.DataBoundItem == null)
 			{
 				return;
 			}
@@ -131,7 +131,7 @@ namespace Verwaltung
 
 		private void txtUebermittlungsformReklamation_KeyUp(object sender, EventArgs e)
 		{
-			Validate(DadncWR4Rj);
+			Validate(reklamationAutoValidate);
 		}
 
 		private void txtUebermittlungsformBilliga_KeyUp(object sender, EventArgs e)
@@ -141,7 +141,7 @@ namespace Verwaltung
 
 		private void txtUebermittlungsformEnergiewirtschaft_KeyUp(object sender, EventArgs e)
 		{
-			Validate(lL5WZjbNS4);
+			Validate(energiewirtschaftAutoValidate);
 		}
 
 		private void Toggle(bool status = true)
@@ -162,8 +162,8 @@ namespace Verwaltung
 		{
 			// The previous flag is saved and restored in finally, so a nested call or an exception
 			// does not leave the loading flag set.
-			bool wasLoading = jGil1mAx4w;
-			jGil1mAx4w = true;
+			bool wasLoading = formularWirdGeladen;
+			formularWirdGeladen = true;
 			try
 			{
 				addStyles();
@@ -179,8 +179,8 @@ namespace Verwaltung
 				modFunctions.ButtonRight(sSVo2Ft8en, "STROM_TAB");
 				modFunctions.ButtonRight(seTFMcVGe8, "STROM_TAB");
 				modFunctions.ButtonRight(mUUna1IqK6, "STROM_TAB_PRINT");
-				JObnmWqmhg.DataSource = PQ2nGabP9c.tblKontakt;
-				ClsDeliveryPoint.LoadKontaktLookupTables(PQ2nGabP9c);
+				JObnmWqmhg.DataSource = kontaktListeDs.tblKontakt;
+				ClsDeliveryPoint.LoadKontaktLookupTables(kontaktListeDs);
 				// Tabs are removed, not hidden, for users lacking roles 79, 108 or 276; later code
 				// must not assume these pages are still in TabPages.
 				if (!rollenManager.HatRolle(Rolle.Abnahmestellen_Kontakte_Anzeigen))
@@ -203,16 +203,16 @@ namespace Verwaltung
 					}
 					if (firmaForm.cboSpaTyp != null)
 					{
-						xKsn9g1gVc.Text = "ESC-Startjahr (Strom): " + firmaForm.cboSpaTyp.Text;
+						lblEscStartjahr.Text = "ESC-Startjahr (Strom): " + firmaForm.cboSpaTyp.Text;
 					}
 				}
-				vKFnoYuK4q.Reference = new LannenoReference(strActualAnalyse.ToLong(), (enumProduct)1);
+				zahlungsmodalitaetenControl.Reference = new LannenoReference(strActualAnalyse.ToLong(), (enumProduct)1);
 				Bearbeiten();
 				LoadStromAS();
 			}
 			finally
 			{
-				jGil1mAx4w = wasLoading;
+				formularWirdGeladen = wasLoading;
 			}
 		}
 
@@ -245,7 +245,7 @@ namespace Verwaltung
 		private void SelectRowByValue(string column, string value)
 		{
 			// Does nothing unless CRPl7Epjpa is set; only the first matching row is taken, and
-			// C2bluNeNiq keeps its old value if none matches.
+			// ausgewaehlteZeile keeps its old value if none matches.
 			if (!CRPl7Epjpa)
 			{
 				return;
@@ -254,7 +254,7 @@ namespace Verwaltung
 			{
 				if (value == u74njyDtu4.Rows[i].Cells[column].Value.ToString())
 				{
-					C2bluNeNiq = u74njyDtu4.Rows[i];
+					ausgewaehlteZeile = u74njyDtu4.Rows[i];
 					break;
 				}
 			}
@@ -266,8 +266,8 @@ namespace Verwaltung
 		/// </summary>
 		private string GetNetzbetreiberWhere(clsKontakt kontakt, bool isPrivatkunde)
 		{
-			UAXooGDwl1.Visible = true;
-			oGvoFck9qM.Visible = true;
+			lblWandlertyp.Visible = true;
+			cboWandlertyp.Visible = true;
 			TiYlyBYSfV = true;
 			string text = "        SELECT ID FROM tblKontakt WHERE (Kontaktrollen in ({0})) AND (Niederlassung = '{1}')";
 			string text2 = "(tblKontakt.Kontaktrollen in ({0}))";
@@ -297,8 +297,8 @@ namespace Verwaltung
 			{
 				list.Add(482);
 			}
-			// Customer type 2 when nABl835rhj is set, otherwise 1.
-			int num = ((!nABl835rhj) ? 1 : 2);
+			// Customer type 2 when istPrivatkunde is set, otherwise 1.
+			int num = ((!istPrivatkunde) ? 1 : 2);
 			text3 += string.Format(" AND (Kundentyp = {0})", num);
 			// Private customers only get the role filter, ANDed on, and skip the branch check
 			// below.
@@ -308,12 +308,12 @@ namespace Verwaltung
 				return text3;
 			}
 			bool ohneNiederlassung = false;
-			if (!string.IsNullOrWhiteSpace(C2bluNeNiq?.Cells["geschübernodnr"].Value.ToString()))
+			if (!string.IsNullOrWhiteSpace(ausgewaehlteZeile?.Cells["geschübernodnr"].Value.ToString()))
 			{
-				string nodeNr = C2bluNeNiq?.Cells["geschübernodnr"].Value.ToString();
+				string nodeNr = ausgewaehlteZeile?.Cells["geschübernodnr"].Value.ToString();
 				// The current operator value has single quotes doubled because it is placed inside
 				// a quoted SQL literal.
-				ohneNiederlassung = nodeNr != "ERROR" && kontakt.GetKontaktTabelle(string.Format(text, string.Join(",", list), C2bluNeNiq.Cells["Netzbetreiber_Akt"].Value?.ToString().Replace("'", "''"))).Rows.Count <= 0;
+				ohneNiederlassung = nodeNr != "ERROR" && kontakt.GetKontaktTabelle(string.Format(text, string.Join(",", list), ausgewaehlteZeile.Cells["Netzbetreiber_Akt"].Value?.ToString().Replace("'", "''"))).Rows.Count <= 0;
 			}
 			// Operator not found in the branch: levels 1, 9 and 13 keep the controls visible but
 			// clear TiYlyBYSfV; other users lose the two controls.
@@ -325,8 +325,8 @@ namespace Verwaltung
 				}
 				else
 				{
-					UAXooGDwl1.Visible = false;
-					oGvoFck9qM.Visible = false;
+					lblWandlertyp.Visible = false;
+					cboWandlertyp.Visible = false;
 				}
 			}
 			else
@@ -335,9 +335,9 @@ namespace Verwaltung
 				// filter.
 				text3 = text3 + " OR " + string.Format(text2, string.Join(",", list));
 			}
-			if (nABl835rhj)
+			if (istPrivatkunde)
 			{
-				GridViewRowInfo currentRow = C2bluNeNiq;
+				GridViewRowInfo currentRow = ausgewaehlteZeile;
 				// With no current row the null formats as empty text, giving "tblKontakt.ID = ".
 				int? num2 = ((currentRow == null) ? null : new int?(currentRow.Cells["Netzbetreiber_WP"].Value.ToInt()));
 				text3 += string.Format(" OR (tblKontakt.ID = {0})", num2);
@@ -361,17 +361,17 @@ namespace Verwaltung
 			radMenuItem.Click += OpenDokument_Click;
 			RadMenuItem radMenuItem2 = new RadMenuItem("Account anlegen");
 			radMenuItem2.Click += btnSpaFirmaAnlegen_Click;
-			ATbn52DqFn.AddCustomContextMenuItem(radMenuItem);
-			ATbn52DqFn.AddCustomContextMenuItem(radMenuItem2);
+			grdDokumente.AddCustomContextMenuItem(radMenuItem);
+			grdDokumente.AddCustomContextMenuItem(radMenuItem2);
 		}
 
 		private void UpdateKostenLabel()
 		{
-			C2bluNeNiq = u74njyDtu4.CurrentRow;
+			ausgewaehlteZeile = u74njyDtu4.CurrentRow;
 			// The cost label is blank only for SPA type 2 combined with order type 1; every other
 			// case shows zero.
 			bool flag = clsConvertor.ADOInt(firmaForm.cboSpaTyp.SelectedValue) == 2;
-			bool flag2 = clsConvertor.ADOInt(C2bluNeNiq?.Cells["Auftragsart"].Value) == 1;
+			bool flag2 = clsConvertor.ADOInt(ausgewaehlteZeile?.Cells["Auftragsart"].Value) == 1;
 			if (flag && flag2)
 			{
 				lblKosten.Text = "";
@@ -384,23 +384,23 @@ namespace Verwaltung
 		{
 			// Without a current row or delivery-point id nothing is loaded and pPBszGMAgJ keeps
 			// its previous value.
-			if (C2bluNeNiq?.Cells["Abn_ID"].Value == null)
+			if (ausgewaehlteZeile?.Cells["Abn_ID"].Value == null)
 			{
 				return;
 			}
-			string id = C2bluNeNiq.Cells["Abn_ID"].Value.ToString();
-			string nr = C2bluNeNiq.Cells["AS_Nr"].Value?.ToString();
+			string id = ausgewaehlteZeile.Cells["Abn_ID"].Value.ToString();
+			string nr = ausgewaehlteZeile.Cells["AS_Nr"].Value?.ToString();
 			pPBszGMAgJ = new ClsAbnahmestellenSucheRepository().GetVentuellenAbnahmestellenNo(id, nr, false, clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue));
 		}
 
 		private void LoadKontakte()
 		{
-			ClsDeliveryPoint.LoadContactByByDpId(PQ2nGabP9c, clsConvertor.ADOLong(_kundeId), clsConvertor.ADOLong(strActualAnalyse));
-			PQ2nGabP9c.tblKontakt.FillLookupTextColumn("kontaktartid", "textfeldkontaktart", PQ2nGabP9c.tblKontaktart, "id", "kontaktart");
-			PQ2nGabP9c.tblKontakt.FillLookupTextColumn("KontaktStatus", "textfeldStatus", PQ2nGabP9c.tblStatus, "ID", "Text");
+			ClsDeliveryPoint.LoadContactByByDpId(kontaktListeDs, clsConvertor.ADOLong(_kundeId), clsConvertor.ADOLong(strActualAnalyse));
+			kontaktListeDs.tblKontakt.FillLookupTextColumn("kontaktartid", "textfeldkontaktart", kontaktListeDs.tblKontaktart, "id", "kontaktart");
+			kontaktListeDs.tblKontakt.FillLookupTextColumn("KontaktStatus", "textfeldStatus", kontaktListeDs.tblStatus, "ID", "Text");
 			// The view is filtered to contacts of the selected partner; the lookup columns are
 			// filled before the refresh so the grid shows text instead of ids.
-			PQ2nGabP9c.tblKontakt.DefaultView.RowFilter = "kontaktid = " + clsConvertor.ADOLong(strActualAnalyse);
+			kontaktListeDs.tblKontakt.DefaultView.RowFilter = "kontaktid = " + clsConvertor.ADOLong(strActualAnalyse);
 			JObnmWqmhg.Refresh();
 		}
 	}

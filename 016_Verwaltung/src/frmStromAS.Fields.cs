@@ -73,32 +73,32 @@ namespace Verwaltung
 
         private readonly clsSQL sqlHelper = new clsSQL();
 
-        private readonly lanneno.Data.Kontakt.KontaktDs PQ2nGabP9c = new lanneno.Data.Kontakt.KontaktDs();
+        private readonly lanneno.Data.Kontakt.KontaktDs kontaktListeDs = new lanneno.Data.Kontakt.KontaktDs();
 
         // Flags passed to Validate(bool) before saving.
-        private bool DadncWR4Rj;
+        private bool reklamationAutoValidate;
 
         private bool ETXnsEUP18;
 
-        private bool lL5WZjbNS4;
+        private bool energiewirtschaftAutoValidate;
 
         private bool CRPl7Epjpa;
 
-        private bool bGSl9NWZ0F;
+        private bool ersatzschluesselVerwenden;
 
-        private string GgQlGW6iNZ;
+        private string ersatzschluessel;
 
         private int dqalZyoanL;
 
         private int HByldvmhi6;
 
-        private bool h1ClYiKRU5;
+        private bool ladeVorgangAktiv;
 
         private bool TiYlyBYSfV;
 
-        private bool nABl835rhj;
+        private bool istPrivatkunde;
 
-        private bool jGil1mAx4w;
+        private bool formularWirdGeladen;
 
         private string VertragspartnerID = "";
 

@@ -209,7 +209,7 @@ namespace Verwaltung
         /// </summary>
         private bool HasChanges()
         {
-            return CheckChanges() != "" || vKFnoYuK4q.HasChanged;
+            return CheckChanges() != "" || zahlungsmodalitaetenControl.HasChanged;
         }
 
         /// <summary>
