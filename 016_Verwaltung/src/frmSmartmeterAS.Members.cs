@@ -234,7 +234,7 @@ namespace Verwaltung
         private ref bool _ortId => ref ortsauswahlAnzeigen;
 
         // The delivery point's city list and its drop-down flag under the names Bearbeiten uses
-        // (the same pair the postcode check in piece 8 hands to GetOrt).
+        // (the same pair the postcode check in piece .Speichern hands to GetOrt).
         private Verwaltung.Classes.LannenoControls.LannenoComboBox dsOrt => YAsSLIiDZW;
         private ref bool OrtIDOld => ref ortsauswahlAnzeigen;
 
@@ -605,7 +605,7 @@ namespace Verwaltung
         }
 
         /// <summary>
-        /// The tooltip of the e-mail button after the address was taken over (the text piece 8 sets
+        /// The tooltip of the e-mail button after the address was taken over (the text piece .Speichern sets
         /// when it takes the address over from the same firm form).
         /// </summary>
         private string EmailValidationTemplate() => "Die E-Mail-Adresse wurde vom Ansprechpartner übernommen.";

@@ -9,7 +9,7 @@ using Telerik.WinControls.UI;
 namespace Verwaltung.Formulare
 {
     /// <summary>
-    /// Designer part: the controls InitializeComponent (frmUserAgreementAdmin.3.cs) creates and
+    /// Designer part: the controls InitializeComponent (frmUserAgreementAdmin.InitializeComponent.cs) creates and
     /// no other piece declares. Where the layout names a control the logic knows under another
     /// name (agencies, levels, overview grid, product tabs, filter, standard agreement), the
     /// layout name hands on to the declared field, so the control exists once.
@@ -86,7 +86,7 @@ namespace Verwaltung.Formulare
         private lanneno.UI.Forms.Controls.LannenoButton btnCancel;
         private System.Windows.Forms.FlowLayoutPanel flpContent;
 
-        #region Controls the logic pieces (frmUserAgreementAdmin.cs, .2.cs) use; created at the end of InitializeComponent
+        #region Controls the logic pieces (frmUserAgreementAdmin.cs, .Constructors.cs) use; created at the end of InitializeComponent
         private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo LevelName;
         private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo InvoiceStepPercentage;
         private lanneno.UI.Forms.Controls.LannenoTextBoxLabelCombo PrevisionDefaultD;
@@ -152,7 +152,7 @@ namespace Verwaltung.Formulare
         private UserAgreementProductDs ProductDs => userAgreementProductDs;
         #endregion
 
-        #region Names used by the constructor piece (frmUserAgreementAdmin.2.cs)
+        #region Names used by the constructor piece (frmUserAgreementAdmin.Constructors.cs)
         private IContainer ComponentContainer => components;
         private UserAgreementDataHandler DataHandler { get => userAgreementDataHandler; set => userAgreementDataHandler = value; }
         private UserAgreementProductDs AgreementProductDs { get => userAgreementProductDs; set => userAgreementProductDs = value; }

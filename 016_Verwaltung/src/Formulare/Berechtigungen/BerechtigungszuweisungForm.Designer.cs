@@ -9,8 +9,8 @@ using lanneno.UI.Forms.Controls.Grid;
 namespace Verwaltung.Formulare.Berechtigungen
 {
     /// <summary>
-    /// Designer part: InitializeComponent (BerechtigungszuweisungForm.3.cs) names the controls by
-    /// their place in the layout, the save and load piece (.2.cs) by other names; both hand on
+    /// Designer part: InitializeComponent (BerechtigungszuweisungForm.InitializeComponent.cs) names the controls by
+    /// their place in the layout, the save and load piece (.SpeichernUndLaden.cs) by other names; both hand on
     /// to the fields declared in BerechtigungszuweisungForm.cs, so each control exists once.
     /// </summary>
     public partial class BerechtigungszuweisungForm

@@ -185,12 +185,12 @@ namespace Verwaltung
         {
         }
 
-        // The launch service piece 6 calls _externerAnwendungsAbrufer is the one the constructor
+        // The launch service piece .ExterneAnwendungen calls _externerAnwendungsAbrufer is the one the constructor
         // creates and the form disposes when it closes.
         private global::Verwaltung.Services.ExternalApplicationLaunch.ExternApplicationService _externerAnwendungsAbrufer => _externApplicationService;
 
         // The member-number box of the search (txtMitgliedsNr, shown with chkMitgliedsNr) under the name
-        // piece 6 reads it by.
+        // piece .ExterneAnwendungen reads it by.
         private global::Verwaltung.Classes.LannenoControls.LannenoTextBox autoCompleteTextBoxMitgliedsNr => txtMitgliedsNr;
 
         /// <summary>

@@ -3,7 +3,7 @@ namespace Verwaltung.MELNORIOWebReference {
     
     public partial class MelnorioService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        // Backing fields of the completed events and callbacks that pieces 10, 11 and 12 use under
+        // Backing fields of the completed events and callbacks that pieces .UserGroupEvents, .GeschaeftspartnerEvents and .GasUmlagen use under
         // these names; their readable twins are left out of MelnorioService.cs, so each is held once.
         private AbnahmestelleInGeschaeftspartnerZuAbnahmestelleVorhandenCompletedEventHandler AbnahmestelleInGeschaeftspartnerZuAbnahmestelleVorhandenCompletedEvent;
         

@@ -10,7 +10,7 @@ using Verwaltung.Session;
 namespace Verwaltung.Formulare
 {
     /// <summary>
-    /// Methods the constructor and event pieces (frmUserAgreementAdmin.cs, .2.cs, .Auto.cs) call and no piece holds:
+    /// Methods the constructor and event pieces (frmUserAgreementAdmin.cs, .Constructors.cs, .Auto.cs) call and no piece holds:
     /// the readable ones are worked out from their callers, the obfuscated ones hand on to their readable twins.
     /// </summary>
     public partial class frmUserAgreementAdmin
