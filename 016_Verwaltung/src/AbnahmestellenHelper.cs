@@ -4,7 +4,7 @@ using System.Data;
 namespace Verwaltung
 {
     /// <summary>
-    /// Obfuscated name of the delivery-point helper; hands on to its readable twin
+    /// The delivery-point helper; hands on to its twin
     /// Verwaltung.clsConvertor.
     /// </summary>
     internal class AbnahmestellenHelper

@@ -9,8 +9,8 @@ using lanneno.SQL;
 namespace Verwaltung
 {
     /// <summary>
-    /// Loads the savings-analysis views of a customer. The body repeats the obfuscated twin
-    /// Verwaltung.StromASFunktionen.GetStromSparanalyseViews, which is left out of the build.
+    /// Loads the savings-analysis views of a customer. The body repeats the twin
+    /// Verwaltung.StromASFunktionen.GetStromSparanalyseViews.
     /// </summary>
     public static class SparanalyseDaten
     {

@@ -640,7 +640,7 @@ namespace Verwaltung
 
         /// <summary>
         /// Older name of the legacy value helper (Verwaltung.clsSQL) Bearbeiten uses, with
-        /// the list fillers of the obfuscated holder (Verwaltung) under readable names.
+        /// the list fillers of Verwaltung.SqlFunktionen under readable names.
         /// </summary>
         private sealed class _abstellungen : Verwaltung.clsSQL
         {
@@ -698,7 +698,7 @@ namespace Verwaltung
 namespace Verwaltung
 {
     /// <summary>
-    /// Obfuscated name of Verwaltung.Helpers.KontaktHelper: hands on to its members.
+    /// Hands on to the member of Verwaltung.Helpers.KontaktHelper that the smart-meter form calls.
     /// </summary>
     internal static class SmartmeterKontaktHelper
     {
@@ -709,7 +709,7 @@ namespace Verwaltung
 namespace Verwaltung
 {
     /// <summary>
-    /// Obfuscated name of Verwaltung.UI.Faktura: hands on to the member the smart-meter form calls.
+    /// Hands on to the member of Verwaltung.UI.Faktura that the smart-meter form calls.
     /// </summary>
     internal static class SmartmeterFaktura
     {
@@ -720,7 +720,7 @@ namespace Verwaltung
 namespace Verwaltung
 {
     /// <summary>
-    /// Obfuscated name of Verwaltung.Pakete.SMPakete: hands on to the member the smart-meter form calls.
+    /// Hands on to the member of Verwaltung.Pakete.SMPakete that the smart-meter form calls.
     /// </summary>
     internal static class SmartmeterPakete
     {

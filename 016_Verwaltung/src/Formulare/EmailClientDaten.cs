@@ -5,7 +5,7 @@ using Verwaltung.UserControls.DSGVOControls;
 namespace Verwaltung.Formulare
 {
     /// <summary>
-    /// Obfuscated name of the mail client's data helper (frmEmailClient). Its readable twin is
+    /// The mail client's data helper (frmEmailClient). Its twin is
     /// AnfragenUbDaten (same combo data, same placeholder replacement), to which it hands on; the
     /// mail template of a status is the status row itself (tblStatus: subject, BCC, greeting,
     /// text, signature, follow-up days, default processing status), as frmEmailClient also reads

@@ -3,7 +3,7 @@ using Verwaltung.Services;
 namespace Verwaltung.Formulare
 {
     /// <summary>
-    /// Obfuscated name of the forgotten-password steps frmPasswortVergessen runs; each step is one
+    /// The forgotten-password steps frmPasswortVergessen runs; each step is one
     /// call of the server's PasswortVergessen operation (REST api/Authentication/PasswortVergessen),
     /// told apart by typ in the order of the dialog: 1 checks user and address (answer: the user
     /// number, 0 or less when they do not match), 2 sends the code to the address (answer: empty

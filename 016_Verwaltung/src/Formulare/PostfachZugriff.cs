@@ -6,7 +6,7 @@ using lanneno.Data.Entities.Postfach;
 namespace Verwaltung.Formulare
 {
     /// <summary>
-    /// Obfuscated name of the mailbox access frmEmailClient uses; hands on to its readable twin
+    /// The mailbox access frmEmailClient uses; hands on to its twin
     /// PostfachProvider (same constructor argument, same two reads).
     /// </summary>
     internal class PostfachZugriff

@@ -1,7 +1,7 @@
 namespace Verwaltung
 {
     /// <summary>
-    /// Obfuscated name of a helper class; frmUser splits an IBAN with it, handing on to the readable
+    /// A helper class; frmUser splits an IBAN with it, handing on to the
     /// twin Verwaltung.clsErzeugeIBAN.
     /// </summary>
     internal partial class IbanZerleger

@@ -8,7 +8,7 @@ using Verwaltung.Helper;
 namespace Verwaltung
 {
     /// <summary>
-    /// Obfuscated name of the document file helper: puts chosen files into a document folder
+    /// The document file helper: puts chosen files into a document folder
     /// (through lanneno.Files.FileProvider) and fetches a stored document to a local folder
     /// (through the SOAP proxy's DownloadFile and Verwaltung.Helper.DokumentHelper, as
     /// DokumenteClient does). Each member's job is read from its call sites.
@@ -53,7 +53,7 @@ namespace Verwaltung
     }
 
     /// <summary>
-    /// Obfuscated name of the document helper Verwaltung.DokumentErstellen (templates, PDF).
+    /// The document helper Verwaltung.DokumentErstellen (templates, PDF), with its PDF step callable.
     /// </summary>
     internal class DokumentErsteller : DokumentErstellen
     {
@@ -65,7 +65,7 @@ namespace Verwaltung
     }
 
     /// <summary>
-    /// Obfuscated name of the import helper; its caller only registers the handler for error
+    /// The import helper; its caller only registers the handler for error
     /// messages.
     /// </summary>
     internal class ImportFehlerHandler

@@ -4,7 +4,7 @@ using LANNENO.UI.Winforms.Manager;
 namespace Verwaltung
 {
     /// <summary>
-    /// Obfuscated name of Verwaltung.Program: hands on to its members.
+    /// Members of Verwaltung.Program: hands on to them.
     /// </summary>
     internal static class ProgramInstanzen
     {

@@ -3,7 +3,7 @@ using Verwaltung.Session;
 namespace Verwaltung
 {
     /// <summary>
-    /// Obfuscated name of the session access (readable twins: Sitzung, GlobalStore,
+    /// The session access (twins: Sitzung, GlobalStore,
     /// UserContext): hands on to Verwaltung.Session.UserSession. 0 or "" while nobody is signed in.
     /// </summary>
     internal static class SitzungsWerte

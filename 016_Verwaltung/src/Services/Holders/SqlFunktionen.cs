@@ -5,7 +5,7 @@ using lanneno.SQL.SQLHelpers;
 namespace Verwaltung
 {
     /// <summary>
-    /// Obfuscated name of the legacy SQL and value helper (readable twin: Verwaltung.clsSQL):
+    /// The legacy SQL and value helper (twin: Verwaltung.clsSQL):
     /// runs SQL through lanneno.SQL.SqlAccessor and converts values with
     /// lanneno.SQL.SQLHelpers.clsConvertor. Each member's job is read from its call sites.
     /// </summary>
