@@ -11,7 +11,7 @@ namespace Verwaltung.Formulare
 {
     /// <summary>
     /// Methods the constructor and event pieces (frmUserAgreementAdmin.cs, .Constructors.cs, .Auto.cs) call and no piece holds:
-    /// the readable ones are worked out from their callers, the obfuscated ones hand on to their readable twins.
+    /// the readable ones are worked out from their callers, the others hand on to their readable twins.
     /// </summary>
     public partial class frmUserAgreementAdmin
     {

@@ -15,7 +15,7 @@ namespace Verwaltung
     /// <summary>
     /// Business-partner access of frmLadeAs and frmSmartmeterAS: made with the same roles and
     /// partner client as GeschaeftspartnerZuordnungHelper, whose work it is. The pieces of the two
-    /// forms call that helper's methods under other (some obfuscated) names; each hands on to the
+    /// forms call that helper's methods under other names; each hands on to the
     /// helper.
     /// </summary>
     public class GeschaeftspartnerManager
