@@ -1,5 +1,4 @@
 using System.Data;
-using Verwaltung;
 
 namespace Verwaltung
 {

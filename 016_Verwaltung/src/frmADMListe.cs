@@ -10,12 +10,10 @@ using lanneno.SQL.SQLHelpers;
 using lanneno.Telefon;
 using lanneno.UI.Forms.Controls.Grid;
 
-using Verwaltung;
 
 using Verwaltung.Classes.LannenoControls;
 using Verwaltung.Clients.Kunde;
 
-using Verwaltung;
 
 using HiddenStrings;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Verwaltung;
 using Verwaltung.Classes.DSGVO;
 using Verwaltung.Classes.LannenoControls;
 using lanneno.SQL.SQLHelpers;

@@ -14,7 +14,6 @@ using lanneno.Manager;
 using lanneno.UI.Winforms;
 using Microsoft.Office.Interop.Word;
 using Microsoft.VisualBasic.CompilerServices;
-using Verwaltung;
 using HiddenStrings;
 using System.Net.Http;
 using Lanneno.Company.Api.Model.Models;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using lanneno.Rollen;
-using Verwaltung;
 
 namespace Verwaltung
 {

@@ -2,7 +2,6 @@ namespace Verwaltung;
 
 #region Imports
 
-using Verwaltung;
 using System;
 using System.Data;
 using System.Windows.Forms;

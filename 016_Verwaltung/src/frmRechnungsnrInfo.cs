@@ -1,7 +1,6 @@
 #nullable disable warnings
 using Mapster;
 using Microsoft.Extensions.Logging;
-using Verwaltung;
 using System;
 using System.Data;
 using System.Text;

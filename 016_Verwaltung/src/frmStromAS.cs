@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Microsoft.Extensions.Logging;
-using Verwaltung;
 using lanneno.Abnahmestellen;
 using lanneno.Data.Entities.Adresse;
 using lanneno.Data.Entities.PVAnlage;

@@ -10,7 +10,6 @@ using LANNENO.UI.Winforms.Manager;
 using LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker;
 using FluentValidation;
 using JetBrains.Annotations;
-using Verwaltung;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using NLog.Extensions.Logging;

@@ -1,6 +1,4 @@
-using Verwaltung;
 using HiddenStrings;
-using Verwaltung;
 using System;
 using System.Data;
 using System.Windows.Forms;

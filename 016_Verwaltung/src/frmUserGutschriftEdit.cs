@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using lanneno.Exceptions;
-using Verwaltung;
 using URepositories = lanneno.Data.Repositories.User;
 using System.Diagnostics;
 using lanneno.Manager;
@@ -15,7 +14,6 @@ using Verwaltung.Classes;
 using LannenoControls = Verwaltung.Classes.LannenoControls;
 using lanneno.UI.Forms.Controls.Grid;
 using HiddenStrings;
-using Verwaltung;
 
 #pragma warning disable 612, 618
 namespace Verwaltung

@@ -2,8 +2,6 @@ using Verwaltung.Properties;
 using lanneno.Data.Repositories.User;
 using lanneno.Manager;
 using lanneno.SQL;
-using Verwaltung;
-using Verwaltung;
 using HiddenStrings;
 using System;
 using System.Diagnostics;

@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using lanneno.Rollen;
 using System;
 using HiddenStrings;
-using Verwaltung;
 
 
 namespace Verwaltung.Formulare {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using lanneno.SQL.SQLHelpers;
-using Verwaltung;
 using Microsoft.Extensions.Logging;
 
 namespace Verwaltung.Pakete

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Verwaltung;
 using Microsoft.Extensions.Logging;
 
 namespace Verwaltung.Records
