@@ -114,11 +114,11 @@ namespace Verwaltung
             if (!string.IsNullOrWhiteSpace(txtZeitraum.Text.Trim()))
                 if (aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------Zeitraum"))
                     b = b + " and ASL_ZEITRAUM=" + clsConvertor.DbString(txtZeitraum.Text.Trim());
-            // FhAptLOClb(2) returns the column expression to test; an empty result leaves the
+            // GetBestellartenSpalte(2) returns the column expression to test; an empty result leaves the
             // filter out even though items are checked.
             if (P7MBrBgxFg.CheckedItems.Count > 0 && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------GasBestellarten"))
             {
-                string s = FhAptLOClb(2);
+                string s = GetBestellartenSpalte(2);
                 if (!string.IsNullOrWhiteSpace(s))
                     b = b + " and " + s + " is not null";
             }
@@ -184,7 +184,7 @@ namespace Verwaltung
                 b += " and asliste.PVT_ID=1 ";
             if (P7MBrBgxFg.CheckedItems.Count > 0 && aSichtbareColumns.Exists(x_ => x_.ColumnName == "WORKFLOWGRIDSETTINGSSERVICE------GasBestellarten"))
             {
-                string s = FhAptLOClb(1);
+                string s = GetBestellartenSpalte(1);
                 if (!string.IsNullOrWhiteSpace(s))
                     b = b + " and " + s + " is not null";
             }

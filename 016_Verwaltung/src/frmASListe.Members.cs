@@ -143,7 +143,7 @@ namespace Verwaltung
         private string GetGruppenFilter() => "";
         private string GetKategorieFilter() => "";
         private string QtZp8jrxFc(string spalte, List<GridColumn> sichtbareSpalten) => "";
-        private string FhAptLOClb(int produkt) => "";
+        private string GetBestellartenSpalte(int produkt) => "";
         private string GetAuswahlString(int produkt) => "";
 
         // Runs when the grid's selection changes; what it did is not in the pieces.

@@ -424,7 +424,7 @@ public partial class frmFirma : Form
     {
         bool vertragsDokumentVorhanden = vertragsDokumentClient.VertragsDokumentVorhanden(mlngKundenID);
 
-        wEgXsGYnUl.BackColor = vertragsDokumentVorhanden ? Color.LightGreen : default(Color);
+        lblVertragsdokument.BackColor = vertragsDokumentVorhanden ? Color.LightGreen : default(Color);
     }
 
     #endregion

@@ -74,7 +74,7 @@ namespace Verwaltung
         private System.Windows.Forms.ContextMenuStrip ctxMenu;
         private System.Windows.Forms.Label lblKaution;
         private System.Windows.Forms.Label lblSonderkonditionen;
-        private System.Windows.Forms.Label wEgXsGYnUl;
+        private System.Windows.Forms.Label lblVertragsdokument;
         private System.Windows.Forms.TextBox txtSperrHinweis;
         private System.Windows.Forms.Button btnAuffaelligkeitRaster;
         private Telerik.WinControls.UI.RadButton btnBonidruck;
@@ -356,7 +356,7 @@ namespace Verwaltung
             this.ctxMenu = new System.Windows.Forms.ContextMenuStrip();
             this.lblKaution = new System.Windows.Forms.Label();
             this.lblSonderkonditionen = new System.Windows.Forms.Label();
-            this.wEgXsGYnUl = new System.Windows.Forms.Label();
+            this.lblVertragsdokument = new System.Windows.Forms.Label();
             this.txtSperrHinweis = new System.Windows.Forms.TextBox();
             this.btnAuffaelligkeitRaster = new System.Windows.Forms.Button();
             this.btnBonidruck = new Telerik.WinControls.UI.RadButton();
@@ -861,9 +861,9 @@ namespace Verwaltung
             this.lblSonderkonditionen.Name = "lblSonderkonditionen";
             this.lblSonderkonditionen.Text = "lblSonderkonditionen";
             this.flowLayoutPanelAS.Controls.Add(this.lblSonderkonditionen);
-            this.wEgXsGYnUl.Name = "wEgXsGYnUl";
-            this.wEgXsGYnUl.Text = "wEgXsGYnUl";
-            this.flowLayoutPanelAS.Controls.Add(this.wEgXsGYnUl);
+            this.lblVertragsdokument.Name = "lblVertragsdokument";
+            this.lblVertragsdokument.Text = "lblVertragsdokument";
+            this.flowLayoutPanelAS.Controls.Add(this.lblVertragsdokument);
             this.txtSperrHinweis.Name = "txtSperrHinweis";
             this.flowLayoutPanelAS.Controls.Add(this.txtSperrHinweis);
             this.btnAuffaelligkeitRaster.Name = "btnAuffaelligkeitRaster";

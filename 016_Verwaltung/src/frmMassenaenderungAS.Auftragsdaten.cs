@@ -265,8 +265,8 @@ namespace Verwaltung
 
             // Kind 1 is electricity and kind 2 is gas. SpeichereStrom and SpeichereGas pass the
             // same numbers when saving.
-            cboStromTarifzusaetze.DataSource = uEufpDgYsf.GetAbnahmestelleZuordnungen(null, 1);
-            cboGasTarifzusaetze.DataSource = uEufpDgYsf.GetAbnahmestelleZuordnungen(null, 2);
+            cboStromTarifzusaetze.DataSource = mTarifzusatzClient.GetAbnahmestelleZuordnungen(null, 1);
+            cboGasTarifzusaetze.DataSource = mTarifzusatzClient.GetAbnahmestelleZuordnungen(null, 2);
         }
 
         #endregion
@@ -340,7 +340,7 @@ namespace Verwaltung
                     // The cast assumes the grid is still bound to the list assigned in
                     // TarifeLaden. Any other data source throws here.
                     var zuordnungen = (List<TarifzusatzZuordnung>)cboGasTarifzusaetze.DataSource;
-                    uEufpDgYsf.AbnahmestelleZuordnungenSpeichern(zuordnungen, idAuftragsdaten, 2);
+                    mTarifzusatzClient.AbnahmestelleZuordnungenSpeichern(zuordnungen, idAuftragsdaten, 2);
                 }
             }
         }
@@ -364,7 +364,7 @@ namespace Verwaltung
                     var zuordnungen = (List<TarifzusatzZuordnung>)cboStromTarifzusaetze.DataSource;
                     // The same edited add-on list is written to every selected electricity supply
                     // point.
-                    uEufpDgYsf.AbnahmestelleZuordnungenSpeichern(zuordnungen, idAuftragsdaten, 1);
+                    mTarifzusatzClient.AbnahmestelleZuordnungenSpeichern(zuordnungen, idAuftragsdaten, 1);
                 }
             }
         }

@@ -30,7 +30,7 @@ namespace Verwaltung
 
                 // The reference assignments come from the first selected row of this product; with
                 // no such row the ID passed on is null.
-                var tarifzusatzZuordnung = uEufpDgYsf.GetAbnahmestelleZuordnungen(GetGridViewSelectedRows().Find(x => x.Cells["Produkt"].Value?.ToString().ToUpper() == productName)?.Cells["AbnahmestelleAmEsID"].Value.ToLong(), (int)pProduct).ToList();
+                var tarifzusatzZuordnung = mTarifzusatzClient.GetAbnahmestelleZuordnungen(GetGridViewSelectedRows().Find(x => x.Cells["Produkt"].Value?.ToString().ToUpper() == productName)?.Cells["AbnahmestelleAmEsID"].Value.ToLong(), (int)pProduct).ToList();
 
                 var assignedTariffIds = tarifzusatzZuordnung.Where(x => x.Selected).Select(x => x.TarifzusatzID).ToList();
                 var selectedValue = GetGridViewSelectedRows().Find(x => x.Cells["Produkt"].Value?.ToString().ToUpper() == productName)?.Cells[Tarifzusatz.numid].Value.ToInt();
@@ -39,7 +39,7 @@ namespace Verwaltung
                 // the same selection are ignored here.
                 foreach (GridViewCellInfoCollection row in GetGridViewSelectedRows().Where(x => x.Cells["Produkt"].Value?.ToString().ToUpper() == productName).ToList().Select(rowsel => rowsel.Cells))
                 {
-                    var rowTariffIds = uEufpDgYsf.GetAbnahmestelleZuordnungen(row["AbnahmestelleAmEsID"].Value.ToLong(), (int)pProduct).Where(x => x.Selected).Select(x => x.TarifzusatzID).ToList();
+                    var rowTariffIds = mTarifzusatzClient.GetAbnahmestelleZuordnungen(row["AbnahmestelleAmEsID"].Value.ToLong(), (int)pProduct).Where(x => x.Selected).Select(x => x.TarifzusatzID).ToList();
 
                     // Both lists are sorted before comparison, so the same add-ons in a different
                     // order still count as equal.
@@ -93,7 +93,7 @@ namespace Verwaltung
         {
             // The bulk buttons stay disabled until there is at least one delivery point, either
             // from the counter or from the numeric value.
-            var IsCountAs = IA9GgQJHJS > 0 || GrkADmbnoH.Value > 0;
+            var IsCountAs = IA9GgQJHJS > 0 || spnAnzahlAbnahmestellen.Value > 0;
 
             WYuAskw5qJ.Enabled = IsCountAs;
             Fo9AlMfLgU.Enabled = IsCountAs;
@@ -113,16 +113,16 @@ namespace Verwaltung
         {
             // When both fields hold text, the question names both numbers, e.g. "Stelle mehr als
             // 150 Abnahmestellen an 120?".
-            var bContainsAbove100 = !string.IsNullOrWhiteSpace(NAkAn6lWUq.Text) && !string.IsNullOrWhiteSpace(GrkADmbnoH.Text);
+            var bContainsAbove100 = !string.IsNullOrWhiteSpace(NAkAn6lWUq.Text) && !string.IsNullOrWhiteSpace(spnAnzahlAbnahmestellen.Text);
 
             if (bContainsAbove100)
             {
-                return $"Stelle mehr als {NAkAn6lWUq.Text.ToInt()} Abnahmestellen an {GrkADmbnoH.Text.ToInt()}?";
+                return $"Stelle mehr als {NAkAn6lWUq.Text.ToInt()} Abnahmestellen an {spnAnzahlAbnahmestellen.Text.ToInt()}?";
             }
 
-            if (!string.IsNullOrWhiteSpace(GrkADmbnoH.Text))
+            if (!string.IsNullOrWhiteSpace(spnAnzahlAbnahmestellen.Text))
             {
-                return $"Geschrieben werden alle {GrkADmbnoH.Text.ToInt()} Abnahmestellen?";
+                return $"Geschrieben werden alle {spnAnzahlAbnahmestellen.Text.ToInt()} Abnahmestellen?";
             }
 
             // Reached when the second field is blank; an empty first field then goes into the text

@@ -2316,7 +2316,7 @@ namespace Verwaltung
             Fo9AlMfLgU = new Control();
             txtLieferstelleTitel = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
             GhkA2ovSJS = new Control();
-            GrkADmbnoH = new Telerik.WinControls.UI.RadSpinEditor();
+            spnAnzahlAbnahmestellen = new Telerik.WinControls.UI.RadSpinEditor();
             txtName2 = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
             txtHerrnFrau = new Verwaltung.Classes.LannenoControls.LannenoTextBox();
             KRcAOSxGjt = new Control();
@@ -2422,8 +2422,8 @@ namespace Verwaltung
             pnlSteuerelemente.Controls.Add(txtLieferstelleTitel);
             GhkA2ovSJS.Name = "GhkA2ovSJS";
             pnlSteuerelemente.Controls.Add(GhkA2ovSJS);
-            GrkADmbnoH.Name = "GrkADmbnoH";
-            pnlSteuerelemente.Controls.Add(GrkADmbnoH);
+            spnAnzahlAbnahmestellen.Name = "spnAnzahlAbnahmestellen";
+            pnlSteuerelemente.Controls.Add(spnAnzahlAbnahmestellen);
             txtName2.Name = "txtName2";
             pnlSteuerelemente.Controls.Add(txtName2);
             txtHerrnFrau.Name = "txtHerrnFrau";
@@ -2776,7 +2776,7 @@ namespace Verwaltung
         private Control Fo9AlMfLgU;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox txtLieferstelleTitel;
         private Control GhkA2ovSJS;
-        private Telerik.WinControls.UI.RadSpinEditor GrkADmbnoH;
+        private Telerik.WinControls.UI.RadSpinEditor spnAnzahlAbnahmestellen;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox txtName2;
         private Verwaltung.Classes.LannenoControls.LannenoTextBox txtHerrnFrau;
         private Control KRcAOSxGjt;

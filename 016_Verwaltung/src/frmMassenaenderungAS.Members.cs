@@ -32,7 +32,7 @@ namespace Verwaltung
         private GasAbnahmestelleClient LNMfNx57cP => gasAbnahmestelleClient;
         private GasAbnahmestelleClient _abnahmestellenService_Gas => gasAbnahmestelleClient;
         private AufschlagClient mAufschlagManager => _abnahmestellenAufschlagClient;
-        private TarifzusatzClient uEufpDgYsf => _tarifzusatzClient;
+        private TarifzusatzClient mTarifzusatzClient => _tarifzusatzClient;
         private lanneno.Anschreiben.AussteuerungsManagerMassenaenderung mAussteuerungsService => _massenaenderungManager;
         private System.ComponentModel.IContainer pKcf28fx7s => components;
 

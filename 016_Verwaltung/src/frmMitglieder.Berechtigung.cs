@@ -16,28 +16,28 @@ namespace Verwaltung
                 YbVwX3F8B7.Visible = true;
                 PKnwf6VKIN.Visible = true;
             }
-            rwkwoGHH5d.Visible = KotvGGAwYy.HatRolle((Rolle)466, false);
-            jZKwnUfPPF.Visible = KotvGGAwYy.HatRolle((Rolle)464, false);
-            ilUwGHroRw.Visible = KotvGGAwYy.HatRolle((Rolle)5, false);
-            chkNurEigene.Visible = KotvGGAwYy.HatRolle((Rolle)120, false);
-            bool zeigeTextfeld = KotvGGAwYy.HatRolle((Rolle)197, false);
+            rwkwoGHH5d.Visible = rollenManager.HatRolle((Rolle)466, false);
+            jZKwnUfPPF.Visible = rollenManager.HatRolle((Rolle)464, false);
+            ilUwGHroRw.Visible = rollenManager.HatRolle((Rolle)5, false);
+            chkNurEigene.Visible = rollenManager.HatRolle((Rolle)120, false);
+            bool zeigeTextfeld = rollenManager.HatRolle((Rolle)197, false);
             gkxww6IBsE.Visible = zeigeTextfeld;
             fZZwKxo0aY.Visible = zeigeTextfeld;
-            bool zeigeAuswahl = KotvGGAwYy.HatRolle((Rolle)239, false);
+            bool zeigeAuswahl = rollenManager.HatRolle((Rolle)239, false);
             OnewOjCSxJ.Visible = zeigeAuswahl;
             gNLw3gEvmo.Visible = zeigeAuswahl;
-            bool darfFiltern = KotvGGAwYy.HatRolle((Rolle)37, false);
+            bool darfFiltern = rollenManager.HatRolle((Rolle)37, false);
             oaww9G5V7H.Enabled = darfFiltern;
             oaww9G5V7H.Visible = darfFiltern;
             GwCK1Ue074.Enabled = darfFiltern;
             GwCK1Ue074.Visible = darfFiltern;
-            chkGesperrt.Visible = KotvGGAwYy.HatRolle((Rolle)237, false) || KotvGGAwYy.HatRolle((Rolle)235, false);
-            bool zeigeZusatzfeld = KotvGGAwYy.HatRolle((Rolle)407, false);
+            chkGesperrt.Visible = rollenManager.HatRolle((Rolle)237, false) || rollenManager.HatRolle((Rolle)235, false);
+            bool zeigeZusatzfeld = rollenManager.HatRolle((Rolle)407, false);
             lVMwj9CkN4.Visible = zeigeZusatzfeld;
             CK6wrguvcr.Visible = zeigeZusatzfeld;
-            U9ivA5PPKI = KotvGGAwYy.HatRolle((Rolle)461, false);
+            U9ivA5PPKI = rollenManager.HatRolle((Rolle)461, false);
             ScnwmkFYsI.Visible = U9ivA5PPKI;
-            bool zeigeZusatzoptionen = KotvGGAwYy.HatRolle((Rolle)486, false);
+            bool zeigeZusatzoptionen = rollenManager.HatRolle((Rolle)486, false);
             bAIwU25JaJ.Visible = zeigeZusatzoptionen;
             txtMitgliedsNr.Visible = zeigeZusatzoptionen;
             chkMitgliedsNr.Visible = zeigeZusatzoptionen;
@@ -106,7 +106,7 @@ namespace Verwaltung
                     + HiddenStrings.HiddenText.Get(-1762705775 ^ -1762908881);
             }
             dtMitglieder = datenZugriff.GetDataTable(sql);
-            TMQwlRklQT.DataSource = dtMitglieder;
+            dgMitglieder.DataSource = dtMitglieder;
         }
     }
 }

@@ -6,8 +6,8 @@ namespace Verwaltung
     // manager the constructor creates, the result grid the delete and portal actions read).
     public partial class frmMitglieder
     {
-        private lanneno.Rollen.RollenManager KotvGGAwYy => _rollenManager;
-        private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView TMQwlRklQT => dgSelect;
+        private lanneno.Rollen.RollenManager rollenManager => _rollenManager;
+        private lanneno.UI.Forms.Controls.Grid.LannenoRadGridView dgMitglieder => dgSelect;
         private lanneno.Rollen.RollenManager benutzerRechte => _rollenManager;
         // Result of the last search, shown in the grid.
         private DataTable dtMitglieder;

@@ -98,7 +98,7 @@ public partial class frmMitglieder : Form
 
         // Clearing the grid's filter descriptors also removes any column filters the user set in
         // the grid.
-        TMQwlRklQT.FilterDescriptors.Clear();
+        dgMitglieder.FilterDescriptors.Clear();
 
         //Mitgliedsnummer
         txtMitgliedsNr.Text = "";
@@ -114,12 +114,12 @@ public partial class frmMitglieder : Form
     private void OpenVertragsstrafenzuordungAnliegen()
     {
         // Sollte kein Rollenzugriff vorhanden sein, dann gleich abbrechen.
-        if(!KotvGGAwYy.HatRolle(Rolle.Workflow_DSGVO_Berater, false))
+        if(!rollenManager.HatRolle(Rolle.Workflow_DSGVO_Berater, false))
         {
             return;
         }
         // Aktuelle Firma laden
-        var aktuelleFirma = TMQwlRklQT.CurrentRow;
+        var aktuelleFirma = dgMitglieder.CurrentRow;
         // Workflow initieren und prüfen ob ein Mitarbeiter verfügbar ist. Wenn nein -> ende
         var workflow = new Classes.DSGVO.VertragsstrafenZuordnungWorkflow(aktuelleFirma.Cells[nameof(Mitglied.MitgliedId)].Value.ToLong());
         if(!workflow.StartWorkflow())

@@ -27,7 +27,7 @@ namespace Verwaltung
         /// The filter clauses of the mixed view, with or without the columns of the agreement
         /// (IstGemischteSicht).
         /// </summary>
-        private string GhHvyBBREZ(bool gemischt) => IstGemischteSicht(gemischt);
+        private string GemischteSichtFilter(bool gemischt) => IstGemischteSicht(gemischt);
 
         /// <summary>
         /// Whether the extra filter boxes are shown to everyone; which condition the original
@@ -49,7 +49,7 @@ namespace Verwaltung
         /// </summary>
         private void AdressDetails()
         {
-            var aktuelleFirma = TMQwlRklQT.CurrentRow;
+            var aktuelleFirma = dgMitglieder.CurrentRow;
             if (aktuelleFirma == null)
             {
                 return;
@@ -82,7 +82,7 @@ namespace Verwaltung
         /// </summary>
         private void InitGrid()
         {
-            TMQwlRklQT.ReadOnly = true;
+            dgMitglieder.ReadOnly = true;
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace Verwaltung
         /// </summary>
         private void btnExportExcel()
         {
-            DataTable daten = TMQwlRklQT.DataSource as DataTable ?? dtMitglieder;
+            DataTable daten = dgMitglieder.DataSource as DataTable ?? dtMitglieder;
             if (daten == null)
             {
                 return;
@@ -208,7 +208,7 @@ namespace Verwaltung
         /// </summary>
         private int? GetSelectedFirmaId(lanneno.enums.Meldung.Meldung key)
         {
-            long firmaId = TMQwlRklQT.CurrentRow?.Cells[nameof(Mitglied.MitgliedId)].Value.ToLong() ?? 0;
+            long firmaId = dgMitglieder.CurrentRow?.Cells[nameof(Mitglied.MitgliedId)].Value.ToLong() ?? 0;
             if (firmaId == 0)
             {
                 var msg = lanneno.Data.Repositories.Meldung.MeldungRepository.Current.Get((int)key);

@@ -53,7 +53,7 @@ public partial class frmMitglieder : Form
 
         // Without verwaltungsrecht, only rows with no ABTEID are shown. abteilungString is
         // appended in both branches at the end.
-        if (!KotvGGAwYy.HatRolle(Rolle.verwaltungsrecht, false))
+        if (!rollenManager.HatRolle(Rolle.verwaltungsrecht, false))
         {
             abteilungString += " AND (KUNDENKARTE.ABTEID IS NULL) ";
         }
@@ -62,7 +62,7 @@ public partial class frmMitglieder : Form
         // fragment, and any value not listed here shows the message and returns without querying.
         // So the values 1, 9 and 24 checked further down only get that far through the RO_IT
         // branch.
-        if (KotvGGAwYy.HatRolle(Rolle.RO_IT, false))
+        if (rollenManager.HatRolle(Rolle.RO_IT, false))
         {
             rollenString = "";
         }
@@ -253,7 +253,7 @@ public partial class frmMitglieder : Form
             klammerString = ")";
         }
 
-        if (KotvGGAwYy.HatRolle(Rolle.verwaltungsrecht, false))
+        if (rollenManager.HatRolle(Rolle.verwaltungsrecht, false))
         {
             verwaltungString += " AND (KUNDENKARTE.VERWSTATUS not in(0)) ";
         }
@@ -261,7 +261,7 @@ public partial class frmMitglieder : Form
         string nurEigeneString = "";
         // Only users holding role 120 get the own-members restriction, even when the box is
         // ticked.
-        if (chkNurEigene.Checked && KotvGGAwYy.HatRolle((lanneno.Rollen.Rolle)120, false))
+        if (chkNurEigene.Checked && rollenManager.HatRolle((lanneno.Rollen.Rolle)120, false))
         {
             nurEigeneString = " AND KUNDENKARTE.MNR_K1 <> '0' ";
         }
@@ -272,7 +272,7 @@ public partial class frmMitglieder : Form
         // ignored.
         if (((System.Windows.Forms.CheckBox)chkGesperrt).Checked)
         {
-            if (KotvGGAwYy.HatRolle((lanneno.Rollen.Rolle)235, false) || KotvGGAwYy.HatRolle((lanneno.Rollen.Rolle)237, false))
+            if (rollenManager.HatRolle((lanneno.Rollen.Rolle)235, false) || rollenManager.HatRolle((lanneno.Rollen.Rolle)237, false))
             {
                 gesperrtString = " AND KUNDENKARTE.GESPERRT > 0 ";
                 gesperrtZusatzString = " AND KUNDENKARTE.GESPERRT IS NOT NULL ";
@@ -290,7 +290,7 @@ public partial class frmMitglieder : Form
         string wiedervorlageDatumString = "";
         // With the PlugIn role, only rows with a follow-up date on or before now are shown, and
         // only those with a last call after {d '1950-01-01'} (ODBC date escape).
-        if (KotvGGAwYy.HatRolle(Rolle.PlugIn, false))
+        if (rollenManager.HatRolle(Rolle.PlugIn, false))
         {
             wiedervorlageString = " AND KUNDENKARTE.WIEDERVORDATUM IS NOT NULL ";
             wiedervorlageDatumString = (" AND ((KUNDENKARTE.WIEDERVORDATUM <= " +
@@ -301,7 +301,7 @@ public partial class frmMitglieder : Form
         // bracket pair at the start; the rest are plain AND clauses.
         mitgliederAbfrage = "SELECT * FROM KUNDENKARTE WHERE ((1 = 1" + betreuerString + ")" + ohneBetreuerString + " " + klammerString + ")" + verwaltungString + " " + gesperrtString + " " + nurEigeneString + " " + wiedervorlageString + " " + gesperrtZusatzString + " " + wiedervorlageDatumString + " ";
 
-        var workflow = new GemischteAnsichtWorkflow(this.Name, TMQwlRklQT.Name);
+        var workflow = new GemischteAnsichtWorkflow(this.Name, dgMitglieder.Name);
 
         // The blocked-customer condition and the cancellation filter go after the base query and
         // before abteilungString.
@@ -324,22 +324,22 @@ public partial class frmMitglieder : Form
             {
                 betreuerWert = cboBetreuer.Text != "" ? cboBetreuer.Text : "0";
             }
-            // The workflow gets two variants of the query, built with GhHvyBBREZ(true) and
-            // GhHvyBBREZ(false).
-            string abfrageZusatz = GhHvyBBREZ(true);
-            string abfrageZusatzOhne = GhHvyBBREZ(false);
+            // The workflow gets two variants of the query, built with GemischteSichtFilter(true) and
+            // GemischteSichtFilter(false).
+            string abfrageZusatz = GemischteSichtFilter(true);
+            string abfrageZusatzOhne = GemischteSichtFilter(false);
             DataTable daten = workflow.StartWorkflow(mitgliederAbfrage + abfrageZusatz, mitgliederAbfrage + abfrageZusatzOhne, betreuerWert, "MNR_K1");
-            this.TMQwlRklQT.DataSource = daten;
+            this.dgMitglieder.DataSource = daten;
         }
         else
         {
             // The "(1 = 1" prefixes keep each bracket valid when rollenString or statusString is
             // empty.
-            mitgliederAbfrage = mitgliederAbfrage + abteilungString + " " + GhHvyBBREZ(true) + " AND (1 = 1" + rollenString + ") AND (1 = 1" + statusString + ")";
+            mitgliederAbfrage = mitgliederAbfrage + abteilungString + " " + GemischteSichtFilter(true) + " AND (1 = 1" + rollenString + ") AND (1 = 1" + statusString + ")";
             // dtMitglieder is refreshed only on this path. After a workflow search it still holds
             // the previous direct result.
             this.dtMitglieder = SqlAccessor.GetDataTable.Invoke(mitgliederAbfrage);
-            this.TMQwlRklQT.DataSource = this.dtMitglieder;
+            this.dgMitglieder.DataSource = this.dtMitglieder;
         }
 
         // Runs after either path, once the grid has its new data source.

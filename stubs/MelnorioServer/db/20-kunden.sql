@@ -328,7 +328,7 @@ INSERT INTO DSGVO_FormularElement (Formular_ID, ElementName, ParentName) SELECT 
     'txtStromecelestellieferstelle', 'txtSuchwort', 'txtTG', 'txtTG_S', 'txtTelefax', 'txtTitel', 'txtURA',
     'txtURA_S', 'txtUVP', 'txtUmsatzHT', 'txtUmsatzW', 'txtUmsatzWE', 'txtUnternehmensleitbild', 'txtVD', 'txtVPNr',
     'txtVertragsnummer', 'txtVorname', 'txtZaehlernummer', 'txtZaehlerstand', 'ucLANNENOTvTypUebersichtsFlagLabel',
-    'dtpAuftragseingang', 'dtpAuftragseingangLT', 'wEgXsGYnUl', 'lblKaution', 'xtxtBankverbindung', 'xtxtOrdnungsnummer', 'dtpAuftragseingangGas',
+    'dtpAuftragseingang', 'dtpAuftragseingangLT', 'lblVertragsdokument', 'lblKaution', 'xtxtBankverbindung', 'xtxtOrdnungsnummer', 'dtpAuftragseingangGas',
     'txtKontoInhaber']) AS n;
 
 -- Temporary data-protection releases of a customer to a user (015 DatenschutzFreigabeFirmaRepository;
