@@ -2,7 +2,7 @@ using System.Data;
 
 namespace Verwaltung
 {
-    // Members the pieces use under obfuscated names, pointed at their readable twin (the role
+    // Members the pieces use under other names, pointed at their readable twin (the role
     // manager the constructor creates, the result grid the delete and portal actions read).
     public partial class frmMitglieder
     {
