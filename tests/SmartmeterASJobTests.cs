@@ -165,7 +165,7 @@ namespace Lanneno.Tests
                 Klick(form, "btnEMAIL_auftragbearb");
                 Assert.Equal("info@lademann.example", Feld<Control>(form, "txtEMAIL_smbearb").Text);
                 Assert.Equal("info@lademann.example", Feld<Control>(form, "txtEMAIL_vbmsbearb").Text);
-                Assert.Equal("info@lademann.example", Feld<Control>(form, "kaqqmjYGac").Text);
+                Assert.Equal("info@lademann.example", Feld<Control>(form, "txtEMAIL_auftragbearb").Text);
             });
         }
 
@@ -246,7 +246,7 @@ namespace Lanneno.Tests
             {
                 Klick(form, "btnGestasMeldenHausmeister");
                 Klick(form, "btnVertragspartner");
-                Klick(form, "sIQqEBFRvY");
+                Klick(form, "btnUmbauAnsp");
                 Klick(form, "btnStrassenliste");
                 Klick(form, "btnStromAS");
                 var offen = Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name).ToList();

@@ -190,7 +190,7 @@ namespace Verwaltung
             }
 
             // Reached for every real status change, including statuses without a message.
-            RgJYEBTxath.Text = DateTime.Now.ToShortDateString();
+            txtAbgabedatum.Text = DateTime.Now.ToShortDateString();
         }
     }
 }

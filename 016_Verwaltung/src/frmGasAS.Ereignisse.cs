@@ -274,8 +274,8 @@ namespace Verwaltung
 
             cboInsolvenzstatus.BackColor = hintergrundFarbe;
             cboInsolvenzstatus.ForeColor = textFarbe;
-            ejMYEQCVplm.BackColor = labelFarbe;
-            ejMYEQCVplm.ForeColor = textFarbe;
+            lblInsolvenzstatus.BackColor = labelFarbe;
+            lblInsolvenzstatus.ForeColor = textFarbe;
         }
 
         private void LandComboBox_SelectedIndexChanged(object sender, EventArgs e)

@@ -149,11 +149,11 @@ namespace Verwaltung
             gasAS.EMailRechnungsversand = txtEmailRechnungsversand.Text;
             gasAS.EMailMahnungsversand = txtEmailMahnungsversand.Text;
             gasAS.EmailAbschlagsschreiben = txtEmailAbschlagsschreiben.Text;
-            gasAS.IDFunktion = cURYZFPUIMw.SelectedValue.ToIntNullableAware();
+            gasAS.IDFunktion = cboFunktion.SelectedValue.ToIntNullableAware();
             gasAS.JahresverbrauchInKwh = txtVerbrauch.NullableValue.ToLongNullableAware();
             gasAS.Zählernr = txtZaehlernr.Text;
-            gasAS.Beschreibung = PJXYahRRgHN.Text;
-            gasAS.DLBemerkungen = kOhYapHhKtE.Text;
+            gasAS.Beschreibung = txtBeschreibung.Text;
+            gasAS.DLBemerkungen = txtDLBemerkungen.Text;
 
             //Vormaliger Versorger
             gasAS.AltLieferantID = cboAltLieferant.SelectedValue.ToLongNullableAware();
@@ -173,7 +173,7 @@ namespace Verwaltung
             gasAS.ASStatusID = ((RadDropDownList)AsStatusLannenoRadDropDownList).SelectedValue.ToInt();
 
             //Abgabe am/Abg.Datum
-            gasAS.DLAbgabedatum = RgJYEBTxath.Text.ToDateTimeNullableAware();
+            gasAS.DLAbgabedatum = txtAbgabedatum.Text.ToDateTimeNullableAware();
 
             //BasePreis
             gasAS.BasePreis = txtAbschlagPreis.NullableValue;
@@ -199,8 +199,8 @@ namespace Verwaltung
             gasAS.IDGebiet = cboGebiet.SelectedValue.ToIntNullableAware();
             gasAS.IDDruckstufe = cboDruckstufe.SelectedValue.ToInt();
             gasAS.IDZaehlermodel = cboZaehlermodel.SelectedValue.ToIntNullableAware();
-            gasAS.IDZaehlergroesse = qatYacjQheD.SelectedValue.ToDecimalNullableAware();
-            gasAS.IDBranche = EeZYaDFowgI.SelectedValue.ToLongNullableAware();
+            gasAS.IDZaehlergroesse = cboZaehlergroesse.SelectedValue.ToDecimalNullableAware();
+            gasAS.IDBranche = cboBranche.SelectedValue.ToLongNullableAware();
             gasAS.LeistungsspitzeInkW = txtLeistungsspitzeInkW.NullableValue;
             gasAS.NeueinzugJaNein = (short)(Neueinzug ? 1 : 0);
             gasAS.BE_Bemerkungen = txtBeBemerkungen.Text;

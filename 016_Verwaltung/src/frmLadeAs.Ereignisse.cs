@@ -27,14 +27,14 @@ namespace Verwaltung
         /// </summary>
         private void cfg_tblCompany_SelectedIndexItemChanged(object sender, EventArgs e)
         {
-            if (TsYJIanBrE.Value.Length == 0)
+            if (txtKundenNr.Value.Length == 0)
             {
                 picKundeStatus.Visible = false;
                 txtKundeName.Text = "";
-                xjZJShVOnF.Text = "";
+                txtKundeAdresse.Text = "";
                 return;
             }
-            benutzerDataHandler.MergeUserByVpId(benutzerDs, TsYJIanBrE.Value);
+            benutzerDataHandler.MergeUserByVpId(benutzerDs, txtKundenNr.Value);
             lanneno.Data.User.UserDs.tblUserRow tblUserRow = benutzerDs.tblUser.FirstOrDefault(CompanyFilter);
             if (tblUserRow != null)
             {
@@ -46,13 +46,13 @@ namespace Verwaltung
                 {
                     text = text.Substring(0, 30) + "...";
                 }
-                xjZJShVOnF.Text = text;
+                txtKundeAdresse.Text = text;
                 picKundeStatus.Image = Resources.Ok_icon;
                 picKundeStatus.Visible = true;
                 return;
             }
             txtKundeName.Text = "Keine passende KundenNr gefunden";
-            xjZJShVOnF.Text = "";
+            txtKundeAdresse.Text = "";
             picKundeStatus.Image = Resources.error;
             picKundeStatus.Visible = true;
         }
@@ -73,7 +73,7 @@ namespace Verwaltung
         {
             if (!this.rollen.HatRolle(Rolle.AccessCards, false))
             {
-                this.RYyyniVSbX.TabPages.Remove(this.VruJMBRECq);
+                this.RYyyniVSbX.TabPages.Remove(this.tabAccessCards);
             }
             this.LadeDaten();
         }
@@ -127,7 +127,7 @@ namespace Verwaltung
             this.dtpPnC.Value = dataRowView["KundenendeNeu"].ToDateTime();
             this.txtKwPnC.Text = dataRowView["KwPnC"].ToString();
             this.txtJahrPnC.Text = dataRowView["JahrPnC"].ToString();
-            this.BXlJkrAlqR.Checked = dataRowView["PnC"].ToBool();
+            this.chkPnC.Checked = dataRowView["PnC"].ToBool();
         }
 
 
@@ -138,7 +138,7 @@ namespace Verwaltung
         private void btn_QrCodeFenroria_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            long id = ((DataRowView)this.XfZJrCJdsA.CurrentRow.DataBoundItem)["ID"].ToLong();
+            long id = ((DataRowView)this.grdBestellungen.CurrentRow.DataBoundItem)["ID"].ToLong();
             PlugNChargeExport pncExp = new PlugNChargeExport(id);
             this.ShowMailingAssistent(pfad => pncExp.Export(pfad));
         }
@@ -150,7 +150,7 @@ namespace Verwaltung
         private void btnPositionAn_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            long id = ((DataRowView)this.XfZJrCJdsA.CurrentRow.DataBoundItem)["ID"].ToLong();
+            long id = ((DataRowView)this.grdBestellungen.CurrentRow.DataBoundItem)["ID"].ToLong();
             long num = ((DataRowView)this.rdgPlusNStart.CurrentRow.DataBoundItem)["ID"].ToLong();
             PlugNChargePositionExport pnCstExp = new PlugNChargePositionExport(id, num);
             this.ShowMailingAssistent(pfad => pnCstExp.Export(pfad));
@@ -190,7 +190,7 @@ namespace Verwaltung
                 currentRow.Cells["JahrPnC"].Value = this.txtJahrPnC.Text.ToShortNullableAware();
                 currentRow.Cells["KundenendeNeu"].Value = nullableValue.Value;
             }
-            currentRow.Cells["PnC"].Value = this.BXlJkrAlqR.Checked;
+            currentRow.Cells["PnC"].Value = this.chkPnC.Checked;
             this.SetzePlusNGeaendert();
         }
 
@@ -255,7 +255,7 @@ namespace Verwaltung
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
             lanneno.Data.DeliveryPoint.ChargingStation.ChargingStationDs.tblLadeASRow tblLadeASRow = this.getHeaderData().ladeAs;
             lanneno.Data.Address.AddressDs.tblAddressRow tblAddressRow = this.getHeaderData().addressBoxAddressData;
-            Rechnungsadresse rechnungsadresse = this.HLnyKjnLic.GetRechnungsadresse(this.getHeaderData().getLadeAsId(), enumProduct.LadeAS);
+            Rechnungsadresse rechnungsadresse = this.rechnungsadresseClient.GetRechnungsadresse(this.getHeaderData().getLadeAsId(), enumProduct.LadeAS);
             if (rechnungsadresse == null)
             {
                 rechnungsadresse = new Rechnungsadresse

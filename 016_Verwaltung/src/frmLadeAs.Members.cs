@@ -50,7 +50,7 @@ public partial class frmLadeAs
     private AddressDataHandler adressDataHandler => _addressDataHandler;
 
     // Contacts.
-    private KontaktDs SWxJyZgDoM => kontaktDs;
+    private KontaktDs kontakteDs => kontaktDs;
     private KontaktDataHandler kontaktHandler => kontaktDataHandler;
 
     // Invoice addresses and invoice deliveries.
@@ -61,8 +61,8 @@ public partial class frmLadeAs
         get => _invoiceDeliveryDataSet;
         set => _invoiceDeliveryDataSet = value;
     }
-    private InvoiceDeliveryDataHandler LxIyxtXQqu => _invoiceDeliveryDataHandler;
-    private RechnungsadresseClient HLnyKjnLic => _invoiceAddressClient;
+    private InvoiceDeliveryDataHandler rechnungsversandDataHandler => _invoiceDeliveryDataHandler;
+    private RechnungsadresseClient rechnungsadresseClient => _invoiceAddressClient;
 
     // Users and roles.
     private UserDs benutzerDs => _userDs;
@@ -172,7 +172,7 @@ public partial class frmLadeAs
     }
 
     // The order grid: the one bound to tblLadeOrder in the constructor.
-    private LannenoRadGridView XfZJrCJdsA => grdLadestationen;
+    private LannenoRadGridView grdBestellungen => grdLadestationen;
 
     // The station list the form shows.
     private ChargingStationDs.viewAsDataTable viewAsTable => viewAsDataTable;
@@ -224,13 +224,13 @@ public partial class frmLadeAs
     private bool IstAktuelleBestellung(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
     private bool IsSelectedOrder(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
     private bool IstGewaehlteBestellung(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
-    private bool fCkyYeCLAo(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
+    private bool IstDieseBestellung(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
     private bool GehoertZurBestellung(ChargingStationDs.tblLadeOrderRow row) => row.ID == IdBestellung;
 
     /// <summary>
     /// The user whose VPID was typed into the customer field.
     /// </summary>
-    private bool CompanyFilter(UserDs.tblUserRow row) => row.VPID == TsYJIanBrE.Value;
+    private bool CompanyFilter(UserDs.tblUserRow row) => row.VPID == txtKundenNr.Value;
 
     private void BestellpositionenAnzeigen(long idOrder) => ShowOrderPositions(idOrder);
 
@@ -336,7 +336,7 @@ public partial class frmLadeAs
     /// <summary>
     /// After the data of the firm are loaded, the station list is rebuilt from them.
     /// </summary>
-    private void WnYElVOinU() => LoadAddressGrid();
+    private void AdressGridLaden() => LoadAddressGrid();
 
     private void UpdateTotals() => UpdateSumPosition();
 

@@ -36,7 +36,7 @@ namespace Verwaltung
 
 		private void ReloadBestellungen()
 		{
-			(XfZJrCJdsA.DataSource as DataTable).DefaultView.RowFilter =
+			(grdBestellungen.DataSource as DataTable).DefaultView.RowFilter =
 					"IDFirma = " + AusgewaehlterEintrag().yvchiciAFgV().ToString();
 
 			ladestationDataHandler.LoadTermineByAsId(ladestationDs, AusgewaehlterEintrag().yvchiciAFgV());
@@ -45,9 +45,9 @@ namespace Verwaltung
 
 			// After filtering, the first visible order becomes the current one; with no visible
 			// orders IdBestellung falls back to 0.
-			if (XfZJrCJdsA.Rows.Count > 0)
+			if (grdBestellungen.Rows.Count > 0)
 			{
-				ChargingStationDs.tblLadeOrderRow ladeOrderRow = (ChargingStationDs.tblLadeOrderRow)((DataRowView)XfZJrCJdsA.Rows[0].DataBoundItem).Row;
+				ChargingStationDs.tblLadeOrderRow ladeOrderRow = (ChargingStationDs.tblLadeOrderRow)((DataRowView)grdBestellungen.Rows[0].DataBoundItem).Row;
 
 				IdBestellung = ladeOrderRow.ID;
 			}
@@ -58,7 +58,7 @@ namespace Verwaltung
 
 			ladestationDs.UpdateTblOrderLookupColums();
 
-			XfZJrCJdsA.Refresh();
+			grdBestellungen.Refresh();
 
 			sra9WLBPir();
 		}
@@ -76,17 +76,17 @@ namespace Verwaltung
 
 			//get AddressDS by FirmaID
 			adressDs = adressDataHandler.LoadByFirmaId(IdFirma);
-			kontaktHandler.LoadByCustomerId(SWxJyZgDoM, IdFirma);
+			kontaktHandler.LoadByCustomerId(kontakteDs, IdFirma);
 			rechnungsadresseDataHandler.LoadByFirmaId(rechnungsadresseDs, IdFirma);
 
-			WnYElVOinU();
+			AdressGridLaden();
 		}
 
 		private void SelectOrderByID(long id)
 		{
 			// First throws if no grid row has this id, so the id must be one of the currently
 			// loaded orders.
-			XfZJrCJdsA.CurrentRow = XfZJrCJdsA.Rows.First(x => x.Cells[AppSettings.Id].Value.ToLong() == id);
+			grdBestellungen.CurrentRow = grdBestellungen.Rows.First(x => x.Cells[AppSettings.Id].Value.ToLong() == id);
 			IdBestellung = id;
 			BestellpositionenAnzeigen(id);
 		}
@@ -117,12 +117,12 @@ namespace Verwaltung
 		{
 			Cursor.Current = Cursors.WaitCursor;
 
-			if (XfZJrCJdsA.SelectedRows.Count == 0)
+			if (grdBestellungen.SelectedRows.Count == 0)
 			{
 				return;
 			}
 
-			string RechNr = XfZJrCJdsA.SelectedRows[0].Cells[AppSettings.RechnungsNummer].Value.ToString();
+			string RechNr = grdBestellungen.SelectedRows[0].Cells[AppSettings.RechnungsNummer].Value.ToString();
 
 			// An invoice number that already exists with the sent status must not get a new
 			// invoice.
@@ -133,10 +133,10 @@ namespace Verwaltung
 
 			}
 
-			rechnungsversandDs = LxIyxtXQqu.LoadDataSet();
+			rechnungsversandDs = rechnungsversandDataHandler.LoadDataSet();
 			var invoiceDelivery = InvoiceDelivery.CreateRow(AppSettings.GetIDUser().ToInt(), rechnungsversandDs);
 
-			var data = (ChargingStationDs.tblLadeOrderRow)((DataRowView)XfZJrCJdsA.SelectedRows[0].DataBoundItem).Row;
+			var data = (ChargingStationDs.tblLadeOrderRow)((DataRowView)grdBestellungen.SelectedRows[0].DataBoundItem).Row;
 
 			using frmRechnungEdit frmRechnungAnlegen = new frmRechnungEdit(invoiceDelivery, rechnungsversandDs, IdFirma.ToString(), MENEWR4j61().ToString(),
 				InvoiceDelivery.GetLatestOrderNumberID(data.ID));
@@ -147,13 +147,13 @@ namespace Verwaltung
 		{
 			Cursor.Current = Cursors.WaitCursor;
 
-			if (XfZJrCJdsA.SelectedRows.Count == 0)
+			if (grdBestellungen.SelectedRows.Count == 0)
 			{
 				return;
 			}
 
-			string rN = XfZJrCJdsA.SelectedRows[0].Cells[AppSettings.RechnungsNummer].Value.ToString();
-			int lbID = XfZJrCJdsA.SelectedRows[0].Cells[AppSettings.Id].Value.ToInt();
+			string rN = grdBestellungen.SelectedRows[0].Cells[AppSettings.RechnungsNummer].Value.ToString();
+			int lbID = grdBestellungen.SelectedRows[0].Cells[AppSettings.Id].Value.ToInt();
 
 			// Here the check is the other way round: marking as sent goes ahead only when the
 			// invoice number is found.
@@ -186,13 +186,13 @@ namespace Verwaltung
 			{
 				// The status is set to Inactive before the history entry is written, so the entry
 				// records the new status of the order row.
-				var alterStatus = (AbnahmestellenStatus)ladestationDs.tblLadeOrder.First(fCkyYeCLAo).ASStatusID;
+				var alterStatus = (AbnahmestellenStatus)ladestationDs.tblLadeOrder.First(IstDieseBestellung).ASStatusID;
 				BestellstatusSetzen(AbnahmestellenStatus.Inaktiv);
 
 				// The status passed as the old status is the order row's status before it was set
 				// to Inactive, and 2 is recorded as the change source of this history
 				// entry.
-				ChangeChargingStationStatus(ladestationDs.tblLadeOrder.First(fCkyYeCLAo), alterStatus, 2);
+				ChangeChargingStationStatus(ladestationDs.tblLadeOrder.First(IstDieseBestellung), alterStatus, 2);
 				MessageBoxLanneno.ShowInfoMessage("Die Rechnung wurde erfolgreich auf \"Versendet\" gesetzt!");
 			}
 		}
@@ -228,7 +228,7 @@ namespace Verwaltung
 
 		private void ClearGridFilters()
 		{
-			XfZJrCJdsA.FilterDescriptors.Clear();
+			grdBestellungen.FilterDescriptors.Clear();
 
 			// Max throws on an empty order table, so this must only run when at least one order is
 			// loaded.
@@ -236,15 +236,15 @@ namespace Verwaltung
 
 			IdBestellung = maxOrderID;
 
-			foreach (GridViewRowInfo row in XfZJrCJdsA.Rows)
+			foreach (GridViewRowInfo row in grdBestellungen.Rows)
 			{
 				// Ids are compared as strings because the cell value and the order id are of
 				// different types.
 				if (row.Cells[AppSettings.Id].Value.ToString() == maxOrderID.ToString())
 				{
-					XfZJrCJdsA.ClearSelection();
+					grdBestellungen.ClearSelection();
 
-					XfZJrCJdsA.Rows[row.Index].IsSelected = true;
+					grdBestellungen.Rows[row.Index].IsSelected = true;
 
 					break;
 				}
@@ -292,9 +292,9 @@ namespace Verwaltung
 		private void ReloadSetLookUpValues()
 		{
 
-			SWxJyZgDoM.tblKontakt.FillLookupTextColumn("bKabelFNetz", AppSettings.FillColumnText, SWxJyZgDoM.tblKontaktart, "ID", "Kontaktart");
+			kontakteDs.tblKontakt.FillLookupTextColumn("bKabelFNetz", AppSettings.FillColumnText, kontakteDs.tblKontaktart, "ID", "Kontaktart");
 
-			SWxJyZgDoM.tblKontakt.FillLookupTextColumn("StatusID", AppSettings.FillColumnText, SWxJyZgDoM.tblStatus, "ID", "Status");
+			kontakteDs.tblKontakt.FillLookupTextColumn("StatusID", AppSettings.FillColumnText, kontakteDs.tblStatus, "ID", "Status");
 		}
 
 		#endregion
@@ -314,9 +314,9 @@ namespace Verwaltung
 
 		private void grdTermine_SelectionChanged(object sender, EventArgs e)
 		{
-			if (QDCJmaOmYB.SelectedRows.Count == 1)
+			if (grdTermine.SelectedRows.Count == 1)
 			{
-				var data = (ChargingStationDs.tblLadeTerminRow)((DataRowView)QDCJmaOmYB.SelectedRows[0].DataBoundItem).Row;
+				var data = (ChargingStationDs.tblLadeTerminRow)((DataRowView)grdTermine.SelectedRows[0].DataBoundItem).Row;
 
 				SetTermin(data, true);
 			}
@@ -324,9 +324,9 @@ namespace Verwaltung
 
 		private void grdTermineAnschluss_SelectionChanged(object sender, EventArgs e)
 		{
-			if (QDCJmaOmYB.SelectedRows.Count == 1)
+			if (grdTermine.SelectedRows.Count == 1)
 			{
-				var data = (ChargingStationDs.tblLadeTerminRow)((DataRowView)QDCJmaOmYB.SelectedRows[0].DataBoundItem).Row;
+				var data = (ChargingStationDs.tblLadeTerminRow)((DataRowView)grdTermine.SelectedRows[0].DataBoundItem).Row;
 
 				SetTermin(data, false);
 			}
@@ -364,13 +364,13 @@ namespace Verwaltung
 
 			// Edit and the other single-row action need exactly one selected appointment; delete
 			// works on one or more.
-			if (QDCJmaOmYB.SelectedRows.Count == 1)
+			if (grdTermine.SelectedRows.Count == 1)
 			{
 				tsbtnEditTermin.Enabled = true;
 				k2byefXLZg.Enabled = true;
 			}
 
-			if (QDCJmaOmYB.SelectedRows.Count >= 1)
+			if (grdTermine.SelectedRows.Count >= 1)
 			{
 				tsbtnDelTermin.Enabled = true;
 			}
@@ -387,7 +387,7 @@ namespace Verwaltung
 			bool isLiefertermin = false;
 			bool isAnschlusstermin = false;
 
-			foreach (GridViewRowInfo item in QDCJmaOmYB.SelectedRows)
+			foreach (GridViewRowInfo item in grdTermine.SelectedRows)
 			{
 				var data = (ChargingStationDs.tblLadeTerminRow)((DataRowView)item.DataBoundItem).Row;
 
@@ -424,7 +424,7 @@ namespace Verwaltung
 
 			if (MessageBoxLanneno.ShowQuestionMessage(deleteText.ToString()) == DialogResult.Yes)
 			{
-				foreach (GridViewRowInfo item in QDCJmaOmYB.SelectedRows)
+				foreach (GridViewRowInfo item in grdTermine.SelectedRows)
 				{
 					var data = (ChargingStationDs.tblLadeTerminRow)((DataRowView)item.DataBoundItem).Row;
 
@@ -490,14 +490,14 @@ namespace Verwaltung
 		private void ReloadTermine(long idOrder)
 		{
 			ladestationDataHandler.LoadTermineByOrderId(ladestationDs, idOrder);
-			(QDCJmaOmYB.DataSource as DataTable).DefaultView.RowFilter = "IDOrder = " + IdBestellung;
+			(grdTermine.DataSource as DataTable).DefaultView.RowFilter = "IDOrder = " + IdBestellung;
 		}
 
 		private void tsbtnEditTermin_Click(object sender, EventArgs e)
 		{
-			if (QDCJmaOmYB.SelectedRows.Count == 1)
+			if (grdTermine.SelectedRows.Count == 1)
 			{
-				var terminRow = (ChargingStationDs.tblLadeTerminRow)((DataRowView)QDCJmaOmYB.SelectedRows[0].DataBoundItem).Row;
+				var terminRow = (ChargingStationDs.tblLadeTerminRow)((DataRowView)grdTermine.SelectedRows[0].DataBoundItem).Row;
 
 				frmTermine frmTermin = new frmTermine(terminRow.ID, terminRow.Datum.Date,
 													  terminRow.Datum, terminRow.Bemerkung);

@@ -15,9 +15,9 @@ namespace Verwaltung
 {
 	public partial class frmSmartmeterAS : Form
 	{
-		public string Hausnr => PKjSbeGEpT.Text;
+		public string Hausnr => txtHausnrAS.Text;
 
-		public string Anrede => nYaSSAPSLi.SelectedValue.ToString();
+		public string Anrede => cboAnredeAS.SelectedValue.ToString();
 
 		public string Postfach => txtPostfachAS.Text;
 
@@ -25,22 +25,22 @@ namespace Verwaltung
 
 		public string AdresseZusatz => txtAdresszusatzAS.Text;
 
-		public string Titel => hamSwVLcAM.Text;
+		public string Titel => txtTitelAS.Text;
 
-		public string Firma => ((Control)uQDLaMaadD).Text;
+		public string Firma => ((Control)cboFirmaAS).Text;
 
-		public string Vorname => NtpSviiKqB.Text;
+		public string Vorname => txtVornameAS.Text;
 
 		public string Nachname => txtNachnameAS.Text;
 
-		public string Ort => YAsSLIiDZW.SelectedValue.ToString();
+		public string Ort => cboOrtAS.SelectedValue.ToString();
 
 		public string Strasse => txtStrasse.Text;
 
 		static frmSmartmeterAS()
 		{
-			IBoPDDtXDu = new Dictionary<long, bool>();
-			lqBVJQGfEX = LoggerFactoryExtensions.CreateLogger<frmSmartmeterAS>(ServiceFactory.LoggerFactory);
+			planDatenImportUebersprungen = new Dictionary<long, bool>();
+			_logger = LoggerFactoryExtensions.CreateLogger<frmSmartmeterAS>(ServiceFactory.LoggerFactory);
 		}
 
 		private bool IsSelectedDlStatus(int statusId)
@@ -64,7 +64,7 @@ namespace Verwaltung
 		{
 			txtPlz.Text = e.ZipCode;
 			txtStrasse.Text = e.Street;
-			YAsSLIiDZW.Text = e.City;
+			cboOrtAS.Text = e.City;
 		}
 	}
 }

@@ -46,7 +46,7 @@ namespace Verwaltung
 
             // The permission check uses the delivery point id; without the right the method
             // returns before anything is reset, and the wait cursor set above is left as is.
-            if (!EoeVZKqNGd.DarfAbnahmestelleAnlegen(StringExtensions.ToLong(FirmaId)))
+            if (!abnahmestelleBerechtigungen.DarfAbnahmestelleAnlegen(StringExtensions.ToLong(FirmaId)))
             {
                 MessageBoxLanneno.ShowExclamationMessage("Sie besitzen nicht die Rechte, um diese Aktion auszuführen");
                 return;
@@ -62,13 +62,13 @@ namespace Verwaltung
             KpOSCc3xxn.Enabled = false;
             qB0S9NcmDk.Enabled = false;
             YQkS6sVBcU.Enabled = false;
-            YFkVynkknW = true;
+            neueASAnlegen = true;
 
             FelderZuruecksetzen();
             // long.Parse throws on an empty or non-numeric id, unlike the ToLong call used in the
             // permission check above.
             VertriebsStempel = clsVertriebsStempel.CreateNewStempelVonFirma(long.Parse(FirmaId), 0L, enumStempelTyp.Smartmeter);
-            oBEKCnOeoo();
+            TagesstempelInitialisieren();
 
             eCXSERt2KJ.Enabled = true;
             qB0S9NcmDk.Enabled = true;
@@ -81,10 +81,10 @@ namespace Verwaltung
             // The credit tab may not exist, hence the null-conditional call.
             BonitaetReiter?.ReadBonitaetReiter(StringExtensions.ToLong(AbnahmestelleId));
 
-            GeschaeftspartnerHelper.AktualisiereButton(WOdLCPjahQ, false, null, null, enumProduct.SmartMeter, Color.White);
+            GeschaeftspartnerHelper.AktualisiereButton(btnGeschaeftspartner, false, null, null, enumProduct.SmartMeter, Color.White);
 
             Cursor.Current = Cursors.Default;
-            dwoVBBJGKC = "";
+            aktuellerBearbeitungsModus = "";
         }
 
         private void ShowAddress(object sender, EventArgs e)
@@ -160,11 +160,11 @@ namespace Verwaltung
                 // The contract id is passed on as the first argument, although the variable is
                 // named as a company id.
                 var firmaId = con.ConvertAdoLong(AbnahmestelleId);
-                var firmennummer = NtpSviiKqB.Text;
+                var firmennummer = txtVornameAS.Text;
                 var firma = txtNachnameAS.Text;
-                var anspr = con.ConvertAnrede(nYaSSAPSLi.SelectedValue);
-                var tel = IOELyfyJaS.Number;
-                var telLandesvorwahlId = IOELyfyJaS.LandesvorwahlID;
+                var anspr = con.ConvertAnrede(cboAnredeAS.SelectedValue);
+                var tel = telTelefonAS.Number;
+                var telLandesvorwahlId = telTelefonAS.LandesvorwahlID;
                 var mob = telMobilAS.Number;
                 var mobLandesvorwahlId = telMobilAS.LandesvorwahlID;
                 var mail = txtEmailAS.Text;
@@ -183,7 +183,7 @@ namespace Verwaltung
 
         private void btnBAST_Click(object sender, EventArgs e)
         {
-            DgXPtkHtXt();
+            StrassenlisteOeffnen();
         }
 
         private void btnUmbauAnsp_Click(object sender, EventArgs e)
@@ -195,7 +195,7 @@ namespace Verwaltung
             }
 
             var con = new clsSQLcon();
-            sIQqEBFRvY.Enabled = false;
+            btnUmbauAnsp.Enabled = false;
             Cursor.Current = Cursors.WaitCursor;
 
             var frmBast = MdiManager.IsFormAlreadyOpen(typeof(frmSmartmeter_Umbau_Ansp)) as frmSmartmeter_Umbau_Ansp;
@@ -205,11 +205,11 @@ namespace Verwaltung
                 frmBast = new frmSmartmeter_Umbau_Ansp();
                 frmBast.MdiParent = MdiParent;
                 var frmId = con.ConvertAdoLong(AbnahmestelleId);
-                var nr = NtpSviiKqB.Text;
+                var nr = txtVornameAS.Text;
                 var fn = txtNachnameAS.Text;
-                var an = con.ConvertAnrede(nYaSSAPSLi.SelectedValue);
-                var tel = IOELyfyJaS.Number;
-                var telLandesvorwahlId = IOELyfyJaS.LandesvorwahlID;
+                var an = con.ConvertAnrede(cboAnredeAS.SelectedValue);
+                var tel = telTelefonAS.Number;
+                var telLandesvorwahlId = telTelefonAS.LandesvorwahlID;
                 var mob = telMobilAS.Number;
                 var mobLandesvorwahlId = telMobilAS.LandesvorwahlID;
                 var mail = txtEmailAS.Text;
@@ -222,7 +222,7 @@ namespace Verwaltung
                 frmBast.Select();
             }
 
-            sIQqEBFRvY.Enabled = true;
+            btnUmbauAnsp.Enabled = true;
             Cursor.Current = Cursors.Default;
         }
 
@@ -278,7 +278,7 @@ namespace Verwaltung
             // DLStatus_ID value held in the grid row.
             if (GridRowPruefungen.CheckIfValueChanged(AktuelleZeile, StringExtensions.ToInt(cboDLStatus.SelectedValue), "DLStatus_ID"))
             {
-                dOqSDZVEoZ.Text = DateTime.Now.ToShortDateString();
+                txtDLStatusDatum.Text = DateTime.Now.ToShortDateString();
             }
 
             // Recommends an AB number only when the status value is 8, the contract type of this
@@ -305,9 +305,9 @@ namespace Verwaltung
             var codeNbr = laenderkezichen.ID;
             // Only phone fields that are still empty get the new country prefix, so a number
             // already typed keeps the prefix it was entered with.
-            if (string.IsNullOrEmpty(IOELyfyJaS.Number))
+            if (string.IsNullOrEmpty(telTelefonAS.Number))
             {
-                IOELyfyJaS.LandesvorwahlID = codeNbr;
+                telTelefonAS.LandesvorwahlID = codeNbr;
             }
 
             if (string.IsNullOrEmpty(x10L9N4Qje.Number))
@@ -419,7 +419,7 @@ namespace Verwaltung
             var hasVertraglicheUmsetzungChanged = ASVertragWorkflowHelpers.GetVertraglicheUmsetzungDatenbankUndAktuell(
                 AktuelleZeile, emailVertraglicheUmsetzung);
 
-            xWcPEWKyMt(columns, conditions);
+            SmartmeterSpaltenHinzufuegen(columns, conditions);
 
             long vertragsId;
             // A new row takes its id from the first cell of the insert result; an existing row
@@ -465,17 +465,17 @@ namespace Verwaltung
         #region "Email Buttons"
         private void btnEMAIL_smbearb_Click(object sender, EventArgs e)
         {
-            WSCPbLfivc(txtEMAIL_smbearb);
+            FirmenEmailUebernehmen(txtEMAIL_smbearb);
         }
 
         private void btnEMAIL_vbmsbearb_Click(object sender, EventArgs e)
         {
-            WSCPbLfivc(txtEMAIL_vbmsbearb);
+            FirmenEmailUebernehmen(txtEMAIL_vbmsbearb);
         }
 
         private void btnEMAIL_auftragbearb_Click(object sender, EventArgs e)
         {
-            WSCPbLfivc(kaqqmjYGac);
+            FirmenEmailUebernehmen(txtEMAIL_auftragbearb);
         }
 
         private void SetBereicheEnabled(bool enabled)
@@ -550,7 +550,7 @@ namespace Verwaltung
 
         private void SetProperties()
         {
-            uQDLaMaadD.MaxLength = 200;
+            cboFirmaAS.MaxLength = 200;
         }
 
         private List<GridViewDataColumn> CreateAskoColumns()

@@ -29,7 +29,7 @@ namespace Verwaltung
             // any combo box is filled. If it is moved later, the lists are filled from an empty
             // set.
             dataSet = loader.GetcboDaten("", HiddenStrings.HiddenText.Get(-1087720601 ^ 2133770477 ^ -1073415108), FirmaId, true);
-            FuJKzlCHWY(true);
+            BereicheFreigeben(true);
             // The query text ends with a value derived from FirmaId, so the defaults read below
             // depend on that field's value at the time of the call.
             text = HiddenStrings.HiddenText.Get(-1451290958 ^ -1451449524) + helper.EscapeSqlText(FirmaId);
@@ -38,21 +38,21 @@ namespace Verwaltung
             // the end. That call therefore gets the converted value of an empty string, not the
             // key of the previously shown entry.
             AbnahmestelleId = "";
-            // Clearing the selection here means nYaSSAPSLi shows nothing until it is refilled
+            // Clearing the selection here means cboAnredeAS shows nothing until it is refilled
             // further down.
-            nYaSSAPSLi.SelectedIndex = -1;
+            cboAnredeAS.SelectedIndex = -1;
             // Every read of table.Rows[0] throws if the query returns no rows, so this method
             // needs at least one row in the result.
-            hamSwVLcAM.Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(31808419 ^ 31759319)]);
-            ((Control)uQDLaMaadD).Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(unchecked(-(1006452533)) ^ -1006417805)]);
-            NtpSviiKqB.Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(2098550782 ^ 2098519956)]);
+            txtTitelAS.Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(31808419 ^ 31759319)]);
+            ((Control)cboFirmaAS).Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(unchecked(-(1006452533)) ^ -1006417805)]);
+            txtVornameAS.Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(2098550782 ^ 2098519956)]);
             txtNachnameAS.Text = helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(unchecked(2094382130 + 1232118235) ^ -968435727)]);
             txtAdresszusatzAS.Text = "";
             txtStrasse.Text = "";
-            PKjSbeGEpT.Text = "";
+            txtHausnrAS.Text = "";
             ADgSIvObag.Text = "";
             txtPlz.Text = "";
-            IOELyfyJaS.Reset();
+            telTelefonAS.Reset();
             x10L9N4Qje.Reset();
             telMobilAS.Reset();
             gGjScCo1Hv.Text = "";
@@ -60,7 +60,7 @@ namespace Verwaltung
             F1ESTRW6Yo.Text = "";
             txtZaehlpunktAS.Text = "";
             txtLoadTimeReadingDatum.Text = "";
-            tbXSRgRBPI.Text = "";
+            txtLiefertermin.Text = "";
             txtJahresverbrach.Text = "";
             txtJahresverbrachHT.Text = "";
             txtJahresverbrachNT.Text = "";
@@ -70,7 +70,7 @@ namespace Verwaltung
             X2Oq46wm9h.Text = "";
             txtEmailAS.Text = string.Empty;
             txtEMAIL_smbearb.Text = string.Empty;
-            kaqqmjYGac.Text = string.Empty;
+            txtEMAIL_auftragbearb.Text = string.Empty;
             txtEMAIL_vbmsbearb.Text = string.Empty;
             txtMarktlokationsIdAS.Text = "";
             // Called after the text is cleared, so the colour reflects the empty value rather than
@@ -100,7 +100,7 @@ namespace Verwaltung
             }
             // A new entry starts dated today, formatted with the current culture's short date
             // pattern.
-            dOqSDZVEoZ.Text = DateTime.Now.ToShortDateString();
+            txtDLStatusDatum.Text = DateTime.Now.ToShortDateString();
             h9lSnMmapo.Text = "";
             txtLieferende.Text = "";
             // Neueinzug is made editable again in case an earlier step disabled it.
@@ -111,7 +111,7 @@ namespace Verwaltung
             K6WSWFiQa2.SelectedIndex = -1;
             unchecked
             {
-                helper.BindComboBox(HiddenStrings.HiddenText.Get(-1537909838 + -181464569 ^ -1719344625), HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2185222), HiddenStrings.HiddenText.Get(-(-105211983) ^ 105242937), HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790254679), "", ref nYaSSAPSLi, HiddenStrings.HiddenText.Get(-384709833 ^ -384797643), dataSet, "", "");
+                helper.BindComboBox(HiddenStrings.HiddenText.Get(-1537909838 + -181464569 ^ -1719344625), HiddenStrings.HiddenText.Get(-138002917 >> 6 ^ -2185222), HiddenStrings.HiddenText.Get(-(-105211983) ^ 105242937), HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790254679), "", ref cboAnredeAS, HiddenStrings.HiddenText.Get(-384709833 ^ -384797643), dataSet, "", "");
             }
             unchecked
             {
@@ -126,8 +126,8 @@ namespace Verwaltung
             unchecked
             {
                 // Unlike most calls here, the first argument comes from the row read above, so the
-                // default selection of mReSoRZKnx follows the data rather than a fixed value.
-                helper.BindComboBox(helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790216437)]), HiddenStrings.HiddenText.Get(-1830444317 ^ -1830474761), HiddenStrings.HiddenText.Get(-109315852 ^ -109350526), HiddenStrings.HiddenText.Get(-1056074804 ^ -1056106030), HiddenStrings.HiddenText.Get(-53737618 - 572014427 ^ -625889705), ref mReSoRZKnx, HiddenStrings.HiddenText.Get(-607679885 ^ -607714457), dataSet, "", "");
+                // default selection of cboBrancheAS follows the data rather than a fixed value.
+                helper.BindComboBox(helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(-192580650 + 982695699 ^ 790216437)]), HiddenStrings.HiddenText.Get(-1830444317 ^ -1830474761), HiddenStrings.HiddenText.Get(-109315852 ^ -109350526), HiddenStrings.HiddenText.Get(-1056074804 ^ -1056106030), HiddenStrings.HiddenText.Get(-53737618 - 572014427 ^ -625889705), ref cboBrancheAS, HiddenStrings.HiddenText.Get(-607679885 ^ -607714457), dataSet, "", "");
             }
             helper.FillDropDownList(1, HiddenStrings.HiddenText.Get(unchecked(-1537909838 + -181464569) ^ -1719343955), HiddenStrings.HiddenText.Get(-1606869829 ^ -1606838835), HiddenStrings.HiddenText.Get(1438275633 >> 6 ^ 22380480), "", HiddenStrings.HiddenText.Get(-405444154 ^ 327199559 ^ -195736683), cboAnschlussEbene, "", "");
             helper.FillDropDownList(1, HiddenStrings.HiddenText.Get(-282746935 ^ 1886413205 ^ -1621788856), HiddenStrings.HiddenText.Get(-2098821518 ^ -2098852092), HiddenStrings.HiddenText.Get(unchecked(689478744 - -1370604663) ^ 2060056175), "", HiddenStrings.HiddenText.Get(-1684691351 ^ -1684721795), cboZaehlerEbene, "", "");
@@ -149,7 +149,7 @@ namespace Verwaltung
                 helper.BindComboBox(HiddenStrings.HiddenText.Get(-2143233985 + 1679735500 ^ -463528771), HiddenStrings.HiddenText.Get(~1759457439 ^ -1759492492), HiddenStrings.HiddenText.Get(-1849448828 ^ -1849479182), HiddenStrings.HiddenText.Get(2042886799 ^ 2042654057), HiddenStrings.HiddenText.Get(-1901846550 ^ 901357267 ^ -1155655409), ref cboTaxe2, HiddenStrings.HiddenText.Get(1952683120 ^ 1952451664), dataSet, "", "");
             }
             // The default for cboVersandart is also taken from the first row of the table, like
-            // mReSoRZKnx above.
+            // cboBrancheAS above.
             helper.BindComboBox(helper.ToStr(table.Rows[0][HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411532344)]), HiddenStrings.HiddenText.Get(1109902479 ^ 1109872027), HiddenStrings.HiddenText.Get(-1606869829 ^ -1606838835), HiddenStrings.HiddenText.Get(-1714805011 ^ -1714925879), "", ref cboVersandart, HiddenStrings.HiddenText.Get(1341592662 >> 2 ^ 335367169), dataSet, "", "");
             helper.BindComboBox(HiddenStrings.HiddenText.Get(2136728135 >> 6 ^ 33415231), HiddenStrings.HiddenText.Get(1194199758 ^ 1194230712), HiddenStrings.HiddenText.Get(31808419 ^ 31838933), HiddenStrings.HiddenText.Get(336098835 ^ 336126275), "", ref QQIqGHYo4D, HiddenStrings.HiddenText.Get(-911223397 ^ -911254291), dataSet, "", "");
             // When this column of the first row evaluates to 2, the fax number is copied from
@@ -168,11 +168,11 @@ namespace Verwaltung
         }
 
         /// <summary>
-        /// Fills ERdqoQjMPc with the contact list for the entry identified by FirmaId.
+        /// Fills kontaktListe with the contact list for the entry identified by FirmaId.
         /// </summary>
         private void LoadKontakte()
         {
-            ERdqoQjMPc.LoadData(Verwaltung.SmartmeterKontaktHelper.Get_Kontakt_Liste(FirmaId, HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639) ^ -1994548227)));
+            kontaktListe.LoadData(Verwaltung.SmartmeterKontaktHelper.Get_Kontakt_Liste(FirmaId, HiddenStrings.HiddenText.Get(unchecked(1763631792 - -536826639) ^ -1994548227)));
         }
 
         /// <summary>
@@ -210,9 +210,9 @@ namespace Verwaltung
                     // The position returned by Find is discarded. The row that is actually
                     // selected comes from the SingleOrDefault call below.
                     value.DefaultView.Find(AbnahmestelleId);
-                    // SingleOrDefault throws if more than one row matches SnVPnotDyV. If no row
+                    // SingleOrDefault throws if more than one row matches IstPassendeZeile. If no row
                     // matches, the current row is left unchanged.
-                    GridViewRowInfo gridViewRowInfo = ((RadGridView)PqrLpQEZgB).Rows.SingleOrDefault(SnVPnotDyV);
+                    GridViewRowInfo gridViewRowInfo = ((RadGridView)PqrLpQEZgB).Rows.SingleOrDefault(IstPassendeZeile);
                     if (gridViewRowInfo != null)
                     {
                         gridViewRowInfo.IsCurrent = true;

@@ -118,14 +118,14 @@ namespace Verwaltung
         /// <summary>
         /// Connections whose plan-data import the user chose to skip, by connection id.
         /// </summary>
-        private System.Collections.Generic.Dictionary<long, bool> _planDataImportSkipped => IBoPDDtXDu;
+        private System.Collections.Generic.Dictionary<long, bool> _planDataImportSkipped => planDatenImportUebersprungen;
 
         // Made in the static constructor: the connections whose plan-data offer was declined, kept
         // for all instances of the form.
-        private static System.Collections.Generic.Dictionary<long, bool> IBoPDDtXDu;
+        private static System.Collections.Generic.Dictionary<long, bool> planDatenImportUebersprungen;
 
         // Made in the static constructor.
-        private static Microsoft.Extensions.Logging.ILogger<frmSmartmeterAS> lqBVJQGfEX;
+        private static Microsoft.Extensions.Logging.ILogger<frmSmartmeterAS> _logger;
 
         // The e-mail client opened from this form; disposed when it is closed.
         private frmEmailClient EmailClientForm => emailClient;
@@ -141,13 +141,13 @@ namespace Verwaltung
         private clsAdressen abnahmestellenListe;
 
         // The permission checks of the delivery point (create, edit by status, bank details).
-        private AbnahmestelleBerechtigungenService EoeVZKqNGd => berechtigungenService;
+        private AbnahmestelleBerechtigungenService abnahmestelleBerechtigungen => berechtigungenService;
         private AbnahmestelleBerechtigungenService _statusRechte => berechtigungenService;
 
         // The flags DienstleisterAnlegenAbnahmestelle takes and gives back: partner data taken
         // over from the firm, and a new delivery point being created (set by btnNeu_Click).
         private bool partnerdatenUebernommen;
-        private bool YFkVynkknW;
+        private bool neueASAnlegen;
 
         // The handler subscribed to GlobalEvents.AbnahmestellenDatenGeaendert in the constructor,
         // removed again when the form closes.
@@ -200,7 +200,7 @@ namespace Verwaltung
         /// <summary>
         /// The grid row of the current delivery point.
         /// </summary>
-        private bool SnVPnotDyV(GridViewRowInfo row) => IsMatchingRow(row);
+        private bool IstPassendeZeile(GridViewRowInfo row) => IsMatchingRow(row);
 
         // A key to select instead of the current one when the list is reloaded. No piece sets
         // them, so the list keeps the current key.
@@ -221,7 +221,7 @@ namespace Verwaltung
         private void YMPPa74EDF() => LoadKontakte();
 
         // The contact list control.
-        private SmartmeterKontakteControl ERdqoQjMPc => kontakteControl;
+        private SmartmeterKontakteControl kontaktListe => kontakteControl;
 
         // The handler of this form's FirmaChanged event, handed to the credit tab when it is written.
         private FirmaChangedEventHandler FirmaChangedHandler => firmaChangedHandler;
@@ -235,14 +235,14 @@ namespace Verwaltung
 
         // The delivery point's city list and its drop-down flag under the names Bearbeiten uses
         // (the same pair the postcode check in piece .Speichern hands to GetOrt).
-        private Verwaltung.Classes.LannenoControls.LannenoComboBox dsOrt => YAsSLIiDZW;
+        private Verwaltung.Classes.LannenoControls.LannenoComboBox dsOrt => cboOrtAS;
         private ref bool OrtIDOld => ref ortsauswahlAnzeigen;
 
         // While set, Bearbeiten does nothing (the form is being set up or saved).
         private bool lockBearbeiten;
 
         // The mode the form was last put in ("Bearbeiten" when a record is loaded for editing).
-        private string ocean { get => dwoVBBJGKC; set => dwoVBBJGKC = value; }
+        private string ocean { get => aktuellerBearbeitungsModus; set => aktuellerBearbeitungsModus = value; }
 
         /// <summary>
         /// Locks (false) or unlocks (true) the action buttons, as during a save.
@@ -275,7 +275,7 @@ namespace Verwaltung
         /// <summary>
         /// The columns of the smart-meter row and its key condition, for the write in DoSave.
         /// </summary>
-        private void xWcPEWKyMt(System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> columns, System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> conditions) => AddSmartmeterColumns(columns, conditions);
+        private void SmartmeterSpaltenHinzufuegen(System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> columns, System.Collections.Generic.List<lanneno.SQL.SQLHelpers.SQLColumns> conditions) => AddSmartmeterColumns(columns, conditions);
 
 
         private lanneno.Rollen.RollenManager BenutzerRollen => rollenManager;
@@ -306,7 +306,7 @@ namespace Verwaltung
         private System.ComponentModel.IContainer Komponenten => components;
 
         // The post code the delivery point had when it was loaded.
-        private string SQtPksGOqK
+        private string geladenePlz
         {
             get => DLPLZOld;
             set => DLPLZOld = value;
@@ -398,7 +398,7 @@ namespace Verwaltung
         /// </summary>
         private string bearbeitungsModus = "";
 
-        private string dwoVBBJGKC
+        private string aktuellerBearbeitungsModus
         {
             get => bearbeitungsModus;
             set => bearbeitungsModus = value;
@@ -407,7 +407,7 @@ namespace Verwaltung
         // The partner-assignment marker under the names Bearbeiten uses: the manager colours the
         // business-partner button for the loaded site (as btnNeu_Click does with AktualisiereButton).
         private GeschaeftspartnerManager MaloHeader1 => GeschaeftspartnerHelper;
-        private Button Scollbranche1 => WOdLCPjahQ;
+        private Button Scollbranche1 => btnGeschaeftspartner;
 
         // The connection whose plan data are offered: the delivery point's id.
         private string _anschlussId => abnahmestelleId;
@@ -429,13 +429,13 @@ namespace Verwaltung
         /// Hands the current sales stamp to the stamp editor (after a new stamp was made or the
         /// stamp changed), as the gas form's InitGasAbschaetzung does.
         /// </summary>
-        private void oBEKCnOeoo() => ucTagesstempel.Init(ref stempel);
+        private void TagesstempelInitialisieren() => ucTagesstempel.Init(ref stempel);
 
         /// <summary>
         /// Enables or disables the edit areas (SetBereicheEnabled), as btnNeu_Click does before the
         /// fields are reset.
         /// </summary>
-        private void FuJKzlCHWY(bool enabled) => SetBereicheEnabled(enabled);
+        private void BereicheFreigeben(bool enabled) => SetBereicheEnabled(enabled);
 
         /// <summary>
         /// The list is read again after the advertising print was recorded.

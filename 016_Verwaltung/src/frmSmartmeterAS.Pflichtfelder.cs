@@ -16,7 +16,7 @@ namespace Verwaltung
             txtPlz.Text = AdressdatenPruefungen.PlzPruefen(txtPlz.Text);
             // The checked postcode is stored after the text box has been overwritten, so the field
             // holds the value returned by PlzPruefen.
-            SQtPksGOqK = txtPlz.Text;
+            geladenePlz = txtPlz.Text;
         }
 
         private void txtZaehlpunkt_TextChanged(object sender, EventArgs e)
@@ -30,9 +30,9 @@ namespace Verwaltung
         private bool PflichtfelderPruefen()
         {
             //Prüfen ob Pflichtfelder gefüllt sind
-            if (((lanneno.UI.Forms.Controls.DescriptionRadDropDownList.DescriptionRadDropDownList<Lanneno.Company.Api.Model.Models.Company>)uQDLaMaadD).GetText() == "" && txtNachnameAS.Text.Trim() == "") { txtNachnameAS.Required = true; }
+            if (((lanneno.UI.Forms.Controls.DescriptionRadDropDownList.DescriptionRadDropDownList<Lanneno.Company.Api.Model.Models.Company>)cboFirmaAS).GetText() == "" && txtNachnameAS.Text.Trim() == "") { txtNachnameAS.Required = true; }
             txtStrasse.Required = true;
-            PKjSbeGEpT.Required = true;
+            txtHausnrAS.Required = true;
             txtPlz.Required = true;
             txtJahresverbrach.Required = true;
 
@@ -50,14 +50,14 @@ namespace Verwaltung
             }
             txtStrasse.Required = true;
             txtPlz.Required = true;
-            PKjSbeGEpT.Required = true;
+            txtHausnrAS.Required = true;
             cboAnschlussEbene.Required = true;
             cboZaehlerEbene.Required = true;
-            nYaSSAPSLi.Required = true;
-            YAsSLIiDZW.Required = true;
+            cboAnredeAS.Required = true;
+            cboOrtAS.Required = true;
             cboNetzbetreiber_WP.Required = true;
             cboAltlieferant.Required = true;
-            mReSoRZKnx.Required = true;
+            cboBrancheAS.Required = true;
 
             // These extra fields are mandatory only when the move-in box is not checked.
             if (chkNeueinzug.Checked == false)
@@ -101,9 +101,9 @@ namespace Verwaltung
             // Every flag set above is cleared again whatever the result, so a later validation of
             // a single control does not flag fields that are only conditionally mandatory.
             txtNachnameAS.Required = false;
-            NtpSviiKqB.Required = false;
+            txtVornameAS.Required = false;
             txtStrasse.Required = false;
-            PKjSbeGEpT.Required = false;
+            txtHausnrAS.Required = false;
             txtPlz.Required = false;
             txtJahresverbrach.Required = false;
             txtJahresverbrachHT.Required = false;
@@ -111,15 +111,15 @@ namespace Verwaltung
             txtZaehlpunktAS.Required = false;
             txtStrasse.Required = false;
             txtPlz.Required = false;
-            PKjSbeGEpT.Required = false;
+            txtHausnrAS.Required = false;
             txtZaehlernummerAS.Required = false;
             cboAnschlussEbene.Required = false;
             cboZaehlerEbene.Required = false;
-            nYaSSAPSLi.Required = false;
-            YAsSLIiDZW.Required = false;
+            cboAnredeAS.Required = false;
+            cboOrtAS.Required = false;
             cboNetzbetreiber_WP.Required = false;
             cboAltlieferant.Required = false;
-            mReSoRZKnx.Required = false;
+            cboBrancheAS.Required = false;
             cboAnschlussEbene.Required = false;
             cboZaehlerEbene.Required = false;
             cboBilanzierungsart.Required = false;
@@ -135,7 +135,7 @@ namespace Verwaltung
         private void AdressdatenFuellen(object sender, System.EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            AdressdatenPruefungen.FillAddressDetails(uQDLaMaadD, (TextBox)txtPlz, (TextBox)txtStrasse, (TextBox)PKjSbeGEpT, (ComboBox)cboLandAS, (ComboBox)YAsSLIiDZW, ref ortsauswahlAnzeigen);
+            AdressdatenPruefungen.FillAddressDetails(cboFirmaAS, (TextBox)txtPlz, (TextBox)txtStrasse, (TextBox)txtHausnrAS, (ComboBox)cboLandAS, (ComboBox)cboOrtAS, ref ortsauswahlAnzeigen);
         }
 
         private void NurZiffern_KeyPress(object sender, KeyPressEventArgs e)
@@ -193,7 +193,7 @@ namespace Verwaltung
                 // The yearly consumption is read from the grid cell, not from the text boxes on
                 // the form.
                 zuordnung.JahresverbrauchInKwh = lanneno.Extensions.ObjectExtensions.ToLongNullableAware(row.Cells[HiddenStrings.HiddenText.Get(-558261242 ^ -558233990)].Value);
-                ((lanneno.Data.Entities.Geschaeftspartner.LannenoGeschaeftspartnerZuAbnahmestelle)zuordnung).Liefertermin = tbXSRgRBPI.Text.ToDateTimeNullableAware();
+                ((lanneno.Data.Entities.Geschaeftspartner.LannenoGeschaeftspartnerZuAbnahmestelle)zuordnung).Liefertermin = txtLiefertermin.Text.ToDateTimeNullableAware();
                 ((lanneno.Data.Entities.Geschaeftspartner.LannenoGeschaeftspartnerZuAbnahmestelle)zuordnung).Lieferende = txtLieferende.Text.ToDateTimeNullableAware();
                 zuordnung.Zaehlernummer = txtZaehlernummerAS.Text;
                 zuordnung.Zaehlpunkt = txtZaehlpunktAS.Text;
@@ -209,7 +209,7 @@ namespace Verwaltung
         {
             Cursor.Current = Cursors.WaitCursor;
             // AbnahmestelleId is converted with ToLong when the partner is shown.
-            GeschaeftspartnerHelper.ZuordnungKennzeichnen(WOdLCPjahQ, false, null, AbnahmestelleId.ToLong(), enumProduct.AddEntnahmestellen, System.Drawing.Color.White);
+            GeschaeftspartnerHelper.ZuordnungKennzeichnen(btnGeschaeftspartner, false, null, AbnahmestelleId.ToLong(), enumProduct.AddEntnahmestellen, System.Drawing.Color.White);
         }
 
         protected override void Dispose(bool disposing)

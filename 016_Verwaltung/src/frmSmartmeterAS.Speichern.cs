@@ -52,7 +52,7 @@ namespace Verwaltung
                     this.txtLoadTimeReadingDatum.Text = this.calKalender.SelectionStart.ToShortDateString();
                     break;
                 case 1:
-                    this.tbXSRgRBPI.Text = this.calKalender.SelectionStart.ToShortDateString();
+                    this.txtLiefertermin.Text = this.calKalender.SelectionStart.ToShortDateString();
                     break;
                 case 3:
                     this.txtLieferende.Text = this.calKalender.SelectionStart.ToShortDateString();
@@ -70,7 +70,7 @@ namespace Verwaltung
         }
         private List<string> NBFinden()
         {
-            return Verwaltung.AbnahmestellenHelper.NBFinden(txtPlz.Text, YAsSLIiDZW.Text, txtStrasse.Text, this.PKjSbeGEpT.Text, "MGB", lanneno.SQL.SQLHelpers.clsConvertor.ADOString(this.K6WSWFiQa2.SelectedValue), lanneno.SQL.SQLHelpers.clsConvertor.ADOString(cboDLStatus.SelectedValue), System.DateTime.Now.ToShortDateString(), System.DateTime.Now.ToShortDateString(), ref cboNetzbetreiber_WP, ref cboAktMessstellenbetreiber);
+            return Verwaltung.AbnahmestellenHelper.NBFinden(txtPlz.Text, cboOrtAS.Text, txtStrasse.Text, this.txtHausnrAS.Text, "MGB", lanneno.SQL.SQLHelpers.clsConvertor.ADOString(this.K6WSWFiQa2.SelectedValue), lanneno.SQL.SQLHelpers.clsConvertor.ADOString(cboDLStatus.SelectedValue), System.DateTime.Now.ToShortDateString(), System.DateTime.Now.ToShortDateString(), ref cboNetzbetreiber_WP, ref cboAktMessstellenbetreiber);
         }
         /// <summary>
         /// Leaves edit mode first so that ListeWaehrendBearbeitungSperren unlocks the grid before the list is reloaded.
@@ -93,7 +93,7 @@ namespace Verwaltung
         /// <summary>
         /// A postcode is required because the street list is opened filtered by it.
         /// </summary>
-        private void DgXPtkHtXt()
+        private void StrassenlisteOeffnen()
         {
             if (this.txtPlz.Text == "")
             {
@@ -120,7 +120,7 @@ namespace Verwaltung
                     strassenliste.AdressSelected += Strassenliste_AdressSelected;
                     strassenliste.MdiParent = this.MdiParent;
                     strassenliste.PLZ = this.txtPlz.Text;
-                    strassenliste.Ort = this.YAsSLIiDZW.Text;
+                    strassenliste.Ort = this.cboOrtAS.Text;
                     strassenliste.Show();
                 }
                 else
@@ -155,19 +155,19 @@ namespace Verwaltung
                     var server = new lanneno.Data.Services.Abnahmestellen.AbnahmestelleRepositoryService(
                             lanneno.Data.Repositories.AS.ASRepository.Current,
                             lanneno.Provider.TarifzusatzClientProvider.TarifzusatzClient,
-                            lqBVJQGfEX);
+                            _logger);
                     lieferstelle = server.Get<lanneno.Data.Entities.AS.SMLieferstelle>(this.AbnahmestelleId.ToLong());
                 }
 
-                // With no mode set in dwoVBBJGKC, nothing has been validated or written, so the
+                // With no mode set in aktuellerBearbeitungsModus, nothing has been validated or written, so the
                 // method returns false before any database call.
-                if (dwoVBBJGKC == "")
+                if (aktuellerBearbeitungsModus == "")
                 {
                     return false;
                 }
                 
                 bool darfEntsperren = BenutzerRollen.HatRolle(lanneno.Rollen.Rolle.dr_LSA_entsperren, false);
-                if (!oQYPugjNLh())
+                if (!PruefungenVorSpeichern())
                 {
                     // A failed check blocks the save for users without the unlock role. Users with
                     // the role may still save, but only after answering Yes to the question.
@@ -178,7 +178,7 @@ namespace Verwaltung
                 }
                 // This write runs before the notice list and before the insert or update below, so
                 // it happens even if the later block throws.
-                Verwaltung.AbnahmestellenHelper.SpeichereUmbauAnsprechpartner(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboDLStatus.SelectedValue), lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(AbnahmestelleId), this.txtEmailAS.Text, NtpSviiKqB.Text, txtNachnameAS.Text, IOELyfyJaS.FullNumber, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.nYaSSAPSLi.SelectedValue));
+                Verwaltung.AbnahmestellenHelper.SpeichereUmbauAnsprechpartner(lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboDLStatus.SelectedValue), lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(AbnahmestelleId), this.txtEmailAS.Text, txtVornameAS.Text, txtNachnameAS.Text, telTelefonAS.FullNumber, lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.cboAnredeAS.SelectedValue));
 
                 List<string> hinweise = new List<string>();
                 Verwaltung.SqlFunktionen helper = new Verwaltung.SqlFunktionen();
@@ -202,7 +202,7 @@ namespace Verwaltung
                     // In create mode the new ID from DatenSchreiben(true) replaces AbnahmestelleId. Every
                     // later step, including sync, meter data, log and service provider, uses this
                     // new ID.
-                    if (this.dwoVBBJGKC == "Anlegen")
+                    if (this.aktuellerBearbeitungsModus == "Anlegen")
                     {
                         AbnahmestelleId = this.DatenSchreiben(true).ToString();
                         this.SyncTblSMLieferstelle.DoSync(AbnahmestelleId);
@@ -217,7 +217,7 @@ namespace Verwaltung
                         }
                         // Switching to edit mode means a second save on the same form updates the
                         // record instead of creating a duplicate.
-                        dwoVBBJGKC = "Bearbeiten";
+                        aktuellerBearbeitungsModus = "Bearbeiten";
                     }
                     else
                     {
@@ -258,7 +258,7 @@ namespace Verwaltung
                             // takes the new ID before the changes are written.
                             if(VertriebsStempel.RefID == 0)
                                 VertriebsStempel.RefID = long.Parse(AbnahmestelleId);
-                            this.oBEKCnOeoo();
+                            this.TagesstempelInitialisieren();
                         }
                     }
 
@@ -270,21 +270,21 @@ namespace Verwaltung
 
 
                     var dls = new Classes.Dienstleister.DienstleisterIdentManager(this.DienstleisterClientInstanz);
-                    var (ergebnis1, ergebnis2) = dls.DienstleisterAnlegenAbnahmestelle(lieferstelle, AbnahmestelleId.ToLong(), this.FirmaId.ToLong(), enumProduct.SmartMeter, uQDLaMaadD,
-                        this.FirmaForm.FirmennameRadDropDownList.Text, partnerdatenUebernommen, YFkVynkknW);
+                    var (ergebnis1, ergebnis2) = dls.DienstleisterAnlegenAbnahmestelle(lieferstelle, AbnahmestelleId.ToLong(), this.FirmaId.ToLong(), enumProduct.SmartMeter, cboFirmaAS,
+                        this.FirmaForm.FirmennameRadDropDownList.Text, partnerdatenUebernommen, neueASAnlegen);
 
                     // Both results are kept in fields and passed into the next call, so a later
                     // save continues from the current service provider state.
                     partnerdatenUebernommen = ergebnis1;
-                    YFkVynkknW = ergebnis2;
-                    this.GeschaeftspartnerHelper.ZuordnungKennzeichnen(this.WOdLCPjahQ, false, null, AbnahmestelleId.ToLong(), enumProduct.SmartMeter, Color.White);
+                    neueASAnlegen = ergebnis2;
+                    this.GeschaeftspartnerHelper.ZuordnungKennzeichnen(this.btnGeschaeftspartner, false, null, AbnahmestelleId.ToLong(), enumProduct.SmartMeter, Color.White);
                     lanneno.Manager.MessageBoxLanneno.ShowInfoMessage("Die Abnahmestelle wurde erfolgreich gespeichert.");
                 }
                 catch (Exception ex)
                 {
                     // Errors in the write block are logged and the controls are unlocked again.
                     // The user gets no success message in this case.
-                    lqBVJQGfEX.LogError(ex, "Die Abnahmestelle kann nicht bearbeitet werden , Fehler: {message}", ex.Message);
+                    _logger.LogError(ex, "Die Abnahmestelle kann nicht bearbeitet werden , Fehler: {message}", ex.Message);
                     this.AktionsButtonsFreigeben(true);
                 }
             }
@@ -305,7 +305,7 @@ namespace Verwaltung
         {
             List<string> hinweise = new List<string>{
                 abnahmestellenListe.ZP_Exists(txtZaehlpunktAS.Text, AbnahmestelleId), 
-                EoeVZKqNGd.BankverbindungPruefen(chkEinzugsermaechtigung.Checked, lanneno.Extensions.ObjectExtensions.ToIntNullableAware(cboDLStatus.SelectedValue), AbnahmestelleId.ToLong())
+                abnahmestelleBerechtigungen.BankverbindungPruefen(chkEinzugsermaechtigung.Checked, lanneno.Extensions.ObjectExtensions.ToIntNullableAware(cboDLStatus.SelectedValue), AbnahmestelleId.ToLong())
                 };
 
             if (this.chkWandlermessung.Checked)
@@ -331,7 +331,7 @@ namespace Verwaltung
         /// Checks run in order, and the first failure shows its message and stops the save.
         /// PflichtfelderVorSpeichernPruefen runs first and reports its own failures.
         /// </summary>
-        private bool oQYPugjNLh()
+        private bool PruefungenVorSpeichern()
         {
             if (!PflichtfelderVorSpeichernPruefen())
                 return false;
@@ -344,7 +344,7 @@ namespace Verwaltung
                 return false;
             }
             // Pfrüfe ob die RQ-Einstellungen
-            if (!EoeVZKqNGd.EditAbnahmestelleVPAllowed(this.cboDLStatus.SelectedValue.ToIntNullableAware(), Verwaltung.SitzungsWerte.GetRolle()))
+            if (!abnahmestelleBerechtigungen.EditAbnahmestelleVPAllowed(this.cboDLStatus.SelectedValue.ToIntNullableAware(), Verwaltung.SitzungsWerte.GetRolle()))
             {
                 lanneno.Manager.MessageBoxLanneno.ShowExclamationMessage("Die Abnahmestelle kann im Status RQ von Ihnen nicht bearbeitet werden.");
                 return false;
@@ -406,7 +406,7 @@ namespace Verwaltung
         /// contact person. An empty field or a case-insensitive match is overwritten without
         /// asking.
         /// </summary>
-        private void WSCPbLfivc(lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox emailTextbox)
+        private void FirmenEmailUebernehmen(lanneno.UI.Forms.Controls.EMail.LannenoEmailTextbox emailTextbox)
         {
             if (!string.IsNullOrEmpty(emailTextbox.Text))
             {
@@ -448,7 +448,7 @@ namespace Verwaltung
             }
             else
             {
-                paket = Verwaltung.SmartmeterPakete.GetSMPaket(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(txtJahresverbrach.Text), lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(mReSoRZKnx.SelectedValue));
+                paket = Verwaltung.SmartmeterPakete.GetSMPaket(lanneno.SQL.SQLHelpers.clsConvertor.ADOLong(txtJahresverbrach.Text), lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(cboBrancheAS.SelectedValue));
             }
 
             // Package notices are shown only for Bilanzierungsart 2. Packages other than 1, 2 or 3
@@ -515,11 +515,11 @@ namespace Verwaltung
             // Text is drawn for every tab, because owner drawing replaces the default tab label.
             TextRenderer.DrawText(e.Graphics, tp.Text, tp.Font, hide, tp.ForeColor, TextFormatFlags.Default);
         }
-        private void BRhPGZfltm(object sender, EventArgs e)
+        private void kontakteControl_Enter(object sender, EventArgs e)
         {
-            this.ERdqoQjMPc.mstrIDFirma = this.FirmaId;
-            this.ERdqoQjMPc.mstrASID = this.AbnahmestelleId;
-            this.ERdqoQjMPc.mstrIDKontaktartGruppe = "fu0kCIDp3rajwUTnD";
+            this.kontaktListe.mstrIDFirma = this.FirmaId;
+            this.kontaktListe.mstrASID = this.AbnahmestelleId;
+            this.kontaktListe.mstrIDKontaktartGruppe = "fu0kCIDp3rajwUTnD";
             this.YMPPa74EDF();
         }
         /// <summary>
@@ -545,16 +545,16 @@ namespace Verwaltung
         {
             Cursor.Current = Cursors.WaitCursor;
             // The town is resolved again when none is selected or the reference row's town differs
-            // from the stored SQtPksGOqK. The postcode that is looked up is then stored in
-            // SQtPksGOqK.
-            if (YAsSLIiDZW.SelectedValue == null || lanneno.Extensions.StringExtensions.ToInt(this.YAsSLIiDZW.SelectedValue) == -1 ||
-                this.AktuelleZeile?.Cells["Ort"].Value.ToString() != this.SQtPksGOqK) 
+            // from the stored geladenePlz. The postcode that is looked up is then stored in
+            // geladenePlz.
+            if (cboOrtAS.SelectedValue == null || lanneno.Extensions.StringExtensions.ToInt(this.cboOrtAS.SelectedValue) == -1 ||
+                this.AktuelleZeile?.Cells["Ort"].Value.ToString() != this.geladenePlz) 
             { 
                 // Mit der eingegebenen Postleitzahl soll der Ort des Kunden aufgelöst werden,
                 // weil bei der Datenübernahme von Nachsorge in VP nicht der Ort, sondern der Ortsteil übernommen wird.
 
-                Verwaltung.Classes.Allgemein.AdressdatenPruefungen.GetOrt("", YAsSLIiDZW, txtPlz.Text, ref ortsauswahlAnzeigen);
-                SQtPksGOqK = txtPlz.Text;
+                Verwaltung.Classes.Allgemein.AdressdatenPruefungen.GetOrt("", cboOrtAS, txtPlz.Text, ref ortsauswahlAnzeigen);
+                geladenePlz = txtPlz.Text;
             }
             // The flag is reset on every call, whether or not a lookup ran.
             this.ortsauswahlAnzeigen = false;

@@ -88,7 +88,7 @@ namespace Verwaltung
 
         private string ersatzschluessel;
 
-        private int dqalZyoanL;
+        private int alterAsStatus;
 
         private int HByldvmhi6;
 

@@ -179,7 +179,7 @@ namespace Verwaltung
 				modFunctions.ButtonRight(sSVo2Ft8en, "STROM_TAB");
 				modFunctions.ButtonRight(seTFMcVGe8, "STROM_TAB");
 				modFunctions.ButtonRight(mUUna1IqK6, "STROM_TAB_PRINT");
-				JObnmWqmhg.DataSource = kontaktListeDs.tblKontakt;
+				grdKontakte.DataSource = kontaktListeDs.tblKontakt;
 				ClsDeliveryPoint.LoadKontaktLookupTables(kontaktListeDs);
 				// Tabs are removed, not hidden, for users lacking roles 79, 108 or 276; later code
 				// must not assume these pages are still in TabPages.
@@ -199,7 +199,7 @@ namespace Verwaltung
 				{
 					if (firmaForm.cboSPAModusStrom != null)
 					{
-						NZEnEHnCMM.Text = "SPA-Modus (Strom): " + firmaForm.cboSPAModusStrom.Text;
+						lblSpaModus.Text = "SPA-Modus (Strom): " + firmaForm.cboSPAModusStrom.Text;
 					}
 					if (firmaForm.cboSpaTyp != null)
 					{
@@ -382,7 +382,7 @@ namespace Verwaltung
 
 		private void LoadAbnahmestellenDaten()
 		{
-			// Without a current row or delivery-point id nothing is loaded and pPBszGMAgJ keeps
+			// Without a current row or delivery-point id nothing is loaded and eventuelleAbnahmestellenNr keeps
 			// its previous value.
 			if (ausgewaehlteZeile?.Cells["Abn_ID"].Value == null)
 			{
@@ -390,7 +390,7 @@ namespace Verwaltung
 			}
 			string id = ausgewaehlteZeile.Cells["Abn_ID"].Value.ToString();
 			string nr = ausgewaehlteZeile.Cells["AS_Nr"].Value?.ToString();
-			pPBszGMAgJ = new ClsAbnahmestellenSucheRepository().GetVentuellenAbnahmestellenNo(id, nr, false, clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue));
+			eventuelleAbnahmestellenNr = new ClsAbnahmestellenSucheRepository().GetVentuellenAbnahmestellenNo(id, nr, false, clsConvertor.ADOInt(firmaForm.cboKundentyp.SelectedValue));
 		}
 
 		private void LoadKontakte()
@@ -401,7 +401,7 @@ namespace Verwaltung
 			// The view is filtered to contacts of the selected partner; the lookup columns are
 			// filled before the refresh so the grid shows text instead of ids.
 			kontaktListeDs.tblKontakt.DefaultView.RowFilter = "kontaktid = " + clsConvertor.ADOLong(strActualAnalyse);
-			JObnmWqmhg.Refresh();
+			grdKontakte.Refresh();
 		}
 	}
 }

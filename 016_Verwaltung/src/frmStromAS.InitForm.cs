@@ -410,7 +410,7 @@ namespace Verwaltung
                 formularWirdGeladen = false;
             }
 
-            if (dqalZyoanL == newAsstatus)
+            if (alterAsStatus == newAsstatus)
                 return;
 
             switch (newAsstatus)
@@ -418,7 +418,7 @@ namespace Verwaltung
                 case 1:
                     // For this one firm id, when the previous status is 0, an extra warning is
                     // shown before the usual messages.
-                    if (clsConvertor.ADOLong(ausgewaehlteZeile?.Cells["IDFirma"].Value) == 222971 && dqalZyoanL == 0)
+                    if (clsConvertor.ADOLong(ausgewaehlteZeile?.Cells["IDFirma"].Value) == 222971 && alterAsStatus == 0)
                     {
                         MessageBoxLanneno.ShowExclamationMessage(MessageNichtAlsFehleingabeVormerken_0 + clsConvertor.ADOString(ausgewaehlteZeile?.Cells["Firma"].Value));
                     }

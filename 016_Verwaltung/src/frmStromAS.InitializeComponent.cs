@@ -440,7 +440,7 @@ namespace Verwaltung
         private Verwaltung.Classes.LannenoControls.LannenoComboBox cboWandlertyp;
         private System.Windows.Forms.TextBox K2iWNjkrHi;
         private System.Windows.Forms.Label lblAktuelleAbnahmestelle;
-        private System.Windows.Forms.Label NZEnEHnCMM;
+        private System.Windows.Forms.Label lblSpaModus;
         private System.Windows.Forms.Label lblStatusGeaendertAm;
         private System.Windows.Forms.Label lblEscStartjahr;
         private System.Windows.Forms.Label lblWandlertyp;
@@ -482,7 +482,7 @@ namespace Verwaltung
         private System.Windows.Forms.TextBox PostleitzahlenText;
         private Verwaltung.ObjektAPControl ObjektAP;
         private LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker LIoWaydnsk;
-        private Telerik.WinControls.UI.RadGridView JObnmWqmhg;
+        private Telerik.WinControls.UI.RadGridView grdKontakte;
 
         // The controls the given handlers name and no piece created (their texts are the names, as above).
         private System.Windows.Forms.Button btnAdressdaten;
@@ -570,7 +570,7 @@ namespace Verwaltung
             this.blaZusatzfrage = new System.Windows.Forms.Label();
             this.VSQComboBox = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.LIoWaydnsk = new LANNENO.UI.Winforms.UI.Forms.Controls.LannenoRadDateTimePicker.LannenoRadDateTimePicker();
-            this.JObnmWqmhg = new Telerik.WinControls.UI.RadGridView();
+            this.grdKontakte = new Telerik.WinControls.UI.RadGridView();
             this.telTelefon1 = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
             this.telTelefon2 = new LANNENO.UI.Winforms.UI.Forms.Controls.Telefon.TelefonNrControl();
             this.emailVertraglicheUmsetzung = new lanneno.UI.Forms.Controls.Workflows.EMailBenachrichtigungVertraglicheUmsetzung();
@@ -602,7 +602,7 @@ namespace Verwaltung
             this.cboWandlertyp = new Verwaltung.Classes.LannenoControls.LannenoComboBox();
             this.K2iWNjkrHi = new System.Windows.Forms.TextBox();
             this.lblAktuelleAbnahmestelle = new System.Windows.Forms.Label();
-            this.NZEnEHnCMM = new System.Windows.Forms.Label();
+            this.lblSpaModus = new System.Windows.Forms.Label();
             this.lblStatusGeaendertAm = new System.Windows.Forms.Label();
             this.lblEscStartjahr = new System.Windows.Forms.Label();
             this.lblWandlertyp = new System.Windows.Forms.Label();
@@ -2687,8 +2687,8 @@ namespace Verwaltung
             this.flowLayoutPanelAS.Controls.Add(this.K2iWNjkrHi);
             this.lblAktuelleAbnahmestelle.Name = "lblAktuelleAbnahmestelle";
             this.flowLayoutPanelAS.Controls.Add(this.lblAktuelleAbnahmestelle);
-            this.NZEnEHnCMM.Name = "NZEnEHnCMM";
-            this.flowLayoutPanelAS.Controls.Add(this.NZEnEHnCMM);
+            this.lblSpaModus.Name = "lblSpaModus";
+            this.flowLayoutPanelAS.Controls.Add(this.lblSpaModus);
             this.lblStatusGeaendertAm.Name = "lblStatusGeaendertAm";
             this.flowLayoutPanelAS.Controls.Add(this.lblStatusGeaendertAm);
             this.lblEscStartjahr.Name = "lblEscStartjahr";
@@ -2734,8 +2734,8 @@ namespace Verwaltung
             this.flowLayoutPanelAS.Controls.Add(this.VSQComboBox);
             this.LIoWaydnsk.Name = "LIoWaydnsk";
             this.flowLayoutPanelAS.Controls.Add(this.LIoWaydnsk);
-            this.JObnmWqmhg.Name = "JObnmWqmhg";
-            this.flowLayoutPanelAS.Controls.Add(this.JObnmWqmhg);
+            this.grdKontakte.Name = "grdKontakte";
+            this.flowLayoutPanelAS.Controls.Add(this.grdKontakte);
             this.statusAnzeige.Name = "statusAnzeige";
             this.flowLayoutPanelAS.Controls.Add(this.statusAnzeige);
             this.bonitaetsControl.Name = "bonitaetsControl";

@@ -24,7 +24,7 @@ namespace Verwaltung
         private readonly HistoryClient _TarifDaten = new HistoryClient();
 
         // The possible delivery point number read for the selected row (LoadAbnahmestellenDaten).
-        private string pPBszGMAgJ;
+        private string eventuelleAbnahmestellenNr;
 
         // Default values of the central settings (only the country code is asked for).
         private readonly ZentraleVorgaben _zentraleManager = new ZentraleVorgaben();
