@@ -146,6 +146,41 @@ namespace Lanneno.Tests
         [Fact]
         public void DSGVOVerwaltung_SavesWhetherAnElementIsShownForTheEmployees()
         {
+            // Saving needs the edit role of the form administration (249), given to mmuster, whose session the test loads.
+            lanneno.SQL.SqlAccessor.Execute("INSERT INTO tbl_UserRollen (IDUser, IDRolle) VALUES (7, 249)");
+            try
+            {
+                TestSession.SignIn(new LANNENO.UI.Winforms.Authentication.AuthenticationService(), "mmuster", 7);
+                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
+                using (var form = new Verwaltung.Formulare.DSGVO.FormularVerwaltung.frmDSGVOVerwaltung())
+                {
+                    ClosingMessageBoxes(form.Show);
+                    Field<Telerik.WinControls.UI.RadGridView>(form, "gridFormulare").Rows
+                        .First(row => ((lanneno.Data.Entities.DSGVO.Formular)row.DataBoundItem).ID == 85001).IsCurrent = true;
+                    Field<Telerik.WinControls.UI.RadGridView>(form, "gridElementezuordnung").Rows
+                        .First(row => (string)row.Cells["Name"].Value == "Mitarbeiter").IsCurrent = true;
+                    var werbung = Field<Telerik.WinControls.UI.RadTreeView>(form, "treeElemente").FindNodes(node => node.Text == "Werbung erlaubt").Single();
+                    bool gezeigt = !werbung.Checked;
+
+                    werbung.Checked = gezeigt;
+                    Click(form, "CmdSpeichern_Click");
+
+                    Assert.Equal(gezeigt, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM DSGVOMitarbeiterEmails WHERE ID = 85004") == 1);
+                }
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM tbl_UserRollen WHERE IDUser = 7 AND IDRolle = 249");
+                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
+            }
+        }
+
+        [Fact]
+        public void DSGVOVerwaltung_AUserWithoutTheEditRole_ApplyingSavesNothing()
+        {
+            // mmuster holds no role of the form administration, so its save button is disabled.
+            TestSession.SignIn(new LANNENO.UI.Winforms.Authentication.AuthenticationService(), "mmuster", 7);
+            lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
             using (var form = new Verwaltung.Formulare.DSGVO.FormularVerwaltung.frmDSGVOVerwaltung())
             {
                 ClosingMessageBoxes(form.Show);
@@ -154,12 +189,12 @@ namespace Lanneno.Tests
                 Field<Telerik.WinControls.UI.RadGridView>(form, "gridElementezuordnung").Rows
                     .First(row => (string)row.Cells["Name"].Value == "Mitarbeiter").IsCurrent = true;
                 var werbung = Field<Telerik.WinControls.UI.RadTreeView>(form, "treeElemente").FindNodes(node => node.Text == "Werbung erlaubt").Single();
-                bool gezeigt = !werbung.Checked;
+                int vorher = lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM DSGVOMitarbeiterEmails WHERE ID = 85004");
 
-                werbung.Checked = gezeigt;
-                Click(form, "CmdSpeichern_Click");
+                werbung.Checked = !werbung.Checked;
+                ClosingMessageBoxes(() => Click(form, "CmdOK_Click"));
 
-                Assert.Equal(gezeigt, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM DSGVOMitarbeiterEmails WHERE ID = 85004") == 1);
+                Assert.Equal(vorher, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM DSGVOMitarbeiterEmails WHERE ID = 85004"));
             }
         }
 

@@ -532,11 +532,12 @@ namespace Verwaltung.Formulare.DSGVO.FormularVerwaltung
         /// <summary>
         /// Returns false only when the user picks Cancel, and callers that close the form use that
         /// to stop closing. Without nachfragen the answer stays Yes, so changes are written without
-        /// a prompt. With nothing changed it only clears the flag and returns true.
+        /// a prompt. With nothing changed, or without the role the save button needs, it only clears
+        /// the flag and returns true.
         /// </summary>
         private bool AenderungenSpeichern(bool schliessen, bool mitAbbrechen, bool nachfragen)
         {
-            if (_dataChanged)
+            if (_dataChanged && _rollenManager.HatRolle(lanneno.Rollen.Rolle.DSGVOFormularVerwaltungBearbeiten, false))
             {
                 MessageBoxButtons buttons = MessageBoxButtons.YesNo;
                 if (mitAbbrechen)
@@ -642,12 +643,12 @@ namespace Verwaltung.Formulare.DSGVO.FormularVerwaltung
         }
 
         /// <summary>
-        /// Without the role HR_Personalanforderung_bestaetigen, the save button and the column move
+        /// Without the role DSGVOFormularVerwaltungBearbeiten, the save button and the column move
         /// buttons are disabled.
         /// </summary>
         private void RollenrechteSetzen()
         {
-            var hatRolle = _rollenManager.HatRolle(lanneno.Rollen.Rolle.HR_Personalanforderung_bestaetigen, false);
+            var hatRolle = _rollenManager.HatRolle(lanneno.Rollen.Rolle.DSGVOFormularVerwaltungBearbeiten, false);
 
             CmdSpeichern.Enabled = hatRolle;
             CmdDown.Enabled = hatRolle;
