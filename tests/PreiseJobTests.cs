@@ -223,5 +223,27 @@ namespace Lanneno.Tests
             Assert.Equal("Postbank Nürnberg", client.GetBank(76010085).Bezeichnung);
             Assert.Single(client.GetBankdaten(), b => b.Bankleitzahl == 76010085);
         }
+
+        [Fact]
+        public void BankData_AUserWithTheManualRoleButNotTheImportRole_GetsNoImport()
+        {
+            // mmuster sees the bank data overview (408) and gets the manual role (536), not the import role (409).
+            SqlAccessor.Execute("INSERT INTO tbl_UserRollen (IDUser, IDRolle) VALUES (7, 536)");
+            try
+            {
+                TestSession.SignIn(_authService, "mmuster", 7);
+                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
+                using (var form = new Verwaltung.Formulare.Bankdaten.BankdatenUebersichtForm())
+                {
+                    form.Show();
+                    Assert.False(Field<ToolStripItem>(form, "ImportButton").Available);
+                }
+            }
+            finally
+            {
+                SqlAccessor.Execute("DELETE FROM tbl_UserRollen WHERE IDUser = 7 AND IDRolle = 536");
+                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
+            }
+        }
     }
 }

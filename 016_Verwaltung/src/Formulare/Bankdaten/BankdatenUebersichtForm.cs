@@ -200,7 +200,7 @@ namespace Verwaltung.Formulare.Bankdaten
         {
             // The Import button stays hidden for users without the role, so the import can only be
             // started by users who hold it.
-            ImportButton.Visible = _rollenManager.HatRolle(Rolle.BankverwaltungHandbuch, false);
+            ImportButton.Visible = _rollenManager.HatRolle(Rolle.BankdatenImportierenErlaubt, false);
         }
 
         /// <summary>
