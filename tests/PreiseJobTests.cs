@@ -245,5 +245,28 @@ namespace Lanneno.Tests
                 lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
             }
         }
+
+        [Fact]
+        public void TariffSupplementPrices_AUserWhoMayOnlyViewThem_CanNeitherCreateNorEdit()
+        {
+            // mmuster gets the view role (381), not the edit role (382).
+            SqlAccessor.Execute("INSERT INTO tbl_UserRollen (IDUser, IDRolle) VALUES (7, 381)");
+            try
+            {
+                TestSession.SignIn(_authService, "mmuster", 7);
+                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
+                using (var form = new Verwaltung.Formulare.Tarifzusatz.TarifzusatzPreisUebersichtForm())
+                {
+                    form.Show();
+                    Assert.False(Field<ToolStripItem>(form, "emsMenuStripSearch").Available);
+                    Assert.False(Field<ToolStripItem>(form, "emsMenuStripEdit").Available);
+                }
+            }
+            finally
+            {
+                SqlAccessor.Execute("DELETE FROM tbl_UserRollen WHERE IDUser = 7 AND IDRolle = 381");
+                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
+            }
+        }
     }
 }

@@ -128,7 +128,7 @@ namespace Verwaltung.Formulare.Tarifzusatz
 
         private void CheckRights()
         {
-            if (!_rollenManager.HatRolle(Rolle.TarifzusatzPreiseAnzeigen, false))
+            if (!_rollenManager.HatRolle(Rolle.TarifzusatzPreiseBearbeiten, false))
             {
                 emsMenuStripEdit.Visible = false;
                 emsMenuStripSearch.Visible = false;
