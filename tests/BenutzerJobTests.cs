@@ -260,5 +260,31 @@ namespace Lanneno.Tests
                 lanneno.SQL.SqlAccessor.Execute("UPDATE PrivatkundeStammdaten SET Vorname = 'Dora' WHERE GeschaeftspartnerID = 60003");
             }
         }
+
+        [Fact]
+        public void UserAgreementNewLevel_TheHiddenSearchOptionsStayHidden_ForAUserWithoutTheRight()
+        {
+            // The agreement window grants the two search options only with UserAgreementEdit; this window got neither,
+            // and the word asked for on a double-click on the panel must not show them.
+            using (var form = new lanneno.UI.Forms.Controls.Provision.frmUserAgreementNewLevel())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                form.Show();
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (lanneno.UI.Forms.InputBox box in Application.OpenForms.OfType<lanneno.UI.Forms.InputBox>().ToList())
+                    {
+                        Field<TextBox>(box, "ResponseTextBox").Text = "aaa";
+                        Field<Button>(box, "OkButton").PerformClick();
+                    }
+                };
+                timer.Start();
+                form.GetType().GetMethod("panel1_MouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
+
+                Assert.False(Field<Control>(form, "cbOnlyHierarchieDownwards").Visible);
+                Assert.False(Field<Control>(form, "cbShowNotAvailableContracts").Visible);
+            }
+        }
     }
 }

@@ -512,8 +512,8 @@ namespace lanneno.UI.Forms.Controls.Provision
 
         private void ShowAdditionalCeckBoxes()
         {
-            cbShowNotAvailableContracts.Visible = true;
-            cbOnlyHierarchieDownwards.Visible = true;
+            cbShowNotAvailableContracts.Visible = _allowUserToShowNotAvailableContracts;
+            cbOnlyHierarchieDownwards.Visible = _allowUserToChangeOnlyHierarchieDownwardSearch;
         }
 
         private void txtLvl1_ValueChanged(object sender, EventArgs e)
