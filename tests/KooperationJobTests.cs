@@ -275,6 +275,21 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void KooperationsEdit_TheBankDataDeleteButtonEmptiesTheIban()
+        {
+            var vertrag = lanneno.Data.Repositories.Kooperationen.SonderkonditionenRepository.Current.Get(60001);
+            using (var form = new frmKooperationsEdit(vertrag))
+            {
+                form.Show();
+                var bank = Field<LANNENO.UI.Winforms.UI.Forms.Controls.Bank.BankverbindungControl>(form, "bankverbindungControl1");
+
+                Click(bank, "DelRadButton_Click");
+
+                Assert.Equal("", bank.Bankverbindungen.IBAN);
+            }
+        }
+
+        [Fact]
         public void Kooperationsvertrag_DeletedWithItsSurchargesEditorsAndCommission()
         {
             lanneno.SQL.SqlAccessor.Execute("INSERT INTO tblSonderkonditionen (SonderkonditionID, Vertragsname, Firma) VALUES (60050, 'Testverband', 'Testverband')");

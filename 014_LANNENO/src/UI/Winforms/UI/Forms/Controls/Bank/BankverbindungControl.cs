@@ -116,8 +116,9 @@ namespace LANNENO.UI.Winforms.UI.Forms.Controls.Bank
                 // property also updates the entity.
                 this.bankverbindungen.IBAN = this.IBANradTextBox.Text;
                 // If masking the shown text leaves it unchanged, the box still holds the masked
-                // display, so the stored clear IBAN is written back instead.
-                if (this.IBANradTextBox.MaskString(4, "X", 0) == this.bankverbindungen.IBAN)
+                // display, so the stored clear IBAN is written back instead. A text of four
+                // characters or fewer (an emptied box too) masks to itself and is taken as typed.
+                if (this.bankverbindungen.IBAN.Length > 4 && this.IBANradTextBox.MaskString(4, "X", 0) == this.bankverbindungen.IBAN)
                 {
                     this.bankverbindungen.IBAN = this.ibanOldValue;
                 }
