@@ -19,13 +19,13 @@ namespace lanneno.UI.Forms.Controls.Process {
         private LannenoButton buttomButton;
 
         public bool HideInfoIcon {
-            get => processExtraInfoSplitContainer.Panel2Collapsed;
-            set => processExtraInfoSplitContainer.Panel2Collapsed = value;
+            get => processExtraInfoSplitContainer.Panel1Collapsed;
+            set => processExtraInfoSplitContainer.Panel1Collapsed = value;
         }
 
         public bool HideInfoText {
-            get => processExtraInfoSplitContainer.Panel1Collapsed;
-            set => processExtraInfoSplitContainer.Panel1Collapsed = value;
+            get => processExtraInfoSplitContainer.Panel2Collapsed;
+            set => processExtraInfoSplitContainer.Panel2Collapsed = value;
         }
 
         public bool HideProcessInfo {
