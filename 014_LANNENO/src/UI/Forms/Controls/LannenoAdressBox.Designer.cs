@@ -187,7 +187,7 @@ namespace lanneno.UI.Forms.Controls
             // txtPLZ
             // 
             this.txtPLZ.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
-            this.txtPLZ.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.clsAdressBoxDataBindingSource, "Hausnummer", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.txtPLZ.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.clsAdressBoxDataBindingSource, "PLZ", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtPLZ.EvaluationType = System.TypeCode.Empty;
             this.txtPLZ.ExtendedTextBoxFormSize = new System.Drawing.Size(0, 0);
             this.txtPLZ.LeftMargin = 60;
