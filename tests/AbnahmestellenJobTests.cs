@@ -324,5 +324,12 @@ namespace Lanneno.Tests
                     + "UPDATE tblAbnahmestelleHandlingFee SET Aktiv = true, GueltigBis = '9999-12-31 23:59:59' WHERE AbnahmestelleHandlingFeeID = 20102");
             }
         }
+
+        [Fact]
+        public void ChargingPoints_OfACustomerWithoutTheGivenStatus_AreListed()
+        {
+            Assert.Equal(new long[] { 92001 }, lanneno.Data.Repositories.AS.ASRepository.Current
+                .Get(4711, enumProduct.eTankstelle, new[] { lanneno.enums.AS.AbnahmestellenStatus.Clearing }).ToArray());
+        }
     }
 }

@@ -65,11 +65,11 @@ namespace lanneno.Data.Repositories.AS
             var joinTable = "";
             var selectTable = tableName;
             var bisDatumFilter = $" and {tableName}.bisdatum is null";
-            // For eTankstelle the table is listed a second time under the alias "at", which the
-            // status filter then refers to, and the open-ended bisdatum filter is left out.
+            // For eTankstelle the table is joined a second time on its ID under the alias "at", which
+            // the status filter then refers to, and the open-ended bisdatum filter is left out.
             if (produkt == enumProduct.eTankstelle)
             {
-                joinTable = $", {tableName} as";
+                joinTable = $"inner join {tableName} as at on at.ID = {tableName}.ID";
                 selectTable = $"at";
                 bisDatumFilter = "";
             }
@@ -77,7 +77,7 @@ namespace lanneno.Data.Repositories.AS
             return SqlAccessor.GetList<long>($@"select {tableName}.id 
 from {tableName} {joinTable}
 where {tableName}.IDFirma = {firmaID}
-and {clsSQLGen.CreateSplittedInList(abnahmestellenStatusNot.Select(x => (int)x), selectTable + ".AbnahmestellenStatus_ID", 1000, false, true)}{bisDatumFilter}");
+{clsSQLGen.CreateSplittedInList(abnahmestellenStatusNot.Select(x => (int)x), selectTable + ".AbnahmestellenStatus_ID", 1000, false, true)}{bisDatumFilter}");
         }
 
         public List<AbnahmestelleVertragsversionView> GetVertragsversionAbnahmestellen(IEnumerable<long> asids)
