@@ -331,5 +331,12 @@ namespace Lanneno.Tests
             Assert.Equal(new long[] { 92001 }, lanneno.Data.Repositories.AS.ASRepository.Current
                 .Get(4711, enumProduct.eTankstelle, new[] { lanneno.enums.AS.AbnahmestellenStatus.Clearing }).ToArray());
         }
+
+        [Fact]
+        public void DeliveryPointIDs_OfACustomersProduct_AreListed()
+        {
+            Assert.Equal(new long[] { 60001 }, lanneno.Data.Repositories.AS.ASRepository.Current
+                .GetASIDs(60001, new[] { lanneno.Data.Entities.AS.Produkttyp.Strom }).ToArray());
+        }
     }
 }

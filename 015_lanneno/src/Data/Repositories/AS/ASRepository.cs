@@ -111,10 +111,10 @@ from vertrag_gas_as where {filter}";
                 var tableName = LannenoReference.GetASTableName(produkttyp);
                 var sb = new StringBuilder($@"
 select
-    as.id
-from {tableName} as
+    [as].id
+from {tableName} [as]
 where
-as.idfirma = {idFirma}");
+[as].idfirma = {idFirma}");
 
                 // A null or empty status list means no status filter at all.
                 if (status != null && status.Any())
@@ -131,7 +131,7 @@ as.idfirma = {idFirma}");
                         }
 
                         // A null internal status is compared as 0.
-                        sb.Append($"isnull(as.PVS_InternerAbnahmestellenStatus, 0) = {(int)item}");
+                        sb.Append($"isnull([as].PVS_InternerAbnahmestellenStatus, 0) = {(int)item}");
                     }
 
                     sb.Append(" )");
