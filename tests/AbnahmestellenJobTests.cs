@@ -338,5 +338,20 @@ namespace Lanneno.Tests
             Assert.Equal(new long[] { 60001 }, lanneno.Data.Repositories.AS.ASRepository.Current
                 .GetASIDs(60001, new[] { lanneno.Data.Entities.AS.Produkttyp.Strom }).ToArray());
         }
+
+        [Fact]
+        public void SurchargePeriod_ANewOneIsStoredAsReleased()
+        {
+            var aufschlag = new lanneno.Data.Models.Aufschlag.FirstsaleAufschlag { ASID = 920001, Aufschlag = 2m, Von = new DateTime(2027, 1, 1), Bis = new DateTime(2027, 12, 31), LeistungsentgeltArtID = 2 };
+            try
+            {
+                lanneno.Data.Repositories.Abrechnung.AbrechnungsaufschlagRepository.Current.Insert(aufschlag);
+                Assert.Equal(1, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT Freigegeben FROM ausaufschlagszeitraum WHERE ASID = 920001"));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM ausaufschlagszeitraum WHERE ASID = 920001");
+            }
+        }
     }
 }

@@ -136,7 +136,7 @@ namespace lanneno.Data.Repositories.Abrechnung
                               {clsConvertor.SQLCurr(entity.Aufschlag)},
                               {clsConvertor.SqlDateFromParts(entity.Von)},
                               {clsConvertor.SqlDateFromParts(entity.Bis)},
-                              {entity.LeistungsentgeltArtID})";
+                              1)";
 
       SqlAccessor.Execute(sql);
     }
