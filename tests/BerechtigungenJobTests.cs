@@ -162,6 +162,12 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void Roles_TheOnesBothGroupsHoldAreAssigned()
+        {
+            Assert.Equal(new[] { 296, 308, 309, 408, 592 }, UserGroupRollenZuweisungRepository.Current.GetAssignedElements(new[] { 1, 2 }).Select(rolle => rolle.ID).OrderBy(id => id).ToArray());
+        }
+
+        [Fact]
         public void UserButtons_ListWhatTheUserHisGroupOrDepartmentHolds()
         {
             Assert.Equal(new[] { 80001, 80002 }, UserButtonRepository.Current.GetUserButton(9, 80003, 80002).Select(button => button.FormButtonID).OrderBy(id => id).ToArray());
