@@ -700,14 +700,15 @@ SELECT setval(pg_get_serial_sequence('DSGVO_Datenschutz_Freigabe_Firma', 'datens
 -- repository's SQL reads the rows into the entity's properties, which mirror its columns, and SqlAccessor writes the
 -- entity to its own table tblDatenschutzVertragsstrafe, a view over the same rows.
 -- A penalty's delivery points (015 AbnahmestelleDatenschutzZuordnungRepository, entity
--- DatenschutzVertragsstrafeZuordnungAbnahmestelle): its SQL filters the penalty by DSGVO_Abnahmestelle_Datensatz_ID and
--- DSGVO_Datenschutz_Vertragsstrafe_Datensatz_ID and the product by Erfasst_Produkt_ID, mirrors of the entity's columns.
+-- DatenschutzVertragsstrafeZuordnungAbnahmestelle): its SQL filters the penalty by
+-- DSGVO_Datenschutz_Vertragsstrafe_Datensatz_ID and the product by Erfasst_Produkt_ID, mirrors of the entity's columns,
+-- as DSGVO_Abnahmestelle_Datensatz_ID is of the delivery point.
 CREATE TABLE IF NOT EXISTS tblDatenschutzVertragsstrafeZuordnungAbnahmestelle (VertragsstrafeZuordnungID serial PRIMARY KEY,
     VertragsstrafeID integer NOT NULL, AbnahmestelleID bigint NOT NULL, ProduktID integer NOT NULL);
 ALTER TABLE tblDatenschutzVertragsstrafeZuordnungAbnahmestelle
     ADD COLUMN IF NOT EXISTS DSGVO_Datenschutz_Vertragsstrafe_Zuordnung_Abnahmestelle_ID integer GENERATED ALWAYS AS (VertragsstrafeZuordnungID) STORED,
     ADD COLUMN IF NOT EXISTS DSGVO_Datenschutz_Vertragsstrafe_Datensatz_ID integer GENERATED ALWAYS AS (VertragsstrafeID) STORED,
-    ADD COLUMN IF NOT EXISTS DSGVO_Abnahmestelle_Datensatz_ID integer GENERATED ALWAYS AS (VertragsstrafeID) STORED,
+    ADD COLUMN IF NOT EXISTS DSGVO_Abnahmestelle_Datensatz_ID bigint GENERATED ALWAYS AS (AbnahmestelleID) STORED,
     ADD COLUMN IF NOT EXISTS Erfasst_Produkt_ID integer GENERATED ALWAYS AS (ProduktID) STORED;
 CREATE VIEW DSGVO_Datenschutz_Vertragsstrafe_Zuordnung_Abnahmestelle AS SELECT * FROM tblDatenschutzVertragsstrafeZuordnungAbnahmestelle;
 -- Who opened a delivery point under a penalty (015 DatenschutzVertragsstrafeZugriffslogRepository, ZugriffslogForm; written

@@ -20,7 +20,7 @@ namespace lanneno.Data.Repositories.DSGVO
             return SqlAccessor.GetList<DatenschutzVertragsstrafeZuordnungAbnahmestelle>($@"
                 SELECT *
                 FROM DSGVO_Datenschutz_Vertragsstrafe_Zuordnung_Abnahmestelle
-                WHERE DSGVO_Abnahmestelle_Datensatz_ID = {vertragsstrafeId}
+                WHERE DSGVO_Datenschutz_Vertragsstrafe_Datensatz_ID = {vertragsstrafeId}
             ");
         }
 
