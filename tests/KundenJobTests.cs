@@ -372,5 +372,11 @@ namespace Lanneno.Tests
                 lanneno.Abnahmestellen.Fristen.VertragsFristTyp.Vertragsverlaengerung, false, true);
             Assert.Equal(new[] { (10005, 365) }, verlaengerungen.Select(f => (f.FirstSale_FX_FristenDef_FristID, f.AnzahlTage)).ToArray());
         }
+
+        [Fact]
+        public void GetNotExistingFirmaIDs_GivesOnlyTheIDsNoCustomerHas()
+        {
+            Assert.Equal(new[] { 404L }, lanneno.Data.Repositories.Kunden.KundenRepository.Current.GetNotExistingFirmaIDs(new[] { 4711L, 404L, 4712L }).ToArray());
+        }
     }
 }

@@ -148,19 +148,22 @@ namespace lanneno.Data.Repositories.Kunden
 
         public List<long> GetNotExistingFirmaIDs(IEnumerable<long> firmaIDs)
         {
-            var sql = new StringBuilder("select t.value as FirmaID from (");
+            var sql = new StringBuilder("select cast(t.value as bigint) as FirmaID from (");
 
             sql.AppendLineBreak(LineBreak.Environment);
 
+            var union = "";
             foreach (var id in firmaIDs)
             {
+                sql.Append(union);
                 sql.Append("select ");
                 sql.Append(id);
                 sql.Append(" as value");
                 sql.AppendLineBreak(LineBreak.Environment);
+                union = "union ";
             }
 
-            sql.AppendLine(") as t");
+            sql.AppendLine(") as t where t.value not in (select ID from Firmen)");
 
             return SqlAccessor.GetList<long>(sql.ToString());
         }
