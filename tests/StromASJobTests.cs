@@ -81,6 +81,17 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void ProvisionsAktionen_OffersARunningCampaign_LastChangedBeforeToday()
+        {
+            MitEditor((firma, strom) =>
+            {
+                var aktionen = (IEnumerable<lanneno.Data.Entities.ProvisionsAktion.ProvisionsAktionEntity>)Field<ComboBox>(
+                    Field<Control>(strom, "provisionsAktionControl"), "AktionRadCheckedDropDownList").DataSource;
+                Assert.Contains("Sommeraktion Strom", aktionen.Select(aktion => aktion.Name));
+            });
+        }
+
+        [Fact]
         public void Preisblatt_ShowsTheActiveSheetsOfTheLoadedPoint_AndNoneForAPointWithOnlyAnInactiveOne()
         {
             MitEditor((firma, strom) =>

@@ -8,17 +8,17 @@ INSERT INTO Firmen (ID, Firma, Telefon, LaenderkennzeichenID) VALUES (20001, 'B√
 
 -- Commission campaigns (015 ProvisionsAktionRepository, shown in the editors' ProvisionsAktionControl): the table its
 -- entity names, and f_getProvisionsAktionen(product, delivery point) giving the product's active campaigns;
--- last_modified is the end of validity (a name chosen here), getactdate() today.
+-- last_modified is the date of the campaign's last change, getactdate() today.
 CREATE TABLE IF NOT EXISTS tblProvisionsAktion (ProvisionsAktionID serial PRIMARY KEY);
 ALTER TABLE tblProvisionsAktion ADD COLUMN IF NOT EXISTS Name text, ADD COLUMN IF NOT EXISTS ProduktID integer,
     ADD COLUMN IF NOT EXISTS GueltigVon timestamp, ADD COLUMN IF NOT EXISTS GueltigBis timestamp,
-    ADD COLUMN IF NOT EXISTS Inaktiv boolean NOT NULL DEFAULT false;
+    ADD COLUMN IF NOT EXISTS Inaktiv boolean NOT NULL DEFAULT false, ADD COLUMN IF NOT EXISTS last_modified timestamp;
 CREATE OR REPLACE FUNCTION getactdate() RETURNS timestamp LANGUAGE sql STABLE AS 'SELECT CURRENT_DATE::timestamp';
 CREATE OR REPLACE FUNCTION f_getprovisionsaktionen(produkt integer, asid bigint DEFAULT NULL)
 RETURNS TABLE (ProvisionsAktionID integer, Name text, ProduktID integer, GueltigVon timestamp, GueltigBis timestamp, Inaktiv boolean,
     last_modified timestamp)
 LANGUAGE sql STABLE AS $$
-    SELECT ProvisionsAktionID, Name, ProduktID, GueltigVon, GueltigBis, Inaktiv, GueltigBis FROM tblProvisionsAktion
+    SELECT ProvisionsAktionID, Name, ProduktID, GueltigVon, GueltigBis, Inaktiv, last_modified FROM tblProvisionsAktion
     WHERE ProduktID = produkt AND NOT Inaktiv ORDER BY ProvisionsAktionID $$;
 INSERT INTO tblProvisionsAktion (ProvisionsAktionID, Name, ProduktID, GueltigVon, GueltigBis)
 VALUES (20001, 'Fr√ºhjahrsaktion Strom', 1, '2026-01-01', '2027-06-30'), (20002, 'Wechselbonus Gas', 2, '2026-01-01', '2027-06-30');

@@ -41,11 +41,11 @@ namespace lanneno.Data.Repositories.ProvisionsAktion
         }
 
         /// <summary>
-        /// Keeps only campaigns whose last_modified is at or after dbo.getactdate().
+        /// Keeps only campaigns whose GueltigBis is at or after dbo.getactdate().
         /// </summary>
         public List<ProvisionsAktionEntity> GetAktuelleProvisionsAktionen(enumProduct produkt)
         {
-            return SqlAccessor.GetList<ProvisionsAktionEntity>(string.Format("SELECT * FROM [dbo].[f_getProvisionsAktionen]({0}, DEFAULT) WHERE [last_modified] >= dbo.getactdate()", (int)produkt));
+            return SqlAccessor.GetList<ProvisionsAktionEntity>(string.Format("SELECT * FROM [dbo].[f_getProvisionsAktionen]({0}, DEFAULT) WHERE [GueltigBis] >= dbo.getactdate()", (int)produkt));
         }
     }
 
