@@ -54,9 +54,10 @@ namespace lanneno.Data.Repositories.VirtualFile
         /// </summary>
         public byte[] GetFile(string relativePath)
         {
-            // Unlike AddFile, a missing or unreadable file throws here instead of returning a
-            // flag.
-            return File.ReadAllBytes(Path.Combine(_rootDirectory, relativePath));
+            // A missing file gives null; unlike AddFile, an unreadable one throws here instead of
+            // returning a flag.
+            var fullFilePath = Path.Combine(_rootDirectory, relativePath);
+            return File.Exists(fullFilePath) ? File.ReadAllBytes(fullFilePath) : null;
         }
     }
 }
