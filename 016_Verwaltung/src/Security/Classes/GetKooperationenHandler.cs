@@ -68,6 +68,11 @@ namespace Verwaltung.Security.Classes
         }
         public DataSet GetComboData(string balancingCircleId = "0", string gasDayTimeZone = "", bool cached = true, int _eegloadtype = 1)
         {
+            // The id goes into the SQL below as a number, as GetGasSparanalyse's and GetKooperation's ids do.
+            if (balancingCircleId != "")
+            {
+                balancingCircleId = lanneno.Extensions.StringExtensions.ToLong(balancingCircleId).ToString();
+            }
 
             var classData = new Verwaltung.MainBusinessLayer.About();
             string[][] strings = new string[31][];
