@@ -1,3 +1,4 @@
+using System;
 using Verwaltung.UserSwitching;
 using Xunit;
 
@@ -10,12 +11,29 @@ namespace Lanneno.Tests
         {
             string commandLine = UserSwitchingManager.BuildCommandLineString(new UserSwitchingOptions("admin", "pa=ss", "mmuster"));
 
-            UserSwitchingOptions parsed = UserSwitchingManager.ParseCommandLineString(commandLine.Split(' '));
+            Environment.SetEnvironmentVariable(UserSwitchingOptions.AuthUserPasswordKey, "pa=ss");
+            UserSwitchingOptions parsed;
+            try
+            {
+                parsed = UserSwitchingManager.ParseCommandLineString(commandLine.Split(' '));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable(UserSwitchingOptions.AuthUserPasswordKey, null);
+            }
 
             Assert.True(UserSwitchingManager.UserSwitchingRequested("Verwaltung.exe " + commandLine));
             Assert.Equal("admin", parsed.AuthUserName);
             Assert.Equal("pa=ss", parsed.AuthUserPassword);
             Assert.Equal("mmuster", parsed.TargetUserName);
+        }
+
+        [Fact]
+        public void BuildCommandLineString_KeepsThePasswordOffTheCommandLine()
+        {
+            string commandLine = UserSwitchingManager.BuildCommandLineString(new UserSwitchingOptions("admin", "Admin2024!", "mmuster"));
+
+            Assert.DoesNotContain("Admin2024!", commandLine);
         }
 
         [Fact]

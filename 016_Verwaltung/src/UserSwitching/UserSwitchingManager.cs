@@ -12,21 +12,21 @@ namespace Verwaltung.UserSwitching
         {
             string rawAuthUserNameString =
                 $"{UserSwitchingOptions.AuthUserNameKey}{'='}{userSwitchingOptions.AuthUserName}";
-            string rawAuthPasswordString =
-                $"{UserSwitchingOptions.AuthUserPasswordKey}{'='}{userSwitchingOptions.AuthUserPassword}";
             string rawTargetUserNameString =
                 $"{UserSwitchingOptions.TargetUserNameKey}{'='}{userSwitchingOptions.TargetUserName}";
 
             // The request key comes first, unpaired, then each pair separated by a space. A value
-            // holding a space will split into two arguments when parsed back.
+            // holding a space will split into two arguments when parsed back. The password stays off
+            // the command line, which other users can read; the started program gets it in its
+            // environment under AuthUserPasswordKey.
             return
-                $"{UserSwitchingOptions.UserSwitchingRequestKey} {rawAuthUserNameString} {rawAuthPasswordString} {rawTargetUserNameString}";
+                $"{UserSwitchingOptions.UserSwitchingRequestKey} {rawAuthUserNameString} {rawTargetUserNameString}";
         }
 
         public static UserSwitchingOptions ParseCommandLineString(string[] arguments)
 		{
 			string authUserName = GetArgumentValue(UserSwitchingOptions.AuthUserNameKey, arguments);
-			string authUserPassword = GetArgumentValue(UserSwitchingOptions.AuthUserPasswordKey, arguments);
+			string authUserPassword = Environment.GetEnvironmentVariable(UserSwitchingOptions.AuthUserPasswordKey) ?? "";
 			string targetUserName = GetArgumentValue(UserSwitchingOptions.TargetUserNameKey, arguments);
 			return new UserSwitchingOptions(authUserName, authUserPassword, targetUserName);
 		}

@@ -1,8 +1,9 @@
 namespace Verwaltung.UserSwitching
 {
     /// <summary>
-    /// The command-line keys of a user switch. No key is contained in another, because
-    /// UserSwitchingManager matches keys with Contains.
+    /// The command-line keys of a user switch (the password's key names the environment variable
+    /// that carries it). No key is contained in another, because UserSwitchingManager matches keys
+    /// with Contains.
     /// </summary>
     public partial class UserSwitchingOptions
     {

@@ -32,8 +32,8 @@ namespace Verwaltung.UserSwitching
 		}
 
 		/// <summary>
-		/// The password is kept in plain text and is written into the command line by
-		/// BuildCommandLineString.
+		/// The password is kept in plain text; BuildCommandLineString leaves it off the command line,
+		/// the started program reads it from its environment.
 		/// </summary>
 		public string AuthUserPassword
 		{

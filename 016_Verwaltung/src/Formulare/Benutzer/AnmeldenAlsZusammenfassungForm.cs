@@ -42,7 +42,9 @@ public class AnmeldenAlsZusammenfassungForm : Form
         }
         //start process
         var arguments = UserSwitchingManager.BuildCommandLineString(new UserSwitchingOptions(UserManager.Current.Username, textPassword.Text, _targetUser.UserID));
-        System.Diagnostics.Process.Start(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName, arguments);
+        var startInfo = new System.Diagnostics.ProcessStartInfo(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName, arguments) { UseShellExecute = false };
+        startInfo.EnvironmentVariables[UserSwitchingOptions.AuthUserPasswordKey] = textPassword.Text;
+        System.Diagnostics.Process.Start(startInfo);
         DialogResult = DialogResult.OK;
     }
 
