@@ -66,8 +66,8 @@ namespace lanneno.FirstSale
 				if (active_transaction == null)
 				{
 					// The transaction is started on first use, and AutoCommitTransaction is
-					// switched on at the same time. Every statement of the import uses this one
-					// transaction.
+					// switched on at the same time, so a successful Import commits it. Every
+					// statement of the import uses this one transaction.
 					active_transaction = Connection.BeginTransaction();
 					AutoCommitTransaction = true;
 				}
@@ -206,6 +206,12 @@ namespace lanneno.FirstSale
 
 					string impSql = block.CreateSql(importDefinition);
 					ImportBlock(impSql, blockName, already_imported, x, data_blocks.Count);
+				}
+				// Only a successful import is committed; the next Import starts a new transaction.
+				if (AutoCommitTransaction)
+				{
+					Transaction.Commit();
+					active_transaction = null;
 				}
 			}
 			catch (Exception exp)
