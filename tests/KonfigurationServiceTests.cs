@@ -51,6 +51,27 @@ namespace Lanneno.Tests
             }).GetLink("x"));
         }
 
+        private class OhneWertRepository : lanneno.Data.Repositories.Variablen.IVariablenWertRepository
+        {
+            public List<lanneno.Data.Entities.Variablen.VariablenWert> Get(int variableID) => new List<lanneno.Data.Entities.Variablen.VariablenWert>();
+
+            public string GetWertAktuell(string variablenName) => null;
+
+            public void Delete(int variableID) { }
+        }
+
+        [Fact]
+        public void AVariableWithoutValueLetsTheNextSourceAnswerAValueType()
+        {
+            var service = new KonfigurationService(new List<IKonfigurationService>
+            {
+                new VariablenService(new OhneWertRepository()),
+                new Quelle(_ => 120),
+            });
+
+            Assert.Equal(120, service.GetValue<int>("MaxDocFileNameLength", true));
+        }
+
         [Fact]
         public void NotFoundThrowsOnlyWhenAsked()
         {

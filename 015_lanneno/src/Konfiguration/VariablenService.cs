@@ -1,5 +1,6 @@
 using System;
 using lanneno.Data.Repositories.Variablen;
+using lanneno.Exceptions.Variablen;
 using lanneno.Manager.Variablen;
 
 namespace lanneno.Konfiguration
@@ -29,8 +30,9 @@ namespace lanneno.Konfiguration
         }
 
         /// <summary>
-        /// Returns default(T) when no current value exists, so the composite lookup moves on to the
-        /// next source.
+        /// Throws MissingVariableException when no current value exists, as the repository does for
+        /// a missing variable, so the composite lookup moves on to the next source (default(T) would
+        /// be 0 or false for value types, which the composite takes as the value).
         /// </summary>
         private T GetValueFromVariableDefinition<T>(string name)
         {
@@ -38,7 +40,7 @@ namespace lanneno.Konfiguration
 
             if (json == null)
             {
-                return default(T);
+                throw new MissingVariableException($@"Die Variable ""{name}"" hat keinen aktuellen Wert");
             }
 
             var view = VariablenParser.JsonToView(json);
