@@ -16,9 +16,9 @@ namespace Verwaltung.Classes.Kundenportal
     {
         private readonly long _firmaID;
         private readonly long? _asid;
-        private readonly string _firma;
-        private readonly string _ort;
-        private readonly string _strasse;
+        private string _firma;
+        private string _ort;
+        private string _strasse;
         private readonly DateTime _datum;
         private int _mitgliedsnr = 0;
         private string _kennwortHash = string.Empty;
@@ -31,6 +31,7 @@ namespace Verwaltung.Classes.Kundenportal
         {
             this._firmaID = firmaID;
             this._asid = asid;
+            this._datum = DateTime.Today;
             GetFirma();
         }
 
@@ -76,6 +77,9 @@ namespace Verwaltung.Classes.Kundenportal
             // A missing member number becomes 0, which later makes the link builder return empty.
             this._mitgliedsnr = firma.Value.Mitgliedsnr ?? 0;
             this._kennwortHash = firma.Value.KennwortHash;
+            this._firma = firma.Value.Firmenname;
+            this._ort = firma.Value.Ort;
+            this._strasse = firma.Value.Strasse;
         }
         public void PortalOeffnen(bool erweitert = false)
         {
