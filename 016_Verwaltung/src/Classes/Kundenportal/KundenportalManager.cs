@@ -5,6 +5,7 @@ using lanneno.Konfiguration;
 using lanneno.Manager;
 using System;
 using System.Diagnostics;
+using System.Net;
 using Verwaltung.Clients.Kunde;
 
 namespace Verwaltung.Classes.Kundenportal
@@ -61,9 +62,9 @@ namespace Verwaltung.Classes.Kundenportal
             {
                 return string.Empty;
             }
-            // Company, place, street and date are appended unencoded; values with spaces or
-            // ampersands reach the portal as they stand.
-            portalLink = portalLink + "&ps=" + _firma + "&pa=" + _ort + "&pz=" + _strasse + "&pd=" + _datum.ToShortDateString();
+            // Company, place and street are URL-encoded, so values with spaces or ampersands
+            // reach the portal as they stand.
+            portalLink = portalLink + "&ps=" + WebUtility.UrlEncode(_firma) + "&pa=" + WebUtility.UrlEncode(_ort) + "&pz=" + WebUtility.UrlEncode(_strasse) + "&pd=" + _datum.ToShortDateString();
             return portalLink;
         }
         /// <summary>
