@@ -56,5 +56,19 @@ namespace Lanneno.Tests
                 Assert.Equal("Name zu kurz", controlValidationHelper.GetBoundDataErrorMessage(textBox));
             }
         }
+
+        [Fact]
+        public void VerwaltungErrorProvider_KeepsTheErrorSetOnASecondControl()
+        {
+            using (var provider = new Verwaltung.Classes.LannenoControls.LannenoErrorProvider())
+            using (var erste = new TextBox())
+            using (var zweite = new TextBox())
+            {
+                provider.SetError(erste, "Ort fehlt");
+                provider.SetError(zweite, "Name fehlt");
+                Assert.Equal("Name fehlt", provider.GetError(zweite));
+                Assert.Equal("", provider.GetError(erste));
+            }
+        }
     }
 }

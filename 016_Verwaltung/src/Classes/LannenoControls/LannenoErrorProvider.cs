@@ -78,7 +78,6 @@ namespace Verwaltung.Classes.LannenoControls
         /// </summary>
         public new void SetError(Control control, string value)
         {
-            base.SetError(control, value);
             if (this.currentControl == null)
             {
                 this.currentControl = control;
@@ -88,6 +87,7 @@ namespace Verwaltung.Classes.LannenoControls
                 this.Clear();
                 this.currentControl = control;
             }
+            base.SetError(control, value);
             if (!this.ColorateOnError)
             {
                 return;
