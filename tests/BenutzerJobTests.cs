@@ -148,6 +148,16 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void GeschaeftspartnerClient_GetZuordnungen_GivesTheViewsOfTheGivenPartners()
+        {
+            var views = new Verwaltung.Clients.Geschaeftspartner.GeschaeftspartnerClient().GetZuordnungen(
+                new List<lanneno.Data.Entities.Geschaeftspartner.LannenoGeschaeftspartner> { new lanneno.Data.Entities.Geschaeftspartner.LannenoGeschaeftspartner { GeschaeftspartnerID = 60003 } });
+
+            Assert.Equal(new[] { 60003 }, views.Select(view => view.GeschaeftspartnerID).ToArray());
+            Assert.Equal("Kiel", views[0].Ort);
+        }
+
+        [Fact]
         public void UserListe_FindsTheUsersByTheirSalesPartnersName()
         {
             using (var form = new frmUserListe())

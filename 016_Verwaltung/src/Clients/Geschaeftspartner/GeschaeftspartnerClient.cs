@@ -54,8 +54,7 @@ namespace Verwaltung.Clients.Geschaeftspartner
 
         public List<GeschaeftspartnerView> GetZuordnungen(ICollection<LannenoGeschaeftspartner> geschaeftspartner)
         {
-            var geschaeftspartnerJson = JsonConverter.SerializeToJson(geschaeftspartner, false);
-            return JsonConverter.DeserializeToObject<List<GeschaeftspartnerView>>(LannenoApplication.Instance.GeschaeftslogikService.AlleGeschaeftspartnerZuordnungenErmitteln(geschaeftspartnerJson));
+            return Get().Where(view => geschaeftspartner.Any(g => g.GeschaeftspartnerID == view.GeschaeftspartnerID)).ToList();
         }
 
         /// <summary>
