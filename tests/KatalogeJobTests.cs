@@ -143,36 +143,35 @@ namespace Lanneno.Tests
         }
     
 
+        /// <summary>
+        /// Opens the form administration at form 85001, element group "Mitarbeiter", and hands act its element "Werbung erlaubt".
+        /// </summary>
+        private static void WithWerbungOfTheEmployees(Action<Verwaltung.Formulare.DSGVO.FormularVerwaltung.frmDSGVOVerwaltung, Telerik.WinControls.UI.RadTreeNode> act)
+        {
+            using (var form = new Verwaltung.Formulare.DSGVO.FormularVerwaltung.frmDSGVOVerwaltung())
+            {
+                ClosingMessageBoxes(form.Show);
+                Field<Telerik.WinControls.UI.RadGridView>(form, "gridFormulare").Rows
+                    .First(row => ((lanneno.Data.Entities.DSGVO.Formular)row.DataBoundItem).ID == 85001).IsCurrent = true;
+                Field<Telerik.WinControls.UI.RadGridView>(form, "gridElementezuordnung").Rows
+                    .First(row => (string)row.Cells["Name"].Value == "Mitarbeiter").IsCurrent = true;
+                act(form, Field<Telerik.WinControls.UI.RadTreeView>(form, "treeElemente").FindNodes(node => node.Text == "Werbung erlaubt").Single());
+            }
+        }
+
         [Fact]
         public void DSGVOVerwaltung_SavesWhetherAnElementIsShownForTheEmployees()
         {
             // Saving needs the edit role of the form administration (249), given to mmuster, whose session the test loads.
-            lanneno.SQL.SqlAccessor.Execute("INSERT INTO tbl_UserRollen (IDUser, IDRolle) VALUES (7, 249)");
-            try
+            TestSession.AsMmusterWithRoles(new LANNENO.UI.Winforms.Authentication.AuthenticationService(), () => WithWerbungOfTheEmployees((form, werbung) =>
             {
-                TestSession.SignIn(new LANNENO.UI.Winforms.Authentication.AuthenticationService(), "mmuster", 7);
-                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
-                using (var form = new Verwaltung.Formulare.DSGVO.FormularVerwaltung.frmDSGVOVerwaltung())
-                {
-                    ClosingMessageBoxes(form.Show);
-                    Field<Telerik.WinControls.UI.RadGridView>(form, "gridFormulare").Rows
-                        .First(row => ((lanneno.Data.Entities.DSGVO.Formular)row.DataBoundItem).ID == 85001).IsCurrent = true;
-                    Field<Telerik.WinControls.UI.RadGridView>(form, "gridElementezuordnung").Rows
-                        .First(row => (string)row.Cells["Name"].Value == "Mitarbeiter").IsCurrent = true;
-                    var werbung = Field<Telerik.WinControls.UI.RadTreeView>(form, "treeElemente").FindNodes(node => node.Text == "Werbung erlaubt").Single();
-                    bool gezeigt = !werbung.Checked;
+                bool gezeigt = !werbung.Checked;
 
-                    werbung.Checked = gezeigt;
-                    Click(form, "CmdSpeichern_Click");
+                werbung.Checked = gezeigt;
+                Click(form, "CmdSpeichern_Click");
 
-                    Assert.Equal(gezeigt, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM DSGVOMitarbeiterEmails WHERE ID = 85004") == 1);
-                }
-            }
-            finally
-            {
-                lanneno.SQL.SqlAccessor.Execute("DELETE FROM tbl_UserRollen WHERE IDUser = 7 AND IDRolle = 249");
-                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
-            }
+                Assert.Equal(gezeigt, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM DSGVOMitarbeiterEmails WHERE ID = 85004") == 1);
+            }), 249);
         }
 
         [Fact]
@@ -181,21 +180,15 @@ namespace Lanneno.Tests
             // mmuster holds no role of the form administration, so its save button is disabled.
             TestSession.SignIn(new LANNENO.UI.Winforms.Authentication.AuthenticationService(), "mmuster", 7);
             lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
-            using (var form = new Verwaltung.Formulare.DSGVO.FormularVerwaltung.frmDSGVOVerwaltung())
+            WithWerbungOfTheEmployees((form, werbung) =>
             {
-                ClosingMessageBoxes(form.Show);
-                Field<Telerik.WinControls.UI.RadGridView>(form, "gridFormulare").Rows
-                    .First(row => ((lanneno.Data.Entities.DSGVO.Formular)row.DataBoundItem).ID == 85001).IsCurrent = true;
-                Field<Telerik.WinControls.UI.RadGridView>(form, "gridElementezuordnung").Rows
-                    .First(row => (string)row.Cells["Name"].Value == "Mitarbeiter").IsCurrent = true;
-                var werbung = Field<Telerik.WinControls.UI.RadTreeView>(form, "treeElemente").FindNodes(node => node.Text == "Werbung erlaubt").Single();
                 int vorher = lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM DSGVOMitarbeiterEmails WHERE ID = 85004");
 
                 werbung.Checked = !werbung.Checked;
                 ClosingMessageBoxes(() => Click(form, "CmdOK_Click"));
 
                 Assert.Equal(vorher, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT COUNT(*) FROM DSGVOMitarbeiterEmails WHERE ID = 85004"));
-            }
+            });
         }
 
         [Fact]

@@ -301,22 +301,20 @@ namespace Lanneno.Tests
         public void DatenschutzCenter_AUserWithoutTheReleasesTabSaves_TheReleasesStay()
         {
             // mmuster gets the privacy role and the penalties tab, not the releases tab.
-            lanneno.SQL.SqlAccessor.Execute("INSERT INTO tbl_UserRollen (IDUser, IDRolle) VALUES (7, 566), (7, 569)");
             try
             {
-                TestSession.SignIn(_authService, "mmuster", 7);
-                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
-                using (var center = new Verwaltung.Formulare.DSGVO.DatenschutzCenter.DatenschutzCenterForm(4711))
+                TestSession.AsMmusterWithRoles(_authService, () =>
                 {
-                    center.Show();
-                    Call(center, "btnSave_Click", null, EventArgs.Empty);
-                }
-                Assert.Equal(3, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT count(*) FROM DSGVO_Datenschutz_Freigabe_Firma WHERE Firma_ID = 4711"));
+                    using (var center = new Verwaltung.Formulare.DSGVO.DatenschutzCenter.DatenschutzCenterForm(4711))
+                    {
+                        center.Show();
+                        Call(center, "btnSave_Click", null, EventArgs.Empty);
+                    }
+                    Assert.Equal(3, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT count(*) FROM DSGVO_Datenschutz_Freigabe_Firma WHERE Firma_ID = 4711"));
+                }, 566, 569);
             }
             finally
             {
-                lanneno.SQL.SqlAccessor.Execute("DELETE FROM tbl_UserRollen WHERE IDUser = 7 AND IDRolle IN (566, 569)");
-                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
                 lanneno.SQL.SqlAccessor.Execute("INSERT INTO DSGVO_Datenschutz_Freigabe_Firma (DatenschutzFreigabeFirmaID, User_ID, Firma_ID, Aktiv, FreigabeFirmaBis, Neuerung_Gueltig_Ab) "
                     + "VALUES (10001, 7, 4711, true, '2026-12-31', '2026-01-01'), (10002, 9, 4711, true, '2027-03-31', '2026-06-01'), "
                     + "(10003, 1, 4711, true, '2027-06-30', '2027-01-01') ON CONFLICT DO NOTHING");

@@ -228,45 +228,29 @@ namespace Lanneno.Tests
         public void BankData_AUserWithTheManualRoleButNotTheImportRole_GetsNoImport()
         {
             // mmuster sees the bank data overview (408) and gets the manual role (536), not the import role (409).
-            SqlAccessor.Execute("INSERT INTO tbl_UserRollen (IDUser, IDRolle) VALUES (7, 536)");
-            try
+            TestSession.AsMmusterWithRoles(_authService, () =>
             {
-                TestSession.SignIn(_authService, "mmuster", 7);
-                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
                 using (var form = new Verwaltung.Formulare.Bankdaten.BankdatenUebersichtForm())
                 {
                     form.Show();
                     Assert.False(Field<ToolStripItem>(form, "ImportButton").Available);
                 }
-            }
-            finally
-            {
-                SqlAccessor.Execute("DELETE FROM tbl_UserRollen WHERE IDUser = 7 AND IDRolle = 536");
-                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
-            }
+            }, 536);
         }
 
         [Fact]
         public void TariffSupplementPrices_AUserWhoMayOnlyViewThem_CanNeitherCreateNorEdit()
         {
             // mmuster gets the view role (381), not the edit role (382).
-            SqlAccessor.Execute("INSERT INTO tbl_UserRollen (IDUser, IDRolle) VALUES (7, 381)");
-            try
+            TestSession.AsMmusterWithRoles(_authService, () =>
             {
-                TestSession.SignIn(_authService, "mmuster", 7);
-                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
                 using (var form = new Verwaltung.Formulare.Tarifzusatz.TarifzusatzPreisUebersichtForm())
                 {
                     form.Show();
                     Assert.False(Field<ToolStripItem>(form, "emsMenuStripSearch").Available);
                     Assert.False(Field<ToolStripItem>(form, "emsMenuStripEdit").Available);
                 }
-            }
-            finally
-            {
-                SqlAccessor.Execute("DELETE FROM tbl_UserRollen WHERE IDUser = 7 AND IDRolle = 381");
-                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
-            }
+            }, 381);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using lanneno.Data.User;
 using lanneno.Konfiguration;
 using LANNENO.UI.Winforms.Authentication;
@@ -32,6 +33,25 @@ namespace Lanneno.Tests
             if (idUser.HasValue)
             {
                 Assert.Equal(idUser.Value, new UserLogin().CheckUser(idUser.Value, 0, false, true));
+            }
+        }
+
+        /// <summary>
+        /// Runs act signed in as mmuster (7) holding the given roles besides its own; the roles are taken away afterwards.
+        /// </summary>
+        internal static void AsMmusterWithRoles(AuthenticationService authService, Action act, params int[] idRollen)
+        {
+            lanneno.SQL.SqlAccessor.Execute("INSERT INTO tbl_UserRollen (IDUser, IDRolle) VALUES " + string.Join(", ", idRollen.Select(idRolle => $"(7, {idRolle})")));
+            try
+            {
+                SignIn(authService, "mmuster", 7);
+                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
+                act();
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute($"DELETE FROM tbl_UserRollen WHERE IDUser = 7 AND IDRolle IN ({string.Join(", ", idRollen)})");
+                lanneno.Data.Repositories.Berechtigungen.Rollen.RollenRepository.Current.Reset();
             }
         }
     }
