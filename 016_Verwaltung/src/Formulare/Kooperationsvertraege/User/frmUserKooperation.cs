@@ -201,7 +201,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege.User
 
 				// This fires productSelectionChanged, which binds both grids to the lists loaded
 				// above.
-				this.ddlProduct.SelectedValue = (int)enumProduct.Strom;
+				this.ddlProduct.SelectedValue = enumProduct.Strom;
 			}
 			finally
 			{
