@@ -290,6 +290,20 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void KooperationsEdit_TickingTheRejectNotificationMarksTheContractChanged()
+        {
+            var vertrag = lanneno.Data.Repositories.Kooperationen.SonderkonditionenRepository.Current.Get(60001);
+            using (var form = new frmKooperationsEdit(vertrag))
+            {
+                form.Show();
+
+                Field<RadCheckBox>(form, "ckbRejectNotification").Checked = true;
+
+                Assert.True(Field<bool>(form, "_datenGeaendert"));
+            }
+        }
+
+        [Fact]
         public void Kooperationsvertrag_DeletedWithItsSurchargesEditorsAndCommission()
         {
             lanneno.SQL.SqlAccessor.Execute("INSERT INTO tblSonderkonditionen (SonderkonditionID, Vertragsname, Firma) VALUES (60050, 'Testverband', 'Testverband')");

@@ -1649,7 +1649,7 @@ namespace Verwaltung.Formulare.Kooperationsvertraege
             this.ckbRejectNotification.Size = new System.Drawing.Size(109, 18);
             this.ckbRejectNotification.TabIndex = 2;
             this.ckbRejectNotification.Text = global::EncodedStrings.StringTable.Get(unchecked(-(558261242)) ^ -558021326);
-            this.ckbRejectNotification.TextChanged += new System.EventHandler(this.Feld_ValueChanged);
+            this.ckbRejectNotification.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.Feld_ValueChanged);
             // 
             // radLabel43
             // 
