@@ -148,6 +148,24 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void DienstleisterIdentUebersicht_TheIdentNameEntryCopiesTheName_AndTheNumberEntryTheNumber()
+        {
+            using (var control = new Verwaltung.Formulare.Geschaeftspartner.Controls.DienstleisterIdentUebersichtControl())
+            using (var form = new Form())
+            {
+                form.Controls.Add(control);
+                form.Show();
+                Field<RadGridView>(control, "DienstleisterIdentRadGridView").DataSource = new List<Lanneno.Api.Model.Responses.Dienstleister.DienstleisterIdentResponse>
+                    { new Lanneno.Api.Model.Responses.Dienstleister.DienstleisterIdentResponse { DienstleisterIdentID = 1, DienstleisterIdentNr = "4711", DienstleisterIdentName = "Creditreform Bremen" } };
+
+                Click(control, "mCopyClipboard_Click");
+                Assert.Equal("Creditreform Bremen", Clipboard.GetText());
+                Click(control, "mCopyAnrede_Click");
+                Assert.Equal("4711", Clipboard.GetText());
+            }
+        }
+
+        [Fact]
         public void GeschaeftspartnerClient_GetZuordnungen_GivesTheViewsOfTheGivenPartners()
         {
             var views = new Verwaltung.Clients.Geschaeftspartner.GeschaeftspartnerClient().GetZuordnungen(

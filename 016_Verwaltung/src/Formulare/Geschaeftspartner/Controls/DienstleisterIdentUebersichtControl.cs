@@ -52,7 +52,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner.Controls
 
             if (ValidateSelectedRow())
             {
-                CopyToClipboard(DienstleisterIdentRadGridView.GetSelectedEntityOfType<DienstleisterIdentResponse>().DienstleisterIdentNr);
+                CopyToClipboard(DienstleisterIdentRadGridView.GetSelectedEntityOfType<DienstleisterIdentResponse>().DienstleisterIdentName);
             }
         }
 
@@ -62,7 +62,7 @@ namespace Verwaltung.Formulare.Geschaeftspartner.Controls
 
             if (ValidateSelectedRow())
             {
-                CopyToClipboard(DienstleisterIdentRadGridView.GetSelectedEntityOfType<DienstleisterIdentResponse>().DienstleisterIdentName);
+                CopyToClipboard(DienstleisterIdentRadGridView.GetSelectedEntityOfType<DienstleisterIdentResponse>().DienstleisterIdentNr);
             }
         }
 
