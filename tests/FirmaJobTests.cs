@@ -77,7 +77,7 @@ namespace Lanneno.Tests
         }
 
         /// <summary>Answers each message box the action opens (they are modal) with the given button; returns how many.</summary>
-        private static int Answering(string button, Action action)
+        internal static int Answering(string button, Action action)
         {
             int boxes = 0;
             using (var timer = new Timer { Interval = 100 })

@@ -122,6 +122,19 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void Ladeproduktpreis_GeaendertUndGeschlossen_FragtObGespeichertWerdenSoll()
+        {
+            LadeProduktPreis preis = LadeASRepository.Current.GetLadeProduktPreise(30001).First();
+            using (var edit = new frmLadePreisEdit(preis, 30001))
+            {
+                edit.Show();
+                Feld<RadTextBox>(edit, "txtPreis").Text = "777";
+                // No closes without saving.
+                Assert.Equal(1, FirmaJobTests.Answering("No", edit.Close));
+            }
+        }
+
+        [Fact]
         public void Ladeproduktpreis_AktuellIstDerZuletztBegonnene()
         {
             Assert.Equal(949.00m, LadeASRepository.Current.GetLadeProduktPreisAktuell(30001).Preis);

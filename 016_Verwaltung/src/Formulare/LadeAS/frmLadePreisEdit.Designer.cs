@@ -66,6 +66,7 @@ namespace Verwaltung.Formulare.LadeAS
             this.txtPreis.Name = "txtPreis";
             this.txtPreis.Size = new System.Drawing.Size(121, 20);
             this.txtPreis.TabIndex = 1;
+            this.txtPreis.TextChanged += new System.EventHandler(this.txtPreisValuesChange);
             // 
             // lblPreis
             // 
@@ -82,6 +83,7 @@ namespace Verwaltung.Formulare.LadeAS
             this.txtVK.Name = "txtVK";
             this.txtVK.Size = new System.Drawing.Size(121, 20);
             this.txtVK.TabIndex = 3;
+            this.txtVK.TextChanged += new System.EventHandler(this.txtPreisValuesChange);
             // 
             // lblVK
             // 
@@ -98,6 +100,7 @@ namespace Verwaltung.Formulare.LadeAS
             this.txtIDSteuersatz.Name = "txtIDSteuersatz";
             this.txtIDSteuersatz.Size = new System.Drawing.Size(121, 20);
             this.txtIDSteuersatz.TabIndex = 7;
+            this.txtIDSteuersatz.TextChanged += new System.EventHandler(this.txtPreisValuesChange);
             // 
             // lblIDSteuersatz
             // 
@@ -114,6 +117,7 @@ namespace Verwaltung.Formulare.LadeAS
             this.txtSteuersatz.Name = "txtSteuersatz";
             this.txtSteuersatz.Size = new System.Drawing.Size(121, 20);
             this.txtSteuersatz.TabIndex = 5;
+            this.txtSteuersatz.TextChanged += new System.EventHandler(this.txtPreisValuesChange);
             // 
             // lblSteuersatz
             // 
@@ -130,6 +134,7 @@ namespace Verwaltung.Formulare.LadeAS
             this.txtZahlungTurnus.Name = "txtZahlungTurnus";
             this.txtZahlungTurnus.Size = new System.Drawing.Size(121, 20);
             this.txtZahlungTurnus.TabIndex = 9;
+            this.txtZahlungTurnus.TextChanged += new System.EventHandler(this.txtPreisValuesChange);
             // 
             // lblZahlungTurnus
             // 
@@ -158,6 +163,7 @@ namespace Verwaltung.Formulare.LadeAS
             this.dtpNode.TabStop = false;
             this.dtpNode.Text = "13.08.2020";
             this.dtpNode.Value = new System.DateTime(2020, 8, 13, 15, 26, 18, 151);
+            this.dtpNode.ValueChanged += new System.EventHandler(this.txtPreisValuesChange);
             // 
             // btnAccept
             // 
