@@ -207,6 +207,25 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void IndustryMatrix_AnsweringYesToDiscardTheChanges_LeavesTheRowAsItWas()
+        {
+            try
+            {
+                using (var edit = new BranchenmatrixEditForm(lanneno.Data.Repositories.Smartmeter.SMBrancheRepository.Current.Get(70001)))
+                {
+                    edit.Show();
+                    Field<RadSpinEditor>(edit, "numVerbrauchBis").Value = 19000;
+                    Assert.Equal(1, FirmaJobTests.Answering("Yes", edit.Close));
+                }
+                Assert.Equal(20000, lanneno.Data.Repositories.Smartmeter.SMBrancheRepository.Current.Get(70001).Verbrauch_Bis);
+            }
+            finally
+            {
+                SqlAccessor.Execute("UPDATE tblSMBranche SET Verbrauch_Bis = 20000 WHERE SMBrancheID = 70001");
+            }
+        }
+
+        [Fact]
         public void BankData_AnImportedFileIsConvertedAndSaved_AndRowsWithoutBankCodeAreLeftOut()
         {
             var client = new BankdatenClient();

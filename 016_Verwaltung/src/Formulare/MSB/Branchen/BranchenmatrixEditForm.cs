@@ -172,10 +172,10 @@ namespace Verwaltung.Formulare.MSB.Branchen
             switch (result)
             {
                 case DialogResult.Yes:
-                    return WriteData();
+                    return true;
 
                 case DialogResult.No:
-                    return true;
+                    return WriteData();
 
                 case DialogResult.Cancel:
                     return false;
