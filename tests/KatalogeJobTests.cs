@@ -141,6 +141,20 @@ namespace Lanneno.Tests
             Assert.True(client.ProzessNameVorhanden("kündigung", 0));
             Assert.False(client.ProzessNameVorhanden("Lieferantenwechsel", lieferantenwechsel.ProzessID));
         }
+
+        [Fact]
+        public void ProzessStatus_AnsweringYesToCancel_ClosesWithoutSaving()
+        {
+            var client = new Verwaltung.Clients.Prozess.ProzessClient();
+            using (var edit = new Verwaltung.Formulare.Prozess.ProzessStatusEditForm(client.GetProzessStatus(85001).Single(status => status.Bezeichnung == "Anmeldung gesendet"), 85001))
+            {
+                edit.Show();
+                Field<Control>(edit, "txtBeschreibung").Text = "Test abgebrochen";
+                Assert.Equal(1, FirmaJobTests.Answering("Yes", edit.Close));
+                Assert.False(edit.Visible);
+            }
+            Assert.DoesNotContain(client.GetProzessStatus(85001), status => status.Beschreibung == "Test abgebrochen");
+        }
     
 
         /// <summary>

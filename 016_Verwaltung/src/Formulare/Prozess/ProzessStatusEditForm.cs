@@ -172,11 +172,11 @@ namespace Verwaltung.Formulare.Prozess
                 switch (result)
                 {
                     case DialogResult.Yes:
-                        // Yes saves before closing. If validation fails, false is returned and the
+                        return true;
+                    case DialogResult.No:
+                        // No saves before closing. If validation fails, false is returned and the
                         // form stays open with the message shown.
                         return WriteData();
-                    case DialogResult.No:
-                        return true;
                     case DialogResult.Cancel:
                         return false;
                     default:
