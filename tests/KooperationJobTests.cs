@@ -181,6 +181,26 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void RechnungEdit_ChangingTheTaxOfAnExistingInvoice_KeepsItsNumber()
+        {
+            InvoiceDeliveryDataSet dataSet = InvoiceDelivery.CreateDataSet();
+            try
+            {
+                using (var form = new frmRechnungEdit(dataSet.tblInvoiceDelivery.Single(row => row.InvoiceNumber == "ET202600000001"), dataSet))
+                {
+                    form.Show();
+                    Field<Control>(form, "txtTax").Text = "7";
+                    Click(form, "OnBtnSaveClick");
+                }
+                Assert.Equal("ET202600000001", lanneno.SQL.SqlAccessor.GetValue<string>("SELECT InvoiceNumber FROM tblInvoiceDelivery WHERE ID = 60001"));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("UPDATE tblInvoiceDelivery SET InvoiceNumber = 'ET202600000001', OrderNumber = 1, Tax = 0.19, DateChanged = '2026-03-02', UserChanged = 1 WHERE ID = 60001");
+            }
+        }
+
+        [Fact]
         public void Gehaltsstufen_AreListed_AndASecondLevelStartingTheSameDayIsRefused()
         {
             var client = new GehaltsstufeClient();

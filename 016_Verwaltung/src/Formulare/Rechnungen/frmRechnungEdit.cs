@@ -462,8 +462,9 @@ namespace Verwaltung.Formulare.Rechnungen
             var ordernumber = (int)spnOrderNumber.Value;
 
             // While controls are being filled, the loaded number is kept even if the lookup
-            // reports it as not valid.
-            if (InvoiceDelivery.OrderNumberValid(year, ordernumber) || mIsUpdating) return;
+            // reports it as not valid. An existing row keeps its own stored number of its year.
+            if (InvoiceDelivery.OrderNumberValid(year, ordernumber) || mIsUpdating
+                || (!IsNewRow && !mRow.IsInvoiceDateNull() && ordernumber == mRow.OrderNumber && year == mRow.InvoiceDate.Year)) return;
 
             var newOrdernumber = InvoiceDelivery.GetNextOrderNumber(year);
             spnOrderNumber.Value = newOrdernumber;
