@@ -269,6 +269,33 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void SignaturZuweisung_SaveAndClose_ClosesTheDialog()
+        {
+            int ticks = 0;
+            bool nochOffen = false;
+            using (var form = new SignaturZuweisungForm())
+            using (var timer = new Timer { Interval = 300 })
+            {
+                // First tick: save and close on the assignment page; a second tick comes only while the dialog stays open.
+                timer.Tick += (sender, e) =>
+                {
+                    if (ticks++ == 0)
+                    {
+                        Field<Telerik.WinControls.UI.RadPageView>(form, "radPageView1").SelectedPage = Field<Telerik.WinControls.UI.RadPageViewPage>(form, "RadPPZuordnung");
+                        Click(form, "radBSpeichernSchliesen_Click");
+                        return;
+                    }
+                    timer.Stop();
+                    nochOffen = true;
+                    form.DialogResult = DialogResult.Cancel;
+                };
+                timer.Start();
+                ClosingMessageBoxes(() => form.ShowDialog());
+            }
+            Assert.False(nochOffen);
+        }
+
+        [Fact]
         public void FirstSaleAnschreiben_AreListedWithTheirPriority_AndDeleted()
         {
             SqlAccessor.ExecuteSQL("INSERT INTO tblFirstSaleAnschreiben (ID, Stichwort, VersandPrioritaet) VALUES (50090, 'Test Anschreiben', 3)");

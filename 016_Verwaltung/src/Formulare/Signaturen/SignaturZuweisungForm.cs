@@ -116,7 +116,7 @@ namespace Verwaltung.Formulare.Signaturen
 		private void FrmZugriffAuf_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			// Closing goes ahead only when DialogResult is Cancel. Any other result, such as the
-			// Yes set by the save buttons, keeps the dialog open.
+			// Yes set by the save button, keeps the dialog open.
 			e.Cancel = base.DialogResult != DialogResult.Cancel;
 		}
 
@@ -179,7 +179,7 @@ namespace Verwaltung.Formulare.Signaturen
 		private void radBSpeichernSchliesen_Click(object sender, EventArgs e)
 		{
 			Cursor.Current = Cursors.WaitCursor;
-			base.DialogResult = DialogResult.Yes;
+			base.DialogResult = DialogResult.Cancel;
 			WriteData();
 		}
 
