@@ -50,6 +50,19 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void VariablenWert_AnsweringYesToCloseAnyway_KeepsTheValue()
+        {
+            var werte = new System.Collections.ObjectModel.ObservableCollection<VariablenWert>(VariablenWertRepository.Current.Get(85002));
+            using (var edit = new VariablenWertEditForm(werte[0], werte))
+            {
+                ClosingMessageBoxes(edit.Show);
+                Field<Telerik.WinControls.UI.RadSpinEditor>(edit, "nud_Wert").Value = 30;
+                Assert.Equal(1, FirmaJobTests.Answering("Yes", edit.Close));
+            }
+            Assert.Contains("\"14\"", werte[0].WertJson);
+        }
+
+        [Fact]
         public void Variablen_RenamingAVariableToTheNameOfAnother_IsRefused()
         {
             try

@@ -151,10 +151,10 @@ namespace Verwaltung.Formulare.Variablen
             switch (messageResult)
             {
                case DialogResult.Yes:
-                  // On Yes the form closes only if saving succeeds.
-                  return writeData();
-               case DialogResult.No:
                   return true;
+               case DialogResult.No:
+                  // On No the form closes only if saving succeeds.
+                  return writeData();
                case DialogResult.Cancel:
                   return false;
                default:
