@@ -50,6 +50,19 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void VariablenWert_AnsweringYesToCloseAnyway_KeepsTheValue()
+        {
+            var werte = new System.Collections.ObjectModel.ObservableCollection<VariablenWert>(VariablenWertRepository.Current.Get(85002));
+            using (var edit = new VariablenWertEditForm(werte[0], werte))
+            {
+                ClosingMessageBoxes(edit.Show);
+                Field<Telerik.WinControls.UI.RadSpinEditor>(edit, "nud_Wert").Value = 30;
+                Assert.Equal(1, FirmaJobTests.Answering("Yes", edit.Close));
+            }
+            Assert.Contains("\"14\"", werte[0].WertJson);
+        }
+
+        [Fact]
         public void Variablen_RenamingAVariableToTheNameOfAnother_IsRefused()
         {
             try
@@ -140,6 +153,20 @@ namespace Lanneno.Tests
             Assert.Equal(new[] { "Anmeldung gesendet", "Belieferung begonnen" }, client.GetProzessStatus(lieferantenwechsel.ProzessID).Select(status => status.Bezeichnung).ToArray());
             Assert.True(client.ProzessNameVorhanden("kündigung", 0));
             Assert.False(client.ProzessNameVorhanden("Lieferantenwechsel", lieferantenwechsel.ProzessID));
+        }
+
+        [Fact]
+        public void ProzessStatus_AnsweringYesToCancel_ClosesWithoutSaving()
+        {
+            var client = new Verwaltung.Clients.Prozess.ProzessClient();
+            using (var edit = new Verwaltung.Formulare.Prozess.ProzessStatusEditForm(client.GetProzessStatus(85001).Single(status => status.Bezeichnung == "Anmeldung gesendet"), 85001))
+            {
+                edit.Show();
+                Field<Control>(edit, "txtBeschreibung").Text = "Test abgebrochen";
+                Assert.Equal(1, FirmaJobTests.Answering("Yes", edit.Close));
+                Assert.False(edit.Visible);
+            }
+            Assert.DoesNotContain(client.GetProzessStatus(85001), status => status.Beschreibung == "Test abgebrochen");
         }
     
 
