@@ -103,15 +103,13 @@ namespace Verwaltung.Formulare
         }
 
         /// <summary>
-        /// The delete button is enabled only when both lookups return 0 and the user has the delete
-        /// right. Each of b and p starts non-zero, so an agreement without a freeze-date row or
-        /// without a level-position row keeps the button disabled; it is enabled only when both
-        /// queries return a row whose ID reads as 0.
+        /// The delete button is enabled only when the agreement has neither a freeze-date row nor a
+        /// level-position row (b and p stay 0) and the user has the delete right.
         /// </summary>
         private void ShowDeleteStatus()
         {
-            var b = 1000L;
-            var p = 100L;
+            var b = 0L;
+            var p = 0L;
 
             var ucm = (CurrencyManager)radGridView1.BindingContext[radGridView1.DataSource, radGridView1.DataMember];
             if (ucm.Position >= 0)
