@@ -128,6 +128,8 @@ namespace Verwaltung
             pstrMinute = functionsLib.ToStr((object) this.CurrentKontakt.WVDatum).Substring(14, 2);
           this.txtStrichwort.Text = functionsLib.ToStr(this.CurrentKontakt.Strichwort);
           this.txtInfo.Text = functionsLib.ToStr(this.CurrentKontakt.Info);
+          this.rbErledigt.Checked = functionsLib.ToInt(SqlAccessor.GetValue<object>("SELECT ERLEDIGT FROM [BENUTZER KONTAKTE] WHERE IDBENUTZERKONTAKT = {0}", this.strKontaktID.ToLong())) == 1;
+          this.rbNichtErledigt.Checked = !this.rbErledigt.Checked;
           pstrSQLString = " SELECT b.bezeichnung FROM [BENUTZER KONTAKTE] a, KONTAKTART b WHERE a.IDKONTAKTART = b.IDKONTAKTART AND a.IDUSER = " + Program.GetIDMitarbeiter().ToString() + "   AND a.ISTKOSTENINFO = 0";
           functionsLib.FillComboBox(functionsLib.ToStr((object) this.CurrentKontakt.Kontaktart), "Kontaktart", "BEZEICHNUNG", "IDKONTAKTART", pstrSQLString, ref this.cboKontaktart, "Kontaktart", "", "");
           pstrSQLString = " SELECT     b.BEZEICHNUNG FROM         KONTAKTART_KATEGORIE_ZUORDNUNG AS a INNER JOIN KONTAKTART AS b ON a.IDKONTAKTART_KATEGORIE = b.IDKONTAKTART_KATEGORIE INNER JOIN KONTAKTART_KATEGORIE AS c ON b.IDKONTAKTART_KATEGORIE = c.IDKONTAKTART_KATEGORIE INNER JOIN [BENUTZER KONTAKTE] AS d ON a.IDKONTAKTART = d.IDKONTAKTART WHERE d.IDKONTAKTART = " + functionsLib.ToInt((object) this.CurrentKontakt.Kontaktart).ToString() + " AND      d.IDUSER = " + Program.GetIDMitarbeiter().ToString() + " ORDER BY b.BEZEICHNUNG";
