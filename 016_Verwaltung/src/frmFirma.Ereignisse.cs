@@ -241,10 +241,10 @@ namespace Verwaltung
                                    mail);
                 // A locked service desk user is skipped unless its status is 1; otherwise the LANNENO
                 // address is preferred over the general e-mail address.
-                if (drServiceDesk != null &&
-                    drServiceDesk["GESPERRT"] != DBNull.Value &&
+                if (drServiceDesk == null ||
+                    (drServiceDesk["GESPERRT"] != DBNull.Value &&
                     Convert.ToBoolean(drServiceDesk["GESPERRT"]) &&
-                    Convert.ToInt32(drServiceDesk["STATUS"]) != 1)
+                    Convert.ToInt32(drServiceDesk["STATUS"]) != 1))
                     meldungen = meldungen +
                                    UI.Messages.ServiceDeskNichtGefunden;
                 else if (!string.IsNullOrWhiteSpace(clsConvertor.ADOString(
