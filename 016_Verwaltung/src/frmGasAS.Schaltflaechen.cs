@@ -420,9 +420,8 @@ namespace Verwaltung
             // The same ID fills both placeholders of the delete statement.
             string deleteSql = string.Format(StringResources.Get(-607679885 ^ -608098829), asID, asID);
             sql.ExecuteSQL(deleteSql);
-            // Provider assignments are removed using m_lngPAD, the loaded point. This may not be
-            // the grid row just deleted. The step must run before m_lngPAD is cleared below.
-            dienstleisterClient.DienstleisterZuordnungAufhebenAS(currentAbnahmestelleId.ToLong(),
+            // Provider assignments of the deleted point are removed.
+            dienstleisterClient.DienstleisterZuordnungAufhebenAS(asID,
                 lanneno.Konfiguration.KonfigurationService.Instance.GetValue<long>(
                     StringResources.Get(750068392 ^ 750054566), true));
             cboAS_Statut_ListenAnzeige_AM();
