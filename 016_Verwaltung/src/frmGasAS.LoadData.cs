@@ -184,7 +184,7 @@ namespace Verwaltung
                 // The connection id is converted to int here, while LoadDeliveryPoints converts
                 // the same id to long.
                 int GasTab = currentAbnahmestelleId.ToInt();
-                gridRechnungen.DataSource = lanneno.Data.InvoiceData.InvoiceData.GetInvoiceData(new LannenoReference(GasTab, UserAgreementReferenceType.NBIStrom));
+                gridRechnungen.DataSource = lanneno.Data.InvoiceData.InvoiceData.GetInvoiceData(new LannenoReference(GasTab, UserAgreementReferenceType.Gas));
             }
         }
     }
