@@ -153,7 +153,7 @@ public partial class frmStromAS : System.Windows.Forms.Form
 		if (tabMenu.SelectedTab.Name == global::Verwaltung.ApplicationMain.BulkNoCaller(-971771041 ^ -971531973))
 		{
 			var ASID = StringExtensions.ToInt((object)strActualAnalyse);
-			gridRechnungen.DataSource = lanneno.Data.InvoiceData.InvoiceData.GetInvoiceData(new LannenoReference(ASID, lanneno.Data.UserAgreement.UserAgreementReferenceType.Stromnetz));
+			gridRechnungen.DataSource = lanneno.Data.InvoiceData.InvoiceData.GetInvoiceData(new LannenoReference(ASID, lanneno.Data.UserAgreement.UserAgreementReferenceType.Electricity));
 		}
 	}
 
