@@ -115,6 +115,7 @@ namespace Verwaltung {
 				}
 			else
 			{
+				blnNeuAngelegt = false;
 				if (HatBearbeitungsrecht())
 				{
 					if (cboStatus.SelectedValue != null && cboStatus.SelectedValue.ToString() == HiddenStrings.HiddenText.Get(2088647615 ^ 2088678435))
@@ -161,17 +162,17 @@ namespace Verwaltung {
 					HiddenStrings.HiddenText.Get(unchecked(1632438737 - -1701779645) ^ -960601280));
 					return false;
 				}
-				if (blnNeuAngelegt) {
-					protokoll.CreateHistoryEntry(15, mstrFirma,
-					HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411542208)
-					, "", HiddenStrings.HiddenText.Get(unchecked(-(2090267018)) ^ -2090237504));
-				} else {
-					// The change diff is stored in the field so the same text is both logged and
-					// kept for later use.
-					strAenderungen = CheckChanges(true);
-					if (strAenderungen != "") {
-						protokoll.CreateHistoryEntry(1, mstrFirma, strAenderungen, "", HiddenStrings.HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735856086));
-					}
+			}
+			if (blnNeuAngelegt) {
+				protokoll.CreateHistoryEntry(15, mstrFirma,
+				HiddenStrings.HiddenText.Get(45055815 << 6 ^ -1411542208)
+				, "", HiddenStrings.HiddenText.Get(unchecked(-(2090267018)) ^ -2090237504));
+			} else {
+				// The change diff is stored in the field so the same text is both logged and
+				// kept for later use.
+				strAenderungen = CheckChanges(true);
+				if (strAenderungen != "") {
+					protokoll.CreateHistoryEntry(1, mstrFirma, strAenderungen, "", HiddenStrings.HiddenText.Get(unchecked(-970003067 + 1705893083) ^ 735856086));
 				}
 			}
 			if (blnNeuAngelegt)
