@@ -96,8 +96,7 @@ namespace Verwaltung
         {
             get
             {
-                // Throws when no city is selected, even if the city text was typed or filled in.
-                return cboOrteM.SelectedValue.ToString();
+                return cboOrteM.Text;
             }
         }
 
@@ -136,8 +135,7 @@ namespace Verwaltung
         }
 
         /// <summary>
-        /// Fills postcode, street and city from the selected search hit. City is set through Text,
-        /// so Ort, which reads SelectedValue, can still differ from it.
+        /// Fills postcode, street and city from the selected search hit.
         /// </summary>
         private void Adresssuche_AddressSelection(object sender, AdressSelectionEventArgs e)
         {
