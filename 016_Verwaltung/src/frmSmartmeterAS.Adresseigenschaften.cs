@@ -33,7 +33,7 @@ namespace Verwaltung
 
 		public string Nachname => txtNachnameAS.Text;
 
-		public string Ort => cboOrtAS.SelectedValue.ToString();
+		public string Ort => cboOrtAS.Text;
 
 		public string Strasse => txtStrasse.Text;
 
