@@ -420,6 +420,33 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void WiederVorlage_AnEmployeeChosenInThePersonSearch_IsTakenByHisUserID()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (var form = new frmWiederVorlage())
+                {
+                    ClosingMessageBoxes(form.Show);
+                    Click(form, "btnKExternerMA_Click");
+                    var suche = Application.OpenForms.OfType<frmExtTeilnehmer>().Last();
+                    Field<Telerik.WinControls.UI.RadTextBox>(suche, "Nachname").Text = "Muster";
+                    Click(suche, "buttonOK_Click");
+                    Field<Telerik.WinControls.UI.RadListControl>(suche, "lView").SelectedIndex = 0;
+                    Click(suche, "lView_DoubleClick");
+
+                    Assert.Equal("mmuster", form.txtMitarbeiter.Text);
+                    Assert.Equal(7, form.User.ID);
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void Mail_IsWrittenAsAnEmlFile_WithItsAttachments_AndNeedsARecipient()
         {
             object mailService = Activator.CreateInstance(typeof(frmMain).Assembly.GetType("Verwaltung.Formulare.MailService"), true);

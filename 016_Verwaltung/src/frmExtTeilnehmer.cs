@@ -108,7 +108,7 @@ namespace Verwaltung
             {
                 itemToAdd =
                     obgetData.HoleausStringRechts(bwgetLesen.Rows[i]["Nachname"]) + ", " +
-                    obgetData.HoleausStringRechts(bwgetLesen.Rows[i]["Vorname"]) + " - " +  Convert.ToString(bwgetLesen.Rows[i]["Nachname"]) +  ", ";
+                    obgetData.HoleausStringRechts(bwgetLesen.Rows[i]["Vorname"]) + " - " +  Convert.ToString(bwgetLesen.Rows[i]["UserID"]) +  ", ";
 
                 lView.Items.Add(itemToAdd);
             }
