@@ -215,6 +215,31 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void UserLKZ_StoresTheCountryMovedIntoTheList()
+        {
+            var user = new frmUser();
+            try
+            {
+                using (var form = new frmLKZ())
+                {
+                    form.InitForm(ref user, 1);
+                    form.Show();
+                    var laender = Field<ListBox>(form, "lstLand");
+                    laender.SetSelected(laender.Items.Cast<string>().ToList().FindIndex(land => land.EndsWith("AT")), true);
+                    Click(form, "cmdSelect_Click");
+                    Click(form, "btnOK_Click");
+                }
+                Assert.Equal("Österreich; ", user.txtLKZ.Text);
+                Assert.Equal("Österreich", lanneno.SQL.SqlAccessor.GetValue<string>("SELECT Country_Land FROM tbLKZ WHERE tbLKZ_ID = 1"));
+            }
+            finally
+            {
+                user.Dispose();
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM tbLKZ WHERE tbLKZ_ID = 1");
+            }
+        }
+
+        [Fact]
         public void UserSignatur_ShowsTheSignatureChosenLast()
         {
             try

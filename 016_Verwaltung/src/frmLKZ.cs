@@ -63,9 +63,9 @@ namespace Verwaltung
 			objUserForm.txtLKZ.Text = "";
 			for (int i = 0; i < lstMitglieder.Items.Count; i++)
 			{
-				// This drops the first three characters of the entry and uses the rest as
-				// country_ID. An entry shorter than three characters throws.
-				strSQL = "SELECT * FROM tbcountry WHERE country_ID=" + lstMitglieder.Items[i].ToString().Substring(3, lstMitglieder.Items[i].ToString().Length - 3) + ";";
+				// The first three characters of the entry are the padded country_ID the load put
+				// before the code. An entry shorter than three characters throws.
+				strSQL = "SELECT * FROM tbcountry WHERE country_ID=" + lstMitglieder.Items[i].ToString().Substring(0, 3).Trim() + ";";
 				DataTable dataTable = lanneno.SQL.SqlAccessor.GetDataTable.Invoke(strSQL);
 				// Rows[0] throws if no country matches the ID. Each name is followed by "; ", so
 				// the field ends with a trailing separator.
@@ -101,9 +101,8 @@ namespace Verwaltung
 		{
 			for (int i = 0; i < lstLand.SelectedItems.Count; i++)
 			{
-				// Unlike the button, double-click adds the text without its three-character
-				// prefix.
-				lstMitglieder.Items.Add(lstLand.SelectedItems[i].ToString().Substring(3, lstLand.SelectedItems[i].ToString().Length - 3));
+				// Like the button, double-click adds the entry with its ID, which OK reads.
+				lstMitglieder.Items.Add(lstLand.SelectedItems[i]);
 			}
 			while (lstLand.SelectedItems.Count > 0)
 			{
