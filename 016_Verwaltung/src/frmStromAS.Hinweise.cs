@@ -167,7 +167,7 @@ list.Add("    Straße nicht angegeben");
 // The contract partner record is read only when an ID is set. An empty ID skips all of its checks.
 if (VertragspartnerID != "") 
 { 
-var select = "Select t.FIRMA_E,t.RECHADDR_VNAME,h2.NNAME,t.RECHADDRPDF_E,h1.POSTLEITZAHL,h1.ORT,t.ZAEHLPUNKT from HAUPTTABELLE t left outer join HAUPTTABELLE_2 h2  on (t.SPALTE=h2.SPALTE) left outer join HAUPTTABELLE_1 h1  on (t.SPALTE=h1.SPALTE) "; 
+var select = "Select * from HAUPTTABELLE t left outer join HAUPTTABELLE_2 h2  on (t.SPALTE=h2.SPALTE) left outer join HAUPTTABELLE_1 h1  on (t.SPALTE=h1.SPALTE) "; 
 // VertragspartnerID goes through ToLong before it is put into the SQL text, so only a number
 // reaches the query.
 select += "Where t.IDWT = " + VertragspartnerID.ToLong() + ""; 
