@@ -378,7 +378,7 @@ namespace Verwaltung
                 {
                     // Setting a value the list doesn't contain can throw; the error is logged and
                     // shown instead of ending the handler.
-                    cboNetzbetreiberID.SelectedValue = grundversorgerID;
+                    cboGrundversorgerID.SelectedValue = grundversorgerID;
                 }
                 catch (Exception ex)
                 {
