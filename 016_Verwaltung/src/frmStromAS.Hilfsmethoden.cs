@@ -57,13 +57,13 @@ namespace Verwaltung
 			UpdateAbnahmestellenData();
 			if (Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(ausgewaehlteZeile, cboNetzbetreiber_WP.SelectedValue.ToInt(), "Netzbetreiber_WP"))
 			{
-				// The "from" part is always zUJlQH98Rh, not the previous operator from the row,
-				// while the "to" part is looked up from the row cell.
-				text = text + "<br> WP geändert von " + strActualAnalyse + " auf " + clsKontakt.GetNetzbetreiber(ausgewaehlteZeile.Cells["Netzbetreiber_WP"].Value.ToString()) + "</br>";
+				// The "from" part is the previous operator from the row, the "to" part the one
+				// selected in the box.
+				text = text + "<br> WP geändert von " + clsKontakt.GetNetzbetreiber(ausgewaehlteZeile.Cells["Netzbetreiber_WP"].Value.ToString()) + " auf " + clsKontakt.GetNetzbetreiber(Convert.ToString(cboNetzbetreiber_WP.SelectedValue)) + "</br>";
 			}
 			if (Classes.Allgemein.GridRowPruefungen.CheckIfValueChanged(ausgewaehlteZeile, cboNetzbetreiber_Akt.SelectedValue.ToInt(), "Netzbetreiber_Akt"))
 			{
-				text = text + "<br> AKT geändert von " + strActualAnalyse + " auf " + clsKontakt.GetNetzbetreiber(ausgewaehlteZeile.Cells["Netzbetreiber_Akt"].Value.ToString()) + "</br>";
+				text = text + "<br> AKT geändert von " + clsKontakt.GetNetzbetreiber(ausgewaehlteZeile.Cells["Netzbetreiber_Akt"].Value.ToString()) + " auf " + clsKontakt.GetNetzbetreiber(Convert.ToString(cboNetzbetreiber_Akt.SelectedValue)) + "</br>";
 			}
 			// A note is written only when at least one of the two operators changed; with no
 			// change nothing is stored and no message appears.
