@@ -184,6 +184,17 @@ namespace Lanneno.Tests
             });
         }
 
+        [Fact]
+        public void SpeichernSchliessen_KeepsTheEditorOpenForAnInvalidMaloId()
+        {
+            MitGasAS(gas =>
+            {
+                Field<TextBox>(gas, "txtMaloID").Text = "123";
+                ClosingMessageBoxes(() => Click(gas, "btnSpeichernSchliessen_Click"));
+                Assert.Contains(gas, Application.OpenForms.Cast<Form>());
+            });
+        }
+
         private static void SetzeRechnung(frmGasAS gas, DateTime von, DateTime bis, decimal verbrauch, decimal kosten)
         {
             gas.txtRechnungsVon.Value = von;

@@ -627,12 +627,19 @@ namespace Verwaltung
         }
 
         /// <summary>
-        /// WriteData runs here without the EingabenGueltig check used by plain save. The fields are
-        /// cleared and the form closes afterwards either way.
+        /// Invalid input blocks the write and the closing and shows a message, as plain save does.
+        /// Otherwise the fields are cleared and the form closes after WriteData.
         /// </summary>
         private void btnSpeichernSchliessen_Click(object a, EventArgs b)
         {
             SetSaveButtonsEnabled(false);
+            if (!TestInput())
+            {
+                MessageBoxLanneno.ShowExclamationMessage(StringResources.Get(1952683120 ^ 1952785578));
+                SetSaveButtonsEnabled(true);
+                return;
+            }
+
             WriteData();
             SetSaveButtonsEnabled(true);
             ClearFields();
