@@ -47,7 +47,7 @@ namespace Verwaltung
         {
           // The new row's ID is remembered before saving. WriteData may refresh the grid, and the
           // ID is used further down to select that row again.
-          this._vorherigeASID = ((RadGridView)this.dgv_AS_Auflistung).CurrentRow.Cells[StringTable.Get(~523308686 ^ -523339769)].Value.ToString();
+          this._vorherigeASID = ((RadGridView)this.dgv_AS_Auflistung).CurrentRow?.Cells[StringTable.Get(~523308686 ^ -523339769)].Value.ToString();
           // _isAutoSave is true only for the duration of this WriteData call. If WriteData throws,
           // the flag stays set, because only isLoading is restored in the finally block.
           this._isAutoSave = true;
