@@ -51,7 +51,7 @@ namespace Verwaltung
                 {
                     // The ID of the row now being selected is remembered here, so it can be
                     // written back below if that row lost its ID during saving.
-                    speichereView = CoreGridView_Uebersicht.CurrentRow.Cells["ID"].Value.ToString();
+                    speichereView = CoreGridView_Uebersicht.CurrentRow?.Cells["ID"].Value.ToString();
                     // forceSaveValues is set only for this WriteData call and reset right after
                     // it. If WriteData throws, the flag stays true, because only Lock is restored
                     // in finally.
