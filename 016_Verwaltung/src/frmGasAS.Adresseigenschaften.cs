@@ -30,8 +30,7 @@ namespace Verwaltung
         {
             get
             {
-                // Throws when no salutation is selected, because SelectedValue is then null.
-                return cboAnrede.SelectedValue.ToString();
+                return Convert.ToString(cboAnrede.SelectedValue);
             }
         }
 
