@@ -17,7 +17,7 @@ namespace Verwaltung
 	{
 		public string Hausnr => txtHausnrAS.Text;
 
-		public string Anrede => cboAnredeAS.SelectedValue.ToString();
+		public string Anrede => Convert.ToString(cboAnredeAS.SelectedValue);
 
 		public string Postfach => txtPostfachAS.Text;
 
