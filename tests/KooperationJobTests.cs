@@ -215,6 +215,16 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void Gehaltsstufe_TheCurrentLevelOfItsDescriptionIsAnotherThanTheEditedOne()
+        {
+            // 015 GehaltRepository over the view gehaltsstufe (db/97-sonderkondition-gehalt.sql): Senior Vertrieb's
+            // only level 60003 is no other current level of itself.
+            var repository = lanneno.Data.Repositories.Gehaelter.GehaltRepository.Current;
+            Assert.Equal(60003, repository.GetAktuelleGehaltsstufe(0, "Senior Vertrieb").ID);
+            Assert.Null(repository.GetAktuelleGehaltsstufe(60003, "Senior Vertrieb"));
+        }
+
+        [Fact]
         public void Gehaltsstufe_SavedChangesItsRow()
         {
             var client = new GehaltsstufeClient();

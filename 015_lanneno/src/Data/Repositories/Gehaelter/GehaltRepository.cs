@@ -22,7 +22,7 @@ public class GehaltRepository
     public Gehaltsstufe GetAktuelleGehaltsstufe(int gehaltsstufeId, string gehaltsstufeBeschreibung)
     {
         return SqlAccessor.GetEntity<Gehaltsstufe>(string.Format(@"SELECT TOP 1 * FROM gehaltsstufe WITH (NOLOCK) 
-                                                                        WHERE beschreibung = {0} AND gueltig_von <= getdate() 
+                                                                        WHERE beschreibung = {0} AND {2} != id AND gueltig_von <= getdate() 
                                                                         AND ISNULL(gueltig_bis, getdate()) >= getdate()
                                                                         ORDER BY gehaltsstufe_id, gueltig_von DESC", 
             gehaltsstufeBeschreibung.SqlStr(),
