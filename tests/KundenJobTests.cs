@@ -273,6 +273,14 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void Sonderkondition_PointsWithoutOne_LeaveThePointTheConditionHolds()
+        {
+            // Condition 10002 holds customer 4711's point 10501 (db/97-sonderkondition-gehalt.sql).
+            Assert.Equal(new long[] { 10502, 10503, 10504 }, lanneno.Data.Repositories.SonderkonditionKunde.SonderkonditionKundeRepository.Current
+                .GetASIDsOhneSonderkonditionZuordnung(4711).OrderBy(id => id).ToArray());
+        }
+
+        [Fact]
         public void DatenschutzCenter_ListsTheCustomersReleasesWithTheirUsers_AndSavesADeactivatedOne()
         {
             try

@@ -29,14 +29,17 @@ SELECT * FROM SonderkonditionKunde WHERE IDFirma = {idFirma}
         }
 
         /// <summary>
-        /// Supply points of type KD for the company minus those of type LF; EXCEPT also removes
-        /// duplicates from the result.
+        /// Supply points of type KD for the company minus those assigned to one of its special
+        /// conditions; EXCEPT also removes duplicates from the result.
         /// </summary>
         public List<long> GetASIDsOhneSonderkonditionZuordnung(long idFirma)
         {
             return SqlAccessor.GetList<long>(GetForIDFirma("KD", idFirma) +
             " EXCEPT " +
-            GetForIDFirma("LF", idFirma));
+            $@"
+SELECT sk.AbnahmestellenID FROM SonderkonditionKundeASZuordnung sk
+JOIN SonderkonditionKunde skk ON sk.SonderkonditionKundeID = skk.SonderkonditionKundeID
+WHERE skk.IDFirma = {idFirma}");
         }
 
         /// <summary>
