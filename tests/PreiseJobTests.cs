@@ -136,6 +136,13 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void SavingsAnalysisTexts_OnlyAnAssignedTextIsInUse()
+        {
+            Assert.True(lanneno.Data.Repositories.SpaAnalyse.SpaTextRepository.Current.SpaTexteInVerwendung(new[] { new SpaText { ID = 70001 } }));
+            Assert.False(lanneno.Data.Repositories.SpaAnalyse.SpaTextRepository.Current.SpaTexteInVerwendung(new[] { new SpaText { ID = 91 } }));
+        }
+
+        [Fact]
         public void GasLevies_ListTheTypesAndTheAmountsOfTheSelectedType()
         {
             using (var form = new GasUmlagenUebersichtForm())

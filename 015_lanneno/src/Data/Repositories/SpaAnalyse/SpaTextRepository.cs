@@ -102,9 +102,9 @@ namespace lanneno.Data.Repositories.SpaAnalyse
                 return false;
             }
 
-            // The count runs against the SpaText table itself.
-            return SqlAccessor.GetValue<int>($@"select count (*) from {EntityManager.GetTableName(typeof(SpaText))} "
-                                             + clsSQLGen.GetInCondition(new[] {ColumnNames.Id}, spaTexte.Select(x => x.ID), "")) > 0;
+            // A text is in use while an assignment (SpaTextSelect) refers to it.
+            return SqlAccessor.GetValue<int>($@"select count (*) from {EntityManager.GetTableName(typeof(SpaTextSelect))} "
+                                             + clsSQLGen.GetInCondition(new[] {nameof(SpaTextSelect.IDSpaText)}, spaTexte.Select(x => x.ID), "where")) > 0;
         }
 
         public TableSchema GetTableSchema()
