@@ -143,6 +143,12 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void SavingsAnalysisTexts_SearchFindsTheTextByItsWords()
+        {
+            Assert.Equal(new[] { 70001 }, lanneno.Data.Repositories.SpaAnalyse.SpaTextRepository.Current.SpaTextSuchen(0, "Grundversorgung").Select(t => t.ID));
+        }
+
+        [Fact]
         public void GasLevies_ListTheTypesAndTheAmountsOfTheSelectedType()
         {
             using (var form = new GasUmlagenUebersichtForm())

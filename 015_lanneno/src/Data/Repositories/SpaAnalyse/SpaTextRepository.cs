@@ -38,7 +38,7 @@ namespace lanneno.Data.Repositories.SpaAnalyse
         /// </summary>
         public List<SpaText> SpaTextSuchen(int spaTextId, string beschreibung)
         {
-            var searchCondition = clsSQLGen.GetLikeCondition(new[] {nameof(SpaText.Beschreibung)}, beschreibung, "");
+            var searchCondition = clsSQLGen.GetLikeCondition(new[] {nameof(SpaText.Beschreibung)}, beschreibung, " where ");
 
             var searchSpaTextIdCondition = "";
             if (spaTextId > 0){
