@@ -63,6 +63,12 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void VariablenWert_TheCurrentValueIsTheOneValidToday()
+        {
+            Assert.Equal("{\"Typ\":3,\"Wert\":\"7.50\"}", VariablenWertRepository.Current.GetWertAktuell("Mahngebuehr"));
+        }
+
+        [Fact]
         public void Variablen_RenamingAVariableToTheNameOfAnother_IsRefused()
         {
             try

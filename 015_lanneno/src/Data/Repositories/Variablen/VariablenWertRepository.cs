@@ -27,11 +27,12 @@ namespace lanneno.Data.Repositories.Variablen
 
         public string GetWertAktuell(string variablenName)
         {
-            // Looks up the variable by name and reads its value. A variable without a value row
+            // Looks up the variable by name and reads its value valid today. A variable without one
             // throws, and so does an inactive variable, so callers never receive a value of an
             // inactive variable.
             VariablenWert wert = SqlAccessor.GetEntity<VariablenWert>(
-                @"SELECT dbo.VariablenWert.* FROM dbo.VariablenWert INNER JOIN dbo.Variablen ON VariablenWert.VariableID = Variablen.ID WHERE Variablen.VariableName = " + clsConvertor.SqlStr(variablenName));
+                @"SELECT dbo.VariablenWert.* FROM dbo.VariablenWert INNER JOIN dbo.Variablen ON VariablenWert.VariableID = Variablen.ID WHERE Variablen.VariableName = " + clsConvertor.SqlStr(variablenName)
+                + " AND GETDATE() BETWEEN VariablenWert.GueltigAb AND VariablenWert.GueltigBis");
 
             if (wert == null)
                 throw new MissingVariableException(
