@@ -79,6 +79,12 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void NegatedInListKeepsEveryChunkExcluded()
+        {
+            Assert.Equal(" and ID not  in (1,2)  and ID not  in (3) ", clsSQLGen.CreateSplittedInList(new[] { 1, 2, 3 }, "ID", 2, false, true));
+        }
+
+        [Fact]
         public void DeleteOfEntityUsesTableAndKeyFromAttributes()
         {
             var executed = new List<string>();

@@ -243,7 +243,7 @@ namespace lanneno.SQL.SQLHelpers
                 sb.Append(") ");
                 if (i < partitionedList.Count())
                 {
-                    sb.Append(" or ");
+                    sb.Append(notIn ? " and " : " or ");
                 }
                 i++;
             }
