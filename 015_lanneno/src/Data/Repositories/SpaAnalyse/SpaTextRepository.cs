@@ -38,7 +38,7 @@ namespace lanneno.Data.Repositories.SpaAnalyse
         /// </summary>
         public List<SpaText> SpaTextSuchen(int spaTextId, string beschreibung)
         {
-            var searchCondition = clsSQLGen.GetLikeCondition(new[] {nameof(SpaText.Beschreibung)}, beschreibung, "");
+            var searchCondition = clsSQLGen.GetLikeCondition(new[] {nameof(SpaText.Beschreibung)}, beschreibung, " where ");
 
             var searchSpaTextIdCondition = "";
             if (spaTextId > 0){
@@ -102,9 +102,9 @@ namespace lanneno.Data.Repositories.SpaAnalyse
                 return false;
             }
 
-            // The count runs against the SpaText table itself.
-            return SqlAccessor.GetValue<int>($@"select count (*) from {EntityManager.GetTableName(typeof(SpaText))} "
-                                             + clsSQLGen.GetInCondition(new[] {ColumnNames.Id}, spaTexte.Select(x => x.ID), "")) > 0;
+            // A text is in use while an assignment (SpaTextSelect) refers to it.
+            return SqlAccessor.GetValue<int>($@"select count (*) from {EntityManager.GetTableName(typeof(SpaTextSelect))} "
+                                             + clsSQLGen.GetInCondition(new[] {nameof(SpaTextSelect.IDSpaText)}, spaTexte.Select(x => x.ID), "where")) > 0;
         }
 
         public TableSchema GetTableSchema()
