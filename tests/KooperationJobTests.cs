@@ -181,6 +181,36 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void RechnungEdit_ANewInvoiceWhoseNumberIsTaken_IsRefused()
+        {
+            // An older invoice without invoice date holds the number the new one is offered.
+            string nummer = lanneno.Data.Bestellungen.Bestellung.CreateOrderNumber(DateTime.Today.Year, InvoiceDelivery.GetNextOrderNumber(DateTime.Today.Year));
+            lanneno.SQL.SqlAccessor.Execute("INSERT INTO tblInvoiceDelivery (ID, InvoiceNumber, IDOrderNumber, OrderNumber, Tax, DateCreated, UserCreated, DateChanged, UserChanged, NetRevenue) VALUES (60096, '" + nummer + "', 60003, 2, 0.19, '2025-12-30', 1, '2025-12-30', 1, 500)");
+            try
+            {
+                InvoiceDeliveryDataSet dataSet = InvoiceDelivery.CreateDataSet();
+                using (var form = new frmRechnungEdit(InvoiceDelivery.CreateRow(7, dataSet), dataSet))
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    form.Show();
+                    Field<Control>(form, "txtFirmaID").Text = "60001";
+                    Click(form, "OnBtnFindPatientClick");
+                    Field<RadDropDownList>(form, "cboGuthaben").SelectedIndex = 1;
+                    Field<Control>(form, "txtNetValue").Text = "100";
+                    Assert.Equal(nummer, Field<Control>(form, "txtInvoice").Text);
+                    timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList().ForEach(f => f.Close());
+                    timer.Start();
+                    Click(form, "OnBtnSaveClick");
+                }
+                Assert.Equal(1, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT count(*) FROM tblInvoiceDelivery WHERE InvoiceNumber = '" + nummer + "'"));
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM tblInvoiceDelivery WHERE InvoiceNumber = '" + nummer + "'");
+            }
+        }
+
+        [Fact]
         public void RechnungEdit_ChangingTheTaxOfAnExistingInvoice_KeepsItsNumber()
         {
             InvoiceDeliveryDataSet dataSet = InvoiceDelivery.CreateDataSet();

@@ -269,7 +269,7 @@ namespace Verwaltung.Formulare.Rechnungen
                 return false;
             }
             // check invoiceNumber for duplikates
-            string invoiceNumber = cboGuthaben.SelectedItem.ToString();
+            string invoiceNumber = txtInvoice.Text;
             // The duplicate lookup only runs for new rows, so editing an existing invoice never
             // trips over its own number.
             if (IsNewRow &&InvoiceDelivery.IstRechnungsNummerVorhanden(invoiceNumber))
