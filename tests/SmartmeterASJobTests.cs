@@ -259,6 +259,34 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void Hausmeister_EineEinstelligeStundeUndLeereMinuteKommenAlsUhrzeitWieder()
+        {
+            try
+            {
+                using (var hausmeister = new Verwaltung.Formulare.frmSmartmeter_Hausmeister())
+                {
+                    hausmeister.InitForm(5030012, "", "", "", "", null, "", null, "");
+                    hausmeister.Show();
+                    Feld<Control>(hausmeister, "txtNachname").Text = "Kehr";
+                    Feld<Control>(hausmeister, "txtTelefonVon").Text = "17.12.2026";
+                    Feld<ComboBox>(hausmeister, "txtTelefonVonStunde").Text = "8";
+                    Klick(hausmeister, "btnOK");
+                }
+                using (var hausmeister = new Verwaltung.Formulare.frmSmartmeter_Hausmeister())
+                {
+                    hausmeister.InitForm(5030012, "", "", "", "", null, "", null, "");
+                    hausmeister.Show();
+                    Assert.Equal("08", Feld<ComboBox>(hausmeister, "txtTelefonVonStunde").Text);
+                    Assert.Equal("00", Feld<ComboBox>(hausmeister, "txtTelefonVonMinute").Text);
+                }
+            }
+            finally
+            {
+                SqlAccessor.Execute("DELETE FROM Schnittstelle_Abnahmestelle_InstANSP WHERE ID_Abnahmestelle = 5030012");
+            }
+        }
+
+        [Fact]
         public void Strassenliste_EinFilterOhneTreffer_ZeigtAuchNachDerNaechstenTasteKeineStrasse()
         {
             // The street list the point's street button opens, for the postal code 28195 (db/85-kataloge.sql).

@@ -163,9 +163,10 @@ namespace Verwaltung.Formulare
                     }
 
                     // Stored layout: characters 0-9 are the date, 10 is a space, 11-12 the hour,
-                    // 13 the colon, 14-15 the minutes, then " Uhr". init_Anrede reads the hour at
-                    // 11 and the minutes at 14 with length 2, so "08:30" reads back as 08 and 30.
-                    strAdressZusatzTelefon = this.txtTelefonVon.Text.Substring(0, 10) + " " + this.txtTelefonVonStunde.Text + ":" + this.txtTelefonVonMinute.Text + " Uhr";
+                    // 13 the colon, 14-15 the minutes, then " Uhr"; hour and minutes are padded to two
+                    // digits. init_Anrede reads the hour at 11 and the minutes at 14 with length 2, so
+                    // "8" and "30" are stored as "08:30" and read back as 08 and 30.
+                    strAdressZusatzTelefon = this.txtTelefonVon.Text.Substring(0, 10) + " " + this.txtTelefonVonStunde.Text.PadLeft(2, '0') + ":" + this.txtTelefonVonMinute.Text.PadLeft(2, '0') + " Uhr";
                 }
 
                 if (this.txtFaxVon.Text != "")
@@ -181,7 +182,7 @@ namespace Verwaltung.Formulare
                     }
 
                     // Same layout as the phone text, so init_Anrede can parse both alike.
-                    strAdressZusatzFax = this.txtFaxVon.Text.Substring(0, 10) + " " + this.txtFaxVonStunde.Text + ":" + this.txtFaxVonMinute.Text + " Uhr";
+                    strAdressZusatzFax = this.txtFaxVon.Text.Substring(0, 10) + " " + this.txtFaxVonStunde.Text.PadLeft(2, '0') + ":" + this.txtFaxVonMinute.Text.PadLeft(2, '0') + " Uhr";
                 }
 
                 // Update mode: clearing both names removes the whole row instead of saving an
