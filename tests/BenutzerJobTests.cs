@@ -233,6 +233,18 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void UserVertriebsregion_SavingWithoutARegion_KeepsTheEntryOpenForCorrection()
+        {
+            using (var form = new Verwaltung.Formulare.frmUserVertriebsregion(60001))
+            {
+                ClosingMessageBoxes(form.Show);
+                Click(form, "btnNeu_Click");
+                ClosingMessageBoxes(() => Click(form, "btnSpeichern_Click"));
+                Assert.True(Field<Control>(form, "gbxDatensatz").Enabled);
+            }
+        }
+
+        [Fact]
         public void UserLKZ_StoresTheCountryMovedIntoTheList()
         {
             var user = new frmUser();

@@ -98,10 +98,10 @@ public class frmUserVertriebsregion : Form
     private void btnSpeichern_Click(object sender, EventArgs e)
     {
         Cursor.Current = Cursors.WaitCursor;
-        gbxDatensatz.Enabled = false;
 
         if (WriteData())
         {
+            gbxDatensatz.Enabled = false;
             RefreshOutputRowChanged();
             DataCountChanged();
         }
