@@ -314,7 +314,7 @@ namespace Verwaltung
                      "Select Kopf.DTAbrechnungszeitraumVon, Kopf.Beschreibung, Kopf.GroupTyp, Min(Auftrag.DateCreated) As DTErfassungsdatum, Max(Auftrag.DateCreated) As DTErfassungsdatum, Sum(VolumenAuftrag.AnzahlPaletten) " +
                      "From Auftrag " + strAddWhereSQL +
                      " Inner Join VolumenAuftrag On Auftrag.ID = VolumenAuftrag.Auftrag Inner Join (Select '" + strUserBez + " Anzahl Paletten' As Beschreibung, '" + PEnumUserGroup.ToInt() +
-                     "' As GroupTyp, '" + strDateVon + "' As DTAbrechnungszeitraumVon) As Kopf Where Auftrag.DateCreated >= Kopf.DTAbrechnungszeitraumVon And Date(Auftrag.DateCreated) <= " + strDateBis +
+                     "' As GroupTyp, '" + strDateVon + "' As DTAbrechnungszeitraumVon) As Kopf Where Auftrag.DateCreated >= Kopf.DTAbrechnungszeitraumVon And Date(Auftrag.DateCreated) <= '" + strDateBis + "'" +
                      strAddWhereUser + " And Auftrag.ID Not In (Select Auftrag.ID From Auftrag " + strAddWhereSQL + " Where Auftrag.Gutschrift = 1) Group By MONTH(Auftrag.DateCreated)";
             objSqlClientAuftrag.ExecuteSQL(strSQL);
 
