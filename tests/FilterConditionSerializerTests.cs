@@ -30,6 +30,17 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void DropDownWithoutSelectionIsSavedAndRestoredAsNoSelection()
+        {
+            var adapter = new LANNENO.UI.Winforms.Filter.FilterAdapters.RadDropDownListFilterAdapter();
+            var dropDown = new Telerik.WinControls.UI.RadDropDownList();
+
+            adapter.SetCondition(dropDown, adapter.GetCondition(dropDown));
+
+            Assert.Null(dropDown.SelectedValue);
+        }
+
+        [Fact]
         public void UnknownStoredTypeThrows()
         {
             var condition = new FilterCondition { Type = "Nirgends.Typ, Nirgends", Value = "1" };

@@ -24,7 +24,7 @@ namespace LANNENO.UI.Winforms.Filter
         {
             return new FilterCondition
             {
-                Type = obj.GetType().AssemblyQualifiedName,
+                Type = (obj?.GetType() ?? typeof(object)).AssemblyQualifiedName,
                 Value = JsonConvert.SerializeObject(obj)
             };
         }

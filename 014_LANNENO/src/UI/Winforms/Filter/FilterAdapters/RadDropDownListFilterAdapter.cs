@@ -11,8 +11,8 @@ namespace LANNENO.UI.Winforms.Filter.FilterAdapters
         {
             var radDropdown = (RadDropDownList)control;
 
-            // Stores the runtime type of SelectedValue. A null selection throws, because Serialize
-            // calls GetType on it.
+            // Stores the runtime type of SelectedValue. A null selection is stored as a null
+            // object, which restores as no selection.
             return Serialize(radDropdown.SelectedValue);
         }
 
