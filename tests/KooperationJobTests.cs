@@ -190,7 +190,6 @@ namespace Lanneno.Tests
             {
                 InvoiceDeliveryDataSet dataSet = InvoiceDelivery.CreateDataSet();
                 using (var form = new frmRechnungEdit(InvoiceDelivery.CreateRow(7, dataSet), dataSet))
-                using (var timer = new Timer { Interval = 100 })
                 {
                     form.Show();
                     Field<Control>(form, "txtFirmaID").Text = "60001";
@@ -198,9 +197,7 @@ namespace Lanneno.Tests
                     Field<RadDropDownList>(form, "cboGuthaben").SelectedIndex = 1;
                     Field<Control>(form, "txtNetValue").Text = "100";
                     Assert.Equal(nummer, Field<Control>(form, "txtInvoice").Text);
-                    timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList().ForEach(f => f.Close());
-                    timer.Start();
-                    Click(form, "OnBtnSaveClick");
+                    ClosingMessageBoxes(() => Click(form, "OnBtnSaveClick"));
                 }
                 Assert.Equal(1, lanneno.SQL.SqlAccessor.GetValue<int>("SELECT count(*) FROM tblInvoiceDelivery WHERE InvoiceNumber = '" + nummer + "'"));
             }
