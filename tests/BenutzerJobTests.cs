@@ -270,6 +270,36 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void UserLKZ_AnEntryOKCannotStore_KeepsTheStoredCountries()
+        {
+            var user = new frmUser();
+            try
+            {
+                lanneno.SQL.SqlAccessor.Execute("INSERT INTO tbLKZ (tbLKZ_ID, Country_Land) VALUES (1, 'Deutschland')");
+                user.txtLKZ.Text = "Deutschland; ";
+                using (var form = new frmLKZ())
+                {
+                    form.InitForm(ref user, 1);
+                    form.Show();
+                    var laender = Field<ListBox>(form, "lstLand");
+                    laender.SetSelected(laender.Items.Cast<string>().ToList().FindIndex(land => land.EndsWith("CH")), true);
+                    Click(form, "cmdSelect_Click");
+                    // Meanwhile the country is taken out of the catalogue, so OK finds no row for it.
+                    lanneno.SQL.SqlAccessor.Execute("DELETE FROM tbCountry WHERE Country_ID = 3");
+                    Assert.ThrowsAny<Exception>(() => Click(form, "btnOK_Click"));
+                }
+                Assert.Equal("Deutschland; ", user.txtLKZ.Text);
+                Assert.Equal("Deutschland", lanneno.SQL.SqlAccessor.GetValue<string>("SELECT Country_Land FROM tbLKZ WHERE tbLKZ_ID = 1"));
+            }
+            finally
+            {
+                user.Dispose();
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM tbLKZ WHERE tbLKZ_ID = 1");
+                lanneno.SQL.SqlAccessor.Execute("INSERT INTO tbCountry VALUES (3, 'CH', 'Schweiz', 1) ON CONFLICT DO NOTHING");
+            }
+        }
+
+        [Fact]
         public void UserSignatur_ShowsTheSignatureChosenLast()
         {
             try

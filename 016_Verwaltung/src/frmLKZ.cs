@@ -55,12 +55,13 @@ namespace Verwaltung
 		private void btnOK_Click(object sender, EventArgs e)
 		{
 			string strSQL = "";
+			string strLKZ = "";
+			string strInsertSQL = "";
 			MsSqlDataAccessController msSqlDataAccessController = new MsSqlDataAccessController();
-			// The stored assignment is replaced as a whole: all rows for this user go first, then
-			// one row per listed entry. An empty list leaves the user with no rows.
-			strSQL = "DELETE FROM tbLKZ WHERE tbLKZ_ID=" + strUserID + ";";
-			msSqlDataAccessController.ExecuteSQL(strSQL);
-			objUserForm.txtLKZ.Text = "";
+			// The stored assignment is replaced as a whole: the names and the rows are built first,
+			// so an entry that throws leaves the stored rows and the text field as they were; then
+			// all rows for this user go and one row per listed entry is written, in one batch. An
+			// empty list leaves the user with no rows.
 			for (int i = 0; i < lstMitglieder.Items.Count; i++)
 			{
 				// The first three characters of the entry are the padded country_ID the load put
@@ -69,11 +70,13 @@ namespace Verwaltung
 				DataTable dataTable = lanneno.SQL.SqlAccessor.GetDataTable.Invoke(strSQL);
 				// Rows[0] throws if no country matches the ID. Each name is followed by "; ", so
 				// the field ends with a trailing separator.
-				objUserForm.txtLKZ.Text = objUserForm.txtLKZ.Text + msSqlDataAccessController.ToSafeString(dataTable.Rows[0]["Country_Land"]) + "; ";
+				strLKZ = strLKZ + msSqlDataAccessController.ToSafeString(dataTable.Rows[0]["Country_Land"]) + "; ";
 				// Single quotes in the name are doubled to keep the SQL literal intact.
-				strSQL = "INSERT INTO tbLKZ (tbLKZ_ID   , Country_Land) VALUES (" + strUserID + " , '" + dataTable.Rows[0]["Country_Land"]?.ToString().Replace("'", "''") + "');";
-				msSqlDataAccessController.ExecuteSQL(strSQL);
+				strInsertSQL = strInsertSQL + "INSERT INTO tbLKZ (tbLKZ_ID   , Country_Land) VALUES (" + strUserID + " , '" + dataTable.Rows[0]["Country_Land"]?.ToString().Replace("'", "''") + "');";
 			}
+			strSQL = "DELETE FROM tbLKZ WHERE tbLKZ_ID=" + strUserID + ";" + strInsertSQL;
+			msSqlDataAccessController.ExecuteSQL(strSQL);
+			objUserForm.txtLKZ.Text = strLKZ;
 			Close();
 		}
 		private void frmLKZ_Load(object sender, EventArgs e)
