@@ -270,6 +270,29 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void UserLKZ_TheStoredCountriesAreKeptByOK()
+        {
+            var user = new frmUser();
+            try
+            {
+                lanneno.SQL.SqlAccessor.Execute("INSERT INTO tbLKZ (tbLKZ_ID, Country_Land) VALUES (1, 'Österreich')");
+                using (var form = new frmLKZ())
+                {
+                    form.InitForm(ref user, 1);
+                    form.Show();
+                    Click(form, "btnOK_Click");
+                }
+                Assert.Equal("Österreich; ", user.txtLKZ.Text);
+                Assert.Equal("Österreich", lanneno.SQL.SqlAccessor.GetValue<string>("SELECT Country_Land FROM tbLKZ WHERE tbLKZ_ID = 1"));
+            }
+            finally
+            {
+                user.Dispose();
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM tbLKZ WHERE tbLKZ_ID = 1");
+            }
+        }
+
+        [Fact]
         public void UserLKZ_AnEntryOKCannotStore_KeepsTheStoredCountries()
         {
             var user = new frmUser();

@@ -92,12 +92,14 @@ namespace Verwaltung
 				// with "DE" gives "7  DE". IDs longer than three characters are not cut.
 				lstLand.Items.Add(Convert.ToString(dataTable.Rows[i]["Country_ID"]).PadRight(3, ' ') + Convert.ToString(dataTable.Rows[i]["Country_Code"]));
 			}
-			strSQL = "SELECT Country_Land FROM tbLKZ WHERE tbLKZ_ID=" + strUserID + ";";
+			// The stored names are looked up among these countries, so the member list shows its
+			// entries in the same form as the country list, which OK reads.
+			strSQL = "SELECT Country_ID,Country_Code FROM tbCountry WHERE tbLanguage_ID=" + strUserID + " AND Country_Land IN (SELECT Country_Land FROM tbLKZ WHERE tbLKZ_ID=" + strUserID + ") ORDER BY Country_Land;";
 			dataTable = lanneno.SQL.SqlAccessor.GetDataTable.Invoke(strSQL);
 			rowCount = dataTable.Rows.Count;
 			for (int i = 0; i < rowCount; i++)
 			{
-				lstMitglieder.Items.Add(Convert.ToString(dataTable.Rows[i]["Country_Land"]));
+				lstMitglieder.Items.Add(Convert.ToString(dataTable.Rows[i]["Country_ID"]).PadRight(3, ' ') + Convert.ToString(dataTable.Rows[i]["Country_Code"]));
 			}
 		}
 		private void lstLand_DoubleClick(object sender, EventArgs e)
