@@ -68,6 +68,42 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void FrmLogin_APasswordChangeThatIsCancelled_LeavesSignInPossible()
+        {
+            SignIn();
+            try
+            {
+                lanneno.SQL.SqlAccessor.Execute("UPDATE tblUser SET passworddate = 0 WHERE ID = 7");
+                using (var login = new frmLogin())
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    login.Show();
+                    Field<Control>(login, "BenutzerTextBox").Text = "mmuster";
+                    login.PasswortTextBox.Text = "Sommer2024!";
+                    Field<Control>(login, "CaptchaTextBox").Text = Field<LoginCaptchaData>(login, "_captchaData").CaptchaCode;
+                    var geoeffnet = new List<Form>();
+                    timer.Tick += (sender, e) =>
+                    {
+                        foreach (Form passwort in Application.OpenForms.OfType<frmPasswort>().ToList())
+                        {
+                            geoeffnet.Add(passwort);
+                            passwort.Close();
+                        }
+                    };
+                    timer.Start();
+                    typeof(frmLogin).GetMethod("AnmeldenButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+
+                    Assert.Single(geoeffnet);
+                    Assert.True(Field<Control>(login, "AnmeldenButton").Enabled);
+                }
+            }
+            finally
+            {
+                lanneno.SQL.SqlAccessor.Execute("UPDATE tblUser SET passworddate = 90 WHERE ID = 7");
+            }
+        }
+
+        [Fact]
         public void AnmeldenAlsForm_OffersTheOtherActiveUsers()
         {
             SignIn();

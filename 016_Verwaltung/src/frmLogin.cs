@@ -126,6 +126,7 @@ namespace Verwaltung
                                 return;
                             }
 
+                            AnmeldenButton.Enabled = true;
                             break;
                         }
 
