@@ -36,11 +36,11 @@ namespace Verwaltung
             InitPasswortAnzeigen();
             if (Program.IsTestSystem())
             {
-                HeaderPictureBox.Image = Resources.crm_loginheader24;
+                HeaderPictureBox.Image = Resources.crm_loginheader24_test;
             }
             else
             {
-                HeaderPictureBox.Image = Resources.crm_loginheader24_test;
+                HeaderPictureBox.Image = Resources.crm_loginheader24;
             }
         }
 
