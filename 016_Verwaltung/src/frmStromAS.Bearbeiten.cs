@@ -132,10 +132,8 @@ namespace Verwaltung
 
                 txtLandesvorwahlMobiltelefon.LandesvorwahlID = lastSelectedRow.Cells["Mobiltelefon_Landesvorwahl"].Value.ToLongNullableAware();
                 txtLandesvorwahlMobiltelefon.Number = lastSelectedRow.Cells["Mobiltelefon"].Value.ToString();
-                // The fax control is filled from the EMail columns. These cell names are the ones
-                // this row provides for it.
-                txtLandesvorwahlTelefax.LandesvorwahlID = lastSelectedRow.Cells["EMail_Landesvorwahl"].Value.ToLongNullableAware();
-                txtLandesvorwahlTelefax.Number = lastSelectedRow.Cells["EMail"].Value.ToString();
+                txtLandesvorwahlTelefax.LandesvorwahlID = lastSelectedRow.Cells["Telefax_Landesvorwahl"].Value.ToLongNullableAware();
+                txtLandesvorwahlTelefax.Number = lastSelectedRow.Cells["Telefax"].Value.ToString();
 
                 txtLandesvorwahlTelefon.LandesvorwahlID = lastSelectedRow.Cells["Telefon_Landesvorwahl"].Value.ToLongNullableAware();
                 txtLandesvorwahlTelefon.Number = lastSelectedRow.Cells["Telefon"].Value.ToString();
