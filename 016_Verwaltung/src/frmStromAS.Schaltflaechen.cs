@@ -475,12 +475,11 @@ Where ID  = {lnASID}";
 
             datenbank.ExecuteSQL(sql);
             // After the columns are cleared, the calculator and the service provider assignments
-            // are removed as well; the provider call still uses the form's ID, so ID must not be
-            // cleared before this point.
+            // are removed as well; the provider call uses the same grid row's ID as the update.
             BerechnerZuordnungAufhebenFuerAs();
 
             dienstleisterClient.DienstleisterZuordnungAufhebenAS(
-                strActualAnalyse.ToLong(),
+                lnASID,
                 KonfigurationService.Instance.GetValue<long>("BAllt6e64i", true));
 
             // Clearing ID makes every button guarded by ID == "" refuse until another point is
