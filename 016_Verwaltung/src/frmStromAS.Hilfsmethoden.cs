@@ -311,9 +311,9 @@ namespace Verwaltung
 			if (!string.IsNullOrWhiteSpace(ausgewaehlteZeile?.Cells["geschübernodnr"].Value.ToString()))
 			{
 				string nodeNr = ausgewaehlteZeile?.Cells["geschübernodnr"].Value.ToString();
-				// The current operator value has single quotes doubled because it is placed inside
-				// a quoted SQL literal.
-				ohneNiederlassung = nodeNr != "ERROR" && kontakt.GetKontaktTabelle(string.Format(text, string.Join(",", list), ausgewaehlteZeile.Cells["Netzbetreiber_Akt"].Value?.ToString().Replace("'", "''"))).Rows.Count <= 0;
+				// The branch number has single quotes doubled because it is placed inside a quoted
+				// SQL literal.
+				ohneNiederlassung = nodeNr != "ERROR" && kontakt.GetKontaktTabelle(string.Format(text, string.Join(",", list), nodeNr.Replace("'", "''"))).Rows.Count <= 0;
 			}
 			// Operator not found in the branch: levels 1, 9 and 13 keep the controls visible but
 			// clear TiYlyBYSfV; other users lose the two controls.
