@@ -218,6 +218,20 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void NetzbetreiberWhere_ForAPrivateCustomerWithoutACurrentRow_HasNoEmptyComparison()
+        {
+            MitEditor((firma, strom) =>
+            {
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                strom.GetType().GetField("istPrivatkunde", flags).SetValue(strom, true);
+                strom.GetType().GetField("ausgewaehlteZeile", flags).SetValue(strom, null);
+                var where = (string)strom.GetType().GetMethod("GetNetzbetreiberWhere", flags).Invoke(strom, new object[] { new clsKontakt(), false });
+                Assert.Contains("(Kundentyp = 2)", where);
+                Assert.DoesNotMatch(@"=\s*\)", where);
+            });
+        }
+
+        [Fact]
         public void Verbrauch_KeyPress_TakesDigitsAndControlKeysOnly()
         {
             MitEditor((firma, strom) =>

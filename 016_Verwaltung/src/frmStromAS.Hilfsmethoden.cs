@@ -338,9 +338,9 @@ namespace Verwaltung
 			if (istPrivatkunde)
 			{
 				GridViewRowInfo currentRow = ausgewaehlteZeile;
-				// With no current row the null formats as empty text, giving "tblKontakt.ID = ".
+				// With no current row there is no operator to add, so no ID comparison is appended.
 				int? num2 = ((currentRow == null) ? null : new int?(currentRow.Cells["Netzbetreiber_WP"].Value.ToInt()));
-				text3 += string.Format(" OR (tblKontakt.ID = {0})", num2);
+				if (num2 != null) text3 += string.Format(" OR (tblKontakt.ID = {0})", num2);
 			}
 			return text3;
 		}
