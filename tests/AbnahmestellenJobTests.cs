@@ -353,5 +353,12 @@ namespace Lanneno.Tests
                 lanneno.SQL.SqlAccessor.Execute("DELETE FROM ausaufschlagszeitraum WHERE ASID = 920001");
             }
         }
+
+        [Fact]
+        public void GasSurchargePeriod_TheActiveOneIsTheReleasedOneRunningToday()
+        {
+            Assert.Equal(99001, lanneno.Data.Repositories.Abrechnung.GasAbrechnungsaufschlagRepository.Current
+                .GetAktivenAbrechnungsaufschlag(20201).ID);
+        }
     }
 }

@@ -22,8 +22,8 @@ namespace lanneno.Data.Repositories.Abrechnung
     }
 
     /// <summary>
-    /// Takes the latest period by GueltigVon with no release-status or start-date filter, so a
-    /// future or unreleased period can be returned.
+    /// Returns the latest released (Freigegeben = 1) period that has already started, as the
+    /// electricity twin does.
     /// </summary>
     public GasAbrechnungsaufschlag GetAktivenAbrechnungsaufschlag(long asId)
     {
@@ -31,6 +31,8 @@ namespace lanneno.Data.Repositories.Abrechnung
       SELECT TOP 1 * 
         FROM Gasausaufschlagszeitraum 
         WHERE ASID= {asId}
+          AND Freigegeben = 1
+          AND GueltigVon <= GETDATE()
         ORDER BY GueltigVon DESC";
 
       return SqlAccessor.GetEntity<GasAbrechnungsaufschlag>(sql);
