@@ -360,5 +360,15 @@ namespace Lanneno.Tests
             Assert.Equal(99001, lanneno.Data.Repositories.Abrechnung.GasAbrechnungsaufschlagRepository.Current
                 .GetAktivenAbrechnungsaufschlag(20201).ID);
         }
+
+        [Fact]
+        public void Prepayment_OfAGasPoint_ListsItsInfoTagOnceWithTheProductCounts()
+        {
+            var table = lanneno.Data.Repositories.AS.ASRepository.GetVorauszahlungAbnahmestellen(new List<long> { 20201 });
+            Assert.Equal(new[] { "id", "idabweichendeabschlaegegas", "idabweichendeabschlaegestrom", "abnahmestell", "tarifbuchungstakt", "istvorzahler", "strom", "gas" },
+                table.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName.ToLowerInvariant()).ToArray());
+            Assert.Equal(99101L, Convert.ToInt64(table.Rows.Cast<System.Data.DataRow>().Single()["ID"]));
+            Assert.Equal(new[] { 0L, 1L }, new[] { Convert.ToInt64(table.Rows[0]["Strom"]), Convert.ToInt64(table.Rows[0]["Gas"]) });
+        }
     }
 }

@@ -8,3 +8,10 @@ INSERT INTO Gasausaufschlagszeitraum (ID, ASID, Aufschlag, GueltigVon, GueltigBi
     (99002, 20201, 2.5, '2021-01-01', '9999-12-31', 0),
     (99003, 20201, 3.5, '2099-01-01', '9999-12-31', 1)
 ON CONFLICT DO NOTHING;
+
+-- Differing instalments of the delivery points and the info tag linking a gas and a power one (015
+-- ASRepository.GetVorauszahlungAbnahmestellen): info tag 99101 links gas point 20201's and power point 10501's.
+CREATE TABLE IF NOT EXISTS INTAbweichendeAbschlaege (ID bigint PRIMARY KEY, IDAbnahmestelle bigint);
+CREATE TABLE IF NOT EXISTS infotag_as (ID bigint PRIMARY KEY, IDAbweichendeAbschlaegeGas bigint, IDAbweichendeAbschlaegeStrom bigint);
+INSERT INTO INTAbweichendeAbschlaege (ID, IDAbnahmestelle) VALUES (99101, 20201), (99102, 10501) ON CONFLICT DO NOTHING;
+INSERT INTO infotag_as (ID, IDAbweichendeAbschlaegeGas, IDAbweichendeAbschlaegeStrom) VALUES (99101, 99101, 99102) ON CONFLICT DO NOTHING;

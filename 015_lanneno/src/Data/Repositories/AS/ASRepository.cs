@@ -481,7 +481,7 @@ select IDAbnahmestelle from as_smartmeter where idfirma = {idFirma} and pvs_inte
             var idFilter = string.Join(",", abnahmestellen);
             // Each infotag_as row is joined to both the gas and the power Abschlag rows;
             // istVorzahler casts the power Abnahmestelle id to bit, so any non-zero id becomes 1.
-            var _with = $"with zahlungsArt as (Select *, itb.IDAbnahmestelle as ABnahmestell, itc.IDAbnahmestelle as TarifBuchungstakt, cast(itc.IDAbnahmestelle as bit) as istVorzahler from infotag_as as its INNER JOIN INTAbweichendeAbschlaege as itb ON its.IDAbweichendeAbschlaegeGas = itb.ID INNER JOIN INTAbweichendeAbschlaege AS itc ON its.IDAbweichendeAbschlaegeStrom = itc.ID WHERE itc.IDAbnahmestelle IN ({idFilter}) OR itb.IDAbnahmestelle IN ({idFilter}))";
+            var _with = $"with zahlungsArt as (Select its.*, itb.IDAbnahmestelle as ABnahmestell, itc.IDAbnahmestelle as TarifBuchungstakt, cast(itc.IDAbnahmestelle as bit) as istVorzahler from infotag_as as its INNER JOIN INTAbweichendeAbschlaege as itb ON its.IDAbweichendeAbschlaegeGas = itb.ID INNER JOIN INTAbweichendeAbschlaege AS itc ON its.IDAbweichendeAbschlaegeStrom = itc.ID WHERE itc.IDAbnahmestelle IN ({idFilter}) OR itb.IDAbnahmestelle IN ({idFilter}))";
             var sql = _with + " SELECT zahlungsArt.*, (SELECT count(1) FROM as_strom WHERE ID = abnahmestell ) as Strom, (SELECT count(1) FROM as_gas WHERE ID = abnahmestell) as Gas FROM zahlungsArt";
          
             return SqlAccessor.GetDataTable(sql);
