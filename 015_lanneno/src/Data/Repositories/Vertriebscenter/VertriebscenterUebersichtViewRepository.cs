@@ -78,7 +78,7 @@ namespace lanneno.Data.Repositories.Vertriebscenter
             return SqlAccessor.GetList<VertriebscenterUebersichtView>(
                 @" AND [akquiseKategorie]=" + akquiseKategorieAusgegeben +
                 @" AND [akquiseStatus]=" + akquiseStatusAusgegeben +
-                @" AND [kundenStatus]  = " + sqlKundenStatus +
+                @" AND [kundenStatus] IN (" + sqlKundenStatus + ")" +
                 @"[akquiseProdukt]=" + akquiseProduktAusgegeben + " " +
                 vereinbarungAbgeschlossenAusgegeben + " " +
                 vereinbarungAbgeschlossenFilter + " " +
@@ -204,8 +204,8 @@ namespace lanneno.Data.Repositories.Vertriebscenter
 
 
         /// <summary>
-        /// A single status gives its number; Alle gives a parenthesised list of the three status
-        /// numbers.
+        /// The values of the caller's IN list: a single status gives its number, Alle the three
+        /// status numbers separated by commas.
         /// </summary>
         private string GetKundenStatusSql(enumKundenStatus kundenStatus)
         {
@@ -216,7 +216,7 @@ namespace lanneno.Data.Repositories.Vertriebscenter
                 case enumKundenStatus.Aktive_Kunden:
                     return $"{(int)kundenStatus}";
                 case enumKundenStatus.Alle:
-                    return $"( {(int)enumKundenStatus.Interessent}, {(int)enumKundenStatus.Inaktive_Kunden}, {(int)enumKundenStatus.Aktive_Kunden})";
+                    return $"{(int)enumKundenStatus.Interessent}, {(int)enumKundenStatus.Inaktive_Kunden}, {(int)enumKundenStatus.Aktive_Kunden}";
                 default:
                     throw new Exceptions.UnhandledEnumValueException(kundenStatus);
             }
