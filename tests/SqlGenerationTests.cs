@@ -81,7 +81,15 @@ namespace Lanneno.Tests
         [Fact]
         public void NegatedInListKeepsEveryChunkExcluded()
         {
-            Assert.Equal(" and ID not  in (1,2)  and ID not  in (3) ", clsSQLGen.CreateSplittedInList(new[] { 1, 2, 3 }, "ID", 2, false, true));
+            Assert.Equal(" and (ID not  in (1,2)  and ID not  in (3) ) ", clsSQLGen.CreateSplittedInList(new[] { 1, 2, 3 }, "ID", 2, false, true));
+        }
+
+        [Fact]
+        public void InListOfSeveralChunksStaysWithinTheConditionsBeforeIt()
+        {
+            var where = "WHERE Aktiv = 1" + clsSQLGen.CreateSplittedInList(new[] { 1, 2, 3 }, "ID", 2);
+
+            Assert.Equal("WHERE Aktiv = 1 and (ID in (1,2)  or ID in (3) ) ", where);
         }
 
         [Fact]

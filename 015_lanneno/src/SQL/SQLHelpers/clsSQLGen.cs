@@ -222,7 +222,7 @@ namespace lanneno.SQL.SQLHelpers
             bool addQuotes = false, bool notIn = false)
         {
             var partitionedList = list.SplitList(listSize);
-            var sb = new StringBuilder(" and ");
+            var sb = new StringBuilder(" and (");
             var i = 1;
             foreach (var subList in partitionedList)
             {
@@ -247,6 +247,7 @@ namespace lanneno.SQL.SQLHelpers
                 }
                 i++;
             }
+            sb.Append(") ");
             return sb.ToString();
         }
 
