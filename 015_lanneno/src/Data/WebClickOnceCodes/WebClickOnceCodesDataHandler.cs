@@ -137,7 +137,7 @@ namespace lanneno.Data.WebClickOnceCodes
             {
                 SqlAccessor.isInitialized(true);
                 SqlAccessor.Execute("DELETE FROM WEB_ClickOnceCodes WHERE Action < 1 " + Environment.NewLine +
-                                    "UPDATE WEB_ClickOnceCodes SET Action = 0 WHERE ISNULL(Action, -1) NOT BETWEEN 1 AND 4 ");
+                                    "UPDATE WEB_ClickOnceCodes SET Action = 0 WHERE ISNULL(Action, -1) NOT BETWEEN 1 AND 5 ");
             }
             catch (Exception ex)
             {
