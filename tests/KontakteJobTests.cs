@@ -562,5 +562,21 @@ namespace Lanneno.Tests
             kontakt.Status = 50003;
             Assert.NotEmpty(api.KontaktErstellen(kontakt).GetAwaiter().GetResult());
         }
+
+        [Fact]
+        public void ClickOnceCodes_TheCodeOfAMemberPortalLink_IsSaved()
+        {
+            try
+            {
+                var code = new lanneno.Data.WebClickOnceCodes.WebClickOnceCodesDataHandler()
+                    .GenerateCode(lanneno.Data.WebClickOnceCodes.enumClickOnceCodeAction.MitgliederLogin, "4711");
+
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM WEB_ClickOnceCodes WHERE Action = 1 AND IdValue = '4711' AND Code = '" + code.Code + "'"));
+            }
+            finally
+            {
+                SqlAccessor.ExecuteSQL("DELETE FROM WEB_ClickOnceCodes WHERE IdValue = '4711'");
+            }
+        }
     }
 }

@@ -30,6 +30,7 @@ namespace lanneno.Data.WebClickOnceCodes
                 this.Columns.Add(new DataColumn("IdValue", typeof(string)));
                 this.Columns.Add(new DataColumn("CreateDate", typeof(DateTime)));
                 this.Columns.Add(new DataColumn("ValidUntil", typeof(DateTime)));
+                this.PrimaryKey = new[] { this.Columns["Code"] };
             }
 
             public WEB_ClickOnceCodesRow this[int index] => (WEB_ClickOnceCodesRow)this.Rows[index];
