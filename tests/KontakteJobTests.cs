@@ -578,5 +578,22 @@ namespace Lanneno.Tests
                 SqlAccessor.ExecuteSQL("DELETE FROM WEB_ClickOnceCodes WHERE IdValue = '4711'");
             }
         }
+
+        [Fact]
+        public void ClickOnceCodes_ANewCodeForTheSameMember_ReplacesTheFormerOne()
+        {
+            var handler = new lanneno.Data.WebClickOnceCodes.WebClickOnceCodesDataHandler();
+            try
+            {
+                handler.GenerateCode(lanneno.Data.WebClickOnceCodes.enumClickOnceCodeAction.MitgliederLogin, "4712");
+                var code = handler.GenerateCode(lanneno.Data.WebClickOnceCodes.enumClickOnceCodeAction.MitgliederLogin, "4712");
+
+                Assert.Equal(code.Code, SqlAccessor.GetValue<string>("SELECT STRING_AGG(Code, ',') FROM WEB_ClickOnceCodes WHERE IdValue = '4712'"));
+            }
+            finally
+            {
+                SqlAccessor.ExecuteSQL("DELETE FROM WEB_ClickOnceCodes WHERE IdValue = '4712'");
+            }
+        }
     }
 }

@@ -23,7 +23,7 @@ namespace lanneno.Data.WebClickOnceCodes
 
         public void DeleteCode(string codeString)
         {
-            string qryFind = "SELECT * FROM WEB_ClickOnceCodes WHERE Code = '{0}' ";
+            string qryFind = "SELECT * FROM WEB_ClickOnceCodes WHERE Code = {0} ";
 
             WebClickOnceCodesDs ds = new WebClickOnceCodesDs();
             var dt = SqlAccessor.GetDataTable(string.Format(qryFind, clsConvertor.SqlStrTrim(codeString)));
@@ -43,7 +43,7 @@ namespace lanneno.Data.WebClickOnceCodes
         {
             ClickOnceCode result = null;
 
-            string qryFind = "SELECT * FROM WEB_ClickOnceCodes WHERE Code = '{0}' ";
+            string qryFind = "SELECT * FROM WEB_ClickOnceCodes WHERE Code = {0} ";
 
             WebClickOnceCodesDs ds = new WebClickOnceCodesDs();
             try
@@ -169,7 +169,7 @@ namespace lanneno.Data.WebClickOnceCodes
                 SqlAccessor.Execute(
                     String.Format(
                         // WHERE
-                        "DELETE FROM WEB_ClickOnceCodes WHERE Action={0} AND IdValue='{1}'",
+                        "DELETE FROM WEB_ClickOnceCodes WHERE Action={0} AND IdValue={1}",
                         // FORMAT PARAMS
                         Convert.ToUInt16(Action),
                         clsConvertor.SqlStrTrim(targetId)
