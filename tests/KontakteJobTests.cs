@@ -595,5 +595,22 @@ namespace Lanneno.Tests
                 SqlAccessor.ExecuteSQL("DELETE FROM WEB_ClickOnceCodes WHERE IdValue = '4712'");
             }
         }
+
+        [Fact]
+        public void ClickOnceCodes_TheCodeOfALink_IsFoundOnceAndThenGone()
+        {
+            var handler = new lanneno.Data.WebClickOnceCodes.WebClickOnceCodesDataHandler();
+            try
+            {
+                var code = handler.GenerateCode(lanneno.Data.WebClickOnceCodes.enumClickOnceCodeAction.AsIdLogin, "4713");
+
+                Assert.Equal("4713", handler.FindCode(code.Code)?.TargetId);
+                Assert.Null(handler.FindCode(code.Code));
+            }
+            finally
+            {
+                SqlAccessor.ExecuteSQL("DELETE FROM WEB_ClickOnceCodes WHERE IdValue = '4713'");
+            }
+        }
     }
 }

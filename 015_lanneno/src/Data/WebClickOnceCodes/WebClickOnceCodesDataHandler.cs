@@ -27,7 +27,7 @@ namespace lanneno.Data.WebClickOnceCodes
 
             WebClickOnceCodesDs ds = new WebClickOnceCodesDs();
             var dt = SqlAccessor.GetDataTable(string.Format(qryFind, clsConvertor.SqlStrTrim(codeString)));
-            dt.TableName = nameof(dt.TableName);
+            dt.TableName = nameof(ds.WEB_ClickOnceCodes);
 
             if (dt.Rows.Count == 1)
             {
@@ -52,7 +52,7 @@ namespace lanneno.Data.WebClickOnceCodes
                 deleteInvalidCodes();
 
                 DataTable dt = SqlAccessor.GetDataTable(string.Format(qryFind, clsConvertor.SqlStrTrim(codeString)));
-                dt.TableName = nameof(dt.TableName);
+                dt.TableName = nameof(ds.WEB_ClickOnceCodes);
 
                 if (dt.Rows.Count == 1)
                 {
