@@ -562,5 +562,55 @@ namespace Lanneno.Tests
             kontakt.Status = 50003;
             Assert.NotEmpty(api.KontaktErstellen(kontakt).GetAwaiter().GetResult());
         }
+
+        [Fact]
+        public void ClickOnceCodes_TheCodeOfAMemberPortalLink_IsSaved()
+        {
+            try
+            {
+                var code = new lanneno.Data.WebClickOnceCodes.WebClickOnceCodesDataHandler()
+                    .GenerateCode(lanneno.Data.WebClickOnceCodes.enumClickOnceCodeAction.MitgliederLogin, "4711");
+
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM WEB_ClickOnceCodes WHERE Action = 1 AND IdValue = '4711' AND Code = '" + code.Code + "'"));
+            }
+            finally
+            {
+                SqlAccessor.ExecuteSQL("DELETE FROM WEB_ClickOnceCodes WHERE IdValue = '4711'");
+            }
+        }
+
+        [Fact]
+        public void ClickOnceCodes_ANewCodeForTheSameMember_ReplacesTheFormerOne()
+        {
+            var handler = new lanneno.Data.WebClickOnceCodes.WebClickOnceCodesDataHandler();
+            try
+            {
+                handler.GenerateCode(lanneno.Data.WebClickOnceCodes.enumClickOnceCodeAction.MitgliederLogin, "4712");
+                var code = handler.GenerateCode(lanneno.Data.WebClickOnceCodes.enumClickOnceCodeAction.MitgliederLogin, "4712");
+
+                Assert.Equal(code.Code, SqlAccessor.GetValue<string>("SELECT STRING_AGG(Code, ',') FROM WEB_ClickOnceCodes WHERE IdValue = '4712'"));
+            }
+            finally
+            {
+                SqlAccessor.ExecuteSQL("DELETE FROM WEB_ClickOnceCodes WHERE IdValue = '4712'");
+            }
+        }
+
+        [Fact]
+        public void ClickOnceCodes_TheCodeOfALink_IsFoundOnceAndThenGone()
+        {
+            var handler = new lanneno.Data.WebClickOnceCodes.WebClickOnceCodesDataHandler();
+            try
+            {
+                var code = handler.GenerateCode(lanneno.Data.WebClickOnceCodes.enumClickOnceCodeAction.AsIdLogin, "4713");
+
+                Assert.Equal("4713", handler.FindCode(code.Code)?.TargetId);
+                Assert.Null(handler.FindCode(code.Code));
+            }
+            finally
+            {
+                SqlAccessor.ExecuteSQL("DELETE FROM WEB_ClickOnceCodes WHERE IdValue = '4713'");
+            }
+        }
     }
 }

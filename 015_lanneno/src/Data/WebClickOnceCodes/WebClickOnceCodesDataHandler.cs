@@ -23,11 +23,11 @@ namespace lanneno.Data.WebClickOnceCodes
 
         public void DeleteCode(string codeString)
         {
-            string qryFind = "SELECT * FROM WEB_ClickOnceCodes WHERE Code = '{0}' ";
+            string qryFind = "SELECT * FROM WEB_ClickOnceCodes WHERE Code = {0} ";
 
             WebClickOnceCodesDs ds = new WebClickOnceCodesDs();
             var dt = SqlAccessor.GetDataTable(string.Format(qryFind, clsConvertor.SqlStrTrim(codeString)));
-            dt.TableName = nameof(dt.TableName);
+            dt.TableName = nameof(ds.WEB_ClickOnceCodes);
 
             if (dt.Rows.Count == 1)
             {
@@ -43,7 +43,7 @@ namespace lanneno.Data.WebClickOnceCodes
         {
             ClickOnceCode result = null;
 
-            string qryFind = "SELECT * FROM WEB_ClickOnceCodes WHERE Code = '{0}' ";
+            string qryFind = "SELECT * FROM WEB_ClickOnceCodes WHERE Code = {0} ";
 
             WebClickOnceCodesDs ds = new WebClickOnceCodesDs();
             try
@@ -52,7 +52,7 @@ namespace lanneno.Data.WebClickOnceCodes
                 deleteInvalidCodes();
 
                 DataTable dt = SqlAccessor.GetDataTable(string.Format(qryFind, clsConvertor.SqlStrTrim(codeString)));
-                dt.TableName = nameof(dt.TableName);
+                dt.TableName = nameof(ds.WEB_ClickOnceCodes);
 
                 if (dt.Rows.Count == 1)
                 {
@@ -137,7 +137,7 @@ namespace lanneno.Data.WebClickOnceCodes
             {
                 SqlAccessor.isInitialized(true);
                 SqlAccessor.Execute("DELETE FROM WEB_ClickOnceCodes WHERE Action < 1 " + Environment.NewLine +
-                                    "UPDATE WEB_ClickOnceCodes SET Action = 0 WHERE ISNULL(Action, -1) NOT BETWEEN 1 AND 4 ");
+                                    "UPDATE WEB_ClickOnceCodes SET Action = 0 WHERE ISNULL(Action, -1) NOT BETWEEN 1 AND 5 ");
             }
             catch (Exception ex)
             {
@@ -169,7 +169,7 @@ namespace lanneno.Data.WebClickOnceCodes
                 SqlAccessor.Execute(
                     String.Format(
                         // WHERE
-                        "DELETE FROM WEB_ClickOnceCodes WHERE Action={0} AND IdValue='{1}'",
+                        "DELETE FROM WEB_ClickOnceCodes WHERE Action={0} AND IdValue={1}",
                         // FORMAT PARAMS
                         Convert.ToUInt16(Action),
                         clsConvertor.SqlStrTrim(targetId)
