@@ -208,6 +208,23 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void RechnungEdit_AnUnknownCompanyNumber_IsReportedAndTheFormGoesOn()
+        {
+            InvoiceDeliveryDataSet dataSet = InvoiceDelivery.CreateDataSet();
+            using (var form = new frmRechnungEdit(InvoiceDelivery.CreateRow(7, dataSet), dataSet))
+            {
+                form.Show();
+                Field<Control>(form, "txtFirmaID").Text = "69999";
+                Assert.Single(ClosingMessageBoxes(() => Click(form, "OnBtnFindPatientClick")));
+                Assert.Equal("", Field<Control>(form, "lblFirma").Text);
+
+                Field<Control>(form, "txtFirmaID").Text = "60001";
+                Click(form, "OnBtnFindPatientClick");
+                Assert.Equal("Bäckerei Beispiel", Field<Control>(form, "lblFirma").Text);
+            }
+        }
+
+        [Fact]
         public void RechnungEdit_ChangingTheTaxOfAnExistingInvoice_KeepsItsNumber()
         {
             InvoiceDeliveryDataSet dataSet = InvoiceDelivery.CreateDataSet();

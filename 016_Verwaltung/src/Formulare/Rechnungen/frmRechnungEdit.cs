@@ -515,8 +515,17 @@ namespace Verwaltung.Formulare.Rechnungen
                 return;
             }
 
+            // An unknown number is reported like an unparsable one.
+            var firma = Firma.GetFirmaById(value);
+            if (firma.Rows.Count == 0)
+            {
+                MessageBoxLanneno.ShowErrorMessage("Nummer ist nicht sichtbar.");
+                txtFirmaID.Focus();
+                return;
+            }
+
             // Uses the name from the first row that the lookup returns.
-            var name = Firma.GetFirmaById(value).Rows[0].Field<string>("NAME");
+            var name = firma.Rows[0].Field<string>("NAME");
             lblFirma.Text = name;
             FillCmbOrddernummer();
         }
