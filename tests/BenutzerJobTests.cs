@@ -99,6 +99,26 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void GutschriftListe_TheNameSearchListsOnlyTheNotesOfThatName()
+        {
+            frmUserListe liste = null;
+            using (var form = new frmGutschriftListe())
+            {
+                form.InitForm("GS", ref liste, "GS-60001");
+                form.Show();
+                var grid = Field<RadGridView>(form, "rgvListe");
+
+                Field<Control>(form, "txt_vorname").Text = "Berta";
+                Click(form, "btn_suche_Click");
+                Assert.Equal(new long[] { 6000102, 6000101 }, grid.Rows.Select(row => Convert.ToInt64(row.Cells["GutschriftsNr"].Value)).ToArray());
+
+                Field<Control>(form, "txt_nachname").Text = "Clever";
+                Click(form, "btn_suche_Click");
+                Assert.Equal(0, Rows(grid));
+            }
+        }
+
+        [Fact]
         public void LDGutschriftListe_SavesTheTextOnlyForTheChosenQuarter()
         {
             frmUserListe liste = null;

@@ -359,17 +359,20 @@ namespace Verwaltung
 
             if (txt_vorname.Text.Trim() != "")
             {
-                strWhere = " AND g.Vorname = '" + txt_vorname.Text.Trim().Replace("'", "''") + @"' ";
+                strWhere = " AND Vorname = '" + txt_vorname.Text.Trim().Replace("'", "''") + @"' ";
             }
             if (txt_nachname.Text.Trim() != "")
             {
-                strWhere = strWhere + @" AND g.Name1 = '" + txt_nachname.Text.Trim().Replace("'", "''") + "'";
+                strWhere = strWhere + @" AND Name1 = '" + txt_nachname.Text.Trim().Replace("'", "''") + "'";
             }
 
             strSQL = @"EXECUTE Gutschriften_LoadListe " + _vpid +
-                     @", -1" + strWhere + @"";
+                     @", -1";
 
-            rgvListe.DataSource = lanneno.SQL.SqlAccessor.GetDataTable(strSQL);
+            // The procedure takes no condition: the name filter is applied to the rows it returns.
+            DataTable liste = lanneno.SQL.SqlAccessor.GetDataTable(strSQL);
+            liste.DefaultView.RowFilter = "1 = 1" + strWhere;
+            rgvListe.DataSource = liste;
 
             if (!rowId.HasValue)
                 return;
