@@ -143,6 +143,51 @@ namespace Lanneno.Tests
         }
 
         [Fact]
+        public void LDGutschriftListe_PrintsTheCreditChosenInTheSecondGrid()
+        {
+            // A quarter of its own whose credit has another LDID than the quarter's ID. The form's two templates
+            // stand in the working folder under the names it gives them: in the folders Dokumente/Rückvergütung/LD,
+            // where Mono's path mapping reads them, and once more as one name with its backslashes, which the Word
+            // stand-in's File.Exists looks for (File.Move keeps such a name). Dokumente takes the copies of the PDFs.
+            lanneno.SQL.SqlAccessor.Execute("INSERT INTO tblLDQuartal VALUES (60004, 'Q1 2027', 'LD-60002'); "
+                + "INSERT INTO tblLDGutschrift VALUES (60004, 60004, 60099, 60002, 'S-03', 'West', 'Wera', 1, NULL, 60013, NULL, NULL)");
+            string[] vorlagen = { "Dokumente\\Rückvergütung\\LD\\LDGSpeicherOrt", "Dokumente\\Rückvergütung\\LD\\LDGDruckOrt" };
+            string ablage = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            frmUserListe liste = null;
+            try
+            {
+                System.IO.Directory.CreateDirectory(System.IO.Path.Combine("Dokumente", "Rückvergütung", "LD"));
+                foreach (string vorlage in vorlagen)
+                {
+                    string datei = System.IO.Path.GetTempFileName();
+                    System.IO.File.WriteAllText(datei, "Gutschrift");
+                    System.IO.File.Move(datei, vorlage);
+                    System.IO.File.WriteAllText(vorlage, "Gutschrift");
+                }
+                using (var form = new frmLDGutschriftListe())
+                {
+                    form.InitForm(ref liste, "LD-60002");
+                    form.Show();
+                    var quartale = Field<RadGridView>(form, "dgvRVHVersand");
+                    quartale.CurrentRow = quartale.Rows.Single(row => Convert.ToInt64(row.Cells["ID"].Value) == 60004);
+                    Click(form, "btnDokumente_Click");
+                    var gutschriften = Field<RadGridView>(form, "dgvArbeitgeber");
+                    gutschriften.CurrentRow = gutschriften.Rows.Single(row => Convert.ToInt64(row.Cells["ID"].Value) == 60004);
+                    Click(form, "btnDrucken_Click");
+                }
+                Assert.Equal(2, System.IO.Directory.GetFiles(ablage, "*_LD-60004_*.pdf").Length);
+            }
+            finally
+            {
+                if (System.IO.Directory.Exists("Dokumente"))
+                    System.IO.Directory.Delete("Dokumente", true);
+                foreach (string datei in vorlagen.Concat(System.IO.Directory.GetFiles(ablage, "*_LD-60004_*.pdf")))
+                    System.IO.File.Delete(datei);
+                lanneno.SQL.SqlAccessor.Execute("DELETE FROM tblLDGutschrift WHERE ID = 60004; DELETE FROM tblLDQuartal WHERE ID = 60004");
+            }
+        }
+
+        [Fact]
         public void Adressenquellen_LeaveOutTheExcludedSource()
         {
             var quellen = AdressenquelleRepository.Current.GetExcept(new[] { 1, 2 });

@@ -75,7 +75,8 @@ namespace Verwaltung
                 btnDrucken.Enabled = false;
 
                 //SQL generieren
-                strSQL = "SELECT * FROM tblLDGutschrift WHERE LDID = " + aktuellRow.Cells["ID"].Value?.ToString();
+                //die im zweiten Grid gewählte Gutschrift, nicht das Quartal
+                strSQL = "SELECT * FROM tblLDGutschrift WHERE ID = " + dgvArbeitgeber.CurrentRow?.Cells["ID"].Value?.ToString();
 
                 //Daten aus SQL abrufen
                 table = lanneno.SQL.SqlAccessor.GetDataTable(strSQL);
