@@ -138,17 +138,17 @@ namespace Verwaltung
             tbTarifgruppenMO.Tag = asm.KeysToString();
             if (als.StatusDictionary.Count == 1)
             {
-                List<AbnahmestellenStatus> conformingStati = als.StatusDictionary.All(d => d.Value == "Abgerechnet") ? ASRepository.Current.GetStati(Produkttyp.Strom) : statiWO;
+                List<AbnahmestellenStatus> conformingStati = allowedStatiStromIds.StatusDictionary.All(d => d.Value == "Abgerechnet") ? ASRepository.Current.GetStati(Produkttyp.Strom) : statiWO;
                 ViewRepository.InitComboBox(cmbStatusWO, conformingStati, "Beschreibung", "ID", 8);
             }
             if (asg.StatusDictionary.Count == 1)
             {
-                List<AbnahmestellenStatus> conformingStati = asg.StatusDictionary.All(d => d.Value == "Abgerechnet") ? ASRepository.Current.GetStati(Produkttyp.Erdgas) : statiGO;
+                List<AbnahmestellenStatus> conformingStati = allowedStatiGasIds.StatusDictionary.All(d => d.Value == "Abgerechnet") ? ASRepository.Current.GetStati(Produkttyp.Erdgas) : statiGO;
                 ViewRepository.InitComboBox(cmbStatusGO, conformingStati, "Beschreibung", "ID", 8);
             }
             if (asm.StatusDictionary.Count == 1)
             {
-                List<AbnahmestellenStatus> conformingStati = asm.StatusDictionary.All(d => d.Value == "Abgerechnet") ? ASRepository.Current.GetStati(Produkttyp.MESSUNG) : statiMO;
+                List<AbnahmestellenStatus> conformingStati = allowedStatiMessungIds.StatusDictionary.All(d => d.Value == "Abgerechnet") ? ASRepository.Current.GetStati(Produkttyp.MESSUNG) : statiMO;
                 ViewRepository.InitComboBox(cmbMOStatus, conformingStati, "Beschreibung", "ID", 2);
             }
 
