@@ -19,8 +19,8 @@ namespace Verwaltung
                 if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.PqrLpQEZgB.CurrentRow.Cells["ID_Abnahmestelle"].Value) == 0 && Verwaltung.AbnahmestellenHelper.DelRecord(this.PqrLpQEZgB.CurrentRow.Cells["Impulszaehler"].Value.ToString()))
                 {
                     lanneno.Manager.MessageBoxLanneno.ShowInfoMessage("Die Abnahmestelle wurde erfolgreich gelöscht.");
-                    this.AbnahmestelleId = "";
                     DienstleisterClientInstanz.DienstleisterZuordnungAufhebenAS(this.AbnahmestelleId.ToLong(), lanneno.Konfiguration.KonfigurationService.Instance.GetValue<long>("Dienstleister.SmartmeterDienstleisterMGB"));
+                    this.AbnahmestelleId = "";
                     Cursor.Current = Cursors.WaitCursor;
                     // The list is reloaded so the deleted row disappears from the grid.
                     LoadListe();
