@@ -147,6 +147,8 @@ namespace Verwaltung
             // non-blank text after trimming.
             if (e.Index == 1 && txtNotiz1.Text.Trim() + txtNotiz2.Text.Trim() + txtNotiz3.Text.Trim() != "")
             {
+                sportTabHintergrundBrush.Dispose();
+                sportTabSchriftFarbeBrush.Dispose();
                 sportTabHintergrundBrush = new SolidBrush(Color.LightGreen);
                 sportTabSchriftFarbeBrush = new SolidBrush(Color.Black);
             }
@@ -171,15 +173,16 @@ namespace Verwaltung
                 sportTabSchriftFarbeBrush, tabBereich,
                 sportTabVertikaleZentrierung);
             sportTabVertikaleZentrierung.Dispose();
-            // Which GDI objects get disposed depends on whether the tab is selected; each branch
-            // releases a different subset.
+            // Selected or not, the tab's font and both brushes are released after drawing.
             if (e.Index == NotebookCompanys.SelectedIndex)
             {
                 sportTabSchriftart.Dispose();
                 sportTabHintergrundBrush.Dispose();
+                sportTabSchriftFarbeBrush.Dispose();
             }
             else
             {
+                sportTabSchriftart.Dispose();
                 sportTabHintergrundBrush.Dispose();
                 sportTabSchriftFarbeBrush.Dispose();
             }
