@@ -444,10 +444,11 @@ namespace Verwaltung
                 }
                 catch (Exception er)
                 {
-                    // On an error, BremseEntfernen is called and the exception is logged rather
-                    // than rethrown.
+                    // On an error, BremseEntfernen is called, the exception is logged rather
+                    // than rethrown and the user is told that the point was not saved.
                     BremseEntfernen(true);
                     logger.LogError(er, "Fehler beim speichern in frmGasAS", "Abnahmestelle: {Abn}, Fehler: {Message}", er.Message);
+                    MessageBoxLanneno.ShowErrorMessage("Die Abnahmestelle " + currentAbnahmestelleId + " konnte nicht gespeichert werden.");
                 }
 
             }
