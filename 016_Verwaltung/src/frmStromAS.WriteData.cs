@@ -76,8 +76,10 @@ namespace Verwaltung
             }
             catch (Exception er)
             {
-                // The exception is logged rather than rethrown, as in the gas form.
+                // The exception is logged rather than rethrown and the user is told that the point
+                // was not saved, as in the gas form.
                 logger.LogError(er, "Fehler beim Speichern in frmStromAS, Abnahmestelle: {Abn}, Fehler: {Message}", strActualAnalyse, er.Message);
+                MessageBoxLanneno.ShowErrorMessage("Die Abnahmestelle konnte nicht gespeichert werden. " + er.Message);
             }
             finally
             {
