@@ -282,9 +282,10 @@ namespace Verwaltung
                 }
                 catch (Exception ex)
                 {
-                    // Errors in the write block are logged and the controls are unlocked again.
-                    // The user gets no success message in this case.
+                    // Errors in the write block are logged, the user is told that the point was not
+                    // saved and the controls are unlocked again.
                     _logger.LogError(ex, "Die Abnahmestelle kann nicht bearbeitet werden , Fehler: {message}", ex.Message);
+                    lanneno.Manager.MessageBoxLanneno.ShowErrorMessage("Die Abnahmestelle konnte nicht gespeichert werden.");
                     this.AktionsButtonsFreigeben(true);
                 }
             }
