@@ -19,8 +19,8 @@ namespace Verwaltung
                 if (lanneno.SQL.SQLHelpers.clsConvertor.ADOInt(this.PqrLpQEZgB.CurrentRow.Cells["ID_Abnahmestelle"].Value) == 0 && Verwaltung.AbnahmestellenHelper.DelRecord(this.PqrLpQEZgB.CurrentRow.Cells["Impulszaehler"].Value.ToString()))
                 {
                     lanneno.Manager.MessageBoxLanneno.ShowInfoMessage("Die Abnahmestelle wurde erfolgreich gelöscht.");
-                    this.AbnahmestelleId = "";
                     DienstleisterClientInstanz.DienstleisterZuordnungAufhebenAS(this.AbnahmestelleId.ToLong(), lanneno.Konfiguration.KonfigurationService.Instance.GetValue<long>("Dienstleister.SmartmeterDienstleisterMGB"));
+                    this.AbnahmestelleId = "";
                     Cursor.Current = Cursors.WaitCursor;
                     // The list is reloaded so the deleted row disappears from the grid.
                     LoadListe();
@@ -282,9 +282,10 @@ namespace Verwaltung
                 }
                 catch (Exception ex)
                 {
-                    // Errors in the write block are logged and the controls are unlocked again.
-                    // The user gets no success message in this case.
+                    // Errors in the write block are logged, the user is told that the point was not
+                    // saved and the controls are unlocked again.
                     _logger.LogError(ex, "Die Abnahmestelle kann nicht bearbeitet werden , Fehler: {message}", ex.Message);
+                    lanneno.Manager.MessageBoxLanneno.ShowErrorMessage("Die Abnahmestelle konnte nicht gespeichert werden.");
                     this.AktionsButtonsFreigeben(true);
                 }
             }
