@@ -31,7 +31,7 @@ namespace Lanneno.Tests
 
         private static void Klick(object form, string button) => Feld<Button>(form, button).PerformClick();
 
-        /// <summary>Answers each modal window the action opens (Yes/OK, else closes it) and gives their types and texts.</summary>
+        /// <summary>Answers each modal window the action opens (Yes/OK, else closes it) and gives their types, titles and texts.</summary>
         private static List<string> MitDialogen(Action action)
         {
             var gesehen = new List<string>();
@@ -42,7 +42,7 @@ namespace Lanneno.Tests
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.Modal || form.GetType().Name == "MessageBoxForm" || form.GetType().Name == "ExceptionDialog").ToList())
                     {
                         var knoepfe = Alle(box).OfType<Button>().ToList();
-                        gesehen.Add(box.GetType().Name + ": " + string.Join(" ", Alle(box).OfType<TextBox>().Select(t => t.Text)));
+                        gesehen.Add(box.GetType().Name + " '" + box.Text + "': " + string.Join(" ", Alle(box).OfType<TextBox>().Select(t => t.Text)));
                         Button ja = knoepfe.FirstOrDefault(b => b.Text == "Yes" || b.Text == "OK" || b.Text == "Ja");
                         if (ja != null)
                         {
@@ -132,6 +132,18 @@ namespace Lanneno.Tests
             {
                 Assert.Equal(vorher[spalte], nachher[spalte]);
             }
+        }
+
+        /// <summary>
+        /// The list reload after the write stops here at the list's sort column, a hidden string (HiddenText) that no
+        /// list column is named, so the save's write block throws after the point is written.
+        /// </summary>
+        [Fact]
+        public void Speichern_EinFehlerImSchreibblockWirdGemeldet()
+        {
+            List<string> dialoge = null;
+            MitPunkt(5030012, (form, firma) => dialoge = MitDialogen(() => Klick(form, "btnSpeichern")));
+            Assert.Contains(dialoge, d => d.StartsWith("MessageBoxForm 'Fehler'"));
         }
 
         [Fact]
