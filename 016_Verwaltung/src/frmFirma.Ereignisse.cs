@@ -174,18 +174,9 @@ namespace Verwaltung
                 sportTabVertikaleZentrierung);
             sportTabVertikaleZentrierung.Dispose();
             // Selected or not, the tab's font and both brushes are released after drawing.
-            if (e.Index == NotebookCompanys.SelectedIndex)
-            {
-                sportTabSchriftart.Dispose();
-                sportTabHintergrundBrush.Dispose();
-                sportTabSchriftFarbeBrush.Dispose();
-            }
-            else
-            {
-                sportTabSchriftart.Dispose();
-                sportTabHintergrundBrush.Dispose();
-                sportTabSchriftFarbeBrush.Dispose();
-            }
+            sportTabSchriftart.Dispose();
+            sportTabHintergrundBrush.Dispose();
+            sportTabSchriftFarbeBrush.Dispose();
         }
 
         private void btnKonto_Click(object sender, EventArgs e)
