@@ -91,7 +91,7 @@ namespace Lanneno.Tests
                         }
                     };
                     timer.Start();
-                    typeof(frmLogin).GetMethod("AnmeldenButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+                    Click(login, "AnmeldenButton_Click");
 
                     Assert.Single(geoeffnet);
                     Assert.True(Field<Control>(login, "AnmeldenButton").Enabled);
